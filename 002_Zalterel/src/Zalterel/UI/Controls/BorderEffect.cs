@@ -1,0 +1,10 @@
+namespace Zalterel.UI.Controls {
+  /// <summary>
+  /// Values are explicit, so stored numbers stay stable; None is zero, the default.
+  /// </summary>
+  public enum BorderEffect {
+    None = 0,
+    DropShawdow = 1,
+    Glow = 2,
+  }
+}

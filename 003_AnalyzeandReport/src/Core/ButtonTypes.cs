@@ -1,0 +1,22 @@
+namespace Analyze_and_Report.Core
+{
+    /// <summary>
+    /// Represents which event navigation panel is clicked
+    /// Analysis Expert/Standard Reports/Custom Reports
+    /// </summary>
+    public enum ButtonTypes
+    {
+        /// <summary>
+        /// Analysis Expert Panel is clicked
+        /// </summary>
+        AnalysisExpert,
+        /// <summary>
+        /// Standard Reports Panel is clicked
+        /// </summary>
+        StandardReports,
+        /// <summary>
+        /// Custom Reports Panel is clicked
+        /// </summary>
+        CustomReports
+    }
+}

@@ -1,0 +1,43 @@
+namespace Zalterel.Utilities
+{
+  /// <summary>
+  /// The visual alert source.
+  /// </summary>
+  public enum VisualAlertType
+  {
+    /// <summary>
+    /// The officer team.
+    /// </summary>
+    OfficerTeam,
+
+    /// <summary>
+    /// The officer status.
+    /// </summary>
+    OfficerStatus,
+
+    /// <summary>
+    /// The organization status.
+    /// </summary>
+    OrganizationStatus,
+
+    /// <summary>
+    /// The priority.
+    /// </summary>
+    Priority,
+    
+    /// <summary>
+    /// The location.
+    /// </summary>
+    Location,
+    
+    /// <summary>
+    /// The activity.
+    /// </summary>
+    ActivityAlerts,
+    
+    /// <summary>
+    /// The officer.
+    /// </summary>
+    OfficerAlerts,
+  }
+}

@@ -1,0 +1,15 @@
+using Zalterel.Shared;
+using Zalterel.Common.Data;
+using Zalterel.Data;
+
+namespace SystemSettings
+{
+    /// <summary>
+    /// Distinguishes whether a grid lists roles or users.
+    /// </summary>
+    public enum GridType
+    {
+        Role,
+        User
+    }
+}

@@ -1,0 +1,29 @@
+namespace Zalterel.Common
+{
+    /// <summary>
+    /// Every value is written out explicitly, so new members can be added anywhere without shifting
+    /// existing numbers. None at 0 is the default.
+    /// </summary>
+    public enum EntityTypes
+    {
+        None        = 0,
+        Incidents   = 1,
+        Persons     = 2,
+        Items       = 3,
+        Organizations = 4,
+        Vehicles    = 5,
+        Cases       = 6,
+        Users       = 7,
+        LinkedIncidents = 8,
+        /// <summary>
+        /// The sequence continues without gaps from 8 to 14. Reusing a number would make two kinds
+        /// compare equal.
+        /// </summary>
+        EIncidents = 9,
+        SOP = 10,
+        Activities = 11,
+        Officers = 12,
+        UserPersons = 13,
+        Investigators = 14
+    }
+}

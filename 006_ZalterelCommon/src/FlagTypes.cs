@@ -1,0 +1,15 @@
+namespace Zalterel.Common
+{
+    /// <summary>
+    /// NONE is 0 and so the default. These values are sequential, not bit flags, so they cannot be
+    /// combined.
+    /// </summary>
+    public enum FlagTypes
+    {
+        NONE, 
+        PERSONS,
+        INCIDENTS,
+        INCIDENTPERSON,
+        ACTIVITYPERSON
+    }
+}

@@ -1,0 +1,5 @@
+using Zalterel.UI.App;
+
+namespace Zalterel.ConnectionManager
+{
+}

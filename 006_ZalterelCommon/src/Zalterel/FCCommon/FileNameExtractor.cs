@@ -1,0 +1,4 @@
+namespace Zalterel.FCCommon
+{
+
+} //end Zalterel.FCCommon

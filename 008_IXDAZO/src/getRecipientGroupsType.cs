@@ -1,0 +1,123 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mir3.com/ws")]
+public partial class getRecipientGroupsType
+{
+	private apiVersionType apiVersionField;
+	private authorizationType authorizationField;
+	private bool persistDataField;
+	private bool persistDataFieldSpecified;
+	private string[] requireFeatureField;
+	private bool includeDetailField;
+	private bool includeDetailFieldSpecified;
+	private string[] titleField;
+
+	[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+	public apiVersionType apiVersion
+	{
+		get
+		{
+			return apiVersionField;
+		}
+		set
+		{
+			apiVersionField = value;
+		}
+	}
+
+	[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+	public authorizationType authorization
+	{
+		get
+		{
+			return authorizationField;
+		}
+		set
+		{
+			authorizationField = value;
+		}
+	}
+
+	[System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+	public bool persistData
+	{
+		get
+		{
+			return persistDataField;
+		}
+		set
+		{
+			persistDataField = value;
+		}
+	}
+
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
+	public bool persistDataSpecified
+	{
+		get
+		{
+			return persistDataFieldSpecified;
+		}
+		set
+		{
+			persistDataFieldSpecified = value;
+		}
+	}
+
+	[System.Xml.Serialization.XmlElementAttribute("requireFeature", Order = 3)]
+	public string[] requireFeature
+	{
+		get
+		{
+			return requireFeatureField;
+		}
+		set
+		{
+			requireFeatureField = value;
+		}
+	}
+
+	[System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+	public bool includeDetail
+	{
+		get
+		{
+			return includeDetailField;
+		}
+		set
+		{
+			includeDetailField = value;
+		}
+	}
+
+	[System.Xml.Serialization.XmlIgnoreAttribute()]
+	public bool includeDetailSpecified
+	{
+		get
+		{
+			return includeDetailFieldSpecified;
+		}
+		set
+		{
+			includeDetailFieldSpecified = value;
+		}
+	}
+
+	[System.Xml.Serialization.XmlElementAttribute("title", Order = 5)]
+	public string[] title
+	{
+		get
+		{
+			return titleField;
+		}
+		set
+		{
+			titleField = value;
+		}
+	}
+}
