@@ -4,7 +4,7 @@ namespace SystemSettings
     using Infragistics.Win.UltraWinMaskedEdit;
     using Zalterel.Common;
     using Zalterel.Data;
-    using Zalterel.UI.App;
+    using static Zalterel.UI.App;
     using Zalterel.UI.Controls;
     using System;
     using System.ComponentModel;

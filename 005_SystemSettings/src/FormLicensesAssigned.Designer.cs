@@ -2,7 +2,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 using System;

@@ -14,7 +14,7 @@ using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.Utilities;
 using Zalterel.Common;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

@@ -13,7 +13,7 @@ using Zalterel.Data;
 using Zalterel.Common;
 using Zalterel.Shared;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 using Mode = Zalterel.UI.Controls.SmartPanel.Mode;

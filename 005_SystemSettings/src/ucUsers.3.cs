@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinGrid;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Common;
 using Infragistics.Win.UltraWinToolbars;

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using A;
 using System.Net;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Data;
 using System.Windows.Forms;
 using Zalterel.UI.Controls;

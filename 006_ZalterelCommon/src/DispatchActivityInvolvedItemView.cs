@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalterel.Utilities;
 using Infragistics.Win.UltraWinGrid;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;

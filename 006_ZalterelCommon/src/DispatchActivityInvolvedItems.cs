@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Data;
 using Infragistics.Win;
 

@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Zalterel.UI;
 using Zalterel.UI.Controls;
 using Zalterel.UI.Events;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Data;
 using Zalterel.Utilities;
 using Zalterel.Shared;

@@ -1,6 +1,6 @@
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 
 namespace Zalterel.Common

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 
 namespace Zalterel.Common

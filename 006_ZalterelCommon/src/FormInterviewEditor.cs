@@ -5,7 +5,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using Zalterel.Data;
 using Zalterel.Utilities;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 
 namespace Zalterel.Common

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Zalterel.Data;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 

@@ -12,7 +12,7 @@ using Zalterel;
 using Zalterel.Common;
 using Zalterel.UI.Controls;
 using Zalterel.Database;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 
 namespace Zalterel.Common
 {

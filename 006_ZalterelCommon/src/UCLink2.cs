@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Zalterel.UI.Controls;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using System.ComponentModel;
 using Zalterel.Utilities;
 

@@ -9,7 +9,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 using Zalterel.Shared;

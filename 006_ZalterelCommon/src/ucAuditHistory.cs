@@ -15,7 +15,7 @@ using System.Xml;
 using System.Text;
 using System.IO;
 using Infragistics.Win.Misc;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 
 namespace Zalterel.Common

@@ -15,7 +15,7 @@ using Zalterel.Utilities;
 using Zalterel.Shared;
 using System.Windows.Input;
 using WF = System.Windows.Forms;
-using StringTable = global::App.Text.StringTable;
+using StringTable = global::AppText.StringTable;
 
 namespace Dashboard
 {

@@ -1,6 +1,6 @@
 namespace Dashboard
 {
-    using App.Text;
+    using AppText;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,6 +1,6 @@
 namespace Dashboard
 {
-    using App.Text;
+    using AppText;
     using Zalterel.Data;
     using Zalterel.Utilities;
     using System;

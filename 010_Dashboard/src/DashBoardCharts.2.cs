@@ -8,7 +8,7 @@ namespace Dashboard
   using Zalterel.Data;
   using Zalterel.Common;
   using Zalterel.Shared;
-  using App.Text;
+  using AppText;
   public partial class DashBoardCharts : UserControl, System.Windows.Markup.IComponentConnector
   {
     /// <summary>

@@ -12,7 +12,7 @@ using Infragistics.Shared;
 using Zalterel;
 using Zalterel.Data;
 using Zalterel.Shared;
-using App.Text;
+using AppText;
 
 namespace Dashboard
 {

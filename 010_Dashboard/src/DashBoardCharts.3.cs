@@ -39,7 +39,7 @@ namespace Dashboard
 					dataPoint.Label = GetMonthName((int)dtTable.Rows[iRptCntr][0]);
 					// The tooltip reads as the month label, a localized separator, then the count,
 					// e.g. label + separator + 12.
-					dataPoint.ToolTip = (object)(dataPoint.Label + App.Text.StringTable.ResourceText148() + dataPoint.Value);
+					dataPoint.ToolTip = (object)(dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value);
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
 				}
@@ -91,7 +91,7 @@ namespace Dashboard
 				xamDashChart.Caption = BuildCaption(iReportId);
 				// ResourceText1 acts as the "no label" sentinel; a label stays at this value
 				// unless a filter label for the report is set and differs from it.
-				System.String LabelOne = App.Text.StringTable.ResourceText1(), LabelThree = App.Text.StringTable.ResourceText1();
+				System.String LabelOne = AppText.StringTable.ResourceText1(), LabelThree = AppText.StringTable.ResourceText1();
 				// Only report ids 1 to 4 pick up filter labels; any other id leaves both labels at
 				// the sentinel and the caption holds only the base text.
 				switch (iReportId)
@@ -99,38 +99,38 @@ namespace Dashboard
 					case 1:
 						// A label is taken only when it is non-null and differs from the sentinel,
 						// so unset filters add nothing to the caption.
-						if (firstChartLabels.LabelOne != App.Text.StringTable.ResourceText1() && firstChartLabels.LabelOne != null)
+						if (firstChartLabels.LabelOne != AppText.StringTable.ResourceText1() && firstChartLabels.LabelOne != null)
 							LabelOne = firstChartLabels.LabelOne;
-						if (firstChartLabels.LabelThree != App.Text.StringTable.ResourceText1() && firstChartLabels.LabelThree != null)
+						if (firstChartLabels.LabelThree != AppText.StringTable.ResourceText1() && firstChartLabels.LabelThree != null)
 							LabelThree = firstChartLabels.LabelThree;
 						break;
 					case 2:
-						if (secondChartLabels.LabelOne != App.Text.StringTable.ResourceText1() && secondChartLabels.LabelOne != null)
+						if (secondChartLabels.LabelOne != AppText.StringTable.ResourceText1() && secondChartLabels.LabelOne != null)
 							LabelOne = secondChartLabels.LabelOne;
-						if (secondChartLabels.LabelThree != App.Text.StringTable.ResourceText1() && secondChartLabels.LabelThree != null)
+						if (secondChartLabels.LabelThree != AppText.StringTable.ResourceText1() && secondChartLabels.LabelThree != null)
 							LabelThree = secondChartLabels.LabelThree;
 						break;
 					case 3:
-						if (ThirdChartLabels.LabelOne != App.Text.StringTable.ResourceText1() && ThirdChartLabels.LabelOne != null)
+						if (ThirdChartLabels.LabelOne != AppText.StringTable.ResourceText1() && ThirdChartLabels.LabelOne != null)
 							LabelOne = ThirdChartLabels.LabelOne;
-						if (ThirdChartLabels.LabelThree != App.Text.StringTable.ResourceText1() && ThirdChartLabels.LabelThree != null)
+						if (ThirdChartLabels.LabelThree != AppText.StringTable.ResourceText1() && ThirdChartLabels.LabelThree != null)
 							LabelThree = ThirdChartLabels.LabelThree;
 						break;
 					case 4:
-						if (FourthChartLabels.LabelOne != App.Text.StringTable.ResourceText1() && FourthChartLabels.LabelOne != null)
+						if (FourthChartLabels.LabelOne != AppText.StringTable.ResourceText1() && FourthChartLabels.LabelOne != null)
 							LabelOne = FourthChartLabels.LabelOne;
-						if (FourthChartLabels.LabelThree != App.Text.StringTable.ResourceText1() && FourthChartLabels.LabelThree != null)
+						if (FourthChartLabels.LabelThree != AppText.StringTable.ResourceText1() && FourthChartLabels.LabelThree != null)
 							LabelThree = FourthChartLabels.LabelThree;
 						break;
 				}
 				// The caption starts from a localized base label, and each active filter label is
 				// appended after the ResourceText150 separator, e.g. base + sep + LabelOne + sep +
 				// LabelThree.
-				System.String CaptionText = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText37(), App.Text.StringTable.ResourceText1());
-				if (LabelOne != App.Text.StringTable.ResourceText1())
-					CaptionText += App.Text.StringTable.ResourceText150() + LabelOne;
-				if (LabelThree != App.Text.StringTable.ResourceText1())
-					CaptionText += App.Text.StringTable.ResourceText150() + LabelThree;
+				System.String CaptionText = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText37(), AppText.StringTable.ResourceText1());
+				if (LabelOne != AppText.StringTable.ResourceText1())
+					CaptionText += AppText.StringTable.ResourceText150() + LabelOne;
+				if (LabelThree != AppText.StringTable.ResourceText1())
+					CaptionText += AppText.StringTable.ResourceText150() + LabelThree;
 				xamDashChart.Caption.Text = CaptionText;
 				// The finished caption is also passed on for the report's button, so the button
 				// text follows the chart.
@@ -146,11 +146,11 @@ namespace Dashboard
 				// the last draw with data.
 				xamDashChart.View3D = false;
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText37(), App.Text.StringTable.ResourceText1());
-				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText149(), App.Text.StringTable.ResourceText1());
+				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText37(), AppText.StringTable.ResourceText1());
+				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText149(), AppText.StringTable.ResourceText1());
 				// With no data, the caption is the base label followed by the localized
 				// ResourceText149 label instead of the filter labels.
-				xamDashChart.Caption.Text = _txtYAxis + App.Text.StringTable.ResourceText150() + _txtXAxis;
+				xamDashChart.Caption.Text = _txtYAxis + AppText.StringTable.ResourceText150() + _txtXAxis;
 				xamDashChart.Legend.Visible = false;
 				ApplyCaptionToButton(iReportId, xamDashChart.Caption.Text, xamDashChart.Caption);
 			}
@@ -177,7 +177,7 @@ namespace Dashboard
 					// unbox throw.
 					dataPoint.Value = (double)(int)dtTable.Rows[iRptCntr][1];
 					dataPoint.Label = GetMonthName((int)dtTable.Rows[iRptCntr][0]);
-					dataPoint.ToolTip = (object)(dataPoint.Label + App.Text.StringTable.ResourceText148() + dataPoint.Value);
+					dataPoint.ToolTip = (object)(dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value);
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
 				}
@@ -214,52 +214,52 @@ namespace Dashboard
 				}
 				xamDashChart.Series.Add(series);
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String LabelOne = App.Text.StringTable.ResourceText1(), LabelTwo = App.Text.StringTable.ResourceText1();
+				System.String LabelOne = AppText.StringTable.ResourceText1(), LabelTwo = AppText.StringTable.ResourceText1();
 				switch (iReportId)
 				{
 					case 1:
-						if (firstChartLabels.LabelOne != App.Text.StringTable.ResourceText1() && firstChartLabels.LabelOne != null)
+						if (firstChartLabels.LabelOne != AppText.StringTable.ResourceText1() && firstChartLabels.LabelOne != null)
 							LabelOne = firstChartLabels.LabelOne;
-						if (firstChartLabels.LabelTwo != App.Text.StringTable.ResourceText1() && firstChartLabels.LabelTwo != null)
+						if (firstChartLabels.LabelTwo != AppText.StringTable.ResourceText1() && firstChartLabels.LabelTwo != null)
 							LabelTwo = firstChartLabels.LabelTwo;
 						break;
 					case 2:
-						if (secondChartLabels.LabelOne != App.Text.StringTable.ResourceText1() && secondChartLabels.LabelOne != null)
+						if (secondChartLabels.LabelOne != AppText.StringTable.ResourceText1() && secondChartLabels.LabelOne != null)
 							LabelOne = secondChartLabels.LabelOne;
-						if (secondChartLabels.LabelTwo != App.Text.StringTable.ResourceText1() && secondChartLabels.LabelTwo != null)
+						if (secondChartLabels.LabelTwo != AppText.StringTable.ResourceText1() && secondChartLabels.LabelTwo != null)
 							LabelTwo = secondChartLabels.LabelTwo;
 						break;
 					case 3:
-						if (ThirdChartLabels.LabelOne != App.Text.StringTable.ResourceText1() && ThirdChartLabels.LabelOne != null)
+						if (ThirdChartLabels.LabelOne != AppText.StringTable.ResourceText1() && ThirdChartLabels.LabelOne != null)
 							LabelOne = ThirdChartLabels.LabelOne;
-						if (ThirdChartLabels.LabelTwo != App.Text.StringTable.ResourceText1() && ThirdChartLabels.LabelTwo != null)
+						if (ThirdChartLabels.LabelTwo != AppText.StringTable.ResourceText1() && ThirdChartLabels.LabelTwo != null)
 							LabelTwo = ThirdChartLabels.LabelTwo;
 						break;
 					case 4:
-						if (FourthChartLabels.LabelOne != App.Text.StringTable.ResourceText1() && FourthChartLabels.LabelOne != null)
+						if (FourthChartLabels.LabelOne != AppText.StringTable.ResourceText1() && FourthChartLabels.LabelOne != null)
 							LabelOne = FourthChartLabels.LabelOne;
-						if (FourthChartLabels.LabelTwo != App.Text.StringTable.ResourceText1() && FourthChartLabels.LabelTwo != null)
+						if (FourthChartLabels.LabelTwo != AppText.StringTable.ResourceText1() && FourthChartLabels.LabelTwo != null)
 							LabelTwo = FourthChartLabels.LabelTwo;
 						break;
 				}
-				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText36(), App.Text.StringTable.ResourceText1());
+				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText36(), AppText.StringTable.ResourceText1());
 				// A table name shorter than 5 characters is appended to the caption after the
 				// filter labels; longer names are left out of the caption.
 				if (dtTable.TableName.Length < 5)
 				{
-					if (LabelOne != App.Text.StringTable.ResourceText1())
-						_txtYAxis += App.Text.StringTable.ResourceText150() + LabelOne;
-					if (LabelTwo != App.Text.StringTable.ResourceText1())
-						_txtYAxis += App.Text.StringTable.ResourceText150() + LabelTwo;
+					if (LabelOne != AppText.StringTable.ResourceText1())
+						_txtYAxis += AppText.StringTable.ResourceText150() + LabelOne;
+					if (LabelTwo != AppText.StringTable.ResourceText1())
+						_txtYAxis += AppText.StringTable.ResourceText150() + LabelTwo;
 					// For example, table name "2023" gives base + sep + labels + sep + "2023".
-					xamDashChart.Caption.Text = _txtYAxis + App.Text.StringTable.ResourceText150() + dtTable.TableName;
+					xamDashChart.Caption.Text = _txtYAxis + AppText.StringTable.ResourceText150() + dtTable.TableName;
 				}
 				else
 				{
-					if (LabelOne != App.Text.StringTable.ResourceText1())
-						_txtYAxis += App.Text.StringTable.ResourceText150() + LabelOne;
-					if (LabelTwo != App.Text.StringTable.ResourceText1())
-						_txtYAxis += App.Text.StringTable.ResourceText150() + LabelTwo;
+					if (LabelOne != AppText.StringTable.ResourceText1())
+						_txtYAxis += AppText.StringTable.ResourceText150() + LabelOne;
+					if (LabelTwo != AppText.StringTable.ResourceText1())
+						_txtYAxis += AppText.StringTable.ResourceText150() + LabelTwo;
 					xamDashChart.Caption.Text = _txtYAxis;
 				}
 				ApplyCaptionToButton(iReportId, xamDashChart.Caption.Text, xamDashChart.Caption);
@@ -270,9 +270,9 @@ namespace Dashboard
 				xamDashChart.Series.Add(series);
 				xamDashChart.View3D = false;
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText36(), App.Text.StringTable.ResourceText1());
-				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText149(), App.Text.StringTable.ResourceText1());
-				xamDashChart.Caption.Text = _txtYAxis + App.Text.StringTable.ResourceText150() + _txtXAxis;
+				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText36(), AppText.StringTable.ResourceText1());
+				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText149(), AppText.StringTable.ResourceText1());
+				xamDashChart.Caption.Text = _txtYAxis + AppText.StringTable.ResourceText150() + _txtXAxis;
 				xamDashChart.Legend.Visible = false;
 				ApplyCaptionToButton(iReportId, xamDashChart.Caption.Text, xamDashChart.Caption);
 			}
@@ -297,7 +297,7 @@ namespace Dashboard
 				{
 					dataPoint.Value = (double)(int)dtTable.Rows[iRptCntr][1];
 					dataPoint.Label = GetMonthName((int)dtTable.Rows[iRptCntr][0]);
-					dataPoint.ToolTip = (object)(dataPoint.Label + App.Text.StringTable.ResourceText148() + dataPoint.Value);
+					dataPoint.ToolTip = (object)(dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value);
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
 				}
@@ -334,41 +334,41 @@ namespace Dashboard
 				}
 				xamDashChart.Series.Add(series);
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String LabelOne = App.Text.StringTable.ResourceText1(), LabelTwo = App.Text.StringTable.ResourceText1();
+				System.String LabelOne = AppText.StringTable.ResourceText1(), LabelTwo = AppText.StringTable.ResourceText1();
 				switch (iReportId)
 				{
 					case 1:
 						// LabelFour is stored in the local named LabelOne, so the caption order is
 						// LabelFour, then LabelTwo.
-						if (firstChartLabels.LabelFour != App.Text.StringTable.ResourceText1() && firstChartLabels.LabelFour != null)
+						if (firstChartLabels.LabelFour != AppText.StringTable.ResourceText1() && firstChartLabels.LabelFour != null)
 							LabelOne = firstChartLabels.LabelFour;
-						if (firstChartLabels.LabelTwo != App.Text.StringTable.ResourceText1() && firstChartLabels.LabelTwo != null)
+						if (firstChartLabels.LabelTwo != AppText.StringTable.ResourceText1() && firstChartLabels.LabelTwo != null)
 							LabelTwo = firstChartLabels.LabelTwo;
 						break;
 					case 2:
-						if (secondChartLabels.LabelFour != App.Text.StringTable.ResourceText1() && secondChartLabels.LabelFour != null)
+						if (secondChartLabels.LabelFour != AppText.StringTable.ResourceText1() && secondChartLabels.LabelFour != null)
 							LabelOne = secondChartLabels.LabelFour;
-						if (secondChartLabels.LabelTwo != App.Text.StringTable.ResourceText1() && secondChartLabels.LabelTwo != null)
+						if (secondChartLabels.LabelTwo != AppText.StringTable.ResourceText1() && secondChartLabels.LabelTwo != null)
 							LabelTwo = secondChartLabels.LabelTwo;
 						break;
 					case 3:
-						if (ThirdChartLabels.LabelFour != App.Text.StringTable.ResourceText1() && ThirdChartLabels.LabelFour != null)
+						if (ThirdChartLabels.LabelFour != AppText.StringTable.ResourceText1() && ThirdChartLabels.LabelFour != null)
 							LabelOne = ThirdChartLabels.LabelFour;
-						if (ThirdChartLabels.LabelTwo != App.Text.StringTable.ResourceText1() && ThirdChartLabels.LabelTwo != null)
+						if (ThirdChartLabels.LabelTwo != AppText.StringTable.ResourceText1() && ThirdChartLabels.LabelTwo != null)
 							LabelTwo = ThirdChartLabels.LabelTwo;
 						break;
 					case 4:
-						if (FourthChartLabels.LabelFour != App.Text.StringTable.ResourceText1() && FourthChartLabels.LabelFour != null)
+						if (FourthChartLabels.LabelFour != AppText.StringTable.ResourceText1() && FourthChartLabels.LabelFour != null)
 							LabelOne = FourthChartLabels.LabelFour;
-						if (FourthChartLabels.LabelTwo != App.Text.StringTable.ResourceText1() && FourthChartLabels.LabelTwo != null)
+						if (FourthChartLabels.LabelTwo != AppText.StringTable.ResourceText1() && FourthChartLabels.LabelTwo != null)
 							LabelTwo = FourthChartLabels.LabelTwo;
 						break;
 				}
-				System.String CaptionText = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText35(), App.Text.StringTable.ResourceText1());
-				if (LabelOne != App.Text.StringTable.ResourceText1())
-					CaptionText += App.Text.StringTable.ResourceText150() + LabelOne;
-				if (LabelTwo != App.Text.StringTable.ResourceText1())
-					CaptionText += App.Text.StringTable.ResourceText150() + LabelTwo;
+				System.String CaptionText = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText35(), AppText.StringTable.ResourceText1());
+				if (LabelOne != AppText.StringTable.ResourceText1())
+					CaptionText += AppText.StringTable.ResourceText150() + LabelOne;
+				if (LabelTwo != AppText.StringTable.ResourceText1())
+					CaptionText += AppText.StringTable.ResourceText150() + LabelTwo;
 				xamDashChart.Caption.Text = CaptionText;
 				ApplyCaptionToButton(iReportId, xamDashChart.Caption.Text, xamDashChart.Caption);
 			}
@@ -378,9 +378,9 @@ namespace Dashboard
 				xamDashChart.Series.Add(series);
 				xamDashChart.View3D = false;
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText35(), App.Text.StringTable.ResourceText1());
-				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText149(), App.Text.StringTable.ResourceText1());
-				xamDashChart.Caption.Text = _txtYAxis + App.Text.StringTable.ResourceText150() + _txtXAxis;
+				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText35(), AppText.StringTable.ResourceText1());
+				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText149(), AppText.StringTable.ResourceText1());
+				xamDashChart.Caption.Text = _txtYAxis + AppText.StringTable.ResourceText150() + _txtXAxis;
 				xamDashChart.Legend.Visible = false;
 				ApplyCaptionToButton(iReportId, xamDashChart.Caption.Text, xamDashChart.Caption);
 			}
@@ -398,7 +398,7 @@ namespace Dashboard
 			Infragistics.Windows.Chart.DataPoint dataPoint = new Infragistics.Windows.Chart.DataPoint();
 			// The localized text for the grouped slice is looked up once per call, not once per
 			// row.
-			System.String otherLabel = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText151(), App.Text.StringTable.ResourceText1());
+			System.String otherLabel = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText151(), AppText.StringTable.ResourceText1());
 			if (dtTable.Rows.Count != 0)
 			{
 				xamDashChart.Series.Clear();
@@ -409,17 +409,17 @@ namespace Dashboard
 					// Any category whose text contains the ResourceText152 marker is relabelled
 					// with the localized text; several such rows each become a slice with that
 					// same label.
-					if (dtTable.Rows[iRptCntr][0].ToString().Contains(App.Text.StringTable.ResourceText152()))
+					if (dtTable.Rows[iRptCntr][0].ToString().Contains(AppText.StringTable.ResourceText152()))
 					{
 						dataPoint.Label = otherLabel;
-						dataPoint.ToolTip = (object)(otherLabel + App.Text.StringTable.ResourceText148() + dataPoint.Value);
+						dataPoint.ToolTip = (object)(otherLabel + AppText.StringTable.ResourceText148() + dataPoint.Value);
 					}
 					else
 					{
 						// Column 0 is used through ToString, so any stored type works as a label,
 						// and DBNull gives an empty label.
 						dataPoint.Label = dtTable.Rows[iRptCntr][0].ToString();
-						dataPoint.ToolTip = (object)(dtTable.Rows[iRptCntr][0].ToString() + App.Text.StringTable.ResourceText148() + dataPoint.Value);
+						dataPoint.ToolTip = (object)(dtTable.Rows[iRptCntr][0].ToString() + AppText.StringTable.ResourceText148() + dataPoint.Value);
 					}
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
@@ -459,7 +459,7 @@ namespace Dashboard
 				}
 				xamDashChart.Series.Add(series);
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String _txtInfo = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText30(), App.Text.StringTable.ResourceText1());
+				System.String _txtInfo = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText30(), AppText.StringTable.ResourceText1());
 				xamDashChart.Caption.Text = _txtInfo;
 				// ApplyCaptionSuffix runs after the base text is set and before the button gets
 				// the caption, so the button shows the suffixed text.
@@ -472,9 +472,9 @@ namespace Dashboard
 				xamDashChart.Series.Add(series);
 				xamDashChart.View3D = false;
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText30(), App.Text.StringTable.ResourceText1());
-				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText149(), App.Text.StringTable.ResourceText1());
-				xamDashChart.Caption.Text = _txtYAxis + App.Text.StringTable.ResourceText150() + _txtXAxis;
+				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText30(), AppText.StringTable.ResourceText1());
+				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText149(), AppText.StringTable.ResourceText1());
+				xamDashChart.Caption.Text = _txtYAxis + AppText.StringTable.ResourceText150() + _txtXAxis;
 				xamDashChart.Legend.Visible = false;
 				// The suffix is applied in the empty case too, so the caption keeps the same form
 				// whether or not there is data.
@@ -493,7 +493,7 @@ namespace Dashboard
 		{
 			Infragistics.Windows.Chart.Series series = new Infragistics.Windows.Chart.Series();
 			Infragistics.Windows.Chart.DataPoint dataPoint = new Infragistics.Windows.Chart.DataPoint();
-			System.String otherLabel = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText151(), App.Text.StringTable.ResourceText1());
+			System.String otherLabel = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText151(), AppText.StringTable.ResourceText1());
 			if (dtTable.Rows.Count != 0)
 			{
 				xamDashChart.Series.Clear();
@@ -501,15 +501,15 @@ namespace Dashboard
 				for (int iRptCntr = 0; iRptCntr < dtTable.Rows.Count; iRptCntr++)
 				{
 					dataPoint.Value = (double)(int)dtTable.Rows[iRptCntr][1];
-					if (dtTable.Rows[iRptCntr][0].ToString().Contains(App.Text.StringTable.ResourceText152()))
+					if (dtTable.Rows[iRptCntr][0].ToString().Contains(AppText.StringTable.ResourceText152()))
 					{
 						dataPoint.Label = otherLabel;
-						dataPoint.ToolTip = (object)(otherLabel + App.Text.StringTable.ResourceText148() + dataPoint.Value);
+						dataPoint.ToolTip = (object)(otherLabel + AppText.StringTable.ResourceText148() + dataPoint.Value);
 					}
 					else
 					{
 						dataPoint.Label = dtTable.Rows[iRptCntr][0].ToString();
-						dataPoint.ToolTip = (object)(dtTable.Rows[iRptCntr][0].ToString() + App.Text.StringTable.ResourceText148() + dataPoint.Value);
+						dataPoint.ToolTip = (object)(dtTable.Rows[iRptCntr][0].ToString() + AppText.StringTable.ResourceText148() + dataPoint.Value);
 					}
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
@@ -547,7 +547,7 @@ namespace Dashboard
 				}
 				xamDashChart.Series.Add(series);
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String _txtInfo = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText32(), App.Text.StringTable.ResourceText1());
+				System.String _txtInfo = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText32(), AppText.StringTable.ResourceText1());
 				xamDashChart.Caption.Text = _txtInfo;
 				ApplyCaptionSuffix(iReportId, xamDashChart);
 				ApplyCaptionToButton(iReportId, xamDashChart.Caption.Text, xamDashChart.Caption);
@@ -558,9 +558,9 @@ namespace Dashboard
 				xamDashChart.Series.Add(series);
 				xamDashChart.View3D = false;
 				xamDashChart.Caption = BuildCaption(iReportId);
-				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText32(), App.Text.StringTable.ResourceText1());
-				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(App.Text.StringTable.ResourceText149(), App.Text.StringTable.ResourceText1());
-				xamDashChart.Caption.Text = _txtYAxis + App.Text.StringTable.ResourceText150() + _txtXAxis;
+				System.String _txtYAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText32(), AppText.StringTable.ResourceText1());
+				System.String _txtXAxis = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(AppText.StringTable.ResourceText149(), AppText.StringTable.ResourceText1());
+				xamDashChart.Caption.Text = _txtYAxis + AppText.StringTable.ResourceText150() + _txtXAxis;
 				xamDashChart.Legend.Visible = false;
 				ApplyCaptionSuffix(iReportId, xamDashChart);
 				ApplyCaptionToButton(iReportId, xamDashChart.Caption.Text, xamDashChart.Caption);

@@ -1,4 +1,4 @@
-using App.Text;
+using AppText;
 using Infragistics.Windows.Chart;
 using System;
 using System.Data;

@@ -1,5 +1,5 @@
 namespace Dashboard {
-    using App.Text;
+    using AppText;
     using Infragistics.Windows.Chart;
     using Infragistics.Windows.DataPresenter;
     using Infragistics.Windows.Tiles;

@@ -2,7 +2,7 @@
 
 namespace Dashboard
 {
-    using App.Text;
+    using AppText;
     using Infragistics.Windows.Chart;
     using Infragistics.Windows.Tiles;
     using Infragistics.Windows.Tiles.Events;

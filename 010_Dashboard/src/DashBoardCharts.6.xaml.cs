@@ -1,7 +1,7 @@
 using System.Data;
 using System.Windows.Controls;
 using System.Windows;
-using App.Text;
+using AppText;
 using Infragistics.Windows.Chart;
 using Infragistics.Windows.Tiles;
 

@@ -6,7 +6,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
 using System.Windows.Media;
-using App.Text;
+using AppText;
 using Infragistics.Windows.Chart;
 using Infragistics.Windows.Tiles;
 using Zalterel.Data;

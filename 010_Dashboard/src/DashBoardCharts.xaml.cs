@@ -9,7 +9,7 @@ using Infragistics.Windows.DataPresenter;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using System.Windows.Markup;
-using App.Text;
+using AppText;
 
 namespace Dashboard
 {

@@ -467,19 +467,19 @@ namespace Dashboard
             // 
             // AlertContextMenu
             // 
-            this.AlertContextMenu.Font = new Font(global::App.Text.StringTable.ResourceText177(), 8.25f);
+            this.AlertContextMenu.Font = new Font(global::AppText.StringTable.ResourceText177(), 8.25f);
             this.AlertContextMenu.ImeMode = ImeMode.On;
             this.AlertContextMenu.Items.AddRange(new ToolStripItem[] { this.AlertMenuItem });
-            this.AlertContextMenu.Name = global::App.Text.StringTable.ResourceText178();
+            this.AlertContextMenu.Name = global::AppText.StringTable.ResourceText178();
             this.AlertContextMenu.Size = new Size(166, 26);
             this.AlertContextMenu.ItemClicked += new ToolStripItemClickedEventHandler(this.AdvTaskCtrl_ItemClicked);
             // 
             // AlertMenuItem
             // 
             this.AlertMenuItem.Image = global::Dashboard2.Resources2.LoadBitmap1();
-            this.AlertMenuItem.Name = global::App.Text.StringTable.ResourceText179();
+            this.AlertMenuItem.Name = global::AppText.StringTable.ResourceText179();
             this.AlertMenuItem.Size = new Size(165, 22);
-            this.AlertMenuItem.Text = global::App.Text.StringTable.ResourceText180();
+            this.AlertMenuItem.Text = global::AppText.StringTable.ResourceText180();
             // 
             // AdvTaskCtrl
             // 
@@ -491,7 +491,7 @@ namespace Dashboard
             this.Splitter1.BackColor = SystemColors.ControlLight;
             this.Splitter1.Dock = DockStyle.Bottom;
             this.Splitter1.Location = new Point(0, 490);
-            this.Splitter1.Name = global::App.Text.StringTable.ResourceText181();
+            this.Splitter1.Name = global::AppText.StringTable.ResourceText181();
             this.Splitter1.Size = new Size(973, 3);
             this.Splitter1.TabIndex = 17;
             this.Splitter1.TabStop = false;
@@ -504,10 +504,10 @@ namespace Dashboard
             this.ChartHost.BackColor = SystemColors.ControlLight;
             this.ChartHost.Dock = DockStyle.Fill;
             this.ChartHost.Location = new Point(0, 0);
-            this.ChartHost.Name = global::App.Text.StringTable.ResourceText6();
+            this.ChartHost.Name = global::AppText.StringTable.ResourceText6();
             this.ChartHost.Size = new Size(973, 490);
             this.ChartHost.TabIndex = 1;
-            this.ChartHost.Text = global::App.Text.StringTable.ResourceText182();
+            this.ChartHost.Text = global::AppText.StringTable.ResourceText182();
             this.ChartHost.Child = this.DashCharts;
             // 
             // WPFHost
@@ -515,10 +515,10 @@ namespace Dashboard
             this.WPFHost.BackColor = SystemColors.InactiveBorder;
             this.WPFHost.Dock = DockStyle.Bottom;
             this.WPFHost.Location = new Point(0, 493);
-            this.WPFHost.Name = global::App.Text.StringTable.ResourceText183();
+            this.WPFHost.Name = global::AppText.StringTable.ResourceText183();
             this.WPFHost.Size = new Size(973, 207);
             this.WPFHost.TabIndex = 18;
-            this.WPFHost.Text = global::App.Text.StringTable.ResourceText183();
+            this.WPFHost.Text = global::AppText.StringTable.ResourceText183();
             this.WPFHost.Child = this.WPFAssignment;
             // 
             // DashboardCtrl
@@ -531,7 +531,7 @@ namespace Dashboard
             this.Controls.Add(this.Splitter1);
             this.Controls.Add(this.WPFHost);
             this.DoubleBuffered = true;
-            this.Name = global::App.Text.StringTable.ResourceText184();
+            this.Name = global::AppText.StringTable.ResourceText184();
             this.Size = new Size(973, 700);
             this.AlertContextMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)this.AdvTaskCtrl).EndInit();

@@ -640,7 +640,7 @@ namespace Dashboard
             label5.Text = DataHandle.Instance.CurrentLoginInfo.CurrentUserRole;
             // The access-level line is a translated caption, a separator string and the numeric
             // level joined together.
-            label2.Text = DataHandle.Instance.GetLanguageLabelbyID( App.Text.StringTable.ResourceText193(), LanguageLabels.C_ARIAL_LBL_ID ) + App.Text.StringTable.ResourceText194() + DataHandle.Instance.CurrentLoginInfo.AccessLevel;
+            label2.Text = DataHandle.Instance.GetLanguageLabelbyID( AppText.StringTable.ResourceText193(), LanguageLabels.C_ARIAL_LBL_ID ) + AppText.StringTable.ResourceText194() + DataHandle.Instance.CurrentLoginInfo.AccessLevel;
             label3.Text = DataHandle.Instance.CurrentLoginInfo.CurrentUserOrgRollupDescription;
             label4.Text = DataHandle.Instance.CurrentLoginInfo.DefaultWorkgroupName;
         }
@@ -767,7 +767,7 @@ namespace Dashboard
                 // Data transfer object for sending request to the application host
                 Zalterel.Shared.DataTransfer dx = new Zalterel.Shared.DataTransfer();
                 dx.TargetMethod = Constants.GetAssignmentsforDashboard;
-                dx.Parameters.Add( Constants.ArrUserWorkSettingsColumns, bReady ? App.Text.StringTable.ResourceText83() : Constants.StrArrUserWorkSettingsColumns );
+                dx.Parameters.Add( Constants.ArrUserWorkSettingsColumns, bReady ? AppText.StringTable.ResourceText83() : Constants.StrArrUserWorkSettingsColumns );
                 // Get user settings data
                 Zalterel.Shared.DataTransfer dataTransferReturn = DataHandle.Instance.GetUserSettings( dx );
 

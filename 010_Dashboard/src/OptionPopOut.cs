@@ -8,7 +8,7 @@ using Zalterel.UI;
 using Zalterel.Common;
 using Zalterel.Data;
 
-using App.Text;
+using AppText;
 
 namespace Dashboard
 {

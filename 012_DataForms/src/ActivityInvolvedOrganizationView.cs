@@ -7,7 +7,7 @@ using Zalterel.Common;
 using Zalterel.WpfControls;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 
 using DataAccess.Filter;

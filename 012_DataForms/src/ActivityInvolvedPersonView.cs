@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI.Controls;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 using Infragistics.Win.UltraWinGrid;
 using System.Linq;

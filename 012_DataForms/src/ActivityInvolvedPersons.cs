@@ -7,7 +7,7 @@ using System.Linq;
 using Infragistics.Win.UltraWinGrid;
 using Zalterel.Common;
 using Zalterel.UI.Controls;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Data;
 using Zalterel.Utilities;
 

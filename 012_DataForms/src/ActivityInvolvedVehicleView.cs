@@ -7,7 +7,7 @@ using Zalterel.Utilities;
 using Zalterel.Data;
 using Infragistics.Win.UltraWinGrid;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using System.Drawing;
 using DataForms;
 using Infragistics.Win;

@@ -2,7 +2,7 @@ namespace DataForms
 {
     using Zalterel.Common;
     using Zalterel.Data;
-    using Zalterel.UI.App;
+    using static Zalterel.UI.App;
     using System;
     using System.ComponentModel;
     using System.Data;

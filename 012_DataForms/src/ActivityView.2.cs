@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.UI.Controls.PopupControl;
 using Zalterel.UI.Controls.SmartPanel;

@@ -7,7 +7,7 @@ using System.Data;
 using Infragistics.Win.UltraWinTabControl;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Shared;
 using Zalterel.Utilities;

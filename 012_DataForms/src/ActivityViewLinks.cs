@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinGrid;
 using Zalterel.UI.Controls;
 using Zalterel.Shared;
 using Zalterel.Data.Helpers;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 
 
 namespace DataForms

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Infragistics.Win.UltraWinDock;
 using Zalterel.UI.Controls.Grid;

@@ -17,7 +17,7 @@ using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.Utilities;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 
 using System.Globalization;

@@ -11,7 +11,7 @@ using Zalterel.Data;
 using Zalterel.Common;
 using Zalterel.Shared;
 using Zalterel.UI.Win.CommTool;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using DataForms.Incident;
 namespace DataForms
 {

@@ -13,7 +13,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 using Zalterel.WpfControls.ImageBrowser;

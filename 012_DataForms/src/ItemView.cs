@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinTabControl;
 
 using Zalterel.Data;
 using Zalterel.UI.Controls;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Common;
 using Zalterel.Utilities;
 using Zalterel.Shared;

@@ -8,7 +8,7 @@ using System.Drawing;
 using Zalterel;
 using Zalterel.Common;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.UI.Controls.SmartPanel;
 using Zalterel.UI.Module;

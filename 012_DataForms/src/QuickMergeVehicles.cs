@@ -7,7 +7,7 @@ using Infragistics.Win;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.UI.Controls.SmartPanel;
 using Size = System.Drawing.Size;

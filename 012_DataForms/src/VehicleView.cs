@@ -8,7 +8,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI.Controls;
 using Zalterel.UI.Controls.Button;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Shared;
 using Zalterel.UI.Controls.SmartPanel;
 using Zalterel;

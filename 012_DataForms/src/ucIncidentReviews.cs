@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 
 namespace DataForms
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 

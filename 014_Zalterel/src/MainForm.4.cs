@@ -3,7 +3,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 using System;
 using System.Diagnostics;

@@ -9,7 +9,7 @@ using Zalterel.Common.Sentry;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 using Application = System.Windows.Forms.Application;
 using Form = System.Windows.Forms.Form;

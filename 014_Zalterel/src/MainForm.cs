@@ -7,7 +7,7 @@ using System.Diagnostics;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 using Zalterel.ConnectionManager;
 

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Common;
 using Zalterel.Utilities;
 using Zalterel.Shared;

@@ -16,7 +16,7 @@ using Zalterel.Common;
 using Zalterel.Shared;
 using Zalterel.Data;
 using Zalterel.Utilities;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 
 

@@ -23,7 +23,7 @@ namespace Analyze_and_Report.AE
     using Zalterel.Data;
     using Zalterel.Data.ZalterelSecureService;
     using Zalterel.Shared;
-    using Zalterel.UI.App;
+    using static Zalterel.UI.App;
     using Zalterel.UI.Controls;
     using Zalterel.Utilities;
     using Zalterel.Utilities.WaitWindow;

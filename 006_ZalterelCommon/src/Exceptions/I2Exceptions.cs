@@ -1,5 +1,5 @@
 using System;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Shared;
 
 namespace Zalterel.Common.Exceptions

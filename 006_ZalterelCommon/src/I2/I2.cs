@@ -13,7 +13,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 
 namespace Zalterel.Common.I2
 {

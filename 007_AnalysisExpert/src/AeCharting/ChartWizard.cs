@@ -1,5 +1,5 @@
 using AnalysisExpert.AeMainReporter;
-using App.Resources;
+using AppResources;
 using Dundas.Charting.Wizard;
 using Dundas.Charting.WinControl;
 using Infragistics.Win;

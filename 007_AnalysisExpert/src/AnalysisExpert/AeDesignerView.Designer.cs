@@ -557,7 +557,7 @@ namespace AnalysisExpert
             // 
             this.addBtn.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.addBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.addBtn.Image = ((System.Drawing.Image)(global::App.Resources.ImageResources.LoadImage54()));
+            this.addBtn.Image = ((System.Drawing.Image)(global::AppResources.ImageResources.LoadImage54()));
             this.addBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.addBtn.Name = "addBtn";
             this.addBtn.Size = new System.Drawing.Size(23, 17);
@@ -567,7 +567,7 @@ namespace AnalysisExpert
             // 
             this.removeBtn.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.removeBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.removeBtn.Image = ((System.Drawing.Image)(global::App.Resources.ImageResources.LoadImage21()));
+            this.removeBtn.Image = ((System.Drawing.Image)(global::AppResources.ImageResources.LoadImage21()));
             this.removeBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.removeBtn.Name = "removeBtn";
             this.removeBtn.Size = new System.Drawing.Size(23, 17);
@@ -583,7 +583,7 @@ namespace AnalysisExpert
             // 
             this.removeAllBtn.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.removeAllBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.removeAllBtn.Image = ((System.Drawing.Image)(global::App.Resources.ImageResources.LoadImage17()));
+            this.removeAllBtn.Image = ((System.Drawing.Image)(global::AppResources.ImageResources.LoadImage17()));
             this.removeAllBtn.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.removeAllBtn.Name = "removeAllBtn";
             this.removeAllBtn.Size = new System.Drawing.Size(23, 17);

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using Zalterel.Common;
 using Zalterel.Data;
-using App.Resources;
+using AppResources;
 using Resources;
 
 namespace AnalysisExpert

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using Zalterel.Common;
 using Zalterel.Data;
-using App.Resources;
+using AppResources;
 using Resources;
 
 namespace AnalysisExpert

@@ -1008,7 +1008,7 @@ namespace AnalysisExpert
             // 
             // _removeQueryToolStripMenuItem
             // 
-            _removeQueryToolStripMenuItem.Image = (Image)global::App.Resources.ImageResources.LoadImage17();
+            _removeQueryToolStripMenuItem.Image = (Image)global::AppResources.ImageResources.LoadImage17();
             _removeQueryToolStripMenuItem.Name = Resources.StringTable.ns();
             _removeQueryToolStripMenuItem.Size = new Size(157, 22);
             _removeQueryToolStripMenuItem.Text = Resources.StringTable.GetString278();
@@ -1052,7 +1052,7 @@ namespace AnalysisExpert
             // _saveHandle
             // 
             _saveHandle.DisplayStyle = WForms.ToolStripItemDisplayStyle.Image;
-            _saveHandle.Image = (Image)global::App.Resources.ImageResources.LoadImage41();
+            _saveHandle.Image = (Image)global::AppResources.ImageResources.LoadImage41();
             _saveHandle.ImageScaling = WForms.ToolStripItemImageScaling.None;
             _saveHandle.Name = Resources.StringTable.nV();
             _saveHandle.Padding = new WForms.Padding(7, 0, 0, 0);
@@ -1063,7 +1063,7 @@ namespace AnalysisExpert
             // _addHandle
             // 
             _addHandle.DisplayStyle = WForms.ToolStripItemDisplayStyle.Image;
-            _addHandle.Image = (Image)global::App.Resources.ImageResources.LoadImage42();
+            _addHandle.Image = (Image)global::AppResources.ImageResources.LoadImage42();
             _addHandle.ImageScaling = WForms.ToolStripItemImageScaling.None;
             _addHandle.ImageTransparentColor = Color.Magenta;
             _addHandle.Name = Resources.StringTable.nv();
@@ -1075,7 +1075,7 @@ namespace AnalysisExpert
             // _cloneHandle
             // 
             _cloneHandle.DisplayStyle = WForms.ToolStripItemDisplayStyle.Image;
-            _cloneHandle.Image = (Image)global::App.Resources.ImageResources.LoadImage43();
+            _cloneHandle.Image = (Image)global::AppResources.ImageResources.LoadImage43();
             _cloneHandle.ImageScaling = WForms.ToolStripItemImageScaling.None;
             _cloneHandle.ImageTransparentColor = Color.Magenta;
             _cloneHandle.Name = Resources.StringTable.nw();
@@ -1087,7 +1087,7 @@ namespace AnalysisExpert
             // _removeHandle
             // 
             _removeHandle.DisplayStyle = WForms.ToolStripItemDisplayStyle.Image;
-            _removeHandle.Image = (Image)global::App.Resources.ImageResources.LoadImage44();
+            _removeHandle.Image = (Image)global::AppResources.ImageResources.LoadImage44();
             _removeHandle.ImageScaling = WForms.ToolStripItemImageScaling.None;
             _removeHandle.ImageTransparentColor = Color.Magenta;
             _removeHandle.Name = Resources.StringTable.nX();
@@ -1099,7 +1099,7 @@ namespace AnalysisExpert
             // _shareHandle
             // 
             _shareHandle.DisplayStyle = WForms.ToolStripItemDisplayStyle.Image;
-            _shareHandle.Image = (Image)global::App.Resources.ImageResources.LoadImage46();
+            _shareHandle.Image = (Image)global::AppResources.ImageResources.LoadImage46();
             _shareHandle.ImageScaling = WForms.ToolStripItemImageScaling.None;
             _shareHandle.ImageTransparentColor = Color.Magenta;
             _shareHandle.Name = Resources.StringTable.nY();
@@ -1111,7 +1111,7 @@ namespace AnalysisExpert
             // _executeHandle
             // 
             _executeHandle.DisplayStyle = WForms.ToolStripItemDisplayStyle.Image;
-            _executeHandle.Image = (Image)global::App.Resources.ImageResources.LoadImage45();
+            _executeHandle.Image = (Image)global::AppResources.ImageResources.LoadImage45();
             _executeHandle.ImageScaling = WForms.ToolStripItemImageScaling.None;
             _executeHandle.ImageTransparentColor = Color.Magenta;
             _executeHandle.Name = Resources.StringTable.jX();
@@ -1123,7 +1123,7 @@ namespace AnalysisExpert
             // _cancelHandle
             // 
             _cancelHandle.DisplayStyle = WForms.ToolStripItemDisplayStyle.Image;
-            _cancelHandle.Image = (Image)global::App.Resources.ImageResources.LoadImage40();
+            _cancelHandle.Image = (Image)global::AppResources.ImageResources.LoadImage40();
             _cancelHandle.ImageTransparentColor = Color.Magenta;
             _cancelHandle.Name = Resources.StringTable.ny();
             _cancelHandle.Size = new Size(36, 45);

@@ -11,7 +11,7 @@ using Zalterel.Data;
 using Ax;
 using Zalterel.Shared;
 using Zalterel.Common;
-using App.Resources;
+using AppResources;
 using Resources;
 
 namespace AnalysisExpert
@@ -742,7 +742,7 @@ namespace AnalysisExpert
     }
 }
 
-namespace App.Resources
+namespace AppResources
 {
     #region private Classes
     /// <summary>

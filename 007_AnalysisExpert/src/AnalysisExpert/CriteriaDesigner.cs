@@ -995,7 +995,7 @@ namespace AnalysisExpert
             // buttonDown
             // 
             this.buttonDown.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.buttonDown.Image = global::App.Resources.ImageResources.LoadImage21();
+            this.buttonDown.Image = global::AppResources.ImageResources.LoadImage21();
             this.buttonDown.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.buttonDown.Name = "buttonDown";
             this.buttonDown.Size = new System.Drawing.Size(23, 23);
@@ -1005,7 +1005,7 @@ namespace AnalysisExpert
             // buttonUp
             // 
             this.buttonUp.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.buttonUp.Image = global::App.Resources.ImageResources.LoadImage54();
+            this.buttonUp.Image = global::AppResources.ImageResources.LoadImage54();
             this.buttonUp.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.buttonUp.Name = "buttonUp";
             this.buttonUp.Size = new System.Drawing.Size(23, 23);
@@ -1015,7 +1015,7 @@ namespace AnalysisExpert
             // buttonDelete
             // 
             this.buttonDelete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.buttonDelete.Image = global::App.Resources.ImageResources.LoadImage17();
+            this.buttonDelete.Image = global::AppResources.ImageResources.LoadImage17();
             this.buttonDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.buttonDelete.Name = "buttonDelete";
             this.buttonDelete.Size = new System.Drawing.Size(23, 23);
@@ -1035,7 +1035,7 @@ namespace AnalysisExpert
             // 
             this.buttonCommit.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.buttonCommit.Enabled = false;
-            this.buttonCommit.Image = global::App.Resources.ImageResources.LoadImage47();
+            this.buttonCommit.Image = global::AppResources.ImageResources.LoadImage47();
             this.buttonCommit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.buttonCommit.Name = "buttonCommit";
             this.buttonCommit.Size = new System.Drawing.Size(23, 23);

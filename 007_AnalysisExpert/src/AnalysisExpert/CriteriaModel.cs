@@ -7,7 +7,7 @@ using System.Linq;
 using Zalterel.Data;
 using System.Windows.Forms;
 using Zalterel.Common;
-using App.Resources;
+using AppResources;
 
 namespace AnalysisExpert
 {

@@ -9,7 +9,7 @@ using Zalterel.UI;
 using Zalterel.Healthcare.ClinicalOutcomes;
 using Zalterel.Common;
 using WPF= System.Windows.Controls;
-using App.Resources;
+using AppResources;
 
 
 using System;

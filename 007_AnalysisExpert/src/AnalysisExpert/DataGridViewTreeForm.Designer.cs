@@ -6,7 +6,7 @@ using Zalterel.Data;
 using System.Data;
 using System.Drawing;
 using System.ComponentModel;
-using App.Resources;
+using AppResources;
 
 namespace AnalysisExpert
 {
@@ -358,7 +358,7 @@ namespace AnalysisExpert
     #endregion
 }
 
-namespace App.Resources
+namespace AppResources
 {
     #region TreeNodeComparer
     internal class TreeNodeComparer : System.Collections.IComparer

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using AnalysisExpert.DataMapper;
 using AnalysisExpert.Filtering;
 
-using App.Resources;
+using AppResources;
 
 using Zalterel.Common;
 using Zalterel.Data;

@@ -4,7 +4,7 @@ using System.Drawing;
 
 using AnalysisExpert.DataMapper;
 using AnalysisExpert.Filtering;
-using App.Resources;
+using AppResources;
 using System.Data;
 
 namespace AnalysisExpert

@@ -9,7 +9,7 @@ using Zalterel.Common.Formula;
 using Zalterel.Shared;
 using Zalterel.Common;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Common.I2;
 using Zalterel.Common.Security;
 using Zalterel.Data;

@@ -688,13 +688,13 @@ namespace AnalysisExpert
 			System.Data.DataSet dsTopDataSet = gridResultDataset.Copy();
 			if (outputSchemaPath == Zalterel.Data.LanguageLabelID.General_XmlFile)
 			{
-				global::App.Resources.DataSetXmlWriter writer = new global::App.Resources.DataSetXmlWriter(dsTopDataSet, false, false);
+				global::AppResources.DataSetXmlWriter writer = new global::AppResources.DataSetXmlWriter(dsTopDataSet, false, false);
 				writer.SaveFlattenedXml(outputXmlPath);
 
 			}
 			else if (outputSchemaPath == Zalterel.Data.LanguageLabelID.General_XsdFile)
 			{
-				global::App.Resources.DataSetXmlWriter writer = new global::App.Resources.DataSetXmlWriter(false, true, dsTopDataSet);
+				global::AppResources.DataSetXmlWriter writer = new global::AppResources.DataSetXmlWriter(false, true, dsTopDataSet);
 				writer.SaveFlattenedXml(outputXmlPath);
 			}
 			else if(outputSchemaPath == Zalterel.Data.LanguageLabelID.General_ExcelFile)
@@ -1607,7 +1607,7 @@ namespace AnalysisExpert
             // btnEdit
             // 
             this.btnEdit.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnEdit.Image = ((System.Drawing.Image)(global::App.Resources.ImageResources.LoadImage06()));
+            this.btnEdit.Image = ((System.Drawing.Image)(global::AppResources.ImageResources.LoadImage06()));
             this.btnEdit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnEdit.Location = new System.Drawing.Point(653, 8);
             this.btnEdit.MaximumSize = new System.Drawing.Size(150, 44);
@@ -1623,7 +1623,7 @@ namespace AnalysisExpert
             // 
             // tsbtnExportXML
             // 
-            this.tsbtnExportXML.Image = ((System.Drawing.Image)(global::App.Resources.ImageResources.LoadImage25()));
+            this.tsbtnExportXML.Image = ((System.Drawing.Image)(global::AppResources.ImageResources.LoadImage25()));
             this.tsbtnExportXML.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbtnExportXML.Name = "tsbtnExportXML";
             this.tsbtnExportXML.Size = new System.Drawing.Size(60, 22);
@@ -1632,7 +1632,7 @@ namespace AnalysisExpert
             // 
             // tsbtnPrintPreview
             // 
-            this.tsbtnPrintPreview.Image = ((System.Drawing.Image)(global::App.Resources.ImageResources.LoadImage38()));
+            this.tsbtnPrintPreview.Image = ((System.Drawing.Image)(global::AppResources.ImageResources.LoadImage38()));
             this.tsbtnPrintPreview.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbtnPrintPreview.Name = "tsbtnPrintPreview";
             this.tsbtnPrintPreview.Size = new System.Drawing.Size(77, 22);
@@ -1659,7 +1659,7 @@ namespace AnalysisExpert
             // 
             // tsbtnAddToReport
             // 
-            this.tsbtnAddToReport.Image = ((System.Drawing.Image)(global::App.Resources.ImageResources.LoadImage15()));
+            this.tsbtnAddToReport.Image = ((System.Drawing.Image)(global::AppResources.ImageResources.LoadImage15()));
             this.tsbtnAddToReport.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbtnAddToReport.Name = "tsbtnAddToReport";
             this.tsbtnAddToReport.Size = new System.Drawing.Size(56, 22);
@@ -1668,7 +1668,7 @@ namespace AnalysisExpert
             // 
             // tsButtonCaseUtilitiesCaseComp
             // 
-            this.tsButtonCaseUtilitiesCaseComp.Image = ((System.Drawing.Image)(global::App.Resources.ImageResources.LoadImage38()));
+            this.tsButtonCaseUtilitiesCaseComp.Image = ((System.Drawing.Image)(global::AppResources.ImageResources.LoadImage38()));
             this.tsButtonCaseUtilitiesCaseComp.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsButtonCaseUtilitiesCaseComp.Name = "tsButtonCaseUtilitiesCaseComp";
             this.tsButtonCaseUtilitiesCaseComp.Size = new System.Drawing.Size(123, 22);

@@ -4,7 +4,7 @@ using Zalterel.Shared;
 using Zalterel.Common;
 using System.Windows.Forms;
 using Zalterel.UI;
-using App.Resources;
+using AppResources;
 using Resources;
 
 namespace AnalysisExpert

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using App.Resources;
+using AppResources;
 
 using Zalterel.Common;
 using Zalterel.Data;

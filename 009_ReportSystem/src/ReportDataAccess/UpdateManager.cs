@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
-using App.Strings;
+using AppStrings;
 using ICSharpCode.SharpZipLib.Zip;
 using Zalterel.Data;
 using Zalterel.Shared;

@@ -8,7 +8,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using App.Strings;
+using AppStrings;
 using Zalterel.ClientSideReporting;
 using Zalterel.Common;
 using Zalterel.Data;

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using App.Strings;
+using AppStrings;
 using Zalterel.Data;
 
 namespace ReportSystem

@@ -3,7 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
-using App.Strings;
+using AppStrings;
 
 namespace ReportSystem
 {

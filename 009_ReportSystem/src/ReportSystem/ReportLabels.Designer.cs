@@ -1,4 +1,4 @@
-using App.Strings;
+using AppStrings;
 
 namespace ReportSystem
 {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using App.Strings;
+using AppStrings;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;

@@ -22,7 +22,7 @@ namespace ReportSystem
 	using Zalterel.Shared;
 	using System.Text;
 	using System.Collections.Generic;
-	using App.Strings;
+	using AppStrings;
 	using ReportDataAccess;
 
 	/// <summary>

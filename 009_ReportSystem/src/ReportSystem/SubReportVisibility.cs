@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using App.Strings;
+using AppStrings;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Utilities;

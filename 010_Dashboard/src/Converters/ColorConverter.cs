@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media;
 using Zalterel.Data;
-using App.Text;
+using AppText;
 
 
 namespace Dashboard.Converters

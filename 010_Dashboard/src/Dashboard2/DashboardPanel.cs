@@ -9,13 +9,13 @@ using System.IO;
 using System.Diagnostics;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Data;
 using Zalterel.Common;
 using Zalterel.Shared;
 using Zalterel.Utilities;
 using Infragistics.Win;
-using App.Text;
+using AppText;
 
 namespace Dashboard2
 {

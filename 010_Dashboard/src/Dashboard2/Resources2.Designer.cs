@@ -44,133 +44,133 @@ namespace Dashboard2
 
         internal static string LoadString1()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText453(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText453(), resourceCulture);
         }
 
         internal static string LoadString2()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText454(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText454(), resourceCulture);
         }
 
         internal static string LoadString3()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText455(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText455(), resourceCulture);
         }
 
         internal static string LoadString4()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText456(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText456(), resourceCulture);
         }
 
         internal static string LoadString5()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText457(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText457(), resourceCulture);
         }
 
         internal static global::System.Drawing.Icon LoadIcon1()
         {
-            return ((global::System.Drawing.Icon)(ResourceLookup.GetObject(global::App.Text.StringTable.ResourceText458(), resourceCulture)));
+            return ((global::System.Drawing.Icon)(ResourceLookup.GetObject(global::AppText.StringTable.ResourceText458(), resourceCulture)));
         }
 
         internal static string LoadString6()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText459(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText459(), resourceCulture);
         }
 
         internal static string LoadString7()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText460(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText460(), resourceCulture);
         }
 
         internal static string LoadString8()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText461(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText461(), resourceCulture);
         }
 
         internal static string LoadString9()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText462(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText462(), resourceCulture);
         }
 
         internal static string LoadString10()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText463(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText463(), resourceCulture);
         }
 
         internal static string LoadString11()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText464(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText464(), resourceCulture);
         }
 
         internal static global::System.Drawing.Bitmap LoadBitmap1()
         {
-            object obj = ResourceLookup.GetObject(global::App.Text.StringTable.ResourceText465(), resourceCulture);
+            object obj = ResourceLookup.GetObject(global::AppText.StringTable.ResourceText465(), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
         }
 
         internal static string LoadString12()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText466(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText466(), resourceCulture);
         }
 
         internal static global::System.Drawing.Bitmap LoadBitmap2()
         {
-            object obj = ResourceLookup.GetObject(global::App.Text.StringTable.ResourceText467(), resourceCulture);
+            object obj = ResourceLookup.GetObject(global::AppText.StringTable.ResourceText467(), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
         }
 
         internal static string LoadString13()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText468(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText468(), resourceCulture);
         }
 
         internal static global::System.Drawing.Bitmap LoadBitmap3()
         {
-            object obj = ResourceLookup.GetObject(global::App.Text.StringTable.ResourceText469(), resourceCulture);
+            object obj = ResourceLookup.GetObject(global::AppText.StringTable.ResourceText469(), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
         }
 
         internal static global::System.Drawing.Bitmap LoadBitmap4()
         {
-            object obj = ResourceLookup.GetObject(global::App.Text.StringTable.ResourceText470(), resourceCulture);
+            object obj = ResourceLookup.GetObject(global::AppText.StringTable.ResourceText470(), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
         }
 
         internal static string LoadString14()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText471(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText471(), resourceCulture);
         }
 
         internal static string LoadString15()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText472(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText472(), resourceCulture);
         }
 
         internal static global::System.Drawing.Bitmap LoadBitmap5()
         {
-            object obj = ResourceLookup.GetObject(global::App.Text.StringTable.ResourceText473(), resourceCulture);
+            object obj = ResourceLookup.GetObject(global::AppText.StringTable.ResourceText473(), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
         }
 
         internal static string LoadString16()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText474(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText474(), resourceCulture);
         }
 
         internal static global::System.Drawing.Bitmap LoadBitmap6()
         {
-            object obj = ResourceLookup.GetObject(global::App.Text.StringTable.ResourceText196(), resourceCulture);
+            object obj = ResourceLookup.GetObject(global::AppText.StringTable.ResourceText196(), resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
         }
 
         internal static string LoadString17()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText475(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText475(), resourceCulture);
         }
 
         internal static string LoadString18()
         {
-            return ResourceLookup.GetString(global::App.Text.StringTable.ResourceText476(), resourceCulture);
+            return ResourceLookup.GetString(global::AppText.StringTable.ResourceText476(), resourceCulture);
         }
     }
 }

@@ -1,4 +1,4 @@
-using App.Text;
+using AppText;
 using Dashboard.Common;
 using Dashboard.My_Fleet_Dashboard;
 using Zalterel.Common;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Zalterel.Data;
 using Zalterel.Utilities;
-using App.Text;
+using AppText;
 
 namespace Dashboard.Single_Chart_Option
 {

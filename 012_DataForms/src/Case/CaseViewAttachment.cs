@@ -2,7 +2,7 @@ using Infragistics.Win.UltraWinDock;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 using Zalterel.Common.AttachmentManager;
 using System;

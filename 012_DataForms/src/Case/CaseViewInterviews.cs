@@ -7,7 +7,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.UI.DataForms;
 using Zalterel.Utilities;

@@ -11,7 +11,7 @@ using Zalterel.Data;
 using Zalterel.Data.Common.Shared.Extensions;
 using Zalterel.Shared;
 using Zalterel.UI.Controls;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls.Notifications.Enums;
 using Zalterel.UI.Controls.Notifications;
 using Zalterel.Utilities;

@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinGrid;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 using System;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 
 namespace DataForms.Case

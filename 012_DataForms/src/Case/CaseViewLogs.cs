@@ -14,7 +14,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Data.Utilities;
 using Zalterel.Shared;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 

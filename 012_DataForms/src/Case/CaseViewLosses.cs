@@ -13,7 +13,7 @@ namespace DataForms.Case
     using Zalterel.Common;
     using Zalterel.Data;
     using Zalterel.UI;
-    using Zalterel.UI.App;
+    using static Zalterel.UI.App;
     using Zalterel.Utilities;
 
     public class CaseViewLosses : SubEntityView

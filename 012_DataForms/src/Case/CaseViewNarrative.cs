@@ -8,7 +8,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 

@@ -5,7 +5,7 @@ using System.Drawing;
 
 using System.ComponentModel;
 using Zalterel.Common;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;

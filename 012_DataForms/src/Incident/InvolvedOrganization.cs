@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Zalterel.Data;
 using Zalterel.Common;
 using Zalterel.UI.Controls;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 
 using Zalterel.Utilities;
 

@@ -4,7 +4,7 @@ namespace DataForms.Incident
     using Zalterel.Common;
     using Zalterel.Data;
     using Zalterel.Shared;
-    using Zalterel.UI.App;
+    using static Zalterel.UI.App;
     using Zalterel.UI.Controls;
     using System;
     using System.ComponentModel;

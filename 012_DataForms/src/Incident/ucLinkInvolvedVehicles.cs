@@ -1,5 +1,5 @@
 using Zalterel.Common;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI.Controls;

@@ -7,7 +7,7 @@ namespace DataForms.Person
     using Infragistics.Win.UltraWinGrid;
     using Zalterel.Common;
     using Zalterel.Data;
-    using Zalterel.UI.App;
+    using static Zalterel.UI.App;
     using ENG = Properties.LanguageLabels.UI_uc_ViewLinksEN;
 
     /// <summary>

@@ -14,7 +14,7 @@ using Zalterel.Data;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 using Localization;
-using App.Gateway;
+using AppGateway;
 
 namespace Gateway
 {

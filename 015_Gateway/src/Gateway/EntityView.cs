@@ -9,7 +9,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
 using Zalterel.UI.Controls;
-using App.Gateway;
+using AppGateway;
 using Localization;
 using System.Drawing;
 using Infragistics.Win;

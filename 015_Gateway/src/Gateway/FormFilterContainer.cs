@@ -666,7 +666,7 @@ namespace Gateway
             // 
             this.btnFilter.AutoEllipsis = true;
             this.btnFilter.BackColor = System.Drawing.Color.AliceBlue;
-            this.btnFilter.BackgroundImage = global::App.Gateway.ImageResources.Bitmap04();
+            this.btnFilter.BackgroundImage = global::AppGateway.ImageResources.Bitmap04();
             this.btnFilter.FlatAppearance.BorderSize = 0;
             this.btnFilter.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFilter.Location = new System.Drawing.Point(809, 6);
@@ -721,7 +721,7 @@ namespace Gateway
             // 
             this.btnCancel.AutoEllipsis = true;
             this.btnCancel.BackColor = System.Drawing.Color.AliceBlue;
-            this.btnCancel.BackgroundImage = global::App.Gateway.ImageResources.Bitmap04();
+            this.btnCancel.BackgroundImage = global::AppGateway.ImageResources.Bitmap04();
             this.btnCancel.Enabled = false;
             this.btnCancel.FlatAppearance.BorderSize = 0;
             this.btnCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -869,7 +869,7 @@ namespace Gateway
             // 
             this.btnWindowClose.AutoEllipsis = true;
             this.btnWindowClose.BackColor = System.Drawing.Color.AliceBlue;
-            this.btnWindowClose.BackgroundImage = global::App.Gateway.ImageResources.Bitmap04();
+            this.btnWindowClose.BackgroundImage = global::AppGateway.ImageResources.Bitmap04();
             this.btnWindowClose.FlatAppearance.BorderSize = 0;
             this.btnWindowClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnWindowClose.Location = new System.Drawing.Point(895, 7);
@@ -884,7 +884,7 @@ namespace Gateway
             // 
             this.btnSelect.AutoEllipsis = true;
             this.btnSelect.BackColor = System.Drawing.Color.AliceBlue;
-            this.btnSelect.BackgroundImage = global::App.Gateway.ImageResources.Bitmap04();
+            this.btnSelect.BackgroundImage = global::AppGateway.ImageResources.Bitmap04();
             this.btnSelect.Enabled = false;
             this.btnSelect.FlatAppearance.BorderSize = 0;
             this.btnSelect.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

@@ -1,7 +1,7 @@
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 
 namespace Gateway
@@ -145,7 +145,7 @@ namespace Gateway
             // 
             // toolStripMain
             // 
-            this.toolStripMain.BackgroundImage = App.Gateway.ImageResources.Bitmap09();
+            this.toolStripMain.BackgroundImage = AppGateway.ImageResources.Bitmap09();
             this.toolStripMain.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.toolStripMain.ImageScalingSize = new System.Drawing.Size(24, 24);
             this.toolStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -158,7 +158,7 @@ namespace Gateway
             // 
             // buttonRefresh
             // 
-            this.buttonRefresh.Image = App.Gateway.ImageResources.Bitmap19();
+            this.buttonRefresh.Image = AppGateway.ImageResources.Bitmap19();
             this.buttonRefresh.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.buttonRefresh.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.buttonRefresh.Name = Localization.StringTable.Text230();

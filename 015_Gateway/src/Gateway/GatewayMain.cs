@@ -8,10 +8,10 @@ using Zalterel.Utilities;
 using Gateway.Incident;
 using Gateway.Person;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Common;
 using Gateway.Item;
-using App.Gateway;
+using AppGateway;
 using Localization;
 
 namespace Gateway

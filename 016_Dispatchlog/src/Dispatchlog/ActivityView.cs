@@ -11,7 +11,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Data.Dispatch;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 using Dispatchlog.View;
 using Dispatchlog.Repository;

@@ -1,5 +1,5 @@
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using System;
 using System.Timers;
 

@@ -1,6 +1,6 @@
 using System;
 
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 
 namespace Zalterel.ConnectionManager
 {

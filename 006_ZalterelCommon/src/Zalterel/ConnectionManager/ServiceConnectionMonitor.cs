@@ -1,4 +1,4 @@
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 
 namespace Zalterel.ConnectionManager
 {

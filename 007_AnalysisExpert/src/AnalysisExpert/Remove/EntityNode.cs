@@ -1,4 +1,4 @@
-using App.Resources;using Resources;using AnalysisExpert.AeNode;
+using AppResources;using Resources;using AnalysisExpert.AeNode;
 
 namespace AnalysisExpert.Remove
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using App.Resources;
+using AppResources;
 using Resources;
 using AnalysisExpert.AeNode;
 

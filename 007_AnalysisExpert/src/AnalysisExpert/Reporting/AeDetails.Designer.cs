@@ -57,7 +57,7 @@ namespace AnalysisExpert.Reporting
             // addQuery
             // 
             this.addQuery.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.addQuery.Image = global::App.Resources.ImageResources.LoadImage41();
+            this.addQuery.Image = global::AppResources.ImageResources.LoadImage41();
             this.addQuery.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.addQuery.Name = "addQuery";
             this.addQuery.Padding = new System.Windows.Forms.Padding(7, 0, 0, 0);
@@ -67,7 +67,7 @@ namespace AnalysisExpert.Reporting
             // removeQuery
             // 
             this.removeQuery.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.removeQuery.Image = global::App.Resources.ImageResources.LoadImage45();
+            this.removeQuery.Image = global::AppResources.ImageResources.LoadImage45();
             this.removeQuery.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.removeQuery.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.removeQuery.Name = "removeQuery";
@@ -78,7 +78,7 @@ namespace AnalysisExpert.Reporting
             // shareQuery
             // 
             this.shareQuery.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.shareQuery.Image = global::App.Resources.ImageResources.LoadImage40();
+            this.shareQuery.Image = global::AppResources.ImageResources.LoadImage40();
             this.shareQuery.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.shareQuery.Name = "ShareQuery";
             this.shareQuery.Size = new System.Drawing.Size(36, 45);

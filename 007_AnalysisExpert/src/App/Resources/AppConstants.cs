@@ -1,4 +1,4 @@
-namespace App.Resources
+namespace AppResources
 {
 	internal static class AppConstants
 	{

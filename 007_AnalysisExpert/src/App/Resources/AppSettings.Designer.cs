@@ -1,4 +1,4 @@
-namespace App.Resources
+namespace AppResources
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "15.1.0.0")]
     internal sealed class AppSettings : global::System.Configuration.ApplicationSettingsBase

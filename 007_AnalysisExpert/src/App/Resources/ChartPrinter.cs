@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using StringTable = global::Resources.StringTable;
 
-namespace App.Resources
+namespace AppResources
 {
     /// <summary>
     /// Runs print and clipboard actions for a single chart.

@@ -4,7 +4,7 @@ using System.Data;
 using System.Xml; 
 using System.Text;
 using Resources;
-namespace App.Resources
+namespace AppResources
 {
 	/// <summary>
 	/// Writes a DataSet as SpreadsheetML: a Workbook element with document properties, office and

@@ -7,7 +7,7 @@ using AnalysisExpert;
 using Zalterel.Data;
 using Zalterel.Shared;
 
-namespace App.Resources
+namespace AppResources
 {
 	/// <summary>
 	/// Represents a dual date, numeric, or value editing surface for

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using AnalysisExpert;
 
-namespace App.Resources
+namespace AppResources
 {
     /// <summary>
     /// Orders field nodes by the process order of their owning entity, then by tooltip text.

@@ -3,7 +3,7 @@ using Infragistics.Win;
 using Zalterel.Data;
 using StringTable = Resources.StringTable;
 
-namespace App.Resources
+namespace AppResources
 {
     internal class FontToolbarController
     {

@@ -1,4 +1,4 @@
-namespace App.Resources {internal interface IServiceLifecycle
+namespace AppResources {internal interface IServiceLifecycle
 {
 	/// <summary>
 	/// Each phase has a synchronous and an Async variant, and all return void, so callers cannot

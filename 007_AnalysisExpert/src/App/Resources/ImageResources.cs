@@ -1,6 +1,6 @@
 using System.CodeDom.Compiler; using System.ComponentModel; using System.Diagnostics; using System.Drawing; using System.Globalization; using System.Resources; using System.Runtime.CompilerServices; using Resources;
 
-namespace App.Resources
+namespace AppResources
 {
     [DebuggerNonUserCode,
    GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]

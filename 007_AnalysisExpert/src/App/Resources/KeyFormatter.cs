@@ -3,7 +3,7 @@ using Zalterel.Shared;
 using Zalterel.Data;
 using AnalysisExpert;
 
-namespace App.Resources
+namespace AppResources
 {
     /// <summary>
     /// Static methods Container for builing predefined table rows expressions

@@ -1,7 +1,7 @@
 using System;
 using Resources;
 
-namespace App.Resources
+namespace AppResources
 {
     /// <summary>
     /// Provides the maintain functionality for alphabet and its letters.

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Xml;
 
-namespace App.Resources
+namespace AppResources
 {
 	internal abstract class PropertyWriterBase
 	{

@@ -2,7 +2,7 @@ using System;
 using Zalterel.Shared;
 using System.Windows.Forms;
 
-namespace App.Resources
+namespace AppResources
 {
     internal class RetryingChart : Dundas.Charting.WinControl.Chart
     {

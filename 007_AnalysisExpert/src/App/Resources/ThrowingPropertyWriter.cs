@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 
-namespace App.Resources
+namespace AppResources
 {
 	internal class ThrowingPropertyWriter:PropertyWriterBase
 	{

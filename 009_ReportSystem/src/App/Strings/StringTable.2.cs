@@ -1,4 +1,4 @@
-namespace App.Strings {
+namespace AppStrings {
     internal partial class StringTable {
         /// <summary>
         /// These accessors share one pattern. Each reads slot N of CachedStrings and calls

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 using System.Text;
 
-namespace App.Strings
+namespace AppStrings
 {
 	[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 	internal partial class StringTable

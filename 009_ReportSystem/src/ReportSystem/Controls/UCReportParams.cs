@@ -1,6 +1,6 @@
 #region [ Using ]
 
-using App.Strings;
+using AppStrings;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;

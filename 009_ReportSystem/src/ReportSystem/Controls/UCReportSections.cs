@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using App.Strings;
+using AppStrings;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI.Controls;

@@ -4,7 +4,7 @@ using System.Data;
 using System.IO;
 using System.Xml.Serialization;
 using ReportDataAccess;
-using App.Strings;
+using AppStrings;
 using Rdl;
 using Zalterel.Data;
 

@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Microsoft.Reporting.WinForms;
-using App.Strings;
+using AppStrings;
 using ReportDataAccess;
 
 namespace Zalterel.ClientSideReporting

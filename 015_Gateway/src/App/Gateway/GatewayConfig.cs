@@ -1,4 +1,4 @@
-namespace App.Gateway
+namespace AppGateway
 {
     #region Imports
 

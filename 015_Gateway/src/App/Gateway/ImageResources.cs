@@ -1,4 +1,4 @@
-namespace App.Gateway {
+namespace AppGateway {
     using Localization;
     
     
@@ -17,7 +17,7 @@ namespace App.Gateway {
         internal static global::System.Resources.ResourceManager Manager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("App.Gateway.ImageResources", typeof(ImageResources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AppGateway.ImageResources", typeof(ImageResources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

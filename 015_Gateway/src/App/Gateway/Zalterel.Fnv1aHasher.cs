@@ -1,4 +1,4 @@
-namespace App.Gateway
+namespace AppGateway
 {
     /// <summary>
     /// Small FNV-1a hashing function.

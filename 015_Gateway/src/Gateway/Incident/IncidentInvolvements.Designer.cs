@@ -19,7 +19,7 @@ namespace Gateway.Incident
     using Zalterel.Utilities;
     using Zalterel.Shared;
     using Gateway.IncidentUtilities;
-    using App.Gateway;
+    using AppGateway;
     using Localization;
 
     [DesignTimeVisible(false)]

@@ -19,7 +19,7 @@ namespace Gateway.Incident
     using Zalterel.UI;
     using Zalterel.Utilities;
     using Localization;
-    using App.Gateway;
+    using AppGateway;
 
     public class IncidentMain : DefaultView, IEntityView, IEntityViewBase
     {

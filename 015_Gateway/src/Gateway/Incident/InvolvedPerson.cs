@@ -6,11 +6,11 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.Utilities;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
-using App.Gateway;
+using AppGateway;
 using Localization;
 
 namespace Gateway.Incident

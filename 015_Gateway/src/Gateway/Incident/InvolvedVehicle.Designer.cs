@@ -6,7 +6,7 @@ namespace Gateway.Incident
     using Localization;
     using Zalterel.Common;
     using Zalterel.Data;
-    using Zalterel.UI.App;
+    using static Zalterel.UI.App;
     using Zalterel.UI.Controls;
     using Zalterel.Utilities;
     using System;

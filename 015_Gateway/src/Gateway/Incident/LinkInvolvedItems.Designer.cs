@@ -976,7 +976,7 @@ namespace Gateway.Incident
             // 
             // picContactReset
             // 
-            this.picContactReset.Image = global::App.Gateway.ImageResources.Bitmap02();
+            this.picContactReset.Image = global::AppGateway.ImageResources.Bitmap02();
             this.picContactReset.Location = new System.Drawing.Point(168, 67);
             this.picContactReset.Margin = new System.Windows.Forms.Padding(3, 20, 3, 3);
             this.picContactReset.Name = "picContactReset";
@@ -986,7 +986,7 @@ namespace Gateway.Incident
             // 
             // picVendorReset
             // 
-            this.picVendorReset.Image = global::App.Gateway.ImageResources.Bitmap02();
+            this.picVendorReset.Image = global::AppGateway.ImageResources.Bitmap02();
             this.picVendorReset.Location = new System.Drawing.Point(168, 26);
             this.picVendorReset.Margin = new System.Windows.Forms.Padding(3, 20, 3, 3);
             this.picVendorReset.Name = "picVendorReset";

@@ -6,7 +6,7 @@ using Localization;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 
@@ -887,7 +887,7 @@ namespace Gateway.Incident
             // 
             // picOtherInvOrgWebAddress
             // 
-            this.picOtherInvOrgWebAddress.Image = global::App.Gateway.ImageResources.Bitmap02();
+            this.picOtherInvOrgWebAddress.Image = global::AppGateway.ImageResources.Bitmap02();
             this.picOtherInvOrgWebAddress.Location = new System.Drawing.Point(177, 17);
             this.picOtherInvOrgWebAddress.Margin = new System.Windows.Forms.Padding(3, 20, 3, 3);
             this.picOtherInvOrgWebAddress.Name = "picOtherInvOrgWebAddress";

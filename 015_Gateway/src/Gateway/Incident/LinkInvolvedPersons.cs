@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Gateway.Properties;
 using System.ComponentModel;
 

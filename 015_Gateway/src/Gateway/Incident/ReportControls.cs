@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using App.Gateway;
+using AppGateway;
 
 using Zalterel.Common;
 using Zalterel.Data;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using App.Gateway;
+using AppGateway;
 using Localization;
 using Zalterel.Data;
 using Zalterel.Common;

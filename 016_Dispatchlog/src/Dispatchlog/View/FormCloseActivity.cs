@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Zalterel.Common;
 using Zalterel.Common.Helpers;
 using Zalterel.Data;
-using Zalterel.UI.App;
+using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using System;
 using System.ComponentModel;
