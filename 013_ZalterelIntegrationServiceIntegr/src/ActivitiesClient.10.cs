@@ -26,11 +26,11 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// discarded.
         /// </summary>
         private void OnReadActivityOrganizationResponseCompleted(object state) {
-            if ((this.ReadActivityOrganizationResponseCompleted != null)) {
+            if ((this.CjV != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that ClientBase passes to the
                 // completion callback, so this cast relies on that contract.
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityOrganizationResponseCompleted(this, new ReadActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjV(this, new ReadActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -106,9 +106,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnUpdateActivityOrganizationResponseCompleted(object state) {
-            if ((this.UpdateActivityOrganizationResponseCompleted != null)) {
+            if ((this.Cjv != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityOrganizationResponseCompleted(this, new UpdateActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjv(this, new UpdateActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -197,12 +197,12 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// any error.
         /// </summary>
         private void OnQueryActivityOrganizationResponseCompleted(object state) {
-            if ((this.QueryActivityOrganizationResponseCompleted != null)) {
+            if ((this.CjW != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
                 // The args object is given the raw results array together with the error and
                 // cancellation flags. When an error is set, the results array may not be filled
                 // in, so handlers should check Error before they read the results.
-                this.QueryActivityOrganizationResponseCompleted(this, new QueryActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjW(this, new QueryActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnDeleteActivityOrganizationResponseCompleted(object state) {
-            if ((this.DeleteActivityOrganizationResponseCompleted != null)) {
+            if ((this.Cjw != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityOrganizationResponseCompleted(this, new DeleteActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjw(this, new DeleteActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateActivitySOPNotificationCompleted(object state) {
-            if ((this.CreateActivitySOPNotificationCompleted != null)) {
+            if ((this.CjX != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivitySOPNotificationCompleted(this, new CreateActivitySOPNotificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjX(this, new CreateActivitySOPNotificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateActivitySOPCheckListCompleted(object state) {
-            if ((this.CreateActivitySOPCheckListCompleted != null)) {
+            if ((this.Cjx != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivitySOPCheckListCompleted(this, new CreateActivitySOPCheckListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjx(this, new CreateActivitySOPCheckListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateActivityPersonClothingCompleted(object state) {
-            if ((this.CreateActivityPersonClothingCompleted != null)) {
+            if ((this.CjY != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivityPersonClothingCompleted(this, new CreateActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjY(this, new CreateActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnReadActivityPersonClothingCompleted(object state) {
-            if ((this.ReadActivityPersonClothingCompleted != null)) {
+            if ((this.Cjy != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityPersonClothingCompleted(this, new ReadActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjy(this, new ReadActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -593,9 +593,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnUpdateActivityPersonClothingCompleted(object state) {
-            if ((this.UpdateActivityPersonClothingCompleted != null)) {
+            if ((this.CjZ != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityPersonClothingCompleted(this, new UpdateActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjZ(this, new UpdateActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -665,9 +665,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnQueryActivityPersonClothingCompleted(object state) {
-            if ((this.QueryActivityPersonClothingCompleted != null)) {
+            if ((this.Cjz != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActivityPersonClothingCompleted(this, new QueryActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjz(this, new QueryActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -728,9 +728,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnDeleteActivityPersonClothingCompleted(object state) {
-            if ((this.DeleteActivityPersonClothingCompleted != null)) {
+            if ((this.CKA != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityPersonClothingCompleted(this, new DeleteActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKA(this, new DeleteActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -796,9 +796,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// OnEndCreateActivityPersonInjury.
         /// </summary>
         private void OnCreateActivityPersonInjuryCompleted(object state) {
-            if ((this.CreateActivityPersonInjuryCompleted != null)) {
+            if ((this.CKa != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivityPersonInjuryCompleted(this, new CreateActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKa(this, new CreateActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

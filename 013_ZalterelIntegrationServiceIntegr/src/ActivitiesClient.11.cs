@@ -9,13 +9,13 @@ namespace Zalterel.IntegrationService.IntegrationService {
 
         public void CreateActivityPersonInjuryAsync(ActivityPersonInjury theActivityPersonInjury, string securityContext, object userState) {
             if ((this.onBeginCreateActivityPersonInjuryDelegate == null)) {
-                this.onBeginCreateActivityPersonInjuryDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBegincreateActivityPersonInjury);
+                this.onBeginCreateActivityPersonInjuryDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivityPersonInjury);
             }
             if ((this.onEndCreateActivityPersonInjuryDelegate == null)) {
-                this.onEndCreateActivityPersonInjuryDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndcreateActivityPersonInjury);
+                this.onEndCreateActivityPersonInjuryDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivityPersonInjury);
             }
             if ((this.onCreateActivityPersonInjuryCompletedDelegate == null)) {
-                this.onCreateActivityPersonInjuryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateActivityPersonInjuryOperationCompleted);
+                this.onCreateActivityPersonInjuryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateActivityPersonInjuryCompleted);
             }
             base.InvokeAsync(this.onBeginCreateActivityPersonInjuryDelegate, new object[] {
                         theActivityPersonInjury,
@@ -51,9 +51,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityPersonInjuryOperationCompleted(object state) {
-            if ((this.ReadActivityPersonInjuryCompleted != null)) {
+            if ((this.CKB != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityPersonInjuryCompleted(this, new ReadActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKB(this, new ReadActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -103,9 +103,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityPersonInjuryOperationCompleted(object state) {
-            if ((this.UpdateActivityPersonInjuryCompleted != null)) {
+            if ((this.CKb != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityPersonInjuryCompleted(this, new UpdateActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKb(this, new UpdateActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -160,9 +160,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryActivityPersonInjuryOperationCompleted(object state) {
-            if ((this.QueryActivityPersonInjuryCompleted != null)) {
+            if ((this.CKC != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActivityPersonInjuryCompleted(this, new QueryActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKC(this, new QueryActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -213,9 +213,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteActivityPersonInjuryOperationCompleted(object state) {
-            if ((this.DeleteActivityPersonInjuryCompleted != null)) {
+            if ((this.CKc != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityPersonInjuryCompleted(this, new DeleteActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKc(this, new DeleteActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -267,9 +267,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateActivityPersonFlagOperationCompleted(object state) {
-            if ((this.CreateActivityPersonFlagCompleted != null)) {
+            if ((this.CKD != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivityPersonFlagCompleted(this, new CreateActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKD(this, new CreateActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -321,9 +321,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityPersonFlagOperationCompleted(object state) {
-            if ((this.ReadActivityPersonFlagCompleted != null)) {
+            if ((this.CKd != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityPersonFlagCompleted(this, new ReadActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKd(this, new ReadActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -373,9 +373,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityPersonFlagOperationCompleted(object state) {
-            if ((this.UpdateActivityPersonFlagCompleted != null)) {
+            if ((this.CKE != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityPersonFlagCompleted(this, new UpdateActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKE(this, new UpdateActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -430,9 +430,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryActivityPersonFlagOperationCompleted(object state) {
-            if ((this.QueryActivityPersonFlagCompleted != null)) {
+            if ((this.CKe != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActivityPersonFlagCompleted(this, new QueryActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKe(this, new QueryActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -483,9 +483,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteActivityPersonFlagOperationCompleted(object state) {
-            if ((this.DeleteActivityPersonFlagCompleted != null)) {
+            if ((this.CKF != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityPersonFlagCompleted(this, new DeleteActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKF(this, new DeleteActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -537,9 +537,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadOfficerOperationCompleted(object state) {
-            if ((this.ReadOfficerCompleted != null)) {
+            if ((this.CKf != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadOfficerCompleted(this, new ReadOfficerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKf(this, new ReadOfficerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -594,9 +594,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryOfficerOperationCompleted(object state) {
-            if ((this.QueryOfficerCompleted != null)) {
+            if ((this.CKG != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryOfficerCompleted(this, new QueryOfficerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CKG(this, new QueryOfficerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -430,9 +430,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnCreateActivityCompleted(object state) {
             // With no subscriber on CJv, the completed result and any error are dropped silently.
             // Subscribe before calling CreateActivityAsync.
-            if ((this.CJv != null)) {
+            if ((this.createActivityCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJv(this, new CreateActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityCompleted(this, new CreateActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

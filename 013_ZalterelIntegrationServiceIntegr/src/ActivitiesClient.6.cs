@@ -28,14 +28,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// the finished call's results are dropped without notice.
         /// </summary>
         private void OnQueryActivityOperationCompleted(object state) {
-            if ((this.QueryActivityCompleted != null)) {
+            if ((this.CJX != null)) {
                 // The state posted by ClientBase.InvokeAsync is always its
                 // InvokeAsyncCompletedEventArgs, so this cast holds for every call routed through
                 // QueryActivityAsync.
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied over unchanged. When Error is
                 // set, Results do not come from a completed End call.
-                this.QueryActivityCompleted(this, new QueryActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CJX(this, new QueryActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -127,11 +127,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// any Error, is discarded.
         /// </summary>
         private void OnQueryActivity2OperationCompleted(object state) {
-            if ((this.QueryActivity2Completed != null)) {
+            if ((this.CJx != null)) {
                 // ClientBase posts its own InvokeAsyncCompletedEventArgs as state, so this cast
                 // matches what InvokeAsync supplies.
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActivity2Completed(this, new QueryActivity2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CJx(this, new QueryActivity2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// outcome.
         /// </summary>
         private void OnQueryActivityForSitesOperationCompleted(object state) {
-            if ((this.QueryActivityForSitesCompleted != null)) {
+            if ((this.CJY != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActivityForSitesCompleted(this, new QueryActivityForSitesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CJY(this, new QueryActivityForSitesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// its Response is lost.
         /// </summary>
         private void OnDeleteActivityOperationCompleted(object state) {
-            if ((this.DeleteActivityCompleted != null)) {
+            if ((this.CJy != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityCompleted(this, new DeleteActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CJy(this, new DeleteActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnAppendActivityNoteOperationCompleted(object state) {
-            if ((this.AppendActivityNoteCompleted != null)) {
+            if ((this.CJZ != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.AppendActivityNoteCompleted(this, new AppendActivityNoteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CJZ(this, new AppendActivityNoteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// the caller.
         /// </summary>
         private void OnCreateActivityAttachmentOperationCompleted(object state) {
-            if ((this.CreateActivityAttachmentCompleted != null)) {
+            if ((this.CJz != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivityAttachmentCompleted(this, new CreateActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CJz(this, new CreateActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// carried.
         /// </summary>
         private void OnChunkActivityAttachmentOperationCompleted(object state) {
-            if ((this.ChunkActivityAttachmentCompleted != null)) {
+            if ((this.CjA != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ChunkActivityAttachmentCompleted(this, new ChunkActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjA(this, new ChunkActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Delivered on the captured context. Without a handler the delete outcome is not observed.
         /// </summary>
         private void OnDeleteActivityAttachmentOperationCompleted(object state) {
-            if ((this.DeleteActivityAttachmentCompleted != null)) {
+            if ((this.Cja != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityAttachmentCompleted(this, new DeleteActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cja(this, new DeleteActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -670,9 +670,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// reads apart.
         /// </summary>
         private void OnReadActivityAttachmentChunkOperationCompleted(object state) {
-            if ((this.ReadActivityAttachmentChunkCompleted != null)) {
+            if ((this.CjB != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityAttachmentChunkCompleted(this, new ReadActivityAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjB(this, new ReadActivityAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -747,9 +747,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Raised on the captured context. Nothing is delivered without a handler.
         /// </summary>
         private void OnReadActivityAttachmentOperationCompleted(object state) {
-            if ((this.ReadActivityAttachmentCompleted != null)) {
+            if ((this.Cjb != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityAttachmentCompleted(this, new ReadActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjb(this, new ReadActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -817,9 +817,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// observed.
         /// </summary>
         private void OnUpdateActivityAttachmentOperationCompleted(object state) {
-            if ((this.UpdateActivityAttachmentCompleted != null)) {
+            if ((this.CjC != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityAttachmentCompleted(this, new UpdateActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjC(this, new UpdateActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -889,9 +889,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Delivered on the captured context.
         /// </summary>
         private void OnListActivityAttachmentsOperationCompleted(object state) {
-            if ((this.ListActivityAttachmentsCompleted != null)) {
+            if ((this.Cjc != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ListActivityAttachmentsCompleted(this, new ListActivityAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjc(this, new ListActivityAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -7,14 +7,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// handler is attached, the results and any error are dropped without notice.
         /// </summary>
         private void OnCreateActivityPersonCompleted(object state) {
-            if ((this.CreateActivityPersonCompleted != null)) {
+            if ((this.CjD != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase. Its
                 // Results array is the one returned by OnEndCreateActivityPerson, and its Error
                 // holds any fault thrown by the End call.
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
                 // The typed event args read from Results by position, so they rely on the order
                 // that the matching OnEnd method builds.
-                this.CreateActivityPersonCompleted(this, new CreateActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjD(this, new CreateActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -99,9 +99,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityPersonCompleted(object state) {
-            if ((this.ReadActivityPersonCompleted != null)) {
+            if ((this.Cjd != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityPersonCompleted(this, new ReadActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjd(this, new ReadActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -166,9 +166,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityPersonCompleted(object state) {
-            if ((this.UpdateActivityPersonCompleted != null)) {
+            if ((this.CjE != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityPersonCompleted(this, new UpdateActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjE(this, new UpdateActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -239,9 +239,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryActivityPersonCompleted(object state) {
-            if ((this.QueryActivityPersonCompleted != null)) {
+            if ((this.Cje != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActivityPersonCompleted(this, new QueryActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cje(this, new QueryActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -302,9 +302,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteActivityPersonCompleted(object state) {
-            if ((this.DeleteActivityPersonCompleted != null)) {
+            if ((this.CjF != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityPersonCompleted(this, new DeleteActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjF(this, new DeleteActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -370,9 +370,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateActivityAssignmentCompleted(object state) {
-            if ((this.CreateActivityAssignmentCompleted != null)) {
+            if ((this.Cjf != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivityAssignmentCompleted(this, new CreateActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjf(this, new CreateActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -434,9 +434,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityAssignmentCompleted(object state) {
-            if ((this.ReadActivityAssignmentCompleted != null)) {
+            if ((this.CjG != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityAssignmentCompleted(this, new ReadActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjG(this, new ReadActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -486,9 +486,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityAssignmentCompleted(object state) {
-            if ((this.UpdateActivityAssignmentCompleted != null)) {
+            if ((this.Cjg != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityAssignmentCompleted(this, new UpdateActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjg(this, new UpdateActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -555,9 +555,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryActivityAssignmentCompleted(object state) {
-            if ((this.QueryActivityAssignmentCompleted != null)) {
+            if ((this.CjH != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActivityAssignmentCompleted(this, new QueryActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjH(this, new QueryActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -614,9 +614,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteActivityAssignmentCompleted(object state) {
-            if ((this.DeleteActivityAssignmentCompleted != null)) {
+            if ((this.Cjh != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityAssignmentCompleted(this, new DeleteActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjh(this, new DeleteActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -682,9 +682,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateActivityItemCompleted(object state) {
-            if ((this.CreateActivityItemCompleted != null)) {
+            if ((this.CjI != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivityItemCompleted(this, new CreateActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjI(this, new CreateActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -748,9 +748,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityItemCompleted(object state) {
-            if ((this.ReadActivityItemCompleted != null)) {
+            if ((this.Cji != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityItemCompleted(this, new ReadActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cji(this, new ReadActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -811,9 +811,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityItemCompleted(object state) {
-            if ((this.UpdateActivityItemCompleted != null)) {
+            if ((this.CjJ != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityItemCompleted(this, new UpdateActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjJ(this, new UpdateActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

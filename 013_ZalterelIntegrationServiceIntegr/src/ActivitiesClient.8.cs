@@ -84,12 +84,12 @@ namespace Zalterel.IntegrationService.IntegrationService
 		{
 			// With no subscriber the outcome is dropped, including any Error. A caller using the
 			// Async form without a handler never learns whether the call failed.
-			if (this.QueryActivityItemCompleted != null)
+			if (this.Cjj != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
 				// Error and Cancelled are forwarded unchanged. When Error is set, handlers check
 				// it before reading results, because the values may not be filled in.
-				this.QueryActivityItemCompleted(this, new QueryActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Cjj(this, new QueryActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -184,10 +184,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		/// </summary>
 		private void OnDeleteActivityItemCompleted(object state)
 		{
-			if (this.DeleteActivityItemCompleted != null)
+			if (this.CjK != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.DeleteActivityItemCompleted(this, new DeleteActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CjK(this, new DeleteActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -272,10 +272,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnCreateActivityOfficerResponseCompleted(object state)
 		{
-			if (this.CreateActivityOfficerResponseCompleted != null)
+			if (this.Cjk != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.CreateActivityOfficerResponseCompleted(this, new CreateActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Cjk(this, new CreateActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -358,10 +358,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadActivityOfficerResponseCompleted(object state)
 		{
-			if (this.ReadActivityOfficerResponseCompleted != null)
+			if (this.CjL != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.ReadActivityOfficerResponseCompleted(this, new ReadActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CjL(this, new ReadActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -436,10 +436,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnUpdateActivityOfficerResponseCompleted(object state)
 		{
-			if (this.UpdateActivityOfficerResponseCompleted != null)
+			if (this.Cjl != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.UpdateActivityOfficerResponseCompleted(this, new UpdateActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Cjl(this, new UpdateActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -520,10 +520,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryActivityOfficerResponseCompleted(object state)
 		{
-			if (this.QueryActivityOfficerResponseCompleted != null)
+			if (this.CjM != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.QueryActivityOfficerResponseCompleted(this, new QueryActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CjM(this, new QueryActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -596,10 +596,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnDeleteActivityOfficerResponseCompleted(object state)
 		{
-			if (this.DeleteActivityOfficerResponseCompleted != null)
+			if (this.Cjm != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.DeleteActivityOfficerResponseCompleted(this, new DeleteActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Cjm(this, new DeleteActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -676,10 +676,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnCreateActivityVehicleCompleted(object state)
 		{
-			if (this.CreateActivityVehicleCompleted != null)
+			if (this.CjN != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.CreateActivityVehicleCompleted(this, new CreateActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CjN(this, new CreateActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -756,10 +756,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadActivityVehicleCompleted(object state)
 		{
-			if (this.ReadActivityVehicleCompleted != null)
+			if (this.Cjn != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.ReadActivityVehicleCompleted(this, new ReadActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Cjn(this, new ReadActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -830,10 +830,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnUpdateActivityVehicleCompleted(object state)
 		{
-			if (this.UpdateActivityVehicleCompleted != null)
+			if (this.CjO != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.UpdateActivityVehicleCompleted(this, new UpdateActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CjO(this, new UpdateActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -913,10 +913,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryActivityVehicleCompleted(object state)
 		{
-			if (this.QueryActivityVehicleCompleted != null)
+			if (this.Cjo != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.QueryActivityVehicleCompleted(this, new QueryActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Cjo(this, new QueryActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -992,10 +992,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		/// </summary>
 		private void OnDeleteActivityVehicleCompleted(object state)
 		{
-			if (this.DeleteActivityVehicleCompleted != null)
+			if (this.CjP != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.DeleteActivityVehicleCompleted(this, new DeleteActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CjP(this, new DeleteActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 

@@ -49,9 +49,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnCreateActOrganizationCompleted(object state) {
             // With no subscriber, the result is dropped, and so is any error from the call.
-            if ((this.CreateActOrganizationCompleted != null)) {
+            if ((this.Cjp != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActOrganizationCompleted(this, new CreateActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjp(this, new CreateActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadActOrganizationCompleted(object state) {
-            if ((this.ReadActOrganizationCompleted != null)) {
+            if ((this.CjQ != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActOrganizationCompleted(this, new ReadActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjQ(this, new ReadActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateActOrganizationCompleted(object state) {
-            if ((this.UpdateActOrganizationCompleted != null)) {
+            if ((this.Cjq != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActOrganizationCompleted(this, new UpdateActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjq(this, new UpdateActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -247,9 +247,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryActOrganizationCompleted(object state) {
-            if ((this.QueryActOrganizationCompleted != null)) {
+            if ((this.CjR != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActOrganizationCompleted(this, new QueryActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjR(this, new QueryActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteActOrganizationCompleted(object state) {
-            if ((this.DeleteActOrganizationCompleted != null)) {
+            if ((this.Cjr != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActOrganizationCompleted(this, new DeleteActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjr(this, new DeleteActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateActivityOrganizationRequestCompleted(object state) {
-            if ((this.CreateActivityOrganizationRequestCompleted != null)) {
+            if ((this.CjS != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivityOrganizationRequestCompleted(this, new CreateActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjS(this, new CreateActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadActivityOrganizationRequestCompleted(object state) {
-            if ((this.ReadActivityOrganizationRequestCompleted != null)) {
+            if ((this.Cjs != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadActivityOrganizationRequestCompleted(this, new ReadActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjs(this, new ReadActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateActivityOrganizationRequestCompleted(object state) {
-            if ((this.UpdateActivityOrganizationRequestCompleted != null)) {
+            if ((this.CjT != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateActivityOrganizationRequestCompleted(this, new UpdateActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjT(this, new UpdateActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryActivityOrganizationRequestCompleted(object state) {
-            if ((this.QueryActivityOrganizationRequestCompleted != null)) {
+            if ((this.Cjt != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryActivityOrganizationRequestCompleted(this, new QueryActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cjt(this, new QueryActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -613,9 +613,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteActivityOrganizationRequestCompleted(object state) {
-            if ((this.DeleteActivityOrganizationRequestCompleted != null)) {
+            if ((this.CjU != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteActivityOrganizationRequestCompleted(this, new DeleteActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CjU(this, new DeleteActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -679,9 +679,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateActivityOrganizationResponseCompleted(object state) {
-            if ((this.CreateActivityOrganizationResponseCompleted != null)) {
+            if ((this.Cju != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateActivityOrganizationResponseCompleted(this, new CreateActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cju(this, new CreateActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

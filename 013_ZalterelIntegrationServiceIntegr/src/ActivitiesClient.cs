@@ -2,8 +2,6 @@ namespace Zalterel.IntegrationService.IntegrationService {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ActivitiesClient : System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.Activities>, Zalterel.IntegrationService.IntegrationService.Activities {
         
         private System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.Activities>.BeginOperationDelegate onBeginCreateActivityDelegate;

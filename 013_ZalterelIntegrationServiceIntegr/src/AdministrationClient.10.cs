@@ -85,14 +85,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnQueryWorkgroupCompleted(object state) {
             // With no subscriber the results, including any error, are dropped without notice;
             // subscribe before calling QueryWorkgroupAsync or the outcome is lost.
-            if ((this.QueryWorkgroupCompleted != null)) {
+            if ((this.Cgz != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs that ClientBase builds
                 // from the array OnEndQueryWorkgroup returned, or from the exception thrown while
                 // ending the call.
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is passed through unchanged, so the event args see the array in the
                 // order OnEndQueryWorkgroup built it: pages, then page count, then Response.
-                this.QueryWorkgroupCompleted(this, new QueryWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgz(this, new QueryWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// no handler is attached.
         /// </summary>
         private void OnCreateUserCompleted(object state) {
-            if ((this.CreateUserCompleted != null)) {
+            if ((this.CHA != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateUserCompleted(this, new CreateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHA(this, new CreateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Drops the result when nobody subscribes to ReadUserCompleted.
         /// </summary>
         private void OnReadUserCompleted(object state) {
-            if ((this.ReadUserCompleted != null)) {
+            if ((this.CHa != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadUserCompleted(this, new ReadUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHa(this, new ReadUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Runs on the captured context. An end-call exception reaches the handler as e.Error.
         /// </summary>
         private void OnUpdateUserCompleted(object state) {
-            if ((this.UpdateUserCompleted != null)) {
+            if ((this.CHB != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateUserCompleted(this, new UpdateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHB(this, new UpdateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -381,9 +381,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// No handler means the outcome of the delete is never seen by the caller.
         /// </summary>
         private void OnDeleteUserCompleted(object state) {
-            if ((this.DeleteUserCompleted != null)) {
+            if ((this.CHb != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteUserCompleted(this, new DeleteUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHb(this, new DeleteUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Posted to the captured context. A missing subscriber drops the page and any error.
         /// </summary>
         private void OnQueryUserCompleted(object state) {
-            if ((this.QueryUserCompleted != null)) {
+            if ((this.CHC != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryUserCompleted(this, new QueryUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHC(this, new QueryUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -523,9 +523,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Nothing is reported when CreateRoleCompleted has no handler.
         /// </summary>
         private void OnCreateRoleCompleted(object state) {
-            if ((this.CreateRoleCompleted != null)) {
+            if ((this.CHc != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateRoleCompleted(this, new CreateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHc(this, new CreateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -593,9 +593,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Runs on the captured context. It does nothing without a subscriber.
         /// </summary>
         private void OnReadRoleCompleted(object state) {
-            if ((this.ReadRoleCompleted != null)) {
+            if ((this.CHD != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadRoleCompleted(this, new ReadRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHD(this, new ReadRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -657,9 +657,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Posted to the captured context. Errors from EndUpdateRole arrive as e.Error.
         /// </summary>
         private void OnUpdateRoleCompleted(object state) {
-            if ((this.UpdateRoleCompleted != null)) {
+            if ((this.CHd != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateRoleCompleted(this, new UpdateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHd(this, new UpdateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -721,9 +721,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Without a handler the delete outcome goes unseen.
         /// </summary>
         private void OnDeleteRoleCompleted(object state) {
-            if ((this.DeleteRoleCompleted != null)) {
+            if ((this.CHE != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteRoleCompleted(this, new DeleteRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHE(this, new DeleteRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -793,9 +793,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// A missing subscriber drops the page and any error.
         /// </summary>
         private void OnQueryRoleCompleted(object state) {
-            if ((this.QueryRoleCompleted != null)) {
+            if ((this.CHe != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryRoleCompleted(this, new QueryRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHe(this, new QueryRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -864,9 +864,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Posted to the captured context. It does nothing without a subscriber.
         /// </summary>
         private void OnCreateOfficerAdminCompleted(object state) {
-            if ((this.CreateOfficerAdminCompleted != null)) {
+            if ((this.CHF != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateOfficerAdminCompleted(this, new CreateOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHF(this, new CreateOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -9,8 +9,6 @@ namespace Zalterel.IntegrationService.IntegrationService
     using System.ServiceModel.Channels;
 
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class AdministrationClient : System.ServiceModel.ClientBase<Administration>, Administration {
         
         public event System.EventHandler<GetWorkZonesCompletedEventArgs> GetWorkZonesCompleted;
@@ -48,9 +46,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnAdminAuthenticateCompleted(object state) {
-            if ((this.AdminAuthenticateCompleted != null)) {
+            if ((this.CGw != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.AdminAuthenticateCompleted(this, new AdminAuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CGw(this, new AdminAuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -105,9 +103,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateAnnouncementCompleted(object state) {
-            if ((this.CreateAnnouncementCompleted != null)) {
+            if ((this.CGX != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateAnnouncementCompleted(this, new CreateAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CGX(this, new CreateAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -159,9 +157,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnReadAnnouncementCompleted(object state) {
-            if ((this.ReadAnnouncementCompleted != null)) {
+            if ((this.CGx != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadAnnouncementCompleted(this, new ReadAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CGx(this, new ReadAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -211,9 +209,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnUpdateAnnouncementCompleted(object state) {
-            if ((this.UpdateAnnouncementCompleted != null)) {
+            if ((this.CGY != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateAnnouncementCompleted(this, new UpdateAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CGY(this, new UpdateAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -263,9 +261,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnDeleteAnnouncementCompleted(object state) {
-            if ((this.DeleteAnnouncementCompleted != null)) {
+            if ((this.CGy != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteAnnouncementCompleted(this, new DeleteAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CGy(this, new DeleteAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -322,9 +320,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnQueryAnnouncementCompleted(object state) {
-            if ((this.QueryAnnouncementCompleted != null)) {
+            if ((this.CGZ != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryAnnouncementCompleted(this, new QueryAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CGZ(this, new QueryAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -381,9 +379,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateAnnouncementAttachmentCompleted(object state) {
-            if ((this.CreateAnnouncementAttachmentCompleted != null)) {
+            if ((this.CGz != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateAnnouncementAttachmentCompleted(this, new CreateAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CGz(this, new CreateAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -438,9 +436,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnChunkAnnouncementAttachmentCompleted(object state) {
-            if ((this.ChunkAnnouncementAttachmentCompleted != null)) {
+            if ((this.CgA != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ChunkAnnouncementAttachmentCompleted(this, new ChunkAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgA(this, new ChunkAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -494,9 +492,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnDeleteAnnouncementAttachmentCompleted(object state) {
-            if ((this.DeleteAnnouncementAttachmentCompleted != null)) {
+            if ((this.Cga != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteAnnouncementAttachmentCompleted(this, new DeleteAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cga(this, new DeleteAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -550,9 +548,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnGetAnnouncementAttachmentHashCompleted(object state) {
-            if ((this.GetAnnouncementAttachmentHashCompleted != null)) {
+            if ((this.CgB != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAnnouncementAttachmentHashCompleted(this, new GetAnnouncementAttachmentHashCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgB(this, new GetAnnouncementAttachmentHashCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

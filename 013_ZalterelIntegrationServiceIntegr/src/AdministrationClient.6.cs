@@ -73,9 +73,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// notice.
         /// </summary>
         private void OnReadAnnouncementAttachmentChunkCompleted(object state) {
-            if ((this.ReadAnnouncementAttachmentChunkCompleted != null)) {
+            if ((this.Cgb != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadAnnouncementAttachmentChunkCompleted(this, new ReadAnnouncementAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgb(this, new ReadAnnouncementAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber attached, the completed result is discarded.
         /// </summary>
         private void OnReadAnnouncementAttachmentCompleted(object state) {
-            if ((this.ReadAnnouncementAttachmentCompleted != null)) {
+            if ((this.CgC != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadAnnouncementAttachmentCompleted(this, new ReadAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgC(this, new ReadAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OnUpdateAnnouncementAttachmentCompleted(object state) {
-            if ((this.UpdateAnnouncementAttachmentCompleted != null)) {
+            if ((this.Cgc != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateAnnouncementAttachmentCompleted(this, new UpdateAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgc(this, new UpdateAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// This is a no-op when no handler is subscribed.
         /// </summary>
         private void OnListAnnouncementAttachmentsCompleted(object state) {
-            if ((this.ListAnnouncementAttachmentsCompleted != null)) {
+            if ((this.CgD != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ListAnnouncementAttachmentsCompleted(this, new ListAnnouncementAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgD(this, new ListAnnouncementAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is dropped when no handler is attached.
         /// </summary>
         private void OnCreateClassRollupCompleted(object state) {
-            if ((this.CreateClassRollupCompleted != null)) {
+            if ((this.Cgd != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateClassRollupCompleted(this, new CreateClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgd(this, new CreateClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber, the result is not delivered anywhere.
         /// </summary>
         private void OnReadClassRollupCompleted(object state) {
-            if ((this.ReadClassRollupCompleted != null)) {
+            if ((this.CgE != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadClassRollupCompleted(this, new ReadClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgE(this, new ReadClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OnUpdateClassRollupCompleted(object state) {
-            if ((this.UpdateClassRollupCompleted != null)) {
+            if ((this.Cge != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateClassRollupCompleted(this, new UpdateClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cge(this, new UpdateClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -607,9 +607,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is dropped without notice when nobody subscribes.
         /// </summary>
         private void OnDeleteClassRollupCompleted(object state) {
-            if ((this.DeleteClassRollupCompleted != null)) {
+            if ((this.CgF != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteClassRollupCompleted(this, new DeleteClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgF(this, new DeleteClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -691,9 +691,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OnQueryClassRollupCompleted(object state) {
-            if ((this.QueryClassRollupCompleted != null)) {
+            if ((this.Cgf != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryClassRollupCompleted(this, new QueryClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgf(this, new QueryClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -764,9 +764,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is dropped when no handler is attached.
         /// </summary>
         private void OnCreateSiteRollupCompleted(object state) {
-            if ((this.CreateSiteRollupCompleted != null)) {
+            if ((this.CgG != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateSiteRollupCompleted(this, new CreateSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgG(this, new CreateSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -835,9 +835,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber, the result is not delivered anywhere.
         /// </summary>
         private void OnReadSiteRollupCompleted(object state) {
-            if ((this.ReadSiteRollupCompleted != null)) {
+            if ((this.Cgg != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadSiteRollupCompleted(this, new ReadSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgg(this, new ReadSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -905,9 +905,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OnUpdateSiteRollupCompleted(object state) {
-            if ((this.UpdateSiteRollupCompleted != null)) {
+            if ((this.CgH != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateSiteRollupCompleted(this, new UpdateSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgH(this, new UpdateSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

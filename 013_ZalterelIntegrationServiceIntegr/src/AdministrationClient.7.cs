@@ -32,9 +32,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnDeleteSiteRollupCompleted(object state) {
             // With no subscribers the result is dropped, and so is any Error from the call. An
             // asynchronous failure is seen only by someone handling this event.
-            if ((this.DeleteSiteRollupCompleted != null)) {
+            if ((this.Cgh != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteSiteRollupCompleted(this, new DeleteSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgh(this, new DeleteSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQuerySiteRollupCompleted(object state) {
-            if ((this.QuerySiteRollupCompleted != null)) {
+            if ((this.CgI != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QuerySiteRollupCompleted(this, new QuerySiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgI(this, new QuerySiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// in it are not meaningful.
         /// </summary>
         private void OnCreateBusinessUnitRollupCompleted(object state) {
-            if ((this.CreateBusinessUnitRollupCompleted != null)) {
+            if ((this.Cgi != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateBusinessUnitRollupCompleted(this, new CreateBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgi(this, new CreateBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadBusinessUnitRollupCompleted(object state) {
-            if ((this.ReadBusinessUnitRollupCompleted != null)) {
+            if ((this.CgJ != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadBusinessUnitRollupCompleted(this, new ReadBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgJ(this, new ReadBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateBusinessUnitRollupCompleted(object state) {
-            if ((this.UpdateBusinessUnitRollupCompleted != null)) {
+            if ((this.Cgj != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateBusinessUnitRollupCompleted(this, new UpdateBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgj(this, new UpdateBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteBusinessUnitRollupCompleted(object state) {
-            if ((this.DeleteBusinessUnitRollupCompleted != null)) {
+            if ((this.CgK != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteBusinessUnitRollupCompleted(this, new DeleteBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgK(this, new DeleteBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryBusinessUnitRollupCompleted(object state) {
-            if ((this.QueryBusinessUnitRollupCompleted != null)) {
+            if ((this.Cgk != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryBusinessUnitRollupCompleted(this, new QueryBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgk(this, new QueryBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateGeoRollupCompleted(object state) {
-            if ((this.CreateGeoRollupCompleted != null)) {
+            if ((this.CgL != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateGeoRollupCompleted(this, new CreateGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgL(this, new CreateGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadGeoRollupCompleted(object state) {
-            if ((this.ReadGeoRollupCompleted != null)) {
+            if ((this.Cgl != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadGeoRollupCompleted(this, new ReadGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgl(this, new ReadGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -610,9 +610,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateGeoRollupCompleted(object state) {
-            if ((this.UpdateGeoRollupCompleted != null)) {
+            if ((this.CgM != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateGeoRollupCompleted(this, new UpdateGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgM(this, new UpdateGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -662,9 +662,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteGeoRollupCompleted(object state) {
-            if ((this.DeleteGeoRollupCompleted != null)) {
+            if ((this.Cgm != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteGeoRollupCompleted(this, new DeleteGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgm(this, new DeleteGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -726,9 +726,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryGeoRollupCompleted(object state) {
-            if ((this.QueryGeoRollupCompleted != null)) {
+            if ((this.CgN != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryGeoRollupCompleted(this, new QueryGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgN(this, new QueryGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

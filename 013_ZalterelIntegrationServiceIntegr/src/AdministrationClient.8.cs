@@ -1,6 +1,4 @@
 namespace Zalterel.IntegrationService.IntegrationService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class AdministrationClient : System.ServiceModel.ClientBase<Administration>, Administration {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -44,14 +44,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // If no handler is attached, the completion is simply dropped, including any error in
             // e.Error. Callers that use the Async form must subscribe before calling or they never
             // see failures.
-            if ((this.UpdateVehicleMakeModelRollupCompleted != null)) {
+            if ((this.Cgt != null)) {
                 // ClientBase.InvokeAsync always passes an InvokeAsyncCompletedEventArgs as the
                 // state of this callback, so the cast does not fail for calls started through
                 // UpdateVehicleMakeModelRollupAsync.
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied through unchanged. When Error
                 // is set, the Results are not usable.
-                this.UpdateVehicleMakeModelRollupCompleted(this, new UpdateVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgt(this, new UpdateVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -117,9 +117,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteVehicleMakeModelRollupCompleted(object state) {
-            if ((this.DeleteVehicleMakeModelRollupCompleted != null)) {
+            if ((this.CgU != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteVehicleMakeModelRollupCompleted(this, new DeleteVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgU(this, new DeleteVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -200,9 +200,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnQueryVehicleMakeModelRollupCompleted(object state) {
             // As with the other completion callbacks, nothing is raised when no handler is
             // attached, so errors from an unobserved query are lost.
-            if ((this.QueryVehicleMakeModelRollupCompleted != null)) {
+            if ((this.Cgu != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryVehicleMakeModelRollupCompleted(this, new QueryVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgu(this, new QueryVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -273,9 +273,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateLookUpValueCompleted(object state) {
-            if ((this.CreateLookUpValueCompleted != null)) {
+            if ((this.CgV != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateLookUpValueCompleted(this, new CreateLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgV(this, new CreateLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -334,9 +334,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadLookUpValueCompleted(object state) {
-            if ((this.ReadLookUpValueCompleted != null)) {
+            if ((this.Cgv != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadLookUpValueCompleted(this, new ReadLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgv(this, new ReadLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -389,9 +389,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateLookUpValueCompleted(object state) {
-            if ((this.UpdateLookUpValueCompleted != null)) {
+            if ((this.CgW != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateLookUpValueCompleted(this, new UpdateLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgW(this, new UpdateLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -446,9 +446,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteLookUpValueCompleted(object state) {
-            if ((this.DeleteLookUpValueCompleted != null)) {
+            if ((this.Cgw != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteLookUpValueCompleted(this, new DeleteLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgw(this, new DeleteLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -513,9 +513,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryLookUpValueCompleted(object state) {
-            if ((this.QueryLookUpValueCompleted != null)) {
+            if ((this.CgX != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryLookUpValueCompleted(this, new QueryLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgX(this, new QueryLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -579,9 +579,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateWorkgroupCompleted(object state) {
-            if ((this.CreateWorkgroupCompleted != null)) {
+            if ((this.Cgx != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateWorkgroupCompleted(this, new CreateWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgx(this, new CreateWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -640,9 +640,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadWorkgroupCompleted(object state) {
-            if ((this.ReadWorkgroupCompleted != null)) {
+            if ((this.CgY != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadWorkgroupCompleted(this, new ReadWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgY(this, new ReadWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -695,9 +695,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateWorkgroupCompleted(object state) {
-            if ((this.UpdateWorkgroupCompleted != null)) {
+            if ((this.Cgy != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateWorkgroupCompleted(this, new UpdateWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cgy(this, new UpdateWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -752,9 +752,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteWorkgroupCompleted(object state) {
-            if ((this.DeleteWorkgroupCompleted != null)) {
+            if ((this.CgZ != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteWorkgroupCompleted(this, new DeleteWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CgZ(this, new DeleteWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

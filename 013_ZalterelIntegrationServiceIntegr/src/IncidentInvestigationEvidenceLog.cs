@@ -1,4 +1,3 @@
-using Zalterel.Data;
 using System;
 using System.Diagnostics;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using Zalterel.Data;
 
 namespace Zalterel.IntegrationService.IntegrationService
 {

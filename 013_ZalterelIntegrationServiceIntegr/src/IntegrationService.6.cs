@@ -8,7 +8,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private object[] OnEndReadOfficerLog(System.IAsyncResult result) {
-            Zalterel.IntegrationService.DataContracts.OfficerLog officerLog = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.DataContracts.OfficerLog>();
+            Zalterel.IntegrationService.IntegrationService.OfficerLog officerLog = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.OfficerLog>();
             Response retVal = this.EndReadOfficerLog(out officerLog, result);
             return new object[] {
                     officerLog,
@@ -41,29 +41,29 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.CJT, this.CJt, userState);
         }
 
-        public Response QueryOfficerLog(out Zalterel.IntegrationService.DataContracts.QueryReturn[] officerLogs, out int numberOfPages, Zalterel.IntegrationService.DataContracts.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext) {
+        public Response QueryOfficerLog(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] officerLogs, out int numberOfPages, Zalterel.IntegrationService.IntegrationService.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext) {
             return base.Channel.QueryOfficerLog(out officerLogs, out numberOfPages, theOfficerLogQuery, pageNumber, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginQueryOfficerLog(Zalterel.IntegrationService.DataContracts.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginQueryOfficerLog(Zalterel.IntegrationService.IntegrationService.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryOfficerLog(theOfficerLogQuery, pageNumber, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Response EndQueryOfficerLog(out Zalterel.IntegrationService.DataContracts.QueryReturn[] officerLogs, out int numberOfPages, System.IAsyncResult result) {
+        public Response EndQueryOfficerLog(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] officerLogs, out int numberOfPages, System.IAsyncResult result) {
             return base.Channel.EndQueryOfficerLog(out officerLogs, out numberOfPages, result);
         }
 
         private System.IAsyncResult OnBeginQueryOfficerLog(object[] inValues, System.AsyncCallback asyncCallback, object asyncState) {
-            Zalterel.IntegrationService.DataContracts.OfficerLogQuery theOfficerLogQuery = ((Zalterel.IntegrationService.DataContracts.OfficerLogQuery)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.OfficerLogQuery theOfficerLogQuery = ((Zalterel.IntegrationService.IntegrationService.OfficerLogQuery)(inValues[0]));
             int pageNumber = ((int)(inValues[1]));
             string securityContext = ((string)(inValues[2]));
             return this.BeginQueryOfficerLog(theOfficerLogQuery, pageNumber, securityContext, asyncCallback, asyncState);
         }
         
         private object[] OnEndQueryOfficerLog(System.IAsyncResult result) {
-            Zalterel.IntegrationService.DataContracts.QueryReturn[] officerLogs = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.DataContracts.QueryReturn[]>();
+            Zalterel.IntegrationService.IntegrationService.QueryReturn[] officerLogs = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.QueryReturn[]>();
             int numberOfPages = this.GetDefaultValueForInitialization<int>();
             Response retVal = this.EndQueryOfficerLog(out officerLogs, out numberOfPages, result);
             return new object[] {
@@ -79,11 +79,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             }
         }
         
-        public void QueryOfficerLogAsync(Zalterel.IntegrationService.DataContracts.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext) {
+        public void QueryOfficerLogAsync(Zalterel.IntegrationService.IntegrationService.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext) {
             this.QueryOfficerLogAsync(theOfficerLogQuery, pageNumber, securityContext, null);
         }
         
-        public void QueryOfficerLogAsync(Zalterel.IntegrationService.DataContracts.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext, object userState) {
+        public void QueryOfficerLogAsync(Zalterel.IntegrationService.IntegrationService.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext, object userState) {
             if ((this.CJU == null)) {
                 this.CJU = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginQueryOfficerLog);
             }
@@ -118,10 +118,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
             }
         }
         
-        public Zalterel.IntegrationService.DataContracts.CallCategoryRollup[] rollUpValues {
+        public Zalterel.IntegrationService.IntegrationService.CallCategoryRollup[] rollUpValues {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((Zalterel.IntegrationService.DataContracts.CallCategoryRollup[])(this.results[1]));
+                return ((Zalterel.IntegrationService.IntegrationService.CallCategoryRollup[])(this.results[1]));
             }
         }
         
@@ -144,10 +144,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
             this.results = results;
         }
 
-        public Zalterel.IntegrationService.DataContracts.CallCategoryRollup[] rollups {
+        public Zalterel.IntegrationService.IntegrationService.CallCategoryRollup[] rollups {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((Zalterel.IntegrationService.DataContracts.CallCategoryRollup[])(this.results[0]));
+                return ((Zalterel.IntegrationService.IntegrationService.CallCategoryRollup[])(this.results[0]));
             }
         }
         
@@ -170,10 +170,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
             this.results = results;
         }
 
-        public Zalterel.IntegrationService.DataContracts.CallCategoryRollup rollup {
+        public Zalterel.IntegrationService.IntegrationService.CallCategoryRollup rollup {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((Zalterel.IntegrationService.DataContracts.CallCategoryRollup)(this.results[0]));
+                return ((Zalterel.IntegrationService.IntegrationService.CallCategoryRollup)(this.results[0]));
             }
         }
         
@@ -196,10 +196,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
             this.results = results;
         }
 
-        public Zalterel.IntegrationService.DataContracts.CallCategoryRollup[] rollup {
+        public Zalterel.IntegrationService.IntegrationService.CallCategoryRollup[] rollup {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((Zalterel.IntegrationService.DataContracts.CallCategoryRollup[])(this.results[0]));
+                return ((Zalterel.IntegrationService.IntegrationService.CallCategoryRollup[])(this.results[0]));
             }
         }
         
@@ -260,10 +260,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
             this.results = results;
         }
 
-        public Zalterel.IntegrationService.DataContracts.QueryReturn[] returns {
+        public Zalterel.IntegrationService.IntegrationService.QueryReturn[] returns {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((Zalterel.IntegrationService.DataContracts.QueryReturn[])(this.results[0]));
+                return ((Zalterel.IntegrationService.IntegrationService.QueryReturn[])(this.results[0]));
             }
         }
         

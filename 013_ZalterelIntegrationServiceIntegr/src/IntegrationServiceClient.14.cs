@@ -1,6 +1,4 @@
 namespace Zalterel.IntegrationService.IntegrationService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, Zalterel.IntegrationService.IntegrationService.IntegrationService {
         public event System.EventHandler<ReadIncidentInvestigationInterviewCompletedEventArgs> ReadIncidentInvestigationInterviewCompleted;
         public event System.EventHandler<UpdateIncidentInvestigationInterviewCompletedEventArgs> UpdateIncidentInvestigationInterviewCompleted;

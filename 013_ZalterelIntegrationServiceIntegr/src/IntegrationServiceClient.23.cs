@@ -155,7 +155,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnReadOrganizationLBCompleted(object state) {
             // With no subscriber the outcome is dropped silently, including any error carried in
             // the state. Subscribe before starting the call if failures must be seen.
-            if ((this.bzN != null)) {
+            if ((this.ReadOrganizationLBCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs that ClientBase builds
                 // from the End delegate's array, so this cast holds for every completion of this
                 // operation.
@@ -163,7 +163,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                 // Error, Cancelled and UserState are passed through unchanged. The userState given
                 // to the Async overload is how a caller matches overlapping completions to their
                 // requests.
-                this.bzN(this, new ReadOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadOrganizationLBCompleted(this, new ReadOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnCreateOrganizationLBCompleted(object state) {
             // Without a subscriber the created record and any error are discarded after the call
             // ends.
-            if ((this.bzn != null)) {
+            if ((this.CreateOrganizationLBCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzn(this, new CreateOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CreateOrganizationLBCompleted(this, new CreateOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnUpdateOrganizationLBCompleted(object state) {
             // Updates finish unobserved when no handler is attached, so a failed update can go
             // unnoticed.
-            if ((this.bzO != null)) {
+            if ((this.UpdateOrganizationLBCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzO(this, new UpdateOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateOrganizationLBCompleted(this, new UpdateOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnReadVehicleLBCompleted(object state) {
             // Completion is dropped when no handler is subscribed.
-            if ((this.bzo != null)) {
+            if ((this.ReadVehicleLBCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzo(this, new ReadVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadVehicleLBCompleted(this, new ReadVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnCreateVehicleLBCompleted(object state) {
             // With no handler, the created vehicle returned by the service is lost to the caller.
-            if ((this.bzP != null)) {
+            if ((this.CreateVehicleLBCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzP(this, new CreateVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CreateVehicleLBCompleted(this, new CreateVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnUpdateVehicleLBCompleted(object state) {
             // A failed vehicle update is not reported anywhere if nothing is subscribed.
-            if ((this.bzp != null)) {
+            if ((this.UpdateVehicleLBCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzp(this, new UpdateVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateVehicleLBCompleted(this, new UpdateVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -521,7 +521,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Blocking call. A null parentID is sent as no value, and the chart rows return through
         /// chartResult.
         /// </summary>
-        public Zalterel.IntegrationService.IntegrationService.Response GetDashBoardChartByClass(out Zalterel.Data.QueryOutput.QueryReturn[] chartResult, short previousDays, int top, short chartLevel, System.Nullable<System.Guid> parentID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response GetDashBoardChartByClass(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] chartResult, short previousDays, int top, short chartLevel, System.Nullable<System.Guid> parentID, string securityContext) {
             return base.Channel.GetDashBoardChartByClass(out chartResult, previousDays, top, chartLevel, parentID, securityContext);
         }
         
@@ -531,7 +531,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.IntegrationService.Response EndGetDashBoardChartByClass(out Zalterel.Data.QueryOutput.QueryReturn[] chartResult, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndGetDashBoardChartByClass(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] chartResult, System.IAsyncResult result) {
             return base.Channel.EndGetDashBoardChartByClass(out chartResult, result);
         }
         
@@ -554,7 +554,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private object[] OnEndGetDashBoardChartByClass(System.IAsyncResult result) {
             // The out array starts at the type's default, which is null for an array. If the End
             // call throws, no array is returned and the exception propagates instead.
-            Zalterel.Data.QueryOutput.QueryReturn[] chartResult = this.GetDefaultValueForInitialization<Zalterel.Data.QueryOutput.QueryReturn[]>();
+            Zalterel.IntegrationService.IntegrationService.QueryReturn[] chartResult = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.QueryReturn[]>();
             Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndGetDashBoardChartByClass(out chartResult, result);
             // The chart rows come first and the Response second. The completed event args receive
             // this array as Results, so the order here is the contract with whoever reads it.
@@ -565,9 +565,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnGetDashBoardChartByClassCompleted(object state) {
             // Chart results are discarded when no handler is attached.
-            if ((this.bzQ != null)) {
+            if ((this.GetDashBoardChartByClassCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzQ(this, new GetDashBoardChartByClassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetDashBoardChartByClassCompleted(this, new GetDashBoardChartByClassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

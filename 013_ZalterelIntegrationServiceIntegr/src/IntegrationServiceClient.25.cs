@@ -124,9 +124,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnGetCaseChartByDispositionCompleted(object state)
         {
-            if ((this.GetCaseChartByDispositionCompleted != null)) {
+            if ((this.bzW != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetCaseChartByDispositionCompleted(this, new GetCaseChartByDispositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bzW(this, new GetCaseChartByDispositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnGetAssignmentsByDispositionCompleted(object state)
         {
-            if ((this.GetAssignmentsByDispositionCompleted != null)) {
+            if ((this.bzw != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAssignmentsByDispositionCompleted(this, new GetAssignmentsByDispositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bzw(this, new GetAssignmentsByDispositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnGetAssignmentsByTypeCompleted(object state)
         {
-            if ((this.GetAssignmentsByTypeCompleted != null)) {
+            if ((this.bzX != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAssignmentsByTypeCompleted(this, new GetAssignmentsByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bzX(this, new GetAssignmentsByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnGetInvestigationChartByNumberOfDaysOpenCompleted(object state)
         {
-            if ((this.GetInvestigationChartByNumberOfDaysOpenCompleted != null)) {
+            if ((this.bzx != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetInvestigationChartByNumberOfDaysOpenCompleted(this, new GetInvestigationChartByNumberOfDaysOpenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bzx(this, new GetInvestigationChartByNumberOfDaysOpenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnGetInvestigationChartByMonthCompleted(object state)
         {
-            if ((this.GetInvestigationChartByMonthCompleted != null)) {
+            if ((this.bzY != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetInvestigationChartByMonthCompleted(this, new GetInvestigationChartByMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bzY(this, new GetInvestigationChartByMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -503,9 +503,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnGetLossChartByMonthCompleted(object state)
         {
-            if ((this.GetLossChartByMonthCompleted != null)) {
+            if ((this.bzy != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetLossChartByMonthCompleted(this, new GetLossChartByMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bzy(this, new GetLossChartByMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -577,9 +577,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnUpdatePersonLinkCompleted(object state)
         {
-            if ((this.UpdatePersonLinkCompleted != null)) {
+            if ((this.bzZ != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonLinkCompleted(this, new UpdatePersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bzZ(this, new UpdatePersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -643,9 +643,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnDeletePersonLinkCompleted(object state)
         {
-            if ((this.DeletePersonLinkCompleted != null)) {
+            if ((this.bzz != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonLinkCompleted(this, new DeletePersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.bzz(this, new DeletePersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -717,9 +717,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnQueryPersonLinkCompleted(object state)
         {
-            if ((this.QueryPersonLinkCompleted != null)) {
+            if ((this.CAA != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonLinkCompleted(this, new QueryPersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAA(this, new QueryPersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -789,9 +789,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnCreateVehicleLinkCompleted(object state)
         {
-            if ((this.CreateVehicleLinkCompleted != null)) {
+            if ((this.CAa != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateVehicleLinkCompleted(this, new CreateVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAa(this, new CreateVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -859,9 +859,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnReadVehicleLinkCompleted(object state)
         {
-            if ((this.ReadVehicleLinkCompleted != null)) {
+            if ((this.CAB != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadVehicleLinkCompleted(this, new ReadVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAB(this, new ReadVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,8 +2,6 @@ namespace Zalterel.IntegrationService.IntegrationService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>, Zalterel.IntegrationService.IntegrationService.IntegrationService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginUpdateVehicleLink(VehicleLink theVehiclenLink, string securityContext, System.AsyncCallback callback, object asyncState) {
@@ -28,9 +26,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateVehicleLinkCompleted(object state) {
-            if ((this.UpdateVehicleLinkCompleted != null)) {
+            if ((this.CAb != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateVehicleLinkCompleted(this, new UpdateVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAb(this, new UpdateVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -80,9 +78,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteVehicleLinkCompleted(object state) {
-            if ((this.DeleteVehicleLinkCompleted != null)) {
+            if ((this.CAC != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteVehicleLinkCompleted(this, new DeleteVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAC(this, new DeleteVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -137,9 +135,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryVehicleLinkCompleted(object state) {
-            if ((this.QueryVehicleLinkCompleted != null)) {
+            if ((this.CAc != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryVehicleLinkCompleted(this, new QueryVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAc(this, new QueryVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -192,9 +190,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateOrganizationLinkCompleted(object state) {
-            if ((this.CreateOrganizationLinkCompleted != null)) {
+            if ((this.CAD != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateOrganizationLinkCompleted(this, new CreateOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAD(this, new CreateOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -246,9 +244,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadOrganizationLinkCompleted(object state) {
-            if ((this.ReadOrganizationLinkCompleted != null)) {
+            if ((this.CAd != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadOrganizationLinkCompleted(this, new ReadOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAd(this, new ReadOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +296,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateOrganizationLinkCompleted(object state) {
-            if ((this.UpdateOrganizationLinkCompleted != null)) {
+            if ((this.CAE != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateOrganizationLinkCompleted(this, new UpdateOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAE(this, new UpdateOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -350,9 +348,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteOrganizationLinkCompleted(object state) {
-            if ((this.DeleteOrganizationLinkCompleted != null)) {
+            if ((this.CAe != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteOrganizationLinkCompleted(this, new DeleteOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAe(this, new DeleteOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -407,9 +405,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryOrganizationLinkCompleted(object state) {
-            if ((this.QueryOrganizationLinkCompleted != null)) {
+            if ((this.CAF != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryOrganizationLinkCompleted(this, new QueryOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CAF(this, new QueryOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

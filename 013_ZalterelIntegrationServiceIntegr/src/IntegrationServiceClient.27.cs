@@ -1,13 +1,12 @@
 namespace Zalterel.IntegrationService.IntegrationService
 {
-    using Zalterel.Data;
     
     
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndQueryIncidentLink(
-                    out Zalterel.Data.QueryReturn[] links, 
+        public Zalterel.IntegrationService.IntegrationService.Response EndQueryIncidentLink(
+                    out Zalterel.IntegrationService.IntegrationService.QueryReturn[] links, 
                     out int numberOfPages, 
                     System.IAsyncResult result) {
             // The out values come from the same reply as the returned Response, so read links and
@@ -22,7 +21,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// changing these indexes makes the casts throw or send wrong values.
         /// </summary>
         private System.IAsyncResult OnBeginQueryIncidentLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.Data.IncidentLinkQuery theIncidentLinkQuery = ((Zalterel.Data.IncidentLinkQuery)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.IncidentLinkQuery theIncidentLinkQuery = ((Zalterel.IntegrationService.IntegrationService.IncidentLinkQuery)(inValues[0]));
             // The page number arrives boxed, so the unboxing cast needs an exact int. Any other
             // boxed numeric type throws InvalidCastException.
             int pageNumber = ((int)(inValues[1]));
@@ -34,9 +33,9 @@ namespace Zalterel.IntegrationService.IntegrationService
             // These defaults only satisfy definite assignment before the out call;
             // EndQueryIncidentLink overwrites both. If End throws, ClientBase reports the error
             // through the completed event instead of this array.
-            Zalterel.Data.QueryReturn[] links = base.GetDefaultValueForInitialization<Zalterel.Data.QueryReturn[]>();
+            Zalterel.IntegrationService.IntegrationService.QueryReturn[] links = base.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.QueryReturn[]>();
             int numberOfPages = base.GetDefaultValueForInitialization<int>();
-            Zalterel.Data.Response retVal = this.EndQueryIncidentLink(out links, out numberOfPages, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndQueryIncidentLink(out links, out numberOfPages, result);
             // The completed-event args are built from this array, so its order (links, page count,
             // Response) is the contract the event args read by position. Keep the two in step.
             return new object[] {
@@ -60,11 +59,11 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// Convenience overload with a null userState. Completions of concurrent calls can then
         /// only be told apart by their results.
         /// </summary>
-        public void QueryIncidentLinkAsync(Zalterel.Data.IncidentLinkQuery theIncidentLinkQuery, int pageNumber, string securityContext) {
+        public void QueryIncidentLinkAsync(Zalterel.IntegrationService.IntegrationService.IncidentLinkQuery theIncidentLinkQuery, int pageNumber, string securityContext) {
             this.QueryIncidentLinkAsync(theIncidentLinkQuery, pageNumber, securityContext, null);
         }
         
-        public void QueryIncidentLinkAsync(Zalterel.Data.IncidentLinkQuery theIncidentLinkQuery, int pageNumber, string securityContext, object userState) {
+        public void QueryIncidentLinkAsync(Zalterel.IntegrationService.IntegrationService.IncidentLinkQuery theIncidentLinkQuery, int pageNumber, string securityContext, object userState) {
             // The three delegates are built on the first async call and reused afterwards, so
             // repeated calls do not allocate new ones.
             if ((this.onBeginQueryIncidentLinkDelegate == null)) {
@@ -90,7 +89,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The new link's ID is nullable, so callers must check HasValue and the Response before
         /// using it.
         /// </summary>
-        public Zalterel.Data.Response CreateOrganizationToVehicleLink(out System.Nullable<System.Guid> theOrganizationToVehicleLinkID, Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehicle, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response CreateOrganizationToVehicleLink(out System.Nullable<System.Guid> theOrganizationToVehicleLinkID, Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehicle, string securityContext) {
             return base.Channel.CreateOrganizationToVehicleLink(out theOrganizationToVehicleLinkID, theOrganizationToVehicle, securityContext);
         }
         
@@ -99,7 +98,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// the Async/Completed pair instead.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginCreateOrganizationToVehicleLink(Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehicle, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginCreateOrganizationToVehicleLink(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehicle, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateOrganizationToVehicleLink(theOrganizationToVehicle, securityContext, callback, asyncState);
         }
         
@@ -107,7 +106,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// Must receive the IAsyncResult from BeginCreateOrganizationToVehicleLink on this client.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndCreateOrganizationToVehicleLink(out System.Nullable<System.Guid> theOrganizationToVehicleLinkID, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndCreateOrganizationToVehicleLink(out System.Nullable<System.Guid> theOrganizationToVehicleLinkID, System.IAsyncResult result) {
             return base.Channel.EndCreateOrganizationToVehicleLink(out theOrganizationToVehicleLinkID, result);
         }
         
@@ -116,7 +115,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// CreateOrganizationToVehicleLinkAsync packs them in.
         /// </summary>
         private System.IAsyncResult OnBeginCreateOrganizationToVehicleLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehicle = ((Zalterel.Data.OrganizationToVehicleLink)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehicle = ((Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink)(inValues[0]));
             string securityContext = ((string)(inValues[1]));
             return this.BeginCreateOrganizationToVehicleLink(theOrganizationToVehicle, securityContext, callback, asyncState);
         }
@@ -125,7 +124,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             // A null default that End replaces, needed only because an out argument must be
             // assigned before the call.
             System.Nullable<System.Guid> theOrganizationToVehicleLinkID = base.GetDefaultValueForInitialization<System.Nullable<System.Guid>>();
-            Zalterel.Data.Response retVal = this.EndCreateOrganizationToVehicleLink(out theOrganizationToVehicleLinkID, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndCreateOrganizationToVehicleLink(out theOrganizationToVehicleLinkID, result);
             // The ID comes first and the Response second. The completed-event args take this
             // array, so the order must not change alone.
             return new object[] {
@@ -141,7 +140,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             }
         }
         
-        public void CreateOrganizationToVehicleLinkAsync(Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehicle, string securityContext) {
+        public void CreateOrganizationToVehicleLinkAsync(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehicle, string securityContext) {
             this.CreateOrganizationToVehicleLinkAsync(theOrganizationToVehicle, securityContext, null);
         }
         
@@ -149,7 +148,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The delegates are cached on first use and shared by every later call of this operation
         /// on the same client.
         /// </summary>
-        public void CreateOrganizationToVehicleLinkAsync(Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehicle, string securityContext, object userState) {
+        public void CreateOrganizationToVehicleLinkAsync(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehicle, string securityContext, object userState) {
             if ((this.onBeginCreateOrganizationToVehicleLinkDelegate == null)) {
                 this.onBeginCreateOrganizationToVehicleLinkDelegate = new System.ServiceModel.ClientBase<IntegrationService>.BeginOperationDelegate(this.OnBeginCreateOrganizationToVehicleLink);
             }
@@ -170,7 +169,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The link comes back through the out parameter. Read it together with the returned
         /// Response, since the out value alone does not say whether the read succeeded.
         /// </summary>
-        public Zalterel.Data.Response ReadOrganizationToVehicleLink(out Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehicleLink, System.Guid OrganizationToVehicleLinkID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response ReadOrganizationToVehicleLink(out Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehicleLink, System.Guid OrganizationToVehicleLinkID, string securityContext) {
             return base.Channel.ReadOrganizationToVehicleLink(out theOrganizationToVehicleLink, OrganizationToVehicleLinkID, securityContext);
         }
         
@@ -180,7 +179,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndReadOrganizationToVehicleLink(out Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehicleLink, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndReadOrganizationToVehicleLink(out Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehicleLink, System.IAsyncResult result) {
             return base.Channel.EndReadOrganizationToVehicleLink(out theOrganizationToVehicleLink, result);
         }
         
@@ -195,8 +194,8 @@ namespace Zalterel.IntegrationService.IntegrationService
         private object[] OnEndReadOrganizationToVehicleLink(System.IAsyncResult result) {
             // The default is null here and End overwrites it; it exists only for definite
             // assignment.
-            Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehicleLink = base.GetDefaultValueForInitialization<Zalterel.Data.OrganizationToVehicleLink>();
-            Zalterel.Data.Response retVal = this.EndReadOrganizationToVehicleLink(out theOrganizationToVehicleLink, result);
+            Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehicleLink = base.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink>();
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndReadOrganizationToVehicleLink(out theOrganizationToVehicleLink, result);
             // The link comes first and the Response second, matching what the completed-event args
             // receive.
             return new object[] {
@@ -238,31 +237,31 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// <summary>
         /// Only a Response comes back, with no out values, so success can be judged only from it.
         /// </summary>
-        public Zalterel.Data.Response UpdateOrganizationToVehicleLink(Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response UpdateOrganizationToVehicleLink(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext) {
             return base.Channel.UpdateOrganizationToVehicleLink(theOrganizationToVehiclenLink, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginUpdateOrganizationToVehicleLink(Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginUpdateOrganizationToVehicleLink(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateOrganizationToVehicleLink(theOrganizationToVehiclenLink, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndUpdateOrganizationToVehicleLink(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndUpdateOrganizationToVehicleLink(System.IAsyncResult result) {
             return base.Channel.EndUpdateOrganizationToVehicleLink(result);
         }
         
         private System.IAsyncResult OnBeginUpdateOrganizationToVehicleLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
             // Slot 0 holds the link and slot 1 the security context, the same order
             // UpdateOrganizationToVehicleLinkAsync packs them in.
-            Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehiclenLink = ((Zalterel.Data.OrganizationToVehicleLink)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehiclenLink = ((Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink)(inValues[0]));
             string securityContext = ((string)(inValues[1]));
             return this.BeginUpdateOrganizationToVehicleLink(theOrganizationToVehiclenLink, securityContext, callback, asyncState);
         }
         
         private object[] OnEndUpdateOrganizationToVehicleLink(System.IAsyncResult result) {
             // Update has no out values, so the result array holds the Response alone in slot 0.
-            Zalterel.Data.Response retVal = this.EndUpdateOrganizationToVehicleLink(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndUpdateOrganizationToVehicleLink(result);
             return new object[] {
                     retVal};
         }
@@ -275,7 +274,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             }
         }
         
-        public void UpdateOrganizationToVehicleLinkAsync(Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext) {
+        public void UpdateOrganizationToVehicleLinkAsync(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext) {
             this.UpdateOrganizationToVehicleLinkAsync(theOrganizationToVehiclenLink, securityContext, null);
         }
         
@@ -283,7 +282,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The delegates are cached after the first call, and the argument order must match the
         /// unpacking in OnBeginUpdateOrganizationToVehicleLink.
         /// </summary>
-        public void UpdateOrganizationToVehicleLinkAsync(Zalterel.Data.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext, object userState) {
+        public void UpdateOrganizationToVehicleLinkAsync(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext, object userState) {
             if ((this.onBeginUpdateOrganizationToVehicleLinkDelegate == null)) {
                 this.onBeginUpdateOrganizationToVehicleLinkDelegate = new System.ServiceModel.ClientBase<IntegrationService>.BeginOperationDelegate(this.OnBeginUpdateOrganizationToVehicleLink);
             }
@@ -302,7 +301,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The link is addressed only by its ID, and the Response is the sole report of the
         /// outcome.
         /// </summary>
-        public Zalterel.Data.Response DeleteOrganizationToVehicleLink(System.Guid linkID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response DeleteOrganizationToVehicleLink(System.Guid linkID, string securityContext) {
             return base.Channel.DeleteOrganizationToVehicleLink(linkID, securityContext);
         }
         
@@ -312,7 +311,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndDeleteOrganizationToVehicleLink(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndDeleteOrganizationToVehicleLink(System.IAsyncResult result) {
             return base.Channel.EndDeleteOrganizationToVehicleLink(result);
         }
         
@@ -325,7 +324,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         
         private object[] OnEndDeleteOrganizationToVehicleLink(System.IAsyncResult result) {
             // A one-element result array, since delete returns nothing beyond the Response.
-            Zalterel.Data.Response retVal = this.EndDeleteOrganizationToVehicleLink(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndDeleteOrganizationToVehicleLink(result);
             return new object[] {
                     retVal};
         }
@@ -365,17 +364,17 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// Results are paged: pageNumber selects one page and numberOfPages tells how many pages
         /// the query spans, so walking every result takes one call per page.
         /// </summary>
-        public Zalterel.Data.Response QueryOrganizationToVehicleLink(out Zalterel.Data.QueryReturn[] links, out int numberOfPages, Zalterel.Data.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response QueryOrganizationToVehicleLink(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] links, out int numberOfPages, Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext) {
             return base.Channel.QueryOrganizationToVehicleLink(out links, out numberOfPages, theOrganizationToVehicleLinkQuery, pageNumber, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginQueryOrganizationToVehicleLink(Zalterel.Data.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginQueryOrganizationToVehicleLink(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryOrganizationToVehicleLink(theOrganizationToVehicleLinkQuery, pageNumber, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndQueryOrganizationToVehicleLink(out Zalterel.Data.QueryReturn[] links, out int numberOfPages, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndQueryOrganizationToVehicleLink(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] links, out int numberOfPages, System.IAsyncResult result) {
             // Both out values and the Response come from one reply. Pass the IAsyncResult from
             // BeginQueryOrganizationToVehicleLink.
             return base.Channel.EndQueryOrganizationToVehicleLink(out links, out numberOfPages, result);
@@ -386,7 +385,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// matching QueryOrganizationToVehicleLinkAsync.
         /// </summary>
         private System.IAsyncResult OnBeginQueryOrganizationToVehicleLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.Data.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery = ((Zalterel.Data.OrganizationToVehicleLinkQuery)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery = ((Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLinkQuery)(inValues[0]));
             // A boxed int is needed here; a boxed long or short would make the unboxing throw.
             int pageNumber = ((int)(inValues[1]));
             string securityContext = ((string)(inValues[2]));
@@ -396,9 +395,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         private object[] OnEndQueryOrganizationToVehicleLink(System.IAsyncResult result) {
             // These defaults (null and 0) exist only to satisfy definite assignment; End replaces
             // them.
-            Zalterel.Data.QueryReturn[] links = base.GetDefaultValueForInitialization<Zalterel.Data.QueryReturn[]>();
+            Zalterel.IntegrationService.IntegrationService.QueryReturn[] links = base.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.QueryReturn[]>();
             int numberOfPages = base.GetDefaultValueForInitialization<int>();
-            Zalterel.Data.Response retVal = this.EndQueryOrganizationToVehicleLink(out links, out numberOfPages, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndQueryOrganizationToVehicleLink(out links, out numberOfPages, result);
             // The order is links, page count and then Response, which the completed-event args
             // receive as their results.
             return new object[] {
@@ -415,7 +414,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             }
         }
         
-        public void QueryOrganizationToVehicleLinkAsync(Zalterel.Data.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext) {
+        public void QueryOrganizationToVehicleLinkAsync(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext) {
             this.QueryOrganizationToVehicleLinkAsync(theOrganizationToVehicleLinkQuery, pageNumber, securityContext, null);
         }
         
@@ -423,7 +422,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The delegates are cached on first use. The three-element order must match
         /// OnBeginQueryOrganizationToVehicleLink.
         /// </summary>
-        public void QueryOrganizationToVehicleLinkAsync(Zalterel.Data.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext, object userState) {
+        public void QueryOrganizationToVehicleLinkAsync(Zalterel.IntegrationService.IntegrationService.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext, object userState) {
             if ((this.onBeginQueryOrganizationToVehicleLinkDelegate == null)) {
                 this.onBeginQueryOrganizationToVehicleLinkDelegate = new System.ServiceModel.ClientBase<IntegrationService>.BeginOperationDelegate(this.OnBeginQueryOrganizationToVehicleLink);
             }
@@ -443,17 +442,17 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The ID is nullable like the other create calls, so check the Response and HasValue
         /// before using it.
         /// </summary>
-        public Zalterel.Data.Response CreatePersonToOrganizationLink(out System.Nullable<System.Guid> thePersonToOrganizationLinkID, Zalterel.Data.PersonToOrganizationLink thePersonToOrganization, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response CreatePersonToOrganizationLink(out System.Nullable<System.Guid> thePersonToOrganizationLinkID, Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganization, string securityContext) {
             return base.Channel.CreatePersonToOrganizationLink(out thePersonToOrganizationLinkID, thePersonToOrganization, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginCreatePersonToOrganizationLink(Zalterel.Data.PersonToOrganizationLink thePersonToOrganization, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginCreatePersonToOrganizationLink(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganization, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreatePersonToOrganizationLink(thePersonToOrganization, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndCreatePersonToOrganizationLink(out System.Nullable<System.Guid> thePersonToOrganizationLinkID, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndCreatePersonToOrganizationLink(out System.Nullable<System.Guid> thePersonToOrganizationLinkID, System.IAsyncResult result) {
             // Must receive the IAsyncResult from BeginCreatePersonToOrganizationLink.
             return base.Channel.EndCreatePersonToOrganizationLink(out thePersonToOrganizationLinkID, result);
         }
@@ -463,7 +462,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// CreatePersonToOrganizationLinkAsync.
         /// </summary>
         private System.IAsyncResult OnBeginCreatePersonToOrganizationLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.Data.PersonToOrganizationLink thePersonToOrganization = ((Zalterel.Data.PersonToOrganizationLink)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganization = ((Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink)(inValues[0]));
             string securityContext = ((string)(inValues[1]));
             return this.BeginCreatePersonToOrganizationLink(thePersonToOrganization, securityContext, callback, asyncState);
         }
@@ -471,7 +470,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         private object[] OnEndCreatePersonToOrganizationLink(System.IAsyncResult result) {
             // A default of null that End overwrites, needed only for the out argument.
             System.Nullable<System.Guid> thePersonToOrganizationLinkID = base.GetDefaultValueForInitialization<System.Nullable<System.Guid>>();
-            Zalterel.Data.Response retVal = this.EndCreatePersonToOrganizationLink(out thePersonToOrganizationLinkID, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndCreatePersonToOrganizationLink(out thePersonToOrganizationLinkID, result);
             // The ID comes first and the Response second. The completed-event args depend on this
             // order.
             return new object[] {
@@ -487,7 +486,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             }
         }
         
-        public void CreatePersonToOrganizationLinkAsync(Zalterel.Data.PersonToOrganizationLink thePersonToOrganization, string securityContext) {
+        public void CreatePersonToOrganizationLinkAsync(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganization, string securityContext) {
             this.CreatePersonToOrganizationLinkAsync(thePersonToOrganization, securityContext, null);
         }
         
@@ -495,7 +494,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The delegates are created once. The argument order must match
         /// OnBeginCreatePersonToOrganizationLink.
         /// </summary>
-        public void CreatePersonToOrganizationLinkAsync(Zalterel.Data.PersonToOrganizationLink thePersonToOrganization, string securityContext, object userState) {
+        public void CreatePersonToOrganizationLinkAsync(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganization, string securityContext, object userState) {
             if ((this.onBeginCreatePersonToOrganizationLinkDelegate == null)) {
                 this.onBeginCreatePersonToOrganizationLinkDelegate = new System.ServiceModel.ClientBase<IntegrationService>.BeginOperationDelegate(this.OnBeginCreatePersonToOrganizationLink);
             }
@@ -513,7 +512,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// <summary>
         /// Read the out link together with the returned Response to know whether it is meaningful.
         /// </summary>
-        public Zalterel.Data.Response ReadPersonToOrganizationLink(out Zalterel.Data.PersonToOrganizationLink thePersonToOrganizationLink, System.Guid PersonToOrganizationLinkID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response ReadPersonToOrganizationLink(out Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganizationLink, System.Guid PersonToOrganizationLinkID, string securityContext) {
             return base.Channel.ReadPersonToOrganizationLink(out thePersonToOrganizationLink, PersonToOrganizationLinkID, securityContext);
         }
         
@@ -523,7 +522,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndReadPersonToOrganizationLink(out Zalterel.Data.PersonToOrganizationLink thePersonToOrganizationLink, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndReadPersonToOrganizationLink(out Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganizationLink, System.IAsyncResult result) {
             return base.Channel.EndReadPersonToOrganizationLink(out thePersonToOrganizationLink, result);
         }
         
@@ -535,10 +534,10 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private object[] OnEndReadPersonToOrganizationLink(System.IAsyncResult result) {
-            Zalterel.Data.PersonToOrganizationLink thePersonToOrganizationLink = base.GetDefaultValueForInitialization<Zalterel.Data.PersonToOrganizationLink>();
+            Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganizationLink = base.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink>();
             // The link comes first and the Response second, the layout the completed-event args
             // receive.
-            Zalterel.Data.Response retVal = this.EndReadPersonToOrganizationLink(out thePersonToOrganizationLink, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndReadPersonToOrganizationLink(out thePersonToOrganizationLink, result);
             return new object[] {
                     thePersonToOrganizationLink,
                     retVal};
@@ -577,17 +576,17 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// <summary>
         /// Only a Response is returned; there is no out data.
         /// </summary>
-        public Zalterel.Data.Response UpdatePersonToOrganizationLink(Zalterel.Data.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response UpdatePersonToOrganizationLink(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext) {
             return base.Channel.UpdatePersonToOrganizationLink(thePersonToOrganizationnLink, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginUpdatePersonToOrganizationLink(Zalterel.Data.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginUpdatePersonToOrganizationLink(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdatePersonToOrganizationLink(thePersonToOrganizationnLink, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndUpdatePersonToOrganizationLink(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndUpdatePersonToOrganizationLink(System.IAsyncResult result) {
             return base.Channel.EndUpdatePersonToOrganizationLink(result);
         }
         
@@ -596,14 +595,14 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// UpdatePersonToOrganizationLinkAsync.
         /// </summary>
         private System.IAsyncResult OnBeginUpdatePersonToOrganizationLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.Data.PersonToOrganizationLink thePersonToOrganizationnLink = ((Zalterel.Data.PersonToOrganizationLink)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganizationnLink = ((Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink)(inValues[0]));
             string securityContext = ((string)(inValues[1]));
             return this.BeginUpdatePersonToOrganizationLink(thePersonToOrganizationnLink, securityContext, callback, asyncState);
         }
         
         private object[] OnEndUpdatePersonToOrganizationLink(System.IAsyncResult result) {
             // The single slot holds the Response.
-            Zalterel.Data.Response retVal = this.EndUpdatePersonToOrganizationLink(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndUpdatePersonToOrganizationLink(result);
             return new object[] {
                     retVal};
         }
@@ -616,7 +615,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             }
         }
         
-        public void UpdatePersonToOrganizationLinkAsync(Zalterel.Data.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext) {
+        public void UpdatePersonToOrganizationLinkAsync(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext) {
             this.UpdatePersonToOrganizationLinkAsync(thePersonToOrganizationnLink, securityContext, null);
         }
         
@@ -624,7 +623,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The delegates are built once per client. The order must match
         /// OnBeginUpdatePersonToOrganizationLink.
         /// </summary>
-        public void UpdatePersonToOrganizationLinkAsync(Zalterel.Data.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext, object userState) {
+        public void UpdatePersonToOrganizationLinkAsync(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext, object userState) {
             if ((this.onBeginUpdatePersonToOrganizationLinkDelegate == null)) {
                 this.onBeginUpdatePersonToOrganizationLinkDelegate = new System.ServiceModel.ClientBase<IntegrationService>.BeginOperationDelegate(this.OnBeginUpdatePersonToOrganizationLink);
             }
@@ -642,7 +641,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// <summary>
         /// Deletes by link ID, and the Response is the only outcome reported.
         /// </summary>
-        public Zalterel.Data.Response DeletePersonToOrganizationLink(System.Guid linkID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response DeletePersonToOrganizationLink(System.Guid linkID, string securityContext) {
             return base.Channel.DeletePersonToOrganizationLink(linkID, securityContext);
         }
         
@@ -652,7 +651,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndDeletePersonToOrganizationLink(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndDeletePersonToOrganizationLink(System.IAsyncResult result) {
             return base.Channel.EndDeletePersonToOrganizationLink(result);
         }
         
@@ -665,7 +664,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         
         private object[] OnEndDeletePersonToOrganizationLink(System.IAsyncResult result) {
             // Delete yields just the Response, in slot 0.
-            Zalterel.Data.Response retVal = this.EndDeletePersonToOrganizationLink(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndDeletePersonToOrganizationLink(result);
             return new object[] {
                     retVal};
         }
@@ -705,17 +704,17 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// Paged like the other queries: call once per pageNumber, up to the numberOfPages
         /// reported.
         /// </summary>
-        public Zalterel.Data.Response QueryPersonToOrganizationLink(out Zalterel.Data.QueryReturn[] links, out int numberOfPages, Zalterel.Data.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response QueryPersonToOrganizationLink(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] links, out int numberOfPages, Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext) {
             return base.Channel.QueryPersonToOrganizationLink(out links, out numberOfPages, thePersonToOrganizationLinkQuery, pageNumber, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginQueryPersonToOrganizationLink(Zalterel.Data.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginQueryPersonToOrganizationLink(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryPersonToOrganizationLink(thePersonToOrganizationLinkQuery, pageNumber, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.Data.Response EndQueryPersonToOrganizationLink(out Zalterel.Data.QueryReturn[] links, out int numberOfPages, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndQueryPersonToOrganizationLink(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] links, out int numberOfPages, System.IAsyncResult result) {
             // Pass the IAsyncResult from BeginQueryPersonToOrganizationLink. The out values belong
             // to the same reply as the Response.
             return base.Channel.EndQueryPersonToOrganizationLink(out links, out numberOfPages, result);
@@ -726,7 +725,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// packed by QueryPersonToOrganizationLinkAsync.
         /// </summary>
         private System.IAsyncResult OnBeginQueryPersonToOrganizationLink(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.Data.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery = ((Zalterel.Data.PersonToOrganizationLinkQuery)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery = ((Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLinkQuery)(inValues[0]));
             int pageNumber = ((int)(inValues[1]));
             string securityContext = ((string)(inValues[2]));
             return this.BeginQueryPersonToOrganizationLink(thePersonToOrganizationLinkQuery, pageNumber, securityContext, callback, asyncState);
@@ -734,9 +733,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         
         private object[] OnEndQueryPersonToOrganizationLink(System.IAsyncResult result) {
             // Placeholders for definite assignment only; End replaces both.
-            Zalterel.Data.QueryReturn[] links = base.GetDefaultValueForInitialization<Zalterel.Data.QueryReturn[]>();
+            Zalterel.IntegrationService.IntegrationService.QueryReturn[] links = base.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.QueryReturn[]>();
             int numberOfPages = base.GetDefaultValueForInitialization<int>();
-            Zalterel.Data.Response retVal = this.EndQueryPersonToOrganizationLink(out links, out numberOfPages, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndQueryPersonToOrganizationLink(out links, out numberOfPages, result);
             // The order is links, page count and then Response, and the completed-event args read
             // these results by position.
             return new object[] {
@@ -753,7 +752,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             }
         }
         
-        public void QueryPersonToOrganizationLinkAsync(Zalterel.Data.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext) {
+        public void QueryPersonToOrganizationLinkAsync(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext) {
             this.QueryPersonToOrganizationLinkAsync(thePersonToOrganizationLinkQuery, pageNumber, securityContext, null);
         }
         
@@ -761,7 +760,7 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// The delegates are created on the first call and reused. The three-element order must
         /// match OnBeginQueryPersonToOrganizationLink.
         /// </summary>
-        public void QueryPersonToOrganizationLinkAsync(Zalterel.Data.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext, object userState) {
+        public void QueryPersonToOrganizationLinkAsync(Zalterel.IntegrationService.IntegrationService.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext, object userState) {
             if ((this.onBeginQueryPersonToOrganizationLinkDelegate == null)) {
                 this.onBeginQueryPersonToOrganizationLinkDelegate = new System.ServiceModel.ClientBase<IntegrationService>.BeginOperationDelegate(this.OnBeginQueryPersonToOrganizationLink);
             }

@@ -1,4 +1,3 @@
-using Zalterel.Data;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -7,8 +6,6 @@ using System.Diagnostics;
 
 namespace Zalterel.IntegrationService.IntegrationService
 {
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : ClientBase<IntegrationService>, IntegrationService
     {
 

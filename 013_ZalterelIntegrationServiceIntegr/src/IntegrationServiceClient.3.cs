@@ -2,8 +2,6 @@ namespace Zalterel.IntegrationService.IntegrationService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         
         public event System.EventHandler<CreateIncidentLinkCompletedEventArgs> CreateIncidentLinkCompleted;

@@ -459,9 +459,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateIncidentVehicleLBCompleted(object state) {
-            if ((this.CreateIncidentVehicleLBCompleted != null)) {
+            if ((this.Cah != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateIncidentVehicleLBCompleted(this, new CreateIncidentVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cah(this, new CreateIncidentVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -520,9 +520,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateIncidentVehicleLBCompleted(object state) {
-            if ((this.UpdateIncidentVehicleLBCompleted != null)) {
+            if ((this.CaI != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIncidentVehicleLBCompleted(this, new UpdateIncidentVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CaI(this, new UpdateIncidentVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -582,9 +582,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadIncidentOrganizationLBCompleted(object state) {
-            if ((this.ReadIncidentOrganizationLBCompleted != null)) {
+            if ((this.Cai != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadIncidentOrganizationLBCompleted(this, new ReadIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cai(this, new ReadIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -643,9 +643,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateIncidentOrganizationLBCompleted(object state) {
-            if ((this.CreateIncidentOrganizationLBCompleted != null)) {
+            if ((this.CaJ != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateIncidentOrganizationLBCompleted(this, new CreateIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CaJ(this, new CreateIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -704,9 +704,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateIncidentOrganizationLBCompleted(object state) {
-            if ((this.UpdateIncidentOrganizationLBCompleted != null)) {
+            if ((this.Caj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIncidentOrganizationLBCompleted(this, new UpdateIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Caj(this, new UpdateIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

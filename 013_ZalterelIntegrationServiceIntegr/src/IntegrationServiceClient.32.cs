@@ -6,8 +6,6 @@ namespace Zalterel.IntegrationService.IntegrationService {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.ServiceModel;
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         
         public void ReadIncidentItemLBAsync(System.Guid theIncItemID, string securityContext) {
@@ -23,9 +21,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadIncidentItemLBCompleted(object state) {
-            if ((this.ReadIncidentItemLBCompleted != null)) {
+            if ((this.CaK != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadIncidentItemLBCompleted(this, new ReadIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CaK(this, new ReadIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -73,9 +71,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateIncidentItemLBCompleted(object state) {
-            if ((this.CreateIncidentItemLBCompleted != null)) {
+            if ((this.Cak != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateIncidentItemLBCompleted(this, new CreateIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cak(this, new CreateIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -127,9 +125,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentItemLBCompleted(object state) {
-            if ((this.UpdateIncidentItemLBCompleted != null)) {
+            if ((this.CaL != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIncidentItemLBCompleted(this, new UpdateIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CaL(this, new UpdateIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -181,9 +179,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadIncidentInvestigationLBCompleted(object state) {
-            if ((this.ReadIncidentInvestigationLBCompleted != null)) {
+            if ((this.Cal != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadIncidentInvestigationLBCompleted(this, new ReadIncidentInvestigationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cal(this, new ReadIncidentInvestigationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -235,9 +233,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentInvestigationLBCompleted(object state) {
-            if ((this.UpdateIncidentInvestigationLBCompleted != null)) {
+            if ((this.CaM != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIncidentInvestigationLBCompleted(this, new UpdateIncidentInvestigationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CaM(this, new UpdateIncidentInvestigationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +288,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadItemLBCompleted(object state) {
-            if ((this.ReadItemLBCompleted != null)) {
+            if ((this.Cam != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadItemLBCompleted(this, new ReadItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cam(this, new ReadItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -345,9 +343,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateItemLBCompleted(object state) {
-            if ((this.CreateItemLBCompleted != null)) {
+            if ((this.CaN != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateItemLBCompleted(this, new CreateItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CaN(this, new CreateItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -399,9 +397,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateItemLBCompleted(object state) {
-            if ((this.UpdateItemLBCompleted != null)) {
+            if ((this.Can != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateItemLBCompleted(this, new UpdateItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Can(this, new UpdateItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -454,9 +452,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonLBCompleted(object state) {
-            if ((this.ReadPersonLBCompleted != null)) {
+            if ((this.CaO != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonLBCompleted(this, new ReadPersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CaO(this, new ReadPersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -509,9 +507,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonLBCompleted(object state) {
-            if ((this.CreatePersonLBCompleted != null)) {
+            if ((this.Cao != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonLBCompleted(this, new CreatePersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cao(this, new CreatePersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -563,9 +561,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonLBCompleted(object state) {
-            if ((this.UpdatePersonLBCompleted != null)) {
+            if ((this.CaP != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonLBCompleted(this, new UpdatePersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CaP(this, new UpdatePersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -615,9 +613,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteOrganizationLossCompleted(object state) {
-            if ((this.DeleteOrganizationLossCompleted != null)) {
+            if ((this.Cap != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteOrganizationLossCompleted(this, new DeleteOrganizationLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cap(this, new DeleteOrganizationLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -50,11 +50,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // context. With no subscriber, the results are simply dropped. An error or
             // cancellation in the call is not raised as an exception; it is only carried in
             // e.Error and e.Cancelled.
-            if ((QueryOrganizationLossCompleted != null)) {
+            if ((CaQ != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that ClientBase.InvokeAsync
                 // builds. Any other caller of this method would fail this cast.
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                QueryOrganizationLossCompleted(this, new QueryOrganizationLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                CaQ(this, new QueryOrganizationLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -128,9 +128,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnCreateVehicleLossCompleted(object state) {
             // With no handler attached, the completion is dropped and any error in it is never
             // seen.
-            if ((this.CreateVehicleLossCompleted != null)) {
+            if ((this.Caq != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateVehicleLossCompleted(this, new CreateVehicleLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Caq(this, new CreateVehicleLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

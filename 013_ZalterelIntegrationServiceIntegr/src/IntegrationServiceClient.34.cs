@@ -639,9 +639,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnCreateOrganizationNoImpactCompleted(object state) {
             // Without a handler, the new id is lost.
-            if ((this.CreateOrganizationNoImpactCompleted != null)) {
+            if ((this.CBa != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateOrganizationNoImpactCompleted(this, new CreateOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBa(this, new CreateOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -700,9 +700,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnReadOrganizationNoImpactCompleted(object state) {
             // Without a handler, the read record is discarded.
-            if ((this.ReadOrganizationNoImpactCompleted != null)) {
+            if ((this.CBB != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadOrganizationNoImpactCompleted(this, new ReadOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBB(this, new ReadOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -758,9 +758,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnUpdateOrganizationNoImpactCompleted(object state) {
             // Without a handler, the update outcome is discarded.
-            if ((this.UpdateOrganizationNoImpactCompleted != null)) {
+            if ((this.CBb != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateOrganizationNoImpactCompleted(this, new UpdateOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBb(this, new UpdateOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -45,14 +45,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // With no subscriber the result, including any error, is dropped without notice. This
             // check reads the event field directly, so a handler removed on another thread between
             // the check and the raise can still produce a null call.
-            if ((this.DeleteOrganizationNoImpactCompleted != null)) {
+            if ((this.CBC != null)) {
                 // ClientBase always passes its own InvokeAsyncCompletedEventArgs as the state, so
                 // this cast holds for calls started through InvokeAsync.
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are forwarded unchanged. When Error is set, the
                 // Results array may be null, so the event-args type must not be read for results
                 // before checking Error.
-                this.DeleteOrganizationNoImpactCompleted(this, new DeleteOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBC(this, new DeleteOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// and any error are discarded.
         /// </summary>
         private void OnQueryOrganizationNoImpactCompleted(object state) {
-            if ((this.QueryOrganizationNoImpactCompleted != null)) {
+            if ((this.CBc != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryOrganizationNoImpactCompleted(this, new QueryOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBc(this, new QueryOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// the caller.
         /// </summary>
         private void OnCreateVehicleNoImpactCompleted(object state) {
-            if ((this.CreateVehicleNoImpactCompleted != null)) {
+            if ((this.CBD != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateVehicleNoImpactCompleted(this, new CreateVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBD(this, new CreateVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadVehicleNoImpactCompleted(object state) {
-            if ((this.ReadVehicleNoImpactCompleted != null)) {
+            if ((this.CBd != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadVehicleNoImpactCompleted(this, new ReadVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBd(this, new ReadVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -337,9 +337,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// gives the async caller no signal.
         /// </summary>
         private void OnUpdateVehicleNoImpactCompleted(object state) {
-            if ((this.UpdateVehicleNoImpactCompleted != null)) {
+            if ((this.CBE != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateVehicleNoImpactCompleted(this, new UpdateVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBE(this, new UpdateVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteVehicleNoImpactCompleted(object state) {
-            if ((this.DeleteVehicleNoImpactCompleted != null)) {
+            if ((this.CBe != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteVehicleNoImpactCompleted(this, new DeleteVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBe(this, new DeleteVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryVehicleNoImpactCompleted(object state) {
-            if ((this.QueryVehicleNoImpactCompleted != null)) {
+            if ((this.CBF != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryVehicleNoImpactCompleted(this, new QueryVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBF(this, new QueryVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -538,9 +538,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// this call.
         /// </summary>
         private void OnCreateIncidentRecoveriesCompleted(object state) {
-            if ((this.CreateIncidentRecoveriesCompleted != null)) {
+            if ((this.CBf != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateIncidentRecoveriesCompleted(this, new CreateIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBf(this, new CreateIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadIncidentRecoveriesCompleted(object state) {
-            if ((this.ReadIncidentRecoveriesCompleted != null)) {
+            if ((this.CBG != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadIncidentRecoveriesCompleted(this, new ReadIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBG(this, new ReadIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -660,9 +660,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentRecoveriesCompleted(object state) {
-            if ((this.UpdateIncidentRecoveriesCompleted != null)) {
+            if ((this.CBg != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIncidentRecoveriesCompleted(this, new UpdateIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBg(this, new UpdateIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -721,9 +721,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteIncidentRecoveriesCompleted(object state) {
-            if ((this.DeleteIncidentRecoveriesCompleted != null)) {
+            if ((this.CBH != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteIncidentRecoveriesCompleted(this, new DeleteIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBH(this, new DeleteIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -798,9 +798,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// discarded.
         /// </summary>
         private void OnQueryIncidentRecoveriesCompleted(object state) {
-            if ((this.QueryIncidentRecoveriesCompleted != null)) {
+            if ((this.CBh != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryIncidentRecoveriesCompleted(this, new QueryIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBh(this, new QueryIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

@@ -92,11 +92,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// error in e.Error are dropped without notice.
         /// </summary>
         private void OnCreatePersonRecoveriesCompleted(object state) {
-            if ((this.CreatePersonRecoveriesCompleted != null)) {
+            if ((this.CBI != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase.
                 // Error, Cancelled and UserState are copied across unchanged.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonRecoveriesCompleted(this, new CreatePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBI(this, new CreatePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonRecoveriesCompleted(object state) {
-            if ((this.ReadPersonRecoveriesCompleted != null)) {
+            if ((this.CBi != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonRecoveriesCompleted(this, new ReadPersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBi(this, new ReadPersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonRecoveriesCompleted(object state) {
-            if ((this.UpdatePersonRecoveriesCompleted != null)) {
+            if ((this.CBJ != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonRecoveriesCompleted(this, new UpdatePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBJ(this, new UpdatePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -274,9 +274,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonRecoveriesCompleted(object state) {
-            if ((this.DeletePersonRecoveriesCompleted != null)) {
+            if ((this.CBj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonRecoveriesCompleted(this, new DeletePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CBj(this, new DeletePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

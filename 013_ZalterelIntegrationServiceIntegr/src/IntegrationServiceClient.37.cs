@@ -1,6 +1,4 @@
 namespace Zalterel.IntegrationService.IntegrationService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         private void OnQueryCaseCompleted(object state) {
             if ((this.QueryCaseCompleted != null)) {
@@ -9,11 +7,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             }
         }
 
-        public void QueryCaseAsync(Zalterel.IntegrationService.CaseQuery theCaseQuery, int pageNumber, string securityContext) {
+        public void QueryCaseAsync(Zalterel.IntegrationService.IntegrationService.CaseQuery theCaseQuery, int pageNumber, string securityContext) {
             this.QueryCaseAsync(theCaseQuery, pageNumber, securityContext, null);
         }
 
-        public void QueryCaseAsync(Zalterel.IntegrationService.CaseQuery theCaseQuery, int pageNumber, string securityContext, object userState) {
+        public void QueryCaseAsync(Zalterel.IntegrationService.IntegrationService.CaseQuery theCaseQuery, int pageNumber, string securityContext, object userState) {
             if ((this.onBeginQueryCaseDelegate == null)) {
                 this.onBeginQueryCaseDelegate = new System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.BeginOperationDelegate(this.OnBeginQueryCase);
             }
@@ -29,22 +27,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndQueryCaseDelegate, this.onQueryCaseCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response QueryCase2(out Zalterel.IntegrationService.QueryReturn[] inc, out int numberOfPages, Zalterel.IntegrationService.CaseQuery theCaseQuery, int pageNumber, int pageSize, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response QueryCase2(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] inc, out int numberOfPages, Zalterel.IntegrationService.IntegrationService.CaseQuery theCaseQuery, int pageNumber, int pageSize, string securityContext) {
             return base.Channel.QueryCase2(out inc, out numberOfPages, theCaseQuery, pageNumber, pageSize, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginQueryCase2(Zalterel.IntegrationService.CaseQuery theCaseQuery, int pageNumber, int pageSize, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginQueryCase2(Zalterel.IntegrationService.IntegrationService.CaseQuery theCaseQuery, int pageNumber, int pageSize, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryCase2(theCaseQuery, pageNumber, pageSize, securityContext, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndQueryCase2(out Zalterel.IntegrationService.QueryReturn[] inc, out int numberOfPages, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndQueryCase2(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] inc, out int numberOfPages, System.IAsyncResult result) {
             return base.Channel.EndQueryCase2(out inc, out numberOfPages, result);
         }
 
         private System.IAsyncResult OnBeginQueryCase2(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.IntegrationService.CaseQuery theCaseQuery = ((Zalterel.IntegrationService.CaseQuery)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.CaseQuery theCaseQuery = ((Zalterel.IntegrationService.IntegrationService.CaseQuery)(inValues[0]));
             int pageNumber = ((int)(inValues[1]));
             int pageSize = ((int)(inValues[2]));
             string securityContext = ((string)(inValues[3]));
@@ -52,9 +50,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private object[] OnEndQueryCase2(System.IAsyncResult result) {
-            Zalterel.IntegrationService.QueryReturn[] inc = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.QueryReturn[]>();
+            Zalterel.IntegrationService.IntegrationService.QueryReturn[] inc = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.QueryReturn[]>();
             int numberOfPages = this.GetDefaultValueForInitialization<int>();
-            Zalterel.IntegrationService.Response retVal = this.EndQueryCase2(out inc, out numberOfPages, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndQueryCase2(out inc, out numberOfPages, result);
             return new object[] {
                     inc,
                     numberOfPages,
@@ -68,11 +66,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             }
         }
         
-        public void QueryCase2Async(Zalterel.IntegrationService.CaseQuery theCaseQuery, int pageNumber, int pageSize, string securityContext) {
+        public void QueryCase2Async(Zalterel.IntegrationService.IntegrationService.CaseQuery theCaseQuery, int pageNumber, int pageSize, string securityContext) {
             this.QueryCase2Async(theCaseQuery, pageNumber, pageSize, securityContext, null);
         }
         
-        public void QueryCase2Async(Zalterel.IntegrationService.CaseQuery theCaseQuery, int pageNumber, int pageSize, string securityContext, object userState) {
+        public void QueryCase2Async(Zalterel.IntegrationService.IntegrationService.CaseQuery theCaseQuery, int pageNumber, int pageSize, string securityContext, object userState) {
             if ((this.onBeginQueryCase2Delegate == null)) {
                 this.onBeginQueryCase2Delegate = new System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.BeginOperationDelegate(this.OnBeginQueryCase2);
             }
@@ -89,7 +87,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndQueryCase2Delegate, this.onQueryCase2CompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response DeleteCase(System.Guid theCaseID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response DeleteCase(System.Guid theCaseID, string securityContext) {
             return base.Channel.DeleteCase(theCaseID, securityContext);
         }
         
@@ -99,7 +97,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndDeleteCase(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndDeleteCase(System.IAsyncResult result) {
             return base.Channel.EndDeleteCase(result);
         }
         
@@ -110,7 +108,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private object[] OnEndDeleteCase(System.IAsyncResult result) {
-            Zalterel.IntegrationService.Response retVal = this.EndDeleteCase(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndDeleteCase(result);
             return new object[] {
                     retVal};
         }
@@ -141,29 +139,29 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndDeleteCaseDelegate, this.onDeleteCaseCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response CreateCaseInvestigator(out System.Nullable<System.Guid> theCaseInvestigatorID, Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response CreateCaseInvestigator(out System.Nullable<System.Guid> theCaseInvestigatorID, Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext) {
             return base.Channel.CreateCaseInvestigator(out theCaseInvestigatorID, theCaseInvestigator, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginCreateCaseInvestigator(Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginCreateCaseInvestigator(Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateCaseInvestigator(theCaseInvestigator, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndCreateCaseInvestigator(out System.Nullable<System.Guid> theCaseInvestigatorID, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndCreateCaseInvestigator(out System.Nullable<System.Guid> theCaseInvestigatorID, System.IAsyncResult result) {
             return base.Channel.EndCreateCaseInvestigator(out theCaseInvestigatorID, result);
         }
         
         private System.IAsyncResult OnBeginCreateCaseInvestigator(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator = ((Zalterel.IntegrationService.CaseInvestigator)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator = ((Zalterel.IntegrationService.IntegrationService.CaseInvestigator)(inValues[0]));
             string securityContext = ((string)(inValues[1]));
             return this.BeginCreateCaseInvestigator(theCaseInvestigator, securityContext, callback, asyncState);
         }
         
         private object[] OnEndCreateCaseInvestigator(System.IAsyncResult result) {
             System.Nullable<System.Guid> theCaseInvestigatorID = this.GetDefaultValueForInitialization<System.Nullable<System.Guid>>();
-            Zalterel.IntegrationService.Response retVal = this.EndCreateCaseInvestigator(out theCaseInvestigatorID, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndCreateCaseInvestigator(out theCaseInvestigatorID, result);
             return new object[] {
                     theCaseInvestigatorID,
                     retVal};
@@ -176,11 +174,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             }
         }
         
-        public void CreateCaseInvestigatorAsync(Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext) {
+        public void CreateCaseInvestigatorAsync(Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext) {
             this.CreateCaseInvestigatorAsync(theCaseInvestigator, securityContext, null);
         }
         
-        public void CreateCaseInvestigatorAsync(Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext, object userState) {
+        public void CreateCaseInvestigatorAsync(Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext, object userState) {
             if ((this.onBeginCreateCaseInvestigatorDelegate == null)) {
                 this.onBeginCreateCaseInvestigatorDelegate = new System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.BeginOperationDelegate(this.OnBeginCreateCaseInvestigator);
             }
@@ -195,7 +193,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndCreateCaseInvestigatorDelegate, this.onCreateCaseInvestigatorCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response ReadCaseInvestigator(out Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, System.Guid theCaseInvestigatorID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response ReadCaseInvestigator(out Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, System.Guid theCaseInvestigatorID, string securityContext) {
             return base.Channel.ReadCaseInvestigator(out theCaseInvestigator, theCaseInvestigatorID, securityContext);
         }
         
@@ -205,7 +203,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndReadCaseInvestigator(out Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndReadCaseInvestigator(out Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, System.IAsyncResult result) {
             return base.Channel.EndReadCaseInvestigator(out theCaseInvestigator, result);
         }
         
@@ -216,8 +214,8 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private object[] OnEndReadCaseInvestigator(System.IAsyncResult result) {
-            Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.CaseInvestigator>();
-            Zalterel.IntegrationService.Response retVal = this.EndReadCaseInvestigator(out theCaseInvestigator, result);
+            Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.CaseInvestigator>();
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndReadCaseInvestigator(out theCaseInvestigator, result);
             return new object[] {
                     theCaseInvestigator,
                     retVal};
@@ -249,28 +247,28 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndReadCaseInvestigatorDelegate, this.onReadCaseInvestigatorCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response UpdateCaseInvestigator(Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response UpdateCaseInvestigator(Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext) {
             return base.Channel.UpdateCaseInvestigator(theCaseInvestigator, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginUpdateCaseInvestigator(Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginUpdateCaseInvestigator(Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateCaseInvestigator(theCaseInvestigator, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndUpdateCaseInvestigator(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndUpdateCaseInvestigator(System.IAsyncResult result) {
             return base.Channel.EndUpdateCaseInvestigator(result);
         }
         
         private System.IAsyncResult OnBeginUpdateCaseInvestigator(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator = ((Zalterel.IntegrationService.CaseInvestigator)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator = ((Zalterel.IntegrationService.IntegrationService.CaseInvestigator)(inValues[0]));
             string securityContext = ((string)(inValues[1]));
             return this.BeginUpdateCaseInvestigator(theCaseInvestigator, securityContext, callback, asyncState);
         }
 
         private object[] OnEndUpdateCaseInvestigator(System.IAsyncResult result) {
-            Zalterel.IntegrationService.Response retVal = this.EndUpdateCaseInvestigator(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndUpdateCaseInvestigator(result);
             return new object[] {
                     retVal};
         }
@@ -282,11 +280,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             }
         }
         
-        public void UpdateCaseInvestigatorAsync(Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext) {
+        public void UpdateCaseInvestigatorAsync(Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext) {
             this.UpdateCaseInvestigatorAsync(theCaseInvestigator, securityContext, null);
         }
         
-        public void UpdateCaseInvestigatorAsync(Zalterel.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext, object userState) {
+        public void UpdateCaseInvestigatorAsync(Zalterel.IntegrationService.IntegrationService.CaseInvestigator theCaseInvestigator, string securityContext, object userState) {
             if ((this.onBeginUpdateCaseInvestigatorDelegate == null)) {
                 this.onBeginUpdateCaseInvestigatorDelegate = new System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.BeginOperationDelegate(this.OnBeginUpdateCaseInvestigator);
             }
@@ -301,31 +299,31 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndUpdateCaseInvestigatorDelegate, this.onUpdateCaseInvestigatorCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response QueryCaseInvestigator(out Zalterel.IntegrationService.QueryReturn[] caseInvestigators, out int numberOfPages, Zalterel.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery, int pageNumber, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response QueryCaseInvestigator(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] caseInvestigators, out int numberOfPages, Zalterel.IntegrationService.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery, int pageNumber, string securityContext) {
             return base.Channel.QueryCaseInvestigator(out caseInvestigators, out numberOfPages, theCaseInvestigatorQuery, pageNumber, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginQueryCaseInvestigator(Zalterel.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginQueryCaseInvestigator(Zalterel.IntegrationService.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryCaseInvestigator(theCaseInvestigatorQuery, pageNumber, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndQueryCaseInvestigator(out Zalterel.IntegrationService.QueryReturn[] caseInvestigators, out int numberOfPages, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndQueryCaseInvestigator(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] caseInvestigators, out int numberOfPages, System.IAsyncResult result) {
             return base.Channel.EndQueryCaseInvestigator(out caseInvestigators, out numberOfPages, result);
         }
         
         private System.IAsyncResult OnBeginQueryCaseInvestigator(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery = ((Zalterel.IntegrationService.CaseInvestigatorQuery)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery = ((Zalterel.IntegrationService.IntegrationService.CaseInvestigatorQuery)(inValues[0]));
             int pageNumber = ((int)(inValues[1]));
             string securityContext = ((string)(inValues[2]));
             return this.BeginQueryCaseInvestigator(theCaseInvestigatorQuery, pageNumber, securityContext, callback, asyncState);
         }
         
         private object[] OnEndQueryCaseInvestigator(System.IAsyncResult result) {
-            Zalterel.IntegrationService.QueryReturn[] caseInvestigators = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.QueryReturn[]>();
+            Zalterel.IntegrationService.IntegrationService.QueryReturn[] caseInvestigators = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.QueryReturn[]>();
             int numberOfPages = this.GetDefaultValueForInitialization<int>();
-            Zalterel.IntegrationService.Response retVal = this.EndQueryCaseInvestigator(out caseInvestigators, out numberOfPages, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndQueryCaseInvestigator(out caseInvestigators, out numberOfPages, result);
             return new object[] {
                     caseInvestigators,
                     numberOfPages,
@@ -338,11 +336,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
                 this.QueryCaseInvestigatorCompleted(this, new QueryCaseInvestigatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
-        public void QueryCaseInvestigatorAsync(Zalterel.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery, int pageNumber, string securityContext) {
+        public void QueryCaseInvestigatorAsync(Zalterel.IntegrationService.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery, int pageNumber, string securityContext) {
             this.QueryCaseInvestigatorAsync(theCaseInvestigatorQuery, pageNumber, securityContext, null);
         }
         
-        public void QueryCaseInvestigatorAsync(Zalterel.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery, int pageNumber, string securityContext, object userState) {
+        public void QueryCaseInvestigatorAsync(Zalterel.IntegrationService.IntegrationService.CaseInvestigatorQuery theCaseInvestigatorQuery, int pageNumber, string securityContext, object userState) {
             if ((this.onBeginQueryCaseInvestigatorDelegate == null)) {
                 this.onBeginQueryCaseInvestigatorDelegate = new System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.BeginOperationDelegate(this.OnBeginQueryCaseInvestigator);
             }
@@ -358,7 +356,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndQueryCaseInvestigatorDelegate, this.onQueryCaseInvestigatorCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response DeleteCaseInvestigator(System.Guid theCaseInvestigatorID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response DeleteCaseInvestigator(System.Guid theCaseInvestigatorID, string securityContext) {
             return base.Channel.DeleteCaseInvestigator(theCaseInvestigatorID, securityContext);
         }
         
@@ -368,7 +366,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndDeleteCaseInvestigator(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndDeleteCaseInvestigator(System.IAsyncResult result) {
             return base.Channel.EndDeleteCaseInvestigator(result);
         }
         
@@ -379,7 +377,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private object[] OnEndDeleteCaseInvestigator(System.IAsyncResult result) {
-            Zalterel.IntegrationService.Response retVal = this.EndDeleteCaseInvestigator(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndDeleteCaseInvestigator(result);
             return new object[] {
                     retVal};
         }
@@ -410,29 +408,29 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndDeleteCaseInvestigatorDelegate, this.onDeleteCaseInvestigatorCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response CreateVehicle(out System.Nullable<System.Guid> theVehicleID, Zalterel.IntegrationService.Vehicle theVehicle, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response CreateVehicle(out System.Nullable<System.Guid> theVehicleID, Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, string securityContext) {
             return base.Channel.CreateVehicle(out theVehicleID, theVehicle, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginCreateVehicle(Zalterel.IntegrationService.Vehicle theVehicle, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginCreateVehicle(Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginCreateVehicle(theVehicle, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndCreateVehicle(out System.Nullable<System.Guid> theVehicleID, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndCreateVehicle(out System.Nullable<System.Guid> theVehicleID, System.IAsyncResult result) {
             return base.Channel.EndCreateVehicle(out theVehicleID, result);
         }
         
         private System.IAsyncResult OnBeginCreateVehicle(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.IntegrationService.Vehicle theVehicle = ((Zalterel.IntegrationService.Vehicle)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle = ((Zalterel.IntegrationService.IntegrationService.Vehicle)(inValues[0]));
             string securityContext = ((string)(inValues[1]));
             return this.BeginCreateVehicle(theVehicle, securityContext, callback, asyncState);
         }
         
         private object[] OnEndCreateVehicle(System.IAsyncResult result) {
             System.Nullable<System.Guid> theVehicleID = this.GetDefaultValueForInitialization<System.Nullable<System.Guid>>();
-            Zalterel.IntegrationService.Response retVal = this.EndCreateVehicle(out theVehicleID, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndCreateVehicle(out theVehicleID, result);
             return new object[] {
                     theVehicleID,
                     retVal};
@@ -445,11 +443,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             }
         }
         
-        public void CreateVehicleAsync(Zalterel.IntegrationService.Vehicle theVehicle, string securityContext) {
+        public void CreateVehicleAsync(Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, string securityContext) {
             this.CreateVehicleAsync(theVehicle, securityContext, null);
         }
         
-        public void CreateVehicleAsync(Zalterel.IntegrationService.Vehicle theVehicle, string securityContext, object userState) {
+        public void CreateVehicleAsync(Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, string securityContext, object userState) {
             if ((this.onBeginCreateVehicleDelegate == null)) {
                 this.onBeginCreateVehicleDelegate = new System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.BeginOperationDelegate(this.OnBeginCreateVehicle);
             }
@@ -464,7 +462,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndCreateVehicleDelegate, this.onCreateVehicleCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response ReadVehicle(out Zalterel.IntegrationService.Vehicle theVehicle, System.Guid vehicleID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response ReadVehicle(out Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, System.Guid vehicleID, string securityContext) {
             return base.Channel.ReadVehicle(out theVehicle, vehicleID, securityContext);
         }
         
@@ -474,7 +472,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndReadVehicle(out Zalterel.IntegrationService.Vehicle theVehicle, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndReadVehicle(out Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, System.IAsyncResult result) {
             return base.Channel.EndReadVehicle(out theVehicle, result);
         }
         
@@ -485,8 +483,8 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private object[] OnEndReadVehicle(System.IAsyncResult result) {
-            Zalterel.IntegrationService.Vehicle theVehicle = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.Vehicle>();
-            Zalterel.IntegrationService.Response retVal = this.EndReadVehicle(out theVehicle, result);
+            Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.Vehicle>();
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndReadVehicle(out theVehicle, result);
             return new object[] {
                     theVehicle,
                     retVal};
@@ -518,28 +516,28 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndReadVehicleDelegate, this.onReadVehicleCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response UpdateVehicle(Zalterel.IntegrationService.Vehicle theVehicle, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response UpdateVehicle(Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, string securityContext) {
             return base.Channel.UpdateVehicle(theVehicle, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginUpdateVehicle(Zalterel.IntegrationService.Vehicle theVehicle, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginUpdateVehicle(Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginUpdateVehicle(theVehicle, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndUpdateVehicle(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndUpdateVehicle(System.IAsyncResult result) {
             return base.Channel.EndUpdateVehicle(result);
         }
         
         private System.IAsyncResult OnBeginUpdateVehicle(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.IntegrationService.Vehicle theVehicle = ((Zalterel.IntegrationService.Vehicle)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle = ((Zalterel.IntegrationService.IntegrationService.Vehicle)(inValues[0]));
             string securityContext = ((string)(inValues[1]));
             return this.BeginUpdateVehicle(theVehicle, securityContext, callback, asyncState);
         }
         
         private object[] OnEndUpdateVehicle(System.IAsyncResult result) {
-            Zalterel.IntegrationService.Response retVal = this.EndUpdateVehicle(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndUpdateVehicle(result);
             return new object[] {
                     retVal};
         }
@@ -551,11 +549,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             }
         }
         
-        public void UpdateVehicleAsync(Zalterel.IntegrationService.Vehicle theVehicle, string securityContext) {
+        public void UpdateVehicleAsync(Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, string securityContext) {
             this.UpdateVehicleAsync(theVehicle, securityContext, null);
         }
         
-        public void UpdateVehicleAsync(Zalterel.IntegrationService.Vehicle theVehicle, string securityContext, object userState) {
+        public void UpdateVehicleAsync(Zalterel.IntegrationService.IntegrationService.Vehicle theVehicle, string securityContext, object userState) {
             if ((this.onBeginUpdateVehicleDelegate == null)) {
                 this.onBeginUpdateVehicleDelegate = new System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.BeginOperationDelegate(this.OnBeginUpdateVehicle);
             }
@@ -570,7 +568,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndUpdateVehicleDelegate, this.onUpdateVehicleCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response DeleteVehicle(System.Guid vehicleID, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response DeleteVehicle(System.Guid vehicleID, string securityContext) {
             return base.Channel.DeleteVehicle(vehicleID, securityContext);
         }
         
@@ -580,7 +578,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndDeleteVehicle(System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndDeleteVehicle(System.IAsyncResult result) {
             return base.Channel.EndDeleteVehicle(result);
         }
         
@@ -591,7 +589,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private object[] OnEndDeleteVehicle(System.IAsyncResult result) {
-            Zalterel.IntegrationService.Response retVal = this.EndDeleteVehicle(result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndDeleteVehicle(result);
             return new object[] {
                     retVal};
         }
@@ -622,31 +620,31 @@ namespace Zalterel.IntegrationService.IntegrationService {
                         securityContext}, this.onEndDeleteVehicleDelegate, this.onDeleteVehicleCompletedDelegate, userState);
         }
         
-        public Zalterel.IntegrationService.Response QueryVehicle(out Zalterel.IntegrationService.QueryReturn[] vehicle, out int numberOfPages, Zalterel.IntegrationService.VehicleQuery theVehicleQuery, int pageNumber, string securityContext) {
+        public Zalterel.IntegrationService.IntegrationService.Response QueryVehicle(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] vehicle, out int numberOfPages, Zalterel.IntegrationService.IntegrationService.VehicleQuery theVehicleQuery, int pageNumber, string securityContext) {
             return base.Channel.QueryVehicle(out vehicle, out numberOfPages, theVehicleQuery, pageNumber, securityContext);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginQueryVehicle(Zalterel.IntegrationService.VehicleQuery theVehicleQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginQueryVehicle(Zalterel.IntegrationService.IntegrationService.VehicleQuery theVehicleQuery, int pageNumber, string securityContext, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginQueryVehicle(theVehicleQuery, pageNumber, securityContext, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public Zalterel.IntegrationService.Response EndQueryVehicle(out Zalterel.IntegrationService.QueryReturn[] vehicle, out int numberOfPages, System.IAsyncResult result) {
+        public Zalterel.IntegrationService.IntegrationService.Response EndQueryVehicle(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] vehicle, out int numberOfPages, System.IAsyncResult result) {
             return base.Channel.EndQueryVehicle(out vehicle, out numberOfPages, result);
         }
         
         private System.IAsyncResult OnBeginQueryVehicle(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Zalterel.IntegrationService.VehicleQuery theVehicleQuery = ((Zalterel.IntegrationService.VehicleQuery)(inValues[0]));
+            Zalterel.IntegrationService.IntegrationService.VehicleQuery theVehicleQuery = ((Zalterel.IntegrationService.IntegrationService.VehicleQuery)(inValues[0]));
             int pageNumber = ((int)(inValues[1]));
             string securityContext = ((string)(inValues[2]));
             return this.BeginQueryVehicle(theVehicleQuery, pageNumber, securityContext, callback, asyncState);
         }
         
         private object[] OnEndQueryVehicle(System.IAsyncResult result) {
-            Zalterel.IntegrationService.QueryReturn[] vehicle = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.QueryReturn[]>();
+            Zalterel.IntegrationService.IntegrationService.QueryReturn[] vehicle = this.GetDefaultValueForInitialization<Zalterel.IntegrationService.IntegrationService.QueryReturn[]>();
             int numberOfPages = this.GetDefaultValueForInitialization<int>();
-            Zalterel.IntegrationService.Response retVal = this.EndQueryVehicle(out vehicle, out numberOfPages, result);
+            Zalterel.IntegrationService.IntegrationService.Response retVal = this.EndQueryVehicle(out vehicle, out numberOfPages, result);
             return new object[] {
                     vehicle,
                     numberOfPages,

@@ -1,7 +1,5 @@
 namespace Zalterel.IntegrationService.IntegrationService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         private void OnQueryVehicleCompleted(object state) {
             if ((this.QueryVehicleCompleted != null)) {

@@ -1,6 +1,4 @@
 namespace Zalterel.IntegrationService.IntegrationService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         public Response ReadPersonLink(out PersonLink thePersonLink, System.Guid personLinkID, string securityContext) {
             return base.Channel.ReadPersonLink(out thePersonLink, personLinkID, securityContext);

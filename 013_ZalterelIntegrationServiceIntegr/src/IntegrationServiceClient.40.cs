@@ -53,10 +53,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		{
 			// With no subscriber the completion is dropped. The result and any error from the call
 			// are then lost, and nothing is thrown.
-			if ((this.onCreateIncidentPersonFlagCompleted != null))
+			if ((this.CreateIncidentPersonFlagCompleted != null))
 			{
 				System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.onCreateIncidentPersonFlagCompleted(this, new CreateIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CreateIncidentPersonFlagCompleted(this, new CreateIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -142,10 +142,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		/// </summary>
 		private void OnReadIncidentPersonFlagCompleted(object state)
 		{
-			if ((this.onReadIncidentPersonFlagCompleted != null))
+			if ((this.ReadIncidentPersonFlagCompleted != null))
 			{
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onReadIncidentPersonFlagCompleted(this, new ReadIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadIncidentPersonFlagCompleted(this, new ReadIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 		
@@ -222,10 +222,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnUpdateIncidentPersonFlagCompleted(object state)
 		{
-			if ((this.onUpdateIncidentPersonFlagCompleted != null))
+			if ((this.UpdateIncidentPersonFlagCompleted != null))
 			{
 				System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.onUpdateIncidentPersonFlagCompleted(this, new UpdateIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.UpdateIncidentPersonFlagCompleted(this, new UpdateIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		
@@ -303,10 +303,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryIncidentPersonFlagCompleted(object state)
 		{
-			if ((this.onQueryIncidentPersonFlagCompleted != null))
+			if ((this.QueryIncidentPersonFlagCompleted != null))
 			{
 				System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.onQueryIncidentPersonFlagCompleted(this, new QueryIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.QueryIncidentPersonFlagCompleted(this, new QueryIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		
@@ -380,10 +380,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnDeleteIncidentPersonFlagCompleted(object state)
 		{
-			if ((this.onDeleteIncidentPersonFlagCompleted != null))
+			if ((this.DeleteIncidentPersonFlagCompleted != null))
 			{
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onDeleteIncidentPersonFlagCompleted(this, new DeleteIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteIncidentPersonFlagCompleted(this, new DeleteIncidentPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 		
@@ -465,10 +465,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		/// </summary>
 		private void OnCreateIncidentOrganizationCompleted(object state)
 		{
-			if ((this.onCreateIncidentOrganizationCompleted != null))
+			if ((this.CreateIncidentOrganizationCompleted != null))
 			{
 				System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.onCreateIncidentOrganizationCompleted(this, new CreateIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CreateIncidentOrganizationCompleted(this, new CreateIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -541,10 +541,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadIncidentOrganizationCompleted(object state)
 		{
-			if ((this.onReadIncidentOrganizationCompleted != null))
+			if ((this.ReadIncidentOrganizationCompleted != null))
 			{
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.onReadIncidentOrganizationCompleted(this, new ReadIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadIncidentOrganizationCompleted(this, new ReadIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -617,10 +617,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnUpdateIncidentOrganizationCompleted(object state)
 		{
-			if ((this.onUpdateIncidentOrganizationCompleted != null))
+			if ((this.UpdateIncidentOrganizationCompleted != null))
 			{
 				System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.onUpdateIncidentOrganizationCompleted(this, new UpdateIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.UpdateIncidentOrganizationCompleted(this, new UpdateIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -696,10 +696,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryIncidentOrganizationCompleted(object state)
 		{
-			if ((this.onQueryIncidentOrganizationCompleted != null))
+			if ((this.QueryIncidentOrganizationCompleted != null))
 			{
 				System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.onQueryIncidentOrganizationCompleted(this, new QueryIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.QueryIncidentOrganizationCompleted(this, new QueryIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -770,10 +770,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnDeleteIncidentOrganizationCompleted(object state)
 		{
-			if ((this.onDeleteIncidentOrganizationCompleted != null))
+			if ((this.DeleteIncidentOrganizationCompleted != null))
 			{
 				System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.onDeleteIncidentOrganizationCompleted(this, new DeleteIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.DeleteIncidentOrganizationCompleted(this, new DeleteIncidentOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -851,10 +851,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		/// </summary>
 		private void OnCreateIncidentOrganizationRequestCompleted(object state)
 		{
-			if ((this.onCreateIncidentOrganizationRequestCompleted != null))
+			if ((this.CreateIncidentOrganizationRequestCompleted != null))
 			{
 				System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.onCreateIncidentOrganizationRequestCompleted(this, new CreateIncidentOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CreateIncidentOrganizationRequestCompleted(this, new CreateIncidentOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 

@@ -90,9 +90,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// dropped without notice.
         /// </summary>
         private void OnQueryIncidentItemCompleted(object state) {
-            if ((this.QueryIncidentItemCompleted != null)) {
+            if ((this.Cbw != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryIncidentItemCompleted(this, new QueryIncidentItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cbw(this, new QueryIncidentItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// happens, but its Response is discarded.
         /// </summary>
         private void OnDeleteIncidentItemCompleted(object state) {
-            if ((this.DeleteIncidentItemCompleted != null)) {
+            if ((this.CbX != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteIncidentItemCompleted(this, new DeleteIncidentItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CbX(this, new DeleteIncidentItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateIncidentVehicleCompleted(object state) {
-            if ((this.CreateIncidentVehicleCompleted != null)) {
+            if ((this.Cbx != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateIncidentVehicleCompleted(this, new CreateIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cbx(this, new CreateIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnEndReadIncidentVehicle.
         /// </summary>
         private void OnReadIncidentVehicleCompleted(object state) {
-            if ((this.ReadIncidentVehicleCompleted != null)) {
+            if ((this.CbY != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadIncidentVehicleCompleted(this, new ReadIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CbY(this, new ReadIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentVehicleCompleted(object state) {
-            if ((this.UpdateIncidentVehicleCompleted != null)) {
+            if ((this.Cby != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIncidentVehicleCompleted(this, new UpdateIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cby(this, new UpdateIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -427,9 +427,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryIncidentVehicleCompleted(object state) {
-            if ((this.QueryIncidentVehicleCompleted != null)) {
+            if ((this.CbZ != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryIncidentVehicleCompleted(this, new QueryIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CbZ(this, new QueryIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteIncidentVehicleCompleted(object state) {
-            if ((this.DeleteIncidentVehicleCompleted != null)) {
+            if ((this.Cbz != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteIncidentVehicleCompleted(this, new DeleteIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cbz(this, new DeleteIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -547,9 +547,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateIncidentInvestigationSummaryCompleted(object state) {
-            if ((this.CreateIncidentInvestigationSummaryCompleted != null)) {
+            if ((this.CCA != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateIncidentInvestigationSummaryCompleted(this, new CreateIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCA(this, new CreateIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -614,9 +614,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadIncidentInvestigationSummaryCompleted(object state) {
-            if ((this.ReadIncidentInvestigationSummaryCompleted != null)) {
+            if ((this.CCa != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadIncidentInvestigationSummaryCompleted(this, new ReadIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCa(this, new ReadIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -670,9 +670,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentInvestigationSummaryCompleted(object state) {
-            if ((this.UpdateIncidentInvestigationSummaryCompleted != null)) {
+            if ((this.CCB != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIncidentInvestigationSummaryCompleted(this, new UpdateIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCB(this, new UpdateIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -739,9 +739,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryIncidentInvestigationSummaryCompleted(object state) {
-            if ((this.QueryIncidentInvestigationSummaryCompleted != null)) {
+            if ((this.CCb != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryIncidentInvestigationSummaryCompleted(this, new QueryIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCb(this, new QueryIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

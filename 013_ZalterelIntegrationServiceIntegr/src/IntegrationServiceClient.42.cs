@@ -40,12 +40,12 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnDeleteIncidentInvestigationSummaryCompleted(object state) {
             // When nobody has subscribed, the results are dropped without error. The call still
             // ran on the service.
-            if ((this.DeleteIncidentInvestigationSummaryCompleted != null)) {
+            if ((this.CCC != null)) {
                 // The state posted by InvokeAsync is always an InvokeAsyncCompletedEventArgs. Its
                 // Results array is the one built in OnEndDeleteIncidentInvestigationSummary, and
                 // Error is set instead when the End call threw.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteIncidentInvestigationSummaryCompleted(this, new DeleteIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCC(this, new DeleteIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateIncidentInvestigationLogCompleted(object state) {
-            if ((this.CreateIncidentInvestigationLogCompleted != null)) {
+            if ((this.CCc != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateIncidentInvestigationLogCompleted(this, new CreateIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCc(this, new CreateIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadIncidentInvestigationLogCompleted(object state) {
-            if ((this.ReadIncidentInvestigationLogCompleted != null)) {
+            if ((this.CCD != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadIncidentInvestigationLogCompleted(this, new ReadIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCD(this, new ReadIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateIncidentInvestigationLogCompleted(object state) {
-            if ((this.UpdateIncidentInvestigationLogCompleted != null)) {
+            if ((this.CCd != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateIncidentInvestigationLogCompleted(this, new UpdateIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCd(this, new UpdateIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryIncidentInvestigationLogCompleted(object state) {
-            if ((this.QueryIncidentInvestigationLogCompleted != null)) {
+            if ((this.CCE != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryIncidentInvestigationLogCompleted(this, new QueryIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCE(this, new QueryIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteIncidentInvestigationLogCompleted(object state) {
-            if ((this.DeleteIncidentInvestigationLogCompleted != null)) {
+            if ((this.CCe != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteIncidentInvestigationLogCompleted(this, new DeleteIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCe(this, new DeleteIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateIncidentInvestigationInterviewCompleted(object state) {
-            if ((this.CreateIncidentInvestigationInterviewCompleted != null)) {
+            if ((this.CCF != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateIncidentInvestigationInterviewCompleted(this, new CreateIncidentInvestigationInterviewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCF(this, new CreateIncidentInvestigationInterviewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

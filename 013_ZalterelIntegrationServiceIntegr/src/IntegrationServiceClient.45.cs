@@ -3,8 +3,6 @@
 namespace Zalterel.IntegrationService.IntegrationService {
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         
         /// <remarks/>
@@ -699,9 +697,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryOrganization2Completed(object state) {
-            if ((this.QueryOrganization2Completed != null)) {
+            if ((this.CCy != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryOrganization2Completed(this, new QueryOrganization2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CCy(this, new QueryOrganization2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

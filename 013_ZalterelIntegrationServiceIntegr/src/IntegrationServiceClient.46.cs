@@ -1,7 +1,5 @@
 namespace Zalterel.IntegrationService.IntegrationService
 {
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	public partial class IntegrationServiceClient: global::System.ServiceModel.ClientBase<IntegrationService>, IntegrationService
 	{
 		/// <summary>
@@ -42,12 +40,12 @@ namespace Zalterel.IntegrationService.IntegrationService
 		private void OnGetOrganizationHistoryCompleted(object state)
 		{
 			// With no subscriber, the result and any error of the call are dropped without notice.
-			if ((this.GetOrganizationHistoryCompleted != null))
+			if ((this.CCZ != null))
 			{
 				// InvokeAsync always posts an InvokeAsyncCompletedEventArgs as the state, so this
 				// cast holds for every call started through GetOrganizationHistoryAsync.
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.GetOrganizationHistoryCompleted(this, new GetOrganizationHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CCZ(this, new GetOrganizationHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		/// <summary>
@@ -135,10 +133,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		private void OnCreateOrganizationAddressCompleted(object state)
 		{
 			// Without a handler the outcome of the create, including the new ID, is discarded.
-			if ((this.CreateOrganizationAddressCompleted != null))
+			if ((this.CCz != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CreateOrganizationAddressCompleted(this, new CreateOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CCz(this, new CreateOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void CreateOrganizationAddressAsync(Address theAddress, string securityContext)
@@ -211,10 +209,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnReadOrganizationAddressCompleted(object state)
 		{
-			if ((this.ReadOrganizationAddressCompleted != null))
+			if ((this.CcA != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.ReadOrganizationAddressCompleted(this, new ReadOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CcA(this, new ReadOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void ReadOrganizationAddressAsync(global::System.Guid addressID, string securityContext)
@@ -279,10 +277,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnUpdateOrganizationAddressCompleted(object state)
 		{
-			if ((this.UpdateOrganizationAddressCompleted != null))
+			if ((this.Cca != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.UpdateOrganizationAddressCompleted(this, new UpdateOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Cca(this, new UpdateOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void UpdateOrganizationAddressAsync(Address theAddress, string securityContext)
@@ -348,10 +346,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnDeleteOrganizationAddressCompleted(object state)
 		{
-			if ((this.DeleteOrganizationAddressCompleted != null))
+			if ((this.CcB != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.DeleteOrganizationAddressCompleted(this, new DeleteOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CcB(this, new DeleteOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void DeleteOrganizationAddressAsync(global::System.Guid addressID, string securityContext)
@@ -427,10 +425,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnQueryOrganizationAddressCompleted(object state)
 		{
-			if ((this.QueryOrganizationAddressCompleted != null))
+			if ((this.Ccb != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.QueryOrganizationAddressCompleted(this, new QueryOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Ccb(this, new QueryOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void QueryOrganizationAddressAsync(AddressQuery theOrganizationAddressQuery, int pageNumber, string securityContext)
@@ -503,10 +501,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnCreateOrganizationPhoneCompleted(object state)
 		{
-			if ((this.CreateOrganizationPhoneCompleted != null))
+			if ((this.CcC != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CreateOrganizationPhoneCompleted(this, new CreateOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CcC(this, new CreateOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void CreateOrganizationPhoneAsync(Phone thePhoneNumber, string securityContext)
@@ -570,10 +568,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnReadOrganizationPhoneCompleted(object state)
 		{
-			if ((this.ReadOrganizationPhoneCompleted != null))
+			if ((this.Ccc != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.ReadOrganizationPhoneCompleted(this, new ReadOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Ccc(this, new ReadOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void ReadOrganizationPhoneAsync(global::System.Guid phoneID, string securityContext)
@@ -629,10 +627,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnUpdateOrganizationPhoneCompleted(object state)
 		{
-			if ((this.UpdateOrganizationPhoneCompleted != null))
+			if ((this.CcD != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.UpdateOrganizationPhoneCompleted(this, new UpdateOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CcD(this, new UpdateOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void UpdateOrganizationPhoneAsync(Phone thePhone, string securityContext)
@@ -691,10 +689,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnDeleteOrganizationPhoneCompleted(object state)
 		{
-			if ((this.DeleteOrganizationPhoneCompleted != null))
+			if ((this.Ccd != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.DeleteOrganizationPhoneCompleted(this, new DeleteOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Ccd(this, new DeleteOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void DeleteOrganizationPhoneAsync(global::System.Guid phoneID, string securityContext)
@@ -766,10 +764,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnQueryOrganizationPhoneCompleted(object state)
 		{
-			if ((this.QueryOrganizationPhoneCompleted != null))
+			if ((this.CcE != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.QueryOrganizationPhoneCompleted(this, new QueryOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.CcE(this, new QueryOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void QueryOrganizationPhoneAsync(PhoneQuery theOrganizationPhoneQuery, int pageNumber, string securityContext)
@@ -837,10 +835,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnCreateOrganizationEmailAddressCompleted(object state)
 		{
-			if ((this.CreateOrganizationEmailAddressCompleted != null))
+			if ((this.Cce != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CreateOrganizationEmailAddressCompleted(this, new CreateOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.Cce(this, new CreateOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void CreateOrganizationEmailAddressAsync(EmailAddress theEmailAddress, string securityContext)

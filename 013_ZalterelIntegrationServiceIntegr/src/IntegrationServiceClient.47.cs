@@ -37,13 +37,13 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // If no handler is attached, the results and any error are silently dropped. Callers
             // of the Async overloads must subscribe before starting the call, or they will never
             // see the outcome.
-            if ((this.ReadOrganizationEmailAddressCompleted != null))
+            if ((this.CcF != null))
             {
                 // The state object is always the InvokeAsyncCompletedEventArgs built by
                 // ClientBase, so the cast holds for every call started through
                 // ReadOrganizationEmailAddressAsync.
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadOrganizationEmailAddressCompleted(this, new ReadOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CcF(this, new ReadOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -135,10 +135,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void UpdateOrganizationEmailAddressOperationCompleted(object state)
         {
-            if ((this.UpdateOrganizationEmailAddressCompleted != null))
+            if ((this.Ccf != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateOrganizationEmailAddressCompleted(this, new UpdateOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Ccf(this, new UpdateOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,10 +216,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void DeleteOrganizationEmailAddressOperationCompleted(object state)
         {
-            if ((this.DeleteOrganizationEmailAddressCompleted != null))
+            if ((this.CcG != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteOrganizationEmailAddressCompleted(this, new DeleteOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CcG(this, new DeleteOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -310,10 +310,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void QueryOrganizationEmailAddressOperationCompleted(object state)
         {
-            if ((this.QueryOrganizationEmailAddressCompleted != null))
+            if ((this.Ccg != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryOrganizationEmailAddressCompleted(this, new QueryOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Ccg(this, new QueryOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,10 +397,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void CreateOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.CreateOrganizationAttachmentCompleted != null))
+            if ((this.CcH != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateOrganizationAttachmentCompleted(this, new CreateOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CcH(this, new CreateOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,10 +484,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void ChunkOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.ChunkOrganizationAttachmentCompleted != null))
+            if ((this.Cch != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ChunkOrganizationAttachmentCompleted(this, new ChunkOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cch(this, new ChunkOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -572,10 +572,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void DeleteOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.DeleteOrganizationAttachmentCompleted != null))
+            if ((this.CcI != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteOrganizationAttachmentCompleted(this, new DeleteOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CcI(this, new DeleteOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -654,10 +654,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void ListOrganizationAttachmentsOperationCompleted(object state)
         {
-            if ((this.ListOrganizationAttachmentsCompleted != null))
+            if ((this.Cci != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ListOrganizationAttachmentsCompleted(this, new ListOrganizationAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cci(this, new ListOrganizationAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -741,10 +741,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void ReadOrganizationAttachmentChunkOperationCompleted(object state)
         {
-            if ((this.ReadOrganizationAttachmentChunkCompleted != null))
+            if ((this.CcJ != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadOrganizationAttachmentChunkCompleted(this, new ReadOrganizationAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CcJ(this, new ReadOrganizationAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -825,10 +825,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void ReadOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.ReadOrganizationAttachmentCompleted != null))
+            if ((this.Ccj != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadOrganizationAttachmentCompleted(this, new ReadOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Ccj(this, new ReadOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -902,10 +902,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void UpdateOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.UpdateOrganizationAttachmentCompleted != null))
+            if ((this.CcK != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateOrganizationAttachmentCompleted(this, new UpdateOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CcK(this, new UpdateOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -980,10 +980,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void CreateItemOperationCompleted(object state)
         {
-            if ((this.CreateItemCompleted != null))
+            if ((this.Cck != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateItemCompleted(this, new CreateItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cck(this, new CreateItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

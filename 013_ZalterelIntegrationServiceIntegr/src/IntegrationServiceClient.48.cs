@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.ServiceModel;
-using Zalterel.Data;
 
 namespace Zalterel.IntegrationService.IntegrationService
 {
@@ -72,10 +71,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		{
 			// With no subscribers, the completion is dropped silently, including any Error. A
 			// caller who needs failures must subscribe before starting the call.
-			if (this.ReadItemCompleted != null)
+			if (this.CcL != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.ReadItemCompleted(this, new ReadItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.CcL(this, new ReadItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -153,10 +152,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnUpdateItemCompleted(object state)
 		{
-			if (this.UpdateItemCompleted != null)
+			if (this.Ccl != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.UpdateItemCompleted(this, new UpdateItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.Ccl(this, new UpdateItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -227,10 +226,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnDeleteItemCompleted(object state)
 		{
-			if (this.DeleteItemCompleted != null)
+			if (this.CcM != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.DeleteItemCompleted(this, new DeleteItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.CcM(this, new DeleteItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -307,10 +306,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryItemCompleted(object state)
 		{
-			if (this.QueryItemCompleted != null)
+			if (this.Ccm != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.QueryItemCompleted(this, new QueryItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.Ccm(this, new QueryItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -384,10 +383,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryItem2Completed(object state)
 		{
-			if (this.QueryItem2Completed != null)
+			if (this.CcN != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.QueryItem2Completed(this, new QueryItem2CompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.CcN(this, new QueryItem2CompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -454,10 +453,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnGetItemHistoryCompleted(object state)
 		{
-			if (this.GetItemHistoryCompleted != null)
+			if (this.Ccn != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.GetItemHistoryCompleted(this, new GetItemHistoryCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.Ccn(this, new GetItemHistoryCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -529,10 +528,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnCreateItemAttachmentCompleted(object state)
 		{
-			if (this.CreateItemAttachmentCompleted != null)
+			if (this.CcO != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.CreateItemAttachmentCompleted(this, new CreateItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.CcO(this, new CreateItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -608,10 +607,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnChunkItemAttachmentCompleted(object state)
 		{
-			if (this.ChunkItemAttachmentCompleted != null)
+			if (this.Cco != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.ChunkItemAttachmentCompleted(this, new ChunkItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.Cco(this, new ChunkItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -682,10 +681,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnDeleteItemAttachmentCompleted(object state)
 		{
-			if (this.DeleteItemAttachmentCompleted != null)
+			if (this.CcP != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.DeleteItemAttachmentCompleted(this, new DeleteItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.CcP(this, new DeleteItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -754,10 +753,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnGetItemAttachmentHashCompleted(object state)
 		{
-			if (this.GetItemAttachmentHashCompleted != null)
+			if (this.Ccp != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.GetItemAttachmentHashCompleted(this, new GetItemAttachmentHashCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.Ccp(this, new GetItemAttachmentHashCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -831,10 +830,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadItemAttachmentChunkCompleted(object state)
 		{
-			if (this.ReadItemAttachmentChunkCompleted != null)
+			if (this.CcQ != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.ReadItemAttachmentChunkCompleted(this, new ReadItemAttachmentChunkCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.CcQ(this, new ReadItemAttachmentChunkCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -902,10 +901,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadItemAttachmentCompleted(object state)
 		{
-			if (this.ReadItemAttachmentCompleted != null)
+			if (this.Ccq != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.ReadItemAttachmentCompleted(this, new ReadItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.Ccq(this, new ReadItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 

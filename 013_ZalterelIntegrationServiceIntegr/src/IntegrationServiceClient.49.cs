@@ -2,8 +2,6 @@ namespace Zalterel.IntegrationService.IntegrationService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>, Zalterel.IntegrationService.IntegrationService.IntegrationService {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -29,9 +27,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateItemAttachmentCompleted(object state) {
-            if ((this.UpdateItemAttachmentCompleted != null)) {
+            if ((this.CcR != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateItemAttachmentCompleted(this, new UpdateItemAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CcR(this, new UpdateItemAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -83,9 +81,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnListItemAttachmentsCompleted(object state) {
-            if ((this.ListItemAttachmentsCompleted != null)) {
+            if ((this.Ccr != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ListItemAttachmentsCompleted(this, new ListItemAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Ccr(this, new ListItemAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,8 +1,6 @@
 namespace Zalterel.IntegrationService.IntegrationService {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginReadIncidentNarrative(System.Guid incidentNarrativeID, string securityContext, System.AsyncCallback callback, object asyncState) {

@@ -19,7 +19,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                 this.onEndDeleteIncidentAttachmentDelegate = new EndOperationDelegate(this.OnEndDeleteIncidentAttachment);
             }
             if ((this.DeleteIncidentAttachmentOperationCompleted == null)) {
-                this.DeleteIncidentAttachmentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteIncidentAttachmentOperationCompleted);
+                this.DeleteIncidentAttachmentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteIncidentAttachmentCompleted);
             }
             // The order of this array is a contract with OnBeginDeleteIncidentAttachment, which
             // reads it back by index and casts each slot. Reordering or adding an argument here

@@ -14,15 +14,15 @@ namespace Zalterel.IntegrationService.IntegrationService
             // GetLabelsAsync call on this client, so repeated calls allocate no new delegates.
             if ((this.onBeginGetLabelsDelegate == null))
             {
-                this.onBeginGetLabelsDelegate = new BeginOperationDelegate(this.OnBeginGetLabels);
+                this.onBeginGetLabelsDelegate = new BeginOperationDelegate(this.OnBeginGetLabelsAsync);
             }
             if ((this.onEndGetLabelsDelegate == null))
             {
-                this.onEndGetLabelsDelegate = new EndOperationDelegate(this.OnEndGetLabels);
+                this.onEndGetLabelsDelegate = new EndOperationDelegate(this.OnEndGetLabelsAsync);
             }
             if ((this.onGetLabelsCompletedDelegate == null))
             {
-                this.onGetLabelsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetLabelsOperationCompleted);
+                this.onGetLabelsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetLabelsCompleted);
             }
             // The argument order must match the indexes OnBeginGetLabels reads from inValues:
             // securityContext at 0, entity at 1.
@@ -648,10 +648,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnDeletePersonOperationCompleted(object state)
         {
-            if ((this.DeletePersonCompleted != null))
+            if ((this.Cdf != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonCompleted(this, new DeletePersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdf(this, new DeletePersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -727,10 +727,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnQueryPersonOperationCompleted(object state)
         {
-            if ((this.QueryPersonCompleted != null))
+            if ((this.CdG != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonCompleted(this, new QueryPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdG(this, new QueryPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -807,10 +807,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnQueryPerson2OperationCompleted(object state)
         {
-            if ((this.QueryPerson2Completed != null))
+            if ((this.Cdg != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPerson2Completed(this, new QueryPerson2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdg(this, new QueryPerson2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -881,10 +881,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnGetPersonHistoryOperationCompleted(object state)
         {
-            if ((this.GetPersonHistoryCompleted != null))
+            if ((this.CdH != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetPersonHistoryCompleted(this, new GetPersonHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdH(this, new GetPersonHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -954,10 +954,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnCreatePersonPhoneOperationCompleted(object state)
         {
-            if ((this.CreatePersonPhoneCompleted != null))
+            if ((this.Cdh != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonPhoneCompleted(this, new CreatePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdh(this, new CreatePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -14,7 +14,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                 this.onEndCreatePersonPhoneDelegate = new System.ServiceModel.ClientBase<IntegrationService>.EndOperationDelegate(this.OnEndCreatePersonPhone);
             }
             if ((this.onCreatePersonPhoneCompletedDelegate == null)) {
-                this.onCreatePersonPhoneCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreatePersonPhoneCompleted);
+                this.onCreatePersonPhoneCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreatePersonPhoneOperationCompleted);
             }
             // The argument order in this array must match the indexes that
             // OnBeginCreatePersonPhone reads: the phone at 0 and the security context at 1.
@@ -79,11 +79,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnReadPersonPhoneCompleted(object state) {
             // The event is read twice, once for the check and once for the call. A handler removed
             // on another thread between the two reads can leave the second read null.
-            if ((this.ReadPersonPhoneCompleted != null)) {
+            if ((this.CdI != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
                 // Any exception thrown by EndReadPersonPhone arrives here in e.Error rather than
                 // being thrown. Cancellation arrives in e.Cancelled.
-                this.ReadPersonPhoneCompleted(this, new ReadPersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdI(this, new ReadPersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonPhoneCompleted(object state) {
-            if ((this.UpdatePersonPhoneCompleted != null)) {
+            if ((this.Cdi != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonPhoneCompleted(this, new UpdatePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdi(this, new UpdatePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonPhoneCompleted(object state) {
-            if ((this.DeletePersonPhoneCompleted != null)) {
+            if ((this.CdJ != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonPhoneCompleted(this, new DeletePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdJ(this, new DeletePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonPhoneCompleted(object state) {
-            if ((this.QueryPersonPhoneCompleted != null)) {
+            if ((this.Cdj != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonPhoneCompleted(this, new QueryPersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdj(this, new QueryPersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonAddressCompleted(object state) {
-            if ((this.CreatePersonAddressCompleted != null)) {
+            if ((this.CdK != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonAddressCompleted(this, new CreatePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdK(this, new CreatePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonAddressCompleted(object state) {
-            if ((this.ReadPersonAddressCompleted != null)) {
+            if ((this.Cdk != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonAddressCompleted(this, new ReadPersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdk(this, new ReadPersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonAddressCompleted(object state) {
-            if ((this.UpdatePersonAddressCompleted != null)) {
+            if ((this.CdL != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonAddressCompleted(this, new UpdatePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdL(this, new UpdatePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -494,9 +494,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonAddressCompleted(object state) {
-            if ((this.DeletePersonAddressCompleted != null)) {
+            if ((this.Cdl != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonAddressCompleted(this, new DeletePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdl(this, new DeletePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -559,9 +559,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonAddressCompleted(object state) {
-            if ((this.QueryPersonAddressCompleted != null)) {
+            if ((this.CdM != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonAddressCompleted(this, new QueryPersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdM(this, new QueryPersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -622,9 +622,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonEmailAddressCompleted(object state) {
-            if ((this.CreatePersonEmailAddressCompleted != null)) {
+            if ((this.Cdm != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonEmailAddressCompleted(this, new CreatePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdm(this, new CreatePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -680,9 +680,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonEmailAddressCompleted(object state) {
-            if ((this.ReadPersonEmailAddressCompleted != null)) {
+            if ((this.CdN != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonEmailAddressCompleted(this, new ReadPersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdN(this, new ReadPersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -734,9 +734,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonEmailAddressCompleted(object state) {
-            if ((this.UpdatePersonEmailAddressCompleted != null)) {
+            if ((this.Cdn != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonEmailAddressCompleted(this, new UpdatePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdn(this, new UpdatePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

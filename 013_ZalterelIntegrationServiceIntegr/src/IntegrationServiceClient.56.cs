@@ -36,9 +36,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// error, is dropped.
         /// </summary>
         private void OnDeletePersonEmailAddressCompleted(object state) {
-            if ((this.DeletePersonEmailAddressCompleted != null)) {
+            if ((this.CdO != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonEmailAddressCompleted(this, new DeletePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdO(this, new DeletePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -133,9 +133,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Cancelled are copied over, so handlers should check Error before reading the results.
         /// </summary>
         private void OnQueryPersonEmailAddressCompleted(object state) {
-            if ((this.QueryPersonEmailAddressCompleted != null)) {
+            if ((this.Cdo != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonEmailAddressCompleted(this, new QueryPersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdo(this, new QueryPersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// then retVal.
         /// </summary>
         private void OnCreatePersonFeatureCompleted(object state) {
-            if ((this.CreatePersonFeatureCompleted != null)) {
+            if ((this.CdP != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonFeatureCompleted(this, new CreatePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdP(this, new CreatePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonFeatureCompleted(object state) {
-            if ((this.ReadPersonFeatureCompleted != null)) {
+            if ((this.Cdp != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonFeatureCompleted(this, new ReadPersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdp(this, new ReadPersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonFeatureCompleted(object state) {
-            if ((this.UpdatePersonFeatureCompleted != null)) {
+            if ((this.CdQ != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonFeatureCompleted(this, new UpdatePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdQ(this, new UpdatePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonFeatureCompleted(object state) {
-            if ((this.DeletePersonFeatureCompleted != null)) {
+            if ((this.Cdq != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonFeatureCompleted(this, new DeletePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdq(this, new DeletePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonFeatureCompleted(object state) {
-            if ((this.QueryPersonFeatureCompleted != null)) {
+            if ((this.CdR != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonFeatureCompleted(this, new QueryPersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdR(this, new QueryPersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -539,9 +539,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonIdentificationCompleted(object state) {
-            if ((this.CreatePersonIdentificationCompleted != null)) {
+            if ((this.Cdr != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonIdentificationCompleted(this, new CreatePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdr(this, new CreatePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -602,9 +602,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonIdentificationCompleted(object state) {
-            if ((this.ReadPersonIdentificationCompleted != null)) {
+            if ((this.CdS != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonIdentificationCompleted(this, new ReadPersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdS(this, new ReadPersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -663,9 +663,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonIdentificationCompleted(object state) {
-            if ((this.UpdatePersonIdentificationCompleted != null)) {
+            if ((this.Cds != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonIdentificationCompleted(this, new UpdatePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cds(this, new UpdatePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -724,9 +724,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonIdentificationCompleted(object state) {
-            if ((this.DeletePersonIdentificationCompleted != null)) {
+            if ((this.CdT != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonIdentificationCompleted(this, new DeletePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdT(this, new DeletePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -793,9 +793,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonIdentificationCompleted(object state) {
-            if ((this.QueryPersonIdentificationCompleted != null)) {
+            if ((this.Cdt != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonIdentificationCompleted(this, new QueryPersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdt(this, new QueryPersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

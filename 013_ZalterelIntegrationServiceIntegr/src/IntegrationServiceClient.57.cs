@@ -5,7 +5,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnCreatePersonTrespassCompleted(object state) {
             // With no handler attached, the finished call's results and any error are dropped
             // without notice.
-            if ((this.CreatePersonTrespassCompleted != null)) {
+            if ((this.CdU != null)) {
                 // The cast holds because InvokeAsync always hands this callback the
                 // InvokeAsyncCompletedEventArgs it built. Any error from the call arrives in
                 // e.Error and is passed on to handlers rather than thrown here.
@@ -13,7 +13,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                 // This runs through the SendOrPostCallback given to InvokeAsync, so handlers fire
                 // on the synchronization context that was current when the Async method was
                 // called, such as a UI thread.
-                this.CreatePersonTrespassCompleted(this, new CreatePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdU(this, new CreatePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnEndReadPersonTrespass, or with the error if the call failed.
         /// </summary>
         private void OnReadPersonTrespassCompleted(object state) {
-            if ((this.ReadPersonTrespassCompleted != null)) {
+            if ((this.Cdu != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonTrespassCompleted(this, new ReadPersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdu(this, new ReadPersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonTrespassCompleted(object state) {
-            if ((this.UpdatePersonTrespassCompleted != null)) {
+            if ((this.CdV != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonTrespassCompleted(this, new UpdatePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdV(this, new UpdatePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonTrespassCompleted(object state) {
-            if ((this.DeletePersonTrespassCompleted != null)) {
+            if ((this.Cdv != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonTrespassCompleted(this, new DeletePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdv(this, new DeletePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonTrespassCompleted(object state) {
-            if ((this.QueryPersonTrespassCompleted != null)) {
+            if ((this.CdW != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonTrespassCompleted(this, new QueryPersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdW(this, new QueryPersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonFlagsCompleted(object state) {
-            if ((this.CreatePersonFlagsCompleted != null)) {
+            if ((this.Cdw != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonFlagsCompleted(this, new CreatePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdw(this, new CreatePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonFlagsCompleted(object state) {
-            if ((this.ReadPersonFlagsCompleted != null)) {
+            if ((this.CdX != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonFlagsCompleted(this, new ReadPersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdX(this, new ReadPersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonFlagsCompleted(object state) {
-            if ((this.UpdatePersonFlagsCompleted != null)) {
+            if ((this.Cdx != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonFlagsCompleted(this, new UpdatePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdx(this, new UpdatePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonFlagsCompleted(object state) {
-            if ((this.DeletePersonFlagsCompleted != null)) {
+            if ((this.CdY != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonFlagsCompleted(this, new DeletePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdY(this, new DeletePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonFlagsCompleted(object state) {
-            if ((this.QueryPersonFlagsCompleted != null)) {
+            if ((this.Cdy != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryPersonFlagsCompleted(this, new QueryPersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdy(this, new QueryPersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -661,9 +661,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonAttachmentCompleted(object state) {
-            if ((this.CreatePersonAttachmentCompleted != null)) {
+            if ((this.CdZ != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreatePersonAttachmentCompleted(this, new CreatePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CdZ(this, new CreatePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -728,9 +728,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnChunkPersonAttachmentCompleted(object state) {
-            if ((this.ChunkPersonAttachmentCompleted != null)) {
+            if ((this.Cdz != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.ChunkPersonAttachmentCompleted(this, new ChunkPersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Cdz(this, new ChunkPersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -801,9 +801,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonAttachmentCompleted(object state) {
-            if ((this.DeletePersonAttachmentCompleted != null)) {
+            if ((this.CEA != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeletePersonAttachmentCompleted(this, new DeletePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CEA(this, new DeletePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

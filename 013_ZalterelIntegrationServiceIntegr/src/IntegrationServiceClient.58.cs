@@ -1,6 +1,4 @@
 namespace Zalterel.IntegrationService.IntegrationService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         
         public void DeletePersonAttachmentAsync(System.Guid attachmentID, System.Guid personID, string securityContext, object userState) {
@@ -49,9 +47,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnGetPersonAttachmentHashCompleted(object state) {
-            if ((this.GetPersonAttachmentHashCompleted != null)) {
+            if ((this.CEa != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.GetPersonAttachmentHashCompleted(this, new GetPersonAttachmentHashCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CEa(this, new GetPersonAttachmentHashCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -107,9 +105,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonAttachmentChunkCompleted(object state) {
-            if ((this.ReadPersonAttachmentChunkCompleted != null)) {
+            if ((this.CEB != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonAttachmentChunkCompleted(this, new ReadPersonAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CEB(this, new ReadPersonAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -165,9 +163,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonAttachmentCompleted(object state) {
-            if ((this.ReadPersonAttachmentCompleted != null)) {
+            if ((this.CEb != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ReadPersonAttachmentCompleted(this, new ReadPersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CEb(this, new ReadPersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -218,9 +216,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonAttachmentCompleted(object state) {
-            if ((this.UpdatePersonAttachmentCompleted != null)) {
+            if ((this.CEC != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.UpdatePersonAttachmentCompleted(this, new UpdatePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CEC(this, new UpdatePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -272,9 +270,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnListPersonAttachmentsCompleted(object state) {
-            if ((this.ListPersonAttachmentsCompleted != null)) {
+            if ((this.CEc != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ListPersonAttachmentsCompleted(this, new ListPersonAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CEc(this, new ListPersonAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -326,9 +324,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateOrganizationCompleted(object state) {
-            if ((this.CreateOrganizationCompleted != null)) {
+            if ((this.CED != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CreateOrganizationCompleted(this, new CreateOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CED(this, new CreateOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

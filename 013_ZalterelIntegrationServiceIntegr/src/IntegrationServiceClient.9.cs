@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace Zalterel.IntegrationService.IntegrationService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         
         public event System.EventHandler<QueryPersonRecoveriesCompletedEventArgs> QueryPersonRecoveriesCompleted;

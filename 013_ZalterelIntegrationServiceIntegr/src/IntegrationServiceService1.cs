@@ -2,9 +2,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
     public partial class AdministrationClient : System.ServiceModel.ClientBase<Administration>, Administration {
         
         private void OnReadOfficerAdminCompleted(object state) {
-            if ((this.ReadOfficerAdminCompleted != null)) {
+            if ((this.CHf != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadOfficerAdminCompleted(this, new ReadOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHf(this, new ReadOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -59,9 +59,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateOfficerAdminCompleted(object state) {
-            if ((this.UpdateOfficerAdminCompleted != null)) {
+            if ((this.CHG != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateOfficerAdminCompleted(this, new UpdateOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHG(this, new UpdateOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryOfficerAdminCompleted(object state) {
-            if ((this.QueryOfficerAdminCompleted != null)) {
+            if ((this.CHg != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryOfficerAdminCompleted(this, new QueryOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHg(this, new QueryOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateCurrencyCompleted(object state) {
-            if ((this.CreateCurrencyCompleted != null)) {
+            if ((this.CHH != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CreateCurrencyCompleted(this, new CreateCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHH(this, new CreateCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadCurrencyCompleted(object state) {
-            if ((this.ReadCurrencyCompleted != null)) {
+            if ((this.CHh != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadCurrencyCompleted(this, new ReadCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHh(this, new ReadCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateCurrencyCompleted(object state) {
-            if ((this.UpdateCurrencyCompleted != null)) {
+            if ((this.CHI != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateCurrencyCompleted(this, new UpdateCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHI(this, new UpdateCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteCurrencyCompleted(object state) {
-            if ((this.DeleteCurrencyCompleted != null)) {
+            if ((this.CHi != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.DeleteCurrencyCompleted(this, new DeleteCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHi(this, new DeleteCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryCurrencyCompleted(object state) {
-            if ((this.QueryCurrencyCompleted != null)) {
+            if ((this.CHJ != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.QueryCurrencyCompleted(this, new QueryCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHJ(this, new QueryCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnGetOperationalZonesCompleted(object state) {
-            if ((this.GetOperationalZonesCompleted != null)) {
+            if ((this.CHj != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetOperationalZonesCompleted(this, new GetOperationalZonesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CHj(this, new GetOperationalZonesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

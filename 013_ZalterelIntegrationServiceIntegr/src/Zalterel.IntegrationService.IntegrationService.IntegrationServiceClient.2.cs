@@ -2,15 +2,13 @@ namespace Zalterel.IntegrationService.IntegrationService {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         public void GetGeoRollupsAsync(System.Nullable<System.Guid> parentID, string securityContext, object userState) {
             if ((this.GetGeoRollupsOperationCompleted == null)) {
-                this.GetGeoRollupsOperationCompleted = new System.ServiceModel.ClientBase<IntegrationService>.BeginOperationDelegate(this.OnBeginGetGeoRollupsAsync);
+                this.GetGeoRollupsOperationCompleted = new System.ServiceModel.ClientBase<IntegrationService>.BeginOperationDelegate(this.OnBeginGetGeoRollups);
             }
             if ((this.onEndGetGeoRollupsAsync == null)) {
-                this.onEndGetGeoRollupsAsync = new System.ServiceModel.ClientBase<IntegrationService>.EndOperationDelegate(this.OnEndGetGeoRollupsAsync);
+                this.onEndGetGeoRollupsAsync = new System.ServiceModel.ClientBase<IntegrationService>.EndOperationDelegate(this.OnEndGetGeoRollups);
             }
             if ((this.onGetGeoRollupsCompletedDelegate == null)) {
                 this.onGetGeoRollupsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetGeoRollupsCompleted);

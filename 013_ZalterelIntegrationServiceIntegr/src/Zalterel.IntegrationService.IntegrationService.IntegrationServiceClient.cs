@@ -7,13 +7,13 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// without notice.
         /// </summary>
         private void OnReadIncidentOrganizationRequestCompleted(object state) {
-            if ((this.ReadIncidentOrganizationRequestOperationCompleted == null)) {
+            if ((this.ReadIncidentOrganizationRequestCompleted == null)) {
                 return;
             }
             // The state is the InvokeAsyncCompletedEventArgs built by ClientBase. Its Results
             // array is the object[] returned by the matching OnEnd method, in that order.
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.ReadIncidentOrganizationRequestOperationCompleted(this, new ReadIncidentOrganizationRequestCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.ReadIncidentOrganizationRequestCompleted(this, new ReadIncidentOrganizationRequestCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -94,13 +94,13 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the result and any error are dropped.
         /// </summary>
         private void OnUpdateIncidentOrganizationRequestCompleted(object state) {
-            if ((this.UpdateIncidentOrganizationRequestOperationCompleted == null)) {
+            if ((this.UpdateIncidentOrganizationRequestCompleted == null)) {
                 return;
             }
             // The state is the ClientBase completion record. Its Results array comes from
             // OnEndUpdateIncidentOrganizationRequest.
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.UpdateIncidentOrganizationRequestOperationCompleted(this, new UpdateIncidentOrganizationRequestCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.UpdateIncidentOrganizationRequestCompleted(this, new UpdateIncidentOrganizationRequestCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -188,11 +188,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the page and any error are dropped.
         /// </summary>
         private void OnQueryIncidentOrganizationRequestCompleted(object state) {
-            if ((this.QueryIncidentOrganizationRequestOperationCompleted == null)) {
+            if ((this.QueryIncidentOrganizationRequestCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.QueryIncidentOrganizationRequestOperationCompleted(this, new QueryIncidentOrganizationRequestCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.QueryIncidentOrganizationRequestCompleted(this, new QueryIncidentOrganizationRequestCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -267,11 +267,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the outcome is dropped.
         /// </summary>
         private void OnDeleteIncidentOrganizationRequestCompleted(object state) {
-            if ((this.DeleteIncidentOrganizationRequestOperationCompleted == null)) {
+            if ((this.DeleteIncidentOrganizationRequestCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.DeleteIncidentOrganizationRequestOperationCompleted(this, new DeleteIncidentOrganizationRequestCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.DeleteIncidentOrganizationRequestCompleted(this, new DeleteIncidentOrganizationRequestCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -350,11 +350,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the new ID and any error are dropped.
         /// </summary>
         private void OnCreateIncidentOrganizationRespCompleted(object state) {
-            if ((this.CreateIncidentOrganizationRespOperationCompleted == null)) {
+            if ((this.CreateIncidentOrganizationRespCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.CreateIncidentOrganizationRespOperationCompleted(this, new CreateIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.CreateIncidentOrganizationRespCompleted(this, new CreateIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -432,11 +432,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the read result is dropped.
         /// </summary>
         private void OnReadIncidentOrganizationRespCompleted(object state) {
-            if ((this.ReadIncidentOrganizationRespOperationCompleted == null)) {
+            if ((this.ReadIncidentOrganizationRespCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.ReadIncidentOrganizationRespOperationCompleted(this, new ReadIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.ReadIncidentOrganizationRespCompleted(this, new ReadIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -506,11 +506,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the outcome is dropped.
         /// </summary>
         private void OnUpdateIncidentOrganizationRespCompleted(object state) {
-            if ((this.UpdateIncidentOrganizationRespOperationCompleted == null)) {
+            if ((this.UpdateIncidentOrganizationRespCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.UpdateIncidentOrganizationRespOperationCompleted(this, new UpdateIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.UpdateIncidentOrganizationRespCompleted(this, new UpdateIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -592,11 +592,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the page is dropped.
         /// </summary>
         private void OnQueryIncidentOrganizationRespCompleted(object state) {
-            if ((this.QueryIncidentOrganizationRespOperationCompleted == null)) {
+            if ((this.QueryIncidentOrganizationRespCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.QueryIncidentOrganizationRespOperationCompleted(this, new QueryIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.QueryIncidentOrganizationRespCompleted(this, new QueryIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -668,11 +668,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the outcome is dropped.
         /// </summary>
         private void OnDeleteIncidentOrganizationRespCompleted(object state) {
-            if ((this.DeleteIncidentOrganizationRespOperationCompleted == null)) {
+            if ((this.DeleteIncidentOrganizationRespCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.DeleteIncidentOrganizationRespOperationCompleted(this, new DeleteIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.DeleteIncidentOrganizationRespCompleted(this, new DeleteIncidentOrganizationRespCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -748,11 +748,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the new ID is dropped.
         /// </summary>
         private void OnCreateIncidentItemCompleted(object state) {
-            if ((this.CreateIncidentItemOperationCompleted == null)) {
+            if ((this.CreateIncidentItemCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.CreateIncidentItemOperationCompleted(this, new CreateIncidentItemCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.CreateIncidentItemCompleted(this, new CreateIncidentItemCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -828,11 +828,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the item is dropped.
         /// </summary>
         private void OnReadIncidentItemCompleted(object state) {
-            if ((this.ReadIncidentItemOperationCompleted == null)) {
+            if ((this.ReadIncidentItemCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.ReadIncidentItemOperationCompleted(this, new ReadIncidentItemCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.ReadIncidentItemCompleted(this, new ReadIncidentItemCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
 
         /// <summary>
@@ -902,11 +902,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber the outcome and any error are dropped.
         /// </summary>
         private void OnUpdateIncidentItemCompleted(object state) {
-            if ((this.UpdateIncidentItemOperationCompleted == null)) {
+            if ((this.UpdateIncidentItemCompleted == null)) {
                 return;
             }
             System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs args = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-            this.UpdateIncidentItemOperationCompleted(this, new UpdateIncidentItemCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
+            this.UpdateIncidentItemCompleted(this, new UpdateIncidentItemCompletedEventArgs(args.Results, args.Error, args.Cancelled, args.UserState));
         }
     }
 }
