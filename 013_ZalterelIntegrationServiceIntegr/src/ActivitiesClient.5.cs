@@ -428,7 +428,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// context captured at call time. In a UI application, that is normally the UI thread.
         /// </summary>
         private void OnCreateActivityCompleted(object state) {
-            // With no subscriber on CJv, the completed result and any error are dropped silently.
+            // With no subscriber on CreateActivityCompleted, the completed result and any error are dropped silently.
             // Subscribe before calling CreateActivityAsync.
             if ((this.createActivityCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));

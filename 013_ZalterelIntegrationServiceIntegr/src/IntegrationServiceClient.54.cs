@@ -24,7 +24,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 this.onGetLabelsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetLabelsCompleted);
             }
-            // The argument order must match the indexes OnBeginGetLabels reads from inValues:
+            // The argument order must match the indexes OnBeginGetLabelsAsync reads from inValues:
             // securityContext at 0, entity at 1.
             this.InvokeAsync(this.onBeginGetLabelsDelegate, new object[] {
                         securityContext,
