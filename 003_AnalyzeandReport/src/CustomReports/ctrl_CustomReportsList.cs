@@ -1161,7 +1161,7 @@ namespace Analyze_and_Report.CustomReports
                     var response = DataHandle.Instance.ExecuteReport(new ZalterelSecureService.ExecuteReportRequest
                     {
                         ReportID = (Guid)row.Cells[Resources.ReportIdField].Value,
-                        ExportTarget = target
+                        ExportTarget = (ZalterelSecureService.LlExportTarget)target
                     });
 
                     // The server call itself cannot be interrupted. A cancel pressed while it runs
@@ -1192,7 +1192,7 @@ namespace Analyze_and_Report.CustomReports
 
                         // The extension comes from the target the server reports back, not from
                         // the target that was requested.
-                        string extension = GetFileExtension(response.ExportTarget);
+                        string extension = GetFileExtension((LlExportTarget)response.ExportTarget);
                         string filePath = string.Empty;
 
                         // Checked again because the user can press Cancel while the folder is

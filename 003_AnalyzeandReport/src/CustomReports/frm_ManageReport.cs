@@ -17,6 +17,7 @@ using Zalterel.Utilities.WaitWindow;
 using AnalysisExpert;
 using combit.ListLabel19;
 using combit.ListLabel19.DataProviders;
+using LlExportTarget = combit.ListLabel19.LlExportTarget;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
