@@ -1282,9 +1282,8 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (var area in dockAreas)
                 area.Controls.Clear();
 
-            if (Ribbon.Visible && Ribbon.Tabs.Count > 0)
-                BuildRibbon(DockArea(host, DockedPosition.Top));
-            foreach (var toolbar in Toolbars.Where(t => t.Visible).OrderByDescending(t => t.DockedRow))
+            // A strip docked later sits nearer the edge: the lower rows go first, the ribbon last.
+            foreach (var toolbar in Toolbars.Where(t => t.Visible).Reverse().OrderByDescending(t => t.DockedRow))
             {
                 var position = toolbar.DockedPosition == DockedPosition.Floating ? DockedPosition.Top : toolbar.DockedPosition;
                 var area = DockArea(host, position);
@@ -1304,6 +1303,8 @@ namespace Infragistics.Win.UltraWinToolbars
                 area.Controls.Add(strip);
                 built.Add(strip);
             }
+            if (Ribbon.Visible && Ribbon.Tabs.Count > 0)
+                BuildRibbon(DockArea(host, DockedPosition.Top));
             foreach (var area in dockAreas)
                 area.FitToContents();
         }
@@ -1329,16 +1330,17 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (var tab in Ribbon.Tabs.Where(t => t.Visible))
             {
                 var page = new TabPage(tab.Caption ?? tab.Key) { Tag = tab, Name = tab.Key };
-                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
                 foreach (var group in tab.Groups.Where(g => g.Visible))
                 {
-                    var box = new GroupBox { Text = group.Caption ?? group.Key, Name = group.Key, Height = 92, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
-                    var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), AutoSize = true };
+                    var box = new GroupBox { Text = group.Caption ?? group.Key, Name = group.Key, Height = 92 };
+                    var strip = new ToolStrip { Dock = DockStyle.None, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), AutoSize = true, Location = new Point(4, 16) };
                     FillStrip(strip.Items, group.Tools, false);
                     foreach (ToolStripItem item in strip.Items)
                         if (item is ToolStripButton || item is ToolStripDropDownButton)
                             item.TextImageRelation = TextImageRelation.ImageAboveText;
                     box.Controls.Add(strip);
+                    box.Width = Math.Max(TextRenderer.MeasureText(box.Text, box.Font).Width + 16, strip.PreferredSize.Width + 8);
                     flow.Controls.Add(box);
                 }
                 page.Controls.Add(flow);
