@@ -474,7 +474,7 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A number editor over an up-down box; its Value is an int, double or decimal as NumericType says.</summary>
-    public class UltraNumericEditor : NumericUpDown, ISupportInitialize
+    public class UltraNumericEditor : NumericUpDown
     {
         private NumericType numericType;
         private bool isNull;
@@ -552,13 +552,6 @@ namespace Infragistics.Win.UltraWinEditors
             ValueChanged?.Invoke(this, e);
         }
 
-        public new void BeginInit()
-        {
-        }
-
-        public new void EndInit()
-        {
-        }
     }
 
     /// <summary>A date editor over a date picker; a nullable one shows no date while its Value is null.</summary>
@@ -614,8 +607,16 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A check box whose Appearance is an Infragistics appearance.</summary>
-    public class UltraCheckEditor : CheckBox
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private Appearance appearance;
 
         public new Appearance Appearance
@@ -816,8 +817,16 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     public delegate void MaskValidationErrorEventHandler(object sender, MaskValidationErrorEventArgs e);
 
     /// <summary>A masked text box: the input mask's digit and letter places become the Windows Forms mask's.</summary>
-    public class UltraMaskedEdit : MaskedTextBox
+    public class UltraMaskedEdit : MaskedTextBox, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private string inputMask;
 
         public new event EventHandler ValueChanged;

@@ -39,8 +39,16 @@ namespace Infragistics.Win.UltraWinToolTip
     }
 
     /// <summary>Shows each control's tooltip through a Windows Forms ToolTip.</summary>
-    public class UltraToolTipManager : Component
+    public class UltraToolTipManager : Component, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly ToolTip tip = new ToolTip();
         private readonly Dictionary<Control, UltraToolTipInfo> infos = new Dictionary<Control, UltraToolTipInfo>();
 
@@ -113,8 +121,16 @@ namespace Infragistics.Win.UltraWinProgressBar
     public enum ProgressBarStyle { Default, Continuous, Segmented }
 
     /// <summary>A progress bar over Minimum..Maximum.</summary>
-    public class UltraProgressBar : ProgressBar
+    public class UltraProgressBar : ProgressBar, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance FillAppearance { get; set; } = new Appearance();
         public System.Collections.Generic.List<PercentSetting> PercentSettings { get; } = new System.Collections.Generic.List<PercentSetting>();
@@ -276,8 +292,16 @@ namespace Infragistics.Win.UltraWinCalcManager
     public enum CalcFrequency { Synchronous, Asynchronous, Manual }
 
     /// <summary>The formula calculator of the grids; the stand-in keeps the settings and evaluates no formula.</summary>
-    public class UltraCalcManager : Component
+    public class UltraCalcManager : Component, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public UltraCalcManager()
         {
         }
@@ -334,8 +358,16 @@ namespace Infragistics.Win.UltraWinSpellChecker
     }
 
     /// <summary>The spell checker: no dictionary comes with the program, so it finds no errors and shows no dialog.</summary>
-    public class UltraSpellChecker : Component
+    public class UltraSpellChecker : Component, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public UltraSpellChecker()
         {
         }
@@ -386,8 +418,16 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
     public enum FilterUIProviderViewStyle { Default, Office2007, Office2010, Office2013 }
 
     /// <summary>The Excel-style filter menus of the grids' headers; the grid shows its own filtering.</summary>
-    public class UltraGridFilterUIProvider : Component
+    public class UltraGridFilterUIProvider : Component, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public UltraGridFilterUIProvider()
         {
         }

@@ -429,21 +429,45 @@ namespace Infragistics.Win.UltraWinDock
     }
 
     /// <summary>An edge area of the host that holds pinned dockable windows.</summary>
-    public class WindowDockingArea : Panel
+    public class WindowDockingArea : Panel, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public UltraDockManager Owner { get; set; }
     }
 
     /// <summary>The window of one pane.</summary>
-    public class DockableWindow : Panel
+    public class DockableWindow : Panel, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public UltraDockManager Owner { get; set; }
         public DockableControlPane Pane { get; internal set; }
     }
 
     /// <summary>The fly-out that shows an unpinned pane.</summary>
-    public class AutoHideControl : Panel
+    public class AutoHideControl : Panel, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public AutoHideControl()
         {
             Visible = false;
@@ -453,8 +477,16 @@ namespace Infragistics.Win.UltraWinDock
     }
 
     /// <summary>The strip at an edge with a button for each unpinned pane; a click opens or closes its fly-out.</summary>
-    public class UnpinnedTabArea : Panel
+    public class UnpinnedTabArea : Panel, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public UltraDockManager Owner { get; set; }
 
         internal void Fill(IEnumerable<DockableControlPane> panes)
