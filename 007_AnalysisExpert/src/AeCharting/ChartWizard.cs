@@ -1,7 +1,7 @@
 using AnalysisExpert.AeMainReporter;
 using AppResources;
 using Dundas.Charting.Wizard;
-using Dundas.Charting.WinControl;
+using Dundas.Charting.Wizard.WinControl;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDock;
@@ -319,7 +319,7 @@ namespace AeCharting
                     LineColor = Color.DimGray,
                     MajorGrid = {
                         LineColor = Color.DimGray,
-                        LineStyle = Dundas.Charting.WinControl.ChartDashStyle.Dot
+                        LineStyle = Dundas.Charting.Wizard.WinControl.ChartDashStyle.Dot
                     }
                 },
             };
@@ -328,7 +328,7 @@ namespace AeCharting
             cArea.AxisX2.LineColor = Color.DimGray;
             cArea.AxisY.LineColor = Color.DimGray;
             cArea.AxisY.MajorGrid.LineColor = Color.DimGray;
-            cArea.AxisY.MajorGrid.LineStyle = Dundas.Charting.WinControl.ChartDashStyle.Dot;
+            cArea.AxisY.MajorGrid.LineStyle = Dundas.Charting.Wizard.WinControl.ChartDashStyle.Dot;
             cArea.AxisY.MajorTickMark.LineColor = Color.DimGray;
             cArea.AxisY2.LineColor = Color.DimGray;
             cArea.BackColor = Color.Transparent;
@@ -1635,7 +1635,7 @@ namespace AeCharting
             Infragistics.Win.ValueListItem valueListItem6 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.ValueListItem valueListItem7 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool64 = new Infragistics.Win.UltraWinToolbars.ButtonTool(StringTable.GetString204());
-            Dundas.Charting.WinControl.Legend legend1 = new Dundas.Charting.WinControl.Legend();
+            Dundas.Charting.Wizard.WinControl.Legend legend1 = new Dundas.Charting.Wizard.WinControl.Legend();
             this._treeChartType = new System.Windows.Forms.TreeView();
             this._imageList = new System.Windows.Forms.ImageList(this.components);
             this._treeDimPlaceholder = new Infragistics.Win.UltraWinTree.UltraTree();
@@ -1651,7 +1651,7 @@ namespace AeCharting
             this._autoHideControl = new Infragistics.Win.UltraWinDock.AutoHideControl();
             this._toolbarsManger = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
             this._chartPanel = new System.Windows.Forms.Panel();
-            this._chart = new Dundas.Charting.WinControl.Chart();
+            this._chart = new Dundas.Charting.Wizard.WinControl.Chart();
             this._contextMenuStripChart = new System.Windows.Forms.ContextMenuStrip(this.components);
             this._chartTypeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this._resetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2177,7 +2177,7 @@ namespace AeCharting
             // 
             this._chart.BackColor = System.Drawing.Color.Azure;
             this._chart.BackGradientEndColor = System.Drawing.Color.SkyBlue;
-            this._chart.BackGradientType = Dundas.Charting.WinControl.GradientType.DiagonalLeft;
+            this._chart.BackGradientType = Dundas.Charting.Wizard.WinControl.GradientType.DiagonalLeft;
             this._chart.BorderLineColor = System.Drawing.Color.LightGray;
             this._chart.BorderSkin.FrameBackColor = System.Drawing.Color.LightSkyBlue;
             this._chart.BorderSkin.FrameBackGradientEndColor = System.Drawing.Color.DodgerBlue;
@@ -2187,7 +2187,7 @@ namespace AeCharting
             this._chart.Legends.Add(legend1);
             this._chart.Location = new System.Drawing.Point(0, 0);
             this._chart.Name = StringTable.GetString258();
-            this._chart.Palette = ((Dundas.Charting.WinControl.ChartColorPalette)(7));
+            this._chart.Palette = ((Dundas.Charting.Wizard.WinControl.ChartColorPalette)(7));
             this._chart.Size = new System.Drawing.Size(818, 335);
             this._chart.TabIndex = 0;
             this._chart.Text = StringTable.GetString259();

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Dundas.Charting.WinControl;
+using Dundas.Charting.Wizard.WinControl;
 
 namespace AnalysisExpert.Chart
 {
@@ -165,7 +165,7 @@ namespace AnalysisExpert.Chart
 		///<summary>
 		/// SeriesChartType, gets the current selected chart type for the group
 		///</summary>
-		public Dundas.Charting.WinControl.SeriesChartType SeriesChartType
+		public Dundas.Charting.Wizard.WinControl.SeriesChartType SeriesChartType
 		{
 			get
 			{

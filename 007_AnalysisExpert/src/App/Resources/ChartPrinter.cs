@@ -1,4 +1,4 @@
-using Dundas.Charting.WinControl;
+using Dundas.Charting.Wizard.WinControl;
 using Zalterel.Shared;
 using Zalterel.Data;
 using Zalterel.Common;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace AppResources
 {
-    internal class RetryingChart : Dundas.Charting.WinControl.Chart
+    internal class RetryingChart : Dundas.Charting.Wizard.WinControl.Chart
     {
         /// <summary>
         /// True after a paint failure and until a paint succeeds; it decides whether the next

@@ -16,7 +16,7 @@ namespace Dundas.Charting.Wizard.WinControl
     using System.ComponentModel.Design;
     using System.Drawing.Printing;
 	using System.Globalization;
-	using Dundas.Charting.Wizard.WinControl.Utilities;
+	using static Dundas.Charting.Wizard.WinControl.Utilities;
 	using Dundas.Charting.Wizard.WinControl.Data;
 	using Dundas.Charting.Wizard.WinControl.ChartTypes;
 	using Dundas.Charting.Wizard.WinControl.Borders3D;

@@ -483,7 +483,7 @@ namespace Dundas.Charting.Wizard.WinControl
 		{
             if (common != null)
             {
-                Chart chart = (Chart)common.Container.GetService(typeof(Chart));
+                Chart chart = (Chart)common.serviceContainer.GetService(typeof(Chart));
                 if (chart != null)
                 {
                     chart.Invalidate();

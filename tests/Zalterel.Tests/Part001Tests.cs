@@ -1,0 +1,81 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Dundas.Charting.Wizard;
+using Dundas.Charting.Wizard.WinControl;
+using Xunit;
+
+namespace Zalterel.Tests
+{
+    public class Part001Tests
+    {
+        private static Chart NewChart(string series, params double[] values)
+        {
+            Chart chart = new Chart();
+            chart.ChartAreas.Add(new ChartArea { Name = "Default" });
+            chart.Legends.Add(new Legend { Name = "Default" });
+            Series s = chart.Series.Add(series);
+            foreach (double value in values)
+                s.Points.Add(new DataPoint { YValues = new[] { value } });
+            return chart;
+        }
+
+        [Fact]
+        public void WizardAppearanceStepRestylesTheChartItEdits()
+        {
+            Chart chart = NewChart("Cases", 3, 5);
+            using (DundasChartWizardForm wizard = new DundasChartWizardForm())
+            {
+                wizard.SetChartControl(chart, true);
+                ListBox appearances = wizard.Controls.Cast<Control>().SelectMany(Descendants).OfType<ListBox>().Single();
+
+                // The first entry keeps the chart as it is; the next one is the first appearance.
+                appearances.SelectedIndex = 1;
+
+                Assert.Equal(ChartColorPalette.EarthTones, chart.Palette);
+                Assert.Equal(Color.Goldenrod, chart.BackColor);
+                Assert.Equal(Color.Khaki, chart.BorderSkin.FrameBackColor);
+                Assert.Equal(Color.Gray, chart.ChartAreas[0].AxisX.MajorGrid.LineColor);
+                Assert.Equal(2, chart.Series[0].ShadowOffset);
+                Assert.Equal(2, chart.Series[0].Points.Count);
+            }
+        }
+
+        [Fact]
+        public void ChartTemplateSavedToAFileRestylesAnotherChartAndKeepsItsData()
+        {
+            Chart styled = NewChart("Styled", 1);
+            styled.Palette = ChartColorPalette.Fire;
+            styled.BackColor = Color.Beige;
+            styled.ChartAreas[0].Area3DStyle.Enable3D = true;
+            styled.Series[0].Color = Color.Red;
+            string file = Path.GetTempFileName();
+            try
+            {
+                styled.Serializer.TemplateMode = true;
+                styled.Serializer.Save(file);
+
+                Chart chart = NewChart("Cases", 3, 5);
+                chart.Serializer.TemplateMode = true;
+                chart.Serializer.Load(file);
+
+                Assert.Equal(ChartColorPalette.Fire, chart.Palette);
+                Assert.Equal(Color.Beige, chart.BackColor);
+                Assert.True(chart.ChartAreas[0].Area3DStyle.Enable3D);
+                Assert.Equal("Cases", chart.Series.Cast<Series>().Single().Name);
+                Assert.Equal(Color.Red, chart.Series[0].Color);
+                Assert.Equal(new[] { 3.0, 5.0 }, chart.Series[0].Points.Select(p => p.YValues[0]));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        {
+            return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(Descendants));
+        }
+    }
+}
