@@ -428,11 +428,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// context captured at call time. In a UI application, that is normally the UI thread.
         /// </summary>
         private void OnCreateActivityCompleted(object state) {
-            // With no subscriber on CJv, the completed result and any error are dropped silently.
+            // With no subscriber on CreateActivityCompleted, the completed result and any error are dropped silently.
             // Subscribe before calling CreateActivityAsync.
-            if ((this.CJv != null)) {
+            if ((this.createActivityCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJv(this, new CreateActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityCompleted(this, new CreateActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
