@@ -20,7 +20,10 @@ namespace Zalterel.Utilities
     {
       Users,
       Computers,
-      Printers
+      Printers,
+      // other versions' names (006, 012)
+      User = Users,
+      ADUser = Users
     };//*****
 
     private UltraTreeNode _adRoot;

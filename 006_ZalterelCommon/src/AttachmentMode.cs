@@ -9,5 +9,7 @@ namespace Zalterel.Common
         NONE,
         UPLOAD,
         DOWNLOAD,
+        // another version's mode (012)
+        PREVIEW,
     }
 }

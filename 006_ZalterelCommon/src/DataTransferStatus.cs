@@ -7,6 +7,13 @@ namespace Zalterel.Common
     {
         Failed,
         Success,
-        ReadOnly
+        ReadOnly,
+        // other versions' names (012)
+        Error = Failed,
+        Failure = Failed,
+        DB_ERROR = Failed,
+        ReadOnlyError = ReadOnly,
+        DataUnavailable,
+        LockedForEdit
     };
 }

@@ -10,7 +10,6 @@ using Infragistics.Win;
 using Zalterel.Data;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
-using Zalterel.UI.Helper;
 using Zalterel.Utilities;
 
 #endregion using directives

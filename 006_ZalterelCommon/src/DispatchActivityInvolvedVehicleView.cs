@@ -9,12 +9,10 @@ using Infragistics.Win.UltraWinGrid;
 
 using Zalterel.UI;
 using Zalterel.UI.Controls;
-using Zalterel.UI.Events;
 using static Zalterel.UI.App;
 using Zalterel.Data;
 using Zalterel.Utilities;
 using Zalterel.Shared;
-using Zalterel.UI.Data;
 
 using TXTextControl;
 

@@ -12,13 +12,17 @@ namespace Zalterel.Common
     {
         LOOKUP,
         ROLLUP,
-        UDFLOOKUP
+        UDFLOOKUP,
+        // another version's name (005)
+        LOOKUPS = LOOKUP
     }
 
     /// <summary>
     /// SELECT is 0 and EDIT is 1. Any stored or compared integer values depend on this order.
     /// </summary>
-    public enum SHOWMODE { SELECT, EDIT }
+    public enum SHOWMODE { SELECT, EDIT,
+        // the lookup editor's view-only mode (UCLookupEditor), and other versions' modes (005, 007)
+        VIEW, MULTISELECTION, VALUELABEL }
 
     /// <summary>
     /// Represents the search conditions
@@ -40,7 +44,12 @@ namespace Zalterel.Common
     /// <item><term>IDLOOKUP</term><description>10</description></item>
     /// </list>
     /// </summary>
-    public enum SearchType { CONST, LOOK, ROLL, SEARCH, DATE, TEXT, YEAR, CURRENCY, MONTH, WEEKDAY, IDLOOKUP };
+    public enum SearchType { CONST, LOOK, ROLL, SEARCH, DATE, TEXT, YEAR, CURRENCY, MONTH, WEEKDAY, IDLOOKUP,
+        // another version's names (Analysis Expert)
+        CheckBox, Code, Dualcalendar, GroupRepParts, LimitedText, None, Standard, TwoDecimalQuantity,
+        ConstantValue = CONST, Lookup = LOOK, Rollups = ROLL, SearchableEntity = SEARCH, Calendar = DATE, Dollar = CURRENCY,
+        // other versions' names (009 reads ConvertToSearchType's result under them; 006 UCEntitySearch)
+        FormSearch, NORMAL, LookUp = LOOK, Rollup = ROLL, EntitySearch = SEARCH };
 
     /// <summary>
     /// The names pair two entity kinds, and both directions are listed as separate members. For
@@ -60,7 +69,9 @@ namespace Zalterel.Common
         PERSON_ORGANIZATION,
         PERSON_VEHICLE,
         INCIDENT_INCIDENT,
-        INCIDENT_CASE
+        INCIDENT_CASE,
+        // another version's link kinds (012)
+        Customer, DRIVER, Employee, Entity, INCIDENT, Organization, Person, VEHICLE, Vehicle
     }
 
     /// <summary>
@@ -81,7 +92,10 @@ namespace Zalterel.Common
     /// <item><term>PREVIOUS</term><description>2</description></item>
     /// </list>
     /// </summary>
-    public enum RecordToPick { CURRENT, NEXT, PREVIOUS };
+    public enum RecordToPick { CURRENT, NEXT, PREVIOUS,
+        // other versions' names (012, 015): the narrative reader asks for CURRENT, NEXT and PREVIOUS under these
+        Current = CURRENT, CurrentItem = CURRENT, CurrRec = CURRENT, First = CURRENT, None = CURRENT, ThisRecordOnly = CURRENT,
+        Next = NEXT, NextItem = NEXT, Previous = PREVIOUS, Prev = PREVIOUS, PreviousItem = PREVIOUS };
 
     /// <summary>
     /// Represents the types of visible entites
@@ -127,7 +141,17 @@ namespace Zalterel.Common
     /// <item><term>OFFICER</term><description>13</description></item>
     /// </list>
     /// </summary>
-    public enum SearchableEntityType { NONE, CASE, INCIDENT, ACTIVITY, ITEM, PERSON, USER, ORGANIZATION, VEHICLE, ADMINUSER, LANGUAGE, USERMAIL, LINKEDINCIDENT, OFFICER };
+    public enum SearchableEntityType { NONE, CASE, INCIDENT, ACTIVITY, ITEM, PERSON, USER, ORGANIZATION, VEHICLE, ADMINUSER, LANGUAGE, USERMAIL, LINKEDINCIDENT, OFFICER,
+        // another version's members (Analysis Expert)
+        Location, Project, Evaluation, Criteria, FileAttachment, Result, Form,
+        // another version's list, as the dashboard's chart filter opens it (010)
+        WorkOrderStatus,
+        // other versions' lists (005, 012, 016), each its own member: the list dialog sends ToString() as the entity name
+        AccountDetails, AllUsers, Company, Constituent, Contact, Contractor, Currency, Customer, DataCollectionEntry, Device,
+        Document, DRIVER, EligibleForMassNotification, Employee, Entity, Event, HierarchyByEmployee, ILS_LOSSORGANIZATIONS,
+        Incident, Inspection, Investigators, Job, Measurement, Message, Org, Organization, Person, PersonsPhone, Process,
+        RelatedParty, ReportingUnit, Routing, Safety_Consultant, Segment, Staff, Supplier, User, UserAccounts, Users, Vehicle,
+        None = NONE };
 
     /// <summary>
     /// The members have no explicit values, so each one's number follows its position. Busy is 0
@@ -176,6 +200,43 @@ namespace Zalterel.Common
         AeQueryCancelled,
         AeQueryCompleted,
         AeQueryCanceling,
-        FullHistoryLoading
+        FullHistoryLoading,
+        // another version's names (Analysis Expert)
+        Ready,
+        QuerySaved = SaveSuccess,
+        QueryRemoved = DeleteSuccess,
+        QueryRemoveFailed = DeleteFail,
+        QueryCancelled = AeQueryCancelled,
+        // another version's message, as the dashboard's refresh shows it (010)
+        RefreshingCharts,
+        // other versions' names (003, 005, 009, 012, 014, 015, 016) for the messages above
+        READY = Ready,
+        Loading = LoadProgress, LOADING = LoadProgress, Retrieving = LoadProgress, Retreiving = LoadProgress,
+        BusyRetrieving = LoadProgress, HistoryRetrieving = LoadProgress,
+        Loaded = LoadSuccess, DataLoaded = LoadSuccess, Retrieved = LoadSuccess, DoneRetrieving = LoadSuccess,
+        LoadingDataComplete = LoadSuccess, NotRetrieved = LoadFail, DataReloadSuccessful = ReloadSuccess,
+        Saving = SaveProgress, SAVING = SaveProgress, BusySaving = SaveProgress,
+        Saved = SaveSuccess, SAVED = SaveSuccess, DataSaved = SaveSuccess, DATA_SAVED = SaveSuccess, RecordSaved = SaveSuccess,
+        SaveSuccessful = SaveSuccess, SAVE_SUCCESSFUL = SaveSuccess, DoneSaving = SaveSuccess,
+        SaveFailed = SaveFail, SAVEFAILED = SaveFail, RecordSaveFailed = SaveFail,
+        Deleting = DeleteProgress, DeletingRecord = DeleteProgress, DeleteInProgress = DeleteProgress,
+        DeleteRecordProcessing = DeleteProgress,
+        Deleted = DeleteSuccess, RecordDeleted = DeleteSuccess, DeleteSuccessful = DeleteSuccess, DeleteSucceeded = DeleteSuccess,
+        DeleteRecordSuccess = DeleteSuccess,
+        DeleteFailed = DeleteFail, DeleteRecordFailure = DeleteFail,
+        AddingNew = AddProgress, Error = UnknownError, Working = Busy, Processing = Busy, Wait = Busy,
+        QueryExecutionCancelled = AeQueryCancelled, QueryExecutionFinished = AeQueryCompleted,
+        CancellingQueryExecution = AeQueryCanceling,
+        // other versions' messages that have no counterpart above: shown by name
+        None, NONE = None, Default, AccessDenied, ACTIVATEDEFAULTMODULE, AutoRowSwitchQuestion, Cancelled, Chk_Data, Complete,
+        COMPLETED, Connecting, DATA_MARKED_FOR_DELETION, DATA_UPDATED, DEL, Del_Msg, ExecutingQuery, Generating,
+        HistoryAvailable, HistoryUnavailable, INFO_DUPLICATE_RECORD_FOUND, INITIALIZEDATAFORMS, LOAD_DATA_ACTIVE,
+        LOAD_DATA_INACTIVE, LOADINGMODULESCOMPLETED, LoadingStructure, MESSAGE_AGENCY_DOESNT_EXIST, MSG_002, MSG_003,
+        MSG_008, MSG_009, MSG_010, MSG_011, MSG_012, MSG_013, MSG_014, MSG_018, MsgDatabaseUpdateFailed,
+        MsgInformationError, MsgInformationLoaded, MsgInformationLoading, NewRecord, NoAction, NoChanges, NOTHINGTOSAVE,
+        NoUpdates, OK, OPERATIONINPROGRESS, OperationFailed, Rec_Del, Rec_Upd, RecordCannotSave, RecordUpdated,
+        SAVE_DATA_ACTIVE, SAVE_INCOMPLETE, StatusText, TransactionProcessed, UPD, Upd_Stack_Not_Saving, USER_ERROR,
+        ViewingAdministrationInformation, ViewingDataFormInformation, ViewingGatewayInformation, ViewingLoggedInfo,
+        WARN_SAVE_CHANGES
     };
 } //end Zalterel.Common

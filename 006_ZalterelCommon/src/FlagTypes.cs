@@ -10,6 +10,12 @@ namespace Zalterel.Common
         PERSONS,
         INCIDENTS,
         INCIDENTPERSON,
-        ACTIVITYPERSON
+        ACTIVITYPERSON,
+        // other versions' names (012, 015)
+        Person = PERSONS,
+        ftPerson = PERSONS,
+        Incident = INCIDENTS,
+        ActivityInvolvedPersons = ACTIVITYPERSON,
+        Location
     }
 }

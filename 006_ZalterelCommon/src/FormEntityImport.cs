@@ -1092,6 +1092,12 @@ namespace Zalterel.Common
             None = 0,
             ActiveDirectory = 1,
             Gateway = 2,
+            // another version's import kinds (012)
+            DefaultAccountSettings = 3,
+            ExistingPerson = 4,
+            Lookup = 5,
+            MergeRecord = 6,
+            Template = 7,
         }
     }
 

@@ -23,14 +23,11 @@ using Zalterel.UI.Controls.PagingControl;
 using Zalterel.UI.Controls.RTFControl;
 using Zalterel.UI.Controls.LabelControl;
 using Zalterel.UI.Controls.LayoutControl;
-using Zalterel.UI.Controls.TabControl;
 using Zalterel.UI.Controls.EditDetailControl;
 using Zalterel.UI.Controls.CardDetailsView.AttachmentListControl;
 using Zalterel.Data;
 
 using Zalterel.Common.CommandObjects;
-using Zalterel.Common.UserControl;
-using Zalterel.Common.PopupControl;
 
 using Ultra = Infragistics.Win.UltraWinGrid;
 

@@ -22,7 +22,9 @@ namespace Zalterel.Common
     [DesignTimeVisible(false)]
     public class UCHeightWeight : UserControl, IZalterelControl
     {
-        public enum ControlMode { Height, Weight, None }
+        public enum ControlMode { Height, Weight, None,
+            // another version's names (015): a height shown in feet, a weight in pounds
+            Feet = Height, Pounds = Weight }
 
         /// <summary>
         /// Read once in the constructor from the current login; a later change to the login setting

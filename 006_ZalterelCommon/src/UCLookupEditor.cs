@@ -7,46 +7,7 @@ using Zalterel.Utilities;
 
 namespace Zalterel.Common
 {
-	/// <summary>
-	/// Used to control Show Mode when launching Lookup Editor
-	/// View: User can only view the lookups.
-	/// Select: Lookup editor is in selecting mode.
-	/// Edit: User can edit and save lookup labels.
-	/// </summary>
-	public enum SHOWMODE
-	{
-		/// <summary>
-		/// User can only view the lookups.
-		/// </summary>
-		VIEW = 0,
-		/// <summary>
-		/// Lookup editor is in selecting mode.
-		/// </summary>
-		SELECT = 1,
-		/// <summary>
-		/// User can edit and save lookup labels.
-		/// </summary>
-		EDIT = 2,
-	}
-
-	/// <summary>
-	/// Used to control show type of the lookup editor
-	/// </summary>
-	public enum LOOKUPEDITORSHOWTYPE
-	{
-		/// <summary>
-		/// Show Lookup edit page.
-		/// </summary>
-		LOOKUP = 0,
-		/// <summary>
-		/// Show Rollup edit page.
-		/// </summary>
-		ROLLUP = 1,
-		/// <summary>
-		/// Show UDF edit page.
-		/// </summary>
-		UDFLOOKUP = 2,
-	}
+	// SHOWMODE and LOOKUPEDITORSHOWTYPE: one copy each, in EnumTypes.cs
 
 	/// <summary>
 	/// Defines a lookup editor control

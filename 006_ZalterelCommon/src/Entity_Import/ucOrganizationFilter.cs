@@ -9,7 +9,6 @@ using Zalterel.AG_PersonDuplicateResolver;
 using System.Drawing;
 using Zalterel.Common.Database.Processes.Events;
 using System.Linq;
-using Zalterel.Common.UI;
 
 namespace Zalterel.Common.Entity_Import {
     [DesignTimeVisible(false)]

@@ -14,7 +14,10 @@ namespace Zalterel.Utilities
             HoursMins,
             DaysHours,
             DaysHoursMins,
-            YearMonthsDays
+            YearMonthsDays,
+            // other versions' names (012, 015)
+            Minutes,
+            DaysHoursMinutes = DaysHoursMins
         }
 
         /// <summary>
