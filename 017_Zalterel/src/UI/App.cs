@@ -242,6 +242,15 @@ namespace Zalterel.UI
                 return StringTable.GetString0();
         }
 
+        /// <summary>
+        /// Numeric label ids (the controls' colour names, 005's list pane) go through the same
+        /// provider as their text.
+        /// </summary>
+        public string GetLanguageLabelById(int labelID)
+        {
+            return GetLanguageLabelById(labelID.ToString());
+        }
+
         public void ShowMessageBoxViewByLabelID(string labelID)
         {
             if (DelegateShowMessageBoxViewMethod != null)
@@ -366,6 +375,14 @@ namespace Zalterel.UI
                 OnConnectionStatusChange(this, arg);
         }
         #region Dashboard Toolbar Event Properties
+
+        /// <summary>
+        /// Column names of a lookup table that combo boxes show and return (FlagItem's severity
+        /// list).
+        /// </summary>
+        public string C1ComboValue { get; set; } = "C1ComboValue";
+
+        public string C1ComboID { get; set; } = "C1ComboID";
 
         public Size FormSize { get; set; }
 

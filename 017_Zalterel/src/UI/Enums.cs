@@ -31,7 +31,8 @@ namespace Zalterel.UI
 		ConnectionSuccessful,
 		ContactAdministrator,
 		RestartApplication,
-		UnAuthorized
+		UnAuthorized,
+		RequiredFieldsMissing
 	}
 
 	public enum StatusPanelLocation

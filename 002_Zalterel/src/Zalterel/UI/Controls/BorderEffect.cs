@@ -6,5 +6,7 @@ namespace Zalterel.UI.Controls {
     None = 0,
     DropShawdow = 1,
     Glow = 2,
+    OutGlow = 3,
+    DiagonalCenter = 4,
   }
 }

@@ -1,4 +1,3 @@
-using Zalterel.UI.BusinessRules;
 
 namespace Zalterel.UI.Controls {
   public interface IEntityContainerControl {

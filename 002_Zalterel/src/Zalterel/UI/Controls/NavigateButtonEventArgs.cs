@@ -1,4 +1,3 @@
-using Zalterel.Shared.MISTypes;
 
 namespace Zalterel.UI.Controls {
   /// <summary>

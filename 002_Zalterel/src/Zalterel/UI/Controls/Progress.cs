@@ -16,7 +16,12 @@ namespace Zalterel.UI.Controls
     {
         public enum Styles
         {
-            Custom = 0
+            Custom = 0,
+            // presets that the callers in other parts use
+            Default,
+            MacOSX,
+            Style1,
+            UbuntuOrange
         }
 
         #region Constructor (s)

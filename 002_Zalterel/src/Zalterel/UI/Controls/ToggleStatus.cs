@@ -5,5 +5,7 @@ namespace Zalterel.UI.Controls {
   public enum ToggleStatus {
     Down = 0,
     Up = 1,
+    DOWN = Down,
+    UP = Up,
   }
 }

@@ -1,6 +1,5 @@
 using Infragistics.Win;
 using Localization;
-using Zalterel.UI.XMLEditor.Classes;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -20,7 +20,26 @@ namespace Zalterel.UI.Controls
 			DateTime,
 			DateOnly,
 			TimeOnly,
-			BirthDate
+			BirthDate,
+			// formats that the callers in other parts use
+			ShortDate,
+			Default,
+			Original,
+			DateWithDateTimePicker,
+			DateTime_Short,
+			ShortDateOnly,
+			Short,
+			LongDateShort24Hour,
+			DefaultFormat,
+			StandardFormat,
+			Standard,
+			MMDDYYYY_No_Validate,
+			LongDate,
+			FullDate,
+			DateOnlyPO,
+			// other spellings (kept last)
+			Date = DateOnly,
+			DateAndTime = DateTime
 		}
 
 		private pcDateTime.DateTimeDisplayFormat displayFormat = pcDateTime.DateTimeDisplayFormat.DateOnly;

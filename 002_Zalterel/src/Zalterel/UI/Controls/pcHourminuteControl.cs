@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Zalterel.Utilities;
-using Zalterel.DataManager;
 using Infragistics.Win.UltraWinEditors;
 
 

@@ -1,5 +1,4 @@
 using System;
-using Zalterel.Utilities.ObjectValidation.FieldAuthorization;
 using System.Windows.Forms;
 
 namespace Zalterel.UI.Controls

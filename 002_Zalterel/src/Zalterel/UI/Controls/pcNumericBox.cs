@@ -19,7 +19,13 @@ namespace Zalterel.UI.Controls
 	    public enum NumericTypes
         {
             Integer,
-            Double
+            Double,
+            // types that the callers in other parts use
+            Decimal,
+            Integer_Blank_Over_Zero,
+            Standard,
+            UInteger,
+            Int = Integer
         }
 
         public event EventHandler<EventArgs> FieldTextChanged;
