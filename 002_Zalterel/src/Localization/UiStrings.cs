@@ -3,7 +3,7 @@
 // its own name as a placeholder, shaped where plain code needs a shape:
 // - the 131 ImageResources keys name entries of one resource table, which must differ ignoring case (gA/ga), so
 //   they carry a case mark: the name, "_" and u/l per letter ("gA" gives "gA_lu");
-// - V() is the empty string the code clears fields with; iA() is a three-argument format; ImageAllFilter() is a
+// - V() is the empty string the code clears fields with; iA() is a six-argument format; ImageAllFilter() is a
 //   file-dialog filter; Gm() is an XPath step.
 namespace Localization
 {
@@ -291,8 +291,8 @@ namespace Localization
         public static string hy() { return "hy"; }
         public static string HZ() { return "HZ_uu"; }
         public static string Hz() { return "Hz_ul"; }
-        // string.Format with three arguments (time stamp, separator, earlier notes)
-        public static string iA() { return "iA {0} {1} {2}"; }
+        // string.Format with six arguments (new line, note, author, time stamp, separator, earlier notes)
+        public static string iA() { return "iA {0} {1} {2} {3} {4} {5}"; }
         public static string ia() { return "ia"; }
         public static string iB() { return "iB"; }
         public static string ib() { return "ib"; }

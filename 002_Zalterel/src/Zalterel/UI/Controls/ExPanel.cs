@@ -9,7 +9,7 @@ namespace Zalterel.UI.Controls
 	public class ExPanel : BackgroundFill
 	{
         private System.ComponentModel.IContainer	components = null;
-        Resources.BackgroundRenderer	renderer = new Resources.BackgroundRenderer();
+        global::Resources.BackgroundRenderer	renderer = new global::Resources.BackgroundRenderer();
 
 
         public ExPanel()
