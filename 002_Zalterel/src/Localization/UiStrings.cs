@@ -4,7 +4,8 @@
 // - the 131 ImageResources keys name entries of one resource table, which must differ ignoring case (gA/ga), so
 //   they carry a case mark: the name, "_" and u/l per letter ("gA" gives "gA_lu");
 // - V() is the empty string the code clears fields with; iA() is a six-argument format; ImageAllFilter() is a
-//   file-dialog filter; Gm() is an XPath step.
+//   file-dialog filter; Gm() is an XPath step; Bz(), Cw() and bA() name an alignment
+//   (the neutral "Default"); hW(), hw(), hX() and hx() are input masks, braced: "{hW}".
 namespace Localization
 {
     internal static class UiStrings
@@ -24,7 +25,8 @@ namespace Localization
         public static string aO() { return "aO"; }
         public static string aQ() { return "aQ"; }
         public static string aX() { return "aX"; }
-        public static string bA() { return "bA"; }
+        // an alignment name (TextHAlignAsString/TextVAlignAsString parse it)
+        public static string bA() { return "Default"; }
         public static string Bj() { return "Bj"; }
         public static string bM() { return "bM"; }
         public static string Bo() { return "Bo"; }
@@ -38,7 +40,8 @@ namespace Localization
         public static string Bu() { return "Bu_ul"; }
         public static string ButtonLoad() { return "ButtonLoad"; }
         public static string ButtonUndo() { return "ButtonUndo"; }
-        public static string Bz() { return "Bz"; }
+        // an alignment name (TextHAlignAsString/TextVAlignAsString parse it)
+        public static string Bz() { return "Default"; }
         public static string CalendarButtonKey() { return "CalendarButtonKey"; }
         public static string cH() { return "cH_lu"; }
         public static string ck() { return "ck"; }
@@ -52,7 +55,8 @@ namespace Localization
         public static string Cu() { return "Cu"; }
         public static string cu() { return "cu_ll"; }
         public static string CustomFormExName() { return "CustomFormExName"; }
-        public static string Cw() { return "Cw"; }
+        // an alignment name (TextHAlignAsString/TextVAlignAsString parse it)
+        public static string Cw() { return "Default"; }
         public static string cX() { return "cX_lu"; }
         public static string dB() { return "dB"; }
         public static string dC() { return "dC"; }
@@ -279,12 +283,16 @@ namespace Localization
         public static string hv() { return "hv"; }
         public static string HW() { return "HW_uu"; }
         public static string Hw() { return "Hw_ul"; }
-        public static string hW() { return "hW"; }
-        public static string hw() { return "hw"; }
+        // an input mask of the date editor (a braced type mask)
+        public static string hW() { return "{hW}"; }
+        // an input mask of the date editor (a braced type mask)
+        public static string hw() { return "{hw}"; }
         public static string HX() { return "HX_uu"; }
         public static string Hx() { return "Hx_ul"; }
-        public static string hX() { return "hX"; }
-        public static string hx() { return "hx"; }
+        // an input mask of the date editor (a braced type mask)
+        public static string hX() { return "{hX}"; }
+        // an input mask of the date editor (a braced type mask)
+        public static string hx() { return "{hx}"; }
         public static string HY() { return "HY_uu"; }
         public static string Hy() { return "Hy_ul"; }
         public static string hY() { return "hY"; }
