@@ -1,6 +1,4 @@
 using mshtml;
-using Zalterel.Reporting;
-using Zalterel.UI.Common.Extensions;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;

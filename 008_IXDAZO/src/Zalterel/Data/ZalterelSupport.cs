@@ -108,7 +108,11 @@ namespace Zalterel.Data
         LossMethods = 84,
         NoImpactMethods = 85,
         NoImpactTypes = 86,
-        NoImpactCauses = 87
+        NoImpactCauses = 87,
+        ACTIVITYSTATUS = ActivityStatuses,
+        DispatchStatus = ActivityStatuses,
+        INCSTS = IncidentStatuses,
+        PRIORITY = Priority
     }
 
     public enum ROLLUPTYPE
@@ -123,6 +127,9 @@ namespace Zalterel.Data
         ITEMCLASSROLLUPS = 7,
         ITEMMAKEMODELROLLUPS = 8,
         CALLCATEGORYROLLUPS = 9,
+        CALLCATEGORY = CALLCATEGORYROLLUPS,
+        CLASS = CLASSROLLUPS,
+        SITE = SITEROLLUPS,
     }
 
     public struct SysCurrency

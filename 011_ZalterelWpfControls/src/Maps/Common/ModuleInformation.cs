@@ -149,19 +149,19 @@ namespace Zalterel.WpfControls.Maps.Common
                 // below depend on that.
                 System.Windows.Application _app = new System.Windows.Application();
                 System.Windows.Application.Current.Resources.MergedDictionaries.Add(
-                    System.Windows.Application.LoadComponent(new System.Uri(@"Zalterel.WpfControls;component/Maps/Dictionaries/CheckBoxResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
+                    System.Windows.Application.LoadComponent(new System.Uri(@"/Zalterel;component/011_ZalterelWpfControls/src/Maps/Dictionaries/CheckBoxResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
                 System.Windows.Application.Current.Resources.MergedDictionaries.Add(
-                    System.Windows.Application.LoadComponent(new System.Uri(@"Zalterel.WpfControls;component/Maps/Dictionaries/ColorResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
+                    System.Windows.Application.LoadComponent(new System.Uri(@"/Zalterel;component/011_ZalterelWpfControls/src/Maps/Dictionaries/ColorResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
                 System.Windows.Application.Current.Resources.MergedDictionaries.Add(
-                   System.Windows.Application.LoadComponent(new System.Uri(@"Zalterel.WpfControls;component/Maps/Dictionaries/IconResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
+                   System.Windows.Application.LoadComponent(new System.Uri(@"/Zalterel;component/011_ZalterelWpfControls/src/Maps/Dictionaries/IconResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
                 System.Windows.Application.Current.Resources.MergedDictionaries.Add(
-                   System.Windows.Application.LoadComponent(new System.Uri(@"Zalterel.WpfControls;component/Maps/Dictionaries/ContentControlResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
+                   System.Windows.Application.LoadComponent(new System.Uri(@"/Zalterel;component/011_ZalterelWpfControls/src/Maps/Dictionaries/ContentControlResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
                 System.Windows.Application.Current.Resources.MergedDictionaries.Add(
-                   System.Windows.Application.LoadComponent(new System.Uri(@"Zalterel.WpfControls;component/Maps/Dictionaries/ComboBoxResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
+                   System.Windows.Application.LoadComponent(new System.Uri(@"/Zalterel;component/011_ZalterelWpfControls/src/Maps/Dictionaries/ComboBoxResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
                 System.Windows.Application.Current.Resources.MergedDictionaries.Add(
-                   System.Windows.Application.LoadComponent(new System.Uri(@"Zalterel.WpfControls;component/Maps/Dictionaries/PushPinResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
+                   System.Windows.Application.LoadComponent(new System.Uri(@"/Zalterel;component/011_ZalterelWpfControls/src/Maps/Dictionaries/PushPinResourceDictionary.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
                 System.Windows.Application.Current.Resources.MergedDictionaries.Add(
-                   System.Windows.Application.LoadComponent(new System.Uri(@"Zalterel.WpfControls;component/Maps/Dictionaries/ChartTypeSliderResource.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
+                   System.Windows.Application.LoadComponent(new System.Uri(@"/Zalterel;component/011_ZalterelWpfControls/src/Maps/Dictionaries/ChartTypeSliderResource.xaml", System.UriKind.Relative)) as System.Windows.ResourceDictionary);
             }
         }
 

@@ -6,7 +6,6 @@ using Zalterel.IntegrationService.IntegrationService;
 using Zalterel.UI.Maps;
 using Zalterel.WpfControls.Maps.Common;
 using Zalterel.WpfControls.Maps.Data;
-using Zalterel.WpfControls.Maps.Enumerations;
 using Zalterel.WpfControls.Maps.Helpers;
 using Zalterel.WpfControls.Maps.Repository;
 

@@ -7,7 +7,6 @@ using Zalterel.WpfControls.Maps.Helpers;
 using Zalterel.WpfControls.Maps.Views;
 using System.Windows.Threading;
 using Zalterel.WpfControls.Maps.Repository;
-using Zalterel.WpfControls.Maps.Resources;
 
 namespace Zalterel.WpfControls.Maps.ViewModels
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Windows;
 using Zalterel.Data;
-using Zalterel.WpfControls.Maps.Events;
 using System.Linq;
 using System.Data;
 using System.ComponentModel;
