@@ -1,6 +1,6 @@
 namespace Zalterel.IntegrationService.IntegrationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://Zalterel.IntegrationService", ConfigurationName="IntegrationService.Activities")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://Zalterel.IntegrationService", ConfigurationName="Zalterel.IntegrationService.IntegrationService.Activities, Zalterel")]
     public interface Activities {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://Zalterel.IntegrationService/Activities/CreateActivity", ReplyAction="http://Zalterel.IntegrationService/Activities/CreateActivityResponse")]

@@ -8,7 +8,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
     /// the contract defaults (http://Zalterel.IntegrationService/IntegrationService/Name).
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [ServiceContract(Namespace="http://Zalterel.IntegrationService", ConfigurationName="IntegrationService.IntegrationService")]
+    [ServiceContract(Namespace="http://Zalterel.IntegrationService", ConfigurationName="Zalterel.IntegrationService.IntegrationService.IntegrationService, Zalterel")]
     public interface IntegrationService {
         
         [OperationContract]

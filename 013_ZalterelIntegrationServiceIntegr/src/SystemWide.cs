@@ -4,7 +4,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://Zalterel.IntegrationService", ConfigurationName="IntegrationService.SystemWide")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://Zalterel.IntegrationService", ConfigurationName="Zalterel.IntegrationService.IntegrationService.SystemWide, Zalterel")]
     public interface SystemWide {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://Zalterel.IntegrationService/SystemWide/GetCallCategoryRollupsAll", ReplyAction="http://Zalterel.IntegrationService/SystemWide/GetCallCategoryRollupsAllResponse")]
