@@ -236,7 +236,7 @@ namespace Zalterel.WpfControls.Maps.Repository
                     },
                     new IntegrationService.IntegrationService.DateTimeCriteria()
                     {
-                        Value = this.EndOfMonth.ToUTCTime().ToUnixTime(),
+                        Value = this.EndOfMonth.AddDays(1).ToUTCTime().ToUnixTime(),
                         Operator = "LESS"
                     }
                 }
@@ -532,7 +532,7 @@ namespace Zalterel.WpfControls.Maps.Repository
                     },
                     new IntegrationService.IntegrationService.DateTimeCriteria()
                     {
-                        Value = this.EndOfMonth.ToUTCTime().ToUnixTime(),
+                        Value = this.EndOfMonth.AddDays(1).ToUTCTime().ToUnixTime(),
                         Operator = "LESS"
                     }
                 },
