@@ -177,8 +177,10 @@ namespace Zalterel.Utilities
             // This structure contains information about the current state of daylight saving time.
             TimeZoneInformation tzInfo;
 
-            // Copy the time zone information to the buffer.
-            GetTimeZoneInformation(out tzInfo);
+            // Copy the time zone information to the buffer. Where kernel32 is missing (Mono on Linux)
+            // the framework's time zone gives the same offset in minutes.
+            try { GetTimeZoneInformation(out tzInfo); }
+            catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException) { return (int)TimeZone.CurrentTimeZone.GetUtcOffset(dt).TotalMinutes; }
 
             if (TimeZone.CurrentTimeZone.IsDaylightSavingTime(dt))
             {

@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
+namespace Zalterel.Data;
+
 [Serializable]
 [DebuggerStepThrough]
 [DesignerCategory("code")]

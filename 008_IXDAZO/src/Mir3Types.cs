@@ -2,6 +2,8 @@ using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
+namespace Zalterel.Data;
+
 [Serializable]
 [GeneratedCode("svcutil", "4.0.30319.1")]
 [XmlType(Namespace = "http://www.mir3.com/ws")]

@@ -4,6 +4,8 @@ using System;
 using System.ComponentModel.Design;
 using System.ServiceModel;
 
+namespace Zalterel.Data;
+
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
 [System.SerializableAttribute()]

@@ -1,3 +1,5 @@
+namespace Zalterel.Data;
+
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]

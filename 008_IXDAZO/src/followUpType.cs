@@ -1,5 +1,7 @@
 using System.Diagnostics;
 
+namespace Zalterel.Data;
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -3,6 +3,8 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+
+namespace Zalterel.Data;
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

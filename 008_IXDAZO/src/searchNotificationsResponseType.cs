@@ -1,5 +1,7 @@
 using System.Xml.Serialization;
 
+namespace Zalterel.Data;
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mir3.com/ws")]

@@ -1,6 +1,8 @@
 using System.Diagnostics;
 using System.Xml.Serialization;
 
+namespace Zalterel.Data;
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
 [System.SerializableAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -55,7 +55,7 @@ namespace Zalterel.Shared
 
         public static ZalterelModules ZalterelModule { get; set; }
         public static string LoggingSource { get; set; } = "Zalterel";
-        public static string ZalterelServiceUrl { get; set; }
+        public static Uri ZalterelServiceUrl { get; set; }
         /// <summary>The log file; relative paths resolve against the working folder, as the start's own log does.</summary>
         public static string LogFile { get; set; } = "Zalterel.log";
 

@@ -11,7 +11,8 @@ namespace Zalterel.UI
 		Valid,
 		Invalid,
 		AuthenticationFailed,
-        SessionNull
+        SessionNull,
+        Error
 	}
 
 	public enum StandardMessages

@@ -20,7 +20,7 @@ namespace Zalterel.Data
     using ICSharpCode.SharpZipLib.Zip;
     using Zalterel.Shared.Extensions;
     using Zalterel.Shared.QuickSearch;
-    using Zalterel.Shared.StringUtil;
+    using static Zalterel.Shared.StringUtil;
     using Zalterel.Utilities;
     using Zalterel.UI;
 
@@ -31,7 +31,7 @@ namespace Zalterel.Data
     /// <summary>
     /// Application metadata is load in this class.
     /// </summary>
-    public sealed class DataHandle : IDisposable
+    public sealed partial class DataHandle : IDisposable
     {
         #region Constants
         /// <summary>
@@ -1102,9 +1102,9 @@ namespace Zalterel.Data
         /// <param name="decryptedResult">The decrypted result.</param>
         public void ProcessLoginResult(string decryptedResult)
         {
-            // The decrypted payload must deserialize to a LoginInfo. Its CurrentUser value is
-            // passed back as the user ID, so that field keeps its value.
-            LoginInfo objLI = service.Deserializer<LoginInfo>(decryptedResult, new LoginInfo());
+            // The decrypted payload is the log-on reply XML that the proxy parses into a LoginInfo.
+            // Its CurrentUser value is passed back as the user ID, so that field keeps its value.
+            LoginInfo objLI = service.GetUserInformation(decryptedResult, new LoginInfo());
             this.li = objLI;
             this.CompletePasswordChange(objLI, objLI.CurrentUser);
         }
@@ -1273,8 +1273,9 @@ namespace Zalterel.Data
                     languageLabelTable.ReadXmlSchema(LanguagesSchemaFile);
                     languageLabelTable.ReadXml(userLabelFileName);
 
-                    // The label table is added to the same data set as the security tables, so all
-                    // label and permission lookups share this one DataSet.
+                    // The label table replaces the reply's copy of it in the same data set as the
+                    // security tables, so all label and permission lookups share this one DataSet.
+                    this.languageLabelSchema.Tables.Remove(DataHandleConstants.SecurityUserParametersTextString);
                     this.languageLabelSchema.Tables.Add(languageLabelTable);
                     this.languageLabelSchema.AcceptChanges();
                     userLabelSet = true;
@@ -2704,7 +2705,7 @@ namespace Zalterel.Data
             try
             {
                 string keyElementName = ClassConstants.SecurityEntityPermsNamespaceName;
-                var lrTypes = Enum.GetValues(typeof(ROLLUPTYPE));
+                var lrTypes = Enum.GetValues(typeof(ROLLUPTYPE)).Cast<ROLLUPTYPE>().Distinct();
                 bool isRollupMember;
 
                 // check the workgroup, and if different than the app setting, and new workgroup file, force refresh of this cache file
@@ -3219,7 +3220,7 @@ namespace Zalterel.Data
         /// <returns>returns the AE query share permissions.</returns>
         public GetShareListResponse GetAEQuerySharePermissions(GetShareListRequest request)
         {
-            return service.GetAeOrReportShareList(request);
+            return service.GetAEQueryShareList(request);
         }
 
         /// <summary>
@@ -3229,7 +3230,7 @@ namespace Zalterel.Data
         /// <returns>A response containing collection of queries or error response details.</returns>
         public GetQueriesResponse GetAEQueries(GetAEQueriesRequest request)
         {
-            return service.GetAeQueries(request);
+            return service.GetAEQueries(request);
         }
 
         /// <summary>
@@ -3249,7 +3250,7 @@ namespace Zalterel.Data
         /// <returns>A response containing delete query response or error response details.</returns>
         public DeleteAEQueryResponse DeleteAEQueries(DeleteAEQueryRequest request)
         {
-            return service.DeleteAeQuery(request);
+            return service.DeleteAEQueries(request);
         }
 
         /// <summary>
@@ -3269,7 +3270,7 @@ namespace Zalterel.Data
         /// <returns>A response containing if the share has occurred or error response details.</returns>
         public ShareEntityResponse ShareAEQuery(ShareEntityRequest request)
         {
-            return service.ShareAeQuery(request);
+            return service.ShareQuery(request);
         }
 
         /// <summary>
@@ -3289,7 +3290,7 @@ namespace Zalterel.Data
         /// <returns>Handle to the Response record.</returns>
         public GetShareListResponse GetCustomReportSharePermissions(GetShareListRequest getShareListRequest)
         {
-            return service.GetCustomReportListRequest(getShareListRequest);
+            return service.GetAEReportShareList(getShareListRequest);
         }
 
         /// <summary>
@@ -3299,7 +3300,7 @@ namespace Zalterel.Data
         /// <returns> handle to the request.</returns>
         public CloneCustomReportResponse CloneCustomReport(CloneCustomReportRequest request)
         {
-            return service.CloneReport(request);
+            return service.CloneCustomReport(request);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Zalterel.Data
     /// licence-based getters and both ToString overloads read the DataHandle singleton and
     /// Zalterel.UI.App.Host. These must exist before those members are used.
     /// </summary>
-    public class LoginInfo
+    public partial class LoginInfo
     {
         public string Status { get; set; }
         /// <summary>
@@ -446,6 +446,8 @@ namespace Zalterel.Data
             public string LoginSettings_missingBusID { get; set; }
             public string LoginSettings_validBusID { get; set; }
             public string LoginSettings_invalidBusID { get; set; }
+            /// <summary>An address that mails to the assignees also go to.</summary>
+            public string MailTo { get; set; }
 
             /// <summary>
             /// Summary of the local connection settings. The service URL comes from

@@ -9,8 +9,8 @@ namespace Zalterel.Data
     using Zalterel.Shared;
 
     /// <summary>
-    /// Read-only view over tables supplied by the caller. Only rows whose LocationType is
-    /// "LOCATION" are indexed for parent walking.
+    /// Read-only view over tables supplied by the caller. Only rows whose LocationType is the
+    /// site rollup type (ROLLUPTYPE.Location) are indexed for parent walking.
     /// </summary>
     class Rollups
     {
@@ -42,7 +42,7 @@ namespace Zalterel.Data
                 // that on, so construction fails.
                 foreach (DataRow loctyperef in rollupLocDateTable.Rows)
                 {
-                    if (loctyperef["LocationType"].ToString() == "LOCATION")
+                    if (loctyperef["LocationType"].ToString() == ROLLUPTYPE.Location.ToString().ToUpper())
                     {
                         // Database nulls are stored as empty strings. An empty ParentId marks a
                         // root for GetParentId.

@@ -1,4 +1,4 @@
-namespace Mir3.Service_8_1 {
+namespace Zalterel.Data {
     using System;
     
     

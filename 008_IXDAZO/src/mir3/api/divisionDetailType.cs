@@ -1,4 +1,4 @@
-namespace mir3.api {
+namespace Zalterel.Data {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,4 @@
-namespace IXDAZO.Data.HttpService {
+namespace Zalterel.Data {
     using System.Xml.Serialization;
 
     /// <remarks/>

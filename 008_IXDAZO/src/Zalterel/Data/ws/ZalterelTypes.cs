@@ -1,6 +1,6 @@
 using System;
 
-namespace Zalterel.Data.ws {
+namespace Zalterel.Data {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.1")]
     [System.SerializableAttribute()]

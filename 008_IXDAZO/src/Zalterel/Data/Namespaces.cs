@@ -1,0 +1,9 @@
+// Namespaces that files of this part import and that hold no type of this build.
+
+namespace Zalterel.Data.Data.Enums
+{
+}
+
+namespace Zalterel.Data.RestAPIService
+{
+}
