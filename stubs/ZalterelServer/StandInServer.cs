@@ -1,0 +1,405 @@
+// Stand-in for the application server of the Zalterel client: its SOAP endpoints (Service.asmx and
+// SecureService.asmx) on 127.0.0.1, answered from the files of a data folder.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+using ada;
+using Zalterel.Data.Data;
+using Zalterel.Shared;
+
+namespace ZalterelServer
+{
+    /// <summary>
+    /// Listens on http://127.0.0.1:port/ and answers the SOAP calls of the client's proxies, whatever the path.
+    /// The call is the first element of the SOAP body; the secure calls carry the session token in the
+    /// CredentialSoapHeader. Requests and replies are DataTransfer XML, encrypted with the session key that
+    /// the log-on request carried (RSA-encrypted with this server's key). No licence is held: every licence
+    /// question gets the not-licensed answer.
+    /// </summary>
+    public sealed class StandInServer : IDisposable
+    {
+        private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+        private static readonly XNamespace Wse = "http://pribevel.com/zalterel/wse/";
+
+        private readonly HttpListener listener = new HttpListener();
+        private readonly RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(2048);
+        private readonly ConcurrentDictionary<string, Session> sessions = new ConcurrentDictionary<string, Session>();
+        private readonly ConcurrentDictionary<string, int> calls = new ConcurrentDictionary<string, int>();
+        private Thread thread;
+
+        public StandInServer(string dataFolder)
+        {
+            Store = new DataStore(dataFolder);
+        }
+
+        public DataStore Store { get; private set; }
+
+        public string BaseUrl { get; private set; }
+
+        /// <summary>How often a call (and TargetMethod, as "Call/TargetMethod") was answered.</summary>
+        public int Calls(string name)
+        {
+            int count;
+            return calls.TryGetValue(name, out count) ? count : 0;
+        }
+
+        public void Start(int port)
+        {
+            BaseUrl = "http://127.0.0.1:" + port + "/";
+            listener.Prefixes.Add(BaseUrl);
+            listener.Start();
+            thread = new Thread(Listen) { IsBackground = true, Name = "ZalterelServer" };
+            thread.Start();
+        }
+
+        public void Dispose()
+        {
+            if (listener.IsListening)
+                listener.Stop();
+            listener.Close();
+            rsa.Dispose();
+        }
+
+        private void Listen()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = listener.GetContext();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                ThreadPool.QueueUserWorkItem(_ => Answer(context));
+            }
+        }
+
+        private void Answer(HttpListenerContext context)
+        {
+            string reply;
+            int status = 200;
+            try
+            {
+                if (context.Request.HttpMethod != "POST")
+                {
+                    context.Response.StatusCode = 404;
+                    context.Response.Close();
+                    return;
+                }
+                XDocument envelope = XDocument.Load(context.Request.InputStream);
+                XElement call = envelope.Root.Element(Soap + "Body").Elements().First();
+                XElement header = envelope.Root.Element(Soap + "Header")?.Elements().FirstOrDefault(e => e.Name.LocalName == "CredentialSoapHeader");
+                string token = header?.Elements().FirstOrDefault(e => e.Name.LocalName == "SessionToken")?.Value;
+                string method = call.Name.LocalName;
+                Count(method);
+                XElement result = Dispatch(method, call, token);
+                reply = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
+                    new XElement(Soap + "Body", new XElement(Wse + (method + "Response"), result)))).ToString(SaveOptions.DisableFormatting);
+            }
+            catch (Exception e)
+            {
+                status = 500;
+                reply = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
+                    new XElement(Soap + "Body", new XElement(Soap + "Fault", new XElement("faultcode", "soap:Server"),
+                        new XElement("faultstring", e.Message))))).ToString(SaveOptions.DisableFormatting);
+            }
+            byte[] bytes = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?>" + reply);
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentLength64 = bytes.Length;
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        private void Count(string name)
+        {
+            calls.AddOrUpdate(name, 1, (k, v) => v + 1);
+        }
+
+        private static string Argument(XElement call, string name)
+        {
+            return call.Elements().FirstOrDefault(e => e.Name.LocalName == name)?.Value;
+        }
+
+        private static XElement Result(string method, object value)
+        {
+            return new XElement(Wse + (method + "Result"), value is bool ? ((bool)value ? "true" : "false") : value);
+        }
+
+        private XElement Dispatch(string method, XElement call, string token)
+        {
+            switch (method)
+            {
+                // The legacy service: plain DataTransfer XML.
+                case "BootInfo":
+                    return Result(method, BootInfo());
+                case "GetPublicKey":
+                    return Result(method, rsa.ToXmlString(false));
+                case "SetupInfo":
+                    return Result(method, SetupInfo());
+                case "CheckFileExists":
+                    return Result(method, false);
+                case "Login":
+                    return Result(method, Login(Argument(call, "data")));
+            }
+
+            Session session = SessionOf(token);
+            switch (method)
+            {
+                case "Logout":
+                    Session removed;
+                    sessions.TryRemove(token, out removed);
+                    return Result(method, adj.U());
+                case "GetClientStatus":
+                    return Result(method, adj.U());
+                case "GetMaxAttachmentSize":
+                    return Result(method, Store.MaxAttachmentSize());
+                case "GetMsReportServiceHostName":
+                    return Result(method, Store.ReportServiceHostName());
+                case "CleanupOrphanAttachments":
+                    return new XElement(Wse + "CleanupOrphanAttachmentsResult");
+                case "GetLookupsRollups":
+                    // The lookup and rollup replies are plain DataSet XML with an inline schema.
+                    return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));
+                case "GetUserSettings":
+                case "SaveUserSettings":
+                case "GetSystemSettings":
+                case "SaveSystemSettings":
+                case "SaveLookupsRollups":
+                case "GetDataForm":
+                case "SaveDataForm":
+                case "GetSearchRecords":
+                case "GetEntitySearchList":
+                case "QuickSearch":
+                    DataTransfer request = session.Open(Argument(call, "data"));
+                    Count(method + "/" + request.TargetMethod);
+                    DataTransfer answer = Answer(method, request, session);
+                    answer.EncryptionKey = session.Key;
+                    return Result(method, answer.EncryptedXML);
+                default:
+                    throw new NotSupportedException(method + " is not served by the stand-in.");
+            }
+        }
+
+        private Session SessionOf(string token)
+        {
+            Session session;
+            if (string.IsNullOrEmpty(token) || !sessions.TryGetValue(token, out session))
+                throw new InvalidOperationException("No session for this token.");
+            return session;
+        }
+
+        private DataTransfer Answer(string method, DataTransfer request, Session session)
+        {
+            switch (method)
+            {
+                case "GetUserSettings":
+                    return GetUserSettings(request, session);
+                case "SaveUserSettings":
+                    Store.SaveSettings(DataStore.UserScope(session.User), request);
+                    return Success();
+                case "GetSystemSettings":
+                    return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
+                        ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
+                case "SaveSystemSettings":
+                    Store.SaveSettings(DataStore.SystemScope, request);
+                    return Success();
+                case "SaveLookupsRollups":
+                    Store.SaveLookupsRollups(request.GetDiffGramDataSet());
+                    return Success();
+                case "GetDataForm":
+                    return GetDataForm(request);
+                case "SaveDataForm":
+                    return SaveDataForm(request);
+                case "GetSearchRecords":
+                    return Success(Store.Search(Parameter(request, BusinessConstants.Entity), null));
+                case "GetEntitySearchList":
+                    return Success(Store.Search(Parameter(request, DataHandleConstants.DataHandleClassEntityParameter), Parameter(request, DataHandleConstants.DataHandleClassFilter)));
+                default:
+                    DataTransfer found = Success();
+                    found.Parameters.Add(DataHandleConstants.QuickSearchResultParameter,
+                        XmlSerialization.GetXmlString(Store.QuickSearch(Parameter(request, adj.FL()), int.Parse(Parameter(request, adj.Fl()) ?? "0"), int.Parse(Parameter(request, adj.FM()) ?? "50"))));
+                    return found;
+            }
+        }
+
+        private static string Parameter(DataTransfer transfer, string key)
+        {
+            return transfer.Parameters.ContainsKey(key) ? Convert.ToString(transfer.Parameters[key]) : null;
+        }
+
+        private static DataTransfer Success(System.Data.DataSet data = null)
+        {
+            DataTransfer transfer = data == null ? new DataTransfer() : new DataTransfer(data);
+            transfer.Parameters.Add(BusinessConstants.ReturnCode, BusinessConstants.ReturnCodeSuccess);
+            return transfer;
+        }
+
+        private static DataTransfer Failure(string message)
+        {
+            var transfer = new DataTransfer();
+            transfer.Parameters.Add(BusinessConstants.ReturnCode, BusinessConstants.ReturnCodeFail);
+            transfer.Parameters.Add(BusinessConstants.ReturnMessage, message);
+            return transfer;
+        }
+
+        private string BootInfo()
+        {
+            var transfer = new DataTransfer();
+            XElement setup = Store.Setup();
+            transfer.Parameters.Add(adj.dk(), (string)setup.Attribute("Business"));
+            transfer.Parameters.Add(adj.dL(), (string)setup.Attribute("Database"));
+            transfer.Parameters.Add(adj.bT(), (string)setup.Attribute("Language"));
+            return transfer.XML;
+        }
+
+        private string SetupInfo()
+        {
+            DataTransfer transfer = Success();
+            transfer.Data = Store.CompanySetup().ToString();
+            return transfer.XML;
+        }
+
+        /// <summary>
+        /// Checks the password against the user file. A refusal carries the failure code as status; a
+        /// log-on carries OK, a new session token and the user node, all as children of the reply's root.
+        /// </summary>
+        private string Login(string xml)
+        {
+            var request = new DataTransfer { XML = xml };
+            byte[] key = Convert.FromBase64String(Decrypt(Parameter(request, adj.eQ())));
+            string password = Decrypt(Parameter(request, adj.EP()));
+            XElement user = Store.User(Parameter(request, adj.Eo()));
+            var reply = new XElement(adj.EL());
+            if (user == null || Parameter(request, adj.EM()) != adj.cJ() || !DataStore.PasswordMatches(user, password))
+            {
+                reply.Add(new XElement(adj.Ea(), adj.u()));
+            }
+            else
+            {
+                string token = Guid.NewGuid().ToString("N");
+                sessions[token] = new Session(user, key);
+                reply.Add(new XElement(adj.Ea(), adj.U()), new XElement(adj.Eb(), token));
+                reply.Add(UserNode(user));
+            }
+            return EncryptionUtils.SymmetricKeyEncrypt(reply.ToString(SaveOptions.DisableFormatting), key);
+        }
+
+        private string Decrypt(string cipherText)
+        {
+            return Encoding.UTF8.GetString(rsa.Decrypt(Convert.FromBase64String(cipherText), true));
+        }
+
+        /// <summary>The user node's elements, taken from the user's attributes; flags that the user lacks are False.</summary>
+        private static IEnumerable<XElement> UserNode(XElement user)
+        {
+            var texts = new Dictionary<string, string>
+            {
+                { adj.dk(), "Business" }, { adj.dL(), "Database" }, { adj.El(), "Workgroup" }, { adj.bT(), "Language" },
+                { adj.Eo(), "Id" }, { adj.EP(), null }, { adj.Ep(), "WinUserID" }, { adj.EQ(), "PK" }, { adj.Eq(), "Role" },
+                { adj.Er(), "AccessLevel" }, { adj.ES(), "OrgID" }, { adj.Es(), "OrgDescription" }, { adj.ET(), "Name" },
+                { adj.EU(), "PersonID" }, { adj.ea(), "FontInfo" }, { adj.eB(), "MaxAttachmentSize" }, { adj.eJ(), "CurrencyID" },
+                { adj.CR(), "CurrencySymbol" },
+            };
+            var flags = new Dictionary<string, string>
+            {
+                { adj.ER(), "IsServiceAccountLocked" }, { adj.Eu(), "IsAdministrator" }, { adj.EV(), "IsPSVAdministrator" },
+                { adj.Ev(), "IsSubAdministrator" }, { adj.EW(), "IsSupervisor" }, { adj.Ew(), "IsInvestigator" },
+                { adj.EX(), "IsEReportingAdmin" }, { adj.Ex(), "IsEReportingApprover" }, { adj.EY(), "LockRecords" },
+                { adj.Ey(), "UnlockRecords" }, { adj.EZ(), "SealNarratives" }, { adj.Ez(), "ViewAuditHistory" },
+                { adj.eA(), "AllowedEditingNonAuthorNarratives" }, { adj.eb(), "MetricMeasurement" }, { adj.ej(), "AllowEditCities" },
+                { adj.eK(), "AssignToOtherWorkgroupsOnNew" }, { adj.ek(), "ChangeAccessLevelOnNew" },
+                { adj.eL(), "ChangeOrganizationLevelOnNew" }, { adj.el(), "AllowVisualAnalysis" },
+            };
+            foreach (var text in texts)
+                yield return new XElement(text.Key, text.Value == null ? string.Empty : (string)user.Attribute(text.Value) ?? string.Empty);
+            foreach (var flag in flags)
+                yield return new XElement(flag.Key, ((bool?)user.Attribute(flag.Value) ?? false) ? bool.TrueString : bool.FalseString);
+            // Zalterel log-on: the Amp flag set, the Windows flag not.
+            yield return new XElement(adj.EM(), adj.cJ());
+            yield return new XElement(adj.Em(), adj.EN());
+        }
+
+        private DataTransfer GetUserSettings(DataTransfer request, Session session)
+        {
+            if (request.TargetMethod == adj.EJ())
+            {
+                // The secure-service licence question: no licence is held.
+                DataTransfer refusal = new DataTransfer();
+                refusal.Parameters.Add(BusinessConstants.ReturnCode, adj.Ej());
+                return refusal;
+            }
+            if (request.TargetMethod == adj.eu())
+            {
+                if (!DataStore.PasswordMatches(session.User, Parameter(request, adj.eV())))
+                    return Failure(adj.eV());
+                Store.SetPassword(session.User, Parameter(request, adj.EP()));
+                return Success();
+            }
+            if (request.TargetMethod == DataHandleConstants.GetDefaultLabels)
+                return Success(Store.UserSettings(session.User));
+            if (request.TargetMethod == DataHandleConstants.SecurityAggregateQueriesElement)
+                return Success(Store.SavedQueries(session.User));
+            return Store.Settings(DataStore.UserScope(session.User), request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
+        }
+
+        private string GetLookupsRollups(DataTransfer request)
+        {
+            Count("GetLookupsRollups/" + request.TargetMethod);
+            if (request.TargetMethod == DataHandleConstants.GetLookupsProbe)
+                return DataStore.WithSchema(text => Store.Lookups().WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
+            if (request.TargetMethod == DataHandleConstants.GetRollupProbe)
+                return DataStore.WithSchema(text => Store.Rollups(Parameter(request, BusinessConstants.LookupName)).WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
+            if (request.TargetMethod == DataHandleConstants.ActiveIndicatorFieldDisplayElementName)
+                return Store.LookupList();
+            return Store.LookupsByLanguage(request.TargetMethod);
+        }
+
+        private DataTransfer GetDataForm(DataTransfer request)
+        {
+            string entity = Parameter(request, BusinessConstants.Entity);
+            string id = Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID);
+            System.Data.DataSet record = Store.Record(entity, id);
+            return record == null ? Failure(entity + " " + id + " does not exist.") : Success(record);
+        }
+
+        private DataTransfer SaveDataForm(DataTransfer request)
+        {
+            string entity = Parameter(request, BusinessConstants.Entity);
+            string id = Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID);
+            if (string.IsNullOrEmpty(entity) || string.IsNullOrEmpty(id))
+                return Failure("A record needs an entity and an id.");
+            Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
+            return Success();
+        }
+
+        /// <summary>A logged-on user and the symmetric key of the log-on.</summary>
+        private sealed class Session
+        {
+            public Session(XElement user, byte[] key)
+            {
+                User = user;
+                Key = key;
+            }
+
+            public XElement User { get; private set; }
+
+            public byte[] Key { get; private set; }
+
+            public DataTransfer Open(string encryptedXml)
+            {
+                return new DataTransfer { EncryptionKey = Key, EncryptedXML = encryptedXml };
+            }
+        }
+    }
+}
