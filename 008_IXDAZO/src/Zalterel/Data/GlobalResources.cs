@@ -48,28 +48,45 @@ namespace Zalterel.Data
         internal static string ZalterelLoginLabel { get { return "ZalterelLoginLabel"; } }
     }
 
-    /// <summary>
-    /// The texts of the permission summary and the service counters (a generated resource in its plainest form).
-    /// Each text is its own name; ENTITY_FORMAT keeps the three places its caller fills.
-    /// </summary>
-    internal static class Resources
+    public partial class SecurityEntityInfo
     {
-        internal static string ENTITY_FORMAT { get { return "ENTITY_FORMAT {0} {1} {2}"; } }
-        internal static string ENTITY_FULL_CONTROL { get { return "ENTITY_FULL_CONTROL"; } }
-        internal static string ENTITY_NO_ACCESS { get { return "ENTITY_NO_ACCESS"; } }
-        internal static string ENTITY_READONLY { get { return "ENTITY_READONLY"; } }
-        internal static string FORMAT_ALLOW_ADD { get { return "FORMAT_ALLOW_ADD"; } }
-        internal static string FORMAT_ALLOW_DELETE { get { return "FORMAT_ALLOW_DELETE"; } }
-        internal static string FORMAT_ALLOW_EDIT { get { return "FORMAT_ALLOW_EDIT"; } }
-        internal static string FORMAT_DENY_ADD { get { return "FORMAT_DENY_ADD"; } }
-        internal static string FORMAT_DENY_DELETE { get { return "FORMAT_DENY_DELETE"; } }
-        internal static string FORMAT_DENY_EDIT { get { return "FORMAT_DENY_EDIT"; } }
-        internal static string INFO_HEADER { get { return "INFO_HEADER"; } }
-        internal static string SERVICE_CALLBACKS { get { return "SERVICE_CALLBACKS"; } }
-        internal static string SERVICE_CALLS { get { return "SERVICE_CALLS"; } }
-        internal static string SERVICE_COUNTERS { get { return "SERVICE_COUNTERS"; } }
-        internal static string TIMING_IN_MILLISECONDS { get { return "TIMING_IN_MILLISECONDS"; } }
-        internal static string TIMING_IN_MS { get { return "TIMING_IN_MS"; } }
-        internal static string TIMING_IN_SECONDS { get { return "TIMING_IN_SECONDS"; } }
+        /// <summary>The texts of the permission summary (a generated resource in its plainest form): each is its own name; ENTITY_FORMAT keeps the three places its caller fills.</summary>
+        private static class Resources
+        {
+            internal static string ENTITY_FORMAT { get { return "ENTITY_FORMAT {0} {1} {2}"; } }
+            internal static string ENTITY_FULL_CONTROL { get { return "ENTITY_FULL_CONTROL"; } }
+            internal static string ENTITY_NO_ACCESS { get { return "ENTITY_NO_ACCESS"; } }
+            internal static string ENTITY_READONLY { get { return "ENTITY_READONLY"; } }
+            internal static string FORMAT_ALLOW_ADD { get { return "FORMAT_ALLOW_ADD"; } }
+            internal static string FORMAT_ALLOW_DELETE { get { return "FORMAT_ALLOW_DELETE"; } }
+            internal static string FORMAT_ALLOW_EDIT { get { return "FORMAT_ALLOW_EDIT"; } }
+            internal static string FORMAT_DENY_ADD { get { return "FORMAT_DENY_ADD"; } }
+            internal static string FORMAT_DENY_DELETE { get { return "FORMAT_DENY_DELETE"; } }
+            internal static string FORMAT_DENY_EDIT { get { return "FORMAT_DENY_EDIT"; } }
+        }
     }
+
+    public partial class ServiceCounters
+    {
+        /// <summary>The texts of the counters message (a generated resource in its plainest form): each is its own name.</summary>
+        private static class Resources
+        {
+            internal static string INFO_HEADER { get { return "INFO_HEADER"; } }
+            internal static string SERVICE_CALLBACKS { get { return "SERVICE_CALLBACKS"; } }
+            internal static string SERVICE_CALLS { get { return "SERVICE_CALLS"; } }
+            internal static string SERVICE_COUNTERS { get { return "SERVICE_COUNTERS"; } }
+        }
+    }
+
+    public partial class Timings
+    {
+        /// <summary>The texts of the timings message (a generated resource in its plainest form): each is its own name.</summary>
+        private static class Resources
+        {
+            internal static string TIMING_IN_MILLISECONDS { get { return "TIMING_IN_MILLISECONDS"; } }
+            internal static string TIMING_IN_MS { get { return "TIMING_IN_MS"; } }
+            internal static string TIMING_IN_SECONDS { get { return "TIMING_IN_SECONDS"; } }
+        }
+    }
+
 }

@@ -5,7 +5,7 @@ namespace Zalterel.Data
 	/// <summary>
 	/// Summary description for SecurityEntityInfo.
 	/// </summary>
-	public class SecurityEntityInfo
+	public partial class SecurityEntityInfo
 	{
 		/// <summary>
 		/// Numeric values are fixed; ToString maps each one to its own resource text, so a new

@@ -7,7 +7,7 @@ namespace Zalterel.Data
 	/// <summary>
 	/// Summary description for ServiceCounters.
 	/// </summary>
-	public class ServiceCounters
+	public partial class ServiceCounters
 	{
 		/// <summary>
 		/// Volatile so the double-checked lock in Instance never sees a half-built object.
@@ -106,7 +106,7 @@ namespace Zalterel.Data
 	/// <summary>
 	/// Summary description for Timings.
 	/// </summary>
-	public class Timings
+	public partial class Timings
 	{
 		private DateTime _startTiming;
 		private DateTime _stopTiming;
