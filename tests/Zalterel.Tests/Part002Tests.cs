@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -6,12 +7,13 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using Zalterel.UI;
 using Zalterel.UI.Controls;
 
 namespace Zalterel.Tests
 {
     /// <summary>The controls library (part 002), driven through its real controls.</summary>
-    public class Part002Tests
+    public partial class Part002Tests
     {
         /// <summary>Raises a protected On... event method of a control, as a user action would.</summary>
         private static void Raise(object control, string method, EventArgs e)
@@ -35,6 +37,35 @@ namespace Zalterel.Tests
                 bitmap.Save(stream, ImageFormat.Png);
                 return stream.ToArray();
             }
+        }
+
+        /// <summary>
+        /// Shows a dialog modally and takes the user's steps once it is up; a failing step closes
+        /// the dialog and fails the test instead of leaving it open.
+        /// </summary>
+        internal static DialogResult ShowDialogWith(Form dialog, Action steps)
+        {
+            Exception failure = null;
+            dialog.Shown += (s, e) => dialog.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    steps();
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                finally
+                {
+                    if (dialog.Visible && failure != null)
+                        dialog.Close();
+                }
+            }));
+            DialogResult result = dialog.ShowDialog();
+            if (failure != null)
+                throw new Exception("a step in the dialog failed", failure);
+            return result;
         }
 
         [Fact]
@@ -63,26 +94,24 @@ namespace Zalterel.Tests
             var day = new DateTime(2024, 3, 15);
             using (var calendar = new CalendarDialog())
             {
-                calendar.Shown += (s, e) =>
+                Assert.Equal(DialogResult.OK, ShowDialogWith(calendar, () =>
                 {
                     var month = Field<MonthCalendar>(calendar, "monthCalendar1");
                     month.SetDate(day);
                     Raise(month, "OnDateSelected", new DateRangeEventArgs(day, day));
-                };
-                Assert.Equal(DialogResult.OK, calendar.ShowDialog());
+                }));
                 Assert.Equal(day, calendar.SelectedDateTime);
             }
 
             using (var list = new TinyListDialog())
             {
                 list.SetList("Red,Green,Blue", "r,g,b");
-                list.Shown += (s, e) =>
+                Assert.Equal(DialogResult.OK, ShowDialogWith(list, () =>
                 {
                     var box = Field<ListBox>(list, "listBox");
                     box.SelectedIndex = 1;
                     Raise(box, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-                };
-                Assert.Equal(DialogResult.OK, list.ShowDialog());
+                }));
                 Assert.Equal("g", list.SelectedValue);
                 Assert.Equal("Green", list.SelectedText);
             }
@@ -90,12 +119,11 @@ namespace Zalterel.Tests
             using (var palette = new ColorPaletteDialog(0, 0))
             {
                 Panel picked = null;
-                palette.Shown += (s, e) =>
+                Assert.Equal(DialogResult.OK, ShowDialogWith(palette, () =>
                 {
                     picked = palette.Controls.OfType<Panel>().ElementAt(9);
                     Raise(picked, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-                };
-                Assert.Equal(DialogResult.OK, palette.ShowDialog());
+                }));
                 Assert.Equal(picked.BackColor, palette.Color);
             }
         }
@@ -161,6 +189,24 @@ namespace Zalterel.Tests
                 var texts = xml.Nodes.Cast<TreeNode>().SelectMany(Flatten).Select(n => n.Text).ToList();
                 Assert.NotEmpty(texts);
                 Assert.Contains(texts, t => t.Contains("Smyth"));
+            }
+        }
+
+        [Fact]
+        public void ExceptionDialogReturnsAbortForExit()
+        {
+            using (var dialog = new FormExceptionDialog { ShortErrorMessage = "short", DetailErrorMessage = "details" })
+            {
+                Assert.Equal(DialogResult.Abort, ShowDialogWith(dialog, () => Field<Button>(dialog, "buttonCopyDetails").PerformClick()));
+            }
+            using (var dialog = new FormExceptionDialog { ShortErrorMessage = "short", DetailErrorMessage = "details" })
+            {
+                Assert.Equal(DialogResult.Cancel, ShowDialogWith(dialog, () =>
+                {
+                    Field<Button>(dialog, "btnOK").PerformClick();
+                    Assert.Equal("details", Field<TextBox>(dialog, "textBoxShortErrorMessage").Text);
+                    Field<Button>(dialog, "buttonQuit").PerformClick();
+                }));
             }
         }
 
