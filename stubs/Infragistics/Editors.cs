@@ -145,6 +145,8 @@ namespace Infragistics.Win.UltraWinEditors
     {
         private Appearance appearance;
 
+        public new bool CanUndo() => base.CanUndo;
+
         public UltraTextEditor()
         {
             ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(b));
@@ -917,14 +919,14 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
-        /// <summary>The text as the EditAs type, or null when nothing is entered.</summary>
+        /// <summary>The text as the EditAs type, or DBNull when nothing is entered.</summary>
         public object Value
         {
             get
             {
                 var text = Mask.Length > 0 ? Text.Replace(PromptChar.ToString(), string.Empty).Trim() : Text.Trim();
                 if (text.Length == 0 || text == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
-                    return Nullable ? null : (object)string.Empty;
+                    return Nullable ? DBNull.Value : (object)string.Empty;
                 switch (EditAs)
                 {
                     case EditAsType.Integer: return int.TryParse(Digits(text), NumberStyles.Any, CultureInfo.CurrentCulture, out var i) ? (object)i : null;

@@ -216,7 +216,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
     }
 
     /// <summary>Groups of items or of controls, each under a header button.</summary>
-    public class UltraExplorerBar : Panel, ISupportInitialize
+    public class UltraExplorerBar : Panel, ISupportInitialize, IUltraControl
     {
         private const int HeaderHeight = 28;
         private readonly List<Control> chrome = new List<Control>();

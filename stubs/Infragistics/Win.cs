@@ -570,6 +570,11 @@ namespace Infragistics.Win
     {
     }
 
+    /// <summary>A control of this library.</summary>
+    public interface IUltraControl
+    {
+    }
+
     public interface IUIElementCreationFilter
     {
         void AfterCreateChildElements(UIElement parent);

@@ -1,8 +1,5 @@
-// The jobs of 002's field controls, SmartPanel and the text editors. They wait on Infragistics stand-in
-// members (UltraTab.Selected setter, UltraLabel.Padding as a Size, UltraTextEditor.CanUndo(),
-// UltraMaskedEdit.Value giving DBNull when empty): until those are in, the files they test are on the
-// left-out list, and this file compiles only with -p:DefineConstants=PART002_FIELDS.
-#if PART002_FIELDS
+// The jobs of 002's field controls, SmartPanel and the text editors.
+
 using System;
 using System.Data;
 using System.Drawing;
@@ -233,4 +230,3 @@ namespace Zalterel.Tests
         }
     }
 }
-#endif
