@@ -11,7 +11,8 @@ namespace Zalterel.UI
 		Valid,
 		Invalid,
 		AuthenticationFailed,
-        SessionNull
+        SessionNull,
+        Error
 	}
 
 	public enum StandardMessages
@@ -31,7 +32,8 @@ namespace Zalterel.UI
 		ConnectionSuccessful,
 		ContactAdministrator,
 		RestartApplication,
-		UnAuthorized
+		UnAuthorized,
+		RequiredFieldsMissing
 	}
 
 	public enum StatusPanelLocation
