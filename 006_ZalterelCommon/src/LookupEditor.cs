@@ -12,7 +12,7 @@ using Zalterel.UI.Controls;
 namespace Zalterel.Common
 {
     [DesignTimeVisible(false)]
-    public class LookupEditor : Form
+    public partial class LookupEditor : Form
     {
         #region Constants
 
