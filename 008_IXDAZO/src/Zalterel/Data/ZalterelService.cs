@@ -15,6 +15,11 @@ namespace Zalterel.Data.ZalterelService
     [DesignerCategory("code")]
     public class Service : SoapHttpClientProtocol
     {
+        static Service()
+        {
+            WebServicesConfiguration.Load();
+        }
+
         /// <summary>The XML namespace of the server's SOAP messages.</summary>
         public const string Namespace = "http://pribevel.com/zalterel/wse/";
 

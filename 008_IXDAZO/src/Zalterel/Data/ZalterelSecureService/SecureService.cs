@@ -16,6 +16,11 @@ namespace Zalterel.Data.ZalterelSecureService
     [DesignerCategory("code")]
     public class SecureService : SoapHttpClientProtocol
     {
+        static SecureService()
+        {
+            WebServicesConfiguration.Load();
+        }
+
         /// <summary>The XML namespace of the server's SOAP messages.</summary>
         public const string Namespace = "http://pribevel.com/zalterel/wse/";
 
