@@ -57,6 +57,16 @@ namespace Zalterel.Shared
 
         public DataSet DataResult { get; set; }
 
+        /// <summary>The value of the named parameter, or null when there is none.</summary>
+        public string this[string name]
+        {
+            get
+            {
+                KeyValueParameter parameter = ParameterList.Find(p => p.name == name);
+                return parameter == null ? null : parameter.value;
+            }
+        }
+
         public void Add(string name, string value)
         {
             ParameterList.Add(new KeyValueParameter(name, value));
