@@ -11,7 +11,7 @@ namespace Zalterel.WpfControls.ImageBrowser
     /// <summary>
     /// The Images tab of the data forms: a Windows Forms control that shows each image attachment of
     /// its DataSource (rows with ID, FileExtension, FileSize, AttachmentTitle and
-    /// AttachmentDescription) as a FlipTile, the picture in front and its title and description
+    /// AttachmentDescription) as a FlipTile, the thumbnail in front and its title and description
     /// behind. Clicking a picture opens the LightBox on it; the tile's GoTo button raises GoToClicked
     /// with the attachment row as sender.
     /// </summary>
@@ -99,6 +99,7 @@ namespace Zalterel.WpfControls.ImageBrowser
             }
             var tile = new FlipTile { Width = 200, Height = 200, Margin = new System.Windows.Thickness(4) };
             tile.Tag = row;
+            ((ImageControl)tile.FrontContent).IsThumbnailView = true;
             tile.Load(row);
             tile.ShowLightBox += tile_ShowLightBox;
             tile.GoToClicked += tile_GoToClicked;
