@@ -10,6 +10,9 @@ namespace Zalterel.Utilities
         /// </summary>
         private const int WM_SETREDRAW = 0x000B;
 
+        /// <summary>The key bindings' label ids and module keys (another version's member, 006 ucKeyBindings).</summary>
+        public static LanguageModule _languageModule = new LanguageModule();
+
         [DllImport("user32.dll")]
         public static extern int SendMessage(System.IntPtr hWnd, int wMsg, bool wParam, int lParam);
 

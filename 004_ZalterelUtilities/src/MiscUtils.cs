@@ -28,6 +28,15 @@ namespace Zalterel.Utilities
             get { return ch.cm.Bx(); }
         }
 
+        /// <summary>
+        /// The database of the current log-on (another version's member, 006's dispatch assignment sends it with its
+        /// requests).
+        /// </summary>
+        public static string GetCurrentDbName()
+        {
+            return Zalterel.Data.DataHandle.Instance.CurrentLoginInfo.DatabaseID;
+        }
+
         public static bool IsGridsAccessible
         {
             get { return _IsGridsAccessible; }

@@ -315,6 +315,16 @@ namespace Zalterel.Utilities
             get { return Strings.Section_AE; }
         }
 
+        /// <summary>The sections another version's key bindings (006 ucKeyBindings) hide when unlicensed.</summary>
+        public static string Admin
+        {
+            get { return "Section_Admin"; }
+        }
+        public static string PcSectionLabelID
+        {
+            get { return "PcSectionLabelID"; }
+        }
+
         /// <summary> The specified section is a valid prefix for any key binding.</summary>
         /// <param name="section">Section linked to a key string</param>
         /// <returns>True if the section property exists for the NavigationSection class</returns>

@@ -21,7 +21,7 @@ namespace Zalterel.Common
 
             // Only the organization box gets a completion callback; the person boxes open their
             // forms through the view button handlers wired in the designer.
-            pbAssociation.EnableAutoComplete(EntityTypes.Organizations, new pcBrowserBox.OnBrowserComplete(OnOrganizationComplete));
+            pbAssociation.EnableAutoComplete(EntityTypes.Organizations, new pcBrowserBox.OnBrowserComplete((text, id) => OnOrganizationComplete(pbAssociation, EventArgs.Empty)));
             pbOriginator.EnableAutoComplete(EntityTypes.Persons);
             pbResponseFromOrganization.EnableAutoComplete(EntityTypes.Persons);
             pbRepresentativeSent.EnableAutoComplete(EntityTypes.Persons);

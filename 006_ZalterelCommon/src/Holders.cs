@@ -773,6 +773,11 @@ namespace Zalterel.Common
         public const string fldSequenceNo = "fldSequenceNo";
     }
 
+    public static class Current
+    {
+        public const string LanguageID = "LanguageID";
+    }
+
     public static class CustomLabelIDs
     {
         public const string Addresses = "Addresses";
@@ -1367,6 +1372,14 @@ namespace Zalterel.Common
         }
     }
 
+    public static class LanguageCodeFinder
+    {
+        public static class Instance
+        {
+            public const string GetLanguageFormat = "GetLanguageFormat";
+        }
+    }
+
     public static class LanguageContainerConstants
     {
         public const string COLUMN_DESCRIPTION = "COLUMN_DESCRIPTION";
@@ -1390,6 +1403,26 @@ namespace Zalterel.Common
     public static class LanguageInterface
     {
         public const string DamageLabelID = "DamageLabelID";
+    }
+
+    public static class LanguageItem
+    {
+        public const string DA_CANCEL_PRO_MSG = "DA_CANCEL_PRO_MSG";
+        public const string DA_DOWNALL_COMP_PROCESS = "DA_DOWNALL_COMP_PROCESS";
+        public const string DA_DOWNALL_PROCESS = "DA_DOWNALL_PROCESS";
+        public const string DA_DOWNALL_SELECFOLDER = "DA_DOWNALL_SELECFOLDER";
+        public const string DA_DOWNLOAD = "DA_DOWNLOAD";
+        public const string DA_PROCESS = "DA_PROCESS";
+        public const string DACH_CANCEL = "DACH_CANCEL";
+        public const string DACH_CHAIN_DESC = "DACH_CHAIN_DESC";
+        public const string DACH_CHAIN_MSG = "DACH_CHAIN_MSG";
+        public const string DACH_CHINOFCUSTODY_REQUIRED = "DACH_CHINOFCUSTODY_REQUIRED";
+        public const string DACH_CHINOFCUSTODY_REQUIRED_MSG = "DACH_CHINOFCUSTODY_REQUIRED_MSG";
+        public const string DACH_COMMENTS_REQUIRED = "DACH_COMMENTS_REQUIRED";
+        public const string DACH_SAVE = "DACH_SAVE";
+        public const string IA_CONFIRMATION = "IA_CONFIRMATION";
+        public const string IA_ERROR = "IA_ERROR";
+        public const string IMAGE_BTN_CLOSE = "IMAGE_BTN_CLOSE";
     }
 
     public static class LanguageKey
@@ -1624,7 +1657,7 @@ namespace Zalterel.Common
 
     public static class LearningInjector
     {
-        public const string blankKeyString = "blankKeyString";
+        public const string blankKeyString = "";
         public const string GlobalHotKeyString = "GlobalHotKeyString";
         public const string GlobalIdentifierString = "GlobalIdentifierString";
         public const string NavigatingLabelID = "NavigatingLabelID";
@@ -1862,6 +1895,11 @@ namespace Zalterel.Common
         public const string UC_YESNO = "UC_YESNO";
     }
 
+    public static class Methods
+    {
+        public const string GetSystemSettings = "GetSystemSettings";
+    }
+
     public static class Models
     {
         public static class Views
@@ -1980,6 +2018,13 @@ namespace Zalterel.Common
         public const string PC_DESCRIPTION = "PC_DESCRIPTION";
         public const string PC_ESTIMATED_COST = "PC_ESTIMATED_COST";
         public const string Right = "Right";
+    }
+
+    public static class QueryConstants
+    {
+        public const string ConfDefault = "ConfDefault";
+        public const string ConfIQuery = "ConfIQuery";
+        public const string ConfName = "ConfName";
     }
 
     public static class ReportFileNameConstants
@@ -2424,6 +2469,31 @@ namespace Zalterel.Common
         public const string VIEW_ALL = "VIEW_ALL";
     }
 
+    public static class viewTextBoxMaintenanceHelp
+    {
+        public const string AndOperator = "AndOperator";
+        public const string AndOperatorforQueryRelationshipPart = "AndOperatorforQueryRelationshipPart";
+        public const string BoolString = "BoolString";
+        public const string DisplayCallsignColumnPart = "DisplayCallsignColumnPart";
+        public const string EqualsOperator = "EqualsOperator";
+        public const string EscapedClosingBracketWithCloseQuoteString = "EscapedClosingBracketWithCloseQuoteString";
+        public const string EscapedClosingBracketWithSingleQuoteString = "EscapedClosingBracketWithSingleQuoteString";
+        public const string EscapedSingleQuoteString = "EscapedSingleQuoteString";
+        public const string GreaterThanOperator = "GreaterThanOperator";
+        public const string GreaterThanOrEqualToOperator = "GreaterThanOrEqualToOperator";
+        public const string GuidString = "GuidString";
+        public const string IsCalledForUCColumnPart = "IsCalledForUCColumnPart";
+        public const string IsOnCallUCColumnPart = "IsOnCallUCColumnPart";
+        public const string LessThanOperator = "LessThanOperator";
+        public const string LessThanOrEqualToOperator = "LessThanOrEqualToOperator";
+        public const string NotEqualsOperator = "NotEqualsOperator";
+        public const string OrOperator = "OrOperator";
+        public const string SingleQuoteString = "SingleQuoteString";
+        public const string SystypeString = "SystypeString";
+        public const string UniqueColumnPart = "UniqueColumnPart";
+        public const string UnitIDColumnPart = "UnitIDColumnPart";
+    }
+
     public static class VirtualDirectory
     {
         public const string BACKSLASH = "\\";
@@ -2566,5 +2636,89 @@ namespace Zalterel.Common.AttachmentManager
     public static class ApplicationStrings
     {
         public const string DIALOG_TITLE_VALIDATION = "DIALOG_TITLE_VALIDATION";
+    }
+
+    public static class enButtonSave
+    {
+        public const string Edit = "Edit";
+        public const string Save = "Save";
+    }
+
+    public static class enumMessageLanguage
+    {
+        public const string ATTACHDOT = "ATTACHDOT";
+        public const string BMP = "BMP";
+        public const string c1KB = "c1KB";
+        public const string cKB = "cKB";
+        public const string cUSATTACHMENT = "cUSATTACHMENT";
+        public const string GIF = "GIF";
+        public const string JPEG = "JPEG";
+        public const string JPG = "JPG";
+        public const string N2 = "N2";
+        public const string PNG = "PNG";
+    }
+
+    public static class enums
+    {
+        public const string aaAddAttachment = "aaAddAttachment";
+        public const string aaAttachmentManager = "aaAttachmentManager";
+        public const string aaCancel = "aaCancel";
+        public const string aaCloseFileWindowMsg = "aaCloseFileWindowMsg";
+        public const string aaDescription = "aaDescription";
+        public const string aaFilePathDescr = "aaFilePathDescr";
+        public const string aaFileSizeMSG = "aaFileSizeMSG";
+        public const string aaidColumnTypeID = "aaidColumnTypeID";
+        public const string aaIsMailAttach = "aaIsMailAttach";
+        public const string aaRemainingFiles = "aaRemainingFiles";
+        public const string aaSelect20Files = "aaSelect20Files";
+        public const string aaSelectFile = "aaSelectFile";
+        public const string aaTitle = "aaTitle";
+        public const string aaTitleDescr = "aaTitleDescr";
+        public const string aaType = "aaType";
+        public const string aaTypeDescr = "aaTypeDescr";
+        public const string aaUploadFileMsg = "aaUploadFileMsg";
+        public const string aaUploadSelectFile = "aaUploadSelectFile";
+        public const string alAttachmentRoot = "alAttachmentRoot";
+        public const string alParentContextID = "alParentContextID";
+        public const string cbDownload = "cbDownload";
+        public const string cbInfo = "cbInfo";
+        public const string cbMarkForDelete = "cbMarkForDelete";
+        public const string cbOK = "cbOK";
+        public const string cbSave = "cbSave";
+        public const string cLookuppLookupID = "cLookuppLookupID";
+        public const string ColumnHeaderDescription = "ColumnHeaderDescription";
+        public const string ColumnHeaderTitle = "ColumnHeaderTitle";
+        public const string ColumnHeaderType = "ColumnHeaderType";
+        public const string cTABLEPREFIX = "cTABLEPREFIX";
+        public const string cUSATTACHMENT_FILESIZE_DISPLAY = "cUSATTACHMENT_FILESIZE_DISPLAY";
+        public const string cUSATTACHMENTID = "cUSATTACHMENTID";
+        public const string cUSBROWSEFILE = "cUSBROWSEFILE";
+        public const string cUSFILEEXTENSION = "cUSFILEEXTENSION";
+        public const string cUSTITLE = "cUSTITLE";
+        public const string Delete = "Delete";
+        public const string lbDeleteit = "lbDeleteit";
+        public const string lbFilelist = "lbFilelist";
+        public const string NotMarkedDelete = "NotMarkedDelete";
+        public const string pcACTION = "pcACTION";
+        public const string pcACTIONINSERT = "pcACTIONINSERT";
+        public const string pcAttachmentTypeID = "pcAttachmentTypeID";
+        public const string pcEntityType = "pcEntityType";
+        public const string pcFILESIZE = "pcFILESIZE";
+        public const string pcHEADERCOLUMNAME = "pcHEADERCOLUMNAME";
+        public const string pcHEADERDELETE = "pcHEADERDELETE";
+        public const string pcHEADERFILEEXT = "pcHEADERFILEEXT";
+        public const string pcHEADERFILENAME = "pcHEADERFILENAME";
+        public const string pcHEADERMAIL = "pcHEADERMAIL";
+        public const string pcHEADERTYPE = "pcHEADERTYPE";
+        public const string pcIsMailAttachment = "pcIsMailAttachment";
+        public const string pcMODE = "pcMODE";
+        public const string pcMODEUPLOAD = "pcMODEUPLOAD";
+        public const string TEMPPATH = "TEMPPATH";
+        public const string TieAttachmentId = "TieAttachmentId";
+    }
+
+    public static class enUploadFileDialog
+    {
+        public const string enUploadFiles = "enUploadFiles";
     }
 }

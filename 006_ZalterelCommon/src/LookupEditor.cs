@@ -93,7 +93,7 @@ namespace Zalterel.Common
         public LookupEditor()
         {
             InitializeComponent();
-            m_treeView.TreeViewNodeSorter = new NodeSorter();
+            m_treeView.TreeViewNodeSorter = new TreeNodeTextComparer();
             SetupLabels();
             m_treeView.Select();
         }

@@ -74,7 +74,7 @@ namespace Zalterel.Common
 
         public void SetTooltip(string tooltipText)
         {
-            SetTooltipMessage(this, tooltipText);
+            SetTooltipMessage(tooltipText);
         }
 
 

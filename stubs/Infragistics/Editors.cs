@@ -417,6 +417,9 @@ namespace Infragistics.Win.UltraWinEditors
 
         public void RefreshList() => Fill();
 
+        /// <summary>Opens the editor's list, as a click on its drop-down button does.</summary>
+        public new void DropDown() => DroppedDown = true;
+
         public Appearance Appearance
         {
             get => appearance ?? (Appearance = new Appearance());

@@ -285,6 +285,11 @@ namespace Infragistics.Win
             Key = key;
         }
 
+        /// <summary>The form designer code writes: the number only tells shared appearances apart.</summary>
+        public Appearance(int hashCode)
+        {
+        }
+
         public Appearance Clone()
         {
             var copy = new Appearance(Key);

@@ -345,6 +345,22 @@ namespace Zalterel.UI
 
         public Uri ServiceUrl { get; set; }
 
+        /// <summary>
+        /// The program's name, that another version's callers (006) caption message boxes with, under three names (as
+        /// DataHandle.AppName gives it).
+        /// </summary>
+        public string AppName
+        {
+            get { return System.Windows.Forms.Application.ProductName; }
+        }
+        public string SystemName => AppName;
+        public string GetProductName => AppName;
+
+        /// <summary>
+        /// The entity whose field permissions another version's organization editor (006) applies: its own name.
+        /// </summary>
+        public string UserPermissions => "UserPermissions";
+
         public int DashboardRefreshRate
         {
             get { return dashboardRefreshRate; }
@@ -524,7 +540,14 @@ namespace Zalterel.UI
             VisualAnalysis,
 
             Labels,
-            AnalysisReport
+            AnalysisReport,
+            // another version's modules (006): the incident record opens in Dataforms, the maintenance record in
+            // System Settings; Segregation and Help are modules of their own
+            Segregation,
+            Help,
+            Incidents = DataForms,
+            IncidentModule = DataForms,
+            Maintenance = SystemSettings
         }
 
         public class ConnectionStatusEventArgs : EventArgs

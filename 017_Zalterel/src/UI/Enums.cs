@@ -12,7 +12,9 @@ namespace Zalterel.UI
 		Invalid,
 		AuthenticationFailed,
         SessionNull,
-        Error
+        Error,
+		// another version's state (006 ServerInternetUrlChecker: the server's address answers "not found")
+		NotFound
 	}
 
 	public enum StandardMessages
@@ -33,7 +35,22 @@ namespace Zalterel.UI
 		ContactAdministrator,
 		RestartApplication,
 		UnAuthorized,
-		RequiredFieldsMissing
+		RequiredFieldsMissing,
+		// another version's messages (006 MessageBoxView shows each), and its names for the ones above
+		AccountLocked,
+		AccountLockSuccess,
+		AccessDenied,
+		ActionAborted,
+		ConfirmUserDeletion,
+		ConfigurationAccessDenied,
+		Information,
+		PasswordExpired,
+		PasswordExpiryWarning,
+		Error = StandardError,
+		MandatoryFields = RequiredFieldsMissing,
+		MissingRequiredFields = RequiredFieldsMissing,
+		Unauthorized = UnAuthorized,
+		DeleteRecord = ConfirmDelete
 	}
 
 	public enum StatusPanelLocation

@@ -37,7 +37,7 @@ namespace Zalterel.Data
 
     public static class CommSchema
     {
-        public const string ModuleID = "ModuleID";
+        public static class ModuleID { }
         public static class Attachment
         {
             public const string FileSize = "FileSize";

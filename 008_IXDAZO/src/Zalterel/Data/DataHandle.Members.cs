@@ -22,6 +22,24 @@ namespace Zalterel.Data
             get { return Application.ProductName; }
         }
 
+        /// <summary>
+        /// The default text that another version's callers (006 PerpectiveCommonDefinition) pass with a label id: its
+        /// own name (missing code).
+        /// </summary>
+        public const string LANGUAGEID = "LANGUAGEID";
+
+        /// <summary>A numeric label id (another version's callers, 006) looks its label up as its text form.</summary>
+        public string GetLanguageLabelbyID(int labelId, string defaultString = "")
+        {
+            return GetLanguageLabelbyID(labelId.ToString(), defaultString);
+        }
+
+        /// <summary>A lookup without the blank row (another version's callers, 006 UCFlagList).</summary>
+        public System.Data.DataTable GetLookupbyType(LOOKUPTYPE lookUpTyp)
+        {
+            return GetLookupbyType(lookUpTyp, false);
+        }
+
         /// <summary>The folder of the program's log file.</summary>
         public string LogFolder
         {

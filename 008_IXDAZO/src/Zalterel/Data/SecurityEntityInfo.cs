@@ -17,6 +17,12 @@ namespace Zalterel.Data
 			,FullControl= 1
 			,ReadOnly  	= 2
 			,Custom    	= 3
+			// another version's names (006 DataFormHelper, FormEntityListDialog)
+			,NoAccess	= None
+			,DenyAccess	= None
+			,FullAccess	= FullControl
+			,ReadOnlyAccess	= ReadOnly
+			,AdminAccess	= Custom
 		}
 
 		private bool _allowAdd;

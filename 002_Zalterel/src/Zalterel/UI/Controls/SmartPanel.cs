@@ -601,6 +601,8 @@ namespace Zalterel.UI.Controls
             Unassigned,
             Update,
             ViewOnly,
+            Design,
+            ViewSave,
             // other spellings of View, Edit and New (kept last, so the members above keep their own values)
             EDIT = Edit,
             EditMode = Edit,

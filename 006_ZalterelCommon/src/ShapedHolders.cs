@@ -1,5 +1,16 @@
+using Zalterel.Data.Data;
+
 namespace Zalterel.Common
 {
+    /// <summary>
+    /// The log-on state the change-password form compares with (missing code, GUIDE.md): the log-on's Status holds
+    /// DataHandle's success return code when the server accepted the change.
+    /// </summary>
+    public static class LoginStatus
+    {
+        public const string Success = BusinessConstants.ReturnCodeSuccess;
+    }
+
     /// <summary>
     /// The table and column names the organisation-request editor reads (missing code, GUIDE.md): each value is its
     /// own name. The names ending in HULL are read both as a column name and through FriendlyName, so they are
