@@ -40,7 +40,10 @@ namespace Zalterel.Common
     /// <item><term>IDLOOKUP</term><description>10</description></item>
     /// </list>
     /// </summary>
-    public enum SearchType { CONST, LOOK, ROLL, SEARCH, DATE, TEXT, YEAR, CURRENCY, MONTH, WEEKDAY, IDLOOKUP };
+    public enum SearchType { CONST, LOOK, ROLL, SEARCH, DATE, TEXT, YEAR, CURRENCY, MONTH, WEEKDAY, IDLOOKUP,
+        // another version's names (Analysis Expert)
+        CheckBox, Code, Dualcalendar, GroupRepParts, LimitedText, None, Standard, TwoDecimalQuantity,
+        ConstantValue = CONST, Lookup = LOOK, Rollups = ROLL, SearchableEntity = SEARCH, Calendar = DATE, Dollar = CURRENCY };
 
     /// <summary>
     /// The names pair two entity kinds, and both directions are listed as separate members. For
@@ -127,7 +130,9 @@ namespace Zalterel.Common
     /// <item><term>OFFICER</term><description>13</description></item>
     /// </list>
     /// </summary>
-    public enum SearchableEntityType { NONE, CASE, INCIDENT, ACTIVITY, ITEM, PERSON, USER, ORGANIZATION, VEHICLE, ADMINUSER, LANGUAGE, USERMAIL, LINKEDINCIDENT, OFFICER };
+    public enum SearchableEntityType { NONE, CASE, INCIDENT, ACTIVITY, ITEM, PERSON, USER, ORGANIZATION, VEHICLE, ADMINUSER, LANGUAGE, USERMAIL, LINKEDINCIDENT, OFFICER,
+        // another version's members (Analysis Expert)
+        Location, Project, Evaluation, Criteria, FileAttachment, Result, Form };
 
     /// <summary>
     /// The members have no explicit values, so each one's number follows its position. Busy is 0
@@ -176,6 +181,12 @@ namespace Zalterel.Common
         AeQueryCancelled,
         AeQueryCompleted,
         AeQueryCanceling,
-        FullHistoryLoading
+        FullHistoryLoading,
+        // another version's names (Analysis Expert)
+        Ready,
+        QuerySaved = SaveSuccess,
+        QueryRemoved = DeleteSuccess,
+        QueryRemoveFailed = DeleteFail,
+        QueryCancelled = AeQueryCancelled
     };
 } //end Zalterel.Common

@@ -17,6 +17,15 @@ namespace Zalterel.Common
         ORGANIZATION,
         VEHICLE,
         ACTIVITYLANDSCAPE,
-        ACTIVITYPORTRAIT
+        ACTIVITYPORTRAIT,
+        // another version's reports (Analysis Expert navigator)
+        ProblemReport,
+        ArrestReport,
+        VehicleReport,
+        NamedPartyReport,
+        OtherPartyReport,
+        ContactCardReport,
+        UnitReport,
+        ActivityReport
     }
 }

@@ -67,11 +67,11 @@ namespace Zalterel.Common
         /// Shows custom text with the chosen buttons and icon. A width or height of zero or less
         /// falls back to 400 by 182.
         /// </summary>
-        public static System.Windows.Forms.DialogResult Show(string message, string caption = "Zalterel", System.Windows.Forms.MessageBoxButtons buttonType = System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon icon = System.Windows.Forms.MessageBoxIcon.None, int width = 400, int height = 182, bool dataHandleInitialized = true)
+        public static System.Windows.Forms.DialogResult Show(string message, string caption = "Zalterel", System.Windows.Forms.MessageBoxButtons buttonType = System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon icon = System.Windows.Forms.MessageBoxIcon.None, int width = 400, int height = 182, bool dataHandleInitialized = true, bool resizable = false)
         {
             if (string.IsNullOrEmpty(caption)) { caption = APIStrings.ZALTEREL; }
             EnsureInstancePreExists();
-            return messageBoxView.ShowMessage(message, caption, buttonType, icon, width, height, dataHandleInitialized);
+            return messageBoxView.ShowMessage(message, caption, buttonType, icon, width, height, dataHandleInitialized, resizable);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Zalterel.Common
         /// <param name="height">The height.</param>
         /// <param name="dataHandleInitialized">if set to <c>true</c> [data handle initialized].</param>
         /// <returns></returns>
-        public static System.Windows.Forms.DialogResult ShowByLabelId(string languageLabelId, string caption = "Zalterel", System.Windows.Forms.MessageBoxButtons buttonType = System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon icon = System.Windows.Forms.MessageBoxIcon.None, int width = 400, int height = 182, bool dataHandleInitialized = true)
+        public static System.Windows.Forms.DialogResult ShowByLabelId(string languageLabelId, string caption = "Zalterel", System.Windows.Forms.MessageBoxButtons buttonType = System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon icon = System.Windows.Forms.MessageBoxIcon.None, int width = 400, int height = 182, bool dataHandleInitialized = true, bool resizable = false)
         {
             // Stays empty when the data handle is not initialized, so the not-found text below is
             // used.
@@ -107,7 +107,7 @@ namespace Zalterel.Common
             {
                 strMessage = CommonGlobalization.Localization.MessageBoxViewForCommon.MESSAGE_NOT_FOUND + Constants.BLANK_SPACE + languageLabelId;
             }
-            return messageBoxView.ShowMessage(strMessage, caption, buttonType, icon, width, height, dataHandleInitialized);
+            return messageBoxView.ShowMessage(strMessage, caption, buttonType, icon, width, height, dataHandleInitialized, resizable);
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace Zalterel.Common
         /// <param name="height">Height of the message box</param>
         /// <param name="dataHandleInitialized">Boolean indicating if DataHandle is initialized</param>
         /// <returns>Messagebox Dialog Result</returns>
-        private System.Windows.Forms.DialogResult ShowMessage(string message,string title = "",System.Windows.Forms.MessageBoxButtons button = System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon icon = System.Windows.Forms.MessageBoxIcon.None, int width = 400, int height = 182,bool dataHandleInitialized = true)
+        private System.Windows.Forms.DialogResult ShowMessage(string message,string title = "",System.Windows.Forms.MessageBoxButtons button = System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon icon = System.Windows.Forms.MessageBoxIcon.None, int width = 400, int height = 182,bool dataHandleInitialized = true, bool resizable = false)
         {
             // Non-positive sizes revert to the defaults 400 by 182. For example, width 0 and
             // height 250 give a 400 by 250 form.
@@ -307,6 +307,8 @@ namespace Zalterel.Common
             SetButtons(button, dataHandleInitialized);
             SetIcon(icon);
             Size = new System.Drawing.Size(width, height);
+            // another version's callers ask for a box the user can resize
+            FormBorderStyle = resizable ? System.Windows.Forms.FormBorderStyle.Sizable : System.Windows.Forms.FormBorderStyle.FixedDialog;
             Text = title;
             // The application's newline token is turned into a real line break for the label.
             lblMessage.Text = message.Replace(AppConstantStrings.NEW_LINE, Constants.NEW_LINE);

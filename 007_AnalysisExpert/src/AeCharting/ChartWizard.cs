@@ -11,6 +11,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Resources;
+using ImageResources = AppResources.ImageResources;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -141,7 +142,7 @@ namespace AeCharting
             _chartPrinter = new ChartPrinter(_chart);
             _formatChart = new FontToolbarController(_toolbarsManger);
             // Caps the chart title the user can type at 100 characters.
-            _formatChart.ExplorerTextBox().MaxLength = 100;
+            _formatChart.ExplorerTextBox.MaxLength = 100;
             _gdServ = new GroupDataServer(_tableData);
 
             _dataGridView1.DataSource = _tableData;
@@ -159,14 +160,14 @@ namespace AeCharting
 
             this.Text = title + StringTable.GetString41() + DataHandle.Instance.GetLanguageLabelbyID(StringTable.GetString42(), StringTable.GetString6()) + System.DateTime.Now.ToString();
 
-            _formatChart.ExplorerComboBox().SelectedIndex = 0;
+            _formatChart.ExplorerComboBox.SelectedIndex = 0;
 
             // The placeholder title text doubles as the "no title" state. The three edit handlers
             // below compare against it, so it must be set the same way everywhere.
-            _texToChart = _formatChart.ExplorerTextBox();
-            _formatChart.ExplorerTextBox().ToolValueChanged += new ToolEventHandler(ChartTitle_ToolValueChanged);
-            _formatChart.ExplorerTextBox().BeforeToolExitEditMode += new BeforeToolExitEditModeEventHandler(ChartTitle_BeforeToolExitEditMode);
-            _formatChart.ExplorerTextBox().BeforeToolEnterEditMode += new BeforeToolEnterEditModeEventHandler(ChartTitle_BeforeToolEnterEditMode);
+            _texToChart = _formatChart.ExplorerTextBox;
+            _formatChart.ExplorerTextBox.ToolValueChanged += new ToolEventHandler(ChartTitle_ToolValueChanged);
+            _formatChart.ExplorerTextBox.BeforeToolExitEditMode += new BeforeToolExitEditModeEventHandler(ChartTitle_BeforeToolExitEditMode);
+            _formatChart.ExplorerTextBox.BeforeToolEnterEditMode += new BeforeToolEnterEditModeEventHandler(ChartTitle_BeforeToolEnterEditMode);
             _texToChart.Text = DataHandle.Instance.GetLanguageLabelbyID(StringTable.GetString43(), StringTable.GetString6());
 
             // Runs before _isInitialized is set, so ShowChartPerChartType returns false here and
@@ -299,11 +300,11 @@ namespace AeCharting
             // text box.
             if (this._chart.Titles.Count == 0)
             {
-                this._chart.Titles.Add(_formatChart.ExplorerTextBox().Text);
+                this._chart.Titles.Add(_formatChart.ExplorerTextBox.Text);
             }
             else
             {
-                this._chart.Titles[0].Text = _formatChart.ExplorerTextBox().Text;
+                this._chart.Titles[0].Text = _formatChart.ExplorerTextBox.Text;
             }
         }
 
@@ -882,11 +883,11 @@ namespace AeCharting
                 //Set the chart title from the title box
                 if (this._chart.Titles.Count == 0)
                 {
-                    this._chart.Titles.Add(_formatChart.ExplorerTextBox().Text);
+                    this._chart.Titles.Add(_formatChart.ExplorerTextBox.Text);
                 }
                 else
                 {
-                    this._chart.Titles[0].Text = _formatChart.ExplorerTextBox().Text;
+                    this._chart.Titles[0].Text = _formatChart.ExplorerTextBox.Text;
                 }
 
 
@@ -1057,7 +1058,7 @@ namespace AeCharting
 
                     if (this._chart.Titles.Count > 0)
                     {
-                        _formatChart.ExplorerTextBox().Text = this._chart.Titles[0].Text;
+                        _formatChart.ExplorerTextBox.Text = this._chart.Titles[0].Text;
                     }
                 }
             }
@@ -1108,7 +1109,7 @@ namespace AeCharting
                 _chart.Series.Clear();
                 _chart.Titles.Clear();
 
-                this._formatChart.ExplorerTextBox().Text = DataHandle.Instance.GetLanguageLabelbyID(StringTable.GetString43(), StringTable.GetString6());
+                this._formatChart.ExplorerTextBox.Text = DataHandle.Instance.GetLanguageLabelbyID(StringTable.GetString43(), StringTable.GetString6());
 
 
                 AssignComboBoxSelectedItemForInit(BarChartType, StringTable.GetString116(), StringTable.GetString1(), StringTable.GetString1());
@@ -1162,7 +1163,7 @@ namespace AeCharting
             {
                 // The palette is parsed from the combo text by name, ignoring case. Text that is
                 // not a palette name throws here; it is not caught.
-                _chart.Palette = (ChartColorPalette)Enum.Parse(typeof(ChartColorPalette), ((TextBoxTool)this._formatChart.ExplorerFontCombo()).Text, true);
+                _chart.Palette = (ChartColorPalette)Enum.Parse(typeof(ChartColorPalette), ((TextBoxTool)this._formatChart.ExplorerFontCombo).Text, true);
             }
             else if (key == StringTable.GetString120())
             {
@@ -1173,7 +1174,7 @@ namespace AeCharting
 
                 // Border skin names come from the combo value. An unknown name is logged and the
                 // border stays unchanged.
-                string selectedValue = this._formatChart.ExplorerSizeCombo().Value.ToString();
+                string selectedValue = this._formatChart.ExplorerSizeCombo.Value.ToString();
 
                 try
                 {
@@ -1188,7 +1189,7 @@ namespace AeCharting
             else if (key == StringTable.GetString122())
             {
                 // One combo value turns 3D off; any other value turns it on.
-                if (this._formatChart.ExplorerComboBox().Value.ToString() == StringTable.GetString124())
+                if (this._formatChart.ExplorerComboBox.Value.ToString() == StringTable.GetString124())
                 {
                     this._chart.ChartAreas[0].Area3DStyle.Enable3D = false;
                 }

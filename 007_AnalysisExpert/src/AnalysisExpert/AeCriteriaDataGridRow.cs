@@ -8,7 +8,6 @@ using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI.Controls;
 using Zalterel.WpfControls;
-using Zalterel.WpfControls.Windows;
 
 namespace AnalysisExpert
 {

@@ -8,11 +8,11 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Zalterel.UI.Controls;
 using Zalterel.Data;
-using Ax;
 using Zalterel.Shared;
 using Zalterel.Common;
 using AppResources;
 using Resources;
+using ImageResources = AppResources.ImageResources;
 
 namespace AnalysisExpert
 {

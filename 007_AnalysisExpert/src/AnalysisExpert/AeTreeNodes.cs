@@ -26,7 +26,13 @@ public enum AeNodeType
 	GroupBy,
 	Series,
 	SortBy,
-	None
+	None,
+	// the node types of AeNodeBase's version
+	ActionModifiers,
+	EntityFilters,
+	PageOptions,
+	SortOptions,
+	SqlFilters
 }
 /// <summary>
 /// Members are numbered implicitly from 0, with UNKOWN last at 9; reordering changes the stored

@@ -5,11 +5,6 @@ using System.Data.SqlClient;
 using Zalterel.UI;
 using Zalterel.UI.Controls;
 using Zalterel.Common;
-using Zalterel.Common.Data;
-using Zalterel.Common.Mapping;
-using Zalterel.Common.UiControls;
-using Zalterel.Common.DataCollection;
-using Zalterel.Common.Analysis;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -17,12 +12,10 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinStatusBar;
-using Zalterel.Common.Filter;
 using Zalterel.Data;
 using Infragistics.Win;
 using Zalterel.Shared;
 using System.Runtime.CompilerServices;
-using Zalterel.Common.UiControls.Excel25;
 using System.Windows;
 
 namespace AnalysisExpert

@@ -195,5 +195,13 @@ namespace AnalysisExpert
             set { _task[Resources.StringTable.jk()] = value; }
         }
         #endregion
+        #region field types (another version's names for the DbFieldType values)
+        public const string DateFieldType = "DateFieldType";
+        public const string TextFieldType = "TextFieldType";
+        public const string IntFieldType = "IntFieldType";
+        public const string TinyIntFieldType = "TinyIntFieldType";
+        public const string SmallIntFieldType = "SmallIntFieldType";
+        public const string BigIntFieldType = "BigIntFieldType";
+        #endregion
     }
 }

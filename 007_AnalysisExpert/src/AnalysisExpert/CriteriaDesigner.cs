@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Shared;
 using Zalterel.Data;
-using Zalterel.Shared.Criteria;
 using Resources;
 
 namespace AnalysisExpert

@@ -11,6 +11,9 @@ using AppResources;
 
 namespace AnalysisExpert
 {
+    // the strings resource of this version; the namespace Resources holds the string table
+    using Resources = AnalysisExpert.Properties.Resources;
+
     public class CriteriaModel : IEnumerable<Criteria>
     {
         /// <summary>
@@ -259,8 +262,8 @@ namespace AnalysisExpert
                 int numberValue;
                 switch (e.Row.OperatorValue)
                 {
-                    case Criteria.CriteriaOperator.On:
-                    case Criteria.CriteriaOperator.Between:
+                    case CriteriaOperator.On:
+                    case CriteriaOperator.Between:
                         rangeValue = criteria.CriteriaShowValue1;
                         // Without a separator, the value is replaced with a default range from now
                         // until the same time tomorrow.
@@ -272,17 +275,17 @@ namespace AnalysisExpert
                         if (cellValues.Length > 1) { if (cellValues[1].Trim().TryParseZalterelDisplayDateTimeString(out dateTime)) { criteria.CriteriaShowValue2 = dateTime.ToZalterelDisplayDateTimeString(); criteria.CriteriaLyingValue2 = dateTime.ToZalterelDateTimeString(); } else { tryParseSuccess = false; } }
                         if (!tryParseSuccess) { MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID("107570"), Resources.AeCaption, MessageBoxButtons.OK, MessageBoxIcon.Error); return; }
                         break;
-                    case Criteria.CriteriaOperator.Today:
+                    case CriteriaOperator.Today:
                         // Keeps the stored date only if it is still today; otherwise the current
                         // date is used.
                         if (!criteria.CriteriaShowValue1.TryParseZalterelDisplayDateTimeString(out dateTime) || DateTime.Now.Date != dateTime.Date) { dateTime = DateTime.Now; }
                         criteria.CriteriaShowValue1 = dateTime.ToZalterelDisplayDateString(); criteria.CriteriaLyingValue1 = dateTime.ToZalterelDateString();
                         break;
-                    case Criteria.CriteriaOperator.Yesterday:
+                    case CriteriaOperator.Yesterday:
                         if (!criteria.CriteriaShowValue1.TryParseZalterelDisplayDateTimeString(out dateTime) || DateTime.Now.AddDays(-1).Date != dateTime.Date) { dateTime = DateTime.Now.AddDays(-1); }
                         criteria.CriteriaShowValue1 = dateTime.ToZalterelDisplayDateString(); criteria.CriteriaLyingValue1 = dateTime.ToZalterelDateString();
                         break;
-                    case Criteria.CriteriaOperator.ThisWeek:
+                    case CriteriaOperator.ThisWeek:
                         // The start and end of a period are checked separately; each is reset to
                         // the current period's boundary if it differs.
                         if (!criteria.CriteriaShowValue1.TryParseZalterelDisplayDateTimeString(out dateTime) || DateTime.Now.FirstDateOfWeek() != dateTime) { dateTime = DateTime.Now.FirstDateOfWeek(); }
@@ -290,27 +293,27 @@ namespace AnalysisExpert
                         if (!criteria.CriteriaShowValue2.TryParseZalterelDisplayDateTimeString(out dateTime) || DateTime.Now.LastDateOfWeek() != dateTime) { dateTime = DateTime.Now.LastDateOfWeek(); }
                         criteria.CriteriaShowValue2 = dateTime.ToZalterelDisplayDateString(); criteria.CriteriaLyingValue2 = dateTime.ToZalterelDateTimeString();
                         break;
-                    case Criteria.CriteriaOperator.ThisMonth:
+                    case CriteriaOperator.ThisMonth:
                         if (!criteria.CriteriaShowValue1.TryParseZalterelDisplayDateTimeString(out dateTime) || DateTime.Now.FirstDateOfMonth() != dateTime) { dateTime = DateTime.Now.FirstDateOfMonth(); }
                         criteria.CriteriaShowValue1 = dateTime.ToZalterelDisplayDateString(); criteria.CriteriaLyingValue1 = dateTime.ToZalterelDateTimeString();
                         if (!criteria.CriteriaShowValue2.TryParseZalterelDisplayDateTimeString(out dateTime) || DateTime.Now.LastDateOfMonth() != dateTime) { dateTime = DateTime.Now.LastDateOfMonth(); }
                         criteria.CriteriaShowValue2 = dateTime.ToZalterelDisplayDateString(); criteria.CriteriaLyingValue2 = dateTime.ToZalterelDateTimeString();
                         break;
-                    case Criteria.CriteriaOperator.ThisYear:
+                    case CriteriaOperator.ThisYear:
                         if (!criteria.CriteriaShowValue1.TryParseZalterelDisplayDateTimeString(out dateTime) || DateTime.Now.FirstDateOfYear() != dateTime) { dateTime = DateTime.Now.FirstDateOfYear(); }
                         criteria.CriteriaShowValue1 = dateTime.ToZalterelDisplayDateString(); criteria.CriteriaLyingValue1 = dateTime.ToZalterelDateTimeString();
                         if (!criteria.CriteriaShowValue2.TryParseZalterelDisplayDateTimeString(out dateTime) || DateTime.Now.LastDateOfYear() != dateTime) { dateTime = DateTime.Now.LastDateOfYear(); }
                         criteria.CriteriaShowValue2 = dateTime.ToZalterelDisplayDateString(); criteria.CriteriaLyingValue2 = dateTime.ToZalterelDateTimeString();
                         break;
-                    case Criteria.CriteriaOperator.LastDays:
-                    case Criteria.CriteriaOperator.LastWeeks:
-                    case Criteria.CriteriaOperator.LastMonths:
-                    case Criteria.CriteriaOperator.LastYears:
+                    case CriteriaOperator.LastDays:
+                    case CriteriaOperator.LastWeeks:
+                    case CriteriaOperator.LastMonths:
+                    case CriteriaOperator.LastYears:
                         // A relative count that is not an integer is replaced in both the display
                         // and the underlying value by the default number.
                         if (!int.TryParse(criteria.CriteriaShowValue1, out numberValue)) { criteria.CriteriaShowValue1 = criteria.CriteriaLyingValue1 = global::Resources.StringTable.GetDefaultNumberValue(); }
                         break;
-                    case Criteria.CriteriaOperator.IsEmpty:
+                    case CriteriaOperator.IsEmpty:
                         // Only the display values are cleared; the underlying values are kept as
                         // they were.
                         criteria.CriteriaShowValue1 = string.Empty; criteria.CriteriaShowValue2 = string.Empty;

@@ -9,6 +9,9 @@ using Zalterel.Data;
 
 namespace AnalysisExpert
 {
+    // the strings resource of this version; the namespace Resources holds the string table
+    using Resources = AnalysisExpert.Properties.Resources;
+
     public class CriteriaPresenter
     {
         private CriteriaModel m_model;
@@ -110,8 +113,8 @@ namespace AnalysisExpert
                     {
                         switch (criteria.CriteriaOperator)
                         {
-                            case Criteria.CriteriaOperator.On:
-                            case Criteria.CriteriaOperator.Between:
+                            case CriteriaOperator.On:
+                            case CriteriaOperator.Between:
                                 {
                                     // A range with no end falls back to its start, so a single
                                     // date still parses as a range.
@@ -130,11 +133,11 @@ namespace AnalysisExpert
                                     }
                                 }
                                 break;
-                            case Criteria.CriteriaOperator.Today:
-                            case Criteria.CriteriaOperator.Yesterday:
-                            case Criteria.CriteriaOperator.ThisWeek:
-                            case Criteria.CriteriaOperator.ThisMonth:
-                            case Criteria.CriteriaOperator.ThisYear:
+                            case CriteriaOperator.Today:
+                            case CriteriaOperator.Yesterday:
+                            case CriteriaOperator.ThisWeek:
+                            case CriteriaOperator.ThisMonth:
+                            case CriteriaOperator.ThisYear:
                                 {
                                     // Only the date part before the first space is kept; for
                                     // example, "date time" becomes "date".
@@ -191,7 +194,7 @@ namespace AnalysisExpert
             {
                 criteria.CriteriaShowValue1 = DateTime.Now.ToZalterelDisplayDateString();
                 criteria.CriteriaLyingValue1 = DateTime.Now.ToZalterelDateString();
-                criteria.CriteriaOperator = Criteria.CriteriaOperator.Today;
+                criteria.CriteriaOperator = CriteriaOperator.Today;
             }
 
             var row = CreateCriteriaRow(m_model.Add(criteria));
@@ -328,7 +331,7 @@ namespace AnalysisExpert
                 if (e.Row.DbFieldType == Criteria.DateFieldType)
                 {
                      // Control the DateTime picker enable state
-                    ((e.Row.Cells[4] as DataGridViewDualCalendarCell).SetDateCalenderState(e.Row.OperatorValue));
+                    (e.Row.Cells[4] as DataGridViewDualCalendarCell).SetDateCalenderState(e.Row.OperatorValue);
 
                 }
                 else
@@ -336,17 +339,17 @@ namespace AnalysisExpert
                     //Control the  Textbox 
                     if (e.Row.DbFieldType == Criteria.TinyIntFieldType)
                     {
-                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == Criteria.CriteriaOperator.IsEmpty));
+                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
                     }
                     else if (e.Row.DbFieldType == Criteria.TextFieldType)
                     {
-                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == Criteria.CriteriaOperator.IsEmpty));
+                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
                     }
                     else if (e.Row.DbFieldType == Criteria.IntFieldType
                              || e.Row.DbFieldType == Criteria.SmallIntFieldType
                              || e.Row.DbFieldType == Criteria.BigIntFieldType)
                     {
-                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == Criteria.CriteriaOperator.IsEmpty));
+                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
                     }
                 
                 }

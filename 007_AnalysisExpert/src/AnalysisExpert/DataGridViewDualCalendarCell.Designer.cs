@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using Zalterel.Shared;
 using Zalterel.Data;
 using Zalterel.UI;
-using Zalterel.Healthcare.ClinicalOutcomes;
 using Zalterel.Common;
 using WPF= System.Windows.Controls;
 using AppResources;

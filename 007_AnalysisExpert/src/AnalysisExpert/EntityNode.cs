@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using AnalysisExpert.DataMapper;
-using AnalysisExpert.Filtering;
 
 using AppResources;
 

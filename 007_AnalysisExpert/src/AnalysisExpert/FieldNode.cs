@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using AnalysisExpert.DataMapper;
-using AnalysisExpert.Filtering;
 using AppResources;
 using System.Data;
 

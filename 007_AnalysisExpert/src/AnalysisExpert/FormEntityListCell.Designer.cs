@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Zalterel.UI.Controls;
-using Zalterel.Healthcare.ClinicalOutcomes;
 using Zalterel.Data;
 using Zalterel.Common;
 using Zalterel.Shared;

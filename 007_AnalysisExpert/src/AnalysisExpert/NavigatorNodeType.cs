@@ -9,5 +9,6 @@ public enum NavigatorNodeType
 	Group,
 	Entity,
 	PrivateQuery,
-	SharedQuery
+	SharedQuery,
+	Root = Group
 }

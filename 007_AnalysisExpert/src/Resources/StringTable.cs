@@ -8,7 +8,7 @@ namespace Resources {
     /// or returned.
     /// </summary>
     [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
-    internal class StringTable {
+    internal partial class StringTable {
         /// <summary>
         /// This must be assigned before any getter runs; nothing in this class fills it. The last
         /// entry reads up to byte 5776 + 37 = 5813, so the block must hold at least 5813 bytes. If

@@ -507,7 +507,10 @@ namespace Zalterel.UI
             VisualAnalysis,
 
             Labels,
-            AnalysisReport
+            AnalysisReport,
+            // other versions' names
+            I2 = VisualAnalysis,
+            Documents = Reports
         }
 
         public class ConnectionStatusEventArgs : EventArgs

@@ -156,12 +156,12 @@ namespace AppResources
 							String[] pieces = dateTimeString.Split(',');
 							// Each half is applied only if it parses; a bad half keeps its
 							// picker's previous value.
-							if ((pieces.Length > 0) && DateTimeExtensions.TryParseZalterelDisplayDateTimeString(pieces[0].Trim(), ref newDateTime))
+							if ((pieces.Length > 0) && DateTimeExtensions.TryParseZalterelDisplayDateTimeString(pieces[0].Trim(), out newDateTime))
 							{
 								startDateTimePicker.Value = newDateTime;
 							}
 
-							if ((pieces.Length > 1) && DateTimeExtensions.TryParseZalterelDisplayDateTimeString(pieces[1].Trim(), ref newDateTime))
+							if ((pieces.Length > 1) && DateTimeExtensions.TryParseZalterelDisplayDateTimeString(pieces[1].Trim(), out newDateTime))
 							{
 								endDateTimePicker.Value = newDateTime;
 							}
@@ -189,7 +189,7 @@ namespace AppResources
 							}
 							break;
 						default:
-							if (DateTimeExtensions.TryParseZalterelDisplayDateString(dateTimeString, ref newDateTime))
+							if (DateTimeExtensions.TryParseZalterelDisplayDateString(dateTimeString, out newDateTime))
 							{
 								startDateTimePicker.Value = newDateTime;
 							}
