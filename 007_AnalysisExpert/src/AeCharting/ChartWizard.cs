@@ -1163,7 +1163,7 @@ namespace AeCharting
             {
                 // The palette is parsed from the combo text by name, ignoring case. Text that is
                 // not a palette name throws here; it is not caught.
-                _chart.Palette = (ChartColorPalette)Enum.Parse(typeof(ChartColorPalette), ((TextBoxTool)this._formatChart.ExplorerFontCombo).Text, true);
+                _chart.Palette = (ChartColorPalette)Enum.Parse(typeof(ChartColorPalette), this._formatChart.ExplorerFontCombo.Text, true);
             }
             else if (key == StringTable.GetString120())
             {
