@@ -165,9 +165,9 @@ namespace AeCharting
             // The placeholder title text doubles as the "no title" state. The three edit handlers
             // below compare against it, so it must be set the same way everywhere.
             _texToChart = _formatChart.ExplorerTextBox;
-            _formatChart.ExplorerTextBox.ToolValueChanged += new ToolEventHandler(ChartTitle_ToolValueChanged);
-            _formatChart.ExplorerTextBox.BeforeToolExitEditMode += new BeforeToolExitEditModeEventHandler(ChartTitle_BeforeToolExitEditMode);
-            _formatChart.ExplorerTextBox.BeforeToolEnterEditMode += new BeforeToolEnterEditModeEventHandler(ChartTitle_BeforeToolEnterEditMode);
+            _toolbarsManger.ToolValueChanged += new ToolEventHandler(ChartTitle_ToolValueChanged);
+            _toolbarsManger.BeforeToolExitEditMode += new BeforeToolExitEditModeEventHandler(ChartTitle_BeforeToolExitEditMode);
+            _toolbarsManger.BeforeToolEnterEditMode += new BeforeToolEnterEditModeEventHandler(ChartTitle_BeforeToolEnterEditMode);
             _texToChart.Text = DataHandle.Instance.GetLanguageLabelbyID(StringTable.GetString43(), StringTable.GetString6());
 
             // Runs before _isInitialized is set, so ShowChartPerChartType returns false here and
