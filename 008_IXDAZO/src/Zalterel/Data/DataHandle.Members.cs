@@ -16,6 +16,12 @@ namespace Zalterel.Data
             get { return "5"; }
         }
 
+        /// <summary>A language label by its numeric id (the ids are the label table's numbers).</summary>
+        public string GetLanguageLabelbyID(int labelId, string defaultString = "")
+        {
+            return this.GetLanguageLabelbyID(labelId.ToString(System.Globalization.CultureInfo.InvariantCulture), defaultString);
+        }
+
         /// <summary>The program's name, for message box captions.</summary>
         public string AppName
         {
