@@ -1,0 +1,85 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using AnalysisExpert;
+using AppResources;
+using Xunit;
+
+namespace Zalterel.Tests
+{
+    /// <summary>Analysis Expert (part 007): the result export and the criteria's date editor.</summary>
+    public class Part007Tests
+    {
+        private static DataSet QueryResult()
+        {
+            var table = new DataTable("Incidents");
+            table.Columns.Add("Number", typeof(string));
+            table.Columns.Add("Count", typeof(int));
+            table.Rows.Add("I-1", 3);
+            table.Rows.Add("I-2", 5);
+            var result = new DataSet("Result");
+            result.Tables.Add(table);
+            return result;
+        }
+
+        /// <summary>The result window's XML export writes the rows of the result as a spreadsheet workbook.</summary>
+        [Fact]
+        public void ExportsTheQueryResultAsAWorkbook()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "p007-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                new DataSetXmlWriter(QueryResult(), false, false).SaveFlattenedXml(path);
+
+                // the worksheet (the workbook's last part) holds the header row and then the rows, cell by cell
+                XElement worksheet = XDocument.Load(path).Root.Elements().Last();
+                string[] cells = worksheet.Descendants().Where(e => !e.HasElements && e.Value.Length > 0).Select(e => e.Value).ToArray();
+                Assert.Equal(new[] { "Number", "Count", "I-1", "3", "I-2", "5" }, cells);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>
+        /// A date-range criterion is edited as "start,end" in the display form; what the editor gives back
+        /// is read again the same way, and a half that does not read keeps its picker's date.
+        /// </summary>
+        [Fact]
+        public void DateRangeCriterionReadsBackWhatItShows()
+        {
+            using (var grid = new System.Windows.Forms.DataGridView())
+            using (var editor = new DateCalendarEditingControl { EditingControlDataGridView = grid })
+            {
+                editor.CalendarState = DateCalendarStates.DualDateTime;
+                var start = new DateTime(2024, 3, 1, 8, 30, 0);
+                var end = new DateTime(2024, 3, 5, 17, 0, 0);
+                editor.EditingControlFormattedValue = start.ToZalterelDisplayDateTimeString() + "," + end.ToZalterelDisplayDateTimeString();
+                string shown = (string)editor.EditingControlFormattedValue;
+                Assert.Equal(start.ToZalterelDisplayDateTimeString() + "," + end.ToZalterelDisplayDateTimeString(), shown);
+
+                editor.EditingControlFormattedValue = "not a date," + start.ToZalterelDisplayDateTimeString();
+                Assert.Equal(start.ToZalterelDisplayDateTimeString() + "," + start.ToZalterelDisplayDateTimeString(), editor.EditingControlFormattedValue);
+            }
+        }
+
+        /// <summary>A relative-period criterion takes whole numbers only and keeps them inside the editor's range.</summary>
+        [Fact]
+        public void NumericCriterionIsClampedToItsRange()
+        {
+            using (var grid = new System.Windows.Forms.DataGridView())
+            using (var editor = new DateCalendarEditingControl { EditingControlDataGridView = grid })
+            {
+                editor.NumericMaximum = 100;
+                editor.CalendarState = DateCalendarStates.Numeric;
+                editor.EditingControlFormattedValue = "500";
+                Assert.Equal("100", editor.EditingControlFormattedValue);
+                editor.EditingControlFormattedValue = "2.5";
+                Assert.Equal("100", editor.EditingControlFormattedValue);
+            }
+        }
+    }
+}
