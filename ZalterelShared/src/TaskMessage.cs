@@ -72,16 +72,6 @@ namespace Zalterel.Shared
             ParameterList.Add(new KeyValueParameter(name, value));
         }
 
-        /// <summary>The value of the named parameter (as an answer carries a new id); null when there is none.</summary>
-        public string this[string name]
-        {
-            get
-            {
-                KeyValueParameter parameter = ParameterList.Find(p => p.name == name);
-                return parameter == null ? null : parameter.value;
-            }
-        }
-
         public static string FormatErrorMessage(TaskMessage task)
         {
             return task.TargetMethod + " (" + task.ErrorBoundry + "): " + task.Message;
