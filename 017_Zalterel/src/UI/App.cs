@@ -541,10 +541,15 @@ namespace Zalterel.UI
 
             Labels,
             AnalysisReport,
-            // another version's modules (006): the incident record opens in Dataforms, the maintenance record in
-            // System Settings; Segregation and Help are modules of their own
+            // another version's modules (006): Segregation and Help are modules of their own (before the aliases,
+            // so they take numbers of their own)
             Segregation,
             Help,
+            // other versions' names
+            I2 = VisualAnalysis,
+            Documents = Reports,
+            // another version's names (006): the incident record opens in Dataforms, the maintenance record in
+            // System Settings
             Incidents = DataForms,
             IncidentModule = DataForms,
             Maintenance = SystemSettings
