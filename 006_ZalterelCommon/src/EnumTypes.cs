@@ -47,9 +47,12 @@ namespace Zalterel.Common
     public enum SearchType { CONST, LOOK, ROLL, SEARCH, DATE, TEXT, YEAR, CURRENCY, MONTH, WEEKDAY, IDLOOKUP,
         // another version's names (Analysis Expert)
         CheckBox, Code, Dualcalendar, GroupRepParts, LimitedText, None, Standard, TwoDecimalQuantity,
+        // other versions' names (009, 006 UCEntitySearch) that are types of their own (before the aliases, so
+        // they take numbers of their own)
+        FormSearch, NORMAL,
         ConstantValue = CONST, Lookup = LOOK, Rollups = ROLL, SearchableEntity = SEARCH, Calendar = DATE, Dollar = CURRENCY,
-        // other versions' names (009 reads ConvertToSearchType's result under them; 006 UCEntitySearch)
-        FormSearch, NORMAL, LookUp = LOOK, Rollup = ROLL, EntitySearch = SEARCH };
+        // other versions' names (009 reads ConvertToSearchType's result under them)
+        LookUp = LOOK, Rollup = ROLL, EntitySearch = SEARCH };
 
     /// <summary>
     /// The names pair two entity kinds, and both directions are listed as separate members. For
@@ -203,13 +206,27 @@ namespace Zalterel.Common
         FullHistoryLoading,
         // another version's names (Analysis Expert)
         Ready,
+        // another version's message, as the dashboard's refresh shows it (010)
+        RefreshingCharts,
+        // other versions' messages that have no counterpart above, shown by name (before the aliases, so they take
+        // numbers of their own)
+        None, Default, AccessDenied, ACTIVATEDEFAULTMODULE, AutoRowSwitchQuestion, Cancelled, Chk_Data, Complete,
+        COMPLETED, Connecting, DATA_MARKED_FOR_DELETION, DATA_UPDATED, DEL, Del_Msg, ExecutingQuery, Generating,
+        HistoryAvailable, HistoryUnavailable, INFO_DUPLICATE_RECORD_FOUND, INITIALIZEDATAFORMS, LOAD_DATA_ACTIVE,
+        LOAD_DATA_INACTIVE, LOADINGMODULESCOMPLETED, LoadingStructure, MESSAGE_AGENCY_DOESNT_EXIST, MSG_002, MSG_003,
+        MSG_008, MSG_009, MSG_010, MSG_011, MSG_012, MSG_013, MSG_014, MSG_018, MsgDatabaseUpdateFailed,
+        MsgInformationError, MsgInformationLoaded, MsgInformationLoading, NewRecord, NoAction, NoChanges, NOTHINGTOSAVE,
+        NoUpdates, OK, OPERATIONINPROGRESS, OperationFailed, Rec_Del, Rec_Upd, RecordCannotSave, RecordUpdated,
+        SAVE_DATA_ACTIVE, SAVE_INCOMPLETE, StatusText, TransactionProcessed, UPD, Upd_Stack_Not_Saving, USER_ERROR,
+        ViewingAdministrationInformation, ViewingDataFormInformation, ViewingGatewayInformation, ViewingLoggedInfo,
+        WARN_SAVE_CHANGES,
+        // another version's names (Analysis Expert) for the messages above
         QuerySaved = SaveSuccess,
         QueryRemoved = DeleteSuccess,
         QueryRemoveFailed = DeleteFail,
         QueryCancelled = AeQueryCancelled,
-        // another version's message, as the dashboard's refresh shows it (010)
-        RefreshingCharts,
         // other versions' names (003, 005, 009, 012, 014, 015, 016) for the messages above
+        NONE = None,
         READY = Ready,
         Loading = LoadProgress, LOADING = LoadProgress, Retrieving = LoadProgress, Retreiving = LoadProgress,
         BusyRetrieving = LoadProgress, HistoryRetrieving = LoadProgress,
@@ -226,17 +243,6 @@ namespace Zalterel.Common
         DeleteFailed = DeleteFail, DeleteRecordFailure = DeleteFail,
         AddingNew = AddProgress, Error = UnknownError, Working = Busy, Processing = Busy, Wait = Busy,
         QueryExecutionCancelled = AeQueryCancelled, QueryExecutionFinished = AeQueryCompleted,
-        CancellingQueryExecution = AeQueryCanceling,
-        // other versions' messages that have no counterpart above: shown by name
-        None, NONE = None, Default, AccessDenied, ACTIVATEDEFAULTMODULE, AutoRowSwitchQuestion, Cancelled, Chk_Data, Complete,
-        COMPLETED, Connecting, DATA_MARKED_FOR_DELETION, DATA_UPDATED, DEL, Del_Msg, ExecutingQuery, Generating,
-        HistoryAvailable, HistoryUnavailable, INFO_DUPLICATE_RECORD_FOUND, INITIALIZEDATAFORMS, LOAD_DATA_ACTIVE,
-        LOAD_DATA_INACTIVE, LOADINGMODULESCOMPLETED, LoadingStructure, MESSAGE_AGENCY_DOESNT_EXIST, MSG_002, MSG_003,
-        MSG_008, MSG_009, MSG_010, MSG_011, MSG_012, MSG_013, MSG_014, MSG_018, MsgDatabaseUpdateFailed,
-        MsgInformationError, MsgInformationLoaded, MsgInformationLoading, NewRecord, NoAction, NoChanges, NOTHINGTOSAVE,
-        NoUpdates, OK, OPERATIONINPROGRESS, OperationFailed, Rec_Del, Rec_Upd, RecordCannotSave, RecordUpdated,
-        SAVE_DATA_ACTIVE, SAVE_INCOMPLETE, StatusText, TransactionProcessed, UPD, Upd_Stack_Not_Saving, USER_ERROR,
-        ViewingAdministrationInformation, ViewingDataFormInformation, ViewingGatewayInformation, ViewingLoggedInfo,
-        WARN_SAVE_CHANGES
+        CancellingQueryExecution = AeQueryCanceling
     };
 } //end Zalterel.Common

@@ -34,12 +34,6 @@ namespace Zalterel.Data
         /// </summary>
         public const string LANGUAGEID = "LANGUAGEID";
 
-        /// <summary>A numeric label id (another version's callers, 006) looks its label up as its text form.</summary>
-        public string GetLanguageLabelbyID(int labelId, string defaultString = "")
-        {
-            return GetLanguageLabelbyID(labelId.ToString(), defaultString);
-        }
-
         /// <summary>A lookup without the blank row (another version's callers, 006 UCFlagList).</summary>
         public System.Data.DataTable GetLookupbyType(LOOKUPTYPE lookUpTyp)
         {
