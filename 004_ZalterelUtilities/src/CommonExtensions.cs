@@ -42,7 +42,7 @@ namespace Zalterel.Utilities
         /// </summary>
         /// <param name="value">String value to determine whether it is true</param>
         /// <returns>Returns true if the string matches true conditions</returns>
-        public static bool IsStringTrue(string value)
+        public static bool IsStringTrue(this string value)
         {
             if (value.ToLower().CompareTo("true") == 0)
                 return true;
@@ -54,7 +54,7 @@ namespace Zalterel.Utilities
         /// </summary>
         /// <param name="value">the string containting the number</param>
         /// <returns>the converted int or -1 if failed</returns>
-        public static int ToPositiveNumeric(string value)
+        public static int ToPositiveNumeric(this string value)
         {
             int tempNumber = -1;
 

@@ -28,7 +28,7 @@ namespace Zalterel.Utilities
         /// <summary>Compares the argument to currently loaded command dictionary</summary>
         /// <param name="dict">Dictionary to compare against the currently assigned dictionary</param>
         /// <returns>Returns true if the passed in dictionary equals the default dictionary</returns>
-        public static bool CheckIsDefault(Dictionary<string,string> dict)
+        public static bool CheckIsDefault(IDictionary<string,string> dict)
         {
             var defaultDictionary = DefaultDictionary();
 

@@ -1013,7 +1013,15 @@ namespace Zalterel.Common
         {
             Loading = 0,
             Saving = 1,
-            Custom = 2
+            Custom = 2,
+            // other versions' names (003, 005, 012, 015, 016) for the tasks above
+            Load = Loading, LOAD = Loading, Get = Loading, GetData = Loading, Fetch = Loading, Retrieve = Loading,
+            RetrievalOfData = Loading, Receive = Loading, ReadData = Loading, LoadForm = Loading, LoadEntity = Loading,
+            LoadFormData = Loading, LoadTitle = Loading, SimpleDataRetrieve = Loading, ListGet = Loading, List = Loading,
+            Search = Loading, SELECTTION = Loading, INIT = Loading,
+            Save = Saving, SAVE = Saving, SaveData = Saving, UPDATE = Saving, UpdateData = Saving, UpdateFormData = Saving,
+            Delete = Saving, Link = Saving,
+            GeneralTask = Custom, DataHandler = Custom
         }
     }
 }

@@ -307,10 +307,10 @@ namespace Zalterel.Common
             // Unchecking resets and clears the loss control so its values are not saved.
             if (!chkIsRecovered.FieldChecked)
             {
-                LossRecoveredCtl.Reset();
-                LossRecoveredCtl.Clear();
+                LossRecoveredCtl.ClearRecoveredSection();
+                LossRecoveredCtl.ClearAllFields();
             }
-            LossRecoveredCtl.ShowCtl(chkIsRecovered.FieldChecked);
+            LossRecoveredCtl.Visible = chkIsRecovered.FieldChecked;
 
         }
         private bool ValidateLossPreviousValue()

@@ -9,6 +9,11 @@ namespace Zalterel.Common
     /// </summary>
     public class EditAddRemoveEventArgs : EventArgs
     {
+        /// <summary>The markers (another version's names, which receivers in 012 compare with): own names.</summary>
+        public const string ADD_ACTION = "ADD_ACTION";
+        public const string EDIT_ACTION = "EDIT_ACTION";
+        public const string REMOVE_ACTION = "REMOVE_ACTION";
+
         private string editAddRemove;
         public string EditAddRemove
         {

@@ -219,7 +219,7 @@ namespace Zalterel.Common
                         {
                             Data = dr.Table,
                             EditAddRemove = EditAddRemove.Add,
-                            RowIDs = rowIDs.Reverse().ToArray()
+                            RowIDs = Enumerable.Reverse(rowIDs).ToArray()
                         };
 
                         AttachmentEditAddRemove(this, eventArg);

@@ -9,7 +9,7 @@ using Zalterel.Data;
 using Zalterel.Utilities;
 using Zalterel.Shared;
 using System.Linq;
-using Host = Zalterel.UI.App.Host;
+using static Zalterel.UI.App;
 using MessageBox = System.Windows.Forms.MessageBox;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
 using MessageBoxIcon = System.Windows.Forms.MessageBoxIcon;

@@ -4,7 +4,7 @@ using BSA = Zalterel.Data.SaveActions;
 
 namespace Zalterel.Common
 {
-	public static class PerpectiveCommonDefinition
+	public static partial class PerpectiveCommonDefinition
 	{
 		/// <summary>
 		/// Fixed identifiers for the activity states. Other code compares against these exact

@@ -3,6 +3,18 @@ using Zalterel.Data.Data;
 namespace Zalterel.Common
 {
     /// <summary>
+    /// The markers of the attachment tab's add, edit and remove events (missing code): the values its receivers compare
+    /// with.
+    /// </summary>
+    public static class EditAddRemove
+    {
+        // the markers EntityViewAttachments sends: the ones its receivers compare with
+        public const string Add = EditAddRemoveEventArgs.ADD_ACTION;
+        public const string Edit = EditAddRemoveEventArgs.EDIT_ACTION;
+        public const string Remove = EditAddRemoveEventArgs.REMOVE_ACTION;
+    }
+
+    /// <summary>
     /// The log-on state the change-password form compares with (missing code, GUIDE.md): the log-on's Status holds
     /// DataHandle's success return code when the server accepted the change.
     /// </summary>

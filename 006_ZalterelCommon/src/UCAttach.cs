@@ -75,7 +75,7 @@ namespace Zalterel.Common
 
             // Registers the close handler with the base class so a confirmed close removes both
             // rows and this panel.
-            base.A(new System.EventHandler(this.OnCloseConfirmed));
+            base.BuildWorkgroupSetControl(new System.EventHandler(this.OnCloseConfirmed));
         }
 
         public UCAttach(bool isEIncidentType) : this()

@@ -118,6 +118,15 @@ namespace Zalterel.Common
         /// </summary>
         internal event EventHandler OnDeleteControl;
 
+        /// <summary>
+        /// Registers a handler of the close button's confirmed close: it is raised by DeleteControl, with the boxed
+        /// status as its sender (the name another version's controls register it under).
+        /// </summary>
+        public void BuildWorkgroupSetControl(EventHandler closeButtonClick)
+        {
+            OnDeleteControl += closeButtonClick;
+        }
+
         protected virtual void DeleteControl(bool status, EventArgs e)
         {
             // The sender passed to handlers is the boxed bool status, not this control.

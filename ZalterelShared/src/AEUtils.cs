@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 
 namespace Zalterel.Shared
 {
@@ -46,6 +47,33 @@ namespace Zalterel.Shared
                 case FieldKind.Boolean: return (string[])BooleanOperators.Clone();
                 default: return (string[])TextOperators.Clone();
             }
+        }
+
+        /// <summary>
+        /// The safe form of a criteria symbol (A..Z, AA..ZZ) in a formula: set apart, so that replacing one symbol
+        /// leaves longer symbols and the operator words of the formula alone.
+        /// </summary>
+        public static string FNConvertSymbolToSafeSymbol(string symbol)
+        {
+            return "{" + symbol + "}";
+        }
+
+        /// <summary>A criteria formula with every criteria symbol (a whole word of one or two capitals) in its safe form.</summary>
+        public static string FNConvertFormularToSafeString(string formular)
+        {
+            return Regex.Replace(formular ?? string.Empty, @"\b[A-Z]{1,2}\b", m => FNConvertSymbolToSafeSymbol(m.Value));
+        }
+
+        /// <summary>A safe formula with one criteria symbol replaced by the criteria it stands for.</summary>
+        public static string FNReplaceSymbolWithCriteria(string safeFormular, string symbol, string criteria)
+        {
+            return (safeFormular ?? string.Empty).Replace(FNConvertSymbolToSafeSymbol(symbol), criteria);
+        }
+
+        /// <summary>The condition a criteria line puts on its field: the operator and the value it compares with.</summary>
+        public static string FNGetSQLEquation(string operatorUnderlying, string valueUnderlying, string fieldTypeUnderlying)
+        {
+            return (operatorUnderlying + " " + valueUnderlying).Trim();
         }
 
         /// <summary>The aggregate functions a field of this type can be summarised with.</summary>

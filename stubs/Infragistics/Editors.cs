@@ -417,8 +417,12 @@ namespace Infragistics.Win.UltraWinEditors
 
         public void RefreshList() => Fill();
 
-        /// <summary>Opens the editor's list, as a click on its drop-down button does.</summary>
-        public new void DropDown() => DroppedDown = true;
+        /// <summary>Opens the editor's list, as a click on its drop-down button does; true when the list is open.</summary>
+        public new bool DropDown()
+        {
+            DroppedDown = true;
+            return DroppedDown;
+        }
 
         public Appearance Appearance
         {

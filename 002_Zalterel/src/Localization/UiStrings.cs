@@ -91,12 +91,15 @@ namespace Localization
         public static string dy() { return "dy"; }
         public static string dZ() { return "dZ"; }
         public static string Ea() { return "Ea"; }
-        public static string EB() { return "EB"; }
-        public static string Eb() { return "Eb"; }
-        public static string EC() { return "EC"; }
-        public static string Ec() { return "Ec"; }
-        public static string ED() { return "ED"; }
-        public static string Ed() { return "Ed"; }
+        // Shaped: the group opener and closer and the two joins of CControlUtils.getTreeLogicText, whose formula
+        // CCriteriaLineList reads as a bracketed expression over the criteria symbols (the joins keep their names,
+        // set apart by spaces so the symbols stay whole words).
+        public static string EB() { return "("; }
+        public static string Eb() { return " Eb "; }
+        public static string EC() { return ")"; }
+        public static string Ec() { return " Ec "; }
+        public static string ED() { return "("; }
+        public static string Ed() { return ")"; }
         public static string EE() { return "EE"; }
         public static string Ee() { return "Ee"; }
         public static string EF() { return "EF"; }
