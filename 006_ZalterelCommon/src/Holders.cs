@@ -1127,6 +1127,11 @@ namespace Zalterel.Common
         public const string Personnel = "Personnel";
     }
 
+    public static class FundamentalFolders
+    {
+        public const string AttachmentsTempStoreFolder = "AttachmentsTempStoreFolder";
+    }
+
     public static class GlobalConstants
     {
         public const string EVE_KEY_CreatorShortname = "EVE_KEY_CreatorShortname";
@@ -2143,6 +2148,11 @@ namespace Zalterel.Common
     public static class SerializationMethod
     {
         public const string Get_DataForList = "Get_DataForList";
+    }
+
+    public static class SettingConfigurator
+    {
+        public const string BlobStoreFolder = "BlobStoreFolder";
     }
 
     public static class SortOrders
