@@ -428,6 +428,50 @@ namespace ZalterelServer
             return Path.Combine(folder, "records", FileName(entity), FileName(id) + ".xml");
         }
 
+        private string AttachmentPath(string id)
+        {
+            return Path.Combine(folder, "attachments", FileName(id));
+        }
+
+        /// <summary>Writes a chunk of an attachment's file at the offset; the chunk at offset 0 starts the file.</summary>
+        public void WriteAttachmentChunk(string id, byte[] chunk, long offset)
+        {
+            string path = AttachmentPath(id);
+            lock (sync)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                using (var file = new FileStream(path, offset == 0 ? FileMode.Create : FileMode.OpenOrCreate, FileAccess.Write))
+                {
+                    file.Seek(offset, SeekOrigin.Begin);
+                    file.Write(chunk, 0, chunk.Length);
+                }
+            }
+        }
+
+        /// <summary>Up to size bytes of an attachment's file from the offset (none past its end).</summary>
+        public byte[] ReadAttachmentChunk(string id, long offset, int size)
+        {
+            string path = AttachmentPath(id);
+            lock (sync)
+            {
+                if (!File.Exists(path))
+                    throw new FileNotFoundException("No attachment " + id + ".");
+                using (var file = new FileStream(path, FileMode.Open, FileAccess.Read))
+                {
+                    file.Seek(Math.Min(offset, file.Length), SeekOrigin.Begin);
+                    var chunk = new byte[(int)Math.Max(0, Math.Min(size, file.Length - file.Position))];
+                    int read = file.Read(chunk, 0, chunk.Length);
+                    return read == chunk.Length ? chunk : chunk.Take(read).ToArray();
+                }
+            }
+        }
+
+        public void DeleteAttachment(string id)
+        {
+            lock (sync)
+                File.Delete(AttachmentPath(id));
+        }
+
         private static DataSet ReadRecord(string path)
         {
             var data = new DataSet();

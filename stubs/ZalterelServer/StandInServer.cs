@@ -92,7 +92,13 @@ namespace ZalterelServer
             {
                 if (context.Request.HttpMethod != "POST")
                 {
-                    context.Response.StatusCode = 404;
+                    // A plain request of the service address gets the service's page, as the client's
+                    // connection checks (ServerInternetUrlChecker) expect of a running server.
+                    byte[] page = Encoding.UTF8.GetBytes("Zalterel application server stand-in");
+                    context.Response.StatusCode = 200;
+                    context.Response.ContentType = "text/plain; charset=utf-8";
+                    context.Response.ContentLength64 = page.Length;
+                    context.Response.OutputStream.Write(page, 0, page.Length);
                     context.Response.Close();
                     return;
                 }
@@ -168,6 +174,16 @@ namespace ZalterelServer
                     return Result(method, Store.ReportServiceHostName());
                 case "CleanupOrphanAttachments":
                     return new XElement(Wse + "CleanupOrphanAttachmentsResult");
+                case "UploadAttachmentChunk":
+                    Store.WriteAttachmentChunk(Argument(call, "attachmentID"), Convert.FromBase64String(Argument(call, "chunk") ?? string.Empty),
+                        long.Parse(Argument(call, "offset")));
+                    return new XElement(Wse + "UploadAttachmentChunkResult");
+                case "GetAttachmentChunkFromDB":
+                    return Result(method, Convert.ToBase64String(Store.ReadAttachmentChunk(Argument(call, "attachmentID"),
+                        long.Parse(Argument(call, "offset")), int.Parse(Argument(call, "chunkSize")))));
+                case "UndoUploadOperation":
+                    Store.DeleteAttachment(Argument(call, "attachmentID"));
+                    return new XElement(Wse + "UndoUploadOperationResult");
                 case "GetLookupsRollups":
                     // The lookup and rollup replies are plain DataSet XML with an inline schema.
                     return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));

@@ -335,10 +335,11 @@ namespace baa
         }
 
         // The other accessors that files of this part call (not in this slice): each returns its own name as the
-        // placeholder, shaped where plain code needs a form (b: the blank text its callers compare with).
+        // placeholder, shaped where plain code needs a form (b: the blank text its callers compare with; BO: the
+        // separator of the cached attachment's path, which FormBinaryManager builds with "\\").
         public static string BE() { return "BE"; }
         public static string BH() { return "BH"; }
-        public static string BO() { return "BO"; }
+        public static string BO() { return "\\"; }
         public static string BP() { return "BP"; }
         public static string BS() { return "BS"; }
         public static string Bs() { return "Bs"; }

@@ -216,6 +216,25 @@ namespace Zalterel.Data.ZalterelSecureService
             return (byte[])this.Invoke("GetAttachmentChunkFromDB", new object[] { attachmentID, offset, chunkSize })[0];
         }
 
+        /// <summary>
+        /// Writes a chunk of an attachment's file at the offset (the first chunk starts the file), with the
+        /// attachment's information (the attachment upload of 006).
+        /// </summary>
+        [SoapHeader("CredentialSoapHeaderValue")]
+        [SoapDocumentMethod(Namespace + "UploadAttachmentChunk", RequestNamespace = Namespace, ResponseNamespace = Namespace, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public void UploadAttachmentChunk(string attachmentID, string attachmentInfo, [XmlElement(DataType = "base64Binary")] byte[] chunk, long offset)
+        {
+            this.Invoke("UploadAttachmentChunk", new object[] { attachmentID, attachmentInfo, chunk, offset });
+        }
+
+        /// <summary>Removes what an interrupted upload wrote (006's attachment form, when the user stops it).</summary>
+        [SoapHeader("CredentialSoapHeaderValue")]
+        [SoapDocumentMethod(Namespace + "UndoUploadOperation", RequestNamespace = Namespace, ResponseNamespace = Namespace, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        public void UndoUploadOperation(string attachmentID)
+        {
+            this.Invoke("UndoUploadOperation", new object[] { attachmentID });
+        }
+
         [SoapHeader("CredentialSoapHeaderValue")]
         [SoapDocumentMethod(Namespace + "GetAttachmentChunkFromColumn", RequestNamespace = Namespace, ResponseNamespace = Namespace, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         [return: XmlElement(DataType = "base64Binary")]
