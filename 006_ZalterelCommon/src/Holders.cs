@@ -2729,6 +2729,6 @@ namespace Zalterel.Common.AttachmentManager
 
     public static class enUploadFileDialog
     {
-        public const string enUploadFiles = "enUploadFiles";
+        public const string enUploadFiles = "enUploadFiles|*.*";
     }
 }

@@ -5,7 +5,8 @@ namespace baa
         /// <summary>
         /// The string cache that the accessors read. The packed data block and its decoder are not in the source
         /// (hidden strings, GUIDE.md): every slot is filled before first use with the placeholder of the accessor that
-        /// reads it, its own name, so bbv is never reached. Nothing is decoded.
+        /// reads it, its own name, so bbv is never reached. Nothing is decoded. (The file dialog filters, alJ here and
+        /// ajN, ajh and sW below, take the form a filter needs: name|pattern.)
         /// </summary>
         private static readonly string[] bbu = new string[4044];
 
@@ -197,7 +198,7 @@ namespace baa
             bbu[3915] = "alh";
             bbu[3916] = "alI";
             bbu[3917] = "ali";
-            bbu[3918] = "alJ";
+            bbu[3918] = "alJ|*.*";
             bbu[3919] = "alj";
             bbu[3920] = "alK";
             bbu[3921] = "alk";
@@ -336,7 +337,8 @@ namespace baa
 
         // The other accessors that files of this part call (not in this slice): each returns its own name as the
         // placeholder, shaped where plain code needs a form (b: the blank text its callers compare with; BO: the
-        // separator of the cached attachment's path, which FormBinaryManager builds with "\\").
+        // separator of the cached attachment's path, which FormBinaryManager builds with "\\"; file dialog filters
+        // in the name|pattern form a filter needs).
         public static string BE() { return "BE"; }
         public static string BH() { return "BH"; }
         public static string BO() { return "\\"; }
@@ -568,7 +570,7 @@ namespace baa
         public static string ajK() { return "ajK"; }
         public static string ajL() { return "ajL"; }
         public static string ajM() { return "ajM"; }
-        public static string ajN() { return "ajN"; }
+        public static string ajN() { return "ajN|*.*"; }
         public static string ajO() { return "ajO"; }
         public static string ajP() { return "ajP"; }
         public static string ajQ() { return "ajQ"; }
@@ -576,7 +578,7 @@ namespace baa
         public static string ajS() { return "ajS"; }
         public static string aje() { return "aje"; }
         public static string ajg() { return "ajg"; }
-        public static string ajh() { return "ajh"; }
+        public static string ajh() { return "ajh|*.*"; }
         public static string aji() { return "aji"; }
         public static string ajk() { return "ajk"; }
         public static string ajl() { return "ajl"; }
@@ -620,7 +622,7 @@ namespace baa
         public static string sT() { return "sT"; }
         public static string sU() { return "sU"; }
         public static string sV() { return "sV"; }
-        public static string sW() { return "sW"; }
+        public static string sW() { return "sW|*.*"; }
         public static string sX() { return "sX"; }
         public static string sY() { return "sY"; }
         public static string sZ() { return "sZ"; }

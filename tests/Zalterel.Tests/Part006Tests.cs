@@ -1,0 +1,201 @@
+// The jobs of 006, the common library, through the program's classes (server calls against the stand-in).
+
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using Zalterel.Common;
+using Zalterel.Common.AttachmentManager;
+using Zalterel.ConnectionManager;
+using Zalterel.Data;
+using Zalterel.UI;
+using ZalterelServer;
+
+namespace Zalterel.Tests
+{
+    [Collection("stand-in")]
+    public class Part006Tests
+    {
+        private readonly StandInFixture fixture;
+
+        public Part006Tests(StandInFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>Runs an action on each tick of the modal loop that the test starts next, until it returns true.</summary>
+        private static System.Windows.Forms.Timer WhileModal(Func<bool> step)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                if (step())
+                    timer.Stop();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void MessageBoxShowsTheLabelAndReturnsTheButtonClicked()
+        {
+            string shown = null;
+            using (WhileModal(() =>
+            {
+                MessageBoxView box = Application.OpenForms.OfType<MessageBoxView>().FirstOrDefault(f => f.Visible);
+                if (box == null)
+                    return false;
+                shown = box.AccessibleDescription;
+                box.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+                return true;
+            }))
+            {
+                DialogResult result = MessageBoxView.ShowByLabelId("lblSave", "caption", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                Assert.Equal(DialogResult.No, result);
+            }
+            Assert.Equal("Save", shown);
+        }
+
+        [Fact]
+        public void ChangePasswordFormChangesThePasswordThroughTheServer()
+        {
+            try
+            {
+                using (var form = new ChangePasswordForm())
+                {
+                    form.Show();
+                    Field<Control>(form, "tbCurPassword").Text = StandInFixture.Password;
+                    Field<Control>(form, "tbNewPassword").Text = "Changed-2";
+                    Field<Control>(form, "tbOldPassword").Text = "Changed-2";
+                    Field<Button>(form, "btnOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                Assert.True(DataStore.PasswordMatches(fixture.Server.Store.User(StandInFixture.User), "Changed-2"));
+            }
+            finally
+            {
+                fixture.Server.Store.SetPassword(fixture.Server.Store.User(StandInFixture.User), StandInFixture.Password);
+                fixture.LogOnBehindTheLicenceCheck();
+            }
+        }
+
+        [Fact]
+        public void AttachmentIsUploadedAndDownloadedInChunks()
+        {
+            string id = Guid.NewGuid().ToString();
+            string source = Path.Combine(Path.GetTempPath(), id + "-source.bin");
+            byte[] content = new byte[100 * 1024];
+            new Random(6).NextBytes(content);
+            File.WriteAllBytes(source, content);
+            int uploads = fixture.Server.Calls("UploadAttachmentChunk");
+            int downloads = fixture.Server.Calls("GetAttachmentChunkFromDB");
+            try
+            {
+                bool rowUpdated = false;
+                using (var upload = new FormStartAttachmentProcess
+                {
+                    Mode = AttachmentMode.UPLOAD,
+                    SelectedFilePath = source,
+                    AttchmentID = id,
+                    AttachmentTitle = "scan",
+                    UploadXML = "<" + enums.alAttachmentRoot + "><" + enums.TieAttachmentId + ">" + id + "</" + enums.TieAttachmentId + "></" + enums.alAttachmentRoot + ">",
+                    UpdateRow = () => rowUpdated = true,
+                })
+                using (WhileModal(() => rowUpdated))
+                {
+                    Assert.Equal(DialogResult.OK, upload.ShowDialog());
+                }
+                Assert.True(fixture.Server.Calls("UploadAttachmentChunk") - uploads > 1);
+
+                string cached = Path.GetTempPath() + FormStartAttachmentProcess.AttachmentsTempFolder + "\\" + id + ".bin";
+                using (var download = new FormStartAttachmentProcess
+                {
+                    Mode = AttachmentMode.DOWNLOAD,
+                    AttchmentID = id,
+                    FileName = "scan.bin",
+                    FileSize = content.Length.ToString(),
+                    AttachmentTitle = "scan",
+                })
+                {
+                    Button finish = Field<Button>(download, "_btnFinish");
+                    using (WhileModal(() =>
+                    {
+                        if (!finish.Enabled)
+                            return false;
+                        download.Close();
+                        return true;
+                    }))
+                    {
+                        download.ShowDialog();
+                    }
+                }
+                Assert.Equal(content, File.ReadAllBytes(cached));
+                Assert.True(fixture.Server.Calls("GetAttachmentChunkFromDB") - downloads > 1);
+                File.Delete(cached);
+            }
+            finally
+            {
+                File.Delete(source);
+            }
+        }
+
+        [Fact]
+        public void ConnectionManagerReportsTheServerLostAndBack()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zalterel-006-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data")))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var server = new StandInServer(folder);
+            server.Start(port);
+            var lost = new ManualResetEventSlim();
+            var back = new ManualResetEventSlim();
+            EventHandler<App.ConnectionStatusEventArgs> onLost = (s, e) =>
+            {
+                if (e.CurrentServiceConnectionState == ServiceConnectionState.Offline && e.Disconnected)
+                    lost.Set();
+            };
+            App.Host.OnConnectionStatusChange += onLost;
+            var manager = new ClientConnectionManager(new Uri(server.BaseUrl), 100);
+            manager.ServerConnectionStatusChange += (s, e) =>
+            {
+                if (e.CurrentServiceConnectionState == ServiceConnectionState.Online)
+                    back.Set();
+            };
+            try
+            {
+                Assert.True(manager.IsServerUrlValid());
+                server.Dispose();
+                Assert.True(lost.Wait(TimeSpan.FromSeconds(10)));
+                Assert.False(manager.IsServerUrlValid());
+
+                server = new StandInServer(folder);
+                server.Start(port);
+                manager.Start();
+                Assert.True(back.Wait(TimeSpan.FromSeconds(10)));
+            }
+            finally
+            {
+                App.Host.OnConnectionStatusChange -= onLost;
+                manager.Stop();
+                manager.Dispose();
+                server.Dispose();
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
