@@ -39,5 +39,16 @@ namespace Zalterel.Utilities
     /// The officer.
     /// </summary>
     OfficerAlerts,
+    // other versions' alert types (005 VisualAlertsColorsView, 006 VisualAlertsSettings)
+    Alert,
+    Calendar,
+    Status,
+    ResourceName,
+    Intelligence,
+    Action,
+    Attention,
+    Important,
+    Information,
+    Warning,
   }
 }

@@ -35,6 +35,12 @@ namespace Zalterel.Common
 
         #region Constructors
 
+        /// <summary>The language the view's labels are read in: the user's (another version's member).</summary>
+        private string Language
+        {
+            get { return CommonUtils.GetUserLanguage(); }
+        }
+
         public DispatchActivityInvolvedItemView()
         {
             InitializeComponent();

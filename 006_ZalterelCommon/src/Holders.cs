@@ -14,6 +14,49 @@ namespace Zalterel.Common
         public const string NEW_LINE = "\r\n";
     }
 
+    public static class AppGlobal
+    {
+        public const string AUDIT_REC_REFERENCE = "AUDIT_REC_REFERENCE";
+        public const string AUDIT_STAFF_LOGIN_DATETIME = "AUDIT_STAFF_LOGIN_DATETIME";
+        public const string AUDIT_STAFF_USERLOGIN = "AUDIT_STAFF_USERLOGIN";
+        public const string AUDIT_WORKSTATION_GMT_OFFSET = "AUDIT_WORKSTATION_GMT_OFFSET";
+        public const string COLON = ":";
+        /// <summary>The language of the logged-on user.</summary>
+        public static string CurrentLanguageID { get { return CommonUtils.GetUserLanguage(); } }
+        public const string L_BRACKET = "(";
+        public const string Menu_Item_Audit_History_Segregation = "Menu_Item_Audit_History_Segregation";
+        public const string SINGLE_SPACE = " ";
+        public const string str_Audit_BO_EntityID = "str_Audit_BO_EntityID";
+        public const string str_Audit_BO_PrimaryKey = "str_Audit_BO_PrimaryKey";
+        public const string str_Audit_Data_Services = "str_Audit_Data_Services";
+        public const string str_Audit_History_LoginName = "str_Audit_History_LoginName";
+        public const string str_Audit_History_LoginTime = "str_Audit_History_LoginTime";
+        public const string str_Audit_History_PrimaryKey = "str_Audit_History_PrimaryKey";
+        public const string str_Audit_History_Reason = "str_Audit_History_Reason";
+        public const string str_Audit_History_RecordID = "str_Audit_History_RecordID";
+        public const string str_Audit_History_RecordKey = "str_Audit_History_RecordKey";
+        public const string str_Audit_History_ResultTable = "str_Audit_History_ResultTable";
+        public const string str_Audit_History_SignatureIndication = "str_Audit_History_SignatureIndication";
+        public const string str_Audit_Labels_Audit_Display_Count = "str_Audit_Labels_Audit_Display_Count";
+        public const string str_Audit_Labels_Audit_History_Record = "str_Audit_Labels_Audit_History_Record";
+        public const string str_Audit_Labels_Change_Reason = "str_Audit_Labels_Change_Reason";
+        public const string str_Audit_Labels_Date_Time = "str_Audit_Labels_Date_Time";
+        public const string str_Audit_Labels_Drag_Column_Grouping = "str_Audit_Labels_Drag_Column_Grouping";
+        public const string str_Audit_Labels_E_Signature = "str_Audit_Labels_E_Signature";
+        public const string str_Audit_Labels_GMT_Time = "str_Audit_Labels_GMT_Time";
+        public const string str_Audit_Labels_Recorded_By = "str_Audit_Labels_Recorded_By";
+        public const string str_Audit_Labels_Recorded_By_Date_Time = "str_Audit_Labels_Recorded_By_Date_Time";
+        public const string str_Audit_Labels_Reording_Group_By = "str_Audit_Labels_Reording_Group_By";
+        public const string str_Audit_Labels_Signature = "str_Audit_Labels_Signature";
+        public const string str_Audit_Labels_Time_Details = "str_Audit_Labels_Time_Details";
+        public const string str_Audit_Labels_User_Local_Time = "str_Audit_Labels_User_Local_Time";
+        public const string str_Audit_Labels_View_Record = "str_Audit_Labels_View_Record";
+        public const string str_Audit_Labels_Works = "str_Audit_Labels_Works";
+        public const string STR_AUDIT_WORKSTATION_LOGIN_DATETIME_LOCAL = "STR_AUDIT_WORKSTATION_LOGIN_DATETIME_LOCAL";
+        public const string STR_EMPTY = "";
+        public const string STR_INDENT_FRONT = "STR_INDENT_FRONT";
+    }
+
     public static class ApplicationLanguage
     {
         public const string DEFAULT_LANGUAGE = "DEFAULT_LANGUAGE";
@@ -641,7 +684,7 @@ namespace Zalterel.Common
     public static class CommonString
     {
         public const string EmptyString = "";
-        public const string Zero = "Zero";
+        public const string Zero = "0";
         public static class DataTableColumnType
         {
             public const string Int32 = "Int32";

@@ -1,3 +1,4 @@
+using Zalterel.Data;
 using Zalterel.Data.Data;
 
 namespace Zalterel.Common
@@ -12,6 +13,18 @@ namespace Zalterel.Common
         public const string Add = EditAddRemoveEventArgs.ADD_ACTION;
         public const string Edit = EditAddRemoveEventArgs.EDIT_ACTION;
         public const string Remove = EditAddRemoveEventArgs.REMOVE_ACTION;
+    }
+
+    /// <summary>
+    /// The permission the involved-persons editor compares entity permissions with (missing code): no access, in
+    /// the type the permissions have.
+    /// </summary>
+    public static class ZalterelSecurity
+    {
+        public static class SecurityPermissionSet
+        {
+            public const SecurityEntityInfo.Permissions NoAccess = SecurityEntityInfo.Permissions.NoAccess;
+        }
     }
 
     /// <summary>

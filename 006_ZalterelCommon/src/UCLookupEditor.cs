@@ -13,7 +13,7 @@ namespace Zalterel.Common
 	/// Defines a lookup editor control
 	/// </summary>
 	[System.ComponentModel.DesignTimeVisible(true)]
-	public class UCLookupEditor : System.Windows.Forms.UserControl
+	public partial class UCLookupEditor : System.Windows.Forms.UserControl
 	{
 		/// <summary>
 		/// These indices follow the order of the tabs passed to Tabs.AddRange in

@@ -34,6 +34,17 @@ namespace Zalterel.Data
         /// </summary>
         public const string LANGUAGEID = "LANGUAGEID";
 
+        /// <summary>
+        /// The column names of the lookup tables, as another version's callers (006 VisualAlertsSettings) bind lists
+        /// with them: the lookup tables' id and description columns; Name is its own name (missing code).
+        /// </summary>
+        public static class ColumnNames
+        {
+            public const string LookupID = DataConstants._LOOKUP_DATA_ID_COLUMN;
+            public const string Description = DataConstants._LOOKUP_DESCRIPTION_COLUMN;
+            public const string Name = "Name";
+        }
+
         /// <summary>A lookup without the blank row (another version's callers, 006 UCFlagList).</summary>
         public System.Data.DataTable GetLookupbyType(LOOKUPTYPE lookUpTyp)
         {
