@@ -465,7 +465,8 @@ namespace Zalterel.Common
         public const string ActivitytoIncidentXML = "ActivitytoIncidentXML";
         public const string AddNew = "AddNew";
         public const string AppliedDisplayRuleEntities = "AppliedDisplayRuleEntities";
-        public const string Assembly_Response = "Assembly_Response";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string Assembly_Response = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string BRequired = "BRequired";
         public const string ccAccount = "ccAccount";
         public const string ccAccountEnd = "ccAccountEnd";
@@ -496,7 +497,8 @@ namespace Zalterel.Common
         public const string DisplayRuleID = "DisplayRuleID";
         public const string distColumn = "distColumn";
         public const string EntityAttributes = "EntityAttributes";
-        public const string EntityName = "EntityName";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string EntityName = Zalterel.Data.Data.BusinessConstants.Entity;
         public const string EntityStatus = "EntityStatus";
         public const string FieldCommand = "FieldCommand";
         public const string Filter_SingleApostrophe = "Filter_SingleApostrophe";
@@ -610,7 +612,8 @@ namespace Zalterel.Common
         public const string ProTextPlainText = "ProTextPlainText";
         public const string ProViewEntities = "ProViewEntities";
         public const string ReadOnly = "ReadOnly";
-        public const string RecordID = "RecordID";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string RecordID = Zalterel.Shared.DataTransfer.DataID;
         public const string Reg_ExceedLimit = "Reg_ExceedLimit";
         public const string Reg_GatewayEntity = "Reg_GatewayEntity";
         public const string Reg_GatewayRecordID = "Reg_GatewayRecordID";
@@ -620,7 +623,8 @@ namespace Zalterel.Common
         public const string RegardingFieldName = "RegardingFieldName";
         public const string ResearchTypeSuffix = "ResearchTypeSuffix";
         public const string returnExceedLimit = "returnExceedLimit";
-        public const string returnSuccess = "returnSuccess";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string returnSuccess = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
         public const string Save_Action = "Save_Action";
         public const string SecondaryColumnAlias = "SecondaryColumnAlias";
         public const string SecondaryColumnPlaceholder = "SecondaryColumnPlaceholder";
@@ -934,14 +938,17 @@ namespace Zalterel.Common
         public const string DataTransferParamEmail = "DataTransferParamEmail";
         public const string DataTransferParamFilterId = "DataTransferParamFilterId";
         public const string DataTransferParamMessage = "DataTransferParamMessage";
-        public const string DataTransferParamStatus = "DataTransferParamStatus";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string DataTransferParamStatus = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string DataTransferParamStatusCustomError = "DataTransferParamStatusCustomError";
         public const string DataTransferParamStatusException = "DataTransferParamStatusException";
-        public const string DataTransferParamStatusFailure = "DataTransferParamStatusFailure";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string DataTransferParamStatusFailure = Zalterel.Data.Data.BusinessConstants.ReturnCodeFail;
         public const string DataTransferParamStatusSecurityException = "DataTransferParamStatusSecurityException";
         public const string DataTransferParamStatusSecurityExceptionMessage = "DataTransferParamStatusSecurityExceptionMessage";
         public const string DataTransferParamStatusSqlException = "DataTransferParamStatusSqlException";
-        public const string DataTransferParamStatusSuccess = "DataTransferParamStatusSuccess";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string DataTransferParamStatusSuccess = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
         public const string DataTransferParamTableName = "DataTransferParamTableName";
         public const string DataTransferParamUndefinedError = "DataTransferParamUndefinedError";
         public const string DataTransferResultTableName = "DataTransferResultTableName";
@@ -1732,9 +1739,11 @@ namespace Zalterel.Common
         public const string ClosedCurrent = "ClosedCurrent";
         public const string Comma = ",";
         public const string CommaSeparator = "CommaSeparator";
-        public const string CurrentPage = "CurrentPage";
-        public const string DataLoaded = "DataLoaded";
-        public const string DataStatus = "DataStatus";
+        // the list pane's page button this key enables (First/Previous on later pages, Next/Last while pages follow)
+        public const string CurrentPage = Zalterel.UI.Controls.ListPane.NextTool;
+        public const string DataLoaded = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
+        // the list reply's status: the server's return code (a value set under one name and read under another)
+        public const string DataStatus = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string DateAdded = "DateAdded";
         public const string DateAddedPrefix = "DateAddedPrefix";
         public const string DateAddedTitle = "DateAddedTitle";
@@ -1744,12 +1753,15 @@ namespace Zalterel.Common
         public const string DescTitle = "DescTitle";
         public const string EmailAddress = "EmailAddress";
         public const string EmailStatusText = "EmailStatusText";
-        public const string EntityKeyNameSuffix = "EntityKeyNameSuffix";
-        public const string EntityTypeNameFormatSA = "EntityTypeNameFormatSA";
+        // the ending that makes a searchable type's name an EntityTypes name (Enum.Parse of type + suffix, ignoring case)
+        public const string EntityKeyNameSuffix = "s";
+        // the EntityTypes name of a searchable type, as Enum.Parse reads it back (the type and the suffix above)
+        public const string EntityTypeNameFormatSA = "{0}" + EntityKeyNameSuffix;
         public const string ErrNoResultsMatchingCriteria = "ErrNoResultsMatchingCriteria";
         public const string ErrorMessage = "ErrorMessage";
         public const string ErrResultsNotCached = "ErrResultsNotCached";
-        public const string FirstRecord = "FirstRecord";
+        // the list pane's page button this key enables (First/Previous on later pages, Next/Last while pages follow)
+        public const string FirstRecord = Zalterel.UI.Controls.ListPane.LastTool;
         public const string Forename = "Forename";
         public const string GetAllDataFormUsers = "GetAllDataFormUsers";
         public const string GetDataFormEntityList = "GetDataFormEntityList";
@@ -1782,13 +1794,15 @@ namespace Zalterel.Common
         public const string OfficerQueryMarker = "OfficerQueryMarker";
         public const string OfficerQueryToken = "OfficerQueryToken";
         public const string OrganizationTypeTitle = "OrganizationTypeTitle";
-        public const string ParameterEntityType = "ParameterEntityType";
+        // the entity parameter the server reads (a value set under one name and read under another)
+        public const string ParameterEntityType = Zalterel.Data.Data.BusinessConstants.Entity;
         public const string PersonDateAdded = "PersonDateAdded";
         public const string PersonEntityTypeName = "PersonEntityTypeName";
         public const string PersonNameDateFormat = "PersonNameDateFormat";
         public const string PersonNameFormat = "PersonNameFormat";
         public const string PersonSelectTextFormat = "PersonSelectTextFormat";
-        public const string PreviousPage = "PreviousPage";
+        // the list pane's page button this key enables (First/Previous on later pages, Next/Last while pages follow)
+        public const string PreviousPage = Zalterel.UI.Controls.ListPane.PreviousTool;
         public const string RecordStatus = "RecordStatus";
         public const string RowFilter = "RowFilter";
         public const string SecurityFlag = "SecurityFlag";
@@ -1802,7 +1816,8 @@ namespace Zalterel.Common
         public const string TimerVal = "TimerVal";
         public const string Title = "Title";
         public const string TitleWarning = "TitleWarning";
-        public const string TotalPage = "TotalPage";
+        // the list pane's page button this key enables (First/Previous on later pages, Next/Last while pages follow)
+        public const string TotalPage = Zalterel.UI.Controls.ListPane.FirstTool;
         public const string TotalPages = "TotalPages";
         public const string TransferResultsFailed = "TransferResultsFailed";
         public const string TypeTitle = "TypeTitle";

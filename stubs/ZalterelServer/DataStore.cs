@@ -169,6 +169,10 @@ namespace ZalterelServer
             data.Tables.Add(Table(DataHandleConstants.SecurityFieldPermsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 DataHandleConstants.FieldIDElement, typeof(string), "access", typeof(bool), "readwrite", typeof(bool), "write", typeof(bool),
                 "read", typeof(bool), "deletemask", typeof(bool)));
+            // The fields of the system's entities (DataHandle.GetSystemEntityFields, which 006's DataFormHelper reads):
+            // the entity and the field's column; none are defined, so every field is shown and editable.
+            data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string),
+                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string)));
             data.Tables.Add(Table(DataHandleConstants.DataHandleReportDefinitions, BusinessConstants.ID, typeof(Guid), BusinessConstants.AccessElement, typeof(bool)));
             data.Tables.Add(Table("SecurityModuleKeys", "keyID", typeof(string), "moduleDescription", typeof(string), "usedLicenseCount", typeof(int)));
             DataTable currencies = Table("SysCurrency", BusinessConstants.ID, typeof(Guid), "currencyLongName", typeof(string), "currencyShortName", typeof(string),

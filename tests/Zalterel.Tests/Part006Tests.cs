@@ -1,6 +1,7 @@
 // The jobs of 006, the common library, through the program's classes (server calls against the stand-in).
 
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -14,6 +15,7 @@ using Zalterel.Common.AttachmentManager;
 using Zalterel.ConnectionManager;
 using Zalterel.Data;
 using Zalterel.UI;
+using Zalterel.UI.Controls;
 using ZalterelServer;
 
 namespace Zalterel.Tests
@@ -195,6 +197,64 @@ namespace Zalterel.Tests
                 manager.Dispose();
                 server.Dispose();
                 Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void DataFormHelperCopiesARecordIntoItsControlsAndSavesTheEditsBack()
+        {
+            string id = Guid.NewGuid().ToString();
+            var data = new DataSet("Person");
+            DataTable person = data.Tables.Add("Person");
+            person.Columns.Add("ID", typeof(string));
+            person.Columns.Add("LastName", typeof(string));
+            person.PrimaryKey = new[] { person.Columns["ID"] };
+            person.Rows.Add(id, "Smith");
+            var helper = new DataFormHelper("Person");
+            Assert.Equal(DataTransferStatus.Success, helper.DataTransferSave(ref data, RecordSaveActions.New, id));
+
+            var loaded = new DataSet();
+            Assert.Equal(DataTransferStatus.Success, helper.DataTransferLoad(ref loaded, RecordSaveActions.Update, id));
+            DataRow row = loaded.Tables["Person"].Rows[0];
+            using (var form = new Form())
+            {
+                var box = new pcTextBox { ColumnName = "LastName" };
+                var panel = new Panel();
+                panel.Controls.Add(box);
+                form.Controls.Add(panel);
+                form.Show();
+                helper.SetDataToControl(ref row, "LastName", panel);
+                Assert.Equal("Smith", box.FieldText);
+                box.FieldText = "Jones";
+                helper.GetDataFromControl(ref row, "LastName", panel);
+            }
+            Assert.Equal("Jones", row["LastName"]);
+            Assert.Equal(DataTransferStatus.Success, helper.DataTransferSave(ref loaded, RecordSaveActions.Update, id));
+            Assert.Equal("Jones", fixture.Server.Store.Record("Person", id).Tables["Person"].Rows[0]["LastName"]);
+        }
+
+        [Fact]
+        public void EntityListDialogListsTheRecordsOfAnEntityAndReturnsThePickedOne()
+        {
+            var saved = new DataSet();
+            DataTable organizations = saved.Tables.Add("Organizations");
+            organizations.Columns.Add("Id", typeof(string));
+            organizations.Columns.Add(LiteralConstants.NameTitle, typeof(string));
+            string id = Guid.NewGuid().ToString();
+            organizations.Rows.Add(id, "Acme");
+            fixture.Server.Store.SaveRecord("Organizations", id, saved);
+
+            using (var dialog = new FormEntityListDialog())
+            {
+                dialog.Show();
+                dialog.LoadList(SearchableEntityType.ORGANIZATION, string.Empty);
+                ListPane pane = Field<ListPane>(dialog, "_lstPnDataSource");
+                Assert.Contains(id, pane.DataSource.Rows.Cast<DataRow>().Select(r => (string)r["Id"]));
+                pane.SelectedRowIndex = pane.DataSource.Rows.Cast<DataRow>().ToList().FindIndex(r => (string)r["Id"] == id);
+                Assert.Equal("Acme", dialog.SelectedRow[LiteralConstants.NameTitle]);
+                Assert.Equal(id, dialog.SelectID);
+                Field<Button>(dialog, "_okButton").PerformClick();
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }
         }
     }
