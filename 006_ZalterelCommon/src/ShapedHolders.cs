@@ -4,6 +4,15 @@ using Zalterel.Data.Data;
 namespace Zalterel.Common
 {
     /// <summary>
+    /// The ribbon tabs the narrative editor addresses by index (missing code): Main is the first tab, which holds the
+    /// narrative groups (FormTextEditor's layout).
+    /// </summary>
+    public enum RibbonGroupType
+    {
+        Main
+    }
+
+    /// <summary>
     /// The markers of the attachment tab's add, edit and remove events (missing code): the values its receivers compare
     /// with.
     /// </summary>

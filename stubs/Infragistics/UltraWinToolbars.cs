@@ -449,6 +449,8 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public ValueList ValueList { get; set; }
+        /// <summary>Whether the user may not change the value.</summary>
+        public bool Locked { get; set; }
         public DropDownStyle DropDownStyle { get; set; }
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public string Text { get => Value?.ToString() ?? string.Empty; set => Value = value; }

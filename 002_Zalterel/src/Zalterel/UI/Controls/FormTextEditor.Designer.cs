@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinToolbars;
 using Localization;
+using NarrativeKeys = Zalterel.Common.RibbonToolSingleInstanceKey.FormNarrativeEditor;
 
 namespace Zalterel.UI.Controls
 {
@@ -25,18 +26,33 @@ namespace Zalterel.UI.Controls
             new[] { UiStrings.TabEdit, "EditDocument", "Save", "ExitCancel" },
             new[] { UiStrings.TabEdit, UiStrings.EditInsertExtrasId, "Save1", "Load" },
             new[] { UiStrings.TabEdit, UiStrings.EditSystemId, "Clean" },
+            // the narrative editor's groups (006 FormNarrativeEditor shows them), in the first tab
+            new[] { UiStrings.TabHome, Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.NarrativeInfo,
+                NarrativeKeys.NarrativeTypeLabel, NarrativeKeys.NarrativeType, NarrativeKeys.AuthorLabel, NarrativeKeys.AuthorBuilder,
+                NarrativeKeys.AuthorRequiredMessage, NarrativeKeys.SealedCheckBox },
+            new[] { UiStrings.TabHome, Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.EntitySearchPage,
+                NarrativeKeys.EntitySearchPageFieldsHeader, NarrativeKeys.EntitySearchViewAllFields },
+        };
+
+        private static readonly string[] HiddenGroups =
+        {
+            Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.NarrativeInfo, Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.EntitySearchPage
         };
 
         private static readonly string[] StateTools =
         {
             "Bold", "Italic", "Underline", "Strikeout", "AlignLeft", "AlignCenter", "AlignRight", "Justify",
-            "ListBullets", "ListNumbers", UiStrings.NormalView, "NormalMode", "ProtectedMode", "PropertiesWindow", "ViewNonprintingData"
+            "ListBullets", "ListNumbers", UiStrings.NormalView, "NormalMode", "ProtectedMode", "PropertiesWindow", "ViewNonprintingData",
+            NarrativeKeys.SealedCheckBox
         };
 
         private static ToolBase NewTool(string key)
         {
-            if (key == UiStrings.FontName || key == UiStrings.FontSize || key == UiStrings.ZoomController)
+            if (key == UiStrings.FontName || key == UiStrings.FontSize || key == UiStrings.ZoomController || key == NarrativeKeys.NarrativeType)
                 return new ComboBoxTool(key);
+            if (key == NarrativeKeys.NarrativeTypeLabel || key == NarrativeKeys.AuthorLabel || key == NarrativeKeys.AuthorBuilder
+                || key == NarrativeKeys.AuthorRequiredMessage || key == NarrativeKeys.EntitySearchPageFieldsHeader)
+                return new LabelTool(key);
             if (key == UiStrings.ForeColorPicker || key == UiStrings.BackColorPicker)
                 return new PopupColorPickerTool(key);
             if (System.Array.IndexOf(StateTools, key) >= 0)
@@ -105,6 +121,11 @@ namespace Zalterel.UI.Controls
                     group.Tools.AddTool(layout[i]);
                 }
             }
+            foreach (string hidden in HiddenGroups)
+                this.toolbarsManager.Ribbon.Tabs[UiStrings.TabHome].Groups[hidden].Visible = false;
+            ToolBase preview = new ButtonTool(NarrativeKeys.FileMenuPreviewButton);
+            this.toolbarsManager.Tools.Add(preview);
+            this.toolbarsManager.Ribbon.ApplicationMenu.ToolAreaLeft.Tools.AddTool(NarrativeKeys.FileMenuPreviewButton);
             this.toolbarsManager.ToolClick += new ToolClickEventHandler(this.toolbarsManager_ToolClick);
             this.toolbarsManager.ToolValueChanged += new ToolEventHandler(this.toolbarsManager_ToolValueChanged);
             // 
@@ -133,7 +154,10 @@ namespace Zalterel.UI.Controls
             modifiedPanel.SizingMode = PanelSizingMode.Spring;
             this.statusbar.Dock = DockStyle.Bottom;
             this.statusbar.Name = "statusbar";
-            this.statusbar.Panels.AddRange(new UltraStatusPanel[] { authorPanel, modifiedPanel });
+            UltraStatusPanel viewOnlyPanel = new UltraStatusPanel();
+            viewOnlyPanel.Key = Zalterel.Common.StatusBarPanelKey.ViewOnly;
+            viewOnlyPanel.Visible = false;
+            this.statusbar.Panels.AddRange(new UltraStatusPanel[] { authorPanel, modifiedPanel, viewOnlyPanel });
             this.statusbar.ViewStyle = ViewStyle.Office2007;
             // 
             // rulerBar, buttonBar
