@@ -24,6 +24,16 @@ namespace Zalterel.Common
         Activities = 11,
         Officers = 12,
         UserPersons = 13,
-        Investigators = 14
+        Investigators = 14,
+        /// <summary>
+        /// Other versions' entities, as the dashboard's task mails name them (010). Person gets a number of its
+        /// own: an alias of Persons would make Persons.ToString() ambiguous, and callers compare those names.
+        /// </summary>
+        Account = 15,
+        Asset = 16,
+        Person = 17,
+        Deviations = 18,
+        Jobs = 19,
+        HardwareRevisions = 20
     }
 }

@@ -127,7 +127,9 @@ namespace Zalterel.Common
     /// <item><term>OFFICER</term><description>13</description></item>
     /// </list>
     /// </summary>
-    public enum SearchableEntityType { NONE, CASE, INCIDENT, ACTIVITY, ITEM, PERSON, USER, ORGANIZATION, VEHICLE, ADMINUSER, LANGUAGE, USERMAIL, LINKEDINCIDENT, OFFICER };
+    public enum SearchableEntityType { NONE, CASE, INCIDENT, ACTIVITY, ITEM, PERSON, USER, ORGANIZATION, VEHICLE, ADMINUSER, LANGUAGE, USERMAIL, LINKEDINCIDENT, OFFICER,
+        // another version's list, as the dashboard's chart filter opens it (010)
+        WorkOrderStatus };
 
     /// <summary>
     /// The members have no explicit values, so each one's number follows its position. Busy is 0
@@ -176,6 +178,8 @@ namespace Zalterel.Common
         AeQueryCancelled,
         AeQueryCompleted,
         AeQueryCanceling,
-        FullHistoryLoading
+        FullHistoryLoading,
+        // another version's message, as the dashboard's refresh shows it (010)
+        RefreshingCharts
     };
 } //end Zalterel.Common

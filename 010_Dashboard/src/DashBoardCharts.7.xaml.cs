@@ -244,6 +244,14 @@ namespace Dashboard
         }
 
         /// <summary>
+        /// IComponentConnector's other half: the view has no markup, InitializeComponent below builds it and wires
+        /// its handlers, so there is no markup element to connect.
+        /// </summary>
+        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
+        {
+        }
+
+        /// <summary>
         /// The isLoaded guard makes repeated calls a no-op, so handlers are never attached twice.
         /// </summary>
         public void InitializeComponent()

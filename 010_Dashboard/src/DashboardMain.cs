@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Zalterel.Common;
 using Zalterel.UI;
-using Zalterel.UI.TwoPaneBase;
 using Zalterel.Utilities;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

@@ -6,14 +6,11 @@ using System.Windows.Interop;
 using System.Windows.Media.Effects;
 using System.Windows;
 using Infragistics.Win.UltraWinGrid;
-using static Zalterel.LISComStatic;
 using System.Windows.Controls;
-using Zalterel.UI.Controls.ComposeText;
 using Zalterel.Utilities;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win;
 using System.Windows.Threading;
-using OS;
 
 namespace Dashboard
 {

@@ -3,8 +3,6 @@ using Dashboard.Common;
 using Dashboard.My_Fleet_Dashboard;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.Services.Languages;
-using Zalterel.Shared.CRUDEntities;
 using Zalterel.Utilities;
 using System;
 using System.Collections.Generic;

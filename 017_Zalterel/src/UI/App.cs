@@ -507,7 +507,13 @@ namespace Zalterel.UI
             VisualAnalysis,
 
             Labels,
-            AnalysisReport
+            AnalysisReport,
+
+            // Other versions' names for modules above, as the dashboard (010) invokes them: a record's form
+            // opens in DataForms; the assignments live on the Dashboard.
+            OpenForm = DataForms,
+            TaskApproval = DataForms,
+            AssignmentManagement = Dashboard
         }
 
         public class ConnectionStatusEventArgs : EventArgs
