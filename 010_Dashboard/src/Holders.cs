@@ -9,8 +9,9 @@ namespace Dashboard
         internal const string ArrUserWorkSettingsColumns = "ArrUserWorkSettingsColumns";
         internal const string StrArrUserWorkSettingsColumns = "StrArrUserWorkSettingsColumns";
         internal const string User_Work_Settings_Table_Name = "User_Work_Settings_Table_Name";
-        internal const string RETVAL = "RETVAL";
-        internal const string RET_RECORD_FOUND = "RET_RECORD_FOUND";
+        /// <summary>The return code of the reply and its success value, as the data layer writes them.</summary>
+        internal const string RETVAL = Zalterel.Data.Data.BusinessConstants.ReturnCode;
+        internal const string RET_RECORD_FOUND = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
     }
 
     /// <summary>Label ids of DashboardMain's links; C_ARIAL_LBL_ID is the text shown when a label is missing.</summary>

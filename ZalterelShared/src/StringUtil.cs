@@ -74,6 +74,12 @@ namespace Zalterel.Shared
             return currencySymbol + amount.ToString("N2", CultureInfo.CurrentCulture);
         }
 
+        /// <summary>The same for a decimal amount, as the dashboard's currency chart passes it (010).</summary>
+        public static string FormatCurrency(string currencySymbol, decimal amount)
+        {
+            return currencySymbol + amount.ToString("N2", CultureInfo.CurrentCulture);
+        }
+
         /// <summary>
         /// Re-formats an amount typed with or without the currency symbol or code; text that is no amount
         /// comes back as it is.

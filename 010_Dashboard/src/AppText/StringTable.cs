@@ -9,6 +9,8 @@
 // - ResourceText417/436 + key + ResourceText418 are DataTable.Select filters on a key column (417: the rows' own
 //   key column ResourceText24);
 // - ResourceText434 and ResourceText439 are two- and three-argument formats.
+// - ResourceText137 and ResourceText4 are the return-code key of a server reply and its success value (also the OK
+//   buttons' text): the dashboard reads the code that the data layer and the server write under BusinessConstants.
 namespace AppText
 {
     internal static class StringTable
@@ -17,7 +19,7 @@ namespace AppText
         internal static string ResourceText1() { return ""; }
         internal static string ResourceText2() { return "ResourceText2"; }
         internal static string ResourceText3() { return "ResourceText3"; }
-        internal static string ResourceText4() { return "ResourceText4"; }
+        internal static string ResourceText4() { return Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess; }
         internal static string ResourceText5() { return "ResourceText5"; }
         internal static string ResourceText6() { return "ResourceText6"; }
         internal static string ResourceText7() { return "ResourceText7"; }
@@ -119,7 +121,7 @@ namespace AppText
         internal static string ResourceText134() { return "ResourceText134"; }
         internal static string ResourceText135() { return "ResourceText135"; }
         internal static string ResourceText136() { return "ResourceText136"; }
-        internal static string ResourceText137() { return "ResourceText137"; }
+        internal static string ResourceText137() { return Zalterel.Data.Data.BusinessConstants.ReturnCode; }
         internal static string ResourceText138() { return "ResourceText138"; }
         internal static string ResourceText139() { return "ResourceText139"; }
         internal static string ResourceText140() { return "ResourceText140"; }
