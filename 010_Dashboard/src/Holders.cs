@@ -149,6 +149,21 @@ namespace Dashboard
     {
         internal const string DashboardId = "DashboardId";
     }
+
+    /// <summary>
+    /// Captions of the dashboard's message boxes (in the dashboard's own namespace, so that DashboardCtrl's
+    /// Labels.Common.Alert is not taken for Zalterel.Common.Labels, whose Common is a string).
+    /// </summary>
+    internal static class Labels
+    {
+        internal static class Common
+        {
+            internal static class Alert
+            {
+                internal const string AlertWarning = "AlertWarning";
+            }
+        }
+    }
 }
 
 namespace Dashboard.UX
@@ -165,18 +180,6 @@ namespace Dashboard.UX
         internal const string TAG_ASSIGNMENTSBYCLASS = "TAG_ASSIGNMENTSBYCLASS";
         internal const string TAG_GRADES = "TAG_GRADES";
         internal const string TAG_UNCOMPLETEDACTIVITIES = "TAG_UNCOMPLETEDACTIVITIES";
-    }
-
-    /// <summary>Captions of the dashboard's message boxes.</summary>
-    internal static class Labels
-    {
-        internal static class Common
-        {
-            internal static class Alert
-            {
-                internal const string AlertWarning = "AlertWarning";
-            }
-        }
     }
 }
 

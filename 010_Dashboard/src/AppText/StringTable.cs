@@ -11,6 +11,8 @@
 // - ResourceText434 and ResourceText439 are two- and three-argument formats.
 // - ResourceText137 and ResourceText4 are the return-code key of a server reply and its success value (also the OK
 //   buttons' text): the dashboard reads the code that the data layer and the server write under BusinessConstants.
+// - ResourceText230() is the rollup rows' description column, which the rollup list (UCCommonRollupList) shows and
+//   OptionPopOut looks the button's text up in.
 namespace AppText
 {
     internal static class StringTable
@@ -173,7 +175,7 @@ namespace AppText
         internal static string ResourceText196() { return "ResourceText196"; }
         internal static string ResourceText197() { return "ResourceText197"; }
         internal static string ResourceText219() { return "ResourceText219"; }
-        internal static string ResourceText230() { return "ResourceText230"; }
+        internal static string ResourceText230() { return Zalterel.Common.ZalterelData.Zalterel_OrgRollups.DESCRIPTION; }
         internal static string ResourceText231() { return "ResourceText231"; }
         internal static string ResourceText232() { return "ResourceText232"; }
         internal static string ResourceText233() { return "ResourceText233"; }
