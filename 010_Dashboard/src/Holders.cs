@@ -186,12 +186,16 @@ namespace Dashboard.UX
 namespace Dashboard.My_Fleet_Dashboard
 {
     /// <summary>
-    /// Label ids and list entries of the per-chart options (SingleChartOptionCtrl). T_English is the text shown
-    /// when a label is missing, and also the "nothing chosen" value of the rollup buttons and saved settings.
+    /// Label ids and list entries of the per-chart options (SingleChartOptionCtrl).
     /// </summary>
     internal static class LanguageSettings
     {
-        internal const string T_English = "T_English";
+        /// <summary>
+        /// The "nothing chosen" value of the rollup buttons and of the chart settings file's text cells (also the
+        /// text shown when a label is missing): empty, as the charts write those cells and as ChartOptionsCtrl
+        /// reads them back (against string.Empty) from the same file.
+        /// </summary>
+        internal const string T_English = "";
         internal const string ActivityTrend = "ActivityTrend";
         internal const string Aggregation = "Aggregation";
         internal const string AggregationsandSorting = "AggregationsandSorting";
@@ -238,9 +242,12 @@ namespace Dashboard.My_Fleet_Dashboard
 
 namespace Dashboard.Common
 {
-    /// <summary>The file the per-chart options are saved in, under the user's application data folder.</summary>
+    /// <summary>
+    /// The file the per-chart options are saved in: the chart settings file, which DashBoardCharts reads back
+    /// through Helper.LoadDataTableFromFile around the per-chart dialog to see what it saved.
+    /// </summary>
     internal static class ResourceInitializer
     {
-        internal const string KPIConfigFileName = "KPIConfigFileName";
+        internal const string KPIConfigFileName = "ChartLabels.xml";
     }
 }

@@ -45,6 +45,8 @@ namespace Zalterel
                 {
                     MiscUtils.IsGridsAccessible = this.settings.IsGridsAccessible;
                     Host.DashboardRefreshRate = this.settings.DashboardRefreshRate;
+                    // The dashboard's assignment pane resets its refresh timer to the new rate.
+                    Host.UpdateDashboardTimers();
                 }
 
                  
