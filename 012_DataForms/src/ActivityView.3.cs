@@ -17,7 +17,7 @@ using DataForms.Activity;
 using DataForms.Common;
 using Zalterel.WpfControls.ImageBrowser;
 using ca = Zalterel.Common.CloudAuthentication;
-using aja = DataForms.Activity.ConstantsReplacement;
+using aja = DataForms.aja;
 
 #endregion Using Directives
 

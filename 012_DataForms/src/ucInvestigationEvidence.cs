@@ -1,4 +1,4 @@
-using aja;
+using DataForms.aja;
 namespace DataForms
 {
     using System;

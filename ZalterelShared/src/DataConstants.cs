@@ -4,7 +4,7 @@ namespace Zalterel.Shared
     /// Column names, filters and method names of the lookup and rollup tables. Missing code: each value is its
     /// own name unless plain code shows its form; the shaped ones say so.
     /// </summary>
-    public static class DataConstants
+    public static partial class DataConstants
     {
         public const string _LANGUAGE_ID = "_LANGUAGE_ID";
         public const string _LIST_ORDER_COLUMN = "_LIST_ORDER_COLUMN";

@@ -20,7 +20,7 @@ namespace DataForms.Incident
     /// Shows the narratives of an incident in a grid with a preview pane.
     /// </summary>
     [DesignTimeVisible(false)]
-    public class IncidentViewSummary : SubEntityView
+    public partial class IncidentViewSummary : SubEntityView
     {
         private System.Data.DataTable _tblIncidentViewSummary;
         private string _tableName;
