@@ -127,7 +127,7 @@ namespace DataForms
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[biz.ActivityInvolvedPersonModel.CALCULATED_STATUS].DataType = typeof(Image);
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[biz.ActivityInvolvedPersonModel.CALCULATED_STATUS].Header.Caption = string.Empty;
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[biz.ActivityInvolvedPersonModel.CALCULATED_STATUS].Header.Appearance.ImageHAlign = Infragistics.Win.HAlign.Center;
-                this.daGridCtrl.DisplayLayout.Bands[0].Columns[biz.ActivityInvolvedPersonModel.CALCULATED_STATUS].Header.Appearance.Image = Resources.Flag;
+                this.daGridCtrl.DisplayLayout.Bands[0].Columns[biz.ActivityInvolvedPersonModel.CALCULATED_STATUS].Header.Appearance.Image = Properties.Resources.Flag;
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[biz.ActivityInvolvedPersonModel.CALCULATED_STATUS].Width = 50;
 
             }
@@ -226,7 +226,7 @@ namespace DataForms
                 // compares the grid's ID text as a quoted string literal.
                 if (this.dtIndirectActivityInvolvedPerson.Select(biz.ActivityInvolvedPersonModel.ACTIVITY_INVOLVED_PERSON_ID + "='" + dr.Cells[biz.Model.ID].Text + "'").Length > 0)
                 {
-                    dr.Cells[biz.ActivityInvolvedPersonModel.CALCULATED_STATUS].Value = Resources.Flag;
+                    dr.Cells[biz.ActivityInvolvedPersonModel.CALCULATED_STATUS].Value = Properties.Resources.Flag;
                 }
                 else
                 {

@@ -241,13 +241,13 @@ namespace DataForms
                     // The main data tab and the area tab are always marked, since their tables are
                     // always expected to be present.
                     case EntityNames.ACTIVITY:
-                        daDetailTabControl.Tabs[TAB_CALL_DATA_INDEX].Appearance.Image = Resources.diamond1;
+                        daDetailTabControl.Tabs[TAB_CALL_DATA_INDEX].Appearance.Image = Properties.Resources.diamond1;
                         break;
 
                     case EntityNames.Activity_Officer:
                         if (dt.Rows.Count > 0)
                         {
-                            daDetailTabControl.Tabs[EntityNames.Activity_Officer].Appearance.Image = Resources.diamond1;
+                            daDetailTabControl.Tabs[EntityNames.Activity_Officer].Appearance.Image = Properties.Resources.diamond1;
                         }
                         else
                         {
@@ -259,7 +259,7 @@ namespace DataForms
                     case EntityNames.activity_person:
                         if (dt.Rows.Count > 0)
                         {
-                            daDetailTabControl.Tabs[TAB_ASSIGNMENTS].Appearance.Image = Resources.diamond1;
+                            daDetailTabControl.Tabs[TAB_ASSIGNMENTS].Appearance.Image = Properties.Resources.diamond1;
                             foundSubmissions = true;
                         }
                         else if (!foundSubmissions)
@@ -276,7 +276,7 @@ namespace DataForms
                     case "activity_involved_vehicle":
                         if (dt.Rows.Count > 0)
                         {
-                            daDetailTabControl.Tabs[SERIES_TITLE].Appearance.Image = Resources.diamond1;
+                            daDetailTabControl.Tabs[SERIES_TITLE].Appearance.Image = Properties.Resources.diamond1;
                             foundInvolved = true;
                         }
                         else if (!foundInvolved)
@@ -289,7 +289,7 @@ namespace DataForms
                     case "activity_link":
                         if (dt.Rows.Count > 0)
                         {
-                            daDetailTabControl.Tabs[TAB_POLICIES].Appearance.Image = Resources.diamond1;
+                            daDetailTabControl.Tabs[TAB_POLICIES].Appearance.Image = Properties.Resources.diamond1;
                             foundLink = true;
                         }
                         else if (!foundLink)
@@ -303,7 +303,7 @@ namespace DataForms
                     case "IncidentAttachment":
                         if (dt.Rows.Count > 0)
                         {
-                            daDetailTabControl.Tabs[TAB_EQUIPMENT_USE].Appearance.Image = Resources.diamond1;
+                            daDetailTabControl.Tabs[TAB_EQUIPMENT_USE].Appearance.Image = Properties.Resources.diamond1;
                         }
                         else
                         {
@@ -312,7 +312,7 @@ namespace DataForms
                         break;
 
                     case "Activity_Area":
-                        daDetailTabControl.Tabs["NotificationTab"].Appearance.Image = Resources.diamond1;
+                        daDetailTabControl.Tabs["NotificationTab"].Appearance.Image = Properties.Resources.diamond1;
                         break;
                 }
             }

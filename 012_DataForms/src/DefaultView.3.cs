@@ -511,7 +511,7 @@ namespace DataForms
 			switch (cdS)
 			{
 				case EntityTypes.Activity:
-					cEi.Image = (Image)Resources.Activity;
+					cEi.Image = (Image)Properties.Resources.Activity;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customActivity);
@@ -520,7 +520,7 @@ namespace DataForms
 					break;
 
 				case EntityTypes.Incident:
-					cEi.Image = (Image)Resources.Incident;
+					cEi.Image = (Image)Properties.Resources.Incident;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customIncident);
@@ -529,7 +529,7 @@ namespace DataForms
 					break;
 
 				case EntityTypes.Case:
-					cEi.Image = (Image)Resources.Case;
+					cEi.Image = (Image)Properties.Resources.Case;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customCase);
@@ -538,7 +538,7 @@ namespace DataForms
 					break;
 
 				case EntityTypes.Item:
-					cEi.Image = (Image)Resources.Item;
+					cEi.Image = (Image)Properties.Resources.Item;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.DayPassRecord);
@@ -546,7 +546,7 @@ namespace DataForms
 					break;
 
 				case EntityTypes.Organization:
-					cEi.Image = (Image)Resources.Organization;
+					cEi.Image = (Image)Properties.Resources.Organization;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customOrganization);
@@ -554,7 +554,7 @@ namespace DataForms
 					break;
 
 				case EntityTypes.Person:
-					cEi.Image = (Image)Resources.Person;
+					cEi.Image = (Image)Properties.Resources.Person;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customPerson);
@@ -562,7 +562,7 @@ namespace DataForms
 					break;
 
 				case EntityTypes.Vehicle:
-					cEi.Image = (Image)Resources.Vehicle;
+					cEi.Image = (Image)Properties.Resources.Vehicle;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.ADMINDAYPASSRECORD);

@@ -190,7 +190,7 @@ namespace DataForms
             {
                 if (EntityDetailsDataSet.Tables[BLL.Shared.Attachments].Rows.Count > 0)
                 {
-                    daDetailTabControl.Tabs[BLL.Shared.Attachments].Appearance.Image = Resources.diamond1;
+                    daDetailTabControl.Tabs[BLL.Shared.Attachments].Appearance.Image = Properties.Resources.diamond1;
                 }
                 else
                 {

@@ -1091,7 +1091,7 @@ namespace DataForms
         internal const string Right = "Right";
     }
 
-    /// <summary>Read by HistoryView.cs, OrganizationView.cs.</summary>
+    /// <summary>Read by CaseViewLinks.cs, HistoryView.cs, OrganizationView.cs.</summary>
     internal static class ID
     {
         internal const string alert = "alert";
@@ -1323,6 +1323,30 @@ namespace DataForms
         internal const string Unexpected_Error_DataRetrieval_Text = "Unexpected_Error_DataRetrieval_Text";
         internal const string activityDetails_Title = "activityDetails_Title";
         internal const string activityDetails_button_Title = "activityDetails_button_Title";
+    }
+
+    /// <summary>Read by HistoryView.cs, PersonView.2.cs.</summary>
+    internal static class LanguageLabels
+    {
+        internal const string Action = "Action";
+        internal const string CreatedByLabel = "CreatedByLabel";
+        internal const string CreatedDateLabel = "CreatedDateLabel";
+        internal const string EmptyFieldErrorMsg = "EmptyFieldErrorMsg";
+        internal const string Group = "Group";
+        internal const string History_Type = "History_Type";
+        internal const string Incidents_Link_Incident = "Incidents_Link_Incident";
+        internal const string Incidents_Link_Incident_Text = "Incidents_Link_Incident_Text";
+        internal const string LastLoginDefaultText = "LastLoginDefaultText";
+        internal const string LastLoginLabel = "LastLoginLabel";
+        internal const string Linked_By = "Linked_By";
+        internal const string ModifiedByLabel = "ModifiedByLabel";
+        internal const string ModifiedDateLabel = "ModifiedDateLabel";
+        internal const string Module = "Module";
+        internal const string NavigationInaccessibleFormErrorMsg = "NavigationInaccessibleFormErrorMsg";
+        internal const string NeverLoggedInDefaultText = "NeverLoggedInDefaultText";
+        internal const string NeverLoggedInLabel = "NeverLoggedInLabel";
+        internal const string PersonRecordNotExists = "PersonRecordNotExists";
+        internal const string User = "User";
     }
 
     /// <summary>Read by VehicleView.cs.</summary>

@@ -757,8 +757,8 @@ namespace DataForms
 
         if (leftNav == null)
         {
-          MessageBox.Show(Resources.InvalidLeftNavForCurrentSelectedRecord,
-              Resources.InvalidZalterelDataType, MessageBoxButtons.OK,
+          MessageBox.Show(Properties.Resources.InvalidLeftNavForCurrentSelectedRecord,
+              Properties.Resources.InvalidZalterelDataType, MessageBoxButtons.OK,
               MessageBoxIcon.Warning);
           return;
         }

@@ -470,7 +470,7 @@ namespace DataForms
             {
                 if (this.EntityDetailsDataSet.Tables[EntityDataTableNames.PersonPhoto].Rows.Count > 0)
                 {
-                    this.daDetailTabControl.Tabs[NavigationTabCaptions.Photos].Appearance.Image = Resources.diamond1;
+                    this.daDetailTabControl.Tabs[NavigationTabCaptions.Photos].Appearance.Image = Properties.Resources.diamond1;
                 }
                 else
                 {
@@ -496,14 +496,14 @@ namespace DataForms
                     case EntityDataTableNames.Person:
                         // General, and Workgroups below, are marked whenever their table is
                         // present, whatever its row count.
-                        this.daDetailTabControl.Tabs[NavigationTabCaptions.General].Appearance.Image = Resources.diamond1;
+                        this.daDetailTabControl.Tabs[NavigationTabCaptions.General].Appearance.Image = Properties.Resources.diamond1;
                         break;
                     case EntityDataTableNames.Assignment:
                     case EntityDataTableNames.AssignmentSelect:
                     case EntityDataTableNames.ActualTime:
                         if (dt.Rows.Count>0)
                         {
-                            this.daDetailTabControl.Tabs[NavigationTabCaptions.Assignments].Appearance.Image = Resources.diamond1;
+                            this.daDetailTabControl.Tabs[NavigationTabCaptions.Assignments].Appearance.Image = Properties.Resources.diamond1;
                             timesheetModified = true;
                         }
                         else

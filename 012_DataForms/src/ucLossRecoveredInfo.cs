@@ -97,7 +97,7 @@ namespace DataForms
             // flag and the loss type.
             EnableDisableRecoveredButton();
 
-            lblClickToViewAsConsolidated.Text = string.Format(Resources.EstLossRecInfoViewAsConsolidatedLabel, numRecords);
+            lblClickToViewAsConsolidated.Text = string.Format(Properties.Resources.EstLossRecInfoViewAsConsolidatedLabel, numRecords);
 
             blockEventOccurence = false;
         }

@@ -138,6 +138,15 @@ namespace DataForms.Activity
     }
 
     /// <summary>Read by NewOrganizationRequest.cs.</summary>
+    internal static class LanguageLabels
+    {
+        internal const string EmailAddress = "EmailAddress";
+        internal const string EndDate = "EndDate";
+        internal const string RefreshIrreversible = "RefreshIrreversible";
+        internal const string Startdate = "Startdate";
+    }
+
+    /// <summary>Read by NewOrganizationRequest.cs.</summary>
     internal static class PermissionForms
     {
         internal const string FormName_NewOrganizationRequest = "FormName_NewOrganizationRequest";

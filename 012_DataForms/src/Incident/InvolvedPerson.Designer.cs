@@ -311,7 +311,7 @@ namespace DataForms.Incident
                 string filterCondition = DataHelper.ResipersonhealthepisodeidcolumnNameEqualQuote + ugr.Cells[DataHelper.ContactidColumnname].Text + StringLiterals.SingleQuote;
                 if (this.medicationTable.Select(filterCondition).Length > 0)
                 {
-                    ugr.Cells[StringLiterals.FlagColumnName].Value = Resources.Flag;
+                    ugr.Cells[StringLiterals.FlagColumnName].Value = Properties.Resources.Flag;
                 }
                 else
                 {
