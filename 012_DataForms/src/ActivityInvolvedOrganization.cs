@@ -7,7 +7,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
 using Zalterel.UI.Controls;
-using App = DataForms.aja.aka;
+using App = aja.aka;
 
 namespace DataForms
 {

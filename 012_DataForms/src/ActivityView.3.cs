@@ -17,7 +17,6 @@ using DataForms.Activity;
 using DataForms.Common;
 using Zalterel.WpfControls.ImageBrowser;
 using ca = Zalterel.Common.CloudAuthentication;
-using aja = DataForms.aja;
 
 #endregion Using Directives
 

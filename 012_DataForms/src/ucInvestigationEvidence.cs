@@ -1,4 +1,4 @@
-using DataForms.aja;
+using aja;
 namespace DataForms
 {
     using System;

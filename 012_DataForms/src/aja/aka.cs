@@ -1,4 +1,4 @@
-namespace DataForms.aja
+namespace aja
 {
     /// <summary>
     /// The hidden-string helper of the records module: table, column and label names, message texts. Its data is not

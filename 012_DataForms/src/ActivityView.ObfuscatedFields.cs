@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinDock;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Zalterel.Common;
+using Zalterel.UI.Controls;
+
+namespace DataForms
+{
+    // The fields of the obfuscated build's partials (ActivityView.2.cs), which no file declares. Their types are read
+    // from how those partials use them; where the members they use belong to no type of this project, dynamic.
+    // None is mapped to a control of the designer body (another build).
+    public partial class ActivityView
+    {
+        private string aNk;
+        private string aNl;
+        private string aOB;
+        private string aOC;
+        private string aOD;
+        private string aOE;
+        private string aOF;
+        private string cBf;
+        private string cHo;
+        private string cHT;
+        private string cMf;
+        private string cMV;
+        private dynamic coA;
+        private dynamic coa;
+        private dynamic coD;
+        private bool cOe;
+        private bool cOF;
+        private DataRow cOf;
+        private Image cOg;
+        private List<KeyValuePair<string, string>> cOH;
+        private dynamic cOR;
+        private dynamic cOr;
+        private dynamic cOS;
+        private dynamic cos;
+        private dynamic coT;
+        private dynamic cOU;
+        private dynamic cOV;
+        private dynamic cOv;
+        private dynamic cOW;
+        private dynamic cOy;
+        private dynamic cOZ;
+        private dynamic cOz;
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinDock;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
+using Zalterel.Common;
+using Zalterel.UI.Controls;
+
+namespace DataForms
+{
+    // The fields of the obfuscated build's partials (DefaultView.2.cs to .5), which no file declares. Their types are read
+    // from how those partials use them; where the members they use belong to no type of this project, dynamic.
+    // None is mapped to a control of the designer body (another build).
+    public partial class DefaultView
+    {
+        private SmartPanel.Mode cdr;
+        private EntityTypes cdS;
+        private Guid cds;
+        private bool cdT;
+        private bool cdt;
+        private string cdu;
+        private string cdV;
+        private bool cdv;
+        private bool cdW;
+        private bool cdw;
+        private string cdX;
+        private bool cdx;
+        private bool cdY;
+        private bool cdy;
+        private System.ComponentModel.IContainer cdZ;
+        private ListPane cdz;
+        private ToolStripButton cEA;
+        private ToolStripButton cEB;
+        private ToolStripItem cEb;
+        private ToolStripButton cEC;
+        private ucUDF ceC;
+        private dynamic cec;
+        private ToolStripButton cED;
+        private ToolStripButton cEd;
+        private ToolStripItem ceD;
+        private ToolStripItem ced;
+        private ToolStripButton cEE;
+        private ToolStripButton cEe;
+        private ToolStripItem ceE;
+        private ToolStripItem cee;
+        protected RecordAuditInfo ceF;
+        private dynamic cEH;
+        private UltraTabPageControl cEh;
+        private dynamic ceh;
+        private ToolStrip cEI;
+        private Label cEi;
+        private dynamic ceI;
+        private ToolTip cEJ;
+        private ToolStripItem ceJ;
+        protected pcComboBox cEn;
+        private ucAuditHistory cEo;
+        private dynamic cEP;
+        private ToolStripItem cEp;
+        private UCCommonRollupList cEQ;
+        protected WorkgroupView cEq;
+        private ToolStripItem cER;
+        protected SmartPanel cEr;
+        private UltraDockManager cES;
+        private ToolStripSplitButton cEW;
+        private dynamic cEX;
+        private ToolStripItem cEx;
+        private UltraTabControl cEy;
+    }
+}
