@@ -12,7 +12,7 @@ using Zalterel.Shared;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.UI.Controls.PopupControl;
-using Zalterel.UI.Controls.SmartPanel;
+using static Zalterel.UI.Controls.SmartPanel;
 using Zalterel.WpfControls.ImageBrowser;
 using Zalterel.UI.Controls.UCPrint;
 using DataForms.Properties;

@@ -1791,12 +1791,6 @@ namespace DataForms
         internal const string ChangedWhileInItemSelectionMode = "ChangedWhileInItemSelectionMode";
     }
 
-    /// <summary>Read by IncidentView.4.cs.</summary>
-    internal static class RelatedIncidentsTabPage
-    {
-        internal const string Tab = "Tab";
-    }
-
     /// <summary>Read by OrganizationView.cs.</summary>
     internal static class ReportingInvokeController
     {

@@ -23,7 +23,7 @@ namespace DataForms
     /// This form is used for editing the basic information on Items.  
     /// </remarks>
     [DesignTimeVisible(false)]
-    public class ItemView : DefaultView
+    public partial class ItemView : DefaultView
     {
         #region Private Member Variables
 

@@ -18,7 +18,7 @@ namespace DataForms
     /// Organization form overriden from DefaultView form.
     /// </summary>
     [DesignTimeVisible(false)]
-    public class OrganizationView : DefaultView
+    public partial class OrganizationView : DefaultView
     {
         #region Private Variables
 

@@ -10,7 +10,7 @@ using Zalterel.Common;
 using Zalterel.Shared;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
-using Zalterel.UI.Controls.SmartPanel;
+using static Zalterel.UI.Controls.SmartPanel;
 using Zalterel.UI.Module;
 using Zalterel.Data;
 

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 
 using Zalterel.Common;
-using Zalterel.UI.Controls.SmartPanel;
+using static Zalterel.UI.Controls.SmartPanel;
 using Zalterel.Data;
 using Zalterel.Data.BusinessObject;
 using System.Drawing.Imaging;

@@ -9,7 +9,7 @@ using Zalterel.Data;
 using Zalterel.Shared;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
-using Zalterel.UI.Controls.SmartPanel;
+using static Zalterel.UI.Controls.SmartPanel;
 using Size = System.Drawing.Size;
 
 namespace DataForms

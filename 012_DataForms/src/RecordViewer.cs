@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace DataForms
 {
     using Data;
-    using Zalterel.UI.Controls.SmartPanel;
+    using static Zalterel.UI.Controls.SmartPanel;
     using Zalterel.Utilities;
     using Zalterel.Shared;
     using Zalterel.Data;

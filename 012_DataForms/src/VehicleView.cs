@@ -10,7 +10,7 @@ using Zalterel.UI.Controls;
 using Zalterel.UI.Controls.Button;
 using static Zalterel.UI.App;
 using Zalterel.Shared;
-using Zalterel.UI.Controls.SmartPanel;
+using static Zalterel.UI.Controls.SmartPanel;
 using Zalterel;
 using Zalterel.UI.Controls.Editors;
 using DataForms.Vehicle;
@@ -25,7 +25,7 @@ namespace DataForms
     /// current record at Rows[0].
     /// </summary>
     [DesignTimeVisible(false)]
-    public class VehicleView : DefaultView
+    public partial class VehicleView : DefaultView
     {
         /// <summary>
         /// Set by the constructor or IsAddNew. While true, the form starts with a quick add and

@@ -24,7 +24,7 @@ namespace DataForms.Incident
 	///</cs>
 	///</cst>
 	/// </summary>
-	public class IncidentViewLinks : SubEntityView
+	public partial class IncidentViewLinks : SubEntityView
 	{
 		private DataTable _linkedData;
 		private EntityTypes _entity;

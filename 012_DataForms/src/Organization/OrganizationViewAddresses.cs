@@ -12,7 +12,7 @@ namespace DataForms.Organization
 	/// <summary>
 	/// Summary description for OrganizationViewAddresses.
 	/// </summary>
-    public class OrganizationViewAddresses : SubEntityView
+    public partial class OrganizationViewAddresses : SubEntityView
     {
         /// <summary>
         /// Grid columns and header labels are configured once per instance; later loads only

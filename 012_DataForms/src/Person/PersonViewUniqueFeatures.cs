@@ -12,7 +12,7 @@ namespace DataForms.Person
     /// Summary description for PersonViewUniqueFeatures.
     /// </summary>
     [System.ComponentModel.DesignTimeVisible(false)]
-	public class PersonViewUniqueFeatures : SubEntityView
+	public partial class PersonViewUniqueFeatures : SubEntityView
     {
         /// <summary>
         /// Grid columns and header labels are configured once per instance; later loads only
