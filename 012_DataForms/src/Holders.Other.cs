@@ -345,21 +345,6 @@ namespace Zalterel.Data
         internal const string tbl_WorkgroupItemValues = "tbl_WorkgroupItemValues";
         internal const string tbl_saEntityUserFieldValues = "tbl_saEntityUserFieldValues";
     }
-
-    /// <summary>Read by CaseViewAttachment.cs, ucInvolvedOrganizationRequest.cs.</summary>
-    internal static class Global
-    {
-        internal const string ControlIDColName = "ControlIDColName";
-        internal const string DescriptionColName = "DescriptionColName";
-        internal const string IOQTCOL_OTYPE = "IOQTCOL_OTYPE";
-        internal const string IOQTCOL_POTENTIALROLE = "IOQTCOL_POTENTIALROLE";
-        internal const string IORGSCOL_CODE = "IORGSCOL_CODE";
-        internal const string IORGSCOL_COMPLETIONDATE = "IORGSCOL_COMPLETIONDATE";
-        internal const string IORGSCOL_NOTES = "IORGSCOL_NOTES";
-        internal const string IORGSCOL_REQUESTDATE = "IORGSCOL_REQUESTDATE";
-        internal const string InvolvedToOrganRequestIDColName = "InvolvedToOrganRequestIDColName";
-        internal const string applangcode = "applangcode";
-    }
 }
 
 namespace Zalterel.Definition

@@ -1067,6 +1067,20 @@ namespace DataForms
         internal const string PersonTitle2Format = "PersonTitle2Format";
     }
 
+    /// <summary>Read by ucInvolvedOrganizationRequest.cs.</summary>
+    internal static class Global
+    {
+        internal const string ControlIDColName = "ControlIDColName";
+        internal const string DescriptionColName = "DescriptionColName";
+        internal const string IOQTCOL_OTYPE = "IOQTCOL_OTYPE";
+        internal const string IOQTCOL_POTENTIALROLE = "IOQTCOL_POTENTIALROLE";
+        internal const string IORGSCOL_CODE = "IORGSCOL_CODE";
+        internal const string IORGSCOL_COMPLETIONDATE = "IORGSCOL_COMPLETIONDATE";
+        internal const string IORGSCOL_NOTES = "IORGSCOL_NOTES";
+        internal const string IORGSCOL_REQUESTDATE = "IORGSCOL_REQUESTDATE";
+        internal const string InvolvedToOrganRequestIDColName = "InvolvedToOrganRequestIDColName";
+    }
+
     /// <summary>Read by ActivityAssignment.cs.</summary>
     internal static class GlobalsCore
     {

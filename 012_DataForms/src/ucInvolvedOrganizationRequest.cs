@@ -215,7 +215,7 @@ namespace DataForms
             this.txtNotes.BackColor = System.Drawing.SystemColors.Control;
             this.txtNotes.BorderStyleTextBox = Infragistics.Win.UIElementBorderStyle.Solid;
             this.txtNotes.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtNotes.ColumnName = Zalterel.Data.Global.IORGSCOL_NOTES;
+            this.txtNotes.ColumnName = Global.IORGSCOL_NOTES;
             this.txtNotes.FieldLabel = "Notes";
             this.txtNotes.FieldPermissions = null;
             this.txtNotes.FieldText = "";
@@ -244,7 +244,7 @@ namespace DataForms
             // cboReqType
             // 
             this.cboReqType.BackColor = System.Drawing.Color.Transparent;
-            this.cboReqType.ColumnName = Zalterel.Data.Global.IOQTCOL_OTYPE;
+            this.cboReqType.ColumnName = Global.IOQTCOL_OTYPE;
             this.cboReqType.ColumnNameID = "OTYPE_ID";
             this.cboReqType.DataSource = null;
             this.cboReqType.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
@@ -270,7 +270,7 @@ namespace DataForms
             this.txtProposedRole.BackColor = System.Drawing.SystemColors.Control;
             this.txtProposedRole.BorderStyleTextBox = Infragistics.Win.UIElementBorderStyle.Solid;
             this.txtProposedRole.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.txtProposedRole.ColumnName = Zalterel.Data.Global.IOQTCOL_POTENTIALROLE;
+            this.txtProposedRole.ColumnName = Global.IOQTCOL_POTENTIALROLE;
             this.txtProposedRole.FieldLabel = "Org Role";
             this.txtProposedRole.FieldPermissions = null;
             this.txtProposedRole.FieldText = "";
@@ -302,7 +302,7 @@ namespace DataForms
             this.txtDoneFor.AddButtonVisible = true;
             this.txtDoneFor.BackColor = System.Drawing.Color.Transparent;
             this.txtDoneFor.ClearButtonVisible = true;
-            this.txtDoneFor.ColumnName = Zalterel.Data.Global.IORGSCOL_CODE;
+            this.txtDoneFor.ColumnName = Global.IORGSCOL_CODE;
             this.txtDoneFor.ColumnNameID = "ORG_ID";
             this.txtDoneFor.ExcludeLocked = false;
             this.txtDoneFor.FieldLabel = "Organization";
@@ -333,7 +333,7 @@ namespace DataForms
             // dtpReqDate
             // 
             resources.ApplyResources(this.dtpReqDate, "dtpReqDate");
-            this.dtpReqDate.ColumnName = Zalterel.Data.Global.IORGSCOL_REQUESTDATE;
+            this.dtpReqDate.ColumnName = Global.IORGSCOL_REQUESTDATE;
             this.dtpReqDate.DisplayFormat = Zalterel.UI.Controls.pcDateTime.DateTimeDisplayFormat.Date;
             this.dtpReqDate.FieldLabel = "Request Date";
             this.dtpReqDate.FieldPermissions = null;
@@ -348,7 +348,7 @@ namespace DataForms
             // dtpDateComplete
             // 
             resources.ApplyResources(this.dtpDateComplete, "dtpDateComplete");
-            this.dtpDateComplete.ColumnName = Zalterel.Data.Global.IORGSCOL_COMPLETIONDATE;
+            this.dtpDateComplete.ColumnName = Global.IORGSCOL_COMPLETIONDATE;
             this.dtpDateComplete.DisplayFormat = Zalterel.UI.Controls.pcDateTime.DateTimeDisplayFormat.Date;
             this.dtpDateComplete.FieldLabel = "Date Completed";
             this.dtpDateComplete.FieldPermissions = null;

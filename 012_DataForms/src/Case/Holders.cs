@@ -265,6 +265,12 @@ namespace DataForms.Case
         internal const string XDIsCaseOrIncident = "XDIsCaseOrIncident";
     }
 
+    /// <summary>Read by CaseViewAttachment.cs.</summary>
+    internal static class Global
+    {
+        internal const string applangcode = "applangcode";
+    }
+
     /// <summary>Read by CaseViewLogs.cs.</summary>
     internal static class GridNames
     {
