@@ -14,7 +14,7 @@ using static Zalterel.UI.App;
 
 namespace DataForms
 {
-    public class ActivityViewLinks : SubEntityView
+    public partial class ActivityViewLinks : SubEntityView
     {
 
         #region PrivateFields

@@ -1179,6 +1179,75 @@ namespace DataForms
         internal const string BlankIndex = "BlankIndex";
     }
 
+    /// <summary>Read by ActivityInvolvedPersonView.cs.</summary>
+    internal static class Language
+    {
+        internal const string AGE_TYPE = "AGE_TYPE";
+        internal const string ANNOTATION = "ANNOTATION";
+        internal const string APPLICATION_UNDEFINED = "APPLICATION_UNDEFINED";
+        internal const string ASSOCIATED_COMMENTS = "ASSOCIATED_COMMENTS";
+        internal const string ApplicationPath = "ApplicationPath";
+        internal const string BIRTH_DATE = "BIRTH_DATE";
+        internal const string CELLPHONE = "CELLPHONE";
+        internal const string COLON = "COLON";
+        internal const string COMMENT = "COMMENT";
+        internal const string EMAIL = "EMAIL";
+        internal const string FEET_ABBREVIATION = "FEET_ABBREVIATION";
+        internal const string FULL_NAME = "FULL_NAME";
+        internal const string HEIGHT = "HEIGHT";
+        internal const string HOME_PHONE = "HOME_PHONE";
+        internal const string Height = "Height";
+        internal const string INCH_ABBREVIATION = "INCH_ABBREVIATION";
+        internal const string INCIDENT_INVOLVED_PERSON = "INCIDENT_INVOLVED_PERSON";
+        internal const string INVOLVED_PERSON = "INVOLVED_PERSON";
+        internal const string IN_TAKEN_INTO_CUSTODY = "IN_TAKEN_INTO_CUSTODY";
+        internal const string LEFT = "LEFT";
+        internal const string NAME = "NAME";
+        internal const string NO_IMAGE = "NO_IMAGE";
+        internal const string PERMANENT = "PERMANENT";
+        internal const string PERMIT_ISSUED = "PERMIT_ISSUED";
+        internal const string PHONE = "PHONE";
+        internal const string POUND_ABBREVIATION = "POUND_ABBREVIATION";
+        internal const string RECOMMEND_FDMS = "RECOMMEND_FDMS";
+        internal const string RIGHT = "RIGHT";
+        internal const string SANCTUARY = "SANCTUARY";
+        internal const string SEX = "SEX";
+        internal const string SOCIAL_SECURITY_NUMBER = "SOCIAL_SECURITY_NUMBER";
+        internal const string TEMPORARY = "TEMPORARY";
+        internal const string TOTAL_ACTIVITY_INVOLVED_PERSON_COUNT = "TOTAL_ACTIVITY_INVOLVED_PERSON_COUNT";
+        internal const string TRAFFIC_STOP = "TRAFFIC_STOP";
+        internal const string UNDEFINED = "UNDEFINED";
+        internal const string VC_DOM_VIOLENCE_CONTACT = "VC_DOM_VIOLENCE_CONTACT";
+        internal const string WEIGHT = "WEIGHT";
+        internal const string Weight = "Weight";
+        internal const string lblAgeType = "lblAgeType";
+        internal const string lblBirthDate = "lblBirthDate";
+        internal const string lblBusinessPhone = "lblBusinessPhone";
+        internal const string lblCellPhone = "lblCellPhone";
+        internal const string lblEmail = "lblEmail";
+        internal const string lblHomePhone = "lblHomePhone";
+        internal const string lblName = "lblName";
+        internal const string lblPhoto = "lblPhoto";
+        internal const string lblSex = "lblSex";
+        internal const string lblSocialSecurityNumber = "lblSocialSecurityNumber";
+        internal const string lgGridActions = "lgGridActions";
+        internal const string lgGridTotalInfo = "lgGridTotalInfo";
+        internal const string lgHeight = "lgHeight";
+        internal const string lgInvolvedPersonAgeType = "lgInvolvedPersonAgeType";
+        internal const string lgInvolvedPersonBirthDate = "lgInvolvedPersonBirthDate";
+        internal const string lgInvolvedPersonBusinessPhone = "lgInvolvedPersonBusinessPhone";
+        internal const string lgInvolvedPersonCellPhone = "lgInvolvedPersonCellPhone";
+        internal const string lgInvolvedPersonEmail = "lgInvolvedPersonEmail";
+        internal const string lgInvolvedPersonHomePhone = "lgInvolvedPersonHomePhone";
+        internal const string lgInvolvedPersonName = "lgInvolvedPersonName";
+        internal const string lgInvolvedPersonSex = "lgInvolvedPersonSex";
+        internal const string lgOWNERPARCELS = "lgOWNERPARCELS";
+        internal const string lgPARCELOWNERS = "lgPARCELOWNERS";
+        internal const string lgSocialSecurityNumber = "lgSocialSecurityNumber";
+        internal const string lgTakenToLocation = "lgTakenToLocation";
+        internal const string lgWeight = "lgWeight";
+    }
+
     /// <summary>Read by IncidentView.3.cs.</summary>
     internal static class LanguageConstantLibrary
     {

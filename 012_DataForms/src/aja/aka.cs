@@ -249,6 +249,9 @@ namespace aja
         internal static string iA() { return "iA"; }
         internal static string ia() { return "ia"; }
         internal static string iB() { return "iB"; }
+        internal static string @if() { return "if"; }
+        internal static string @in() { return "in"; }
+        internal static string @is() { return "is"; }
         internal static string ib() { return "ib"; }
         internal static string iC() { return "iC"; }
         internal static string ic() { return "ic"; }

@@ -524,7 +524,40 @@ namespace Zalterel.UI
             VisualAnalysis,
 
             Labels,
-            AnalysisReport
+            AnalysisReport,
+
+            // Modules of other versions that the records module (012) addresses; none is hosted here.
+            Accounting,
+            App,
+            Bookings,
+            Cases,
+            ClientsAndContactsNoSecurity,
+            Contacts,
+            Data,
+            DataEntry,
+            Forms,
+            Incident,
+            IncidentInformation,
+            Incidents,
+            InvestigationModule,
+            LogModule,
+            MetaData,
+            ModuleReporting,
+            ORBMS,
+            Person,
+            Purchasing,
+            Query,
+            Report,
+            ReportServer,
+            Reporting,
+            Surv500,
+            VEH
+        }
+
+        /// <summary>The language of the host's texts, as the records module passes it (its own name).</summary>
+        public static class Language
+        {
+            public const string ID = "ID";
         }
 
         public class ConnectionStatusEventArgs : EventArgs

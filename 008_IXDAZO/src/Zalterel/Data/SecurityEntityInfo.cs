@@ -17,6 +17,14 @@ namespace Zalterel.Data
 			,FullControl= 1
 			,ReadOnly  	= 2
 			,Custom    	= 3
+			// Other versions' names of the same levels (the records module's code reads them).
+			,NONE = None
+			,none = None
+			,NoPermission = None
+			,Full = FullControl
+			,ReadWrite = FullControl
+			,ALLOW = FullControl
+			,Permissions = Custom
 		}
 
 		private bool _allowAdd;

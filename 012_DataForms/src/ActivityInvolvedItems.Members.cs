@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Zalterel.Common;
+using Zalterel.Data;
+using Zalterel.UI.Controls;
+
+namespace DataForms
+{
+    // Members that ActivityInvolvedItems's code reads and no file declares (other versions' names): its constants are their own
+    // names; its controls, which no designer body here creates, are created where declared (types from their use).
+    public partial class ActivityInvolvedItems
+    {
+        internal const string ActivityIdName = "ActivityIdName";
+        internal const string ActivityInvolvedGUIDName = "ActivityInvolvedGUIDName";
+        internal const string ItemPhotoName = "ItemPhotoName";
+        internal const string RegardingObjectIDName = "RegardingObjectIDName";
+        internal const string TableName = "TableName";
+    }
+}
