@@ -538,7 +538,6 @@ namespace Zalterel.UI
             Forms,
             Incident,
             IncidentInformation,
-            Incidents,
             InvestigationModule,
             LogModule,
             MetaData,
