@@ -3,8 +3,8 @@ namespace Zalterel.Data
     using System.Globalization;
 
     /// <summary>
-    /// Members that the records module (012) calls on DataHandle under another version's names: label look-ups by a
-    /// number, and the table, column and method names it reads here (missing code: each is its own name).
+    /// Members that the records module (012) calls on DataHandle under another version's names: label look-ups with a
+    /// number as default, and the table, column and method names it reads here (missing code: each is its own name).
     /// </summary>
     public sealed partial class DataHandle
     {
@@ -66,18 +66,6 @@ namespace Zalterel.Data
         public static string GetLabel(string labelId)
         {
             return Instance.GetLanguageLabelbyID(labelId);
-        }
-
-        /// <summary>The text of a language label given by its number.</summary>
-        public string GetLanguageLabelbyID(int labelId)
-        {
-            return this.GetLanguageLabelbyID(labelId.ToString(CultureInfo.InvariantCulture));
-        }
-
-        /// <summary>The text of a language label given by its number, or the default string.</summary>
-        public string GetLanguageLabelbyID(int labelId, string defaultString)
-        {
-            return this.GetLanguageLabelbyID(labelId.ToString(CultureInfo.InvariantCulture), defaultString);
         }
 
         /// <summary>The text of a language label, or the number passed as its default.</summary>
