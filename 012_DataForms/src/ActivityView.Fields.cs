@@ -47,9 +47,11 @@ namespace DataForms
         private Zalterel.Common.pcBrowserBox ucRollupPrimaryUnit;
         private Zalterel.Common.UCCommonRollupList ucRollupQueue;
         private Zalterel.UI.Controls.pcTextBox ucRollupTeamClosedCase;
+        private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel3;
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel4;
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel5;
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel6;
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl2;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl3;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl4;
@@ -69,6 +71,7 @@ namespace DataForms
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl7;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl8;
 

@@ -28,7 +28,8 @@ namespace DataForms
         private SmartPanel smartPanelDetail = new SmartPanel();
         private dynamic assignmentTable;
         private dynamic ucActivityNotes;
-        private dynamic ucImageBrowser;
+        /// <summary>The image browser of the designer body, under the name the view's code reads.</summary>
+        private Zalterel.WpfControls.ImageBrowser.ImageBrowser ucImageBrowser => pcImageBrowser;
         private pcTextBox pcAME = new pcTextBox();
         private pcTextBox pcAddress1 = new pcTextBox();
         private pcTextBox pcAddress2 = new pcTextBox();

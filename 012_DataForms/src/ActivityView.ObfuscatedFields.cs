@@ -13,7 +13,8 @@ namespace DataForms
 {
     // The fields of the obfuscated build's partials (ActivityView.2.cs), which no file declares. Their types are read
     // from how those partials use them; where the members they use belong to no type of this project, dynamic.
-    // None is mapped to a control of the designer body (another build).
+    // A field whose type the designer body holds exactly one control of is that control (the read-only
+    // properties); no other is mapped to a designer control.
     public partial class ActivityView
     {
         private string aNk;
@@ -39,8 +40,8 @@ namespace DataForms
         private dynamic cOR;
         private dynamic cOr;
         private dynamic cOS;
-        private dynamic cos;
-        private dynamic coT;
+        private EntityViewAttachments cos => _Attachments;
+        private Zalterel.WpfControls.ImageBrowser.ImageBrowser coT => pcImageBrowser;
         private dynamic cOU;
         private dynamic cOV;
         private dynamic cOv;

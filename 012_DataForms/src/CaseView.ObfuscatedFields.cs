@@ -13,7 +13,8 @@ namespace DataForms
 {
     // The fields of the obfuscated build's partials (CaseView.cs and .2), which no file declares. Their types are read
     // from how those partials use them; where the members they use belong to no type of this project, dynamic.
-    // None is mapped to a control of the designer body (another build).
+    // A field whose type the designer body holds exactly one control of is that control (the read-only
+    // properties); no other is mapped to a designer control.
     public partial class CaseView
     {
         private dynamic cpd;

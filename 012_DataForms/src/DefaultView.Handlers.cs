@@ -112,6 +112,12 @@ namespace DataForms
             return SaveRecord();
         }
 
+        /// <summary>The public save of another version (RecordViewer, ActivityView.3): true when the record is saved.</summary>
+        public bool OnSave()
+        {
+            return Save();
+        }
+
         /// <summary>Edits the record in the view (the host's Edit command).</summary>
         public void Edit()
         {

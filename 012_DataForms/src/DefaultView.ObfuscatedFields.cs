@@ -13,7 +13,8 @@ namespace DataForms
 {
     // The fields of the obfuscated build's partials (DefaultView.2.cs to .5), which no file declares. Their types are read
     // from how those partials use them; where the members they use belong to no type of this project, dynamic.
-    // None is mapped to a control of the designer body (another build).
+    // A field whose type the designer body holds exactly one control of is that control (the read-only
+    // properties); no other is mapped to a designer control.
     public partial class DefaultView
     {
         private SmartPanel.Mode cdr;
@@ -31,12 +32,12 @@ namespace DataForms
         private bool cdY;
         private bool cdy;
         private System.ComponentModel.IContainer cdZ;
-        private ListPane cdz;
+        private ListPane cdz => ListPaneSearch;
         private ToolStripButton cEA;
         private ToolStripButton cEB;
         private ToolStripItem cEb;
         private ToolStripButton cEC;
-        private ucUDF ceC;
+        private ucUDF ceC => ucP_UDF;
         private dynamic cec;
         private ToolStripButton cED;
         private ToolStripButton cEd;
@@ -46,24 +47,24 @@ namespace DataForms
         private ToolStripButton cEe;
         private ToolStripItem ceE;
         private ToolStripItem cee;
-        protected RecordAuditInfo ceF;
+        protected RecordAuditInfo ceF => ucP_udRecordAudit;
         private dynamic cEH;
         private UltraTabPageControl cEh;
         private dynamic ceh;
-        private ToolStrip cEI;
+        private ToolStrip cEI => ucTS_ToolbarStrip;
         private Label cEi;
         private dynamic ceI;
         private ToolTip cEJ;
         private ToolStripItem ceJ;
         protected pcComboBox cEn;
-        private ucAuditHistory cEo;
+        private ucAuditHistory cEo => ucP_ucAuditHistory;
         private dynamic cEP;
         private ToolStripItem cEp;
-        private UCCommonRollupList cEQ;
-        protected WorkgroupView cEq;
+        private UCCommonRollupList cEQ => ucD_GroupRollup;
+        protected WorkgroupView cEq => ucG_MainWorkgroup;
         private ToolStripItem cER;
-        protected SmartPanel cEr;
-        private UltraDockManager cES;
+        protected SmartPanel cEr => ucQ_MainContainer;
+        private UltraDockManager cES => DockManager;
         private ToolStripSplitButton cEW;
         private dynamic cEX;
         private ToolStripItem cEx;

@@ -61,6 +61,90 @@ namespace DataForms.Lanvanix_ISO
     }
 }
 
+namespace StringResourcesManager
+{
+    public static class StringArt
+    {
+        /// <summary>Read by ActivitySOPControls.cs.</summary>
+        internal static class StringArt_Class
+        {
+            internal const string Acc_Active_ARABIC_4VqWB = "Acc_Active_ARABIC_4VqWB";
+            internal const string Acc_Active_Acre_6QKWA = "Acc_Active_Acre_6QKWA";
+            internal const string Acc_Active_Activist_rUSkb = "Acc_Active_Activist_rUSkb";
+            internal const string Acc_Active_Anesthesia_SvhAw = "Acc_Active_Anesthesia_SvhAw";
+            internal const string Acc_Active_Arrive_6wf1c = "Acc_Active_Arrive_6wf1c";
+            internal const string Acc_Active_Autism_3vcCv = "Acc_Active_Autism_3vcCv";
+            internal const string Acc_Active_BurningEra_Srl3U = "Acc_Active_BurningEra_Srl3U";
+            internal const string Acc_Active_Calling_2OqAi = "Acc_Active_Calling_2OqAi";
+            internal const string Acc_Active_ChangingMaintaining_FOLJB = "Acc_Active_ChangingMaintaining_FOLJB";
+            internal const string Acc_Active_Clerkship_9nK3r = "Acc_Active_Clerkship_9nK3r";
+            internal const string Acc_Active_Cornel_dSyId = "Acc_Active_Cornel_dSyId";
+            internal const string Acc_Active_Corner_FYh6N = "Acc_Active_Corner_FYh6N";
+            internal const string Acc_Active_DIShowster_CZl3b = "Acc_Active_DIShowster_CZl3b";
+            internal const string Acc_Active_DJJam_R06VO = "Acc_Active_DJJam_R06VO";
+            internal const string Acc_Active_Elie_y31bV = "Acc_Active_Elie_y31bV";
+            internal const string Acc_Active_Engineer_DZRPP = "Acc_Active_Engineer_DZRPP";
+            internal const string Acc_Active_Factory_5mpEv = "Acc_Active_Factory_5mpEv";
+            internal const string Acc_Active_Finalized_aada4 = "Acc_Active_Finalized_aada4";
+            internal const string Acc_Active_Fix_Jwg2a = "Acc_Active_Fix_Jwg2a";
+            internal const string Acc_Active_Flail_WJTsE = "Acc_Active_Flail_WJTsE";
+            internal const string Acc_Active_GetRetail_rQIi8 = "Acc_Active_GetRetail_rQIi8";
+            internal const string Acc_Active_GreenPeacewik_MjTeK = "Acc_Active_GreenPeacewik_MjTeK";
+            internal const string Acc_Active_GustoItalian_t0dQ6 = "Acc_Active_GustoItalian_t0dQ6";
+            internal const string Acc_Active_Horse_fZByK = "Acc_Active_Horse_fZByK";
+            internal const string Acc_Active_Icina_RumSm = "Acc_Active_Icina_RumSm";
+            internal const string Acc_Active_ImSpanish_GHYyf = "Acc_Active_ImSpanish_GHYyf";
+            internal const string Acc_Active_Initial_Period_1EFFE = "Acc_Active_Initial_Period_1EFFE";
+            internal const string Acc_Active_Introvert_cGbQ8 = "Acc_Active_Introvert_cGbQ8";
+            internal const string Acc_Active_Jiu_Jw47j = "Acc_Active_Jiu_Jw47j";
+            internal const string Acc_Active_KindergartenZyZ_1Jt6r = "Acc_Active_KindergartenZyZ_1Jt6r";
+            internal const string Acc_Active_Label_DZ7QL = "Acc_Active_Label_DZ7QL";
+            internal const string Acc_Active_Literacy_o8DcZ = "Acc_Active_Literacy_o8DcZ";
+            internal const string Acc_Active_MarchApril_3LtWu = "Acc_Active_MarchApril_3LtWu";
+            internal const string Acc_Active_Metric_5s4Yh = "Acc_Active_Metric_5s4Yh";
+            internal const string Acc_Active_Metric_bx31q = "Acc_Active_Metric_bx31q";
+            internal const string Acc_Active_NCR_CzEF2 = "Acc_Active_NCR_CzEF2";
+            internal const string Acc_Active_Nonconformity_qXCtn = "Acc_Active_Nonconformity_qXCtn";
+            internal const string Acc_Active_On_KV46Y = "Acc_Active_On_KV46Y";
+            internal const string Acc_Active_Ostrich_FJFYz = "Acc_Active_Ostrich_FJFYz";
+            internal const string Acc_Active_Pastime_gdRBi = "Acc_Active_Pastime_gdRBi";
+            internal const string Acc_Active_Pasture_0NUm5 = "Acc_Active_Pasture_0NUm5";
+            internal const string Acc_Active_Pigfish_Usaft = "Acc_Active_Pigfish_Usaft";
+            internal const string Acc_Active_Pilgrim_iRgxp = "Acc_Active_Pilgrim_iRgxp";
+            internal const string Acc_Active_Pirates_MibqU = "Acc_Active_Pirates_MibqU";
+            internal const string Acc_Active_Placenta_pZ0bH = "Acc_Active_Placenta_pZ0bH";
+            internal const string Acc_Active_Proceed_YewU = "Acc_Active_Proceed_YewU";
+            internal const string Acc_Active_Restoration_8I0Lf = "Acc_Active_Restoration_8I0Lf";
+            internal const string Acc_Active_Rock_CqtMT = "Acc_Active_Rock_CqtMT";
+            internal const string Acc_Active_SIZEQuestion_zyPzH = "Acc_Active_SIZEQuestion_zyPzH";
+            internal const string Acc_Active_SIZE_HxGyR = "Acc_Active_SIZE_HxGyR";
+            internal const string Acc_Active_Sapper_JekvI = "Acc_Active_Sapper_JekvI";
+            internal const string Acc_Active_Sexton_cs58Z = "Acc_Active_Sexton_cs58Z";
+            internal const string Acc_Active_Signals_CV2VN = "Acc_Active_Signals_CV2VN";
+            internal const string Acc_Active_Smell_OiCaI = "Acc_Active_Smell_OiCaI";
+            internal const string Acc_Active_Sounds_EBxuu = "Acc_Active_Sounds_EBxuu";
+            internal const string Acc_Active_Sowing_hj0tS = "Acc_Active_Sowing_hj0tS";
+            internal const string Acc_Active_Standby_3WSKX = "Acc_Active_Standby_3WSKX";
+            internal const string Acc_Active_Steer_7GgUM = "Acc_Active_Steer_7GgUM";
+            internal const string Acc_Active_Stocktonasty_KDOMG = "Acc_Active_Stocktonasty_KDOMG";
+            internal const string Acc_Active_Stoke_gbDMm = "Acc_Active_Stoke_gbDMm";
+            internal const string Acc_Active_Stopgap_1HGl7 = "Acc_Active_Stopgap_1HGl7";
+            internal const string Acc_Active_Told_GtRGS = "Acc_Active_Told_GtRGS";
+            internal const string Acc_Active_Trail_dTxx8 = "Acc_Active_Trail_dTxx8";
+            internal const string Acc_Active_Train_R4Vi0 = "Acc_Active_Train_R4Vi0";
+            internal const string Acc_Active_Tucan_4vKie = "Acc_Active_Tucan_4vKie";
+            internal const string Acc_Active_USER_ERROR_jA3JN = "Acc_Active_USER_ERROR_jA3JN";
+            internal const string Acc_Active_United_5QOuP = "Acc_Active_United_5QOuP";
+            internal const string Acc_Active_Untimely_lq94j = "Acc_Active_Untimely_lq94j";
+            internal const string Acc_Active_WASTEWATER_ySAUM = "Acc_Active_WASTEWATER_ySAUM";
+            internal const string Acc_Active_Waffle_QCxn3 = "Acc_Active_Waffle_QCxn3";
+            internal const string Acc_Active_WebDav_6SllY = "Acc_Active_WebDav_6SllY";
+            internal const string Acc_Active_XyloWith_wzYgb = "Acc_Active_XyloWith_wzYgb";
+            internal const string Acc_Active_Zebras_XyVev = "Acc_Active_Zebras_XyVev";
+        }
+    }
+}
+
 namespace Zalterel
 {
     /// <summary>Read by QuickMergePersons.Designer.cs, QuickMergePersons.co.cs.</summary>

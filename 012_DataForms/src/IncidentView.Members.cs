@@ -39,7 +39,10 @@ namespace DataForms
         private pcDateTime acTimeEndDate = new pcDateTime();
         private pcTextBox acLagTime = new pcTextBox();
         private pcBrowserBox pcBrowserBoxInvestigator = new pcBrowserBox();
-        private pcBrowserBox pcBrowserBoxLocation = new pcBrowserBox();
         private pcBrowserBox pcBrowserBoxRelatedIncident = new pcBrowserBox();
+        /// <summary>The location box of the designer body, under the name the view's link handler reads.</summary>
+        private pcBrowserBox pcBrowserBoxLocation => cbLocation;
+        /// <summary>The investigation totals of the designer body, under the name the view's code reads.</summary>
+        private DataForms.Common.ucInvestigationTotals ucInvestigationTotals => investigationTotals;
     }
 }

@@ -14,7 +14,8 @@ namespace DataForms
 {
     // The fields of the obfuscated build's partials (IncidentView.2.cs and .3), which no file declares. Their types are read
     // from how those partials use them; where the members they use belong to no type of this project, dynamic.
-    // None is mapped to a control of the designer body (another build).
+    // A field whose type the designer body holds exactly one control of is that control (the read-only
+    // properties); no other is mapped to a designer control.
     public sealed partial class IncidentView
     {
         private ucUDF ceC;
@@ -35,25 +36,25 @@ namespace DataForms
         private dynamic cqv;
         private dynamic cqW;
         private UltraTabControl cqw;
-        private InvolvedPerson cqY;
-        private InvolvedOrganization cqZ;
-        private InvolvedVehicle cRA;
-        private InvolvedItem cRB;
+        private InvolvedPerson cqY => tcInvolved;
+        private InvolvedOrganization cqZ => ucInvolvedOrganization;
+        private InvolvedVehicle cRA => ucInvolvedVehicle;
+        private InvolvedItem cRB => ucInvolvedItem;
         private dynamic cRb;
         private dynamic crB;
-        private dynamic cRc;
+        private EntityViewAttachments cRc => ucAttachments;
         private dynamic crC;
         private dynamic crd;
         private dynamic cRe;
-        private UCFlagList cRG;
+        private UCFlagList cRG => ufcCodes;
         private dynamic cRJ;
         private dynamic cRj;
         private dynamic cRK;
         private dynamic cRk;
-        private IncidentViewLosses crk;
+        private IncidentViewLosses crk => ucLosses2;
         private dynamic cRL;
         private UltraTabControl cRl;
-        private ListView crL;
+        private ListView crL => incidentSummaryListView;
         private dynamic crN;
         private dynamic crn;
         private dynamic cRO;
@@ -64,7 +65,7 @@ namespace DataForms
         private dynamic crR;
         private dynamic cRS;
         private dynamic crS;
-        private dynamic cru;
+        private Zalterel.WpfControls.ImageBrowser.ImageBrowser cru => extendedImageBrowser1;
         private dynamic cRV;
         private dynamic cRW;
         private dynamic cRX;

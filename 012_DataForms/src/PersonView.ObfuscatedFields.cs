@@ -13,7 +13,8 @@ namespace DataForms
 {
     // The fields of the obfuscated build's partials (PersonView.2.cs and .4), which no file declares. Their types are read
     // from how those partials use them; where the members they use belong to no type of this project, dynamic.
-    // None is mapped to a control of the designer body (another build).
+    // A field whose type the designer body holds exactly one control of is that control (the read-only
+    // properties); no other is mapped to a designer control.
     public partial class PersonView
     {
         private Image csL;
@@ -32,13 +33,13 @@ namespace DataForms
         private UltraTabControl ctE;
         private dynamic cTf;
         private UltraTabPageControl ctf;
-        private dynamic ctG;
-        private dynamic ctg;
+        private EntityViewAttachments ctG => entityViewAttachments;
+        private Zalterel.WpfControls.ImageBrowser.ImageBrowser ctg => imageBrowser;
         private dynamic cth;
         private dynamic cTi;
         private dynamic cTJ;
         private dynamic cTj;
-        private UCFlagList cTP;
+        private UCFlagList cTP => ucFlagListBox;
         private dynamic cTR;
         private dynamic cTr;
         private dynamic cTS;

@@ -165,7 +165,12 @@ namespace Infragistics.Win.UltraWinToolbars
                     container.Control = value;
             }
         }
-        public string CustomizedCaption => InstanceProps.Caption ?? SharedProps.Caption ?? Key;
+        /// <summary>The caption shown: one set here (this instance's), else the shared caption, else the key.</summary>
+        public string CustomizedCaption
+        {
+            get => InstanceProps.Caption ?? SharedProps.Caption ?? Key;
+            set => InstanceProps.Caption = value;
+        }
         public bool IsRootTool => Manager == null || Root == this;
         public bool EnabledResolved => SharedProps.Enabled;
         public bool VisibleResolved => SharedProps.Visible && InstanceProps.Visible != DefaultableBoolean.False;

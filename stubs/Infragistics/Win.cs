@@ -33,6 +33,16 @@ namespace Infragistics.Shared
     {
         public string Key { get; set; }
     }
+
+    /// <summary>Base of the collections of a control's objects (a grid's rows): their number and one by index.</summary>
+    public abstract class DisposableObjectCollectionBase
+    {
+        public abstract int Count { get; }
+
+        public object GetItem(int index) => GetObject(index);
+
+        protected abstract object GetObject(int index);
+    }
 }
 
 namespace Infragistics.Win

@@ -681,6 +681,33 @@ namespace DataForms.Incident
         internal const string Incident_Link = "Incident_Link";
     }
 
+    /// <summary>Read by FormLossesAssociated.cs.</summary>
+    internal static class Res
+    {
+        internal static class Losses
+        {
+            internal const string btn_Delete = "btn_Delete";
+            internal const string btn_EditAssoc = "btn_EditAssoc";
+            internal const string btn_Select = "btn_Select";
+            internal const string div_Securiry = "div_Securiry";
+            internal const string hdr_Location = "hdr_Location";
+            internal const string hdr_LossesAdd = "hdr_LossesAdd";
+            internal const string hdr_LossesAssociated = "hdr_LossesAssociated";
+            internal const string hdr_NoImpactAdd = "hdr_NoImpactAdd";
+            internal const string hdr_RecoveriesAdd = "hdr_RecoveriesAdd";
+            internal const string lbl_Amount = "lbl_Amount";
+            internal const string lbl_AmountRecovered = "lbl_AmountRecovered";
+            internal const string lbl_ExitForm = "lbl_ExitForm";
+            internal const string lbl_LocationX = "lbl_LocationX";
+            internal const string lbl_LocationY = "lbl_LocationY";
+            internal const string lbl_LossesAssociatedFormText = "lbl_LossesAssociatedFormText";
+            internal const string lbl_Totalloss = "lbl_Totalloss";
+            internal const string lbl_Type = "lbl_Type";
+            internal const string msg_InsufficientAccess = "msg_InsufficientAccess";
+            internal const string msg_RemoveAssociationConfirm = "msg_RemoveAssociationConfirm";
+        }
+    }
+
     /// <summary>Read by IncidentViewInvestigationInterview.cs.</summary>
     internal static class ResEntInvestigationInterview
     {

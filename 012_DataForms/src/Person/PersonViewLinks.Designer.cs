@@ -9,6 +9,7 @@ namespace DataForms.Person
     using Zalterel.Data;
     using static Zalterel.UI.App;
     using ENG = Properties.LanguageLabels.UI_uc_ViewLinksEN;
+    using DataPrivs = Zalterel.Data.UserEntityPrivs;
 
     /// <summary>
     /// Represents a control used to display and manage links to other entities associated with a person.
