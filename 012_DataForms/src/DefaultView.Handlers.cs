@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -156,6 +157,18 @@ namespace DataForms
         {
             RecordSelect(id, tab, 0);
             return true;
+        }
+
+        /// <summary>Another version's form, with no status image (the image argument is text there).</summary>
+        protected void UpdateSelectedRowInRecordList(string title, string subTitle, string statusImage, string statusText, string accessLevel)
+        {
+            UpdateSelectedRowInRecordList(title, subTitle, (Image)null, statusText, accessLevel);
+        }
+
+        /// <summary>Another version's form, with no status image (the image argument is text there).</summary>
+        protected void AddNewRowInRecordList(Image titleImage, string id, string titleText, string subTitle, string statusImage, string statusText, string accessLevel)
+        {
+            AddNewRowInRecordList(titleImage, id, titleText, subTitle, (Image)null, statusText, accessLevel);
         }
 
         public void HidePane()

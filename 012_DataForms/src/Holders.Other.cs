@@ -344,6 +344,13 @@ namespace Zalterel.Common
 namespace Zalterel.CorporateUtilities
 {
     /// <summary>Read by UCAddress1.cs.</summary>
+    internal static class AddressDataFormView
+    {
+        internal const string CONSTITUENT_ADDRESS_VIEW_TABLE = "CONSTITUENT_ADDRESS_VIEW_TABLE";
+        internal const string ORGANIZATION_ADDRESS_VIEW_TABLE = "ORGANIZATION_ADDRESS_VIEW_TABLE";
+    }
+
+    /// <summary>Read by UCAddress1.cs.</summary>
     internal static class ConstituentAddressTable
     {
         internal const string ADDRESSTYPEID_FIELD = "ADDRESSTYPEID_FIELD";
@@ -351,6 +358,16 @@ namespace Zalterel.CorporateUtilities
         {
             internal const string COLUMN_NAME = "COLUMN_NAME";
             internal const string COUNTRYID = "COUNTRYID";
+        }
+    }
+
+    /// <summary>Read by UCAddress1.cs.</summary>
+    internal static class OrganizationAddressTable
+    {
+        internal static class AddressTypeID
+        {
+            internal const string ADDRESSTYPEID_FIELD = "ADDRESSTYPEID_FIELD";
+            internal const string COLUMN_NAME = "COLUMN_NAME";
         }
     }
 }

@@ -372,6 +372,16 @@ namespace DataForms
         }
     }
 
+    /// <summary>Read by ucIncidentReviews.cs, ucInvestigationLog.cs.</summary>
+    internal static class BusinessLogic
+    {
+        internal static class Enumerator
+        {
+            /// <summary>The description of a lookup column name: the name itself (the names are their own descriptions).</summary>
+            internal static string GetEnumDescription(string value) { return value; }
+        }
+    }
+
     /// <summary>Read by DataForms.cs.</summary>
     internal static class CNTPhone
     {
@@ -974,7 +984,7 @@ namespace DataForms
     /// <summary>Read by DataFormMain.cs.</summary>
     internal static class ETPermissionSets
     {
-        internal const string None = "None";
+        internal const Zalterel.Data.SecurityEntityInfo.Permissions None = Zalterel.Data.SecurityEntityInfo.Permissions.None;
     }
 
     /// <summary>Read by ucCaseAssignment.cs, ucCaseReviews.cs.</summary>
@@ -1506,7 +1516,7 @@ namespace DataForms
     /// <summary>Read by ActivityView.2.cs.</summary>
     internal static class MenuItems
     {
-        internal const string SendAsMail = "SendAsMail";
+        internal const int SendAsMail = 1;
     }
 
     /// <summary>Read by ActivityInvolvedItemView.cs.</summary>
@@ -1784,7 +1794,7 @@ namespace DataForms
     /// <summary>Read by ActivityInvolvedPersons.cs.</summary>
     internal static class PermissionSets
     {
-        internal const string Denied = "Denied";
+        internal const Zalterel.Data.SecurityEntityInfo.Permissions Denied = Zalterel.Data.SecurityEntityInfo.Permissions.None;
     }
 
     /// <summary>Read by OrganizationView.cs.</summary>
@@ -1974,7 +1984,7 @@ namespace DataForms
     /// <summary>Read by VehicleView.cs.</summary>
     internal static class SecurityPermissionSet
     {
-        internal const string Null = "Null";
+        internal const Zalterel.Data.SecurityEntityInfo.Permissions Null = Zalterel.Data.SecurityEntityInfo.Permissions.None;
     }
 
     /// <summary>Read by IncidentView.3.cs.</summary>
@@ -2108,6 +2118,15 @@ namespace DataForms
     internal static class UserRights
     {
         internal const string UserName = "UserName";
+    }
+
+    /// <summary>Read by ucIncidentAssignment.cs.</summary>
+    internal static class UserSetup
+    {
+        internal static class Instance
+        {
+            internal const string LanguageID = "LanguageID";
+        }
     }
 
     /// <summary>Read by PersonView.cs.</summary>

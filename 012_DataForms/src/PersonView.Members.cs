@@ -23,5 +23,7 @@ namespace DataForms
         private Infragistics.Win.Misc.UltraExpandableGroupBox uctbExpandableGroupBox28 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
         private Infragistics.Win.Misc.UltraExpandableGroupBox uctbExpandableGroupBox29 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
         private dynamic _formControlManager;
+        /// <summary>Binds the person of its loaded row (another version's form of BindData).</summary>
+        internal void BindData(DataTable person) { BindData(new Guid(person.Rows[0][ProjectColumnNames.EntityIDGuid].ToString())); }
     }
 }

@@ -306,6 +306,12 @@ namespace Infragistics.Win.UltraWinDock
                 pane.Pinned = true;
         }
 
+        public void UnpinAll()
+        {
+            foreach (var pane in DockAreas.SelectMany(a => a.Panes).OfType<DockableControlPane>())
+                pane.Pinned = false;
+        }
+
         public void BeginInit() => initializing = true;
 
         public void EndInit()

@@ -61,8 +61,8 @@ namespace DataForms.Case
 			if (MiscUtils.IsInDesignMode) return;
 
 			//chk security for attachment and incident entities
-			SecurityEntityInfo caseSecurity = DataHandle.Instance.GetEntitySecurityInfo(EntityTypes.Attachment);
-			SecurityEntityInfo incidentSecurity = DataHandle.Instance.GetEntitySecurityInfo(EntityTypes.Incident);
+			SecurityEntityInfo caseSecurity = DataHandle.Instance.GetEntitySecurityInfo(EntityTypes.Attachment.ToString());
+			SecurityEntityInfo incidentSecurity = DataHandle.Instance.GetEntitySecurityInfo(EntityTypes.Incident.ToString());
 			// The new-incident link is shown only when the user has some permission on both
 			// attachments and incidents.
 			enablePermission = ((caseSecurity.PermissionSet != SecurityEntityInfo.Permissions.None) && (incidentSecurity.PermissionSet != SecurityEntityInfo.Permissions.None));
@@ -341,7 +341,7 @@ namespace DataForms.Case
 
 			AttachmentTasks attachmentTask = new AttachmentTasks {
 				DataSource = dr,
-				EntityType = EntityTypes.Case,
+				EntityType = EntityTypes.Case.ToString(),
 				ParentContextID = new Guid(ContextRow.ID.ToString())
 			};
 
@@ -374,7 +374,7 @@ namespace DataForms.Case
 			{
 				InvokeMethodEventArgs argsGotoClick = new InvokeMethodEventArgs();
 				argsGotoClick.TargetModule = SystemModule.Query;
-				string[] queryArgs = { EntityTypes.Incident, dr[SubEntityParam.Col_IncidentId].ToString() };
+				string[] queryArgs = { EntityTypes.Incident.ToString(), dr[SubEntityParam.Col_IncidentId].ToString() };
 				argsGotoClick.MethodArgs = queryArgs;
 				argsGotoClick.TargetMethodName = QueryMethodConstants.INVOKE_QUERY;
 				Host.InvokeMethod(argsGotoClick);
@@ -460,11 +460,11 @@ namespace DataForms.Case
 						if (dr.Table.Columns.Contains(SubEntityParam.Col_IncidentId) && dr[SubEntityParam.Col_IncidentId] == DBNull.Value)
 						{
 							attachmentAddTasks.ParentContextID = ContextRow.ID;
-							attachmentAddTasks.EntityType = EntityTypes.Case;
+							attachmentAddTasks.EntityType = EntityTypes.Case.ToString();
 						}
 						else
 						{
-							attachmentAddTasks.EntityType = EntityTypes.CaseLinkEntity;
+							attachmentAddTasks.EntityType = EntityTypes.CaseLinkEntity.ToString();
 							attachmentAddTasks.ParentContextID = new Guid(dr[SubEntityParam.Col_IncidentId].ToString());
 						}
 						attachmentAddTasks.DataSourceLinkRow = drLink;

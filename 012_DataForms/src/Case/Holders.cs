@@ -19,6 +19,18 @@ namespace DataForms.Case
         }
     }
 
+    /// <summary>Read by CaseViewAssignments.cs.</summary>
+    internal static class ApplicationResourceTable
+    {
+        internal static class Instance
+        {
+            internal const string SelectedLanguage = "SelectedLanguage";
+            internal const string SendEmailMessage = "SendEmailMessage";
+            internal const string UpdateMessage = "UpdateMessage";
+            internal const string WhereUsedMessageHeading = "WhereUsedMessageHeading";
+        }
+    }
+
     /// <summary>Read by CaseViewAttachment.cs.</summary>
     internal static class AttachmentEntityEvents
     {

@@ -4,6 +4,19 @@
 namespace DataForms.Common
 {
     /// <summary>Read by FormNoImpact.cs.</summary>
+    internal static class ActivityFields
+    {
+        internal const string NAME = "NAME";
+        internal static class DESCRIPTION
+        {
+            internal static class FieldInfo
+            {
+                internal const string Name = "Name";
+            }
+        }
+    }
+
+    /// <summary>Read by FormNoImpact.cs.</summary>
     internal static class BaseForm
     {
         internal const string BaseLanguageCode = "BaseLanguageCode";
@@ -40,6 +53,12 @@ namespace DataForms.Common
     {
         internal const string Cancel = "Cancel";
         internal const string Save = "Save";
+    }
+
+    /// <summary>Read by FormNoImpact.cs.</summary>
+    internal static class ConsequenceFields
+    {
+        internal const string NAME = "NAME";
     }
 
     /// <summary>Read by FormRecovery.Designer.cs.</summary>
@@ -109,6 +128,12 @@ namespace DataForms.Common
         internal const string SAVERECORD_CAPTION = "SAVERECORD_CAPTION";
         internal const string TOTABLECURRENCY_TEXT = "TOTABLECURRENCY_TEXT";
         internal const string UNSVAEDCHANGE_ID = "UNSVAEDCHANGE_ID";
+    }
+
+    /// <summary>Read by FormNoImpact.cs.</summary>
+    internal static class CurrentRealityFields
+    {
+        internal const string NAME = "NAME";
     }
 
     /// <summary>Read by FormLoss.cs.</summary>
@@ -345,6 +370,12 @@ namespace DataForms.Common
     internal static class Questions
     {
         internal const string CannotMergeRecordSame = "CannotMergeRecordSame";
+    }
+
+    /// <summary>Read by FormNoImpact.cs.</summary>
+    internal static class RelationshipMeasureFields
+    {
+        internal const string NAME = "NAME";
     }
 
     /// <summary>Read by QuickMergeItems.cs.</summary>

@@ -403,7 +403,7 @@ namespace DataForms.Incident
     /// <summary>Read by ucLinkInvolvedVehicles.cs.</summary>
     internal static class EventLogEventIDs
     {
-        internal const string Error = "Error";
+        internal const int Error = 1;
     }
 
     /// <summary>Read by FormLossesAssociated.cs.</summary>
@@ -602,7 +602,7 @@ namespace DataForms.Incident
     /// <summary>Read by ucLinkInvolvedPersons.Designer.cs.</summary>
     internal static class LoggerTask
     {
-        internal const string UserInterface = "UserInterface";
+        internal const int UserInterface = 1;
     }
 
     /// <summary>Read by IncidentViewLosses.cs.</summary>
@@ -628,7 +628,7 @@ namespace DataForms.Incident
     /// <summary>Read by ucLinkInvolvedVehicles.cs.</summary>
     internal static class OrgLevelLookUpType
     {
-        internal const string OrgLevel2 = "OrgLevel2";
+        internal const int OrgLevel2 = 2;
     }
 
     /// <summary>Read by IncidentViewLosses.cs.</summary>
@@ -640,19 +640,19 @@ namespace DataForms.Incident
     /// <summary>Read by ucLinkInvolvedVehicles.cs.</summary>
     internal static class PermissionSetEnum
     {
-        internal const string None = "None";
+        internal const Zalterel.Data.SecurityEntityInfo.Permissions None = Zalterel.Data.SecurityEntityInfo.Permissions.None;
     }
 
     /// <summary>Read by ucLinkInvolvedPersons.Designer.cs.</summary>
     internal static class PermissionSetting
     {
-        internal const string Disallow = "Disallow";
+        internal const Zalterel.Data.SecurityEntityInfo.Permissions Disallow = Zalterel.Data.SecurityEntityInfo.Permissions.None;
     }
 
     /// <summary>Read by ucLinkInvolvedItems.cs.</summary>
     internal static class PermissionType
     {
-        internal const string None = "None";
+        internal const Zalterel.Data.SecurityEntityInfo.Permissions None = Zalterel.Data.SecurityEntityInfo.Permissions.None;
     }
 
     /// <summary>Read by ucLinkInvolvedVehicles.cs.</summary>

@@ -210,7 +210,7 @@ namespace DataForms.Incident
             this.dataFormHelper.SetFieldLevelsPermissions(this);
             this.lossSummaryInfo = lossSummaryInfo;
 
-            this.udfInvolvedItems.InitSetup(WindowLabels.Item, EntityTypes.loss, this.dataFormHelper);
+            this.udfInvolvedItems.InitSetup(WindowLabels.Item, EntityTypes.loss.ToString(), this.dataFormHelper);
 
             // With no user-defined fields, both the header label and the UDF area are hidden.
             if (this.udfInvolvedItems.FieldCount == 0)

@@ -33,7 +33,7 @@ namespace DataForms.Incident
             _DataFormHelper = new DataFormHelper(DBTables.LinkVehicleTable);
             _DataFormHelper.SetFieldLevelsPermissions(this);
 
-            ucUDFControl.InitSetup(DBTables.LinkVehicleTable,EntityTypes.LinkVehicle, _DataFormHelper);
+            ucUDFControl.InitSetup(DBTables.LinkVehicleTable,EntityTypes.LinkVehicle.ToString(), _DataFormHelper);
             // With no user-defined fields configured, the heading and the empty panel are both
             // hidden.
             if (ucUDFControl.FieldCount == 0)
@@ -57,7 +57,7 @@ namespace DataForms.Incident
             {
                 // Without any vehicle permission, the loss totals box and the loss association
                 // button are hidden.
-                ultraExpandableGroupBox.Visible = ultraButtonLink.Visible = DataHandle.Instance.GetEntitySecurityInfo(EntityTypes.Vehicle).PermissionSet!= PermissionSetEnum.None;
+                ultraExpandableGroupBox.Visible = ultraButtonLink.Visible = DataHandle.Instance.GetEntitySecurityInfo(EntityTypes.Vehicle.ToString()).PermissionSet!= PermissionSetEnum.None;
             }
         }
 

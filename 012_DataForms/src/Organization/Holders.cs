@@ -63,6 +63,47 @@ namespace DataForms.Organization
     }
 
     /// <summary>Read by OrganizationViewLinks.cs.</summary>
+    internal static class Schema
+    {
+        internal static class Client
+        {
+            internal static class App
+            {
+                internal static class Form
+                {
+                    internal static class Tab
+                    {
+                        internal static class Label
+                        {
+                            internal const string TOTAL_COUNT = "TOTAL_COUNT";
+                        }
+                    }
+                }
+            }
+        }
+        internal static class HR_Asset
+        {
+            internal const string TABLE_NAME = "TABLE_NAME";
+        }
+        internal static class HR_Customer
+        {
+            internal const string CUSTOMER_INDEX_KEY = "CUSTOMER_INDEX_KEY";
+            internal const string EMAIL_ADDRESS = "EMAIL_ADDRESS";
+            internal const string LAST_NAME = "LAST_NAME";
+            internal const string SUPPORT_CLOSE_CASES = "SUPPORT_CLOSE_CASES";
+            internal const string TABLE_NAME = "TABLE_NAME";
+        }
+        internal static class HR_Employee
+        {
+            internal const string EMAIL_ADDRESS = "EMAIL_ADDRESS";
+            internal const string EMPLOYEE_INDEX_KEY = "EMPLOYEE_INDEX_KEY";
+            internal const string LAST_NAME = "LAST_NAME";
+            internal const string OFFICE_PHONE = "OFFICE_PHONE";
+            internal const string TABLE_NAME = "TABLE_NAME";
+        }
+    }
+
+    /// <summary>Read by OrganizationViewLinks.cs.</summary>
     internal static class SupportDeskSchema
     {
         internal static class Link

@@ -452,6 +452,12 @@ namespace Zalterel.UI
             set { defaultLanguage = value; }
         }
 
+        /// <summary>The language of the logged-on user (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string UserLanguage
+        {
+            get { return Zalterel.Data.DataHandle.Instance.UserLanguageID; }
+        }
+
         public string CSRAddress
         {
             get { return csrAddress; }

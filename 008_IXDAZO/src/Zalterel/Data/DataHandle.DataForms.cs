@@ -80,4 +80,16 @@ namespace Zalterel.Data
             return this.GetLanguageLabelbyID(labelId.ToString(CultureInfo.InvariantCulture), defaultValue.ToString(CultureInfo.InvariantCulture));
         }
     }
+
+    public partial class SecurityEntityInfo
+    {
+        /// <summary>The security entity ids of the organization record's parts (012 OrganizationView; own names).</summary>
+        public static class EntityIDs
+        {
+            public const string Organization = "Organization";
+            public const string OrganizationComment = "OrganizationComment";
+            public const string OrganizationContactInfo = "OrganizationContactInfo";
+            public const string OrganizationHistory = "OrganizationHistory";
+        }
+    }
 }

@@ -15,6 +15,12 @@ namespace Zalterel.UI.Controls
     [DesignTimeVisible(true)]
     public class SmartPanel : Panel
     {
+        // The keys of a form's save/cancel toolbar, as another version's forms (012 FormLoss) name it; the tool keys
+        // are compared with lower-cased keys, so they are lower case.
+        public const string VIEW_TOOLBAR_KEYNAME = "VIEW_TOOLBAR_KEYNAME";
+        public const string SAVE_BUTTON_TOOLNAME = "save_button_toolname";
+        public const string CANCEL_BUTTON_TOOLNAME = "cancel_button_toolname";
+
         #region Private fields
 
         /// <summary>
