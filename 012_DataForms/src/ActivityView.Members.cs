@@ -12,6 +12,8 @@ namespace DataForms
     // names; its controls, which no designer body here creates, are created where declared (types from their use).
     public partial class ActivityView
     {
+        /// <summary>The records of the entity group's list query, shown in the record list.</summary>
+        protected internal override void OnListLoad(DataTable records) { InitOrgCase(records); }
         internal const string COLUMN_NAME_QUERY = "COLUMN_NAME_QUERY";
         internal const string GET_DATA_FORM_METHOD_NAME = "GET_DATA_FORM_METHOD_NAME";
         internal const string SERIES_TITLE = "SERIES_TITLE";

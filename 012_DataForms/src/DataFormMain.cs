@@ -198,8 +198,8 @@ namespace DataForms
             }
             // The selectors are re-bound on every login because the views they held were disposed
             // at logout. av or ivIncidentView may be null here if the group does not exist.
-            ListSelect_Activity_Group.IntializeControls(av, new ListViewQuerySelector.FilterView(LoadFilterScreenResults));
-            ListSelect_Incident_Group.IntializeControls(this.ivIncidentView, new ListViewQuerySelector.FilterView(LoadFilterScreenResults));
+            ListSelect_Activity_Group.IntializeControls(av, new ListViewQuerySelector.FilterView(LoadEntityList));
+            ListSelect_Incident_Group.IntializeControls(this.ivIncidentView, new ListViewQuerySelector.FilterView(LoadEntityList));
             
             // Cleared so that AppGotFocus selects the first visible group again for the new user.
             m_blnFirstGroupSelected = false;
@@ -789,15 +789,15 @@ namespace DataForms
             {
                 bool dirty = false;
                 if (this.cvCaseView != null)
-                    dirty = this.cvCaseView.IsDirty;
+                    dirty = this.cvCaseView.IsDirty();
                 if (dirty)
                     return dirty;
                 if (this.ivIncidentView != null)
-                    dirty = this.ivIncidentView.IsDirty;
+                    dirty = this.ivIncidentView.IsDirty();
                 if (dirty)
                     return dirty;
                 if (this.pvPersonView != null)
-                    dirty = this.pvPersonView.IsDirty;
+                    dirty = this.pvPersonView.IsDirty();
                 return dirty;
             }
         }
@@ -905,7 +905,7 @@ namespace DataForms
             // Views for these groups are created lazily, on the first selection or in the
             // constructor, and run their default query at once.
             this.vvVehicleView = new VehicleView();
-            this.ListSelect_Vehicle_Group.IntializeControls(vvVehicleView, new ListViewQuerySelector.FilterView(LoadFilterScreenResults));
+            this.ListSelect_Vehicle_Group.IntializeControls(vvVehicleView, new ListViewQuerySelector.FilterView(LoadEntityList));
             this.ListSelect_Vehicle_Group.SelectDefaultQuery();
             this.tcMainControl.Tabs["VEHICLE"].TabPage.Controls.Add(this.vvVehicleView);
             this.vvVehicleView.Dock = DockStyle.Fill;
@@ -918,7 +918,7 @@ namespace DataForms
         private void Initialize_Organization_Group()
         {
             this.ovOrganizationView = new OrganizationView();
-            this.ListSelect_Organization_Group.IntializeControls(ovOrganizationView, new ListViewQuerySelector.FilterView(LoadFilterScreenResults));
+            this.ListSelect_Organization_Group.IntializeControls(ovOrganizationView, new ListViewQuerySelector.FilterView(LoadEntityList));
             this.ListSelect_Organization_Group.SelectDefaultQuery();
             this.tcMainControl.Tabs["ORGANIZATION"].TabPage.Controls.Add(this.ovOrganizationView);
             this.ovOrganizationView.Dock = DockStyle.Fill;
@@ -929,7 +929,7 @@ namespace DataForms
         private void Initialize_Seizures_Group()
         {
             this.ivItemView = new ItemView();
-            this.ListSelect_Seizures_Group.IntializeControls(ivItemView, new ListViewQuerySelector.FilterView(LoadFilterScreenResults));
+            this.ListSelect_Seizures_Group.IntializeControls(ivItemView, new ListViewQuerySelector.FilterView(LoadEntityList));
             this.ListSelect_Seizures_Group.SelectDefaultQuery();
             this.tcMainControl.Tabs["ITEM"].TabPage.Controls.Add(this.ivItemView);
             this.ivItemView.Dock = DockStyle.Fill;
@@ -940,7 +940,7 @@ namespace DataForms
         private void Initialize_People_Group()
         {
             this.pvPersonView = new PersonView();
-            this.ListSelect_People_Group.IntializeControls(pvPersonView, new ListViewQuerySelector.FilterView(LoadFilterScreenResults));
+            this.ListSelect_People_Group.IntializeControls(pvPersonView, new ListViewQuerySelector.FilterView(LoadEntityList));
             this.ListSelect_People_Group.SelectDefaultQuery();
             this.tcMainControl.Tabs["PERSON"].TabPage.Controls.Add(this.pvPersonView);
             this.pvPersonView.Dock = DockStyle.Fill;
@@ -951,7 +951,7 @@ namespace DataForms
         private void Initialize_Activity_Group()
         {
             this.av = new ActivityView();
-            this.ListSelect_Activity_Group.IntializeControls(this.av, new ListViewQuerySelector.FilterView(LoadFilterScreenResults));
+            this.ListSelect_Activity_Group.IntializeControls(this.av, new ListViewQuerySelector.FilterView(LoadEntityList));
             this.Activity_Group_Tab.Controls.Add(this.av);
             av.Dock = DockStyle.Fill;
         }
@@ -961,7 +961,7 @@ namespace DataForms
         private void Initialize_Case_Group()
         {
             this.cvCaseView = new CaseView();
-            this.ListSelect_Case_Group.IntializeControls(this.cvCaseView, new ListViewQuerySelector.FilterView(LoadFilterScreenResults) );
+            this.ListSelect_Case_Group.IntializeControls(this.cvCaseView, new ListViewQuerySelector.FilterView(LoadEntityList) );
             // The case view is initialized and docked before it is added to its page.
             this.cvCaseView.Initialize();
             this.cvCaseView.Dock = DockStyle.Fill;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -159,16 +158,10 @@ namespace DataForms
             return true;
         }
 
-        /// <summary>Another version's form, with no status image (the image argument is text there).</summary>
-        protected void UpdateSelectedRowInRecordList(string title, string subTitle, string statusImage, string statusText, string accessLevel)
+        /// <summary>The view's panel of controls under another version's name (RecordViewer switches its mode).</summary>
+        internal SmartPanel pnlMain
         {
-            UpdateSelectedRowInRecordList(title, subTitle, (Image)null, statusText, accessLevel);
-        }
-
-        /// <summary>Another version's form, with no status image (the image argument is text there).</summary>
-        protected void AddNewRowInRecordList(Image titleImage, string id, string titleText, string subTitle, string statusImage, string statusText, string accessLevel)
-        {
-            AddNewRowInRecordList(titleImage, id, titleText, subTitle, (Image)null, statusText, accessLevel);
+            get { return ucQ_MainContainer; }
         }
 
         public void HidePane()

@@ -26,7 +26,7 @@ using DataForms.Incident;
 
 namespace DataForms
 {
-	public class HistoryView : SubEntityView
+	public partial class HistoryView : SubEntityView
 	{
 		// Private vars
 		private List<CancellationTokenSource> cancellationTokenSources = new List<CancellationTokenSource>();

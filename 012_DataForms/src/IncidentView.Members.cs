@@ -12,6 +12,8 @@ namespace DataForms
     // names; its controls, which no designer body here creates, are created where declared (types from their use).
     public sealed partial class IncidentView
     {
+        /// <summary>The records of the entity group's list query, shown in the record list.</summary>
+        protected internal override void OnListLoad(DataTable records) { SetPermissionText(records); }
         internal const string LanguageSite = "LanguageSite";
         internal const string LocaleId = "LocaleId";
         internal const string TabLabel = "TabLabel";

@@ -12,6 +12,8 @@ namespace DataForms
     // names; its controls, which no designer body here creates, are created where declared (types from their use).
     public partial class ItemView
     {
+        /// <summary>The records of the entity group's list query, shown in the record list.</summary>
+        protected internal override void OnListLoad(DataTable records) { SetEntitySummary(records); }
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl TabPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tpContent = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tpHistory = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();

@@ -12,6 +12,8 @@ namespace DataForms
     // names; its controls, which no designer body here creates, are created where declared (types from their use).
     public partial class OrganizationView
     {
+        /// <summary>The records of the entity group's list query, shown in the record list.</summary>
+        protected internal override void OnListLoad(DataTable records) { MakeSearchList(records); }
         internal const string LockedType = "LockedType";
         private Infragistics.Win.Misc.UltraExpandableGroupBox ExpandableGroupBoxData = new Infragistics.Win.Misc.UltraExpandableGroupBox();
         private System.Windows.Forms.Panel ExpandableGrouphBoxPanel2Holder = new System.Windows.Forms.Panel();

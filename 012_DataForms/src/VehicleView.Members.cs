@@ -12,6 +12,8 @@ namespace DataForms
     // names; its controls, which no designer body here creates, are created where declared (types from their use).
     public partial class VehicleView
     {
+        /// <summary>The records of the entity group's list query, shown in the record list.</summary>
+        protected internal override void OnListLoad(DataTable records) { PopulateList(records); }
         private pcComboBox cboAccessLevel = new pcComboBox();
         private System.Windows.Forms.Panel dockAreaPage1 = new System.Windows.Forms.Panel();
         private System.Windows.Forms.Panel dockAreaPage2 = new System.Windows.Forms.Panel();

@@ -747,7 +747,7 @@ namespace DataForms
             {
                 // A new vehicle is appended to the record list. An edit updates the selected row
                 // instead.
-                AddNewRowInRecordList(_imgList, ContextRow.ID.ToString(), ContextRow.Title1, ContextRow.Title2, string.Empty, _drVehicle.Table.Columns.Contains(AppConstants.FieldRate) ? _drVehicle[AppConstants.FieldRate].ToString() : string.Empty, ContextRow.AccessLevelDesc);
+                AddNewRowInRecordList(_imgList, ContextRow.ID.ToString(), ContextRow.Title1, ContextRow.Title2, null, _drVehicle.Table.Columns.Contains(AppConstants.FieldRate) ? _drVehicle[AppConstants.FieldRate].ToString() : string.Empty, ContextRow.AccessLevelDesc);
             }
             else
             {
@@ -772,7 +772,7 @@ namespace DataForms
                     // A DBNull rate is shown as empty text.
                     Rate = (_drVehicle[AppConstants.FieldRate] == DBNull.Value) ? Zalterel.Utilities.AppConstants.EmptyString : _drVehicle[AppConstants.FieldRate].ToString();
                 }
-                UpdateSelectedRowInRecordList(ContextRow.Title1, ContextRow.Title2, string.Empty, Rate, ContextRow.AccessLevelDesc);
+                UpdateSelectedRowInRecordList(ContextRow.Title1, ContextRow.Title2, null, Rate, ContextRow.AccessLevelDesc);
             }
             UpdateTitleBanner(ContextRow.Title1, ContextRow.Title2);
 

@@ -19,7 +19,7 @@ namespace DataForms.Organization
 	/// Links panel on an organization record, showing links to employees, customers or related
 	/// organizations depending on the linked type passed to PopulateData.
 	/// </summary>
-	public class OrganizationViewLinks : SubEntityView
+	public partial class OrganizationViewLinks : SubEntityView
 	{
 		private bool _firstTime = false;
 		private DataTable _dataTable;

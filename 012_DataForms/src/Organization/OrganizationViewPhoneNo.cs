@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 
 namespace DataForms.Organization
 {
-    public class OrganizationViewPhoneNo : SubEntityView
+    public partial class OrganizationViewPhoneNo : SubEntityView
     {
         #region "Form Variables"
         bool _blnFirstPage;

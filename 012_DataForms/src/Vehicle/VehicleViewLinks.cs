@@ -18,7 +18,7 @@ namespace DataForms.Vehicle
 	/// Panel listing a record's links of one entity type (person, organisation or vehicle), with
 	/// add, edit, remove and go-to actions and a running total.
 	/// </summary>
-	public class VehicleViewLinks : SubEntityView
+	public partial class VehicleViewLinks : SubEntityView
 	{
 		#region Fields 
 

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Zalterel.Common;
+using Zalterel.Data;
+using Zalterel.UI.Controls;
+
+namespace DataForms
+{
+    // Members that HistoryView's code reads and no file declares (other versions' names): its constants are their own
+    // names; its controls, which no designer body here creates, are created where declared (types from their use).
+    public partial class HistoryView
+    {
+        // Other versions' names of LoadSubItemData: the history of the record in context, by its model.
+        internal void LoadSubEntity(ContextRowInfo contextRow, string modelName) { LoadSubItemData(contextRow, modelName); }
+        internal void LoadHistory(ContextRowInfo contextRow, string modelName) { LoadSubItemData(contextRow, modelName); }
+        internal void SetupData(ContextRowInfo contextRow, string modelName) { LoadSubItemData(contextRow, modelName); }
+    }
+}

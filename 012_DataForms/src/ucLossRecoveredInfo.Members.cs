@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Zalterel.Common;
+using Zalterel.Data;
+using Zalterel.UI.Controls;
+
+namespace DataForms
+{
+    // Members that ucLossRecoveredInfo's code reads and no file declares (other versions' names): its constants are their own
+    // names; its controls, which no designer body here creates, are created where declared (types from their use).
+    public partial class ucLossRecoveredInfo
+    {
+        // Other versions' names: the recovered fields are reset, their editing follows the loss type, and the editing
+        // controls follow the recovered check.
+        internal void ResetRecoveredDropdowns() { ResetRecoveredFields(); }
+        internal void SetRecoveryAndLossReasonEditingStatus() { EnableDisableRecoveredButton(); }
+        internal void SetEditControlsEnabledStatus(bool enabled) { Enabled = enabled; }
+    }
+}
