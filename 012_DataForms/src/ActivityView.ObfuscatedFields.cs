@@ -45,7 +45,7 @@ namespace DataForms
         private dynamic cOU;
         private dynamic cOV;
         private dynamic cOv;
-        private dynamic cOW;
+        private ActivityViewAssignments cOW => activityViewAssignments;
         private dynamic cOy;
         private dynamic cOZ;
         private dynamic cOz;
