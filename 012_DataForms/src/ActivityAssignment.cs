@@ -3,7 +3,6 @@ namespace DataForms
     #region Using Statements
     using System;
     using Zalterel.Common;
-    using Zalterel.Common.Attributes;
     using System.Windows.Forms;
     using Infragistics.Win;
     using System.Data;

@@ -10,7 +10,6 @@ using Zalterel.Shared;
 using static Zalterel.UI.App;
 using Zalterel.Utilities;
 
-using DataAccess.Filter;
 
 namespace DataForms
 {

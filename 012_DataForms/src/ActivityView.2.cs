@@ -14,11 +14,8 @@ using Zalterel.UI.Controls;
 using Zalterel.UI.Controls.PopupControl;
 using static Zalterel.UI.Controls.SmartPanel;
 using Zalterel.WpfControls.ImageBrowser;
-using Zalterel.UI.Controls.UCPrint;
 using DataForms.Properties;
 using DataForms.Common;
-using DataForms.Controls;
-using DataForms.Reports;
 using static Zalterel.Common.CommonUtils;
 
 namespace DataForms

@@ -11,12 +11,10 @@ using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Shared;
 using Zalterel.Utilities;
-using Zalterel.InCommon;
 using System.IO;
 using DataForms.Activity;
 using DataForms.Common;
 using Zalterel.WpfControls.ImageBrowser;
-using ca = Zalterel.Common.CloudAuthentication;
 
 #endregion Using Directives
 

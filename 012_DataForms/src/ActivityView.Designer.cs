@@ -1,6 +1,5 @@
 namespace DataForms
 {
-	[System.ComponentModel.DesignTimeVisible(true)]
 	public partial class ActivityView : DefaultView
 	{
 		#region Component Designer generated code

@@ -8,7 +8,6 @@ using Zalterel.Data;
 using Infragistics.Win.UltraWinGrid;
 using Zalterel.UI.Controls;
 using Zalterel.Shared;
-using Zalterel.Data.Helpers;
 using static Zalterel.UI.App;
 
 

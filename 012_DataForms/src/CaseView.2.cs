@@ -1,20 +1,9 @@
 using System.Data;
 using System.Windows.Forms;
-using DataForms.Accesses;
-using DataForms.Actions;
-using DataForms.AssetDamage;
-using DataForms.Assets;
 using DataForms.Case;
-using DataForms.CaseValue;
-using DataForms.ClaimCheck;
-using DataForms.Claims;
-using DataForms.Cost;
 using DataForms.Incident;
-using DataForms.Instructions;
-using DataForms.Investigation;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.Data.Resources;
 using Zalterel.UI;
 using Zalterel.UI.Controls;
 

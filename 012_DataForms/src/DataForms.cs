@@ -293,7 +293,7 @@ namespace DataForms
     }
 
     [DesignTimeVisible(false)]
-    public class UCTrespass : UserControl
+    public partial class UCTrespass : UserControl
     {
         #region "Declaration"
         DataFormHelper oDataFormHelper;

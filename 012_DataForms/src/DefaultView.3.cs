@@ -589,7 +589,7 @@ namespace DataForms
 				if (select != null)
 				{
 					var reportTab = select;
-					reportTab.ViewStyle = ViewStyle.Office2003;
+					reportTab.ViewStyle = Infragistics.Win.UltraWinTabControl.ViewStyle.Office2003;
 
 					reportTab.ClientAreaAppearance.BorderColor = reportTab.Appearance.BorderColor = SystemColors.ControlDark;
 

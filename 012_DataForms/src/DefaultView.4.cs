@@ -8,7 +8,6 @@ using Zalterel.Data;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Infragistics.Win.UltraWinDock;
-using Zalterel.UI.Controls.Grid;
 using DataForms.Common;
 using DataForms.Properties;
 using Infragistics.Win;

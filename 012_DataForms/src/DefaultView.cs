@@ -9,9 +9,7 @@ using System.Windows.Forms;
 
 using PC = Zalterel;
 using Zalterel.Utilities;
-using Zalterel.Importer;
 using Zalterel.Data;
-using Zalterel.Data.Obfuscation;
 using DataForms.Properties;
 using Zalterel.Common;
 using Infragistics.Win;
@@ -23,7 +21,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Zalterel.UI.Controls;
-using Zalterel.UI.Controls.Table;
 using Infragistics.Win.UltraWinEditors;
 
 namespace DataForms

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.Data.Resources;
 using Zalterel.UI;
 using Zalterel.UI.Controls;
 

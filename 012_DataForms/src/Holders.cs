@@ -200,6 +200,13 @@ namespace DataForms
         internal const string SDITabActive = "SDITabActive";
     }
 
+    /// <summary>Read by FormAddNarrative.cs.</summary>
+    internal static class AppResources
+    {
+        internal const string GeneralMessages = "GeneralMessages";
+        internal const string Warning = "Warning";
+    }
+
     /// <summary>Read by OrganizationView.cs.</summary>
     internal static class AppTabNames
     {
@@ -1018,7 +1025,7 @@ namespace DataForms
         internal const string INCIDT_STATUS_NEW = "INCIDT_STATUS_NEW";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.2.cs, PersonView.Members.cs.</summary>
     internal static class EntityDataTableNames
     {
         internal const string ActualTime = "ActualTime";
@@ -1590,7 +1597,7 @@ namespace DataForms
         internal const string Workgroups = "Workgroups";
     }
 
-    /// <summary>Read by PersonView.cs.</summary>
+    /// <summary>Read by PersonView.Members.cs, PersonView.cs.</summary>
     internal static class NorthwindConsts
     {
         internal const string ActivitiesText = "ActivitiesText";
@@ -1821,7 +1828,7 @@ namespace DataForms
         internal const string TabKeyOptions = "TabKeyOptions";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.2.cs, PersonView.Members.cs.</summary>
     internal static class ProjectColumnNames
     {
         internal const string AccessLevel = "AccessLevel";
@@ -2280,6 +2287,18 @@ namespace DataForms
             internal const string LinkActivityID = "LinkActivityID";
             internal const string NotesTitle = "NotesTitle";
             internal const string Title = "Title";
+        }
+    }
+}
+
+namespace DataForms
+{
+    public partial class UCTrespass
+    {
+        /// <summary>Read by DataForms.cs.</summary>
+        internal static class Organization
+        {
+            internal const string ORGID_FLD = "ORGID_FLD";
         }
     }
 }

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Zalterel.Data;
 using Zalterel.Common;
 using Zalterel.Shared;
-using Zalterel.UI.Win.CommTool;
 using static Zalterel.UI.App;
 using DataForms.Incident;
 namespace DataForms

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-
+using Infragistics.Win.Misc;
 using Zalterel.Data;
 using Zalterel.UI.Controls;
 using static Zalterel.UI.App;

@@ -11,12 +11,10 @@ using Zalterel.Shared;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using static Zalterel.UI.Controls.SmartPanel;
-using Zalterel.UI.Module;
 using Zalterel.Data;
 
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinExplorerBar;
-using Zalterel.WpfControls.CommentBoardControl;
 using Zalterel.WpfControls.ImageBrowser;
 using Zalterel.Utilities;
 using Zalterel.UI;

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Zalterel.Common;
 using static Zalterel.UI.Controls.SmartPanel;
 using Zalterel.Data;
-using Zalterel.Data.BusinessObject;
 using System.Drawing.Imaging;
 using Zalterel.UI.Controls;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 namespace DataForms
 {
-    using Data;
     using static Zalterel.UI.Controls.SmartPanel;
     using Zalterel.Utilities;
     using Zalterel.Shared;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using BaseForms;
 using Zalterel.Common;
 using Zalterel.Data;
 using DataForms.Activity;

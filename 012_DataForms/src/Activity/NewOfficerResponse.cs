@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.Security;
-using Zalterel.GuidControl;
 
 namespace DataForms.Activity
 {

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Zalterel.Activity;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.UI.ApplicationHost;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zalterel.Common;
 using System.Globalization;
-using Zalterel.UI.Controls.Grids.Models;
 using System.Linq;
 using Zalterel.Shared;
 using Zalterel.Data;

@@ -460,7 +460,7 @@ namespace DataForms.Case
             this.daGridCtrl.DisplayLayout.ScrollBarLook = scrollBarLook;
             this.daGridCtrl.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
             this.daGridCtrl.DisplayLayout.TabNavigation = TabNavigation.NextControl;
-            this.daGridCtrl.DisplayLayout.ViewStyle = ViewStyle.SingleBand;
+            this.daGridCtrl.DisplayLayout.ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle.SingleBand;
             this.daGridCtrl.Size = new System.Drawing.Size(755, 277);
             // 
             // CaseViewAssignments

@@ -10,11 +10,8 @@ using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 
-using Zalterel.Printing;
 using Zalterel.WpfControls;
-using Zalterel.Security;
 using Zalterel.Data;
-using Zalterel.Animation;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -9,14 +9,11 @@ using Zalterel.Shared;
 using Zalterel.UI;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
-using Zalterel.UI.DataForms;
 using Zalterel.Utilities;
-using Zalterel.UI.Utilities;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;
-using Zalterel.UI.ClientUtilities;
 
 
 namespace DataForms.Case

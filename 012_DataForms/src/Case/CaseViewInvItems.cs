@@ -8,12 +8,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.Data.Common.Shared.Extensions;
 using Zalterel.Shared;
 using Zalterel.UI.Controls;
 using static Zalterel.UI.App;
-using Zalterel.UI.Controls.Notifications.Enums;
-using Zalterel.UI.Controls.Notifications;
 using Zalterel.Utilities;
 
 #endregion

@@ -20,7 +20,6 @@ namespace DataForms.Case
     using TabPage = Infragistics.Win.UltraWinTabControl.UltraTabPageControl;
     using Zalterel.Common;
     using DataForms.Common;
-    using static DataForms.Common.AdminUtil;
     using Zalterel.Data;
     using System.Data.SqlClient;
 

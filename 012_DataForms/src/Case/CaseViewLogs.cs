@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinScrollBar;
 
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.Data.Utilities;
 using Zalterel.Shared;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;

@@ -15,7 +15,6 @@ using Zalterel.UI.Controls;
 using Zalterel.Data;
 using Zalterel.Utilities;
 using Infragistics.Win.UltraWinEditors;
-using DataModels.Common;
 namespace DataForms.Common
 {
     /// <summary>

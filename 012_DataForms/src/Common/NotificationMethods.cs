@@ -7,7 +7,6 @@ namespace DataForms.Common {
 	using Zalterel.Data;
 	using Zalterel.Utilities;
 	using Zalterel.Shared;
-	using ErrorHandler = Zalterel.UI.ErrorHandler;
 	using Infragistics.Win;
 	using Infragistics.Win.UltraWinTabControl;
 	using Infragistics.Win.UltraWinGrid;

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Data;
+using Zalterel.Shared;
 
 namespace DataForms.Common
 {

@@ -14,7 +14,6 @@ using Zalterel.UI;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
-using Zalterel.Data.RelatedDataManagement;
 using System.ComponentModel;
 using System.Linq;
 

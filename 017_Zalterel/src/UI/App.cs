@@ -458,6 +458,24 @@ namespace Zalterel.UI
             get { return Zalterel.Data.DataHandle.Instance.UserLanguageID; }
         }
 
+        /// <summary>The program's name (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string ProductName
+        {
+            get { return System.Windows.Forms.Application.ProductName; }
+        }
+
+        /// <summary>The name of the program's active window (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string ActiveForm
+        {
+            get { return System.Windows.Forms.Form.ActiveForm == null ? string.Empty : System.Windows.Forms.Form.ActiveForm.Name; }
+        }
+
+        /// <summary>A host tab for a record (another version's host, 012 IncidentView): its title; the record in its tag.</summary>
+        public System.Windows.Forms.TabPage CreateConditionTab(string title, int entityType, int saveAction, Guid recordId)
+        {
+            return new System.Windows.Forms.TabPage(title) { Tag = recordId };
+        }
+
         public string CSRAddress
         {
             get { return csrAddress; }
