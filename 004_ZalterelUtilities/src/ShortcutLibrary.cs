@@ -28,7 +28,7 @@ namespace Zalterel.Utilities
         /// <summary>Compares the argument to currently loaded command dictionary</summary>
         /// <param name="dict">Dictionary to compare against the currently assigned dictionary</param>
         /// <returns>Returns true if the passed in dictionary equals the default dictionary</returns>
-        public static bool CheckIsDefault(Dictionary<string,string> dict)
+        public static bool CheckIsDefault(IDictionary<string,string> dict)
         {
             var defaultDictionary = DefaultDictionary();
 
@@ -313,6 +313,16 @@ namespace Zalterel.Utilities
         public static string AESubModule
         {
             get { return Strings.Section_AE; }
+        }
+
+        /// <summary>The sections another version's key bindings (006 ucKeyBindings) hide when unlicensed.</summary>
+        public static string Admin
+        {
+            get { return "Section_Admin"; }
+        }
+        public static string PcSectionLabelID
+        {
+            get { return "PcSectionLabelID"; }
         }
 
         /// <summary> The specified section is a valid prefix for any key binding.</summary>

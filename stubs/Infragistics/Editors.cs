@@ -417,6 +417,13 @@ namespace Infragistics.Win.UltraWinEditors
 
         public void RefreshList() => Fill();
 
+        /// <summary>Opens the editor's list, as a click on its drop-down button does; true when the list is open.</summary>
+        public new bool DropDown()
+        {
+            DroppedDown = true;
+            return DroppedDown;
+        }
+
         public Appearance Appearance
         {
             get => appearance ?? (Appearance = new Appearance());

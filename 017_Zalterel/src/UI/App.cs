@@ -345,6 +345,22 @@ namespace Zalterel.UI
 
         public Uri ServiceUrl { get; set; }
 
+        /// <summary>
+        /// The program's name, that another version's callers (006) caption message boxes with, under three names (as
+        /// DataHandle.AppName gives it).
+        /// </summary>
+        public string AppName
+        {
+            get { return System.Windows.Forms.Application.ProductName; }
+        }
+        public string SystemName => AppName;
+        public string GetProductName => AppName;
+
+        /// <summary>
+        /// The entity whose field permissions another version's organization editor (006) applies: its own name.
+        /// </summary>
+        public string UserPermissions => "UserPermissions";
+
         public int DashboardRefreshRate
         {
             get { return dashboardRefreshRate; }
@@ -549,6 +565,10 @@ namespace Zalterel.UI
 
             Labels,
             AnalysisReport,
+            // another version's modules (006): Segregation and Help are modules of their own (before the aliases,
+            // so they take numbers of their own)
+            Segregation,
+            Help,
 
             // Modules of other versions that the records module (012) addresses; none is hosted here.
             Accounting,
@@ -574,7 +594,15 @@ namespace Zalterel.UI
             ReportServer,
             Reporting,
             Surv500,
-            VEH
+            VEH,
+            // other versions' names
+            I2 = VisualAnalysis,
+            Documents = Reports,
+            // another version's names (006): the incident record opens in Dataforms, the maintenance record in
+            // System Settings
+            Incidents = DataForms,
+            IncidentModule = DataForms,
+            Maintenance = SystemSettings
         }
 
         /// <summary>The language of the host's texts, as the records module passes it (its own name).</summary>

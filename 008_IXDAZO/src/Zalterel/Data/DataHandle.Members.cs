@@ -16,10 +16,28 @@ namespace Zalterel.Data
             get { return "5"; }
         }
 
+        /// <summary>A language label by its numeric id (the ids are the label table's numbers).</summary>
+        public string GetLanguageLabelbyID(int labelId, string defaultString = "")
+        {
+            return this.GetLanguageLabelbyID(labelId.ToString(System.Globalization.CultureInfo.InvariantCulture), defaultString);
+        }
+
         /// <summary>The program's name, for message box captions.</summary>
         public string AppName
         {
             get { return Application.ProductName; }
+        }
+
+        /// <summary>
+        /// The default text that another version's callers (006 PerpectiveCommonDefinition) pass with a label id: its
+        /// own name (missing code).
+        /// </summary>
+        public const string LANGUAGEID = "LANGUAGEID";
+
+        /// <summary>A lookup without the blank row (another version's callers, 006 UCFlagList).</summary>
+        public System.Data.DataTable GetLookupbyType(LOOKUPTYPE lookUpTyp)
+        {
+            return GetLookupbyType(lookUpTyp, false);
         }
 
         /// <summary>The folder of the program's log file.</summary>

@@ -25,6 +25,12 @@ namespace Zalterel.Data
 			,ReadWrite = FullControl
 			,ALLOW = FullControl
 			,Permissions = Custom
+			// another version's names (006 DataFormHelper, FormEntityListDialog)
+			,NoAccess	= None
+			,DenyAccess	= None
+			,FullAccess	= FullControl
+			,ReadOnlyAccess	= ReadOnly
+			,AdminAccess	= Custom
 		}
 
 		private bool _allowAdd;
