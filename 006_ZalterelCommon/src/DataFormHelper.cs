@@ -21,7 +21,7 @@ namespace Zalterel.Common
     /// <summary>
     /// This is a class that helps the developer populate the data in Winforms and to read the data from winforms 
     /// </summary>
-    public class DataFormHelper : IDisposable
+    public partial class DataFormHelper : IDisposable
     {
         private DataRow currentRow;                 // Reference to the DataRow to be populated to the UI/winforms
         private DataView fieldsView;                // Reference to the security cache

@@ -90,7 +90,7 @@ namespace Zalterel.Common
             this.toolbarsManager.Tools["LayoutMode"].SharedProps.Caption = DataHandle.Instance.GetLanguageLabelbyID(1429);
         }
 
-        public ReadDataColumn ReadDataColumnDelegate { set { _dataColumn = value; } }
+        public ReadDataColumn ReadDataColumnDelegate { get { return _dataColumn; } set { _dataColumn = value; } }
 
         private void readDataColumn()
         {

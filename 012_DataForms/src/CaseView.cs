@@ -162,7 +162,7 @@ namespace DataForms
             // The entity type must be set before PopulateDataWG so the grid loads the links as
             // events.
             this.cEq.EntityType = SearchableEntityType.Event;
-            this.cEq.PopulateDataWG(_contextRow.ID, dtLinkTable);
+            this.cEq.PopulateDataWG(ref _contextRow.ID, ref dtLinkTable);
         }
 
         /// <summary>

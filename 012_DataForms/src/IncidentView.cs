@@ -177,7 +177,12 @@ namespace DataForms
       SetLanguageText();
       SetFieldMaps();
       // Auto-complete on the case-file box calls CaseArmed once a case is selected.
-      armCaseFile.EnableAutoComplete(EntityTypes.Cases, CaseArmed);
+      armCaseFile.EnableAutoComplete(EntityTypes.Cases, (text, id) =>
+      {
+        DataRow picked = PickedCaseRow(id);
+        armCaseFile_OnBrowserComplete(picked);
+        CaseArmed(picked);
+      });
 
       // The blocker starts hidden. It is shown again when a record has no case number.
       pnlArmCaseFileBlocker.Hide();

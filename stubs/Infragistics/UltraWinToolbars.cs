@@ -155,7 +155,20 @@ namespace Infragistics.Win.UltraWinToolbars
         public object Owner => OwnerObject;
         public bool OwnerIsToolbar => OwnerObject is UltraToolbar;
         public UltraToolbar OwningToolbar => OwnerObject as UltraToolbar;
-        public bool IsActiveTool => Manager?.ActiveTool == this;
+        /// <summary>Whether the manager's active tool is this one; setting it makes it so (or none, when cleared).</summary>
+        public bool IsActiveTool
+        {
+            get => Manager?.ActiveTool == this;
+            set
+            {
+                if (Manager == null)
+                    return;
+                if (value)
+                    Manager.ActivateTool(this);
+                else if (Manager.ActiveTool == this)
+                    Manager.ActivateTool(null);
+            }
+        }
         public Control Control
         {
             get => (this as ControlContainerTool)?.Control;
@@ -563,7 +576,25 @@ namespace Infragistics.Win.UltraWinToolbars
         public int SelectionStart { get; set; }
         public int SelectionLength { get; set; }
         public string SelectedText { get; set; }
-        public bool IsInEditMode { get; private set; }
+        private bool isInEditMode;
+
+        /// <summary>Whether the box is being edited; setting it focuses the shown box (and makes this the active tool).</summary>
+        public bool IsInEditMode
+        {
+            get => isInEditMode;
+            set
+            {
+                if (value == isInEditMode)
+                    return;
+                isInEditMode = value;
+                if (value)
+                {
+                    Manager?.OnAfterToolEnterEditMode(this);
+                    foreach (var box in Manager?.ItemsOf(this) ?? Enumerable.Empty<ToolStripItem>())
+                        (box as ToolStripTextBox)?.Focus();
+                }
+            }
+        }
 
         internal override ToolStripItem CreateItem(bool inMenu)
         {
@@ -571,8 +602,8 @@ namespace Infragistics.Win.UltraWinToolbars
             if (SharedProps.Width > 0 || InstanceProps.Width > 0)
                 box.Width = InstanceProps.Width > 0 ? InstanceProps.Width : SharedProps.Width;
             box.TextChanged += (s, e) => Text = box.Text;
-            box.Enter += (s, e) => { IsInEditMode = true; Manager?.OnAfterToolEnterEditMode(this); };
-            box.Leave += (s, e) => IsInEditMode = false;
+            box.Enter += (s, e) => IsInEditMode = true;
+            box.Leave += (s, e) => isInEditMode = false;
             box.KeyPress += (s, e) => Manager?.OnToolKeyPress(this, e);
             box.KeyDown += (s, e) => Manager?.OnToolKeyDown(this, e);
             return box;
@@ -1439,6 +1470,12 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         /// <summary>Shows the current settings of the tools of a key on every item made for them.</summary>
+        /// <summary>The shown items of the tool with this one's key.</summary>
+        internal IEnumerable<ToolStripItem> ItemsOf(ToolBase tool)
+        {
+            return items.Where(p => string.Equals(p.Value.Key, tool.Key, StringComparison.OrdinalIgnoreCase)).Select(p => p.Key).ToList();
+        }
+
         internal void UpdateItems(string key)
         {
             foreach (var pair in items.Where(p => string.Equals(p.Value.Key, key, StringComparison.OrdinalIgnoreCase)).ToList())
@@ -1471,6 +1508,13 @@ namespace Infragistics.Win.UltraWinToolbars
             var args = new ToolKeyEventArgs(tool, e.KeyData);
             ToolKeyDown?.Invoke(this, args);
             e.Handled = args.Handled;
+        }
+
+        internal void ActivateTool(ToolBase tool)
+        {
+            ActiveTool = tool;
+            if (tool != null)
+                AfterToolActivate?.Invoke(this, new ToolEventArgs(tool));
         }
 
         internal void OnAfterToolEnterEditMode(ToolBase tool)

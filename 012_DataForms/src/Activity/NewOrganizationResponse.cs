@@ -54,7 +54,7 @@ namespace DataForms.Activity
 			
 			// setup the account lookup browser with autocomplete
 			// the control needs an instance of itself along with the field type name
-			this.OrganizationBrowser.EnableAutoComplete(EntityTypes.Partner, OrganizationBrowser_BrowserComplete);
+			this.OrganizationBrowser.EnableAutoComplete(EntityTypes.Partner, (text, id) => OrganizationBrowser_BrowserComplete(OrganizationBrowser, EventArgs.Empty));
             // Unlike the organisation picker, these pickers get no completion callback here. Their
             // view buttons are wired in InitializeComponent instead.
             this.OrganizationEmployeeBrowser.EnableAutoComplete(EntityTypes.Contact);

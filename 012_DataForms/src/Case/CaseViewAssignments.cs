@@ -15,7 +15,7 @@ using Zalterel.Shared;
 namespace DataForms.Case
 {
     [DesignTimeVisible(false)]
-    public class CaseViewAssignments : SubEntityView
+    public partial class CaseViewAssignments : SubEntityView
     {
         #region Declarations
 

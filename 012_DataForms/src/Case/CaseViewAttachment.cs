@@ -282,7 +282,7 @@ namespace DataForms.Case
 					drNew.Table.AcceptChanges();
 					// The ids are reversed, so listeners receive the most recently appended rows
 					// first.
-					EditAddRemoveEventArgs eveargs = new EditAddRemoveEventArgs() { Data = drNew.Table, EditAddRemove = AttachmentEntityEvents.ADD, RowIDs = arr.Reverse().ToArray() };
+					EditAddRemoveEventArgs eveargs = new EditAddRemoveEventArgs() { Data = drNew.Table, EditAddRemove = AttachmentEntityEvents.ADD, RowIDs = Enumerable.Reverse(arr).ToArray() };
 					AttachmentEditAddRemove(this, eveargs);
 				}
 			}

@@ -116,7 +116,7 @@ namespace DataForms.Case
                 // Setup has to come before PopulateData so that column visibility and labels apply
                 // to the bound table.
                 base.SetupGrid(Strings.INVESTIGATION_EVIDENCE, true);
-                daGridCtrl.SetGridColvisibilityAndHeaderLabel(Strings.INVESTIGATION_EVIDENCE);
+                DataHelper.SetGridColvisibilityAndHeaderLabel(daGridCtrl, Strings.INVESTIGATION_EVIDENCE);
                 daGridCtrl.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
                 isFirstTime = true;
             }

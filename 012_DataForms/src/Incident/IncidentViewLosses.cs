@@ -18,7 +18,7 @@ namespace DataForms.Incident
    /// Class IncidentViewLosses.
    /// </summary>
    /// <seealso cref="Zalterel.Common.SubEntityView" />
-   public class IncidentViewLosses : SubEntityView
+   public partial class IncidentViewLosses : SubEntityView
    {
       #region Private data members
 

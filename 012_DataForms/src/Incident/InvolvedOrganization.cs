@@ -14,7 +14,7 @@ using Zalterel.Utilities;
 namespace DataForms.Incident
 {
 	[System.ComponentModel.DesignTimeVisible(false)]
-	public class InvolvedOrganization : SubEntityView
+	public partial class InvolvedOrganization : SubEntityView
 	{
 		#region Class level variables
 		private DataTable _InvolvedOrgs = null;

@@ -16,7 +16,7 @@ namespace DataForms.Incident
     /// Represents the list of persons involved in an incident
     /// </summary>
     [DesignTimeVisible(false)]
-    public class InvolvedPerson : SubEntityView
+    public partial class InvolvedPerson : SubEntityView
     {
         private pcCheckBox hispirometryCheckBox;
         private pcCheckBox boardConCheckBox;

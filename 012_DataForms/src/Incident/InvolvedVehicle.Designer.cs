@@ -14,7 +14,7 @@ namespace DataForms.Incident
 
 	[DesignTimeVisible(false)]
 	[SuppressMessage("Microsoft.Naming", "CA1709")]
-	public class InvolvedVehicle : SubEntityView
+	public partial class InvolvedVehicle : SubEntityView
 	{
 		#region Declarations
 

@@ -42,10 +42,10 @@ namespace DataForms.Person
             // and refresh column sizing.
             if (!_gridSetup)
             {
-                SetupGrid(this.GetType());
+                SetupGrid(this.GetType().Name);
 
                 //Allow grid col configuration
-                DataHelper.SetGridColvisibilityAndHeaderLabel(daGridCtrl, this.GetType());
+                DataHelper.SetGridColvisibilityAndHeaderLabel(daGridCtrl, this.GetType().Name);
 
                 _gridSetup = true;
             }

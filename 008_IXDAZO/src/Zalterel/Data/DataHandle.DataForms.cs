@@ -79,6 +79,16 @@ namespace Zalterel.Data
         {
             return this.GetLanguageLabelbyID(labelId.ToString(CultureInfo.InvariantCulture), defaultValue.ToString(CultureInfo.InvariantCulture));
         }
+
+        /// <summary>
+        /// Builds a new incident from the activity's data (the activity record's values mapped onto the structure of a
+        /// new incident), as the data form helper does it; the incident comes back in the second data set.
+        /// </summary>
+        public Zalterel.Common.DataTransferStatus CreateIncidentFromActivityData(ref System.Data.DataSet activityData, ref System.Data.DataSet incidentData)
+        {
+            using (var helper = new Zalterel.Common.DataFormHelper())
+                return helper.CreateIncidentFromActivityData(ref activityData, ref incidentData);
+        }
     }
 
     public partial class SecurityEntityInfo

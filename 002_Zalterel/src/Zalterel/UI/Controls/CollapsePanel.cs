@@ -6,7 +6,7 @@ namespace Zalterel.Common
     /// The collapsible record panel under the name that the involvement panels of 006, 012 and 015
     /// derive from: ucControlBase, with the members those panels use under their other names.
     /// </summary>
-    public class CollapsePanel : ucControlBase
+    public partial class CollapsePanel : ucControlBase
     {
         /// <summary>Whether only the header shows.</summary>
         public bool Collapsed

@@ -609,6 +609,12 @@ namespace Zalterel.UI.Controls
             ViewOnly,
             Design,
             ViewSave,
+            // modes of the records module's other versions (012)
+            Switch,
+            NormalMode,
+            PreviewMode,
+            ReadOnlyView,
+            EditBlank,
             // other spellings of View, Edit and New (kept last, so the members above keep their own values)
             EDIT = Edit,
             EditMode = Edit,
