@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-
+using Infragistics.Win.Misc;
 using Zalterel.Data;
 using Zalterel.UI.Controls;
 using static Zalterel.UI.App;
@@ -23,7 +23,7 @@ namespace DataForms
     /// This form is used for editing the basic information on Items.  
     /// </remarks>
     [DesignTimeVisible(false)]
-    public class ItemView : DefaultView
+    public partial class ItemView : DefaultView
     {
         #region Private Member Variables
 

@@ -3,8 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 namespace DataForms
 {
-    using Data;
-    using Zalterel.UI.Controls.SmartPanel;
+    using static Zalterel.UI.Controls.SmartPanel;
     using Zalterel.Utilities;
     using Zalterel.Shared;
     using Zalterel.Data;

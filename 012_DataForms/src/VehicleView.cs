@@ -7,12 +7,10 @@ using System.Windows.Forms;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI.Controls;
-using Zalterel.UI.Controls.Button;
 using static Zalterel.UI.App;
 using Zalterel.Shared;
-using Zalterel.UI.Controls.SmartPanel;
+using static Zalterel.UI.Controls.SmartPanel;
 using Zalterel;
-using Zalterel.UI.Controls.Editors;
 using DataForms.Vehicle;
 using Zalterel.Utilities;
 using Infragistics.Win.UltraWinTabControl;
@@ -25,7 +23,7 @@ namespace DataForms
     /// current record at Rows[0].
     /// </summary>
     [DesignTimeVisible(false)]
-    public class VehicleView : DefaultView
+    public partial class VehicleView : DefaultView
     {
         /// <summary>
         /// Set by the constructor or IsAddNew. While true, the form starts with a quick add and
@@ -747,7 +745,7 @@ namespace DataForms
             {
                 // A new vehicle is appended to the record list. An edit updates the selected row
                 // instead.
-                AddNewRowInRecordList(_imgList, ContextRow.ID.ToString(), ContextRow.Title1, ContextRow.Title2, string.Empty, _drVehicle.Table.Columns.Contains(AppConstants.FieldRate) ? _drVehicle[AppConstants.FieldRate].ToString() : string.Empty, ContextRow.AccessLevelDesc);
+                AddNewRowInRecordList(_imgList, ContextRow.ID.ToString(), ContextRow.Title1, ContextRow.Title2, null, _drVehicle.Table.Columns.Contains(AppConstants.FieldRate) ? _drVehicle[AppConstants.FieldRate].ToString() : string.Empty, ContextRow.AccessLevelDesc);
             }
             else
             {
@@ -772,7 +770,7 @@ namespace DataForms
                     // A DBNull rate is shown as empty text.
                     Rate = (_drVehicle[AppConstants.FieldRate] == DBNull.Value) ? Zalterel.Utilities.AppConstants.EmptyString : _drVehicle[AppConstants.FieldRate].ToString();
                 }
-                UpdateSelectedRowInRecordList(ContextRow.Title1, ContextRow.Title2, string.Empty, Rate, ContextRow.AccessLevelDesc);
+                UpdateSelectedRowInRecordList(ContextRow.Title1, ContextRow.Title2, null, Rate, ContextRow.AccessLevelDesc);
             }
             UpdateTitleBanner(ContextRow.Title1, ContextRow.Title2);
 

@@ -468,6 +468,30 @@ namespace Zalterel.UI
             set { defaultLanguage = value; }
         }
 
+        /// <summary>The language of the logged-on user (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string UserLanguage
+        {
+            get { return Zalterel.Data.DataHandle.Instance.UserLanguageID; }
+        }
+
+        /// <summary>The program's name (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string ProductName
+        {
+            get { return System.Windows.Forms.Application.ProductName; }
+        }
+
+        /// <summary>The name of the program's active window (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string ActiveForm
+        {
+            get { return System.Windows.Forms.Form.ActiveForm == null ? string.Empty : System.Windows.Forms.Form.ActiveForm.Name; }
+        }
+
+        /// <summary>A host tab for a record (another version's host, 012 IncidentView): its title; the record in its tag.</summary>
+        public System.Windows.Forms.TabPage CreateConditionTab(string title, int entityType, int saveAction, Guid recordId)
+        {
+            return new System.Windows.Forms.TabPage(title) { Tag = recordId };
+        }
+
         public string CSRAddress
         {
             get { return csrAddress; }
@@ -545,6 +569,32 @@ namespace Zalterel.UI
             // so they take numbers of their own)
             Segregation,
             Help,
+
+            // Modules of other versions that the records module (012) addresses; none is hosted here.
+            Accounting,
+            App,
+            Bookings,
+            Cases,
+            ClientsAndContactsNoSecurity,
+            Contacts,
+            Data,
+            DataEntry,
+            Forms,
+            Incident,
+            IncidentInformation,
+            InvestigationModule,
+            LogModule,
+            MetaData,
+            ModuleReporting,
+            ORBMS,
+            Person,
+            Purchasing,
+            Query,
+            Report,
+            ReportServer,
+            Reporting,
+            Surv500,
+            VEH,
             // other versions' names
             I2 = VisualAnalysis,
             Documents = Reports,
@@ -558,6 +608,12 @@ namespace Zalterel.UI
             OpenForm = DataForms,
             TaskApproval = DataForms,
             AssignmentManagement = Dashboard
+        }
+
+        /// <summary>The language of the host's texts, as the records module passes it (its own name).</summary>
+        public static class Language
+        {
+            public const string ID = "ID";
         }
 
         public class ConnectionStatusEventArgs : EventArgs
