@@ -39,5 +39,14 @@ namespace Zalterel.Utilities
     /// The officer.
     /// </summary>
     OfficerAlerts,
+
+    /// <summary>
+    /// The kinds of SOP visual alert that the Administration module lists (another version's members).
+    /// </summary>
+    Action,
+    Attention,
+    Important,
+    Information,
+    Warning,
   }
 }

@@ -16,6 +16,9 @@ namespace SystemSettings
 	/// </summary>
 	public partial class SOPActivityView : UserControl
 	{
+		/// <summary>The value and display columns of a lookup table (DataHandle.GetLookupbyType).</summary>
+		internal const string DM_LOOKUPID = Zalterel.Data.Data.BusinessConstants.ID;
+		internal const string DM_NAME = Zalterel.Shared.DataConstants._LOOKUP_DESCRIPTION_COLUMN;
 		private DataRow _dataRow;
 		private string callCategoryRollupID;
 		private string callCategory;

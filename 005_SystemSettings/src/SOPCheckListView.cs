@@ -56,8 +56,8 @@ namespace SystemSettings
             this.lnkExtra1.Width = 100;
             this.lnkExtra2.Width = 80;
 
-            this.lnkExtra1.Image = Resources.word;
-            this.lnkExtra2.Image = Resources.up;
+            this.lnkExtra1.Image = Properties.Resources.word;
+            this.lnkExtra2.Image = Properties.Resources.up;
 
             // The up/down control is only created here and its click events are wired to the move
             // handlers.
@@ -131,13 +131,13 @@ namespace SystemSettings
             if (daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(SOPCheckListViewKeyConstants.ColNo))
                 daGridCtrl.DisplayLayout.Bands[0].Columns[SOPCheckListViewKeyConstants.ColNo].Hidden = true;
 
-            daGridCtrl.DisplayLayout.Bands[0].Columns[1].CellAppearance.ImageBackground = Resources.EmptyCheckBox;
+            daGridCtrl.DisplayLayout.Bands[0].Columns[1].CellAppearance.ImageBackground = Properties.Resources.EmptyCheckBox;
             daGridCtrl.DisplayLayout.Bands[0].Columns[1].CellAppearance.ImageHAlign = Infragistics.Win.HAlign.Left;
             daGridCtrl.DisplayLayout.Bands[0].Columns[1].CellAppearance.ImageVAlign = Infragistics.Win.VAlign.Top;
 
             daGridCtrl.DisplayLayout.Bands[0].ColHeadersVisible = false;
 
-            daGridCtrl.DisplayLayout.Bands[0].Columns[1].Width = Resources.EmptyCheckBox.Width;
+            daGridCtrl.DisplayLayout.Bands[0].Columns[1].Width = Properties.Resources.EmptyCheckBox.Width;
 
             daGridCtrl.DisplayLayout.Bands[0].Columns[1].CellAppearance.BackColor = daGridCtrl.DisplayLayout.Bands[0].Columns[2].CellAppearance.BackColor = Color.White;
 

@@ -585,6 +585,13 @@ namespace SystemSettings
             return false;
         }
 
+        /// <summary>Whether the SOP list holds the record.</summary>
+        public bool Contain(string guid)
+        {
+            DataTable list = ds.Tables[Captions.TABLE_COMPLETION_NORMAL];
+            return list != null && list.Rows.Cast<DataRow>().Any(r => string.Equals(r[Captions.COMMON_GUID].ToString(), guid, StringComparison.OrdinalIgnoreCase));
+        }
+
        
         public int UpdatePageNumber
         {

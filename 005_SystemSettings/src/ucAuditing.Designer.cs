@@ -270,6 +270,11 @@ namespace SystemSettings
             e.Layout.Override.CellClickAction = CellClickAction.RowSelect;
         }
 
+        public void Login()
+        {
+            LoadData();
+        }
+
         public void Logoff()
         {
             Dispose();

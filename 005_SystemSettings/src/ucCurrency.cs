@@ -116,7 +116,7 @@ namespace SystemSettings
 
       gridCosts.DisplayLayout.Bands[0].Columns[SystemSettingsconstants.ColumnIsBase].Header.Caption = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(SystemSettingsconstants.SystemSettingCurrencyFrameEditLabel, SystemSettingsconstants.SystemSettingModuleName);
       // Shows the base flag as a checkbox. gridCosts_CellChange keeps exactly one box ticked.
-      gridCosts.DisplayLayout.Bands[0].Columns[SystemSettingsconstants.ColumnIsBase].Style = ColumnStyle.CheckBox;
+      gridCosts.DisplayLayout.Bands[0].Columns[SystemSettingsconstants.ColumnIsBase].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
       gridCosts.DisplayLayout.Bands[0].Columns[SystemSettingsconstants.ColumnIsBase].Header.Appearance.TextHAlign = HAlign.Center;
       gridCosts.DisplayLayout.Bands[0].Columns[SystemSettingsconstants.ColumnIsBase].CellAppearance.TextHAlign = HAlign.Center;
       gridCosts.DisplayLayout.Bands[0].Columns[SystemSettingsconstants.ColumnLong].AutoSizeMode = ColumnAutoSizeMode.None;

@@ -515,6 +515,11 @@ namespace SystemSettings
 			BindData();
 		}
 
+		public void Login()
+		{
+			LoadData();
+		}
+
 		public void Logoff()
 		{
 			// Logging off disposes the whole control, so it cannot be used again afterwards.

@@ -289,6 +289,11 @@ namespace SystemSettings
 		/// Disposes the tab control and the pages it hosts. The control is not usable for loading
 		/// after this.
 		/// </summary>
+		public void Login()
+		{
+			LoadData();
+		}
+
 		public void Logoff()
 		{
 			if (this.tabControl != null)

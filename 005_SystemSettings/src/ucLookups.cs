@@ -138,6 +138,11 @@ namespace SystemSettings
         }
         #endregion
 
+        public void Login()
+        {
+            LoadData();
+        }
+
         public void Logoff()
         {
             this.Dispose();

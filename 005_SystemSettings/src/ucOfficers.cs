@@ -218,6 +218,11 @@ namespace SystemSettings
             }
         }
 
+        public void Logoff()
+        {
+            Dispose();
+        }
+
         public void LoadData()
         {
             DataTransfer d = new DataTransfer();

@@ -727,12 +727,12 @@ namespace SystemSettings
             dgbRoles.Columns[Messages.ROLE_NAME].Width = 400;
 
             dgbRoles.Columns[Messages.USER_DEFINED_ROLES_IS_ACTIVE].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ISACTIVE, (int)Languages.Label);
-            dgbRoles.Columns[Messages.USER_DEFINED_ROLES_IS_ACTIVE].Style = ColumnStyle.CheckBox;
+            dgbRoles.Columns[Messages.USER_DEFINED_ROLES_IS_ACTIVE].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
             dgbRoles.Columns[Messages.USER_DEFINED_ROLES_IS_ACTIVE].Header.Appearance.TextHAlign = HAlign.Center;
             dgbRoles.Columns[Messages.USER_DEFINED_ROLES_IS_ACTIVE].CellAppearance.TextHAlign = HAlign.Center;
 
             dgbRoles.Columns[Messages.IS_ADMIN_ROLE].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ISADMIN, (int)Languages.Label);
-            dgbRoles.Columns[Messages.IS_ADMIN_ROLE].Style = ColumnStyle.CheckBox;
+            dgbRoles.Columns[Messages.IS_ADMIN_ROLE].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
             dgbRoles.Columns[Messages.IS_ADMIN_ROLE].Header.Appearance.TextHAlign = HAlign.Center;
             dgbRoles.Columns[Messages.IS_ADMIN_ROLE].CellAppearance.TextHAlign = HAlign.Center;
 
@@ -746,7 +746,7 @@ namespace SystemSettings
 
             // Only one row can be selected at a time, so the current position of DUv identifies
             // the role whose details are loaded.
-            e.Layout.Override.SelectTypeRow = SelectType.Single;
+            e.Layout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.Single;
             e.Layout.Override.CellClickAction = CellClickAction.RowSelect;
         }
 

@@ -285,6 +285,11 @@ namespace Infragistics.Win
             Key = key;
         }
 
+        /// <summary>A designer's appearance with its serialized id; the id names nothing in this stand-in.</summary>
+        public Appearance(long id)
+        {
+        }
+
         public Appearance Clone()
         {
             var copy = new Appearance(Key);

@@ -1,0 +1,49 @@
+// Namespaces that files of this part import and that hold no type of this build.
+
+namespace Zalterel.Shared.Entity.Business
+{
+}
+
+namespace Zalterel.Shared.Messages
+{
+}
+
+namespace Zalterel.UI.Wizard
+{
+}
+
+namespace Zalterel.UI.Windows
+{
+}
+
+namespace Zalterel.UI.Printing
+{
+}
+
+namespace Zalterel.UI.Services
+{
+}
+
+namespace Zalterel.Utilities.Excel.Reports
+{
+}
+
+namespace Zalterel.Utilities.ExportExcel
+{
+}
+
+namespace Zalterel.Utilities.ExportPDF
+{
+}
+
+namespace Zalterel.Utilities.Engine
+{
+}
+
+namespace Zalterel.Common.Data
+{
+}
+
+namespace IFoundation
+{
+}
