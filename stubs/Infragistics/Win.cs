@@ -285,8 +285,8 @@ namespace Infragistics.Win
             Key = key;
         }
 
-        /// <summary>A designer's appearance with its serialized id; the id names nothing in this stand-in.</summary>
-        public Appearance(long id)
+        /// <summary>The form designer code writes: the number only tells shared appearances apart.</summary>
+        public Appearance(int hashCode)
         {
         }
 
