@@ -834,6 +834,95 @@ namespace SystemSettings
         }
     }
 
+    /// <summary>Read by ucRoles.3.cs; the message ids it casts to numbers are numbers.</summary>
+    public static class Messages
+    {
+        public const string ACTIVE = "ACTIVE";
+        public const string ADMINISTRATOR = "ADMINISTRATOR";
+        public const string COLUMN_ACTIVITY_ID = "COLUMN_ACTIVITY_ID";
+        public const string COLUMN_FORM_CODE = "COLUMN_FORM_CODE";
+        public const string COLUMN_FORM_ID = "COLUMN_FORM_ID";
+        public const string COLUMN_ICON = "COLUMN_ICON";
+        public const string COLUMN_ROLE_KEY = "COLUMN_ROLE_KEY";
+        public const string COLUMN_ROLE_RIGHTS_DESCRIPTION = "COLUMN_ROLE_RIGHTS_DESCRIPTION";
+        public const string CONFIRM = "CONFIRM";
+        public const string CONFIRMATION = "CONFIRMATION";
+        /// <summary>Lower case: looked for in the lower-cased description.</summary>
+        public const string DATAERROR = "dataerror";
+        public const string DEFAULT_EMPLOYEE_CODE = "DEFAULT_EMPLOYEE_CODE";
+        public const string DESCRIPTION = "DESCRIPTION";
+        public const string EMPLOYEE_CODE = "EMPLOYEE_CODE";
+        public const string EMPTY_STRING = "";
+        public const string ERROR = "ERROR";
+        public const string ERROR_DETAILS = "ERROR_DETAILS";
+        public const string EXCEPTION_IN_ROLES_DELETE = "EXCEPTION_IN_ROLES_DELETE";
+        public const string EXCEPTION_IN_SME = "EXCEPTION_IN_SME";
+        /// <summary>Lower case: compared with the lower-cased status.</summary>
+        public const string FAIL = "fail";
+        public const string FORM_CODE_01 = "FORM_CODE_01";
+        public const string FORM_CODE_02 = "FORM_CODE_02";
+        public const string FORM_CODE_03 = "FORM_CODE_03";
+        public const string FORM_CODE_04 = "FORM_CODE_04";
+        public const string FORM_CODE_05 = "FORM_CODE_05";
+        public const string FORM_CODE_06 = "FORM_CODE_06";
+        public const string FORM_CODE_07 = "FORM_CODE_07";
+        public const string FORM_CODE_08 = "FORM_CODE_08";
+        public const string FORM_CODE_09 = "FORM_CODE_09";
+        public const string FORM_CODE_10 = "FORM_CODE_10";
+        public const string FORM_CODE_11 = "FORM_CODE_11";
+        public const string FORM_CODE_12 = "FORM_CODE_12";
+        public const string FORM_CODE_13 = "FORM_CODE_13";
+        public const string FORM_CODE_14 = "FORM_CODE_14";
+        public const string FORM_CODE_15 = "FORM_CODE_15";
+        public const int ID_FIELDS_ARE_REQUIRED = 1;
+        public const int ID_FORMSMANAGER_ALL = 2;
+        public const int ID_ROLES_ASSIGNED_COUNT_PREFIX = 3;
+        public const int ID_ROLES_ASSIGNED_COUNT_SUFFIX = 4;
+        public const int ID_ROLES_CANNOT_DELETE = 5;
+        public const int ID_ROLES_ISACTIVE = 6;
+        public const int ID_ROLES_ISADMIN = 7;
+        public const int ID_ROLES_MSG_FEATURE_NOT_AVAILABLE = 8;
+        public const int ID_ROLES_RELATED_TO_THIS_ROLE = 9;
+        public const int ID_ROLES_RIGHTS_ACTIVE = 10;
+        public const int ID_ROLES_RIGHTS_DEPENDENCY = 11;
+        public const int ID_ROLES_RIGHTSDESCRIPTION = 12;
+        public const int ID_ROLES_ROLE = 13;
+        public const int ID_ROLES_ROLENAME = 14;
+        public const int ID_ROLES_YES = 15;
+        public const string ID_ROLESDELETE = "ID_ROLESDELETE";
+        public const string ID_ROLESROLE_CHANGED = "ID_ROLESROLE_CHANGED";
+        public const string INACTIVE = "INACTIVE";
+        public const string IS_ADMIN_ROLE = "IS_ADMIN_ROLE";
+        public const string IS_APPLIED_TO_ALL_ITEMS = "IS_APPLIED_TO_ALL_ITEMS";
+        public const string KEY_ID = "KEY_ID";
+        public const string KEY_OPEN0 = "KEY_OPEN0";
+        public const string PARAM_ROLE_ID = "PARAM_ROLE_ID";
+        public const string ROLE_ID = "ROLE_ID";
+        public const string ROLE_NAME = "ROLE_NAME";
+        public const string ROLES_ACCESS_ALLOW_DESELLECT_YES = "ROLES_ACCESS_ALLOW_DESELLECT_YES";
+        public const string ROLES_ALITEM_SELECT_ALLOW_DISALLOW = "ROLES_ALITEM_SELECT_ALLOW_DISALLOW";
+        public const string ROLES_DELETE_THIS_ROLE = "ROLES_DELETE_THIS_ROLE";
+        public const string ROLES_MACHINES_ALLOW_DESELLECT_YES = "ROLES_MACHINES_ALLOW_DESELLECT_YES";
+        public const string ROLES_STATUS_SELECT_ALLOW_DESELLECT_YES = "ROLES_STATUS_SELECT_ALLOW_DESELLECT_YES";
+        public const string SPACE = " ";
+        public const string SPACE_STRING = " ";
+        public const string STATUS = "STATUS";
+        public const string SYSTEM_ROLE = "SYSTEM_ROLE";
+        public const string TABLE_RECORDSET1 = "TABLE_RECORDSET1";
+        public const string TABLE_RECORDSET2 = "TABLE_RECORDSET2";
+        public const string THIS_NEW_LINE = "\r\n";
+        /// <summary>The text of a true cell value.</summary>
+        public const string TRUE = "True";
+        public const string USER_DEFINED_ROLES_IS_ACTIVE = "USER_DEFINED_ROLES_IS_ACTIVE";
+        public const string WARNING = "WARNING";
+    }
+
+    /// <summary>Read by ucRoles.3.cs as a label group number.</summary>
+    public static class Languages
+    {
+        public const int Label = 16;
+    }
+
     public static class _MainMenu
     {
         public static class Resources

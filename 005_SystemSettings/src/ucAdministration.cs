@@ -8,9 +8,10 @@ namespace SystemSettings
 {
     /// <summary>
     /// The Administration view. Its tabs follow the children of the Administration node, so a tab index is a child
-    /// index: Active Directory (ucWorkgroups), Access Rights (ucRoles), Users (ucUsers) and Sub Administrators
-    /// (ucPrivacy, whose profiles load for users who are not administrators). The tab index is passed as the sender of
-    /// OnTabPageIndexChanged, as ucGeneral does. A tab's view loads its data the first time the tab is selected.
+    /// index: Active Directory (ucWorkgroups), Access Rights (ucRoles), Users and Sub Administrators (ucPrivacy, whose
+    /// profiles load for users who are not administrators). The Users tab stays empty: no version of ucUsers can be
+    /// assembled from its files (see the left-out list). The tab index is passed as the sender of OnTabPageIndexChanged,
+    /// as ucGeneral does. A tab's view loads its data the first time the tab is selected.
     /// </summary>
     [DesignTimeVisible(false)]
     public class ucAdministration : UserControl
@@ -24,7 +25,6 @@ namespace SystemSettings
         private UltraTabPageControl tabPageSubAdministrators;
         private ucWorkgroups ucWorkgroups;
         private ucRoles ucRoles;
-        private ucUsers ucUsers;
         private ucPrivacy ucPrivacy;
         private bool isLoggedIn;
 
@@ -104,18 +104,15 @@ namespace SystemSettings
             this.tabPageSubAdministrators = new UltraTabPageControl();
             this.ucWorkgroups = new ucWorkgroups();
             this.ucRoles = new ucRoles();
-            this.ucUsers = new ucUsers();
             this.ucPrivacy = new ucPrivacy();
             ((ISupportInitialize)(this.tabControl)).BeginInit();
             this.tabControl.SuspendLayout();
             this.SuspendLayout();
             this.ucWorkgroups.Dock = DockStyle.Fill;
             this.ucRoles.Dock = DockStyle.Fill;
-            this.ucUsers.Dock = DockStyle.Fill;
             this.ucPrivacy.Dock = DockStyle.Fill;
             this.tabPageActiveDirectory.Controls.Add(this.ucWorkgroups);
             this.tabPageAccessRights.Controls.Add(this.ucRoles);
-            this.tabPageUsers.Controls.Add(this.ucUsers);
             this.tabPageSubAdministrators.Controls.Add(this.ucPrivacy);
             // 
             // tabControl

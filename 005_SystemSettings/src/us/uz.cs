@@ -351,6 +351,7 @@ namespace us
         internal static string OR() { return "OR"; }
         internal static string Or() { return "Or"; }
         internal static string oR() { return "oR"; }
+        internal static string @or() { return "or"; }
         internal static string OS() { return "OS"; }
         internal static string Os() { return "Os"; }
         internal static string oS() { return "oS"; }
