@@ -1,5 +1,4 @@
 using Zalterel.Shared;
-using Zalterel.Common.Data;
 using Zalterel.Data;
 
 namespace SystemSettings

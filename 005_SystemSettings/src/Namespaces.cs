@@ -1,4 +1,5 @@
-// Namespaces that files of this part import and that hold no type of this build.
+// Namespaces that files of this part import and that hold no type of this build. (Zalterel.Common.Data is not
+// declared: it would hide Zalterel.Data from 006's code, which names Data.DataHandle; GridType.cs's using line is gone.)
 
 namespace Zalterel.Shared.Entity.Business
 {
@@ -37,10 +38,6 @@ namespace Zalterel.Utilities.ExportPDF
 }
 
 namespace Zalterel.Utilities.Engine
-{
-}
-
-namespace Zalterel.Common.Data
 {
 }
 

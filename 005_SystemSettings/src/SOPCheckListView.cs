@@ -29,6 +29,12 @@ namespace SystemSettings
     {
         DataTable _checkList;
         Guid _parentRowContext;
+
+        /// <summary>The language of the logged-on user, as the sub-entity views of another version read it.</summary>
+        private string Language
+        {
+            get { return DataHandle.Instance.CurrentLoginInfo.Language; }
+        }
         private System.ComponentModel.IContainer components;
 
         public Guid ParentRowContext
