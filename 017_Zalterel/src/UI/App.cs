@@ -507,7 +507,9 @@ namespace Zalterel.UI
             VisualAnalysis,
 
             Labels,
-            AnalysisReport
+            AnalysisReport,
+            // another version's name: the reports module (009 ReportSystemMain) is Reports
+            Reporting = Reports
         }
 
         public class ConnectionStatusEventArgs : EventArgs
