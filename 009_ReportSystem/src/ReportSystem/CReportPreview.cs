@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AppStrings;
+using Microsoft.SqlServer.ReportingServices2005.Execution;
 using Zalterel.ClientSideReporting;
 using Zalterel.Common;
 using Zalterel.Data;

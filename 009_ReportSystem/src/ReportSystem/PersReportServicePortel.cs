@@ -10,6 +10,7 @@ using System.ComponentModel;
 using Zalterel.Common;
 using Zalterel.Shared;
 using System.Security.Cryptography;
+using Microsoft.SqlServer.ReportingServices2005.Execution;
 using Zalterel.Utilities;
 
 namespace ReportSystem

@@ -46,7 +46,7 @@ namespace ReportSystem
 
             using (DataSet ds = new DataSet(Global.REPORT_SETTING_DS))
             {
-                using (XmlReader reader = XmlReader.Create(dsXml, new XmlReaderSettings() { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
+                using (XmlReader reader = XmlReader.Create(new System.IO.StringReader(dsXml), new XmlReaderSettings() { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
                     ds.ReadXml(reader);
 
                 // The DataSet is kept after the using block disposes it. DataSet disposal does not
@@ -133,16 +133,14 @@ namespace ReportSystem
                 row[Global.REPORT_CATEGORY_PRINT_NAME_CHINESE] = chTextBoxChinese.FieldText;
             if (row[Global.REPORT_CATEGORY_PRINT_NAME_ENGLISH].ToString() != chTextBoxEnglish.FieldText)
                 row[Global.REPORT_CATEGORY_PRINT_NAME_ENGLISH] = chTextBoxEnglish.FieldText;
-            // The French, German, Italian and editor columns are compared with and set from the
-            // English box, not their own boxes.
-            if (row[Global.REPORT_CATEGORY_PRINT_NAME_FRENCH].ToString() != chTextBoxEnglish.FieldText)
-                row[Global.REPORT_CATEGORY_PRINT_NAME_FRENCH] = chTextBoxEnglish.FieldText;
-            if (row[Global.REPORT_CATEGORY_PRINT_NAME_GERMAN].ToString() != chTextBoxEnglish.FieldText)
-                row[Global.REPORT_CATEGORY_PRINT_NAME_GERMAN] = chTextBoxEnglish.FieldText;
-            if (row[Global.REPORT_CATEGORY_PRINT_NAME_ITALIAN].ToString() != chTextBoxEnglish.FieldText)
-                row[Global.REPORT_CATEGORY_PRINT_NAME_ITALIAN] = chTextBoxEnglish.FieldText;
-            if (row[Global.REPORT_CATEGORY_EDITOR].ToString() != chTextBoxEnglish.FieldText)
-                row[Global.REPORT_CATEGORY_EDITOR] = chTextBoxEnglish.FieldText;
+            if (row[Global.REPORT_CATEGORY_PRINT_NAME_FRENCH].ToString() != chTextBoxFrench.FieldText)
+                row[Global.REPORT_CATEGORY_PRINT_NAME_FRENCH] = chTextBoxFrench.FieldText;
+            if (row[Global.REPORT_CATEGORY_PRINT_NAME_GERMAN].ToString() != chTextBoxGerman.FieldText)
+                row[Global.REPORT_CATEGORY_PRINT_NAME_GERMAN] = chTextBoxGerman.FieldText;
+            if (row[Global.REPORT_CATEGORY_PRINT_NAME_ITALIAN].ToString() != chTextBoxItalien.FieldText)
+                row[Global.REPORT_CATEGORY_PRINT_NAME_ITALIAN] = chTextBoxItalien.FieldText;
+            if (row[Global.REPORT_CATEGORY_EDITOR].ToString() != chTextBoxEditor.FieldText)
+                row[Global.REPORT_CATEGORY_EDITOR] = chTextBoxEditor.FieldText;
             // After any write-back the row is marked as updated, not new or deleted.
             if ((bool)row[Global.REPORT_NEW_RECORD])
                 row[Global.REPORT_NEW_RECORD] = false;
@@ -197,8 +195,7 @@ namespace ReportSystem
         {
             //creating new data row
             DataRow reportCategoryEditRow = _reportCategoryDs.Tables[Global.TABLE_REPORT_CATEGORY_EDIT].NewRow();
-            // new Guid() is the all-zero Guid, so every added category gets the same id.
-            reportCategoryEditRow[Global.REPORT_CATEGORY_ID] = new Guid();
+            reportCategoryEditRow[Global.REPORT_CATEGORY_ID] = Guid.NewGuid();
             // Placeholder names are the column-name constants themselves until the user edits
             // them.
             reportCategoryEditRow[Global.REPORT_CATEGORY_NAME_CHINESE] = Global.REPORT_CATEGORY_NAME_CHINESE;

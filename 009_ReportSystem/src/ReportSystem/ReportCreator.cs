@@ -1,3 +1,4 @@
+using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI.Controls;
@@ -343,7 +344,7 @@ namespace ReportSystem
                 if (dlg.DialogResult == DialogResult.OK)
                 {
                     rfdEntityVisibility.FieldText = dlg.SelectedText;
-                    if (DirtyChanged != null) DirtyChanged(true, EventArgs.Empty);
+                    if (DirtyChanged != null) DirtyChanged(true);
                 }
             }
         }
@@ -458,7 +459,7 @@ namespace ReportSystem
                 _isDirty = isDirty;
                 if (DirtyChanged != null)
                 {
-                    DirtyChanged(IsDirty, EventArgs.Empty);
+                    DirtyChanged(IsDirty);
                 }
             }
         }

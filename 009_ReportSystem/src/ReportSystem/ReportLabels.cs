@@ -202,7 +202,7 @@ namespace ReportSystem
             {
                 this.mIsDirty = value;
                 if (this.DirtyChanged != null)
-                    this.DirtyChanged(this.IsDirty, EventArgs.Empty);
+                    this.DirtyChanged(this.IsDirty);
             }
         }
 

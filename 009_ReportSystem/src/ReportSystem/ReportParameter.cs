@@ -612,7 +612,7 @@ namespace ReportSystem {
             IsDirty = value;
             if (!settingData) {
                 if (DirtyChanged != null) {
-                    DirtyChanged.Invoke(IsDirty, EventArgs.Empty);
+                    DirtyChanged.Invoke(IsDirty);
                 }
             }
         }

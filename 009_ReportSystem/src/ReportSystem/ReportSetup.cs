@@ -638,7 +638,7 @@ namespace ReportSystem
             {
                 // The where clause is built from the formula currently in the criteria control,
                 // not from the saved one. A preview therefore reflects unsaved filter edits.
-                this.ucQueryCriteria1.GetChanges(ref strFormular, ref filter);
+                this.ucQueryCriteria1.GetChanges(out strFormular, out filter);
                 sqlString = CAEReport.GENERATEMainWhereForReport(m_ParameterTable, m_QueriesTable, m_ColumnsLabelTable, strFormular, m_ReportTable.Rows[0][CONSTSTRING.REPORTTABLE_DATAFORM_ID].ToString()); // The variable "mainWhere" will be populated with the constructed where
             }
 
@@ -981,7 +981,7 @@ namespace ReportSystem
                 {
                     string strFormular = CONSTSTRING.EMPTY_STRING;
                     string strFormularTree = CONSTSTRING.EMPTY_STRING;
-                    this.ucQueryCriteria1.GetChanges(ref strFormular, ref strFormularTree);
+                    this.ucQueryCriteria1.GetChanges(out strFormular, out strFormularTree);
                     if (dr[CONSTSTRING.QUERY_VALUE].ToString() != strFormular)
                         dr[CONSTSTRING.QUERY_VALUE] = strFormular;
                     if (dr[CONSTSTRING.ALLOWED].ToString() != this.chkPublicInWorkgroups.Checked.ToString())
@@ -1045,7 +1045,7 @@ namespace ReportSystem
                 DataTable changes = null;
                 string strFormular = CONSTSTRING.EMPTY_STRING;
                 string strFormularTree = CONSTSTRING.EMPTY_STRING;
-                this.ucQueryCriteria1.GetChanges(ref strFormular, ref strFormularTree);
+                this.ucQueryCriteria1.GetChanges(out strFormular, out strFormularTree);
                 // The query criteria control is the source of truth at save time. Its tree goes
                 // into TYPE and its formula goes into LANGUAGE.
                 if (this.m_ReportTable.Rows[0][CONSTSTRING.REPORTTABLE_TYPE].ToString() != strFormularTree)
@@ -1366,6 +1366,11 @@ namespace ReportSystem
             // clears this panel's own flag.
             this.SetDirty(isDirty || m_IsDirty);
         }
+        /// <summary>The children's DirtyChanged (Zalterel.Common's delegate) hands the flag itself.</summary>
+        private void IsDirty_DirtyChanged(bool dirty)
+        {
+            IsDirty_DirtyChanged(dirty, EventArgs.Empty);
+        }
         private void AnInput_Changed(object sender, System.EventArgs e)
         {
             this.SetDirty(true);
@@ -1377,7 +1382,7 @@ namespace ReportSystem
             // argument. It stays silent while data is being pushed into the controls, because the
             // check-box handlers below call SetDirty during population.
             if (!_suspendPropagatingChangedValues && this.DirtyChanged != null)
-                this.DirtyChanged(IsDirty, EventArgs.Empty);
+                this.DirtyChanged(IsDirty);
         }
 
         private void tvParameters_AfterSelect(object sender, TreeViewEventArgs e)

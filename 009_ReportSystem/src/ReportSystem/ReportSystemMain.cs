@@ -360,7 +360,7 @@ namespace ReportSystem
 
         public void GenerateReportFromClient(string entityGuid, string entityType)
         {
-            GenerateReportFromClient(entityGuid, ExecutableReportType.DataEntry, null);
+            GenerateReportFromClient(entityGuid, ExecutableReportType.INVESTIGATION, null);
         }
 
         public void GenerateReportFromClient(string entityGuid, ExecutableReportType entity, DataSet dsEntity)
@@ -375,51 +375,51 @@ namespace ReportSystem
             List<string> populateList = new List<string>();
             switch (entity)
             {
-                case ExecutableReportType.Equipment:
+                case ExecutableReportType.INCIDENT:
                     reportName = StringTable.GetString151();
                     strModuleName = StringTable.GetString530();
                     break;
-                case ExecutableReportType.Startup:
+                case ExecutableReportType.PERSON:
                     reportName = StringTable.GetString161();
                     strModuleName = StringTable.GetString537();
                     break;
-                case ExecutableReportType.PlanSummary:
+                case ExecutableReportType.ITEM:
                     reportName = StringTable.GetString162();
                     strModuleName = StringTable.GetString538();
                     break;
-                case ExecutableReportType.DataEntry:
+                case ExecutableReportType.INVESTIGATION:
                     reportName = StringTable.GetString160();
                     strModuleName = StringTable.GetString539();
                     break;
-                case ExecutableReportType.Investigate:
+                case ExecutableReportType.CASE:
                     reportName = StringTable.GetString163();
                     strModuleName = StringTable.GetString540();
                     break;
-                case ExecutableReportType.PlanObjective:
+                case ExecutableReportType.ORGANIZATION:
                     reportName = StringTable.GetString164();
                     strModuleName = StringTable.GetString542();
                     break;
-                case ExecutableReportType.PlanActivity:
+                case ExecutableReportType.VEHICLE:
                     reportName = StringTable.GetString165();
                     strModuleName = StringTable.GetString541();
                     break;
-                case ExecutableReportType.Analyze:
+                case ExecutableReportType.CONDENSEDPORTRAIT:
                     reportName = StringTable.GetString841();
                     strModuleName = StringTable.GetString531();
                     break;
-                case ExecutableReportType.PlanObjectiveWithInvAct:
+                case ExecutableReportType.CONDENSEDLANDSCAPE:
                     reportName = StringTable.GetString842();
                     strModuleName = StringTable.GetString532();
                     break;
-                case ExecutableReportType.PlanInvestigateObjective:
+                case ExecutableReportType.EXECUTIVESUMMARY:
                     reportName = StringTable.GetString486();
                     strModuleName = StringTable.GetString843();
                     break;
-                case ExecutableReportType.PlanInvestigateAct:
+                case ExecutableReportType.ACTIVITYLANDSCAPE:
                     reportName = StringTable.GetString167();
                     strModuleName = StringTable.GetString535();
                     break;
-                case ExecutableReportType.PlanComplete:
+                case ExecutableReportType.ACTIVITYPORTRAIT:
                     reportName = StringTable.GetString166();
                     strModuleName = StringTable.GetString536();
                     break;
@@ -449,7 +449,7 @@ namespace ReportSystem
 			
 
 			String strResult;
-			if (entity != ExecutableReportType.PlanInvestigateObjective)
+			if (entity != ExecutableReportType.EXECUTIVESUMMARY)
 			{
                 strResult = GetSystemTime();
                 GenerateReport rpt = new GenerateReport();
@@ -1417,6 +1417,11 @@ namespace ReportSystem
 			Boolean.TryParse(sender.ToString(), out enabled);
 			this.btnDeleteReport.Enabled = enabled;
 			this.tlbSuite.Enabled = enabled;
+		}
+		/// <summary>The report setup's DirtyChanged (Zalterel.Common's delegate) hands the flag itself.</summary>
+		private void tlbDesBtn_EnabledChanged(bool dirty)
+		{
+			tlbDesBtn_EnabledChanged(dirty, EventArgs.Empty);
 		}
 		#endregion
 

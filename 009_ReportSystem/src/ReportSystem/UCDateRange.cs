@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI.Controls;
 using Zalterel.Shared;

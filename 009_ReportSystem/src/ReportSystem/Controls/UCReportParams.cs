@@ -567,7 +567,7 @@ namespace ReportSystem.Controls
             // During Populate the flag is still updated but no event is raised, so loading a
             // report does not look like a user edit.
             if (!this._onPopulate && DirtyChanged != null)
-                this.DirtyChanged(this.IsDirty, EventArgs.Empty);
+                this.DirtyChanged(this.IsDirty);
         }
         #endregion[Raising]
         /// <summary>

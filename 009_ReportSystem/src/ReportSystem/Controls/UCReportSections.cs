@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using AppStrings;
+using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.UI.Controls;
@@ -562,7 +563,7 @@ namespace ReportSystem.Controls
                 IsDirty = true;
                 if (DirtyChanged != null)
                 {
-                    DirtyChanged(IsDirty, EventArgs.Empty);
+                    DirtyChanged(IsDirty);
                 }
             }
         }
