@@ -37,9 +37,12 @@ namespace ZalterelServer
         public StandInServer(string dataFolder)
         {
             Store = new DataStore(dataFolder);
+            Reports = new ReportStore(dataFolder);
         }
 
         public DataStore Store { get; private set; }
+
+        public ReportStore Reports { get; private set; }
 
         public string BaseUrl { get; private set; }
 
@@ -168,6 +171,17 @@ namespace ZalterelServer
                     return Result(method, Store.ReportServiceHostName());
                 case "CleanupOrphanAttachments":
                     return new XElement(Wse + "CleanupOrphanAttachmentsResult");
+                case "GetReport":
+                case "SaveReport":
+                    // The report settings travel as plain DataSet XML both ways: the client reads the
+                    // reply as it is, and a save answers with no error text.
+                    return Result(method, ReportSettings(method, session.Open(Argument(call, "data"))));
+                case "GetReportData":
+                    DataTransfer query = session.Open(Argument(call, "data"));
+                    Count(method + "/" + query.TargetMethod);
+                    DataTransfer rows = ReportData(query);
+                    rows.EncryptionKey = session.Key;
+                    return Result(method, rows.EncryptedXML);
                 case "GetLookupsRollups":
                     // The lookup and rollup replies are plain DataSet XML with an inline schema.
                     return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));
@@ -363,6 +377,47 @@ namespace ZalterelServer
             if (request.TargetMethod == DataHandleConstants.ActiveIndicatorFieldDisplayElementName)
                 return Store.LookupList();
             return Store.LookupsByLanguage(request.TargetMethod);
+        }
+
+        /// <summary>
+        /// A report settings request: the settings saved under its TargetMethod and CheckList key, or a save
+        /// (merge) or delete of them.
+        /// </summary>
+        private string ReportSettings(string method, DataTransfer request)
+        {
+            Count(method + "/" + request.TargetMethod);
+            string key = Parameter(request, "CheckList") ?? string.Empty;
+            if (method == "GetReport")
+            {
+                System.Data.DataSet settings = Reports.Settings(request.TargetMethod, key);
+                return settings == null ? string.Empty : DataStore.WithSchema(text => settings.WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
+            }
+            if (request.TargetMethod == "DeleteReportSettings")
+                Reports.DeleteSettings("GetReportSettingsWhereExist", key);
+            else
+                Reports.SaveSettings(request.TargetMethod, key, request.GetDiffGramDataSet());
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// A report data request: the rows of a report query, or, for "tablename=...#language=...#", the
+        /// label of a data table and whether the table is known (TableFound).
+        /// </summary>
+        private DataTransfer ReportData(DataTransfer request)
+        {
+            string tableName = Parameter(request, "TableName") ?? string.Empty;
+            if (!tableName.StartsWith("tablename=", StringComparison.Ordinal))
+                return Success(Reports.QueryResult(tableName, Parameter(request, "ReportTable")));
+            string table = tableName.Substring("tablename=".Length).Split('#')[0];
+            string label;
+            bool found = Reports.TableLabels.TryGetValue(table, out label);
+            var data = new System.Data.DataSet();
+            data.Tables.Add(Parameter(request, "ReportTable") ?? "SchemaTable").Columns.Add("Label");
+            if (found)
+                data.Tables[0].Rows.Add(label);
+            DataTransfer reply = Success(data);
+            reply.Parameters.Add("TableFound", found ? bool.TrueString : bool.FalseString);
+            return reply;
         }
 
         private DataTransfer GetDataForm(DataTransfer request)
