@@ -525,7 +525,9 @@ namespace Zalterel.UI
 
             Labels,
             AnalysisReport,
-            // another version's name: the reports module (009 ReportSystemMain) is Reports
+            // other versions' names
+            I2 = VisualAnalysis,
+            Documents = Reports,
             Reporting = Reports
         }
 
