@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 
 namespace Zalterel.Shared
 {
@@ -48,6 +49,33 @@ namespace Zalterel.Shared
             }
         }
 
+        /// <summary>
+        /// The safe form of a criteria symbol (A..Z, AA..ZZ) in a formula: set apart, so that replacing one symbol
+        /// leaves longer symbols and the operator words of the formula alone.
+        /// </summary>
+        public static string FNConvertSymbolToSafeSymbol(string symbol)
+        {
+            return "{" + symbol + "}";
+        }
+
+        /// <summary>A criteria formula with every criteria symbol (a whole word of one or two capitals) in its safe form.</summary>
+        public static string FNConvertFormularToSafeString(string formular)
+        {
+            return Regex.Replace(formular ?? string.Empty, @"\b[A-Z]{1,2}\b", m => FNConvertSymbolToSafeSymbol(m.Value));
+        }
+
+        /// <summary>A safe formula with one criteria symbol replaced by the criteria it stands for.</summary>
+        public static string FNReplaceSymbolWithCriteria(string safeFormular, string symbol, string criteria)
+        {
+            return (safeFormular ?? string.Empty).Replace(FNConvertSymbolToSafeSymbol(symbol), criteria);
+        }
+
+        /// <summary>The condition a criteria line puts on its field: the operator and the value it compares with.</summary>
+        public static string FNGetSQLEquation(string operatorUnderlying, string valueUnderlying, string fieldTypeUnderlying)
+        {
+            return (operatorUnderlying + " " + valueUnderlying).Trim();
+        }
+
         /// <summary>The aggregate functions a field of this type can be summarised with.</summary>
         public static string[] FNGetAggregateOperatorsByFieldType(string fieldType)
         {
@@ -59,65 +87,14 @@ namespace Zalterel.Shared
             }
         }
 
-        // 009's report criteria: a formula of criteria symbols (A, B, ..., AA) with AND, OR, NOT and brackets,
-        // each symbol replaced by its SQL condition. The safe form marks every symbol, so replacing one symbol
-        // leaves the operators and the other symbols (A inside AND, A inside AA) alone.
-        private const string SafeMark = "{Safe}";
-
-        /// <summary>The formula with each criteria symbol marked (the operators and brackets as they are).</summary>
-        public static string FNConvertFormularToSafeString(string formular)
-        {
-            return System.Text.RegularExpressions.Regex.Replace(formular ?? string.Empty, @"\b(?!(?:AND|OR|NOT)\b)[A-Za-z]+\b",
-                m => SafeMark + m.Value + SafeMark, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-        }
-
-        /// <summary>A criteria symbol as it stands in the safe form of a formula.</summary>
-        public static string FNConvertSymbolToSafeSymbol(string symbol)
-        {
-            return SafeMark + symbol + SafeMark;
-        }
-
         /// <summary>
-        /// The SQL condition that follows a field name for a criteria operator and its value(s), e.g. " = 'x'",
-        /// " BETWEEN 'a' AND 'b'", " LIKE '%x%'"; numbers unquoted, dates in the given format; empty for an
-        /// operator that sets no condition.
+        /// 009's stored criteria rows: the condition after a field name, the operator with the row's value, or with
+        /// its from and to values for a range ("from AND to"); the format is not used.
         /// </summary>
-        public static string FNGetSQLEquation(string operatorCode, string fromValue, string toValue, string fieldType, string dateFormat)
+        public static string FNGetSQLEquation(string operatorUnderlying, string fromValue, string toValue, string fieldTypeUnderlying, string format)
         {
-            Func<string, string> value = v =>
-            {
-                DateTime date;
-                if (!string.IsNullOrEmpty(dateFormat) && DateTime.TryParse(v, out date))
-                    v = date.ToString(dateFormat, System.Globalization.CultureInfo.InvariantCulture);
-                return KindOf(fieldType) == FieldKind.Number ? v : "'" + (v ?? string.Empty).Replace("'", "''") + "'";
-            };
-            string text = (fromValue ?? string.Empty).Replace("'", "''");
-            switch ((operatorCode ?? string.Empty).Trim().ToLowerInvariant())
-            {
-                case "=":
-                case "on":
-                    return " = " + value(fromValue);
-                case "<>":
-                case ">":
-                case ">=":
-                case "<":
-                case "<=":
-                    return " " + operatorCode.Trim() + " " + value(fromValue);
-                case "between":
-                    return " BETWEEN " + value(fromValue) + " AND " + value(toValue);
-                case "like":
-                    return " LIKE '%" + text + "%'";
-                case "not like":
-                    return " NOT LIKE '%" + text + "%'";
-                case "startswith":
-                    return " LIKE '" + text + "%'";
-                case "endswith":
-                    return " LIKE '%" + text + "'";
-                case "isempty":
-                    return " IS NULL";
-                default:
-                    return string.Empty;
-            }
+            string value = string.IsNullOrEmpty(toValue) ? fromValue : fromValue + " AND " + toValue;
+            return " " + FNGetSQLEquation(operatorUnderlying, value, fieldTypeUnderlying);
         }
     }
 }
