@@ -598,6 +598,7 @@ namespace Zalterel.UI
             // other versions' names
             I2 = VisualAnalysis,
             Documents = Reports,
+            Reporting = Reports,
             // another version's names (006): the incident record opens in Dataforms, the maintenance record in
             // System Settings
             Incidents = DataForms,
