@@ -168,7 +168,7 @@ namespace Analyze_and_Report.AE
             }
             catch (Exception ex)
             {
-                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, event_time: DateTime.UtcNow);
+                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, logDate: DateTime.UtcNow);
                 _dialogResult = DialogResult.Cancel;
             }
 
@@ -248,7 +248,7 @@ namespace Analyze_and_Report.AE
             }
             catch (Exception ex)
             {
-                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, event_time: DateTime.UtcNow);
+                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, logDate: DateTime.UtcNow);
                 _dialogResult = DialogResult.Cancel;
             }
 
@@ -287,7 +287,7 @@ namespace Analyze_and_Report.AE
             }
             catch (Exception ex)
             {
-                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, event_time: DateTime.UtcNow);
+                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, logDate: DateTime.UtcNow);
                 _dialogResult = DialogResult.Cancel;
             }
 
@@ -334,7 +334,7 @@ namespace Analyze_and_Report.AE
             }
             catch (Exception ex)
             {
-                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, event_time: DateTime.UtcNow);
+                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, logDate: DateTime.UtcNow);
                 _dialogResult = DialogResult.Cancel;
             }
 
@@ -378,7 +378,7 @@ namespace Analyze_and_Report.AE
             }
             catch (Exception ex)
             {
-                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, event_time: DateTime.UtcNow);
+                Logger.Log(ex, LoggerEventTypes.Error, ARExceptionNumbers.UnhandledException, null, Environment.MachineName, logDate: DateTime.UtcNow);
                 _dialogResult = DialogResult.Cancel;
             }
 

@@ -16,7 +16,7 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Shared;
 using Zalterel.Utilities;
-using Zalterel.UI.Controls.ListPane;
+using static Zalterel.UI.Controls.ListPane;
 
 using Analyze_and_Report.Core;
 

@@ -17,6 +17,14 @@ namespace Analyze_and_Report.Core
         /// <summary>
         /// Custom Reports Panel is clicked
         /// </summary>
-        CustomReports
+        CustomReports,
+        /// <summary>
+        /// The host's name for the Analysis Expert queries panel
+        /// </summary>
+        AEQ = AnalysisExpert,
+        /// <summary>
+        /// The host's name for the Custom Reports panel
+        /// </summary>
+        Reports = CustomReports
     }
 }

@@ -1,6 +1,5 @@
 using Infragistics.Win.UltraWinToolbars;
 using Zalterel.UI;
-using Zalterel.UI.Controls.Analysis;
 
 namespace Analyze_and_Report.Core
 {

@@ -12,6 +12,10 @@ namespace Analyze_and_Report.Core
         /// <summary>
         /// Share User
         /// </summary>
-        User
+        User,
+        /// <summary>
+        /// Share Role, as another version names it
+        /// </summary>
+        Group = Role
     }
 }
