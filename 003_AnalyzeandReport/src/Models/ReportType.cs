@@ -22,6 +22,23 @@ namespace Analyze_and_Report.Models
         /// The categories of the group
         /// </summary>
         public List<ReportCategory> Categories { get; set; } = new List<ReportCategory>();
+
+        /// <summary>
+        /// The report of the group with the id, or null
+        /// </summary>
+        public ReportDetail GetReportDetail(Guid reportId)
+        {
+            foreach (ReportCategory category in Categories)
+            {
+                ReportDetail report = category.ReportDetails.Find(r => r.ReportID == reportId);
+                if (report != null)
+                {
+                    return report;
+                }
+            }
+
+            return null;
+        }
     }
 
     /// <summary>

@@ -524,7 +524,11 @@ namespace Zalterel.UI
             VisualAnalysis,
 
             Labels,
-            AnalysisReport
+            AnalysisReport,
+
+            // the modules that another version's query list hands its results to
+            EntityRelation,
+            Repository
         }
 
         public class ConnectionStatusEventArgs : EventArgs

@@ -15,6 +15,7 @@ namespace Zalterel.Data.ZalterelSecureService
     [XmlType(Namespace = SecureService.Namespace)]
     public class RequestBase
     {
+        public Guid UserID { get; set; }
     }
 
     /// <summary>The base of the typed replies: whether the server did the work.</summary>
@@ -153,15 +154,12 @@ namespace Zalterel.Data.ZalterelSecureService
     [XmlType(Namespace = SecureService.Namespace)]
     public class GetAEQueriesRequest : RequestBase
     {
-        public Guid UserID { get; set; }
     }
 
     /// <summary>Asks for the queries of a report.</summary>
     [XmlType(Namespace = SecureService.Namespace)]
     public class GetReportQueriesRequest : RequestBase
     {
-        public Guid UserID { get; set; }
-
         public Guid ReportId { get; set; }
     }
 
