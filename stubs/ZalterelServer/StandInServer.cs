@@ -23,7 +23,7 @@ namespace ZalterelServer
     /// the log-on request carried (RSA-encrypted with this server's key). No licence is held: every licence
     /// question gets the not-licensed answer.
     /// </summary>
-    public sealed class StandInServer : IDisposable
+    public sealed partial class StandInServer : IDisposable
     {
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace Wse = "http://pribevel.com/zalterel/wse/";
@@ -187,7 +187,7 @@ namespace ZalterelServer
                     answer.EncryptionKey = session.Key;
                     return Result(method, answer.EncryptedXML);
                 default:
-                    throw new NotSupportedException(method + " is not served by the stand-in.");
+                    return TypedCall(method, call, session);
             }
         }
 

@@ -1,0 +1,286 @@
+// Stand-in for the application server of the Zalterel client: the typed calls of its secure service (the custom
+// reports and the shares of queries and reports), answered from the files of the data folder.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using Zalterel.Data.ZalterelSecureService;
+
+namespace ZalterelServer
+{
+    public sealed partial class StandInServer
+    {
+        /// <summary>
+        /// A typed call: the request element of the call is read as its request class and the reply written as the
+        /// call's result element.
+        /// </summary>
+        private XElement TypedCall(string method, XElement call, Session session)
+        {
+            switch (method)
+            {
+                case "ListReports":
+                    return Typed<ListReportsRequest>(method, call, r => Store.ListReports(session.User));
+                case "GetReportDefinition":
+                    return Typed<GetReportDefinitionRequest>(method, call, r => Store.GetReport(session.User, r.ReportID));
+                case "SaveReportDefinition":
+                    return Typed<SaveReportDefinitionRequest>(method, call, r => Store.SaveReport(session.User, r.ReportDefinition));
+                case "DeleteReport":
+                    return Typed<DeleteReportDefinitionRequest>(method, call, r => Store.DeleteReport(session.User, r.ReportDefinitionID));
+                case "CloneCustomReport":
+                    return Typed<CloneCustomReportRequest>(method, call, r => Store.CloneReport(session.User, r.CustomReportID, r.LanguageId));
+                case "ExecuteReport":
+                    return Typed<ExecuteReportRequest>(method, call, r => Store.ExecuteReport(session.User, r.ReportID, r.ExportTarget));
+                case "UpdateReportQueries":
+                    return Typed<UpdateReportQueriesRequest>(method, call, r => new ResponseBase { Success = Store.GetReport(session.User, r.ReportId).Success });
+                case "GetAEReportShareList":
+                case "GetAEQueryShareList":
+                    return Typed<GetShareListRequest>(method, call, r => Store.ShareList(r.EntityID));
+                case "ShareCustomReport":
+                case "ShareAEQuery":
+                    return Typed<ShareEntityRequest>(method, call, r => Store.Share(r.QueryID, r.EntityShareList));
+                default:
+                    throw new NotSupportedException(method + " is not served by the stand-in.");
+            }
+        }
+
+        private static XElement Typed<TRequest>(string method, XElement call, Func<TRequest, object> answer)
+        {
+            XElement requestElement = call.Elements().First();
+            var reader = new XmlSerializer(typeof(TRequest), new XmlRootAttribute(requestElement.Name.LocalName) { Namespace = requestElement.Name.NamespaceName });
+            TRequest request;
+            using (var xml = new StringReader(requestElement.ToString()))
+                request = (TRequest)reader.Deserialize(xml);
+            object response = answer(request);
+            var writer = new XmlSerializer(response.GetType(), new XmlRootAttribute(method + "Result") { Namespace = Wse.NamespaceName });
+            using (var xml = new StringWriter())
+            {
+                writer.Serialize(xml, response);
+                return XElement.Parse(xml.ToString());
+            }
+        }
+    }
+
+    public sealed partial class DataStore
+    {
+        private string ReportPath(Guid id)
+        {
+            return Path.Combine(folder, "reports", id.ToString("N") + ".xml");
+        }
+
+        private static readonly XmlSerializer ReportSerializer = new XmlSerializer(typeof(CustomReport));
+
+        private CustomReport ReadReport(Guid id, out string owner)
+        {
+            owner = null;
+            string path = ReportPath(id);
+            if (!File.Exists(path))
+                return null;
+            XElement stored = XElement.Load(path);
+            owner = (string)stored.Attribute("Owner");
+            using (var xml = new StringReader(stored.Elements().First().ToString()))
+                return (CustomReport)ReportSerializer.Deserialize(xml);
+        }
+
+        private void WriteReport(CustomReport report, string owner)
+        {
+            XElement content;
+            using (var xml = new StringWriter())
+            {
+                ReportSerializer.Serialize(xml, report);
+                content = XElement.Parse(xml.ToString());
+            }
+            string path = ReportPath(report.ID.Value);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            new XElement("Report", new XAttribute("Owner", owner), content).Save(path);
+        }
+
+        /// <summary>The report as the user sees it: whether it is shared with the user, shared by its owner, and may be managed.</summary>
+        private CustomReport AsSeenBy(XElement user, CustomReport report, string owner)
+        {
+            List<EntityShare> shares = Shares(report.ID.Value);
+            bool own = owner == (string)user.Attribute("PK");
+            report.IsShared = !own;
+            report.IsSharedWithOthers = own && shares.Count > 0;
+            report.AllowManage = own || shares.Any(s => SharedWith(user, s) && s.AllowManage);
+            report.CreatedByFullName = (string)Users().FirstOrDefault(u => (string)u.Attribute("PK") == owner)?.Attribute("Name");
+            return report;
+        }
+
+        /// <summary>The reports the user owns or that are shared with the user or the user's role.</summary>
+        public ListReportsResponse ListReports(XElement user)
+        {
+            var reports = new List<CustomReport>();
+            lock (sync)
+            {
+                string directory = Path.Combine(folder, "reports");
+                if (Directory.Exists(directory))
+                    foreach (string file in Directory.GetFiles(directory, "*.xml"))
+                    {
+                        string owner;
+                        CustomReport report = ReadReport(new Guid(Path.GetFileNameWithoutExtension(file)), out owner);
+                        if (owner == (string)user.Attribute("PK") || Shares(report.ID.Value).Any(s => SharedWith(user, s)))
+                            reports.Add(AsSeenBy(user, report, owner));
+                    }
+            }
+            return new ListReportsResponse { Success = true, ReportDefinitions = reports.OrderBy(r => r.Name).ToArray() };
+        }
+
+        public GetReportDefinitionResponse GetReport(XElement user, Guid id)
+        {
+            lock (sync)
+            {
+                string owner;
+                CustomReport report = ReadReport(id, out owner);
+                return new GetReportDefinitionResponse { Success = report != null, ReportDefinition = report == null ? null : AsSeenBy(user, report, owner) };
+            }
+        }
+
+        /// <summary>Saves a new report for the user, or a report the user may manage; the reply holds the report as saved.</summary>
+        public SaveReportDefinitionResponse SaveReport(XElement user, CustomReport report)
+        {
+            lock (sync)
+            {
+                string owner = (string)user.Attribute("PK");
+                if (report.ID.HasValue && File.Exists(ReportPath(report.ID.Value)))
+                {
+                    CustomReport stored = ReadReport(report.ID.Value, out owner);
+                    if (!AsSeenBy(user, stored, owner).AllowManage)
+                        return new SaveReportDefinitionResponse { Success = false };
+                    report.CreatedBy = stored.CreatedBy;
+                    report.CreatedDateTime = stored.CreatedDateTime;
+                    report.LastRunDateTime = stored.LastRunDateTime;
+                    report.UpdatedBy = new Guid((string)user.Attribute("PK"));
+                    report.UpdatedDateTime = DateTime.Now;
+                }
+                else
+                {
+                    report.ID = report.ID ?? Guid.NewGuid();
+                    report.CreatedBy = new Guid(owner);
+                    report.CreatedDateTime = DateTime.Now;
+                }
+                WriteReport(report, owner);
+                return new SaveReportDefinitionResponse { Success = true, CustomReport = AsSeenBy(user, report, owner) };
+            }
+        }
+
+        /// <summary>Deletes a report of the user, with its shares.</summary>
+        public DeleteReportDefinitionResponse DeleteReport(XElement user, Guid id)
+        {
+            lock (sync)
+            {
+                string owner;
+                if (ReadReport(id, out owner) == null || owner != (string)user.Attribute("PK"))
+                    return new DeleteReportDefinitionResponse { Success = false };
+                File.Delete(ReportPath(id));
+                File.Delete(SharePath(id));
+                return new DeleteReportDefinitionResponse { Success = true };
+            }
+        }
+
+        /// <summary>Copies a report the user sees into a report of the user's own, without its shares.</summary>
+        public CloneCustomReportResponse CloneReport(XElement user, Guid id, short languageId)
+        {
+            lock (sync)
+            {
+                string owner;
+                CustomReport report = ReadReport(id, out owner);
+                if (report == null)
+                    return new CloneCustomReportResponse { Success = false };
+                report.ID = Guid.NewGuid();
+                report.LanguageId = languageId;
+                report.CreatedBy = new Guid((string)user.Attribute("PK"));
+                report.CreatedDateTime = DateTime.Now;
+                report.LastRunDateTime = null;
+                WriteReport(report, (string)user.Attribute("PK"));
+                return new CloneCustomReportResponse { Success = true };
+            }
+        }
+
+        /// <summary>
+        /// Renders the report: its name and description, then the report's queries in the order of the report, as
+        /// plain text. The export target is the reply's, and the report's last run is now.
+        /// </summary>
+        public ExecuteReportResponse ExecuteReport(XElement user, Guid id, LlExportTarget target)
+        {
+            lock (sync)
+            {
+                string owner;
+                CustomReport report = ReadReport(id, out owner);
+                if (report == null || !(owner == (string)user.Attribute("PK") || Shares(id).Any(s => SharedWith(user, s))))
+                    return new ExecuteReportResponse { Success = false };
+                var text = new StringBuilder();
+                text.AppendLine(report.Name);
+                text.AppendLine(report.Description);
+                foreach (ReportQuery query in report.ReportQueries ?? new ReportQuery[0])
+                    text.AppendLine(query.Name + "\t" + query.OriginalQueryID);
+                report.LastRunDateTime = DateTime.Now;
+                WriteReport(report, owner);
+                return new ExecuteReportResponse { Success = true, ExportTarget = target, Report = Encoding.UTF8.GetBytes(text.ToString()) };
+            }
+        }
+
+        private string SharePath(Guid id)
+        {
+            return Path.Combine(folder, "shares", id.ToString("N") + ".xml");
+        }
+
+        private static readonly XmlSerializer ShareSerializer = new XmlSerializer(typeof(EntityShare[]));
+
+        private List<EntityShare> Shares(Guid id)
+        {
+            string path = SharePath(id);
+            if (!File.Exists(path))
+                return new List<EntityShare>();
+            using (XmlReader xml = XmlReader.Create(path))
+                return ((EntityShare[])ShareSerializer.Deserialize(xml)).ToList();
+        }
+
+        /// <summary>Whether the share is with the user or with the user's role.</summary>
+        private bool SharedWith(XElement user, EntityShare share)
+        {
+            return share.TypeOfShare == ShareType.User ? share.ShareToID.ToString() == (string)user.Attribute("PK")
+                : Roles().Any(r => (string)r.Attribute("Name") == (string)user.Attribute("Role") && (Guid)r.Attribute("ID") == share.ShareToID);
+        }
+
+        private IEnumerable<XElement> Users()
+        {
+            return Load("users.xml").Elements("User");
+        }
+
+        private IEnumerable<XElement> Roles()
+        {
+            return Load("security.xml").Elements("Role");
+        }
+
+        /// <summary>The shares of a query or report, each labelled with the name of its user or role.</summary>
+        public GetShareListResponse ShareList(Guid id)
+        {
+            lock (sync)
+            {
+                List<EntityShare> shares = Shares(id);
+                foreach (EntityShare share in shares)
+                    share.ShareLabel = (string)(share.TypeOfShare == ShareType.User
+                        ? Users().FirstOrDefault(u => (string)u.Attribute("PK") == share.ShareToID.ToString())?.Attribute("Name")
+                        : Roles().FirstOrDefault(r => (Guid)r.Attribute("ID") == share.ShareToID)?.Attribute("Name"));
+                return new GetShareListResponse { Success = true, ShareList = shares.ToArray() };
+            }
+        }
+
+        /// <summary>Replaces the shares of a query or report.</summary>
+        public ShareEntityResponse Share(Guid id, EntityShare[] shares)
+        {
+            lock (sync)
+            {
+                string path = SharePath(id);
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                using (XmlWriter xml = XmlWriter.Create(path))
+                    ShareSerializer.Serialize(xml, shares ?? new EntityShare[0]);
+                return new ShareEntityResponse { Success = true };
+            }
+        }
+    }
+}
