@@ -40,9 +40,10 @@ namespace combit.ListLabel19
         public object DataSource { get; set; }
         public DesignerWorkspace DesignerWorkspace { get; } = new DesignerWorkspace();
 
-        /// <summary>Saves the project file (the tables and columns of the data source) and reports its name.</summary>
+        /// <summary>Saves the project file (the tables and columns of the data source), in a new folder if need be, and reports its name.</summary>
         public void Design()
         {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(AutoProjectFile)));
             using (var writer = new StreamWriter(AutoProjectFile, false, Encoding.UTF8))
                 Write(writer, false);
             SaveFilename?.Invoke(this, new SaveFilenameEventArgs(AutoProjectFile));

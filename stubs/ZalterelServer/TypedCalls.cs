@@ -145,7 +145,7 @@ namespace ZalterelServer
             lock (sync)
             {
                 string owner = (string)user.Attribute("PK");
-                if (report.ID.HasValue && File.Exists(ReportPath(report.ID.Value)))
+                if (report.ID.HasValue && report.ID.Value != Guid.Empty && File.Exists(ReportPath(report.ID.Value)))
                 {
                     CustomReport stored = ReadReport(report.ID.Value, out owner);
                     if (!AsSeenBy(user, stored, owner).AllowManage)
@@ -158,7 +158,7 @@ namespace ZalterelServer
                 }
                 else
                 {
-                    report.ID = report.ID ?? Guid.NewGuid();
+                    report.ID = report.ID.HasValue && report.ID.Value != Guid.Empty ? report.ID : Guid.NewGuid();
                     report.CreatedBy = new Guid(owner);
                     report.CreatedDateTime = DateTime.Now;
                 }
