@@ -525,6 +525,9 @@ namespace Zalterel.UI
 
             Labels,
             AnalysisReport,
+            // other versions' names
+            I2 = VisualAnalysis,
+            Documents = Reports,
 
             // the modules that another version's query list hands its results to
             EntityRelation,
