@@ -525,13 +525,14 @@ namespace Zalterel.UI
 
             Labels,
             AnalysisReport,
-            // other versions' names
-            I2 = VisualAnalysis,
-            Documents = Reports,
 
             // the modules that another version's query list hands its results to
             EntityRelation,
-            Repository
+            Repository,
+
+            // other versions' names
+            I2 = VisualAnalysis,
+            Documents = Reports
         }
 
         public class ConnectionStatusEventArgs : EventArgs
