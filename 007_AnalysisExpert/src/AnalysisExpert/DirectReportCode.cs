@@ -27,5 +27,14 @@ public enum GeneralDataFormTypes
 	Items,
 	Incidents,
 	Cases,
-	Activities
+	Activities,
+
+	// another version's data forms, opened from its query results (003's query list)
+	EditPersonOf = Persons,
+	EditDataOf = Activities + 1,
+	EditVendorOf,
+	EditGLAccountOf,
+	EditGroupOf,
+	EditContractOf,
+	EditProductOf
 }
