@@ -1013,9 +1013,7 @@ namespace Zalterel.Common
         {
             Loading = 0,
             Saving = 1,
-            Custom = 2,
-            // another version's task: a list is read (003's share dialog)
-            ListGet = 3
+            Custom = 2
         }
     }
 }
