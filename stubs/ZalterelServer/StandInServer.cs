@@ -209,6 +209,8 @@ namespace ZalterelServer
                     Store.SaveSettings(DataStore.UserScope(session.User), request);
                     return Success();
                 case "GetSystemSettings":
+                    if (request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetUsers || request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetRoles)
+                        return Store.ShareTargets(request);
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":

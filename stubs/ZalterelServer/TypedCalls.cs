@@ -2,13 +2,16 @@
 // reports and the shares of queries and reports), answered from the files of the data folder.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
+using Analyze_and_Report.Controls;
 using Zalterel.Data.ZalterelSecureService;
+using Zalterel.Shared;
 
 namespace ZalterelServer
 {
@@ -254,6 +257,39 @@ namespace ZalterelServer
         private IEnumerable<XElement> Roles()
         {
             return Load("security.xml").Elements("Role");
+        }
+
+        /// <summary>
+        /// A page of the users or of the roles that a query or report can be shared with, as the share dialog's list
+        /// asks for them (a page of all when no page size is asked), with the number of pages. A search text keeps the
+        /// ones whose names hold it.
+        /// </summary>
+        public DataTransfer ShareTargets(DataTransfer request)
+        {
+            bool users = request.TargetMethod == FunctionNames.GetUsers;
+            var table = new DataTable(request.TargetMethod);
+            table.Columns.Add(ListPaneData.IDKey, typeof(Guid));
+            table.Columns.Add(users ? Labels.ListEditor.User : Labels.ListEditor.Role, typeof(string));
+            table.Columns.Add(users ? Labels.ListEditor.Username : Labels.ListEditor.Rolename, typeof(string));
+            string search = Convert.ToString(request.Parameters[Parameters.Query]);
+            List<object[]> rows;
+            lock (sync)
+                rows = (users ? Users().Select(u => new object[] { (Guid)u.Attribute("PK"), (string)u.Attribute("Name"), (string)u.Attribute("Id") })
+                    : Roles().Select(r => new object[] { (Guid)r.Attribute("ID"), (string)r.Attribute("Name"), (string)r.Attribute("Name") }))
+                    .Where(r => string.IsNullOrEmpty(search) || ((string)r[1]).IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0)
+                    .OrderBy(r => (string)r[1]).ToList();
+            int size, page;
+            int.TryParse(Convert.ToString(request.Parameters[Parameters.RecordsPerPage]), out size);
+            int.TryParse(Convert.ToString(request.Parameters[Parameters.CurrentPageNumber]), out page);
+            size = size > 0 ? size : Math.Max(1, rows.Count);
+            foreach (object[] row in rows.Skip(page * size).Take(size))
+                table.Rows.Add(row);
+            var data = new DataSet();
+            data.Tables.Add(table);
+            var reply = new DataTransfer(data);
+            reply.Parameters.Add(Zalterel.Common.DataTransferConstants.DataTransferParamStatus, Zalterel.Common.DataTransferConstants.DataTransferParamStatusSuccess);
+            reply.Parameters.Add(Parameters.Pages, ((rows.Count + size - 1) / size).ToString());
+            return reply;
         }
 
         /// <summary>The shares of a query or report, each labelled with the name of its user or role.</summary>
