@@ -75,6 +75,14 @@ namespace Zalterel.Common
         }
 
         /// <summary>
+        /// Shows the text of a label given by its number, as another version calls it (003's query list).
+        /// </summary>
+        public static System.Windows.Forms.DialogResult ShowByLabelId(int languageLabelId, string caption = "Zalterel", System.Windows.Forms.MessageBoxButtons buttonType = System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon icon = System.Windows.Forms.MessageBoxIcon.None, int width = 400, int height = 182, bool dataHandleInitialized = true)
+        {
+            return ShowByLabelId(languageLabelId.ToString(System.Globalization.CultureInfo.InvariantCulture), caption, buttonType, icon, width, height, dataHandleInitialized);
+        }
+
+        /// <summary>
         /// Shows the message by Label ID
         /// </summary>
         /// <param name="languageLabelId">The language label identifier.</param>
