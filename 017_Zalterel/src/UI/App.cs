@@ -557,7 +557,12 @@ namespace Zalterel.UI
             // System Settings
             Incidents = DataForms,
             IncidentModule = DataForms,
-            Maintenance = SystemSettings
+            Maintenance = SystemSettings,
+            // Other versions' names for modules above, as the dashboard (010) invokes them: a record's form
+            // opens in DataForms; the assignments live on the Dashboard.
+            OpenForm = DataForms,
+            TaskApproval = DataForms,
+            AssignmentManagement = Dashboard
         }
 
         public class ConnectionStatusEventArgs : EventArgs
