@@ -23,7 +23,7 @@ namespace ZalterelServer
     /// the log-on request carried (RSA-encrypted with this server's key). No licence is held: every licence
     /// question gets the not-licensed answer.
     /// </summary>
-    public sealed class StandInServer : IDisposable
+    public sealed partial class StandInServer : IDisposable
     {
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace Wse = "http://pribevel.com/zalterel/wse/";
@@ -217,7 +217,7 @@ namespace ZalterelServer
                     answer.EncryptionKey = session.Key;
                     return Result(method, answer.EncryptedXML);
                 default:
-                    throw new NotSupportedException(method + " is not served by the stand-in.");
+                    return TypedCall(method, call, session);
             }
         }
 
@@ -239,6 +239,8 @@ namespace ZalterelServer
                     Store.SaveSettings(DataStore.UserScope(session.User), request);
                     return Success();
                 case "GetSystemSettings":
+                    if (request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetUsers || request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetRoles)
+                        return Store.ShareTargets(request);
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":

@@ -592,9 +592,12 @@ namespace Zalterel.UI
             Query,
             Report,
             ReportServer,
-            Reporting,
             Surv500,
             VEH,
+            // the modules that another version's query list hands its results to (003)
+            EntityRelation,
+            Repository,
+
             // other versions' names
             I2 = VisualAnalysis,
             Documents = Reports,
