@@ -22,16 +22,6 @@ namespace Zalterel.Data
             return this.GetLanguageLabelbyID(labelId.ToString(System.Globalization.CultureInfo.InvariantCulture), defaultString);
         }
 
-        /// <summary>
-        /// A label by number, as another version calls GetLanguageLabelbyID: the two numbers as the label id
-        /// and the default text (009's date range, 003's query list).
-        /// </summary>
-        public string GetLanguageLabelbyID(int labelId, int defaultId)
-        {
-            return GetLanguageLabelbyID(labelId.ToString(System.Globalization.CultureInfo.InvariantCulture),
-                defaultId.ToString(System.Globalization.CultureInfo.InvariantCulture));
-        }
-
         /// <summary>The program's name, for message box captions.</summary>
         public string AppName
         {
