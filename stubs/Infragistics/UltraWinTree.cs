@@ -334,6 +334,8 @@ namespace Infragistics.Win.UltraWinTree
 
         public UltraTreeNode GetNodeFromPoint(Point point) => GetNodeAt(point) as UltraTreeNode;
 
+        public UltraTreeNode GetNodeFromPoint(int x, int y) => GetNodeAt(x, y) as UltraTreeNode;
+
         public UltraTreeNode GetNodeByKey(string key) => base.Nodes.Find(key, true).FirstOrDefault() as UltraTreeNode;
 
         public void PerformAction(UltraTreeAction action)
