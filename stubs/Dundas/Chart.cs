@@ -19,7 +19,7 @@ using Dundas.Charting.Wizard.WinControl.Formulas;
 
 namespace Dundas.Charting.Wizard.WinControl
 {
-    public class Chart : System.Windows.Forms.DataVisualization.Charting.Chart
+    public class Chart : System.Windows.Forms.DataVisualization.Charting.Chart, ISupportInitialize
     {
         internal readonly ServiceContainer serviceContainer = new ServiceContainer();
         internal readonly CommonElements common;
@@ -45,6 +45,16 @@ namespace Dundas.Charting.Wizard.WinControl
             BorderSkin = new BorderSkinAttributes { serviceContainer = serviceContainer };
             Printing = new PrintingManager(this);
             base.BackColor = Color.White;
+        }
+
+        // The designer code brackets its settings with BeginInit/EndInit; the framework chart of this runtime does
+        // not implement them, and nothing here waits for the end of initialization.
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
         }
 
         public new SeriesCollection Series => _dataManager.Series;

@@ -538,6 +538,7 @@ namespace Infragistics.Win.UltraWinToolbars
     public class TextBoxTool : ToolBase
     {
         private string text = string.Empty;
+        private bool updating;
 
         public TextBoxTool(string key) : base(key)
         {
@@ -569,7 +570,11 @@ namespace Infragistics.Win.UltraWinToolbars
             var box = new ToolStripTextBox();
             if (SharedProps.Width > 0 || InstanceProps.Width > 0)
                 box.Width = InstanceProps.Width > 0 ? InstanceProps.Width : SharedProps.Width;
-            box.TextChanged += (s, e) => Text = box.Text;
+            box.TextChanged += (s, e) =>
+            {
+                if (!updating)
+                    Text = box.Text;
+            };
             box.Enter += (s, e) => { IsInEditMode = true; Manager?.OnAfterToolEnterEditMode(this); };
             box.Leave += (s, e) => IsInEditMode = false;
             box.KeyPress += (s, e) => Manager?.OnToolKeyPress(this, e);
@@ -579,10 +584,19 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal override void Update(ToolStripItem item, bool inMenu)
         {
+            // The box shows the tool's text, not its caption: what the update writes is no edit of the user's.
             var text2 = Text;
-            base.Update(item, inMenu);
-            if (item.Text != text2)
-                item.Text = text2;
+            updating = true;
+            try
+            {
+                base.Update(item, inMenu);
+                if (item.Text != text2)
+                    item.Text = text2;
+            }
+            finally
+            {
+                updating = false;
+            }
         }
     }
 

@@ -6,7 +6,7 @@ namespace Resources
         /// The packed block (EncodedData) of this table is not in the repository. Every cache slot is
         /// filled with a placeholder before first use, so no getter reaches DecodeString: the
         /// placeholder is the getter's own name, in the form that the plain code around a caller
-        /// needs (format items, a GUID, a number, the comma a caller splits on); entry 6 has no
+        /// needs (format items, a GUID, a number, the comma a caller splits on, a font flag's name); entry 6 has no
         /// bytes and stays empty. Nothing is decoded.
         /// </summary>
         static StringTable()
@@ -20,6 +20,10 @@ namespace Resources
             DecodedCache[41] = ",";
             DecodedCache[110] = "GetString110 {0}";
             DecodedCache[112] = "GetString112 {0} {1}";
+            // the chart's toolbar, which FontToolbarController reads by the plain key "ExplorerToolBar", and
+            // its size combo there, which the chart reads as the tool of key 120
+            DecodedCache[118] = "ExplorerToolBar";
+            DecodedCache[280] = "GetString120";
             DecodedCache[186] = "00000000-0000-0000-0000-000000000186";
             DecodedCache[187] = "00000000-0000-0000-0000-000000000187";
             DecodedCache[188] = "00000000-0000-0000-0000-000000000188";
@@ -28,6 +32,7 @@ namespace Resources
             DecodedCache[191] = "00000000-0000-0000-0000-000000000191";
             DecodedCache[192] = "00000000-0000-0000-0000-000000000192";
             DecodedCache[193] = "00000000-0000-0000-0000-000000000193";
+            DecodedCache[227] = "Default";
             DecodedCache[365] = "GetString365 {0} {1}";
             DecodedCache[368] = "GetString368 {0} {1} {2} {3} {4} {5} {6} {7} {8} {9} {10} {11} {12} {13}";
             DecodedCache[676] = "0";
