@@ -20,7 +20,7 @@ namespace ZalterelServer
     /// and rollups.xml as shipped, plus settings/ and records/ that the client's saves fill. Replies are built
     /// as DataSets whose table and column names are the client's own constants.
     /// </summary>
-    public sealed class DataStore
+    public sealed partial class DataStore
     {
         public const string SystemScope = "system";
 

@@ -23,7 +23,7 @@ namespace ZalterelServer
     /// the log-on request carried (RSA-encrypted with this server's key). No licence is held: every licence
     /// question gets the not-licensed answer.
     /// </summary>
-    public sealed class StandInServer : IDisposable
+    public sealed partial class StandInServer : IDisposable
     {
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace Wse = "http://pribevel.com/zalterel/wse/";
@@ -162,6 +162,8 @@ namespace ZalterelServer
                     return Result(method, adj.U());
                 case "GetClientStatus":
                     return Result(method, adj.U());
+                case "GetAE":
+                    return Result(method, AeTask(session, Argument(call, "data")));
                 case "GetMaxAttachmentSize":
                     return Result(method, Store.MaxAttachmentSize());
                 case "GetMsReportServiceHostName":

@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AeCharting;
+using AnalysisExpert;
+using AppResources;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+using Zalterel.Data;
+using Zalterel.Shared;
+using AeStrings = Resources.StringTable;
+
+namespace Zalterel.Tests
+{
+    /// <summary>
+    /// Analysis Expert's jobs against the server stand-in, which keeps the queries and runs them over its records:
+    /// a query designed over the server's catalogue is saved, listed, executed into the result window, exported,
+    /// charted, cloned and deleted.
+    /// </summary>
+    [Collection("stand-in")]
+    public class Part007JobTests : IDisposable
+    {
+        private const string Entity = "Arrest";
+        private readonly StandInFixture fixture;
+        private readonly bool wasInvestigator;
+
+        public Part007JobTests(StandInFixture fixture)
+        {
+            this.fixture = fixture;
+            // the role the log-on would have read from the stand-in's user, had the licence check let it go on
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            wasInvestigator = login.IsInvestigator;
+            login.IsInvestigator = (bool)fixture.Server.Store.User(StandInFixture.User).Attribute("IsInvestigator");
+            var arrests = new[] { Tuple.Create("A-1", 1), Tuple.Create("A-2", 3), Tuple.Create("A-3", 5) };
+            for (int i = 0; i < arrests.Length; i++)
+            {
+                var record = new DataSet();
+                DataTable table = record.Tables.Add(Entity);
+                table.Columns.Add("ID", typeof(Guid));
+                table.Columns.Add("Number", typeof(string));
+                table.Columns.Add("Count", typeof(int));
+                table.Columns.Add("Made", typeof(DateTime));
+                var id = new Guid(i + 1, 7, 7, new byte[8]);
+                table.Rows.Add(id, arrests[i].Item1, arrests[i].Item2, new DateTime(2024, 3, i + 1));
+                fixture.Server.Store.SaveRecord(Entity, id.ToString(), record);
+            }
+        }
+
+        public void Dispose()
+        {
+            DataHandle.Instance.CurrentLoginInfo.IsInvestigator = wasInvestigator;
+        }
+
+        /// <summary>
+        /// What the designer does with its trees and criteria grid, on the server's catalogue: the entity and two of
+        /// its fields chosen, a criterion "Count > 2" added, and the query saved through the query cache.
+        /// </summary>
+        private Query DesignAndSave(string name)
+        {
+            DataSet lookups = TaskRouter.SelectLookups();
+            var entity = new EntityNode(new Entity(lookups.Tables[AeStrings.GetString344()].Select(KeyFormatter.FormatName(Entity))[0]), true) { Chosed = true };
+            Func<string, FieldNode> field = column => new FieldNode(new Field(lookups.Tables[AeStrings.GetString346()].Rows.Cast<DataRow>()
+                .Single(r => (string)r[AeStrings.GetString341()] == Entity && (string)r[AeStrings.jI()] == column)), entity);
+            FieldNode count = field("Count");
+            field("Number").SetFieldForSelection(true);
+            count.SetFieldForSelection(true);
+
+            var criteria = new CriteriaModel(lookups.Tables[AeStrings.MH()]);
+            Criteria criterion = criteria.NewCriteria();
+            criterion.Initialize(count, entity);
+            criterion.CriteriaOperator = ">";
+            criterion.CriteriaShowValue1 = criterion.CriteriaLyingValue1 = "2";
+            criteria.Add(criterion);
+
+            var cache = new QueryCacheManager();
+            var query = new Query(cache.NewRow());
+            query.SetHeader(new QueryHeader(Guid.NewGuid(), name, "Fetch", StandInFixture.User, "1", "Fetch", "arrests with more than two", Entity));
+            query.SerializedQuery = lookups.GetXml();
+            query.Formula = criteria.Predicate;
+            cache.AddQuery(query);
+            Assert.True(cache.Save());
+            return query;
+        }
+
+        private static IEnumerable<T> ControlsOf<T>(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is T)
+                    yield return (T)(object)child;
+                foreach (T inner in ControlsOf<T>(child))
+                    yield return inner;
+            }
+        }
+
+        [Fact]
+        public void DesignedQueryIsSavedAndLoadsBack()
+        {
+            Query designed = DesignAndSave("Arrests over two");
+
+            var loaded = new Query(AeTaskFacade.GetSingleQuery(designed.QueryId.ToString()).Rows[0]);
+            Assert.Equal("Arrests over two", loaded.QueryName);
+            Assert.Equal(Entity, loaded.QueryTypeEntity);
+            Assert.Equal(designed.SerializedQuery, loaded.SerializedQuery);
+            Assert.Equal(designed.Formula, loaded.Formula);
+            Assert.Equal(new Guid(fixture.UserPK), loaded.CreatedByUserID);
+        }
+
+        [Fact]
+        public void SavedQueryIsListedInTheNavigator()
+        {
+            Query designed = DesignAndSave("Listed arrests");
+
+            var model = new NavigatorModel();
+            model.Initialize();
+            var folder = new TreeNode();
+            model.PopulateQueries(folder, "Fetch");
+            NavigatorQueryNode listed = folder.Nodes.OfType<NavigatorQueryNode>().Single(n => n.Header.QueryId == designed.QueryId);
+            Assert.Equal("Listed arrests", listed.Text);
+            Assert.Equal(Entity, listed.Header.QueryTypeEntity);
+            Assert.Contains(new KeyValuePair<string, string>(Entity, Entity), model.GetEntities());
+        }
+
+        /// <summary>The query runs on the server over its records: the rows that meet the criterion, with the chosen fields.</summary>
+        [Fact]
+        public void ExecutedQueryShowsItsRowsInTheResultWindow()
+        {
+            Query designed = DesignAndSave("Shown arrests");
+
+            TaskMessage result = AeTaskFacade.Execute(designed.QueryId.ToString());
+            Assert.True(result.IsTaskSuccessfull, result.Message);
+            using (var main = new Form())
+            using (var dialog = new QueryResultDialog())
+            {
+                main.Show();
+                dialog.Show(Entity, string.Empty, Entity, designed.QueryId, designed.QueryName, result.DataResult);
+                UltraGrid grid = ControlsOf<UltraGrid>(dialog).Single();
+                Assert.Equal(new[] { "Number", "Count" }, grid.DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>().Select(c => c.Key));
+                Assert.Equal(new object[] { "A-2", 3, "A-3", 5 }, grid.Rows.Cast<UltraGridRow>().OrderBy(r => r.Cells["Number"].Value)
+                    .SelectMany(r => new[] { r.Cells["Number"].Value, r.Cells["Count"].Value }));
+            }
+        }
+
+        /// <summary>The result window's XML export writes the executed rows as a workbook (the save dialog's choice, XML, given directly).</summary>
+        [Fact]
+        public void ResultWindowExportsTheRowsAsXml()
+        {
+            Query designed = DesignAndSave("Exported arrests");
+            TaskMessage result = AeTaskFacade.Execute(designed.QueryId.ToString());
+            string path = Path.Combine(Path.GetTempPath(), "p007-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                using (var main = new Form())
+                using (var dialog = new QueryResultDialog())
+                {
+                    main.Show();
+                    dialog.Show(Entity, string.Empty, Entity, designed.QueryId, designed.QueryName, result.DataResult);
+                    typeof(QueryResultDialog).GetMethod("ToXmlData", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(dialog, new object[] { path, LanguageLabelID.General_XmlFile });
+                }
+                XElement worksheet = XDocument.Load(path).Root.Elements().Last();
+                string[] cells = worksheet.Descendants().Where(e => !e.HasElements && e.Value.Length > 0).Select(e => e.Value).ToArray();
+                Assert.Equal(new[] { "Number", "Count", "A-2", "3", "A-3", "5" }, cells);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>
+        /// The chart wizard opened on the result (as the result window's add-to-report does) offers its fields for the
+        /// axis and the series and holds its rows as the source data.
+        /// </summary>
+        [Fact]
+        public void ChartWizardOpensOnTheResult()
+        {
+            Query designed = DesignAndSave("Charted arrests");
+            TaskMessage result = AeTaskFacade.Execute(designed.QueryId.ToString());
+            using (var wizard = new ChartWizard(designed.QueryName, Entity, result.DataResult, null))
+            {
+                UltraTree fields = ControlsOf<UltraTree>(wizard).Single();
+                foreach (UltraTreeNode choice in fields.Nodes)
+                    Assert.Equal(new[] { "Number", "Count" }, choice.Nodes.Cast<UltraTreeNode>().Select(n => n.Text));
+                DataTable source = (DataTable)ControlsOf<DataGridView>(wizard).Select(g => g.DataSource).OfType<DataTable>().Single();
+                Assert.Equal(new object[] { "A-2", "A-3" }, source.Rows.Cast<DataRow>().Select(r => r["Number"]).OrderBy(n => n));
+            }
+        }
+
+        [Fact]
+        public void QueryIsClonedAndDeleted()
+        {
+            Query original = DesignAndSave("Arrests to copy");
+            string copyId, copyName;
+            AeTaskFacade.CloneQuery(original.QueryId.ToString(), "Copied arrests", out copyId, out copyName);
+            Assert.Equal("Copied arrests", copyName);
+            var cache = new QueryCacheManager(AeTaskFacade.GetSingleQuery(copyId));
+            Query copy = cache[new Guid(copyId)];
+            Assert.Equal(original.SerializedQuery, copy.SerializedQuery);
+
+            // the designer removes a query from its cache and saves; the facade deletes by id
+            cache.DeleteQuery(copy);
+            Assert.True(cache.Save());
+            AeTaskFacade.DeleteQuery(original.QueryId.ToString());
+            Assert.Empty(AeTaskFacade.GetSingleQuery(copyId).Rows);
+            Assert.Empty(AeTaskFacade.GetSingleQuery(original.QueryId.ToString()).Rows);
+            Assert.ThrowsAny<Exception>(() => AeTaskFacade.DeleteQuery(original.QueryId.ToString()));
+        }
+
+        /// <summary>A cache with nothing changed saves nothing and does not call the server.</summary>
+        [Fact]
+        public void UnchangedCacheIsNotSent()
+        {
+            Query designed = DesignAndSave("Unchanged arrests");
+            var cache = new QueryCacheManager(AeTaskFacade.GetSingleQuery(designed.QueryId.ToString()));
+            int saves = fixture.Server.Calls("GetAE/" + ResourceLookup.TASK_SPDUPDATEQUERY);
+            Assert.False(cache.Save());
+            Assert.Equal(saves, fixture.Server.Calls("GetAE/" + ResourceLookup.TASK_SPDUPDATEQUERY));
+
+            cache[designed.QueryId].QueryName = "Renamed arrests";
+            Assert.True(cache.Save());
+            Assert.Equal("Renamed arrests", new Query(AeTaskFacade.GetSingleQuery(designed.QueryId.ToString()).Rows[0]).QueryName);
+        }
+    }
+}
