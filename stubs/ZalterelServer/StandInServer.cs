@@ -171,6 +171,8 @@ namespace ZalterelServer
                     return Result(method, adj.U());
                 case "GetClientStatus":
                     return Result(method, adj.U());
+                case "GetAE":
+                    return Result(method, AeTask(session, Argument(call, "data")));
                 case "GetMaxAttachmentSize":
                     return Result(method, Store.MaxAttachmentSize());
                 case "GetMsReportServiceHostName":
