@@ -41,8 +41,14 @@ namespace Zalterel.Utilities
     OfficerAlerts,
 
     /// <summary>
-    /// The kinds of SOP visual alert that the Administration module lists (another version's members).
+    /// Other versions' alert types: the kinds of SOP visual alert that the Administration module lists
+    /// (005 VisualAlertsColorsView, 006 VisualAlertsSettings).
     /// </summary>
+    Alert,
+    Calendar,
+    Status,
+    ResourceName,
+    Intelligence,
     Action,
     Attention,
     Important,
