@@ -387,7 +387,7 @@ namespace DataForms.Case
 		{
 
 			if (dr == null) return;
-			using (AttachmentManager.FormStartAttachmentProcess frm = new AttachmentManager.FormStartAttachmentProcess())
+			using (Zalterel.Common.AttachmentManager.FormStartAttachmentProcess frm = new Zalterel.Common.AttachmentManager.FormStartAttachmentProcess())
 			{
 				frm.StartPosition = FormStartPosition.CenterParent;
 				string ext = dr[SubEntityParam.Col_FileName].ToString();

@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+
+namespace DataForms
+{
+    public partial class DefaultView
+    {
+        /// <summary>The names of the code-behind toolbar's items that its code reads (the add, continue, delete and merge buttons).</summary>
+        private static readonly string[] CodeBehindToolBarItems = { "spAddNew", "spContinueNewRecord", "spDelete", "spMerge" };
+
+        /// <summary>
+        /// The toolbar of the code-behind's build (spToolBar), which no designer body here creates: it stands off the
+        /// screen, with the items its code reads by name, so the code that shows or hides them finds them. The view's
+        /// own toolbar is the designer body's (ucTS_ToolbarStrip).
+        /// </summary>
+        private static ToolStrip CreateCodeBehindToolBar()
+        {
+            var strip = new ToolStrip();
+            foreach (string name in CodeBehindToolBarItems)
+                strip.Items.Add(new ToolStripButton { Name = name });
+            return strip;
+        }
+    }
+}
