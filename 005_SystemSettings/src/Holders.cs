@@ -87,10 +87,13 @@ namespace SystemSettings
         public const string SystemSettingCurrencyLongNameLabel = "SystemSettingCurrencyLongNameLabel";
         public const string SystemSettingCurrencyMethodGetData = "SystemSettingCurrencyMethodGetData";
         public const string SystemSettingCurrencyShortNameLabel = "SystemSettingCurrencyShortNameLabel";
-        public const string SystemSettingDevError = "SystemSettingDevError";
-        public const string SystemSettingDevErrorMsg = "SystemSettingDevErrorMsg";
+        /// <summary>The status of a reply: the key the data layer reads.</summary>
+        public const string SystemSettingDevError = Zalterel.Data.Data.BusinessConstants.ReturnCode;
+        /// <summary>The message of a reply: the key the data layer reads.</summary>
+        public const string SystemSettingDevErrorMsg = Zalterel.Data.Data.BusinessConstants.ReturnMessage;
         public const string SystemSettingErrorMessageForUser = "SystemSettingErrorMessageForUser";
-        public const string SystemSettingGeneralDevError = "SystemSettingGeneralDevError";
+        /// <summary>A reply's failure status, as the data layer reads it.</summary>
+        public const string SystemSettingGeneralDevError = Zalterel.Data.Data.BusinessConstants.ReturnCodeFail;
         public const string SystemSettingLCurrencyLabel = "SystemSettingLCurrencyLabel";
         public const string SystemSettingMessageCannotpublishcurrencybecausealayoutusesthiscurrency = "SystemSettingMessageCannotpublishcurrencybecausealayoutusesthiscurrency";
         public const string SystemSettingMessageCloseParenthesis = "SystemSettingMessageCloseParenthesis";
@@ -123,9 +126,11 @@ namespace SystemSettings
         public const string COMMON_WORD_ATTACHMENTS = "COMMON_WORD_ATTACHMENTS";
         public const string COMMON_WORD_DELIVERY = "COMMON_WORD_DELIVERY";
         public const string COMMON_WORD_DETAILS = "COMMON_WORD_DETAILS";
-        public const string COMMON_WORD_ERROR = "COMMON_WORD_ERROR";
+        /// <summary>The message of a reply: the key the data layer reads.</summary>
+        public const string COMMON_WORD_ERROR = Zalterel.Data.Data.BusinessConstants.ReturnMessage;
         public const string COMMON_WORD_GUID = "COMMON_WORD_GUID";
-        public const string COMMON_WORD_RESULT = "COMMON_WORD_RESULT";
+        /// <summary>The status of a reply: the key the data layer reads.</summary>
+        public const string COMMON_WORD_RESULT = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string COMMON_WORD_TITLE = "COMMON_WORD_TITLE";
         public const string COMMON_WORD_TYPE = "COMMON_WORD_TYPE";
         public const string IMAGES_NAV_MODE_EDIT = "IMAGES_NAV_MODE_EDIT";
@@ -176,7 +181,8 @@ namespace SystemSettings
         public const string POP_UP_ERROR_MSG = "POP_UP_ERROR_MSG";
         public const string QUESTION_MARK = "QUESTION_MARK";
         public const string REVISION_LOG_LBL_REVISION_LOG = "REVISION_LOG_LBL_REVISION_LOG";
-        public const string STATUS_SUCCESS = "STATUS_SUCCESS";
+        /// <summary>A reply's success status, as the data layer reads it.</summary>
+        public const string STATUS_SUCCESS = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
         public const string SYSTEM_SETTINGS_BUTTON_INITIAL_SELECT = "SYSTEM_SETTINGS_BUTTON_INITIAL_SELECT";
         public const string SYSTEM_SETTINGS_BUTTON_SECOND_SELECT = "SYSTEM_SETTINGS_BUTTON_SECOND_SELECT";
         public const string SYSTEM_SETTINGS_FIELD_INITIAL_RESPONSE = "SYSTEM_SETTINGS_FIELD_INITIAL_RESPONSE";
@@ -332,7 +338,8 @@ namespace SystemSettings
         public const string CP_MODIFIED_BY = "CP_MODIFIED_BY";
         public const string CP_MONTHS = "CP_MONTHS";
         public const string CP_NEW_VALUE = "CP_NEW_VALUE";
-        public const string CP_NONE = "CP_NONE";
+        /// <summary>Empty: the date fields' starting text and the label look-ups' blank default.</summary>
+        public const string CP_NONE = "";
         public const string CP_NOT_APPLY_DAYS = "CP_NOT_APPLY_DAYS";
         public const string CP_NOT_SUPPORT_SETTINGS = "CP_NOT_SUPPORT_SETTINGS";
         public const string CP_OLD_VALUE = "CP_OLD_VALUE";
@@ -484,7 +491,8 @@ namespace SystemSettings
             public const string ConstDelete = "ConstDelete";
             public const string ConstDeleteLogMessage = "ConstDeleteLogMessage";
             public const string ConstExceptionText = "ConstExceptionText";
-            public const string ConstFailureStatus = "ConstFailureStatus";
+            /// <summary>A reply's failure status, as the data layer reads it.</summary>
+            public const string ConstFailureStatus = Zalterel.Data.Data.BusinessConstants.ReturnCodeFail;
             public const string ConstMessageCaption = "ConstMessageCaption";
             public const string ConstNew = "ConstNew";
             public const string ConstNewLine = "ConstNewLine";
@@ -520,7 +528,8 @@ namespace SystemSettings
                 public const string ConstFlagType = "ConstFlagType";
                 public const string ConstMessage = "ConstMessage";
                 public const string ConstMode = "ConstMode";
-                public const string ConstStatus = "ConstStatus";
+                /// <summary>The status of a reply: the key the data layer reads.</summary>
+                public const string ConstStatus = Zalterel.Data.Data.BusinessConstants.ReturnCode;
             }
         }
     }
@@ -628,10 +637,14 @@ namespace SystemSettings
     public static class CommonStringLiterals
     {
         public const string cCaption = "cCaption";
-        public const string cLeft = "cLeft";
-        public const string cStatus = "cStatus";
-        public const string cSuccess = "cSuccess";
-        public const string cTop = "cTop";
+        /// <summary>The alignment its name spells.</summary>
+        public const string cLeft = "Left";
+        /// <summary>The status of a reply: the key the data layer reads.</summary>
+        public const string cStatus = Zalterel.Data.Data.BusinessConstants.ReturnCode;
+        /// <summary>A reply's success status, as the data layer reads it.</summary>
+        public const string cSuccess = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
+        /// <summary>The alignment its name spells.</summary>
+        public const string cTop = "Top";
     }
 
     public static class SOPActivityColumns
@@ -703,8 +716,10 @@ namespace SystemSettings
 
     public static class DataTransferKeys
     {
-        public const string ExMessage = "ExMessage";
-        public const string ExStatus = "ExStatus";
+        /// <summary>The message of a reply: the key the data layer reads.</summary>
+        public const string ExMessage = Zalterel.Data.Data.BusinessConstants.ReturnMessage;
+        /// <summary>The status of a reply: the key the data layer reads.</summary>
+        public const string ExStatus = Zalterel.Data.Data.BusinessConstants.ReturnCode;
     }
 
     public static class ToolbarKeys
@@ -736,8 +751,10 @@ namespace SystemSettings
 
     public static class ExceptionStatus
     {
-        public const string Error = "Error";
-        public const string Success = "Success";
+        /// <summary>A reply's failure status, as the data layer reads it.</summary>
+        public const string Error = Zalterel.Data.Data.BusinessConstants.ReturnCodeFail;
+        /// <summary>A reply's success status, as the data layer reads it.</summary>
+        public const string Success = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
     }
 
     public static class DatabaseErrors
@@ -765,10 +782,12 @@ namespace SystemSettings
             public const string ApplicationDataURL = "ApplicationDataURL";
             public const string ApplicationURL = "ApplicationURL";
             public const string AutoLogErrorMessageLabelID = "AutoLogErrorMessageLabelID";
-            public const string BoldAsStringValue = "BoldAsStringValue";
+            /// <summary>Read as an appearance value name (an *AsString property): the default one.</summary>
+            public const string BoldAsStringValue = "Default";
             public const string BooleanTypeName = "BooleanTypeName";
             public const string ButtonFontName = "ButtonFontName";
-            public const string CellVerticalAlignment = "CellVerticalAlignment";
+            /// <summary>Read as an appearance value name (an *AsString property): the default one.</summary>
+            public const string CellVerticalAlignment = "Default";
             public const string ConvertToApplicationData = "ConvertToApplicationData";
             public const string DataApplicationData = "DataApplicationData";
             public const string DataText = "DataText";
@@ -785,7 +804,8 @@ namespace SystemSettings
             public const string False = "False";
             public const string FolderFoundsTheSelectedLanguagePkgtext = "FolderFoundsTheSelectedLanguagePkgtext";
             public const string GridFontName = "GridFontName";
-            public const string HeaderHorizontalAlignment = "HeaderHorizontalAlignment";
+            /// <summary>Read as an appearance value name (an *AsString property): the default one.</summary>
+            public const string HeaderHorizontalAlignment = "Default";
             public const string HelpFileNotLabelID = "HelpFileNotLabelID";
             public const string HelpPathColumn = "HelpPathColumn";
             public const string HelpPathValidationMessageLabelid = "HelpPathValidationMessageLabelid";
@@ -800,7 +820,8 @@ namespace SystemSettings
             public const string MessageONFolderProcessingConfirmationLabelID = "MessageONFolderProcessingConfirmationLabelID";
             public const string MessageONFolderProcessingLabelID = "MessageONFolderProcessingLabelID";
             public const string ProcessLanguagePackColumn = "ProcessLanguagePackColumn";
-            public const string RowVerticalAlignment = "RowVerticalAlignment";
+            /// <summary>Read as an appearance value name (an *AsString property): the default one.</summary>
+            public const string RowVerticalAlignment = "Default";
             public const string SaveButtonText = "SaveButtonText";
             public const string SaveButtonToolTipText = "SaveButtonToolTipText";
             public const string SaveChangesLabel = "SaveChangesLabel";
@@ -810,9 +831,11 @@ namespace SystemSettings
             public const string SettingGridResourceGroup = "SettingGridResourceGroup";
             public const string ShowQuestionLabelText = "ShowQuestionLabelText";
             public const string Space = "Space";
-            public const string Status = "Status";
+            /// <summary>The status of a reply: the key the data layer reads.</summary>
+            public const string Status = Zalterel.Data.Data.BusinessConstants.ReturnCode;
             public const string StatusColumnName = "StatusColumnName";
-            public const string Success = "Success";
+            /// <summary>A reply's success status in lower case: compared with the lower-cased status.</summary>
+            public const string Success = "ok";
             public const string TextColumn = "TextColumn";
             public const string TitleLabelID = "TitleLabelID";
             public const string TitleLabelText = "TitleLabelText";
@@ -850,15 +873,16 @@ namespace SystemSettings
         /// <summary>Lower case: looked for in the lower-cased description.</summary>
         public const string DATAERROR = "dataerror";
         public const string DEFAULT_EMPLOYEE_CODE = "DEFAULT_EMPLOYEE_CODE";
-        public const string DESCRIPTION = "DESCRIPTION";
+        /// <summary>The message of a reply: the key the data layer reads.</summary>
+        public const string DESCRIPTION = Zalterel.Data.Data.BusinessConstants.ReturnMessage;
         public const string EMPLOYEE_CODE = "EMPLOYEE_CODE";
         public const string EMPTY_STRING = "";
         public const string ERROR = "ERROR";
         public const string ERROR_DETAILS = "ERROR_DETAILS";
         public const string EXCEPTION_IN_ROLES_DELETE = "EXCEPTION_IN_ROLES_DELETE";
         public const string EXCEPTION_IN_SME = "EXCEPTION_IN_SME";
-        /// <summary>Lower case: compared with the lower-cased status.</summary>
-        public const string FAIL = "fail";
+        /// <summary>A reply's failure status in lower case: compared with the lower-cased status.</summary>
+        public const string FAIL = "returncodefail";
         public const string FORM_CODE_01 = "FORM_CODE_01";
         public const string FORM_CODE_02 = "FORM_CODE_02";
         public const string FORM_CODE_03 = "FORM_CODE_03";
@@ -906,7 +930,8 @@ namespace SystemSettings
         public const string ROLES_STATUS_SELECT_ALLOW_DESELLECT_YES = "ROLES_STATUS_SELECT_ALLOW_DESELLECT_YES";
         public const string SPACE = " ";
         public const string SPACE_STRING = " ";
-        public const string STATUS = "STATUS";
+        /// <summary>The status of a reply: the key the data layer reads.</summary>
+        public const string STATUS = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string SYSTEM_ROLE = "SYSTEM_ROLE";
         public const string TABLE_RECORDSET1 = "TABLE_RECORDSET1";
         public const string TABLE_RECORDSET2 = "TABLE_RECORDSET2";

@@ -883,6 +883,7 @@ namespace Zalterel.Common
         public const string EVT_COL_CreationDate = "EVT_COL_CreationDate";
     }
 
+    /// <summary>The status and message of a reply are the ones the data layer reads (BusinessConstants).</summary>
     public static class DataTransferConstants
     {
         public const string DataTransferMethodGetDataTableCat = "DataTransferMethodGetDataTableCat";
@@ -890,15 +891,15 @@ namespace Zalterel.Common
         public const string DataTransferParamDetail = "DataTransferParamDetail";
         public const string DataTransferParamEmail = "DataTransferParamEmail";
         public const string DataTransferParamFilterId = "DataTransferParamFilterId";
-        public const string DataTransferParamMessage = "DataTransferParamMessage";
-        public const string DataTransferParamStatus = "DataTransferParamStatus";
+        public const string DataTransferParamMessage = Zalterel.Data.Data.BusinessConstants.ReturnMessage;
+        public const string DataTransferParamStatus = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string DataTransferParamStatusCustomError = "DataTransferParamStatusCustomError";
         public const string DataTransferParamStatusException = "DataTransferParamStatusException";
-        public const string DataTransferParamStatusFailure = "DataTransferParamStatusFailure";
+        public const string DataTransferParamStatusFailure = Zalterel.Data.Data.BusinessConstants.ReturnCodeFail;
         public const string DataTransferParamStatusSecurityException = "DataTransferParamStatusSecurityException";
         public const string DataTransferParamStatusSecurityExceptionMessage = "DataTransferParamStatusSecurityExceptionMessage";
         public const string DataTransferParamStatusSqlException = "DataTransferParamStatusSqlException";
-        public const string DataTransferParamStatusSuccess = "DataTransferParamStatusSuccess";
+        public const string DataTransferParamStatusSuccess = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
         public const string DataTransferParamTableName = "DataTransferParamTableName";
         public const string DataTransferParamUndefinedError = "DataTransferParamUndefinedError";
         public const string DataTransferResultTableName = "DataTransferResultTableName";

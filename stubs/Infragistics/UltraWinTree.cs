@@ -56,8 +56,10 @@ namespace Infragistics.Win.UltraWinTree
     public class UltraTreeNode : TreeNode
     {
         private bool visible = true;
-        private object hiddenParent;
-        private int hiddenIndex;
+        private TreeNodesCollection owner;
+
+        /// <summary>The node's children, the hidden ones too, in their order.</summary>
+        internal readonly List<UltraTreeNode> Children = new List<UltraTreeNode>();
 
         public UltraTreeNode()
         {
@@ -75,8 +77,11 @@ namespace Infragistics.Win.UltraWinTree
         }
 
         public string Key { get => Name; set => Name = value; }
-        public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes, this);
-        public new UltraTreeNode Parent => base.Parent as UltraTreeNode;
+        public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes, this, Children);
+        public new UltraTreeNode Parent => owner != null ? owner.ParentNode : base.Parent as UltraTreeNode;
+
+        /// <summary>The place among the parent's nodes, the hidden ones counted.</summary>
+        public new int Index => owner != null ? owner.IndexOf(this) : base.Index;
         public UltraTree Control => TreeView as UltraTree;
         public Override Override { get; } = new Override();
         internal Override NodesOverride;
@@ -84,7 +89,7 @@ namespace Infragistics.Win.UltraWinTree
         public ImagesCollection RightImages => LeftImages;
         public Appearance Appearance { get => appearance ?? (Appearance = new Appearance()); set { appearance = value; Apply(); if (value != null) value.Changed += (s, e) => Apply(); } }
         private Appearance appearance;
-        public bool IsRootLevelNode => base.Parent == null;
+        public bool IsRootLevelNode => Parent == null;
         public bool HasNodes => base.Nodes.Count > 0;
         public bool Enabled { get; set; } = true;
         public bool Expanded { get => IsExpanded; set { if (value) Expand(); else Collapse(); } }
@@ -107,7 +112,10 @@ namespace Infragistics.Win.UltraWinTree
             set => Checked = value == CheckState.Checked;
         }
 
-        /// <summary>A hidden node leaves its parent's nodes and comes back at its place when shown.</summary>
+        /// <summary>
+        /// A hidden node leaves the shown nodes and comes back at its place when shown; it stays among its parent's
+        /// nodes (by key, by index and when they are walked), as it does in the tree it stands in for.
+        /// </summary>
         public bool Visible
         {
             get => visible;
@@ -116,20 +124,18 @@ namespace Infragistics.Win.UltraWinTree
                 if (visible == value)
                     return;
                 visible = value;
+                if (owner == null)
+                    return;
                 if (!value)
-                {
-                    hiddenParent = (object)base.Parent ?? TreeView;
-                    hiddenIndex = Index;
-                    if (hiddenParent != null)
-                        Remove();
-                }
-                else if (hiddenParent != null)
-                {
-                    var nodes = hiddenParent is TreeNode p ? p.Nodes : ((TreeView)hiddenParent).Nodes;
-                    nodes.Insert(Math.Min(hiddenIndex, nodes.Count), this);
-                    hiddenParent = null;
-                }
+                    owner.Shown.Remove(this);
+                else
+                    owner.Shown.Insert(owner.ShownIndexOf(this), this);
             }
+        }
+
+        internal void Own(TreeNodesCollection collection)
+        {
+            owner = collection;
         }
 
         private void Apply()
@@ -197,16 +203,46 @@ namespace Infragistics.Win.UltraWinTree
     {
         private readonly TreeNodeCollection nodes;
         private readonly UltraTreeNode parent;
+        private readonly List<UltraTreeNode> all;
 
-        internal TreeNodesCollection(TreeNodeCollection nodes, UltraTreeNode parent)
+        /// <param name="nodes">The shown nodes.</param>
+        /// <param name="all">The nodes, the hidden ones too, in their order.</param>
+        internal TreeNodesCollection(TreeNodeCollection nodes, UltraTreeNode parent, List<UltraTreeNode> all)
         {
             this.nodes = nodes;
             this.parent = parent;
+            this.all = all;
+            // nodes put into the tree's own collection join the list at the end
+            foreach (UltraTreeNode node in nodes.OfType<UltraTreeNode>().Where(n => !all.Contains(n)).ToList())
+                Track(all.Count, node);
+            all.RemoveAll(n => n.Visible && !nodes.Contains(n));
         }
 
-        public int Count => nodes.Count;
-        public UltraTreeNode this[int index] => (UltraTreeNode)nodes[index];
-        public UltraTreeNode this[string key] => (UltraTreeNode)nodes[key] ?? (UltraTreeNode)nodes.Find(key, true).FirstOrDefault();
+        internal TreeNodeCollection Shown => nodes;
+
+        /// <summary>Where a node goes among the shown nodes: after the shown nodes before it.</summary>
+        internal int ShownIndexOf(UltraTreeNode node) => all.TakeWhile(n => n != node).Count(n => n.Visible);
+
+        private void Track(int index, UltraTreeNode node)
+        {
+            all.Insert(index, node);
+            node.Own(this);
+        }
+
+        public int Count => all.Count;
+        public UltraTreeNode this[int index] => all[index];
+        public UltraTreeNode this[string key] => all.FirstOrDefault(n => n.Name == key) ?? Find(key, all);
+
+        private static UltraTreeNode Find(string key, IEnumerable<UltraTreeNode> nodes)
+        {
+            foreach (UltraTreeNode node in nodes)
+            {
+                UltraTreeNode found = node.Name == key ? node : Find(key, node.Children);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
         public UltraTreeNode ParentNode => parent;
 
         /// <summary>The settings of these nodes: their parent's.</summary>
@@ -233,7 +269,9 @@ namespace Infragistics.Win.UltraWinTree
 
         public void Add(UltraTreeNode node)
         {
-            nodes.Add(node);
+            Track(all.Count, node);
+            if (node.Visible)
+                nodes.Add(node);
             if (node.LeftImages.Count > 0 && node.LeftImages[0] is Image image)
                 node.ShowImage(image);
         }
@@ -247,25 +285,38 @@ namespace Infragistics.Win.UltraWinTree
         public UltraTreeNode Insert(int index, string key, string text)
         {
             var node = new UltraTreeNode(key, text);
-            nodes.Insert(index, node);
+            Insert(index, node);
             return node;
         }
 
-        public void Insert(int index, UltraTreeNode node) => nodes.Insert(index, node);
+        public void Insert(int index, UltraTreeNode node)
+        {
+            Track(index, node);
+            if (node.Visible)
+                nodes.Insert(ShownIndexOf(node), node);
+        }
 
-        public void Remove(UltraTreeNode node) => nodes.Remove(node);
+        public void Remove(UltraTreeNode node)
+        {
+            all.Remove(node);
+            nodes.Remove(node);
+        }
 
-        public void RemoveAt(int index) => nodes.RemoveAt(index);
+        public void RemoveAt(int index) => Remove(all[index]);
 
-        public void Clear() => nodes.Clear();
+        public void Clear()
+        {
+            all.Clear();
+            nodes.Clear();
+        }
 
-        public bool Contains(UltraTreeNode node) => nodes.Contains(node);
+        public bool Contains(UltraTreeNode node) => all.Contains(node);
 
-        public bool Exists(string key) => nodes.ContainsKey(key);
+        public bool Exists(string key) => all.Any(n => n.Name == key);
 
-        public int IndexOf(UltraTreeNode node) => nodes.IndexOf(node);
+        public int IndexOf(UltraTreeNode node) => all.IndexOf(node);
 
-        public IEnumerator<UltraTreeNode> GetEnumerator() => nodes.Cast<UltraTreeNode>().GetEnumerator();
+        public IEnumerator<UltraTreeNode> GetEnumerator() => all.ToList().GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -306,7 +357,10 @@ namespace Infragistics.Win.UltraWinTree
         public new event BeforeNodeChangedEventHandler BeforeCollapse;
         public new event AfterNodeChangedEventHandler AfterCollapse;
 
-        public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes, null);
+        public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes, null, roots);
+
+        /// <summary>The root nodes, the hidden ones too, in their order.</summary>
+        private readonly List<UltraTreeNode> roots = new List<UltraTreeNode>();
         public Override Override { get; set; } = new Override();
         public ColumnSettings ColumnSettings { get; } = new ColumnSettings();
         public Appearance Appearance { get => appearance ?? (Appearance = new Appearance()); set { appearance = value; value?.ApplyTo(this); } }

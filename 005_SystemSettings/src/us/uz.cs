@@ -69,7 +69,8 @@ namespace us
         internal static string GX() { return "GX"; }
         internal static string Ha() { return "Ha"; }
         internal static string hj() { return "hj"; }
-        internal static string HN() { return "HN"; }
+        /// <summary>Shaped: a reply's failure status, as the data layer reads it.</summary>
+        internal static string HN() { return Zalterel.Data.Data.BusinessConstants.ReturnCodeFail; }
         internal static string Hn() { return "Hn"; }
         internal static string hN() { return "hN"; }
         internal static string hn() { return "hn"; }
@@ -384,7 +385,8 @@ namespace us
         internal static string Oz() { return "Oz"; }
         internal static string oZ() { return "oZ"; }
         internal static string oz() { return "oz"; }
-        internal static string P() { return "P"; }
+        /// <summary>Shaped: the status key of a reply, as the data layer reads it.</summary>
+        internal static string P() { return Zalterel.Data.Data.BusinessConstants.ReturnCode; }
         internal static string PA() { return "PA"; }
         internal static string Pa() { return "Pa"; }
         internal static string pA() { return "pA"; }
@@ -443,7 +445,8 @@ namespace us
         internal static string Py() { return "Py"; }
         internal static string PZ() { return "PZ"; }
         internal static string Pz() { return "Pz"; }
-        internal static string Q() { return "Q"; }
+        /// <summary>Shaped: the message key of a reply, as the data layer reads it.</summary>
+        internal static string Q() { return Zalterel.Data.Data.BusinessConstants.ReturnMessage; }
         internal static string rA() { return "rA"; }
         internal static string RE() { return "RE"; }
         internal static string Re() { return "Re"; }

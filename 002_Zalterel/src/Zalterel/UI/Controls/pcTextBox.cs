@@ -196,14 +196,19 @@ namespace Zalterel.UI.Controls
             }
         }
 
-        /// <summary>The back colour of the box; Color.Empty keeps the permission colouring.</summary>
+        /// <summary>
+        /// The back colour of the box; Color.Empty keeps the permission colouring. A see-through colour (which designers
+        /// set) goes to the control around the box: a text box cannot show one.
+        /// </summary>
         public Color OverRideBackColor
         {
             get { return _overRideBackColor; }
             set
             {
                 _overRideBackColor = value;
-                if (!value.IsEmpty)
+                if (!value.IsEmpty && value.A < 255)
+                    BackColor = value;
+                else if (!value.IsEmpty)
                     tbxTextBox.BackColor = value;
             }
         }
