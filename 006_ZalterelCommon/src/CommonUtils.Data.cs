@@ -1013,7 +1013,11 @@ namespace Zalterel.Common
         {
             Loading = 0,
             Saving = 1,
-            Custom = 2
+            Custom = 2,
+            // another version's names (015)
+            GetData = Loading,
+            Fetch = Loading,
+            Save = Saving
         }
     }
 }

@@ -65,7 +65,7 @@ namespace Zalterel.Shared
         public string TargetMethod { get; set; }
 
         /// <summary>Named parameters; keys and values are sent as text.</summary>
-        public Hashtable Parameters { get; private set; }
+        public Hashtable Parameters { get; set; }
 
         public string Data { get; set; }
 

@@ -307,7 +307,7 @@ namespace Infragistics.Win.UltraWinTree
         public new event AfterNodeChangedEventHandler AfterCollapse;
 
         public new TreeNodesCollection Nodes => new TreeNodesCollection(base.Nodes, null);
-        public Override Override { get; } = new Override();
+        public Override Override { get; set; } = new Override();
         public ColumnSettings ColumnSettings { get; } = new ColumnSettings();
         public Appearance Appearance { get => appearance ?? (Appearance = new Appearance()); set { appearance = value; value?.ApplyTo(this); } }
         private Appearance appearance;

@@ -9,8 +9,8 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
 using Zalterel.Utilities;
-using _E = Zalterel.Data.ColumnNames;
-using _H = Zalterel.Data.TableNames;
+using _E = Gateway.ColumnNames;
+using _H = Gateway.TableNames;
 
 namespace Gateway
 {

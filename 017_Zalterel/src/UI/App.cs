@@ -525,9 +525,16 @@ namespace Zalterel.UI
 
             Labels,
             AnalysisReport,
+            // another version's module (015): composing a mail to an involved organization
+            ComposeCommunication,
             // other versions' names
             I2 = VisualAnalysis,
-            Documents = Reports
+            Documents = Reports,
+            // another version's names (015): the Gateway module, and the data forms that its "go to" links open
+            SIS = Gateway,
+            Incident = DataForms,
+            IIR = DataForms,
+            HumanResource = DataForms
         }
 
         public class ConnectionStatusEventArgs : EventArgs

@@ -28,6 +28,8 @@ namespace Zalterel.Data
         public const string CompanyNameAttribute = "CompanyNameAttribute";
         public const string ConfigErrorElement = "ConfigErrorElement";
         public const string ConfigureButtonsElement = "ConfigureButtonsElement";
+        /// <summary>Another version's name (015 VehicleMain): the default of its label lookups.</summary>
+        public const string ENUSLanguageCode = "ENUSLanguageCode";
         public const string ConnectingToServiceElement = "ConnectingToServiceElement";
         public const string ConnectionDBErrorElement = "ConnectionDBErrorElement";
         public const string ConnectionSuccessfulMessageElement = "ConnectionSuccessfulMessageElement";

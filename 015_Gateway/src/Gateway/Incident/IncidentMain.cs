@@ -590,7 +590,7 @@ namespace Gateway.Incident
             if (utcIncident.Tabs[StringTable.Text1116()].Visible)
             {
                 pnlAttachments.LoadData(dtAttachments, dtAttachmentList, ContextRow, StringTable.Text1116(), EntityTypes.EncryptedAttachment);
-                pnlAttachments.UpdateRow = ChangePanelMode;
+                pnlAttachments.UpdateRow = count => ChangePanelMode(SmartPanel.Mode.Edit);
             }
 
             // The audit history is set up only for a record with a real id. A new, empty id skips

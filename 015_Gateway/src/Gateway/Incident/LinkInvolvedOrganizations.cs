@@ -71,7 +71,7 @@ namespace Gateway.Incident
             }
             // Both the add link and the response list are shown or hidden by the same privilege,
             // entry 11 of EntityPrivs.
-            this.lblOpenOrganizationResponseForm.Visible = this.panel1.Visible = DataHandle.Instance.CurrentLoginInfo.EntityPrivs[11].Visible;
+            this.lblOpenOrganizationResponseForm.Visible = this.panel1.Visible = DataHandle.Instance.CurrentLoginInfo.EntityPrivs[((EntityTypes)11).ToString()].Visible;
             LoadLookups();
             // The organization picker copies data from an existing organization record. The second
             // picker only sets its own text and value.

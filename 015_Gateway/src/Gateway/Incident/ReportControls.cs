@@ -81,8 +81,8 @@ namespace Gateway.Incident
             SetGroupBoxTexts();
 
             m_WorkGrpControl = new WorkgroupView();
-            m_strEntityName = Zalterel.Data.EntityNames.IncidentReport;
-            m_strEntityName = Zalterel.Data.EntityNames.IncidentReport;
+            m_strEntityName = Gateway.EntityNames.IncidentReport;
+            m_strEntityName = Gateway.EntityNames.IncidentReport;
             
             FormInit();
             InitializeControls();
@@ -138,10 +138,10 @@ namespace Gateway.Incident
 	    	// m_ucUDF1.InitSetup, because InitSetup receives it.
 	    	LoadLookups();
                         
-		    m_helper             = new DataFormHelper(Zalterel.Data.EntityNames.IncidentReport);
+		    m_helper             = new DataFormHelper(Gateway.EntityNames.IncidentReport);
 		    m_helper.SetFieldLevelsPermissions(this);
 
-            this.m_ucUDF1.InitSetup(Zalterel.Data.EntityNames.IncidentReport, (int)IncidentReportStatus.Completed, this.m_helper);
+            this.m_ucUDF1.InitSetup(Gateway.EntityNames.IncidentReport, ((int)IncidentReportStatus.Completed).ToString(), this.m_helper);
 		
         }
 

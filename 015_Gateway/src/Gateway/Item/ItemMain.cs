@@ -7,6 +7,7 @@ using Gateway.Common;
 using Gateway.Data;
 using Gateway.Utilities;
 using Zalterel.Common;
+using Zalterel.Data;
 using Zalterel.Utilities;
 #endregion
 
