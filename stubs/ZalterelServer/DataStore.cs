@@ -32,7 +32,11 @@ namespace ZalterelServer
         public DataStore(string folder)
         {
             this.folder = folder;
+            EReports = new EReports(folder, sync);
         }
+
+        /// <summary>The reports submitted online and the empty forms of new records.</summary>
+        public EReports EReports { get; private set; }
 
         public static string UserScope(XElement user)
         {

@@ -222,7 +222,7 @@ namespace ZalterelServer
                 case "SaveDataForm":
                     return SaveDataForm(request);
                 case "GetSearchRecords":
-                    return Success(Store.Search(Parameter(request, BusinessConstants.Entity), null));
+                    return Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
                 case "GetEntitySearchList":
                     return Success(Store.Search(Parameter(request, DataHandleConstants.DataHandleClassEntityParameter), Parameter(request, DataHandleConstants.DataHandleClassFilter)));
                 default:
@@ -365,21 +365,34 @@ namespace ZalterelServer
             return Store.LookupsByLanguage(request.TargetMethod);
         }
 
+        // The Gateway names the entity and the record id with parameters of its own (Localization.StringTable).
+        private static string EntityOf(DataTransfer request)
+        {
+            return Parameter(request, BusinessConstants.Entity) ?? Parameter(request, Localization.StringTable.Text110());
+        }
+
+        private static string IdOf(DataTransfer request)
+        {
+            return Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID)
+                ?? Parameter(request, Localization.StringTable.Text1132());
+        }
+
         private DataTransfer GetDataForm(DataTransfer request)
         {
-            string entity = Parameter(request, BusinessConstants.Entity);
-            string id = Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID);
-            System.Data.DataSet record = Store.Record(entity, id);
+            string entity = EntityOf(request);
+            string id = IdOf(request);
+            System.Data.DataSet record = Store.Record(entity, id) ?? Store.EReports.Record(entity, id);
             return record == null ? Failure(entity + " " + id + " does not exist.") : Success(record);
         }
 
         private DataTransfer SaveDataForm(DataTransfer request)
         {
-            string entity = Parameter(request, BusinessConstants.Entity);
-            string id = Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID);
+            string entity = EntityOf(request);
+            string id = IdOf(request);
             if (string.IsNullOrEmpty(entity) || string.IsNullOrEmpty(id))
                 return Failure("A record needs an entity and an id.");
-            Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
+            if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
+                Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
             return Success();
         }
 

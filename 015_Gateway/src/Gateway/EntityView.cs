@@ -110,7 +110,7 @@ namespace Gateway
 			((TreeGroup)GetGroupTree).TreeNodeSelected += new EventHandler<TreeGroup.TreeNodeSelectedEventArgs>(this.TreeNodeSelected);
 
 			foreach (DataRow workgroupRow in DataHandle.Instance.GetUserWorkgroups().Rows)
-				this.workgroups.Add(new KeyValuePair<string,string>(workgroupRow["WorkgroupId"].ToString(), workgroupRow[StringTable.Text166()].ToString()));
+				this.workgroups.Add(new KeyValuePair<string,string>(workgroupRow[StringTable.Text337()].ToString(), workgroupRow[StringTable.Text166()].ToString()));
 
 		}
 
@@ -173,10 +173,10 @@ namespace Gateway
 			this.ResetView();
 
 			Dictionary<string, bool> treeNodeVisibilty = new Dictionary<string, bool>();
-			treeNodeVisibilty.Add("Open", true);
+			treeNodeVisibilty.Add(StringTable.Text237(), true);
 			treeNodeVisibilty.Add(StringTable.Text311(), true);
-			treeNodeVisibilty.Add("Unsubmitted", true);
-			treeNodeVisibilty.Add("NotAllowed", true);
+			treeNodeVisibilty.Add(StringTable.Text312(), true);
+			treeNodeVisibilty.Add(StringTable.Text246(), true);
 			this.SetTreeNodeVisibility = treeNodeVisibilty;
 		}
 
@@ -504,7 +504,7 @@ namespace Gateway
 
 				for (int i = 0; i < workgroups.Count; i++)
 				{
-					DataRow[] results = workingTable.Select("WorkgroupID=" + workgroups[i].Value + "");
+					DataRow[] results = workingTable.Select("WorkgroupID='" + workgroups[i].Value + "'");
 					temp.Add(new KeyValuePair<string,string>(workgroups[i].Key, results.Length.ToString()));
 				}
 

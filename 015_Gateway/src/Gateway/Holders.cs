@@ -170,7 +170,8 @@ namespace Gateway.Data
     /// <summary>A per-file holder. Missing code: each value is its own name unless plain code shows its form.</summary>
     public static class ItemRecord
     {
-        public const string _Item = "_Item";
+        /// <summary>Shaped: the items' entity code (EntityView lists it as "address6").</summary>
+        public const string _Item = "Address6";
     }
 
     /// <summary>A per-file holder. Missing code: each value is its own name unless plain code shows its form.</summary>
@@ -391,7 +392,8 @@ namespace Gateway
     /// <summary>A per-file holder. Missing code: each value is its own name unless plain code shows its form.</summary>
     public static class XM50Table
     {
-        public const string COMPANY_MAINTENANCE = "COMPANY_MAINTENANCE";
+        /// <summary>Shaped: the organizations' table, counted for the entity that the list shows.</summary>
+        public const string COMPANY_MAINTENANCE = "Account";
     }
 
     /// <summary>A per-file holder. Missing code: each value is its own name unless plain code shows its form.</summary>
@@ -405,7 +407,8 @@ namespace Gateway
     public static class EntityNames
     {
         public const string IncidentReport = "IncidentReport";
-        public const string Organization = "Organization";
+        /// <summary>Shaped: the organizations' entity code (EntityView lists it as "account").</summary>
+        public const string Organization = "Account";
     }
 
     /// <summary>A per-file holder. Missing code: each value is its own name unless plain code shows its form.</summary>
@@ -481,7 +484,8 @@ namespace Zalterel.UI.Presenters
             public string PrecSecFamily => "PrecSecFamily";
             public string RegularOwner => "RegularOwner";
 
-            public static implicit operator string(VehicleView view) => "vsv_Veh";
+            // the vehicles' entity code (EntityView lists it as "event")
+            public static implicit operator string(VehicleView view) => "Event";
         }
 
         public static class VehFamily

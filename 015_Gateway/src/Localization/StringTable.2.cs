@@ -67,6 +67,14 @@ namespace Localization {
             CachedStrings[573]="0";
             // the "no status" index of the status tree's root
             CachedStrings[338]="-1";
+            // the entity codes of the submitted persons, organizations, vehicles and items: EntityView parses them as
+            // EntityTypes names and lists each under the case whose columns its records have (the vehicle filter
+            // shows Text164, which the "event" case lists)
+            CachedStrings[90]="Address5";
+            CachedStrings[220]="Address5";
+            CachedStrings[221]="Account";
+            CachedStrings[222]="Event";
+            CachedStrings[219]="Address6";
             // format strings
             CachedStrings[1143]="Text1143 {0} {1}";
             CachedStrings[1148]="Text1148 {0} {1}";
