@@ -580,7 +580,6 @@ namespace Zalterel.UI
             Data,
             DataEntry,
             Forms,
-            Incident,
             IncidentInformation,
             InvestigationModule,
             LogModule,
@@ -597,6 +596,8 @@ namespace Zalterel.UI
             // the modules that another version's query list hands its results to (003)
             EntityRelation,
             Repository,
+            // another version's module (015): composing a mail to an involved organization
+            ComposeCommunication,
 
             // other versions' names
             I2 = VisualAnalysis,
@@ -611,7 +612,12 @@ namespace Zalterel.UI
             // opens in DataForms; the assignments live on the Dashboard.
             OpenForm = DataForms,
             TaskApproval = DataForms,
-            AssignmentManagement = Dashboard
+            AssignmentManagement = Dashboard,
+            // another version's names (015): the Gateway module, and the data forms that its "go to" links open
+            SIS = Gateway,
+            Incident = DataForms,
+            IIR = DataForms,
+            HumanResource = DataForms
         }
 
         /// <summary>The language of the host's texts, as the records module passes it (its own name).</summary>
