@@ -664,6 +664,10 @@ namespace Zalterel.Common
 
     public static class Constants
     {
+        /// <summary>016's filter of the assignment rows of an activity ({0}).</summary>
+        public const string ENTITY_DATAROW = Dispatchlog.DBFieldName.ActivityID + " = '{0}'";
+        /// <summary>016's filter of the assignment rows of an officer ({0}).</summary>
+        public const string OFFICER_DATAROW = Dispatchlog.DBFieldName.OfficerID + " = '{0}'";
         public const string AndString = "AndString";
         public const string BLANK_SPACE = " ";
         public const string BlankSpace = " ";
@@ -1129,6 +1133,59 @@ namespace Zalterel.Common
         public const string EVE_KEY_NARRATIVE_CONTENTS = "EVE_KEY_NARRATIVE_CONTENTS";
         public const string EVE_KEY_SCRIPT_NARRATIVE = "EVE_KEY_SCRIPT_NARRATIVE";
         public const string EVE_KEY_VISIT_NARRATIVE = "EVE_KEY_VISIT_NARRATIVE";
+        // the members that 016's FormWorkgroupSelect reads (another version of this holder)
+        public const string NOSCREEN = "NOSCREEN";
+        public static class CmlDataEntryButtons
+        {
+            public const string CANCEL = "CANCEL";
+            public const string OK = "OK";
+        }
+
+        public static class CmlKeys
+        {
+            public const string CANCEL_KEY = "CANCEL_KEY";
+            public const string CANCEL_KEY_CAPTION = "CANCEL_KEY_CAPTION";
+            public const string CANCEL_KEY_TOOL_TIP_TEXT = "CANCEL_KEY_TOOL_TIP_TEXT";
+            public const string CONFIRM_KEY = "CONFIRM_KEY";
+            public const string CONFIRM_KEY_CAPTION = "CONFIRM_KEY_CAPTION";
+            public const string CONFIRM_KEY_TOOL_TIP_TEXT = "CONFIRM_KEY_TOOL_TIP_TEXT";
+            public const string FORM_NAME = "FORM_NAME";
+            public const string FORM_TEXT = "FORM_TEXT";
+            public const string GROUP_ADD_MENUNAME = "GROUP_ADD_MENUNAME";
+            public const string GROUP_ADD_MENUNAME_TEXT = "GROUP_ADD_MENUNAME_TEXT";
+            public const string PANEL_SHOW_DATA = "PANEL_SHOW_DATA";
+            public const string SELECT_MENU = "SELECT_MENU";
+            public const string TOOLBAR_KEYBOARD = "TOOLBAR_KEYBOARD";
+        }
+
+        public static class CmlScreenFieldLabels
+        {
+            public const string SELECT_ALL_WORKGROUPS = "SELECT_ALL_WORKGROUPS";
+        }
+
+        public static class CmlScreenTitles
+        {
+            public const string TITLE_CANCEL = "TITLE_CANCEL";
+            public const string TITLE_CONFIRM = "TITLE_CONFIRM";
+            public const string TITLE_MESSAGE = "TITLE_MESSAGE";
+        }
+
+        public static class CmlTransferScreenMessages
+        {
+            public const string SELECT = "SELECT";
+            public const string SELECT_COURSE_NAMES_ERROR = "SELECT_COURSE_NAMES_ERROR";
+        }
+
+        public static class DatabaseColumns
+        {
+            public const string NAME = "NAME";
+            public const string TOOLBAR_DOCK_BOTTOM = "TOOLBAR_DOCK_BOTTOM";
+            public const string TOOLBAR_DOCK_LEFT = "TOOLBAR_DOCK_LEFT";
+            public const string TOOLBAR_DOCK_RIGHT = "TOOLBAR_DOCK_RIGHT";
+            public const string TOOLBAR_DOCK_TOP = "TOOLBAR_DOCK_TOP";
+            public const string WORKGROUP_ID = "WORKGROUP_ID";
+        }
+
     }
 
     public static class Globals

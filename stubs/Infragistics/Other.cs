@@ -461,9 +461,20 @@ namespace Infragistics.Win.SupportDialogs.FilterUIProvider
         public string Style { get; set; }
     }
 
+    /// <summary>An operator entry of a column's filter menu.</summary>
+    public class FilterTool
+    {
+        public FilterTool(string id)
+        {
+            Id = id;
+        }
+
+        public string Id { get; }
+    }
+
     public class AfterMenuPopulateEventArgs : EventArgs
     {
-        public List<object> MenuItems { get; } = new List<object>();
+        public List<FilterTool> MenuItems { get; } = new List<FilterTool>();
         public object ColumnFilter { get; set; }
     }
 

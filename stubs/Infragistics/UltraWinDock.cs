@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinDock
     public enum WindowStyle { Default, Standard, VisualStudio2005, Office2003, Office2007, Office2007Extended, VisualStudio2008, WindowsVista, Office2010 }
     public enum DragWindowStyle { Default, Standard, LayeredWindow, LayeredWindowWithIndicators }
     public enum PaneNavigatorStyle { Default }
+    public enum DragIndicatorStyle { Default, VisualStudio2005, VisualStudio2008 }
 
     public class PaneSettings
     {
@@ -63,13 +64,27 @@ namespace Infragistics.Win.UltraWinDock
         public PaneSettings Settings { get; } = new PaneSettings();
         public Size Size { get; set; }
         public DockAreaPane DockAreaPane { get; internal set; }
-        public bool Closed { get; protected set; }
+        private bool closed;
+
+        /// <summary>Setting it closes or shows the pane.</summary>
+        public bool Closed
+        {
+            get => closed;
+            set
+            {
+                if (value)
+                    Close();
+                else
+                    Show();
+            }
+        }
+
         public bool IsVisible => !Closed;
         public Control Control => (this as DockableControlPane)?.ControlOf;
 
-        public virtual void Close() => Closed = true;
+        public virtual void Close() => closed = true;
 
-        public virtual void Show() => Closed = false;
+        public virtual void Show() => closed = false;
 
         public void Activate() => Show();
     }
@@ -143,6 +158,9 @@ namespace Infragistics.Win.UltraWinDock
         }
 
         public void Float() => Pinned = true;
+
+        /// <summary>Floating panes are shown in their docking area: the pane is pinned there.</summary>
+        public void Float(bool floatAsGroup, Point location) => Float();
 
         internal void ToggleFlyout()
         {
@@ -296,7 +314,7 @@ namespace Infragistics.Win.UltraWinDock
         public bool Enabled { get; set; } = true;
         public string SettingsKey { get; set; }
         public bool HotTracking { get; set; }
-        public int DragIndicatorStyle { get; set; }
+        public DragIndicatorStyle DragIndicatorStyle { get; set; }
         public bool CompressUnpinnedTabs { get; set; }
         public UIElementButtonStyle CaptionButtonStyle { get; set; }
 
@@ -419,12 +437,36 @@ namespace Infragistics.Win.UltraWinDock
                 pane.Show();
         }
 
+        /// <summary>Saves, by key, whether each control pane is closed and pinned, and its text.</summary>
         public void SaveAsXML(string fileName)
         {
+            var layout = new System.Xml.Linq.XElement("DockLayout",
+                DockAreas.SelectMany(a => a.Panes).OfType<DockableControlPane>().Where(p => p.Key != null).Select(p =>
+                    new System.Xml.Linq.XElement("Pane", new System.Xml.Linq.XAttribute("Key", p.Key), new System.Xml.Linq.XAttribute("Closed", p.Closed),
+                        new System.Xml.Linq.XAttribute("Pinned", p.Pinned), new System.Xml.Linq.XAttribute("Text", p.Text ?? string.Empty))));
+            layout.Save(fileName);
         }
 
         public void LoadFromXML(string fileName)
         {
+            using (var stream = System.IO.File.OpenRead(fileName))
+                LoadFromXML(stream);
+        }
+
+        /// <summary>Restores the panes that a saved layout names; the others keep their state.</summary>
+        public void LoadFromXML(System.IO.Stream stream)
+        {
+            var layout = System.Xml.Linq.XElement.Load(stream);
+            foreach (var saved in layout.Elements("Pane"))
+            {
+                string key = (string)saved.Attribute("Key");
+                if (!ControlPanes.Exists(key))
+                    continue;
+                var pane = ControlPanes[key];
+                pane.Pinned = (bool?)saved.Attribute("Pinned") ?? true;
+                pane.Text = (string)saved.Attribute("Text") ?? pane.Text;
+                pane.Closed = (bool?)saved.Attribute("Closed") ?? false;
+            }
         }
     }
 

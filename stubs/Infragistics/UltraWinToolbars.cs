@@ -228,7 +228,7 @@ namespace Infragistics.Win.UltraWinToolbars
     public class StateButtonTool : ToolBase
     {
         private bool isChecked;
-        private readonly string optionSetKey;
+        private string optionSetKey;
 
         public StateButtonTool(string key) : this(key, null)
         {
@@ -240,7 +240,11 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
-        public string OptionSetKey => ((StateButtonTool)Root).optionSetKey;
+        public string OptionSetKey
+        {
+            get => ((StateButtonTool)Root).optionSetKey;
+            set => ((StateButtonTool)Root).optionSetKey = string.IsNullOrEmpty(value) ? null : value;
+        }
         public OptionSet OptionSet => OptionSetKey == null || Manager == null ? null : Manager.OptionSets[OptionSetKey];
 
         public bool Checked

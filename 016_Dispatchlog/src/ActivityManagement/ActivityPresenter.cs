@@ -4,7 +4,6 @@ using Resources;
 using Zalterel;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.Security;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 using System;
@@ -241,7 +240,7 @@ namespace ActivityManagement
 
             using (var aForm = new FormNewActivity(activity, true))
             {
-                aForm.SetDefaultDueDateFlag(isOffsite);
+                aForm.IsDefaultDueDate = isOffsite;
                 if (aForm.ShowDialog() == DialogResult.OK && activity != null)
                 {
                     // When the dataset has no pending changes, the row picked in the dialog is
@@ -373,9 +372,9 @@ namespace ActivityManagement
             newRow[DispatchStrings.ACTIVITY_NUMBER] = DBNull.Value;
             using (var aForm = new FormNewActivity(newRow, activity))
             {
-                if (aForm.ShowDialog() == DialogResult.OK && aForm.CurrentActivity() != null)
+                if (aForm.ShowDialog() == DialogResult.OK && aForm.CurrentActivity != null)
                 {
-                    activity = aForm.CurrentActivity();
+                    activity = aForm.CurrentActivity;
                     saveResult = Data.SaveActivities(newRow[DispatchStrings.ID].ToString(), true, false, true);
                     if (string.IsNullOrEmpty(saveResult.ReturnValue1))
                     {
@@ -445,7 +444,7 @@ namespace ActivityManagement
                         return;
                     }
 
-                    if (vForm.IsRecordStarted())
+                    if (vForm.IsRecordStarted)
                         RecalculateTimers(actvity);
 
                     this.view.BindData();

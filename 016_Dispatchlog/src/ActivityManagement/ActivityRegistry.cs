@@ -13,23 +13,20 @@ namespace ActivityManagement
         private static volatile ActivityRegistry _inst;
         private static object syncRoot = new object();
 
-        public static ActivityRegistry Instance
+        public static ActivityRegistry Instance()
         {
-            get
+            if (_inst == null)
             {
-                if (_inst == null)
+                lock (syncRoot)
                 {
-                    lock (syncRoot)
-                    {
-                        // Checked again inside the lock because another thread may have created
-                        // the instance while this one waited.
-                        if (_inst == null)
-                            _inst = new ActivityRegistry();
-                    }
+                    // Checked again inside the lock because another thread may have created
+                    // the instance while this one waited.
+                    if (_inst == null)
+                        _inst = new ActivityRegistry();
                 }
-
-                return _inst;
             }
+
+            return _inst;
         }
 
         private ActivityRegistry()

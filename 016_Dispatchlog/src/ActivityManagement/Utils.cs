@@ -4,7 +4,6 @@ using Zalterel;
 using System.Data;
 using Zalterel.UI;
 using Zalterel.Utilities;
-using Zalterel.UI.Grid;
 using Zalterel.UI.Controls;
 using System.Collections.Generic;
 

@@ -384,7 +384,7 @@ namespace Dispatchlog
 
         #region PSV Events Section
 
-        private void cuRecPersonRollup_OnBrowserComplete(object sender, EventArgs e)
+        private void cuRecPersonRollup_OnBrowserComplete(string text, string id)
         {
             if (this.cuRecPersonRollup.FieldValue != null && this.cuRecPersonRollup.FieldValue.ToString().Length > 0)
             {
@@ -399,7 +399,7 @@ namespace Dispatchlog
             }
         }
 
-        private void cuRollupPerson_OnBrowserComplete(object sender, EventArgs e)
+        private void cuRollupPerson_OnBrowserComplete(string text, string id)
         {
             if (this.cuRollupPerson.FieldValue != null && this.cuRollupPerson.FieldValue.ToString().Length > 0)
             {
@@ -414,7 +414,7 @@ namespace Dispatchlog
             }
         }
 
-        private void cuRollupOrgName_AutoCompleteBoxOnBrowserComplete(object sender, EventArgs e)
+        private void cuRollupOrgName_AutoCompleteBoxOnBrowserComplete(string text, string id)
         {
             if (this.cuRollupOrgName.FieldValue != null && this.cuRollupOrgName.FieldValue.ToString().Length > 0)
             {

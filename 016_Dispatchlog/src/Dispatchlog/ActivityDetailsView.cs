@@ -125,7 +125,7 @@ namespace Dispatchlog
             // shown.
             if (string.IsNullOrEmpty(workgroup))
             {
-                MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LR.GetString("LabelNoPermissionActivity"), LR.GetString("BlankString")), LR.GetString("MessageBoxDispatchLog"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, 400, 182, allowCopy: true);
+                MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LR.GetString("LabelNoPermissionActivity"), LR.GetString("BlankString")), LR.GetString("MessageBoxDispatchLog"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk, 400, 182, true);
                 return false;
             }
             // The callback is set before LoadData so that saves from the procedure control go
@@ -661,7 +661,7 @@ namespace Dispatchlog
             if (MainPanel.IsDirty)
             {
                 DialogResult result = DialogResult.Ignore;
-                result = MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LR.GetString("LabelDetailHasUnsavedChanges"), LR.GetString("BlankString")) + LR.GetString("MessageBoxDescriptionBreak") + DataHandle.Instance.GetLanguageLabelbyID(LR.GetString("LabelSaveChangesBeforeContinue"), LR.GetString("BlankString")), LR.GetString("MessageBoxDispatchLog"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, 400, 182, allowCopy: true);
+                result = MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LR.GetString("LabelDetailHasUnsavedChanges"), LR.GetString("BlankString")) + LR.GetString("MessageBoxDescriptionBreak") + DataHandle.Instance.GetLanguageLabelbyID(LR.GetString("LabelSaveChangesBeforeContinue"), LR.GetString("BlankString")), LR.GetString("MessageBoxDispatchLog"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, 400, 182, true);
                 if (result == DialogResult.Yes)
                 {
                     Cursor = Cursors.WaitCursor;
@@ -727,7 +727,7 @@ namespace Dispatchlog
             if ((errors.Length > 0))
             {
                 Cursor = Cursors.Default;
-                MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LR.GetString("LabelCorrectFollowingProblems"), LR.GetString("BlankString")) + LR.GetString("MessageBoxDescriptionBreak") + errors, LR.GetString("MessageBoxDispatchLog"), MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, allowCopy: true);
+                MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LR.GetString("LabelCorrectFollowingProblems"), LR.GetString("BlankString")) + LR.GetString("MessageBoxDescriptionBreak") + errors, LR.GetString("MessageBoxDispatchLog"), MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
                 SetIsSaveCancelled(true);
                 return false;
             }

@@ -43,7 +43,7 @@ namespace Dispatchlog
                     // access. For a read-only user on an unlocked record, the previous enabled
                     // state is kept.
                     if (RealTimeDispatch.Instance.LockedRecords != null && RealTimeDispatch.Instance.LockedRecords.Any(lockedRecord =>
-                            lockedRecord.SyncInfo.URI == oActiveRow.Cells[DispatchConst.APPROVEID_COL].Text)) //App is edit mode
+                            lockedRecord.RecordID == oActiveRow.Cells[DispatchConst.APPROVEID_COL].Text)) //App is edit mode
                         this.toolbarsManager.Tools[StringPool.PooledString70()].SharedProps.Enabled = false;
                     else if (!DataHandle.Instance.CurrentLoginInfo.DispatchLogReadOnly)
                         this.toolbarsManager.Tools[StringPool.PooledString70()].SharedProps.Enabled = true;

@@ -158,7 +158,7 @@ namespace Dispatchlog
                     // the new activity is being entered.
                     officerRefreshTimer.Stop();
                     refreshTimer.Stop();
-                    SaveActivityResult result = activityView.AddActivity(tool.Key == StringPool.PooledString104(), false, null);
+                    SaveActivityResult result = activityView.SaveActivity(tool.Key == StringPool.PooledString104(), false, null);
 
                     // If adding left no active row, the first visible row is selected so that the
                     // date check below has a row to read.
@@ -202,7 +202,7 @@ namespace Dispatchlog
                         if (activityView.ActiveRow == null || activityView.ActiveRow.IsFilteredOut)
                             MessageBoxView.Show(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString129(), StringPool.PooledString1()), StringPool.PooledString67(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                         else
-                            activityView.AddCommentToRecord(activityView.ActiveRow.Cells[StringPool.PooledString55()].Value.ToString(), new string[0]);
+                            activityView.AddAttachments(activityView.ActiveRow.Cells[StringPool.PooledString55()].Value.ToString(), new string[0]);
                     }
                 }
                 else if (key == StringPool.PooledString107())
@@ -290,12 +290,12 @@ namespace Dispatchlog
                     // is used. Rows whose type cell matches this value are refused.
                     if (onDutyView.ActiveRow == null || onDutyView.ActiveRow.IsFilteredOut)
                     {
-                        if (assignedView.SelectedRow() == null || assignedView.SelectedRow().Cells[StringPool.PooledString131()].Value.ToString() == StringPool.PooledString135())
+                        if (assignedView.ActiveOrSelectedRow() == null || assignedView.ActiveOrSelectedRow().Cells[StringPool.PooledString131()].Value.ToString() == StringPool.PooledString135())
                         {
                             MessageBoxView.Show(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString92(), StringPool.PooledString1()), StringPool.PooledString67(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
-                        officerId = assignedView.SelectedRow().Cells[StringPool.PooledString55()].Value.ToString();
+                        officerId = assignedView.ActiveOrSelectedRow().Cells[StringPool.PooledString55()].Value.ToString();
                     }
                     else
                         officerId = onDutyView.ActiveRow.Cells[StringPool.PooledString55()].Value.ToString();
@@ -343,17 +343,17 @@ namespace Dispatchlog
                     {
                         // SelectedRow is dereferenced here before the null check below. The check
                         // therefore only picks which activity is refreshed after arrival.
-                        string officerId = ((DataRowView)assignedView.SelectedRow().ListObject).Row[StringPool.PooledString55()].ToString();
+                        string officerId = ((DataRowView)assignedView.ActiveOrSelectedRow().ListObject).Row[StringPool.PooledString55()].ToString();
                         actions.actionSucceeded = DispatchActions.ExecuteAction(ActionType.Arrive, officerId, StringPool.PooledString1());
-                        if (assignedView.SelectedRow() != null)
-                            activityView.RefreshActivity(((DataRowView)assignedView.SelectedRow().ListObject).Row[StringPool.PooledString94()].ToString());
+                        if (assignedView.ActiveOrSelectedRow() != null)
+                            activityView.SelectRowById(((DataRowView)assignedView.ActiveOrSelectedRow().ListObject).Row[StringPool.PooledString94()].ToString());
                         else
                         {
                             // If the selection was lost after the action, the officer's row is
                             // found again by id to get its activity.
-                            UltraGridRow officerRow = assignedView.FindRowById(officerId);
+                            UltraGridRow officerRow = assignedView.FindRowByOfficerId(officerId);
                             if (officerRow != null)
-                                activityView.RefreshActivity(((DataRowView)officerRow.ListObject).Row[StringPool.PooledString94()].ToString());
+                                activityView.SelectRowById(((DataRowView)officerRow.ListObject).Row[StringPool.PooledString94()].ToString());
                         }
                         selectedResource = officerId;
                     }
@@ -422,27 +422,27 @@ namespace Dispatchlog
                 else if (key == StringPool.PooledString114())
                 {
                     // An assigned row that is selected and visible is cleared directly by its id.
-                    if (assignedView.GetHostingGrid().ActiveRow != null && !assignedView.SelectedRow().IsFilteredOut)
+                    if (assignedView.GetHostingGrid().ActiveRow != null && !assignedView.ActiveOrSelectedRow().IsFilteredOut)
                     {
-                        string callSignRef = ((DataRowView)assignedView.SelectedRow().ListObject).Row[StringPool.PooledString55()].ToString();
-                        string activityGUID = ((DataRowView)assignedView.SelectedRow().ListObject).Row[StringPool.PooledString94()].ToString();
+                        string callSignRef = ((DataRowView)assignedView.ActiveOrSelectedRow().ListObject).Row[StringPool.PooledString55()].ToString();
+                        string activityGUID = ((DataRowView)assignedView.ActiveOrSelectedRow().ListObject).Row[StringPool.PooledString94()].ToString();
 
                         officerRefreshTimer.Stop();
                         actions.actionSucceeded = DispatchActions.ExecuteAction(ActionType.Clear, callSignRef, StringPool.PooledString1());
                         if (((StateButtonTool)toolbarsManager.Tools[StringPool.PooledString83()]).OptionSet.SelectedTool != null)
                             officerRefreshTimer.Start();
 
-                        activityView.RefreshActivity(activityGUID);
+                        activityView.SelectRowById(activityGUID);
                         DispatchUtils.SelectRowByGuid(activityView.GetHostingGrid(), activityGUID);
 
                         // The on-duty grid is rebound only once no active assignments remain and
                         // the clear succeeded.
-                        if (!assignedView.HasActiveAssignments(StringPool.PooledString1()) && actions.actionSucceeded)
+                        if (!assignedView.SelectRowByOfficerId(StringPool.PooledString1()) && actions.actionSucceeded)
                             onDutyView.BindData();
 
                         selectedResource = callSignRef;
                     }
-                    else if ((assignedView.GetHostingGrid().ActiveRow == null || !assignedView.SelectedRow().IsFilteredOut)
+                    else if ((assignedView.GetHostingGrid().ActiveRow == null || !assignedView.ActiveOrSelectedRow().IsFilteredOut)
                         && activityView.ActiveRow != null && !activityView.ActiveRow.IsFilteredOut)
                     {
                         // A null list means the on-scene lookup failed. It is reported as an
@@ -473,8 +473,8 @@ namespace Dispatchlog
                             // the ClearActivity callback left in it.
                             if (actions.actionSucceeded)
                                 onDutyView.BindData();
-                            if (!assignedView.HasActiveAssignments(StringPool.PooledString1()))
-                                onDutyView.ResetFilter(StringPool.PooledString1());
+                            if (!assignedView.SelectRowByOfficerId(StringPool.PooledString1()))
+                                onDutyView.SelectOfficerRow(StringPool.PooledString1());
                         }
                     }
                     else
@@ -539,9 +539,9 @@ namespace Dispatchlog
                         if (activityView.ActiveRow != null)
                         {
                             if (((StateButtonTool)tool).Checked)
-                                assignedView.ToggleGridView(activityView.ActiveRow.Cells[StringPool.PooledString55()].Text);
+                                assignedView.HighlightRows(activityView.ActiveRow.Cells[StringPool.PooledString55()].Text);
                             else
-                                assignedView.ToggleGridView(null);
+                                assignedView.HighlightRows(null);
                         }
                     }
                     else if (currentGrid == GridType.Assigned)
@@ -549,20 +549,20 @@ namespace Dispatchlog
                         if (onDutyView.ActiveRow != null)
                         {
                             if (((StateButtonTool)tool).Checked)
-                                activityView.FilterByActivityIDs(DispatchUtils.GetAssociatedActivityIDs(onDutyView.GetHostingGrid().Rows, onDutyView.ActiveRow.Cells[StringPool.PooledString93()].Text));
+                                activityView.ApplyWorkgroupSelection(DispatchUtils.GetAssociatedActivityIDs(onDutyView.GetHostingGrid().Rows, onDutyView.ActiveRow.Cells[StringPool.PooledString93()].Text));
                             else
-                                activityView.FilterByActivityIDs(null);
+                                activityView.ApplyWorkgroupSelection(null);
                         }
                         else
-                            activityView.FilterByActivityIDs(null);
+                            activityView.ApplyWorkgroupSelection(null);
                     }
                 }
                 else if (key == StringPool.PooledString72())
                 {
                     if (((StateButtonTool)tool).Checked && activityView.ActiveRow != null)
-                        assignedView.FilterByActivity(activityView.ActiveRow.Cells[StringPool.PooledString55()].Text);
+                        assignedView.ApplyTextFilter(activityView.ActiveRow.Cells[StringPool.PooledString55()].Text);
                     else
-                        assignedView.FilterByActivity(null);
+                        assignedView.ApplyTextFilter(null);
                 }
                 else if (key == StringPool.PooledString116())
                 {
@@ -602,12 +602,12 @@ namespace Dispatchlog
                 }
                 else if (key == StringPool.PooledString119())
                 {
-                    if (assignedView.SelectedRow() == null)
+                    if (assignedView.ActiveOrSelectedRow() == null)
                     {
                         MessageBoxView.Show(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString149(), StringPool.PooledString1()), StringPool.PooledString67(), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    actions.actionSucceeded = DispatchActions.ExecuteAction(ActionType.Abandon, assignedView.SelectedRow().Cells[StringPool.PooledString55()].Value.ToString(), StringPool.PooledString1());
+                    actions.actionSucceeded = DispatchActions.ExecuteAction(ActionType.Abandon, assignedView.ActiveOrSelectedRow().Cells[StringPool.PooledString55()].Value.ToString(), StringPool.PooledString1());
                 }
                 else if (key == StringPool.PooledString120())
                 {
@@ -676,7 +676,7 @@ namespace Dispatchlog
                         return;
 
                     string hideActivityId = activityView.ActiveRow.Cells[StringPool.PooledString55()].Value.ToString();
-                    activityView.HideActivity(hideActivityId);
+                    activityView.ResetRecordState(hideActivityId);
                 }
                 else if (key == StringPool.PooledString57())
                     DeleteActivity();
@@ -687,7 +687,7 @@ namespace Dispatchlog
 
                     string removeActivityId = activityView.ActiveRow.Cells[StringPool.PooledString55()].Value.ToString();
                     officerRefreshTimer.Stop();
-                    activityView.RemoveActivity(removeActivityId);
+                    activityView.SaveRecordActivity(removeActivityId);
                     if (((StateButtonTool)toolbarsManager.Tools[StringPool.PooledString83()]).OptionSet.SelectedTool != null)
                         officerRefreshTimer.Start();
                 }

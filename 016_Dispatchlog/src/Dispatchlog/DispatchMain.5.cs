@@ -4,6 +4,7 @@ using Zalterel.Shared;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.Data.Dispatch;
+using Zalterel.Data.WcfDispatchRealTime;
 using Dispatchlog.Properties;
 using Dispatchlog.View;
 using Infragistics.Win.UltraWinGrid;

@@ -25,7 +25,10 @@ namespace Dispatchlog
         CallSign,
         OffDuty,
         Abandon,
-        ArriveAll
+        ArriveAll,
+        // the names another version gives the officer and organization dispatches (dropped rows)
+        Assignment = DispatchOfficer,
+        DispatchMerge = DispatchOrganization
     }
 
     /// <summary>
@@ -73,7 +76,10 @@ namespace Dispatchlog.Repository
     public enum AssignedType
     {
         Organization,
-        Officer
+        Officer,
+        // the names another version gives them
+        Unit = Organization,
+        Route = Officer
     }
 }
 

@@ -2,7 +2,6 @@ using Dispatchlog.Repository;
 using Infragistics.Win.UltraWinGrid;
 using Resources;
 using Zalterel;
-using Zalterel.Shared.DesignControls;
 using Zalterel.UI.Controls;
 using System;
 using System.Diagnostics;

@@ -33,7 +33,9 @@ namespace Zalterel.UI
 		ContactAdministrator,
 		RestartApplication,
 		UnAuthorized,
-		RequiredFieldsMissing
+		RequiredFieldsMissing,
+		// a member that 016 reads
+		DeleteRecord
 	}
 
 	public enum StatusPanelLocation

@@ -559,7 +559,7 @@ namespace Dispatchlog.Repository
         /// The alert colouring is recomputed for every row in the collection. A null collection is
         /// ignored.
         /// </summary>
-        public static void ApplyVisualAlerts(RowsCollection collection, bool isActivityGrid)
+        public static void ApplyVisualAlerts(RowsCollection collection, bool isActivityGrid = false)
         {
             if (collection != null)
             {
@@ -877,13 +877,13 @@ namespace Dispatchlog.Repository
         {
             switch (compareStatus)
             {
-                case ActivityStatus.Suspend:
+                case var status when status == ActivityStatus.Suspend:
                     return 2;
-                case ActivityStatus.Hold:
+                case var status when status == ActivityStatus.Hold:
                     return 1;
-                case ActivityStatus.OnRoute:
+                case var status when status == ActivityStatus.OnRoute:
                     return 4;
-                case ActivityStatus.OnScene:
+                case var status when status == ActivityStatus.OnScene:
                     return 3;
                 default:
                     return 5;
@@ -925,7 +925,7 @@ namespace Dispatchlog.Repository
         /// Activates and selects the first row whose ID equals guid, comparing case-sensitively.
         /// The search stops at the first match.
         /// </summary>
-        public static bool SelectRowByGuid(UltraGrid gridView, string Guid)
+        public static bool SelectRowByGuid(this UltraGrid gridView, string Guid)
         {
             bool found = false;
             foreach (UltraGridRow row in gridView.Rows)
@@ -958,7 +958,7 @@ namespace Dispatchlog.Repository
             return found;
         }
 
-        public static bool Contains(UltraGrid gridView, string guid)
+        public static bool Contains(this UltraGrid gridView, string guid)
         {
             if (gridView == null)
             {
@@ -982,7 +982,7 @@ namespace Dispatchlog.Repository
         /// Scrolls the first scroll region so that the newly activated first row is visible.
         /// Nothing happens on an empty grid.
         /// </summary>
-        public static void SelectFirstRow(UltraGrid gridView)
+        public static void SelectFirstRow(this UltraGrid gridView)
         {
             if (gridView.Rows.Count > 0)
             {

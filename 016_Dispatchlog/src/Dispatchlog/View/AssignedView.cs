@@ -24,7 +24,7 @@ namespace Dispatchlog.View
 {
     public class AssignedView : UserControl, IView
     {
-        DispatchPresenter workgroupLinkHelper;
+        OfficerPresenter workgroupLinkHelper;
         List<KeyValuePair<string, string>> assignedStatus;
         IContainer components;
         ToolStripMenuItem denyAssignmentToolStripMenuItem;
@@ -53,7 +53,7 @@ namespace Dispatchlog.View
             {
                 InitializeComponent();
                 if (MiscUtils.IsInDesignMode) return;
-                this.workgroupLinkHelper = new DispatchPresenter(this);
+                this.workgroupLinkHelper = new OfficerPresenter(this);
             }
             catch (Exception ex)
             {
@@ -178,7 +178,7 @@ namespace Dispatchlog.View
                 {
                     DispatchUtils.ElapsedTime(row);
                     if (this.isFirstLoad)
-                        workgroupLinkHelper.PopulateRowValues(row);
+                        workgroupLinkHelper.InitializeRow(row);
                     ElapsedTime(row);
                 }
                 // Cleared after the loop, so every row is populated in the same pass.
@@ -232,9 +232,9 @@ namespace Dispatchlog.View
         {
             try
             {
-                e.ValueList.ValueListItems.Add(Zalterel.Constants.Generics.EmptyString, "(" + DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.CustomMessagesMessageIDs.CustomMSGID222) + ")");
+                e.ValueList.ValueListItems.Add(Generics.EmptyString, "(" + DataHandle.Instance.GetLanguageLabelbyID(Generics.CustomMessagesMessageIDs.CustomMSGID222) + ")");
 
-                if (e.Column.Key == Zalterel.Constants.Generics.CustomerMessagesColumnKeys.Status)
+                if (e.Column.Key == Generics.CustomerMessagesColumnKeys.Status)
                 {
                     e.Handled = true;
                     foreach (var item in assignedStatus)
@@ -317,7 +317,7 @@ namespace Dispatchlog.View
 
                 if (!e.Layout.Bands[0].Columns.Exists("Time Remaining"))
                 {
-                    e.Layout.Bands[0].Columns.Add("Time Remaining", DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedGridMessageIDs.AssignedGridInt018, Zalterel.Constants.Generics.Generic.DefaultLanguageID));
+                    e.Layout.Bands[0].Columns.Add("Time Remaining", DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedGridMessageIDs.AssignedGridInt018, Generics.Generic.DefaultLanguageID));
                 }
 
 
@@ -334,7 +334,7 @@ namespace Dispatchlog.View
                 // populated later by UpdateTime or ElapsedTime.
                 foreach (var row in infragisticsGrid.Rows)
                     if (!row.IsFilteredOut)
-                        workgroupLinkHelper.PopulateRowValues(row);
+                        workgroupLinkHelper.InitializeRow(row);
 
                 infragisticsGrid.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
             }
@@ -571,14 +571,14 @@ namespace Dispatchlog.View
         {
             try
             {
-                if (this.ActiveOrSelectedRow != null)
-                    return this.ActiveOrSelectedRow;
+                if (this.ActiveOrSelectedRow() != null)
+                    return this.ActiveOrSelectedRow();
 
                 IEnumerable<UltraGridRow> acRow = infragisticsGrid.Rows.ToList().Where(row => row.Cells["Activity GUID"].Value.ToString() == guid && row.Cells["Status"].Value.ToString() == ActivityStatus.OnRoute);
                 if (acRow.Count() == 0) return null;
                 if (acRow.Count() > 1)
                 {
-                    MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedViewMessageIDs.AssignedViewMessage003, Zalterel.Constants.Generics.Generic.DefaultLanguageID), Zalterel.Constants.Generics.Generic.Information, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information, 400, 182, true);
+                    MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedViewMessageIDs.AssignedViewMessage003, Generics.Generic.DefaultLanguageID), Generics.Generic.Information, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information, 400, 182, true);
                     return null;
                 }
                 else
@@ -598,14 +598,14 @@ namespace Dispatchlog.View
         {
             try
             {
-                if (this.ActiveOrSelectedRow != null)
-                    return this.ActiveOrSelectedRow;
+                if (this.ActiveOrSelectedRow() != null)
+                    return this.ActiveOrSelectedRow();
 
                 IEnumerable<UltraGridRow> acRow = infragisticsGrid.Rows.ToList().Where(row => row.Cells["Activity GUID"].Value.ToString() == guid && row.Cells["Status"].Value.ToString() == ActivityStatus.OnScene);
                 if (acRow.Count() == 0) return null;
                 if (acRow.Count() > 1)
                 {
-                    MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedViewMessageIDs.AssignedViewMessage004, Zalterel.Constants.Generics.Generic.DefaultLanguageID), Zalterel.Constants.Generics.Generic.Information, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information, 400, 182, true);
+                    MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedViewMessageIDs.AssignedViewMessage004, Generics.Generic.DefaultLanguageID), Generics.Generic.Information, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Information, 400, 182, true);
                     return null;
                 }
                 else
@@ -622,25 +622,22 @@ namespace Dispatchlog.View
         /// The active row is preferred, then the first selected row. The result is null only when
         /// neither exists.
         /// </summary>
-        internal UltraGridRow ActiveOrSelectedRow
+        internal UltraGridRow ActiveOrSelectedRow()
         {
-            get
+            try
             {
-                try
-                {
-                    if (infragisticsGrid.ActiveRow == null && infragisticsGrid.Selected.Rows.Count > 0)
-                        return infragisticsGrid.Selected.Rows[0];
+                if (infragisticsGrid.ActiveRow == null && infragisticsGrid.Selected.Rows.Count > 0)
+                    return infragisticsGrid.Selected.Rows[0];
 
-                    if (infragisticsGrid.Selected.Rows.Count == 0 && infragisticsGrid.ActiveRow == null)
-                        return null;
+                if (infragisticsGrid.Selected.Rows.Count == 0 && infragisticsGrid.ActiveRow == null)
+                    return null;
 
-                    return infragisticsGrid.ActiveRow;
-                }
-                catch (Exception ex)
-                {
-                    Logger.Log("AssignedView -> ActiveOrSelectedRow" + Environment.NewLine + ex, LoggerEventTypes.Error, 9072, null, null, DateTime.Now);
-                    throw;
-                }
+                return infragisticsGrid.ActiveRow;
+            }
+            catch (Exception ex)
+            {
+                Logger.Log("AssignedView -> ActiveOrSelectedRow" + Environment.NewLine + ex, LoggerEventTypes.Error, 9072, null, null, DateTime.Now);
+                throw;
             }
         }
 
@@ -788,7 +785,7 @@ namespace Dispatchlog.View
         {
             try
             {
-                this.workgroupLinkHelper.PopulateRowValues(assignedRow);
+                this.workgroupLinkHelper.InitializeRow(assignedRow);
             }
             catch (Exception ex)
             {
@@ -809,14 +806,14 @@ namespace Dispatchlog.View
                 if (e.Row.Cells["Group"].Value.ToString() == "INLOBBY")
                 {
                     e.Row.Cells["Group"].Appearance.Image = inLobbyIcon;
-                    e.Row.Cells["Group"].ToolTipText = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedViewMessageIDs.AssignedViewMessage005, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
+                    e.Row.Cells["Group"].ToolTipText = DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedViewMessageIDs.AssignedViewMessage005, Generics.Generic.DefaultLanguageID);
                     e.Row.Cells["Group"].Appearance.ForeColor = SystemColors.WindowText;
                     e.Row.Cells["Group"].Appearance.BackColor = SystemColors.Control;
                 }
                 else
                 {
                     e.Row.Cells["Group"].Appearance.Image = onRouteIcon;
-                    e.Row.Cells["Group"].ToolTipText = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedViewMessageIDs.AssignedViewMessage006, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
+                    e.Row.Cells["Group"].ToolTipText = DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedViewMessageIDs.AssignedViewMessage006, Generics.Generic.DefaultLanguageID);
                     e.Row.Cells["Group"].Appearance.ForeColor = SystemColors.WindowText;
                     e.Row.Cells["Group"].Appearance.BackColor = SystemColors.Control;
                 }
@@ -876,7 +873,7 @@ namespace Dispatchlog.View
                 // A row that has never been populated has no safety time yet. Filling it in here
                 // lets the int.TryParse below see the value.
                 if (assignedRow.Cells["ID"].Value == null)
-                    this.workgroupLinkHelper.PopulateRowValues(assignedRow);
+                    this.workgroupLinkHelper.InitializeRow(assignedRow);
 
                 // Reaching this test needs a non-null "ID" value. PopulateRowValues is expected to
                 // have set it when it was null.
@@ -1026,7 +1023,7 @@ namespace Dispatchlog.View
                 // On-route and on-scene rows get a different deny label, matching the two host
                 // commands chosen in OfficerMenuOptionCommon.
                 denyAssignmentToolStripMenuItem.Text = infragisticsGrid.ActiveRow.Cells["Status"].Value.ToString() == ActivityStatus.OnRoute
-                    || infragisticsGrid.ActiveRow.Cells["Status"].Value.ToString() == ActivityStatus.OnScene ? DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedViewMessageIDs.AssignedViewMessage007, Zalterel.Constants.Generics.Generic.DefaultLanguageID) : DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.DispatchContextMenuMessageIDs.DispatchContextMenuOptionB, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
+                    || infragisticsGrid.ActiveRow.Cells["Status"].Value.ToString() == ActivityStatus.OnScene ? DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedViewMessageIDs.AssignedViewMessage007, Generics.Generic.DefaultLanguageID) : DataHandle.Instance.GetLanguageLabelbyID(Generics.DispatchContextMenuMessageIDs.DispatchContextMenuOptionB, Generics.Generic.DefaultLanguageID);
                 officerAssignedDetailsToolStripMenuItem.Visible = outOfServiceToolStripMenuItem.Visible
                     = (infragisticsGrid.ActiveRow.Cells["Status"].Value.ToString() != ActivityStatus.Suspend && infragisticsGrid.ActiveRow.Cells["Status"].Value.ToString() != ActivityStatus.Hold && infragisticsGrid.ActiveRow.Cells["Group"].Value.ToString().ToLower() == "inlobby");
 
@@ -1036,10 +1033,10 @@ namespace Dispatchlog.View
                     this.outOfServiceToolStripMenuItem.Visible = false;
                 }
                 // Set Menu Text
-                this.officerAssignedDetailsToolStripMenuItem.Text = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedViewMessageIDs.AssignedViewMessage009, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
-                this.outOfServiceToolStripMenuItem.Text = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.DispatchContextMenuMessageIDs.DispatchContextMenuOptionH, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
-                this.unitMessageToolStripMenuItem.Text = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.CustomMessagesMessageIDs.CustomMSGID222, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
-                this.viewAssignedDetailsToolStripMenuItem.Text = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.DispatchContextMenuMessageIDs.DispatchContextMenuOptionK, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
+                this.officerAssignedDetailsToolStripMenuItem.Text = DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedViewMessageIDs.AssignedViewMessage009, Generics.Generic.DefaultLanguageID);
+                this.outOfServiceToolStripMenuItem.Text = DataHandle.Instance.GetLanguageLabelbyID(Generics.DispatchContextMenuMessageIDs.DispatchContextMenuOptionH, Generics.Generic.DefaultLanguageID);
+                this.unitMessageToolStripMenuItem.Text = DataHandle.Instance.GetLanguageLabelbyID(Generics.CustomMessagesMessageIDs.CustomMSGID222, Generics.Generic.DefaultLanguageID);
+                this.viewAssignedDetailsToolStripMenuItem.Text = DataHandle.Instance.GetLanguageLabelbyID(Generics.DispatchContextMenuMessageIDs.DispatchContextMenuOptionK, Generics.Generic.DefaultLanguageID);
             }
             else
             {
@@ -1109,7 +1106,7 @@ namespace Dispatchlog.View
                 case "OnRefreshOfficer":
                     // This item uses ActiveOrSelectedRow. The null check above has already
                     // guaranteed an active row.
-                    hostExecMethod("OnRefreshOfficer", ActiveOrSelectedRow.Cells["OfficerID"].Value.ToString());
+                    hostExecMethod("OnRefreshOfficer", ActiveOrSelectedRow().Cells["OfficerID"].Value.ToString());
                     break;
             }
         }
@@ -1199,15 +1196,15 @@ namespace Dispatchlog.View
                 // Translate Filters (Status).
                 if (e.ValueList.ValueListItems.Count > 0)
                 {
-                    var emptyStatus = e.ValueList.FindByDataValue(Zalterel.Constants.Generics.LobbyFilterStatusColumn.Empty);
+                    var emptyStatus = e.ValueList.FindByDataValue(Generics.LobbyFilterStatusColumn.Empty);
 
                     if (emptyStatus != null)
-                        emptyStatus.DisplayText = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedViewMessageIDs.AssignedViewMessage010, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
+                        emptyStatus.DisplayText = DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedViewMessageIDs.AssignedViewMessage010, Generics.Generic.DefaultLanguageID);
 
-                    var inService = e.ValueList.FindByDataValue(Zalterel.Constants.Generics.LobbyFilterStatusColumn.Inservice);
+                    var inService = e.ValueList.FindByDataValue(Generics.LobbyFilterStatusColumn.Inservice);
 
                     if (inService != null)
-                        inService.DisplayText = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Constants.Generics.AssignedViewMessageIDs.AssignedViewMessage011, Zalterel.Constants.Generics.Generic.DefaultLanguageID);
+                        inService.DisplayText = DataHandle.Instance.GetLanguageLabelbyID(Generics.AssignedViewMessageIDs.AssignedViewMessage011, Generics.Generic.DefaultLanguageID);
                 }
             }
             catch (Exception ex)

@@ -751,7 +751,7 @@ namespace Dispatchlog.View
                         column.Width = 160;
                         column.MinWidth = 160;
                         column.CellActivation = Activation.Disabled;
-                        column.Style = ColumnStyle.DateTime;
+                        column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DateTime;
                         column.Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(ToolTip.TOOL_TARGET_SHIFT, LocaleId);
                         column.AllowRowFiltering = DefaultableBoolean.False;
                         break;
@@ -760,7 +760,7 @@ namespace Dispatchlog.View
                         column.Width = 160;
                         column.MinWidth = 160;
                         column.CellActivation = Activation.Disabled;
-                        column.Style = ColumnStyle.DateTime;
+                        column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DateTime;
                         column.Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(Xml.TYPE_STATION, LocaleId);
                         column.AllowRowFiltering = DefaultableBoolean.False;
                         break;
@@ -769,7 +769,7 @@ namespace Dispatchlog.View
                         column.Width = 160;
                         column.MinWidth = 160;
                         column.CellActivation = Activation.Disabled;
-                        column.Style = ColumnStyle.DateTime;
+                        column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DateTime;
                         column.AllowRowFiltering = DefaultableBoolean.False;
                         break;
 
@@ -777,7 +777,7 @@ namespace Dispatchlog.View
                         column.Width = 160;
                         column.MinWidth = 160;
                         column.CellActivation = Activation.Disabled;
-                        column.Style = ColumnStyle.DateTime;
+                        column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DateTime;
                         column.Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(Label.LABEL_LOT, LocaleId);
                         column.AllowRowFiltering = DefaultableBoolean.False;
                         break;

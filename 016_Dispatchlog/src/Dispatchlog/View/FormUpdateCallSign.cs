@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 using Zalterel.Common;
 using Zalterel.Data;
-using Zalterel.Common.UI;
 using Zalterel.UI.Controls;
 using Resources;
 

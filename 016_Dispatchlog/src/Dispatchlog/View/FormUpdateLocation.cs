@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Zalterel.Common;
 
 using Dispatchlog.Model;
+using LanguageLabels = Dispatchlog.Model.LanguageLabels;
 
 namespace Dispatchlog.View
 {
@@ -39,7 +40,7 @@ namespace Dispatchlog.View
             StartPosition = FormStartPosition.CenterParent;
             // The notes field is switched to view mode here, so the dialog shows notes but does
             // not take edits through it.
-            pcTxtBoxNotes.SwitchMode(Zalterel.UI.Controls.pcTextBox.Mode.ViewMode);
+            pcTxtBoxNotes.SwitchMode(Zalterel.UI.Controls.SmartPanel.Mode.ViewMode);
 
             // Must run after InitializeComponent, which creates the rollup list, the notes box,
             // the checkbox and the toolbar tools it writes to.

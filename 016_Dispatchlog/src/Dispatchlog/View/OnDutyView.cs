@@ -8,7 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ActivityManagement;
-using Dispatchlog.Data;
 using Dispatchlog.Repository;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
