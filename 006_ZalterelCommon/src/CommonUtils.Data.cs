@@ -1013,10 +1013,7 @@ namespace Zalterel.Common
         {
             Loading = 0,
             Saving = 1,
-            Custom = 2,
-            // the names 016 gives them
-            INIT = Loading,
-            UPDATE = Saving
+            Custom = 2
         }
     }
 }

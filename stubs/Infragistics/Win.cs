@@ -285,11 +285,6 @@ namespace Infragistics.Win
             Key = key;
         }
 
-        /// <summary>A designer's numbered appearance.</summary>
-        public Appearance(int key) : this(key.ToString())
-        {
-        }
-
         public Appearance Clone()
         {
             var copy = new Appearance(Key);

@@ -33,9 +33,7 @@ namespace Zalterel.UI
 		ContactAdministrator,
 		RestartApplication,
 		UnAuthorized,
-		RequiredFieldsMissing,
-		// a member that 016 reads
-		DeleteRecord
+		RequiredFieldsMissing
 	}
 
 	public enum StatusPanelLocation
