@@ -39,7 +39,11 @@ namespace Zalterel.Utilities
     /// The officer.
     /// </summary>
     OfficerAlerts,
-    // other versions' alert types (005 VisualAlertsColorsView, 006 VisualAlertsSettings)
+
+    /// <summary>
+    /// Other versions' alert types: the kinds of SOP visual alert that the Administration module lists
+    /// (005 VisualAlertsColorsView, 006 VisualAlertsSettings).
+    /// </summary>
     Alert,
     Calendar,
     Status,

@@ -8,13 +8,12 @@ using Zalterel.Data;
 using Infragistics.Win.UltraWinGrid;
 using Zalterel.UI.Controls;
 using Zalterel.Shared;
-using Zalterel.Data.Helpers;
 using static Zalterel.UI.App;
 
 
 namespace DataForms
 {
-    public class ActivityViewLinks : SubEntityView
+    public partial class ActivityViewLinks : SubEntityView
     {
 
         #region PrivateFields

@@ -45,7 +45,7 @@ namespace DataForms
     private UltraTabPageControl tabPageAssignments;
     private UltraExpandableGroupBox ultraExpandableGroupBox1;
     private UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel1;
-    private pcLabelBox pcLabelBox1;
+    private pcLabelBox pcLabelBox1 = new pcLabelBox();
     private pcLabelBox pcLabelBox2;
     private FlowLayoutPanel flowLayoutPanel1;
     private pcTextBox pcTextBox1;
@@ -54,10 +54,10 @@ namespace DataForms
     private UltraLabel ultraLabel1;
     private pcDateTime pcDateTime3;
     private pcTextBox pcTextBox2;
-    private pcComboBox cmbLitigationStatus;
+    private pcComboBox cmbLitigationStatus = new pcComboBox();
     private pcDateTime pcDateTime4;
-    private pcComboBox cmbFinanciallyResponsible;
-    private CaseViewAssignments assignments;
+    private pcComboBox cmbFinanciallyResponsible = new pcComboBox();
+    private CaseViewAssignments assignments => caseViewAssignments;
     private CaseViewReviews reviews;
     private UltraTabControl involvedTabs;
     private UltraTabSharedControlsPage involvedTabsSharedControlsPage;
@@ -72,35 +72,35 @@ namespace DataForms
     private IncidentNarrative incidentNarrative;
     private UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel2;
     private EntityViewAttachments attachments;
-    private UltraExpandableGroupBox grbAdditionalFields;
+    private UltraExpandableGroupBox grbAdditionalFields = new UltraExpandableGroupBox();
     private UltraExpandableGroupBoxPanel grbAdditionalFieldsPanel;
-    private ucUDF ucudfCaseAdditionalFields;
-    private UltraExpandableGroupBox grpUniqueFields;
+    private ucUDF ucudfCaseAdditionalFields = new ucUDF();
+    private UltraExpandableGroupBox grpUniqueFields = new UltraExpandableGroupBox();
     private UltraExpandableGroupBoxPanel grpUniqueFieldsPanel;
     private pcTextBox pcTextBox3;
-    private UCFlagList ucFlagList;
-    private UltraExpandableGroupBox grpIncidentCharacteristics;
+    private UCFlagList ucFlagList => ufcCodes;
+    private UltraExpandableGroupBox grpIncidentCharacteristics = new UltraExpandableGroupBox();
     private UltraExpandableGroupBoxPanel grpIncidentCharacteristicsPanel;
-    private UltraExpandableGroupBox grpLossFlag;
+    private UltraExpandableGroupBox grpLossFlag = new UltraExpandableGroupBox();
     private UltraExpandableGroupBoxPanel grpLossFlagPanel;
     private pcTextBox pcTextBox4;
     private pcCheckBox pcCheckBox1;
     private pcTextBox pcTextBox5;
     private pcTextBox pcTextBox6;
-    private pcComboBox cePaperWorkStatus;
-    private pcComboBox cmbRestitutionStatus;
-    private UltraTabControl incidentInfoTabs;
+    private pcComboBox cePaperWorkStatus = new pcComboBox();
+    private pcComboBox cmbRestitutionStatus = new pcComboBox();
+    private UltraTabControl incidentInfoTabs = new UltraTabControl();
     private UltraTabSharedControlsPage incidentInfoTabsSharedControlsPage;
     private UltraTabPageControl tabPageIncidentAdditionalInfo;
-    private UltraExpandableGroupBox grbLsditionalFinancialfields;
+    private UltraExpandableGroupBox grbLsditionalFinancialfields = new UltraExpandableGroupBox();
     private UltraExpandableGroupBoxPanel grbLsditionalFinancialfieldsPanel;
-    private ucUDF ucudfFinanInfo;
-    private UltraExpandableGroupBox grpInvestigators;
+    private ucUDF ucudfFinanInfo = new ucUDF();
+    private UltraExpandableGroupBox grpInvestigators = new UltraExpandableGroupBox();
     private UltraExpandableGroupBoxPanel grpInvestigatorsPanel;
     private CaseViewInvestigator investigator;
-    private UltraExpandableGroupBox grpProjects;
+    private UltraExpandableGroupBox grpProjects = new UltraExpandableGroupBox();
     private UltraExpandableGroupBoxPanel grpProjectsPanel;
-    private LinkLabel lnkLinksManageProject;
+    private LinkLabel lnkLinksManageProject = new LinkLabel();
     private DataForms.Common.ucInvestigationTotals investigationTotals;
     private pcBrowserBox pcBrowserBox1;
     private pcTextBox pcTextBox7;
@@ -117,9 +117,9 @@ namespace DataForms
     private IncidentViewEvidence incidentEvidence;
     private Splitter splitter1;
     private FlowLayoutPanel flowLayoutPanel2;
-    private UCCommonRollupList ucReportTo;
-    private UCCommonRollupList ucReportedTo;
-    private UCCommonRollupList ucReserve;
+    private UCCommonRollupList ucReportTo = new UCCommonRollupList();
+    private UCCommonRollupList ucReportedTo = new UCCommonRollupList();
+    private UCCommonRollupList ucReserve = new UCCommonRollupList();
     private pcLabelBox pcLabelBox3;
     private pcDateTime pcDateTime8;
     private pcDateTime pcDateTime9;
@@ -132,22 +132,22 @@ namespace DataForms
     private pcCheckBox pcCheckBox4;
     private pcCheckBox pcCheckBox5;
     private pcTextBox pcTextBox9;
-    private pcComboBox ceRecoveryMethod;
-    private pcBrowserBox armCaseFile;
+    private pcComboBox ceRecoveryMethod = new pcComboBox();
+    private pcBrowserBox armCaseFile = new pcBrowserBox();
     private pcDateTime pcDateTime11;
-    private pcBrowserBox brwReserve;
+    private pcBrowserBox brwReserve = new pcBrowserBox();
     private Panel pnlLossFlags;
-    private UltraExpandableGroupBox grpLosses;
+    private UltraExpandableGroupBox grpLosses = new UltraExpandableGroupBox();
     private UltraExpandableGroupBoxPanel grpLossesPanel;
     private IncidentViewLosses incidentLosses;
-    private ListView lvLossFlags;
+    private ListView lvLossFlags = new ListView();
     private ColumnHeader columnHeader1;
     private ColumnHeader columnHeader2;
     private ColumnHeader columnHeader3;
     private UltraSplitter ultraSplitter1;
     private Panel pnlArmCaseFile;
-    private UltraLabel pnlArmCaseFileBlocker;
-    private UltraTabControl linksTabs;
+    private UltraLabel pnlArmCaseFileBlocker = new UltraLabel();
+    private UltraTabControl linksTabs = new UltraTabControl();
     private UltraTabSharedControlsPage linksTabsSharedControlsPage;
     private UltraTabPageControl tabPageLinksCases;
     private IncidentViewLinks linksCases;
@@ -155,11 +155,11 @@ namespace DataForms
     private IncidentViewLinks linksIncidents;
     private UltraTabPageControl tabPageLinksPersons;
     private IncidentViewLinks linksPersons;
-    private UltraTabControl caseInterviewTabs;
+    private UltraTabControl caseInterviewTabs = new UltraTabControl();
     private UltraTabSharedControlsPage caseInterviewTabsSharedControlsPage;
     private UltraTabPageControl tabPageInvestigationInterview;
     private UltraTabPageControl tabPageInvestigationLog;
-    private ImageBrowser imageBrowser;
+    private ImageBrowser imageBrowser => extendedImageBrowser1;
 
     #endregion Designer Fields
 
@@ -177,7 +177,12 @@ namespace DataForms
       SetLanguageText();
       SetFieldMaps();
       // Auto-complete on the case-file box calls CaseArmed once a case is selected.
-      armCaseFile.EnableAutoComplete(EntityTypes.Cases, CaseArmed);
+      armCaseFile.EnableAutoComplete(EntityTypes.Cases, (text, id) =>
+      {
+        DataRow picked = PickedCaseRow(id);
+        armCaseFile_OnBrowserComplete(picked);
+        CaseArmed(picked);
+      });
 
       // The blocker starts hidden. It is shown again when a record has no case number.
       pnlArmCaseFileBlocker.Hide();
@@ -757,8 +762,8 @@ namespace DataForms
 
         if (leftNav == null)
         {
-          MessageBox.Show(Resources.InvalidLeftNavForCurrentSelectedRecord,
-              Resources.InvalidZalterelDataType, MessageBoxButtons.OK,
+          MessageBox.Show(Properties.Resources.InvalidLeftNavForCurrentSelectedRecord,
+              Properties.Resources.InvalidZalterelDataType, MessageBoxButtons.OK,
               MessageBoxIcon.Warning);
           return;
         }

@@ -20,7 +20,7 @@ namespace ZalterelServer
     /// and rollups.xml as shipped, plus settings/ and records/ that the client's saves fill. Replies are built
     /// as DataSets whose table and column names are the client's own constants.
     /// </summary>
-    public sealed class DataStore
+    public sealed partial class DataStore
     {
         public const string SystemScope = "system";
 
@@ -32,7 +32,11 @@ namespace ZalterelServer
         public DataStore(string folder)
         {
             this.folder = folder;
+            EReports = new EReports(folder, sync);
         }
+
+        /// <summary>The reports submitted online and the empty forms of new records.</summary>
+        public EReports EReports { get; private set; }
 
         public static string UserScope(XElement user)
         {

@@ -23,7 +23,7 @@ namespace ZalterelServer
     /// the log-on request carried (RSA-encrypted with this server's key). No licence is held: every licence
     /// question gets the not-licensed answer.
     /// </summary>
-    public sealed class StandInServer : IDisposable
+    public sealed partial class StandInServer : IDisposable
     {
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private static readonly XNamespace Wse = "http://pribevel.com/zalterel/wse/";
@@ -37,9 +37,12 @@ namespace ZalterelServer
         public StandInServer(string dataFolder)
         {
             Store = new DataStore(dataFolder);
+            Reports = new ReportStore(dataFolder);
         }
 
         public DataStore Store { get; private set; }
+
+        public ReportStore Reports { get; private set; }
 
         public string BaseUrl { get; private set; }
 
@@ -168,6 +171,8 @@ namespace ZalterelServer
                     return Result(method, adj.U());
                 case "GetClientStatus":
                     return Result(method, adj.U());
+                case "GetAE":
+                    return Result(method, AeTask(session, Argument(call, "data")));
                 case "GetMaxAttachmentSize":
                     return Result(method, Store.MaxAttachmentSize());
                 case "GetMsReportServiceHostName":
@@ -184,6 +189,17 @@ namespace ZalterelServer
                 case "UndoUploadOperation":
                     Store.DeleteAttachment(Argument(call, "attachmentID"));
                     return new XElement(Wse + "UndoUploadOperationResult");
+                case "GetReport":
+                case "SaveReport":
+                    // The report settings travel as plain DataSet XML both ways: the client reads the
+                    // reply as it is, and a save answers with no error text.
+                    return Result(method, ReportSettings(method, session.Open(Argument(call, "data"))));
+                case "GetReportData":
+                    DataTransfer query = session.Open(Argument(call, "data"));
+                    Count(method + "/" + query.TargetMethod);
+                    DataTransfer rows = ReportData(query);
+                    rows.EncryptionKey = session.Key;
+                    return Result(method, rows.EncryptedXML);
                 case "GetLookupsRollups":
                     // The lookup and rollup replies are plain DataSet XML with an inline schema.
                     return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));
@@ -203,7 +219,7 @@ namespace ZalterelServer
                     answer.EncryptionKey = session.Key;
                     return Result(method, answer.EncryptedXML);
                 default:
-                    throw new NotSupportedException(method + " is not served by the stand-in.");
+                    return TypedCall(method, call, session);
             }
         }
 
@@ -225,6 +241,8 @@ namespace ZalterelServer
                     Store.SaveSettings(DataStore.UserScope(session.User), request);
                     return Success();
                 case "GetSystemSettings":
+                    if (request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetUsers || request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetRoles)
+                        return Store.ShareTargets(request);
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":
@@ -238,7 +256,7 @@ namespace ZalterelServer
                 case "SaveDataForm":
                     return SaveDataForm(request);
                 case "GetSearchRecords":
-                    return Success(Store.Search(Parameter(request, BusinessConstants.Entity), null));
+                    return Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
                 case "GetEntitySearchList":
                     return Success(Store.Search(Parameter(request, DataHandleConstants.DataHandleClassEntityParameter), Parameter(request, DataHandleConstants.DataHandleClassFilter)));
                 default:
@@ -381,21 +399,75 @@ namespace ZalterelServer
             return Store.LookupsByLanguage(request.TargetMethod);
         }
 
+        /// <summary>
+        /// A report settings request: the settings saved under its TargetMethod and CheckList key, or a save
+        /// (merge) or delete of them.
+        /// </summary>
+        private string ReportSettings(string method, DataTransfer request)
+        {
+            Count(method + "/" + request.TargetMethod);
+            string key = Parameter(request, "CheckList") ?? string.Empty;
+            if (method == "GetReport")
+            {
+                System.Data.DataSet settings = Reports.Settings(request.TargetMethod, key);
+                return settings == null ? string.Empty : DataStore.WithSchema(text => settings.WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
+            }
+            if (request.TargetMethod == "DeleteReportSettings")
+                Reports.DeleteSettings("GetReportSettingsWhereExist", key);
+            else
+                Reports.SaveSettings(request.TargetMethod, key, request.GetDiffGramDataSet());
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// A report data request: the rows of a report query, or, for "tablename=...#language=...#", the
+        /// label of a data table and whether the table is known (TableFound).
+        /// </summary>
+        private DataTransfer ReportData(DataTransfer request)
+        {
+            string tableName = Parameter(request, "TableName") ?? string.Empty;
+            if (!tableName.StartsWith("tablename=", StringComparison.Ordinal))
+                return Success(Reports.QueryResult(tableName, Parameter(request, "ReportTable")));
+            string table = tableName.Substring("tablename=".Length).Split('#')[0];
+            string label;
+            bool found = Reports.TableLabels.TryGetValue(table, out label);
+            var data = new System.Data.DataSet();
+            data.Tables.Add(Parameter(request, "ReportTable") ?? "SchemaTable").Columns.Add("Label");
+            if (found)
+                data.Tables[0].Rows.Add(label);
+            DataTransfer reply = Success(data);
+            reply.Parameters.Add("TableFound", found ? bool.TrueString : bool.FalseString);
+            return reply;
+        }
+
+        // The Gateway names the entity and the record id with parameters of its own (Localization.StringTable).
+        private static string EntityOf(DataTransfer request)
+        {
+            return Parameter(request, BusinessConstants.Entity) ?? Parameter(request, Localization.StringTable.Text110());
+        }
+
+        private static string IdOf(DataTransfer request)
+        {
+            return Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID)
+                ?? Parameter(request, Localization.StringTable.Text1132());
+        }
+
         private DataTransfer GetDataForm(DataTransfer request)
         {
-            string entity = Parameter(request, BusinessConstants.Entity);
-            string id = Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID);
-            System.Data.DataSet record = Store.Record(entity, id);
+            string entity = EntityOf(request);
+            string id = IdOf(request);
+            System.Data.DataSet record = Store.Record(entity, id) ?? Store.EReports.Record(entity, id);
             return record == null ? Failure(entity + " " + id + " does not exist.") : Success(record);
         }
 
         private DataTransfer SaveDataForm(DataTransfer request)
         {
-            string entity = Parameter(request, BusinessConstants.Entity);
-            string id = Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID);
+            string entity = EntityOf(request);
+            string id = IdOf(request);
             if (string.IsNullOrEmpty(entity) || string.IsNullOrEmpty(id))
                 return Failure("A record needs an entity and an id.");
-            Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
+            if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
+                Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
             return Success();
         }
 
