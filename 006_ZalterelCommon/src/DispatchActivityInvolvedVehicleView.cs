@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
+using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 
 using Zalterel.UI;
@@ -21,7 +22,7 @@ using TXTextControl;
 namespace Zalterel.Common
 {
 	[DesignTimeVisible(true)]
-	public class DispatchActivityInvolvedVehicleView : Zalterel.UI.Controls.SubEntityView
+	public class DispatchActivityInvolvedVehicleView : SubEntityView
 	{
 		#region Private Vars
 

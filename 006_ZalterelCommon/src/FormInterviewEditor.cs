@@ -52,17 +52,19 @@ namespace Zalterel.Common
         public FormInterviewEditor(EntityTypes entity)
             : this()
         {
-            if (entity == EntityTypes.Cases)
+            // the case interviews open as Suspect or Officer interviews, the incident's as Interview (the callers'
+            // version of the entity names)
+            if (entity == EntityTypes.Cases || entity == EntityTypes.Suspect || entity == EntityTypes.Officer)
                 _dataHeler = new DataFormHelper(CASES_INTERVIEW_TABLENAME);
-            else if (entity == EntityTypes.Incidents)
+            else if (entity == EntityTypes.Incidents || entity == EntityTypes.Interview)
             {
                 _dataHeler = new DataFormHelper(Incidents_INTERVIEW_TABLENAME);
                 // Incidents replace the seal caption that the parameterless constructor set for
                 // cases.
                 toolbarsManager.Ribbon.Tabs[PathTabName].Groups[PathGroupSealName].Tools[PathPanelSealToolName].InstanceProps.Caption = DataHandle.Instance.GetLanguageLabelbyID(TX_INCIDENT_SEALINTERVIEW, LANG_ID);
             }
-            // Throws a NullReferenceException for any entity other than Cases or Incidents, since
-            // no helper is created for them.
+            // Throws a NullReferenceException for any other entity, since no helper is created for
+            // it.
             _dataHeler.SetFieldLevelsPermissions(containerPanel);
 
         }

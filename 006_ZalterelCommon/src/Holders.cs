@@ -994,6 +994,12 @@ namespace Zalterel.Common
         }
     }
 
+    /// <summary>The requests that the dispatch module answers, by the names its callers send.</summary>
+    public static class DispatchProxy
+    {
+        public const string HandleDispatchDetailRequest = "HandleDispatchDetailRequest";
+    }
+
     public static class DispatchTableDefs
     {
         public static class BridgeDispatchActivityInvolvedVehicles

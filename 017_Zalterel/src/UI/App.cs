@@ -598,6 +598,8 @@ namespace Zalterel.UI
             Repository,
             // another version's module (015): composing a mail to an involved organization
             ComposeCommunication,
+            // another version's module (006): the dispatch log, where a dispatch tab's "go to" link opens the roster
+            Dispatch,
 
             // other versions' names
             I2 = VisualAnalysis,

@@ -32,11 +32,14 @@ namespace Zalterel.UI.Controls
                 NarrativeKeys.AuthorRequiredMessage, NarrativeKeys.SealedCheckBox },
             new[] { UiStrings.TabHome, Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.EntitySearchPage,
                 NarrativeKeys.EntitySearchPageFieldsHeader, NarrativeKeys.EntitySearchViewAllFields },
+            // the interview editor's seal group (006 FormInterviewEditor shows it and puts the seal tool in it)
+            new[] { UiStrings.TabForm, Zalterel.Common.FormInterviewEditor.PathGroupSealName },
         };
 
         private static readonly string[] HiddenGroups =
         {
-            Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.NarrativeInfo, Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.EntitySearchPage
+            Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.NarrativeInfo, Zalterel.Common.RibbonGroupKey.FormNarrativeEditor.EntitySearchPage,
+            Zalterel.Common.FormInterviewEditor.PathGroupSealName
         };
 
         private static readonly string[] StateTools =
@@ -121,8 +124,10 @@ namespace Zalterel.UI.Controls
                     group.Tools.AddTool(layout[i]);
                 }
             }
-            foreach (string hidden in HiddenGroups)
-                this.toolbarsManager.Ribbon.Tabs[UiStrings.TabHome].Groups[hidden].Visible = false;
+            foreach (RibbonTab tab in this.toolbarsManager.Ribbon.Tabs)
+                foreach (RibbonGroup group in tab.Groups)
+                    if (System.Array.IndexOf(HiddenGroups, group.Key) >= 0)
+                        group.Visible = false;
             ToolBase preview = new ButtonTool(NarrativeKeys.FileMenuPreviewButton);
             this.toolbarsManager.Tools.Add(preview);
             this.toolbarsManager.Ribbon.ApplicationMenu.ToolAreaLeft.Tools.AddTool(NarrativeKeys.FileMenuPreviewButton);
