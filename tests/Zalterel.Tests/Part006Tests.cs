@@ -257,5 +257,38 @@ namespace Zalterel.Tests
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }
         }
+
+        [Fact]
+        public void QueryCriteriaBuildsTheFormulaOfTheLinesAdded()
+        {
+            var criteria = new DataTable();
+            foreach (System.Reflection.FieldInfo field in typeof(CriteriaTableFields).GetFields())
+                criteria.Columns.Add((string)field.GetValue(null));
+            var fields = criteria.Clone();
+            fields.Columns.Add(CriteriaSearchByEntity.fldColumnName);
+            DataRow field1 = fields.Rows.Add();
+            field1[CriteriaTableFields.fldFieldName] = "Last name";
+            field1[CriteriaTableFields.fldFieldType] = "String";
+            field1[CriteriaTableFields.fldFieldTypeUnderlying] = "String";
+            field1[CriteriaTableFields.fldAESearchEntityType] = string.Empty;
+            field1[CriteriaSearchByEntity.fldColumnName] = "LastName";
+            CriteriaChangedEventArgs changed = null;
+            using (var form = new Form())
+            {
+                var view = new UCQueryCriteria { QueryCriteriaDataTable = criteria };
+                view.CriteriaChanged += (s, e) => { changed = e; return true; };
+                form.Controls.Add(view);
+                form.Show();
+                view.SetSearchByField(field1, field1);
+                Field<ComboBox>(view, "cboOperactors").SelectedItem = "=";
+                Field<UCEntitySearch>(view, "ueSearch").ValueDisplaying = "Smith";
+                Field<Button>(view, "btnNewCriteria").PerformClick();
+                view.GetChanges(out string formula, out string tree);
+                Assert.Equal("(A)", formula);
+            }
+            Assert.Equal("(A)", changed.Formular);
+            Assert.Contains("Last name = Smith", changed.FriendlyFormular);
+            Assert.Equal("A", criteria.Rows[0][CriteriaTableFields.fldCriteriaLineSymbol]);
+        }
     }
 }
