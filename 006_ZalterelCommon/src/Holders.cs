@@ -377,8 +377,9 @@ namespace Zalterel.Common
 
     public static class ColumnName
     {
-        public const string FFNAME = "FFNAME";
-        public const string ID = "ID";
+        // the members of ORFilter that the open-records dialog's field lists show and compare (plain code shows them)
+        public const string FFNAME = "Text";
+        public const string ID = "Value";
     }
 
     public static class ColumnNames

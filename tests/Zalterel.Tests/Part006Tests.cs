@@ -129,10 +129,12 @@ namespace Zalterel.Tests
                     AttachmentTitle = "scan",
                 })
                 {
-                    Button finish = Field<Button>(download, "_btnFinish");
+                    // done when the whole file is cached and the transfer thread has ended (closing earlier asks
+                    // whether to abort it)
                     using (WhileModal(() =>
                     {
-                        if (!finish.Enabled)
+                        if (!File.Exists(cached) || new FileInfo(cached).Length < content.Length
+                            || Field<Thread>(download, "_currentThread") != null)
                             return false;
                         download.Close();
                         return true;

@@ -1,0 +1,542 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Zalterel.Data;
+using Zalterel.UI.Controls;
+
+namespace Zalterel.Common
+{
+    // The members of the obfuscated set of OpenRecordsDialog (.3/.4/.6/.7) that no file declares (missing code): the
+    // designer fields and their layout, and the obfuscated names under which .6/.7 call the methods that .3/.4 hold
+    // under plain names (joined here, each pointing at the fuller one). The dialog shows four criteria lines (field,
+    // condition, value as text with a lookup button, number, date or yes/no, a relative-date range), joined by And/Or,
+    // the saved queries of the entity, and the result grid with its pages.
+    public partial class OpenRecordsDialog
+    {
+        #region Designer fields of the obfuscated set
+
+        private ComboBox awP, aXj, aXf, aXc, aXs, awp, aXY, aXy, aXZ, aXz, aXk, aXg, aXd, aXt;
+        private TextBox aXI, aXG, aXD, aXT, axa, axC, axb, axB, axe, awZ;
+        private Button aXN, aXh, aXe, aXu, awO, awS, awT, awn, awo, axg, axE, axF, axH, axL;
+        private pcDateTime aXi, aXH, aXE, aXU;
+        private CheckBox aXA, awt, awU, awY, awy, axm;
+        private CheckBox axA, aXR, aXq, aXS;
+        private CheckBox awv, awV, awX, aww, aXo, aXO, aXQ, aXp;
+        private RadioButton aXl, aXm, aXM, aXw, aXx, aXX, aXV, aXW, aXv;
+        private Panel aXF, aXC, aXr;
+        private SplitContainer aXa;
+        private UltraGrid awq;
+        private CheckedListBox axN;
+        private ProgressBar axD;
+        private Label awz, axG;
+        private GroupBox awN;
+        private Button btnMailQuery, btnSaveQuery, btnLoadQuery, btnSearchCriteria;
+        private BackgroundWorker axc, axl;
+
+        #endregion
+
+        #region State of the obfuscated set
+
+        /// <summary>The filter fields of the entity, one list for the four criteria lines and the sort lists.</summary>
+        private List<ORFilter> awi = new List<ORFilter>();
+        /// <summary>The filter chosen on each criteria line.</summary>
+        private ORFilter awJ, awj, awK, awk;
+        /// <summary>The picked record, the zero-based page, the shown page, the page count.</summary>
+        private string awg = BuildResourceString.EMPTY_ID;
+        private int awH, awI, awl;
+        /// <summary>Set while a search is being cancelled; set while the lists are rebound.</summary>
+        private bool awh, awL;
+
+        /// <summary>The record type the dialog was opened for (its constructor's type).</summary>
+        private EntityTypes awF
+        {
+            get { return DataFormType; }
+        }
+
+        private DataFormHelper awG
+        {
+            get { return dfHelper; }
+        }
+
+        private CurrencyManager awf
+        {
+            get { return cm; }
+            set { cm = value; }
+        }
+
+        private IContainer awm
+        {
+            get { return components; }
+        }
+
+        #endregion
+
+        #region The obfuscated names of the methods .3 and .4 hold
+
+        private void A(TextBox tbox, Button btn, ORFilter thisOrFilter) { showPopup(tbox, btn, thisOrFilter); }
+        private void A(DataTable dt) { displayRecordsPage(dt); }
+        private void A(string line) { InitDateTimeConditionalField(TabOf(line)); }
+        private string B(string path) { return File.ReadAllText(path, Encoding.UTF8); }
+        private void C() { openSelectedQuery(); }
+        private void D() { cls(); }
+        private void E() { fetchRecordDataPage(); }
+        private void a(string filter) { LoadFavoriteFilter(filter); }
+        private void b() { BuildSavedList(); }
+        private void c() { saveQuery(); }
+        private string e() { return buildOpenRecordDataTransferString(); }
+        private string buildOpenRecordDataTransferString() { return GetFavoriteFilterXML(); }
+        private void X(object sender, EventArgs e) { cboViewsSelectedIndexChanged(sender, e); }
+        private void cbSplitOpen_SavedQuery_SelectionChangeCommitted(object sender, EventArgs e) { cboViewsSelectedIndexChanged(sender, e); }
+        private ROLLUPTYPE getRollupType(string rollupType) { return AssignRollupType(rollupType); }
+
+        private void ProcessValues(ORFieldType type, ref string filterValue, ref string filterValue1, string line)
+        {
+            GetFilterValue(type, ref filterValue, ref filterValue1, TabOf(line));
+        }
+
+        #endregion
+
+        #region Criteria lines
+
+        /// <summary>The line (0 to 3) that a key names: the keys of .6 (adB, adb, adD, add) or the tabs of .4.</summary>
+        private static int LineOf(string line)
+        {
+            if (line == baa.bbn.adB() || line == Labels.Constants.ORTab1) return 0;
+            if (line == baa.bbn.adb() || line == Labels.Constants.ORTab2) return 1;
+            if (line == baa.bbn.adD() || line == Labels.Constants.ORTab3) return 2;
+            return 3;
+        }
+
+        private static string TabOf(string line)
+        {
+            return new[] { Labels.Constants.ORTab1, Labels.Constants.ORTab2, Labels.Constants.ORTab3, Labels.Constants.ORTab4 }[LineOf(line)];
+        }
+
+        private Control[] LineValues(int line)
+        {
+            switch (line)
+            {
+                case 0: return new Control[] { aXI, aXN, axa, aXi, awv, awV, axA, aXY };
+                case 1: return new Control[] { aXG, aXh, axC, aXH, awX, aww, aXR, aXy };
+                case 2: return new Control[] { aXD, aXe, axb, aXE, aXo, aXO, aXq, aXZ };
+                default: return new Control[] { aXT, aXu, axB, aXU, aXQ, aXp, aXS, aXz };
+            }
+        }
+
+        /// <summary>Shows the value controls of a line for the type of the field chosen on it.</summary>
+        private void A(ORFieldType type, string line)
+        {
+            int index = LineOf(line);
+            Control[] values = LineValues(index);
+            bool lookup = type == ORFieldType.LOOKUP || type == ORFieldType.LOOKUPINT || type == ORFieldType.ROLLUP;
+            values[0].Visible = type == ORFieldType.TEXT || lookup;
+            values[1].Visible = lookup;
+            values[2].Visible = type == ORFieldType.INT;
+            values[3].Visible = type == ORFieldType.DATE;
+            values[4].Visible = values[5].Visible = type == ORFieldType.BOOL;
+            values[6].Visible = type == ORFieldType.DATE;
+            ((CheckBox)values[6]).Checked = false;
+            values[7].Visible = false;
+            foreach (Control value in values)
+                value.Enabled = true;
+            ComboBox condition = new[] { aXk, aXg, aXd, aXt }[index];
+            condition.DataSource = ConditionSource();
+            condition.DisplayMember = Constants.DisplayValue;
+            condition.ValueMember = Labels.Constants.Value;
+            condition.Enabled = true;
+        }
+
+        /// <summary>
+        /// Clears the value of a line and disables it; with <paramref name="reset"/> the line's field goes back to none
+        /// as well (the lines after one that has no field, or no join).
+        /// </summary>
+        private void A(string line, bool reset)
+        {
+            int index = LineOf(line);
+            foreach (Control value in LineValues(index))
+                value.Enabled = false;
+            ClearLine(index);
+            if (!reset)
+                return;
+            ComboBox field = new[] { aXj, aXf, aXc, aXs }[index];
+            if (field.Items.Count > 0)
+                field.SelectedIndex = 0;
+            new[] { aXk, aXg, aXd, aXt }[index].Enabled = false;
+            switch (index)
+            {
+                case 0: awJ = null; break;
+                case 1: awj = null; break;
+                case 2: awK = null; break;
+                default: awk = null; break;
+            }
+        }
+
+        private void ClearLine(int index)
+        {
+            Control[] values = LineValues(index);
+            values[0].Text = string.Empty;
+            values[0].Tag = null;
+            values[2].Text = string.Empty;
+            ((pcDateTime)values[3]).FieldValue = null;
+            ((CheckBox)values[4]).Checked = false;
+            ((CheckBox)values[5]).Checked = false;
+            ((CheckBox)values[6]).Checked = false;
+        }
+
+        private static List<KeyValuePair<string, string>> ConditionSource()
+        {
+            var source = new List<KeyValuePair<string, string>>();
+            source.Add(new KeyValuePair<string, string>(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Constants.ConditionalEqualTag, string.Empty), Labels.Constants.ORZero));
+            source.Add(new KeyValuePair<string, string>(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Constants.ConditionalNotEqualTag, string.Empty), Constants.ConditionalNotEqualValue));
+            source.Add(new KeyValuePair<string, string>(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Constants.ConditionalGreaterEqualTag, string.Empty), Constants.ConditionalGreaterEqualValue));
+            source.Add(new KeyValuePair<string, string>(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Constants.ConditionalLesserEqualTag, string.Empty), Constants.ConditionalLesserEqualValue));
+            source.Add(new KeyValuePair<string, string>(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Constants.ConditionalGreaterTag, string.Empty), Constants.ConditionalGreaterValue));
+            source.Add(new KeyValuePair<string, string>(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Constants.ConditionalLesserTag, string.Empty), Constants.ConditionalLesserValue));
+            return source;
+        }
+
+        /// <summary>Clears the values of the four lines (before a saved filter is loaded into them).</summary>
+        private void ResetFilterValue()
+        {
+            for (int i = 0; i < 4; i++)
+                ClearLine(i);
+            aXM.Checked = aXX.Checked = aXv.Checked = true;
+            awt.Checked = false;
+        }
+
+        /// <summary>Back to no criteria: the lines are emptied and disabled, the results cleared.</summary>
+        private void resetFilterDialog()
+        {
+            A(baa.bbn.adB(), true);
+            A(baa.bbn.adb(), true);
+            A(baa.bbn.adD(), true);
+            A(baa.bbn.add(), true);
+            ResetFilterValue();
+            awH = 0;
+        }
+
+        /// <summary>The page count after a page of rows came back: none without rows, else at least the page shown.</summary>
+        private void calculateNumberOfPages(int rowCount)
+        {
+            if (rowCount == 0)
+            {
+                awH = 0;
+                awl = 0;
+            }
+            else if (awl <= awH)
+            {
+                awl = awH + 1;
+            }
+            axe.Text = (awH + 1).ToString();
+        }
+
+        /// <summary>After a saved query was loaded into the lines: the joins follow the values it set.</summary>
+        private void F()
+        {
+            Criteria1Value_Changed(null, EventArgs.Empty);
+            Criteria2Value_Changed(null, EventArgs.Empty);
+            Criteria3Value_Changed(null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The entity's entry heads the filter list (index 0 of the field and sort lists is "no field"); the result grid
+        /// sorts by the column headers clicked.
+        /// </summary>
+        private void LoadGridSortOrders()
+        {
+            awi.Clear();
+            awi.Add(new ORFilter(awF.ToString()));
+            awq.DisplayLayout.Override.HeaderClickAction = HeaderClickAction.SortMulti;
+        }
+
+        #endregion
+
+        #region InitializeComponent
+
+        private static T New<T>(string name, string text) where T : Control, new()
+        {
+            return new T { Name = name, Text = text, AutoSize = true };
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            // the other control set, whose captions SetUpLanguageControls sets
+            this.grpOtherOptions = new GroupBox();
+            this.btnOption5 = new Button();
+            this.btnOption4 = new Button();
+            this.btnOption3 = new Button();
+            this.cmbFilter1 = new ComboBox();
+            this.cmbSearchField = new ComboBox();
+            this.lblSearch = new Label();
+            this.grdRecords = new UltraGrid();
+            this.btnOpen = new Button();
+            this.btnAux1 = new Button();
+            this.btnClear = new Button();
+            this.lblChooseField = new Label();
+            this.btnCancel = new Button();
+            this.chkCaseSensitive = new CheckBox();
+            this.chkExtendedSrch = new CheckBox();
+            this.grpJoin3 = new GroupBox();
+            this.rbAnd3 = new RadioButton();
+            this.rbOr3 = new RadioButton();
+            this.grpJoin4 = new GroupBox();
+            this.rbAnd4 = new RadioButton();
+            this.rbOr4 = new RadioButton();
+            this.grpSearchMode = new GroupBox();
+            this.rbSrchAnyWhere = new RadioButton();
+            this.rbSrchBegin = new RadioButton();
+            this.txtSearch = new TextBox();
+            this.lblFilterOperator = new Label();
+            this.ckhCloseAfter = new CheckBox();
+            this.splitMain = new SplitContainer();
+            this.splitFilters = new SplitContainer();
+            this.grpFilters = new GroupBox();
+            this.pnlFilter1 = new Panel();
+            this.cmbField1 = new ComboBox();
+            this.txtValue1 = new TextBox();
+            this.cmbOperator1 = new ComboBox();
+            this.dtValue1 = new pcDateTime();
+            this.btnFilter1 = new Button();
+            this.pnlFilter2 = new Panel();
+            this.cmbField2 = new ComboBox();
+            this.txtValue2 = new TextBox();
+            this.cmbOperator2 = new ComboBox();
+            this.dtValue2 = new pcDateTime();
+            this.btnFilter2 = new Button();
+            this.txtValue3 = new TextBox();
+            this.dtValue3 = new pcDateTime();
+            this.lblFilter1 = new Label();
+            this.cmbField3 = new ComboBox();
+            this.lblFilter2 = new Label();
+            this.cmbOperator3 = new ComboBox();
+            this.lblFilter3 = new Label();
+            this.rbOptionB1 = new RadioButton();
+            this.rbOptionA1 = new RadioButton();
+            this.rbOptionC1 = new RadioButton();
+            this.btnFilter3 = new Button();
+            this.grpJoin1 = new GroupBox();
+            this.rbAnd1 = new RadioButton();
+            this.rbOr1 = new RadioButton();
+            this.grpJoin2 = new GroupBox();
+            this.rbAnd2 = new RadioButton();
+            this.rbOr2 = new RadioButton();
+            this.chkFilter1 = new CheckBox();
+            this.chkFilter3 = new CheckBox();
+            this.pnlFilter4 = new Panel();
+            this.chkFilter2 = new CheckBox();
+            this.cmbField4 = new ComboBox();
+            this.txtValue4 = new TextBox();
+            this.cmbOperator4 = new ComboBox();
+            this.dtValue4 = new pcDateTime();
+            this.btnFilter4 = new Button();
+            this.rbOptionB2 = new RadioButton();
+            this.rbOptionA2 = new RadioButton();
+            this.rbOptionC2 = new RadioButton();
+            this.rbOptionB3 = new RadioButton();
+            this.rbOptionA3 = new RadioButton();
+            this.rbOptionC3 = new RadioButton();
+            this.cmbList1 = new ComboBox();
+            this.cmbList2 = new ComboBox();
+            this.cmbList3 = new ComboBox();
+            this.cmbList4 = new ComboBox();
+            this.chkFilter4 = new CheckBox();
+            this.mtxValue1 = new MaskedTextBox();
+            this.mtxValue2 = new MaskedTextBox();
+            this.mtxValue3 = new MaskedTextBox();
+            this.mtxValue4 = new MaskedTextBox();
+            this.bgwLoad = new BackgroundWorker();
+            this.pbLoading = new ProgressBar();
+            this.grpPreviousFilter = new GroupBox();
+            this.btnAux2 = new Button();
+            this.txtPreviousFilter = new TextBox();
+            this.btnAux3 = new Button();
+            this.lblSearchText = new Label();
+            this.lblResultsFilter = new Label();
+            this.btnAux4 = new Button();
+            this.btnAux5 = new Button();
+            this.btnOK = new Button();
+            this.btnOption2 = new Button();
+            this.btnOption1 = new Button();
+            this.flpFilter1 = new FlowLayoutPanel();
+            this.flpFilter2 = new FlowLayoutPanel();
+            this.flpFilter3 = new FlowLayoutPanel();
+            this.flpFilter4 = new FlowLayoutPanel();
+            this.btnSearch = new Button();
+            this.bgwSearch = new BackgroundWorker();
+            this.grpListOptions = new GroupBox();
+            this.chkAddFilter = new CheckBox();
+            this.clbListOptions = new CheckedListBox();
+
+            // the obfuscated set
+            this.awP = new ComboBox { Name = "awP", DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 };
+            this.awZ = New<TextBox>("awZ", string.Empty);
+            this.awz = New<Label>("awz", "awz");
+            this.awo = New<Button>("awo", "awo");
+            this.awO = New<Button>("awO", "awO");
+            this.awn = New<Button>("awn", "awn");
+            this.aXA = New<CheckBox>("aXA", "aXA");
+            this.btnMailQuery = New<Button>("btnMailQuery", "btnMailQuery");
+            this.btnSaveQuery = New<Button>("btnSaveQuery", "btnSaveQuery");
+            this.btnLoadQuery = New<Button>("btnLoadQuery", "btnLoadQuery");
+            this.awN = new GroupBox { Name = "awN", Dock = DockStyle.Top, Height = 60 };
+            var queries = new FlowLayoutPanel { Dock = DockStyle.Fill };
+            queries.Controls.AddRange(new Control[] { awP, awz, awZ, awo, awO, awn, aXA, btnMailQuery, btnSaveQuery, btnLoadQuery });
+            awN.Controls.Add(queries);
+
+            var criteria = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true };
+            string[] keys = { "1", "2", "3", "4" };
+            ComboBox[] fields = { aXj = new ComboBox(), aXf = new ComboBox(), aXc = new ComboBox(), aXs = new ComboBox() };
+            ComboBox[] conditions = { aXk = new ComboBox(), aXg = new ComboBox(), aXd = new ComboBox(), aXt = new ComboBox() };
+            TextBox[] texts = { aXI = new TextBox(), aXG = new TextBox(), aXD = new TextBox(), aXT = new TextBox() };
+            Button[] lookups = { aXN = new Button(), aXh = new Button(), aXe = new Button(), aXu = new Button() };
+            TextBox[] numbers = { axa = new TextBox(), axC = new TextBox(), axb = new TextBox(), axB = new TextBox() };
+            pcDateTime[] dates = { aXi = new pcDateTime(), aXH = new pcDateTime(), aXE = new pcDateTime(), aXU = new pcDateTime() };
+            CheckBox[] yes = { awv = new CheckBox(), awX = new CheckBox(), aXo = new CheckBox(), aXQ = new CheckBox() };
+            CheckBox[] no = { awV = new CheckBox(), aww = new CheckBox(), aXO = new CheckBox(), aXp = new CheckBox() };
+            CheckBox[] ranges = { axA = new CheckBox(), aXR = new CheckBox(), aXq = new CheckBox(), aXS = new CheckBox() };
+            ComboBox[] relatives = { aXY = new ComboBox(), aXy = new ComboBox(), aXZ = new ComboBox(), aXz = new ComboBox() };
+            Panel[] lines = { new Panel(), aXF = new Panel(), aXC = new Panel(), aXr = new Panel() };
+            RadioButton[][] joins =
+            {
+                new[] { aXl = new RadioButton(), aXm = new RadioButton(), aXM = new RadioButton() },
+                new[] { aXw = new RadioButton(), aXx = new RadioButton(), aXX = new RadioButton() },
+                new[] { aXV = new RadioButton(), aXW = new RadioButton(), aXv = new RadioButton() },
+            };
+            EventHandler[] fieldChanged = { Criteria1Field_SelectedIndexChanged, Criteria2Field_SelectedIndexChanged, Criteria3Field_SelectedIndexChanged, Criteria4Field_SelectedIndexChanged };
+            EventHandler[] lookupClick = { Criteria1LookupButton_Click, Criteria2LookupButton_Click, Criteria3LookupButton_Click, Criteria4LookupButton_Click };
+            EventHandler[] rangeChecked = { Criteria1UseRange_CheckedChanged, Criteria2UseRange_CheckedChanged, Criteria3UseRange_CheckedChanged, Criteria4UseRange_CheckedChanged };
+            EventHandler[] relativeChanged = { Criteria1Range_SelectedIndexChanged, Criteria2Range_SelectedIndexChanged, Criteria3Range_SelectedIndexChanged, Criteria4Range_SelectedIndexChanged };
+            EventHandler[] textChanged = { Criteria1Text_TextChanged, Criteria2Text_TextChanged, Criteria3Text_TextChanged, OnCriteriaTextChanged };
+            EventHandler[] numberChanged = { Criteria1Number_TextChanged, Criteria2Number_TextChanged, Criteria3Number_TextChanged, OnCriteriaTextChanged };
+            EventHandler<EventArgs>[] dateChanged = { Criteria1Date_ValueChanged, Criteria2Date_ValueChanged, Criteria3Date_ValueChanged, OnCriteriaValueChanged };
+            EventHandler[] valueChanged = { Criteria1Value_Changed, Criteria2Value_Changed, Criteria3Value_Changed };
+            for (int i = 0; i < 4; i++)
+            {
+                fields[i].Name = "field" + keys[i];
+                fields[i].DropDownStyle = conditions[i].DropDownStyle = relatives[i].DropDownStyle = ComboBoxStyle.DropDownList;
+                fields[i].Width = 200;
+                conditions[i].Name = "condition" + keys[i];
+                texts[i].Name = "text" + keys[i];
+                texts[i].Width = 180;
+                lookups[i].Name = "lookup" + keys[i];
+                lookups[i].Text = "...";
+                lookups[i].Width = 30;
+                numbers[i].Name = "number" + keys[i];
+                dates[i].Name = "date" + keys[i];
+                yes[i].Name = "yes" + keys[i];
+                no[i].Name = "no" + keys[i];
+                ranges[i].Name = "range" + keys[i];
+                relatives[i].Name = "relative" + keys[i];
+                fields[i].SelectedIndexChanged += fieldChanged[i];
+                lookups[i].Click += lookupClick[i];
+                ranges[i].CheckedChanged += rangeChecked[i];
+                relatives[i].SelectedIndexChanged += relativeChanged[i];
+                texts[i].TextChanged += textChanged[i];
+                numbers[i].TextChanged += numberChanged[i];
+                dates[i].ValueChanged += dateChanged[i];
+                texts[i].Enter += OnCriteriaEnter;
+                texts[i].Leave += OnCriteriaLeave;
+                var line = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
+                line.Controls.AddRange(new Control[] { fields[i], conditions[i], texts[i], lookups[i], numbers[i], dates[i], yes[i], no[i], ranges[i], relatives[i] });
+                lines[i].Name = "line" + keys[i];
+                lines[i].Size = new Size(900, 34);
+                lines[i].Controls.Add(line);
+                criteria.Controls.Add(lines[i]);
+                if (i < 3)
+                {
+                    var join = new FlowLayoutPanel { Size = new Size(900, 28) };
+                    string[] names = { "and", "or", "none" };
+                    for (int j = 0; j < 3; j++)
+                    {
+                        joins[i][j].Name = names[j] + keys[i];
+                        joins[i][j].Text = names[j];
+                        joins[i][j].AutoSize = true;
+                        joins[i][j].CheckedChanged += valueChanged[i];
+                        join.Controls.Add(joins[i][j]);
+                    }
+                    joins[i][2].Checked = true;
+                    criteria.Controls.Add(join);
+                }
+            }
+            this.awp = new ComboBox { Name = "awp", DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
+            this.awt = New<CheckBox>("awt", "awt");
+            this.awU = New<CheckBox>("awU", "awU");
+            this.awY = New<CheckBox>("awY", "awY");
+            this.awy = New<CheckBox>("awy", "awy");
+            this.axm = New<CheckBox>("axm", "axm");
+            this.axN = new CheckedListBox { Name = "axN", Height = 60, Width = 200, CheckOnClick = true };
+            this.btnSearchCriteria = New<Button>("btnSearchCriteria", "btnSearchCriteria");
+            var options = new FlowLayoutPanel { Size = new Size(900, 70) };
+            options.Controls.AddRange(new Control[] { awp, awt, awU, awY, awy, axm, axN, btnSearchCriteria });
+            criteria.Controls.Add(options);
+            this.axm.CheckedChanged += new EventHandler(this.AllTypesCheckBox_CheckedChanged);
+            this.awY.CheckedChanged += new EventHandler(this.OnOptionChanged);
+            this.btnSearchCriteria.Click += new EventHandler(this.SearchButton_Click);
+
+            this.awq = new UltraGrid { Name = "awq", Dock = DockStyle.Fill };
+            this.awq.AfterSelectChange += new AfterSelectChangeEventHandler(this.ResultsGrid_AfterSelectChange);
+            this.awq.DoubleClickRow += new DoubleClickRowEventHandler(this.ResultsGrid_DoubleClickRow);
+            this.awq.Enter += new EventHandler(this.gridEnter);
+            this.awq.Leave += new EventHandler(this.gridLeave);
+            this.axG = New<Label>("axG", string.Empty);
+            this.axg = New<Button>("axg", "|<");
+            this.axE = New<Button>("axE", "<");
+            this.axe = new TextBox { Name = "axe", Width = 40 };
+            this.axF = New<Button>("axF", ">");
+            this.axH = New<Button>("axH", ">|");
+            this.axD = new ProgressBar { Name = "axD", Style = ProgressBarStyle.Marquee, Width = 120, Visible = false };
+            this.awS = New<Button>("awS", "awS");
+            this.awT = New<Button>("awT", "awT");
+            this.axL = New<Button>("axL", "axL");
+            var pages = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34 };
+            pages.Controls.AddRange(new Control[] { axG, axg, axE, axe, axF, axH, axD, awT, awS, axL });
+            this.axg.Click += new EventHandler(this.btnFirstPageClick);
+            this.axE.Click += new EventHandler(this.btnPreviousPageClick);
+            this.axF.Click += new EventHandler(this.btnNextPageClick);
+            this.axH.Click += new EventHandler(this.btnLastPageClick);
+            this.axe.KeyPress += new KeyPressEventHandler(this.txtPageKeyPress);
+            this.awS.Click += (sender, e) => C();
+            this.awT.Click += new EventHandler(this.ViewRecordButton_Click);
+            this.axL.DialogResult = DialogResult.Cancel;
+
+            this.awP.SelectionChangeCommitted += new EventHandler(this.cboViewsSelectedIndexChanged);
+            this.awo.Click += new EventHandler(this.NewQueryButton_Click);
+            this.awO.Click += new EventHandler(this.QueryActionButton_Click);
+            this.awn.Click += new EventHandler(this.SavedQueryButton_Click);
+            this.btnMailQuery.Click += new EventHandler(this.btnMailQueryonclick);
+            this.btnSaveQuery.Click += new EventHandler(this.btnSaveQueryonclick);
+            this.btnLoadQuery.Click += new EventHandler(this.btnLoadQueryonclick);
+
+            this.axc = new BackgroundWorker { WorkerSupportsCancellation = true };
+            this.axc.DoWork += new DoWorkEventHandler(this.searchDoWork);
+            this.axc.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.searchRunWorkerCompleted);
+            this.axl = new BackgroundWorker { WorkerSupportsCancellation = true };
+            this.axl.DoWork += new DoWorkEventHandler(this.searchDoWork);
+            this.axl.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.viewSearchRunWorkerCompleted);
+
+            this.aXa = new SplitContainer { Name = "aXa", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, SplitterDistance = 260 };
+            this.aXa.Panel1.Controls.Add(criteria);
+            this.aXa.Panel2.Controls.Add(awq);
+            this.aXa.Panel2.Controls.Add(pages);
+
+            this.SuspendLayout();
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(960, 640);
+            this.Controls.Add(this.aXa);
+            this.Controls.Add(this.awN);
+            this.CancelButton = this.axL;
+            this.Name = "OpenRecordsDialog";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
