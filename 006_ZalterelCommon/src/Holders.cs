@@ -1474,10 +1474,11 @@ namespace Zalterel.Common
             public const string ORInvert = "ORInvert";
             public const string ORRangeValueField = "ORRangeValueField";
             public const string ORStr_Empty = "ORStr_Empty";
-            public const string ORTab1 = "ORTab1";
-            public const string ORTab2 = "ORTab2";
-            public const string ORTab3 = "ORTab3";
-            public const string ORTab4 = "ORTab4";
+            // lower case: the dialog compares a line's tab, lowered, with these (plain code shows the form)
+            public const string ORTab1 = "ortab1";
+            public const string ORTab2 = "ortab2";
+            public const string ORTab3 = "ortab3";
+            public const string ORTab4 = "ortab4";
             public const string ORXmlAndFields = "ORXmlAndFields";
             public const string ORXmlDateFormat = "ORXmlDateFormat";
             public const string ORXmlFilterReverseCondition = "ORXmlFilterReverseCondition";
