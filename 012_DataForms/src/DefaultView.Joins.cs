@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinTabControl;
 
 namespace DataForms
 {
@@ -18,6 +19,18 @@ namespace DataForms
             foreach (string name in CodeBehindToolBarItems)
                 strip.Items.Add(new ToolStripButton { Name = name });
             return strip;
+        }
+
+        /// <summary>
+        /// A tab control of the code-behind's build, which no designer body here creates: it stands off the screen, with
+        /// the tabs its code reads by key, so the code that labels them finds them.
+        /// </summary>
+        internal static UltraTabControl CreateCodeBehindTabs(params string[] keys)
+        {
+            var tabs = new UltraTabControl();
+            foreach (string key in keys)
+                tabs.Tabs.Add(key, key);
+            return tabs;
         }
     }
 }

@@ -125,7 +125,7 @@ namespace DataForms
         private ToolStripLabel toolStripLabel1 => toolbarStripLabelReadOnly;
         private Infragistics.Win.Misc.UltraExpandableGroupBox RollupsGroup2 = new Infragistics.Win.Misc.UltraExpandableGroupBox();
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel ultraExpandableGroupBoxPanel2;
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl ultraTabControl1 = CreateCodeBehindTabs(PortalConstants.TabKeyDesFix);
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl6;
         protected internal Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabUserDefinedTabPage;

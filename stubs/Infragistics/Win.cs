@@ -174,8 +174,10 @@ namespace Infragistics.Win
 
         public HAlign TextHAlign { get => textHAlign; set { textHAlign = value; OnChanged(); } }
         public VAlign TextVAlign { get => textVAlign; set { textVAlign = value; OnChanged(); } }
-        public string TextHAlignAsString { get => TextHAlign.ToString(); set => TextHAlign = (HAlign)Enum.Parse(typeof(HAlign), value, true); }
-        public string TextVAlignAsString { get => TextVAlign.ToString(); set => TextVAlign = (VAlign)Enum.Parse(typeof(VAlign), value, true); }
+        /// <summary>The alignment by name; a text that names no alignment (Default included) leaves it as it is.</summary>
+        public string TextHAlignAsString { get => TextHAlign.ToString(); set { if (Enum.TryParse(value, true, out HAlign a)) TextHAlign = a; } }
+        /// <summary>The alignment by name; a text that names no alignment leaves it as it is.</summary>
+        public string TextVAlignAsString { get => TextVAlign.ToString(); set { if (Enum.TryParse(value, true, out VAlign a)) TextVAlign = a; } }
         public Color BackColor2 { get; set; }
         public Color BackColorDisabled { get; set; }
         public Color BackColorDisabled2 { get; set; }

@@ -177,6 +177,11 @@ namespace ZalterelServer
                 currencies.Rows.Add((Guid)currency.Attribute("ID"), (string)currency.Attribute("LongName"), (string)currency.Attribute("ShortName"),
                     (string)currency.Attribute("Symbol"), (decimal)currency.Attribute("Rate"), (bool)currency.Attribute("Base"));
             data.Tables.Add(currencies);
+            // The entities' field definitions (custom fields, field rules): none are defined here, so the table has
+            // only the columns that the client's field helpers filter and sort it by.
+            data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string), "EntityID", typeof(string),
+                "FieldCommand", typeof(string), "ENTITY_TYPE", typeof(string), "SECTION_ID", typeof(string), "TableSectionID", typeof(string),
+                "IsUDF", typeof(bool)));
 
             IEnumerable<XElement> workgroups = Load("workgroups.xml").Elements("Workgroup");
             DataTable mine = Table("SecurityUserWorkgroups", BusinessConstants.ID, typeof(string), LookupsConstants.NameGlobalFieldName, typeof(string));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows.Controls;
 using System.Windows.Forms.Integration;
 using Zalterel.Utilities;
@@ -21,19 +22,33 @@ namespace Zalterel.WpfControls.ImageBrowser
 
         public event GoToEventHandler GoToClicked;
 
-        private readonly WrapPanel _tiles = new WrapPanel();
-        private LightBox.LightBox _lightBox;
+        /// <summary>
+        /// The WPF tiles in their element host; none where WPF does not load (Mono has no PresentationFramework), and
+        /// the browser then shows no tiles.
+        /// </summary>
+        private readonly Tiles _tiles;
 
         public DataTable DataSource { get; set; }
 
         public ImageBrowser()
         {
-            var host = new ElementHost
+            try
             {
-                Dock = System.Windows.Forms.DockStyle.Fill,
-                Child = new ScrollViewer { Content = _tiles, VerticalScrollBarVisibility = ScrollBarVisibility.Auto }
-            };
-            Controls.Add(host);
+                _tiles = CreateTiles();
+            }
+            catch (Exception e) when (e is System.IO.FileNotFoundException || e is TypeLoadException)
+            {
+                _tiles = null;
+            }
+        }
+
+        /// <summary>Builds the tiles (and so loads WPF) only here, so the browser itself loads without WPF.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private Tiles CreateTiles()
+        {
+            var tiles = new Tiles(this);
+            Controls.Add(tiles.Host);
+            return tiles;
         }
 
         /// <summary>
@@ -41,12 +56,14 @@ namespace Zalterel.WpfControls.ImageBrowser
         /// </summary>
         public void DataBind()
         {
-            _tiles.Children.Clear();
+            if (_tiles == null)
+                return;
+            _tiles.Clear();
             if (DataSource != null)
             {
                 foreach (DataRow row in DataSource.Rows)
                 {
-                    AddTile(row);
+                    _tiles.Add(row);
                 }
             }
         }
@@ -56,11 +73,13 @@ namespace Zalterel.WpfControls.ImageBrowser
         /// </summary>
         public void AddData(DataTable data, string[] rowIDs)
         {
+            if (_tiles == null)
+                return;
             foreach (DataRow row in data.Rows)
             {
                 if (rowIDs.Contains(GetID(row)))
                 {
-                    AddTile(row);
+                    _tiles.Add(row);
                 }
             }
         }
@@ -70,46 +89,14 @@ namespace Zalterel.WpfControls.ImageBrowser
         /// </summary>
         public void UpdateData(DataRow row)
         {
-            FlipTile tile = FindTile(row);
-            if (tile != null)
-            {
-                tile.Update(row);
-            }
+            if (_tiles != null)
+                _tiles.Update(row);
         }
 
         public void RemoveData(DataRow row)
         {
-            FlipTile tile = FindTile(row);
-            if (tile != null)
-            {
-                _tiles.Children.Remove(tile);
-                if (_lightBox != null)
-                {
-                    _lightBox.RemoveRow(row);
-                }
-            }
-        }
-
-        private void AddTile(DataRow row)
-        {
-            if (row.RowState == DataRowState.Deleted || !row.Table.Columns.Contains("FileExtension")
-                || !ImageUtilities.IsSupportedImageFile(row["FileExtension"].ToString()))
-            {
-                return;
-            }
-            var tile = new FlipTile { Width = 200, Height = 200, Margin = new System.Windows.Thickness(4) };
-            tile.Tag = row;
-            ((ImageControl)tile.FrontContent).IsThumbnailView = true;
-            tile.Load(row);
-            tile.ShowLightBox += tile_ShowLightBox;
-            tile.GoToClicked += tile_GoToClicked;
-            _tiles.Children.Add(tile);
-        }
-
-        private FlipTile FindTile(DataRow row)
-        {
-            string id = GetID(row);
-            return _tiles.Children.OfType<FlipTile>().FirstOrDefault(t => t.ID == id);
+            if (_tiles != null)
+                _tiles.Remove(row);
         }
 
         /// <summary>
@@ -120,24 +107,93 @@ namespace Zalterel.WpfControls.ImageBrowser
             return (row.RowState == DataRowState.Deleted ? row["ID", DataRowVersion.Original] : row["ID"]).ToString();
         }
 
-        /// <summary>
-        /// The LightBox pages through the pictures shown here, starting at the one clicked.
-        /// </summary>
-        private void tile_ShowLightBox(object sender, EventArgs e)
-        {
-            if (_lightBox == null)
-            {
-                _lightBox = new LightBox.LightBox();
-            }
-            _lightBox.DataSource = _tiles.Children.OfType<FlipTile>().Select(t => (DataRow)t.Tag);
-            _lightBox.Show(((ImageControl)sender).ImageID);
-        }
-
-        private void tile_GoToClicked(object sender, EventArgs e)
+        private void OnGoToClicked(object sender, EventArgs e)
         {
             if (GoToClicked != null)
             {
                 GoToClicked(sender, e);
+            }
+        }
+
+        /// <summary>The browser's WPF part: the tiles' wrap panel in an element host, and the LightBox.</summary>
+        private sealed class Tiles
+        {
+            private readonly ImageBrowser _owner;
+            private readonly WrapPanel _panel = new WrapPanel();
+            private LightBox.LightBox _lightBox;
+
+            public Tiles(ImageBrowser owner)
+            {
+                _owner = owner;
+                Host = new ElementHost
+                {
+                    Dock = System.Windows.Forms.DockStyle.Fill,
+                    Child = new ScrollViewer { Content = _panel, VerticalScrollBarVisibility = ScrollBarVisibility.Auto }
+                };
+            }
+
+            public ElementHost Host { get; private set; }
+
+            public void Clear()
+            {
+                _panel.Children.Clear();
+            }
+
+            public void Add(DataRow row)
+            {
+                if (row.RowState == DataRowState.Deleted || !row.Table.Columns.Contains("FileExtension")
+                    || !ImageUtilities.IsSupportedImageFile(row["FileExtension"].ToString()))
+                {
+                    return;
+                }
+                var tile = new FlipTile { Width = 200, Height = 200, Margin = new System.Windows.Thickness(4) };
+                tile.Tag = row;
+                ((ImageControl)tile.FrontContent).IsThumbnailView = true;
+                tile.Load(row);
+                tile.ShowLightBox += tile_ShowLightBox;
+                tile.GoToClicked += _owner.OnGoToClicked;
+                _panel.Children.Add(tile);
+            }
+
+            public void Update(DataRow row)
+            {
+                FlipTile tile = Find(row);
+                if (tile != null)
+                {
+                    tile.Update(row);
+                }
+            }
+
+            public void Remove(DataRow row)
+            {
+                FlipTile tile = Find(row);
+                if (tile != null)
+                {
+                    _panel.Children.Remove(tile);
+                    if (_lightBox != null)
+                    {
+                        _lightBox.RemoveRow(row);
+                    }
+                }
+            }
+
+            private FlipTile Find(DataRow row)
+            {
+                string id = GetID(row);
+                return _panel.Children.OfType<FlipTile>().FirstOrDefault(t => t.ID == id);
+            }
+
+            /// <summary>
+            /// The LightBox pages through the pictures shown here, starting at the one clicked.
+            /// </summary>
+            private void tile_ShowLightBox(object sender, EventArgs e)
+            {
+                if (_lightBox == null)
+                {
+                    _lightBox = new LightBox.LightBox();
+                }
+                _lightBox.DataSource = _panel.Children.OfType<FlipTile>().Select(t => (DataRow)t.Tag);
+                _lightBox.Show(((ImageControl)sender).ImageID);
             }
         }
     }

@@ -65,6 +65,9 @@ namespace DataForms.Incident
         /// </summary>
         public InvolvedPerson()
         {
+            // The designer body and the grid setup read the helper's names before SetupGrid would create it (the
+            // healthcare build's base class had it from the start): it is created first; SetupGrid gives it the entity.
+            this.DataHelper = new DataFormHelper();
             this.InitializeComponent();
 
             if (Zalterel.Utilities.MiscUtils.IsInDesignMode)
