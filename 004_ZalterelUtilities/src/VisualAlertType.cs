@@ -39,5 +39,20 @@ namespace Zalterel.Utilities
     /// The officer.
     /// </summary>
     OfficerAlerts,
+
+    /// <summary>
+    /// Other versions' alert types: the kinds of SOP visual alert that the Administration module lists
+    /// (005 VisualAlertsColorsView, 006 VisualAlertsSettings).
+    /// </summary>
+    Alert,
+    Calendar,
+    Status,
+    ResourceName,
+    Intelligence,
+    Action,
+    Attention,
+    Important,
+    Information,
+    Warning,
   }
 }

@@ -14,6 +14,49 @@ namespace Zalterel.Common
         public const string NEW_LINE = "\r\n";
     }
 
+    public static class AppGlobal
+    {
+        public const string AUDIT_REC_REFERENCE = "AUDIT_REC_REFERENCE";
+        public const string AUDIT_STAFF_LOGIN_DATETIME = "AUDIT_STAFF_LOGIN_DATETIME";
+        public const string AUDIT_STAFF_USERLOGIN = "AUDIT_STAFF_USERLOGIN";
+        public const string AUDIT_WORKSTATION_GMT_OFFSET = "AUDIT_WORKSTATION_GMT_OFFSET";
+        public const string COLON = ":";
+        /// <summary>The language of the logged-on user.</summary>
+        public static string CurrentLanguageID { get { return CommonUtils.GetUserLanguage(); } }
+        public const string L_BRACKET = "(";
+        public const string Menu_Item_Audit_History_Segregation = "Menu_Item_Audit_History_Segregation";
+        public const string SINGLE_SPACE = " ";
+        public const string str_Audit_BO_EntityID = "str_Audit_BO_EntityID";
+        public const string str_Audit_BO_PrimaryKey = "str_Audit_BO_PrimaryKey";
+        public const string str_Audit_Data_Services = "str_Audit_Data_Services";
+        public const string str_Audit_History_LoginName = "str_Audit_History_LoginName";
+        public const string str_Audit_History_LoginTime = "str_Audit_History_LoginTime";
+        public const string str_Audit_History_PrimaryKey = "str_Audit_History_PrimaryKey";
+        public const string str_Audit_History_Reason = "str_Audit_History_Reason";
+        public const string str_Audit_History_RecordID = "str_Audit_History_RecordID";
+        public const string str_Audit_History_RecordKey = "str_Audit_History_RecordKey";
+        public const string str_Audit_History_ResultTable = "str_Audit_History_ResultTable";
+        public const string str_Audit_History_SignatureIndication = "str_Audit_History_SignatureIndication";
+        public const string str_Audit_Labels_Audit_Display_Count = "str_Audit_Labels_Audit_Display_Count";
+        public const string str_Audit_Labels_Audit_History_Record = "str_Audit_Labels_Audit_History_Record";
+        public const string str_Audit_Labels_Change_Reason = "str_Audit_Labels_Change_Reason";
+        public const string str_Audit_Labels_Date_Time = "str_Audit_Labels_Date_Time";
+        public const string str_Audit_Labels_Drag_Column_Grouping = "str_Audit_Labels_Drag_Column_Grouping";
+        public const string str_Audit_Labels_E_Signature = "str_Audit_Labels_E_Signature";
+        public const string str_Audit_Labels_GMT_Time = "str_Audit_Labels_GMT_Time";
+        public const string str_Audit_Labels_Recorded_By = "str_Audit_Labels_Recorded_By";
+        public const string str_Audit_Labels_Recorded_By_Date_Time = "str_Audit_Labels_Recorded_By_Date_Time";
+        public const string str_Audit_Labels_Reording_Group_By = "str_Audit_Labels_Reording_Group_By";
+        public const string str_Audit_Labels_Signature = "str_Audit_Labels_Signature";
+        public const string str_Audit_Labels_Time_Details = "str_Audit_Labels_Time_Details";
+        public const string str_Audit_Labels_User_Local_Time = "str_Audit_Labels_User_Local_Time";
+        public const string str_Audit_Labels_View_Record = "str_Audit_Labels_View_Record";
+        public const string str_Audit_Labels_Works = "str_Audit_Labels_Works";
+        public const string STR_AUDIT_WORKSTATION_LOGIN_DATETIME_LOCAL = "STR_AUDIT_WORKSTATION_LOGIN_DATETIME_LOCAL";
+        public const string STR_EMPTY = "";
+        public const string STR_INDENT_FRONT = "STR_INDENT_FRONT";
+    }
+
     public static class ApplicationLanguage
     {
         public const string DEFAULT_LANGUAGE = "DEFAULT_LANGUAGE";
@@ -422,7 +465,8 @@ namespace Zalterel.Common
         public const string ActivitytoIncidentXML = "ActivitytoIncidentXML";
         public const string AddNew = "AddNew";
         public const string AppliedDisplayRuleEntities = "AppliedDisplayRuleEntities";
-        public const string Assembly_Response = "Assembly_Response";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string Assembly_Response = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string BRequired = "BRequired";
         public const string ccAccount = "ccAccount";
         public const string ccAccountEnd = "ccAccountEnd";
@@ -453,7 +497,8 @@ namespace Zalterel.Common
         public const string DisplayRuleID = "DisplayRuleID";
         public const string distColumn = "distColumn";
         public const string EntityAttributes = "EntityAttributes";
-        public const string EntityName = "EntityName";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string EntityName = Zalterel.Data.Data.BusinessConstants.Entity;
         public const string EntityStatus = "EntityStatus";
         public const string FieldCommand = "FieldCommand";
         public const string Filter_SingleApostrophe = "Filter_SingleApostrophe";
@@ -567,7 +612,8 @@ namespace Zalterel.Common
         public const string ProTextPlainText = "ProTextPlainText";
         public const string ProViewEntities = "ProViewEntities";
         public const string ReadOnly = "ReadOnly";
-        public const string RecordID = "RecordID";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string RecordID = Zalterel.Shared.DataTransfer.DataID;
         public const string Reg_ExceedLimit = "Reg_ExceedLimit";
         public const string Reg_GatewayEntity = "Reg_GatewayEntity";
         public const string Reg_GatewayRecordID = "Reg_GatewayRecordID";
@@ -577,7 +623,8 @@ namespace Zalterel.Common
         public const string RegardingFieldName = "RegardingFieldName";
         public const string ResearchTypeSuffix = "ResearchTypeSuffix";
         public const string returnExceedLimit = "returnExceedLimit";
-        public const string returnSuccess = "returnSuccess";
+        // the name the server and DataHandle read and write (a value set under one name and read under another)
+        public const string returnSuccess = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
         public const string Save_Action = "Save_Action";
         public const string SecondaryColumnAlias = "SecondaryColumnAlias";
         public const string SecondaryColumnPlaceholder = "SecondaryColumnPlaceholder";
@@ -641,7 +688,7 @@ namespace Zalterel.Common
     public static class CommonString
     {
         public const string EmptyString = "";
-        public const string Zero = "Zero";
+        public const string Zero = "0";
         public static class DataTableColumnType
         {
             public const string Int32 = "Int32";
@@ -664,6 +711,10 @@ namespace Zalterel.Common
 
     public static class Constants
     {
+        /// <summary>016's filter of the assignment rows of an activity ({0}).</summary>
+        public const string ENTITY_DATAROW = Dispatchlog.DBFieldName.ActivityID + " = '{0}'";
+        /// <summary>016's filter of the assignment rows of an officer ({0}).</summary>
+        public const string OFFICER_DATAROW = Dispatchlog.DBFieldName.OfficerID + " = '{0}'";
         public const string AndString = "AndString";
         public const string BLANK_SPACE = " ";
         public const string BlankSpace = " ";
@@ -883,6 +934,7 @@ namespace Zalterel.Common
         public const string EVT_COL_CreationDate = "EVT_COL_CreationDate";
     }
 
+    /// <summary>The status and message of a reply are the ones the data layer reads (BusinessConstants).</summary>
     public static class DataTransferConstants
     {
         public const string DataTransferMethodGetDataTableCat = "DataTransferMethodGetDataTableCat";
@@ -890,15 +942,15 @@ namespace Zalterel.Common
         public const string DataTransferParamDetail = "DataTransferParamDetail";
         public const string DataTransferParamEmail = "DataTransferParamEmail";
         public const string DataTransferParamFilterId = "DataTransferParamFilterId";
-        public const string DataTransferParamMessage = "DataTransferParamMessage";
-        public const string DataTransferParamStatus = "DataTransferParamStatus";
+        public const string DataTransferParamMessage = Zalterel.Data.Data.BusinessConstants.ReturnMessage;
+        public const string DataTransferParamStatus = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string DataTransferParamStatusCustomError = "DataTransferParamStatusCustomError";
         public const string DataTransferParamStatusException = "DataTransferParamStatusException";
-        public const string DataTransferParamStatusFailure = "DataTransferParamStatusFailure";
+        public const string DataTransferParamStatusFailure = Zalterel.Data.Data.BusinessConstants.ReturnCodeFail;
         public const string DataTransferParamStatusSecurityException = "DataTransferParamStatusSecurityException";
         public const string DataTransferParamStatusSecurityExceptionMessage = "DataTransferParamStatusSecurityExceptionMessage";
         public const string DataTransferParamStatusSqlException = "DataTransferParamStatusSqlException";
-        public const string DataTransferParamStatusSuccess = "DataTransferParamStatusSuccess";
+        public const string DataTransferParamStatusSuccess = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
         public const string DataTransferParamTableName = "DataTransferParamTableName";
         public const string DataTransferParamUndefinedError = "DataTransferParamUndefinedError";
         public const string DataTransferResultTableName = "DataTransferResultTableName";
@@ -1139,6 +1191,59 @@ namespace Zalterel.Common
         public const string EVE_KEY_NARRATIVE_CONTENTS = "EVE_KEY_NARRATIVE_CONTENTS";
         public const string EVE_KEY_SCRIPT_NARRATIVE = "EVE_KEY_SCRIPT_NARRATIVE";
         public const string EVE_KEY_VISIT_NARRATIVE = "EVE_KEY_VISIT_NARRATIVE";
+        // the members that 016's FormWorkgroupSelect reads (another version of this holder)
+        public const string NOSCREEN = "NOSCREEN";
+        public static class CmlDataEntryButtons
+        {
+            public const string CANCEL = "CANCEL";
+            public const string OK = "OK";
+        }
+
+        public static class CmlKeys
+        {
+            public const string CANCEL_KEY = "CANCEL_KEY";
+            public const string CANCEL_KEY_CAPTION = "CANCEL_KEY_CAPTION";
+            public const string CANCEL_KEY_TOOL_TIP_TEXT = "CANCEL_KEY_TOOL_TIP_TEXT";
+            public const string CONFIRM_KEY = "CONFIRM_KEY";
+            public const string CONFIRM_KEY_CAPTION = "CONFIRM_KEY_CAPTION";
+            public const string CONFIRM_KEY_TOOL_TIP_TEXT = "CONFIRM_KEY_TOOL_TIP_TEXT";
+            public const string FORM_NAME = "FORM_NAME";
+            public const string FORM_TEXT = "FORM_TEXT";
+            public const string GROUP_ADD_MENUNAME = "GROUP_ADD_MENUNAME";
+            public const string GROUP_ADD_MENUNAME_TEXT = "GROUP_ADD_MENUNAME_TEXT";
+            public const string PANEL_SHOW_DATA = "PANEL_SHOW_DATA";
+            public const string SELECT_MENU = "SELECT_MENU";
+            public const string TOOLBAR_KEYBOARD = "TOOLBAR_KEYBOARD";
+        }
+
+        public static class CmlScreenFieldLabels
+        {
+            public const string SELECT_ALL_WORKGROUPS = "SELECT_ALL_WORKGROUPS";
+        }
+
+        public static class CmlScreenTitles
+        {
+            public const string TITLE_CANCEL = "TITLE_CANCEL";
+            public const string TITLE_CONFIRM = "TITLE_CONFIRM";
+            public const string TITLE_MESSAGE = "TITLE_MESSAGE";
+        }
+
+        public static class CmlTransferScreenMessages
+        {
+            public const string SELECT = "SELECT";
+            public const string SELECT_COURSE_NAMES_ERROR = "SELECT_COURSE_NAMES_ERROR";
+        }
+
+        public static class DatabaseColumns
+        {
+            public const string NAME = "NAME";
+            public const string TOOLBAR_DOCK_BOTTOM = "TOOLBAR_DOCK_BOTTOM";
+            public const string TOOLBAR_DOCK_LEFT = "TOOLBAR_DOCK_LEFT";
+            public const string TOOLBAR_DOCK_RIGHT = "TOOLBAR_DOCK_RIGHT";
+            public const string TOOLBAR_DOCK_TOP = "TOOLBAR_DOCK_TOP";
+            public const string WORKGROUP_ID = "WORKGROUP_ID";
+        }
+
     }
 
     public static class Globals
@@ -1689,9 +1794,11 @@ namespace Zalterel.Common
         public const string ClosedCurrent = "ClosedCurrent";
         public const string Comma = ",";
         public const string CommaSeparator = "CommaSeparator";
-        public const string CurrentPage = "CurrentPage";
-        public const string DataLoaded = "DataLoaded";
-        public const string DataStatus = "DataStatus";
+        // the list pane's page button this key enables (First/Previous on later pages, Next/Last while pages follow)
+        public const string CurrentPage = Zalterel.UI.Controls.ListPane.NextTool;
+        public const string DataLoaded = Zalterel.Data.Data.BusinessConstants.ReturnCodeSuccess;
+        // the list reply's status: the server's return code (a value set under one name and read under another)
+        public const string DataStatus = Zalterel.Data.Data.BusinessConstants.ReturnCode;
         public const string DateAdded = "DateAdded";
         public const string DateAddedPrefix = "DateAddedPrefix";
         public const string DateAddedTitle = "DateAddedTitle";
@@ -1701,12 +1808,15 @@ namespace Zalterel.Common
         public const string DescTitle = "DescTitle";
         public const string EmailAddress = "EmailAddress";
         public const string EmailStatusText = "EmailStatusText";
-        public const string EntityKeyNameSuffix = "EntityKeyNameSuffix";
-        public const string EntityTypeNameFormatSA = "EntityTypeNameFormatSA";
+        // the ending that makes a searchable type's name an EntityTypes name (Enum.Parse of type + suffix, ignoring case)
+        public const string EntityKeyNameSuffix = "s";
+        // the EntityTypes name of a searchable type, as Enum.Parse reads it back (the type and the suffix above)
+        public const string EntityTypeNameFormatSA = "{0}" + EntityKeyNameSuffix;
         public const string ErrNoResultsMatchingCriteria = "ErrNoResultsMatchingCriteria";
         public const string ErrorMessage = "ErrorMessage";
         public const string ErrResultsNotCached = "ErrResultsNotCached";
-        public const string FirstRecord = "FirstRecord";
+        // the list pane's page button this key enables (First/Previous on later pages, Next/Last while pages follow)
+        public const string FirstRecord = Zalterel.UI.Controls.ListPane.LastTool;
         public const string Forename = "Forename";
         public const string GetAllDataFormUsers = "GetAllDataFormUsers";
         public const string GetDataFormEntityList = "GetDataFormEntityList";
@@ -1739,13 +1849,15 @@ namespace Zalterel.Common
         public const string OfficerQueryMarker = "OfficerQueryMarker";
         public const string OfficerQueryToken = "OfficerQueryToken";
         public const string OrganizationTypeTitle = "OrganizationTypeTitle";
-        public const string ParameterEntityType = "ParameterEntityType";
+        // the entity parameter the server reads (a value set under one name and read under another)
+        public const string ParameterEntityType = Zalterel.Data.Data.BusinessConstants.Entity;
         public const string PersonDateAdded = "PersonDateAdded";
         public const string PersonEntityTypeName = "PersonEntityTypeName";
         public const string PersonNameDateFormat = "PersonNameDateFormat";
         public const string PersonNameFormat = "PersonNameFormat";
         public const string PersonSelectTextFormat = "PersonSelectTextFormat";
-        public const string PreviousPage = "PreviousPage";
+        // the list pane's page button this key enables (First/Previous on later pages, Next/Last while pages follow)
+        public const string PreviousPage = Zalterel.UI.Controls.ListPane.PreviousTool;
         public const string RecordStatus = "RecordStatus";
         public const string RowFilter = "RowFilter";
         public const string SecurityFlag = "SecurityFlag";
@@ -1759,7 +1871,8 @@ namespace Zalterel.Common
         public const string TimerVal = "TimerVal";
         public const string Title = "Title";
         public const string TitleWarning = "TitleWarning";
-        public const string TotalPage = "TotalPage";
+        // the list pane's page button this key enables (First/Previous on later pages, Next/Last while pages follow)
+        public const string TotalPage = Zalterel.UI.Controls.ListPane.FirstTool;
         public const string TotalPages = "TotalPages";
         public const string TransferResultsFailed = "TransferResultsFailed";
         public const string TypeTitle = "TypeTitle";
@@ -2729,6 +2842,6 @@ namespace Zalterel.Common.AttachmentManager
 
     public static class enUploadFileDialog
     {
-        public const string enUploadFiles = "enUploadFiles";
+        public const string enUploadFiles = "enUploadFiles|*.*";
     }
 }

@@ -86,5 +86,15 @@ namespace Zalterel.Shared
                 default: return (string[])OtherAggregates.Clone();
             }
         }
+
+        /// <summary>
+        /// 009's stored criteria rows: the condition after a field name, the operator with the row's value, or with
+        /// its from and to values for a range ("from AND to"); the format is not used.
+        /// </summary>
+        public static string FNGetSQLEquation(string operatorUnderlying, string fromValue, string toValue, string fieldTypeUnderlying, string format)
+        {
+            string value = string.IsNullOrEmpty(toValue) ? fromValue : fromValue + " AND " + toValue;
+            return " " + FNGetSQLEquation(operatorUnderlying, value, fieldTypeUnderlying);
+        }
     }
 }

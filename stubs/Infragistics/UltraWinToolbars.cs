@@ -246,7 +246,7 @@ namespace Infragistics.Win.UltraWinToolbars
     public class StateButtonTool : ToolBase
     {
         private bool isChecked;
-        private readonly string optionSetKey;
+        private string optionSetKey;
 
         public StateButtonTool(string key) : this(key, null)
         {
@@ -258,7 +258,11 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
-        public string OptionSetKey => ((StateButtonTool)Root).optionSetKey;
+        public string OptionSetKey
+        {
+            get => ((StateButtonTool)Root).optionSetKey;
+            set => ((StateButtonTool)Root).optionSetKey = string.IsNullOrEmpty(value) ? null : value;
+        }
         public OptionSet OptionSet => OptionSetKey == null || Manager == null ? null : Manager.OptionSets[OptionSetKey];
 
         public bool Checked
@@ -552,6 +556,7 @@ namespace Infragistics.Win.UltraWinToolbars
     public class TextBoxTool : ToolBase
     {
         private string text = string.Empty;
+        private bool updating;
 
         public TextBoxTool(string key) : base(key)
         {
@@ -601,7 +606,11 @@ namespace Infragistics.Win.UltraWinToolbars
             var box = new ToolStripTextBox();
             if (SharedProps.Width > 0 || InstanceProps.Width > 0)
                 box.Width = InstanceProps.Width > 0 ? InstanceProps.Width : SharedProps.Width;
-            box.TextChanged += (s, e) => Text = box.Text;
+            box.TextChanged += (s, e) =>
+            {
+                if (!updating)
+                    Text = box.Text;
+            };
             box.Enter += (s, e) => IsInEditMode = true;
             box.Leave += (s, e) => isInEditMode = false;
             box.KeyPress += (s, e) => Manager?.OnToolKeyPress(this, e);
@@ -611,10 +620,19 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal override void Update(ToolStripItem item, bool inMenu)
         {
+            // The box shows the tool's text, not its caption: what the update writes is no edit of the user's.
             var text2 = Text;
-            base.Update(item, inMenu);
-            if (item.Text != text2)
-                item.Text = text2;
+            updating = true;
+            try
+            {
+                base.Update(item, inMenu);
+                if (item.Text != text2)
+                    item.Text = text2;
+            }
+            finally
+            {
+                updating = false;
+            }
         }
     }
 

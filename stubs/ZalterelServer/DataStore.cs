@@ -20,7 +20,7 @@ namespace ZalterelServer
     /// and rollups.xml as shipped, plus settings/ and records/ that the client's saves fill. Replies are built
     /// as DataSets whose table and column names are the client's own constants.
     /// </summary>
-    public sealed class DataStore
+    public sealed partial class DataStore
     {
         public const string SystemScope = "system";
 
@@ -32,7 +32,11 @@ namespace ZalterelServer
         public DataStore(string folder)
         {
             this.folder = folder;
+            EReports = new EReports(folder, sync);
         }
+
+        /// <summary>The reports submitted online and the empty forms of new records.</summary>
+        public EReports EReports { get; private set; }
 
         public static string UserScope(XElement user)
         {
@@ -169,6 +173,10 @@ namespace ZalterelServer
             data.Tables.Add(Table(DataHandleConstants.SecurityFieldPermsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 DataHandleConstants.FieldIDElement, typeof(string), "access", typeof(bool), "readwrite", typeof(bool), "write", typeof(bool),
                 "read", typeof(bool), "deletemask", typeof(bool)));
+            // The fields of the system's entities (DataHandle.GetSystemEntityFields, which 006's DataFormHelper reads):
+            // the entity and the field's column; none are defined, so every field is shown and editable.
+            data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string),
+                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string)));
             data.Tables.Add(Table(DataHandleConstants.DataHandleReportDefinitions, BusinessConstants.ID, typeof(Guid), BusinessConstants.AccessElement, typeof(bool)));
             data.Tables.Add(Table("SecurityModuleKeys", "keyID", typeof(string), "moduleDescription", typeof(string), "usedLicenseCount", typeof(int)));
             DataTable currencies = Table("SysCurrency", BusinessConstants.ID, typeof(Guid), "currencyLongName", typeof(string), "currencyShortName", typeof(string),
@@ -431,6 +439,50 @@ namespace ZalterelServer
         private string RecordPath(string entity, string id)
         {
             return Path.Combine(folder, "records", FileName(entity), FileName(id) + ".xml");
+        }
+
+        private string AttachmentPath(string id)
+        {
+            return Path.Combine(folder, "attachments", FileName(id));
+        }
+
+        /// <summary>Writes a chunk of an attachment's file at the offset; the chunk at offset 0 starts the file.</summary>
+        public void WriteAttachmentChunk(string id, byte[] chunk, long offset)
+        {
+            string path = AttachmentPath(id);
+            lock (sync)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                using (var file = new FileStream(path, offset == 0 ? FileMode.Create : FileMode.OpenOrCreate, FileAccess.Write))
+                {
+                    file.Seek(offset, SeekOrigin.Begin);
+                    file.Write(chunk, 0, chunk.Length);
+                }
+            }
+        }
+
+        /// <summary>Up to size bytes of an attachment's file from the offset (none past its end).</summary>
+        public byte[] ReadAttachmentChunk(string id, long offset, int size)
+        {
+            string path = AttachmentPath(id);
+            lock (sync)
+            {
+                if (!File.Exists(path))
+                    throw new FileNotFoundException("No attachment " + id + ".");
+                using (var file = new FileStream(path, FileMode.Open, FileAccess.Read))
+                {
+                    file.Seek(Math.Min(offset, file.Length), SeekOrigin.Begin);
+                    var chunk = new byte[(int)Math.Max(0, Math.Min(size, file.Length - file.Position))];
+                    int read = file.Read(chunk, 0, chunk.Length);
+                    return read == chunk.Length ? chunk : chunk.Take(read).ToArray();
+                }
+            }
+        }
+
+        public void DeleteAttachment(string id)
+        {
+            lock (sync)
+                File.Delete(AttachmentPath(id));
         }
 
         private static DataSet ReadRecord(string path)

@@ -580,7 +580,6 @@ namespace Zalterel.UI
             Data,
             DataEntry,
             Forms,
-            Incident,
             IncidentInformation,
             InvestigationModule,
             LogModule,
@@ -592,17 +591,33 @@ namespace Zalterel.UI
             Query,
             Report,
             ReportServer,
-            Reporting,
             Surv500,
             VEH,
+            // the modules that another version's query list hands its results to (003)
+            EntityRelation,
+            Repository,
+            // another version's module (015): composing a mail to an involved organization
+            ComposeCommunication,
+
             // other versions' names
             I2 = VisualAnalysis,
             Documents = Reports,
+            Reporting = Reports,
             // another version's names (006): the incident record opens in Dataforms, the maintenance record in
             // System Settings
             Incidents = DataForms,
             IncidentModule = DataForms,
-            Maintenance = SystemSettings
+            Maintenance = SystemSettings,
+            // Other versions' names for modules above, as the dashboard (010) invokes them: a record's form
+            // opens in DataForms; the assignments live on the Dashboard.
+            OpenForm = DataForms,
+            TaskApproval = DataForms,
+            AssignmentManagement = Dashboard,
+            // another version's names (015): the Gateway module, and the data forms that its "go to" links open
+            SIS = Gateway,
+            Incident = DataForms,
+            IIR = DataForms,
+            HumanResource = DataForms
         }
 
         /// <summary>The language of the host's texts, as the records module passes it (its own name).</summary>
