@@ -174,9 +174,11 @@ namespace ZalterelServer
                 DataHandleConstants.FieldIDElement, typeof(string), "access", typeof(bool), "readwrite", typeof(bool), "write", typeof(bool),
                 "read", typeof(bool), "deletemask", typeof(bool)));
             // The fields of the system's entities (DataHandle.GetSystemEntityFields, which 006's DataFormHelper reads):
-            // the entity and the field's column; none are defined, so every field is shown and editable.
+            // the entity and the field's column, and the columns 012's field helpers filter and sort by; none are
+            // defined, so every field is shown and editable.
             data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string),
-                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string)));
+                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string), "EntityID", typeof(string), "ENTITY_TYPE", typeof(string),
+                "SECTION_ID", typeof(string), "TableSectionID", typeof(string), "IsUDF", typeof(bool)));
             data.Tables.Add(Table(DataHandleConstants.DataHandleReportDefinitions, BusinessConstants.ID, typeof(Guid), BusinessConstants.AccessElement, typeof(bool)));
             data.Tables.Add(Table("SecurityModuleKeys", "keyID", typeof(string), "moduleDescription", typeof(string), "usedLicenseCount", typeof(int)));
             DataTable currencies = Table("SysCurrency", BusinessConstants.ID, typeof(Guid), "currencyLongName", typeof(string), "currencyShortName", typeof(string),
@@ -185,11 +187,6 @@ namespace ZalterelServer
                 currencies.Rows.Add((Guid)currency.Attribute("ID"), (string)currency.Attribute("LongName"), (string)currency.Attribute("ShortName"),
                     (string)currency.Attribute("Symbol"), (decimal)currency.Attribute("Rate"), (bool)currency.Attribute("Base"));
             data.Tables.Add(currencies);
-            // The entities' field definitions (custom fields, field rules): none are defined here, so the table has
-            // only the columns that the client's field helpers filter and sort it by.
-            data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string), "EntityID", typeof(string),
-                "FieldCommand", typeof(string), "ENTITY_TYPE", typeof(string), "SECTION_ID", typeof(string), "TableSectionID", typeof(string),
-                "IsUDF", typeof(bool)));
 
             IEnumerable<XElement> workgroups = Load("workgroups.xml").Elements("Workgroup");
             DataTable mine = Table("SecurityUserWorkgroups", BusinessConstants.ID, typeof(string), LookupsConstants.NameGlobalFieldName, typeof(string));
