@@ -8,7 +8,6 @@ using Zalterel.Data;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Infragistics.Win.UltraWinDock;
-using Zalterel.UI.Controls.Grid;
 using DataForms.Common;
 using DataForms.Properties;
 using Infragistics.Win;
@@ -190,7 +189,7 @@ namespace DataForms
             {
                 if (EntityDetailsDataSet.Tables[BLL.Shared.Attachments].Rows.Count > 0)
                 {
-                    daDetailTabControl.Tabs[BLL.Shared.Attachments].Appearance.Image = Resources.diamond1;
+                    daDetailTabControl.Tabs[BLL.Shared.Attachments].Appearance.Image = Properties.Resources.diamond1;
                 }
                 else
                 {

@@ -37,9 +37,12 @@ namespace ZalterelServer
         public StandInServer(string dataFolder)
         {
             Store = new DataStore(dataFolder);
+            Reports = new ReportStore(dataFolder);
         }
 
         public DataStore Store { get; private set; }
+
+        public ReportStore Reports { get; private set; }
 
         public string BaseUrl { get; private set; }
 
@@ -92,7 +95,13 @@ namespace ZalterelServer
             {
                 if (context.Request.HttpMethod != "POST")
                 {
-                    context.Response.StatusCode = 404;
+                    // A plain request of the service address gets the service's page, as the client's
+                    // connection checks (ServerInternetUrlChecker) expect of a running server.
+                    byte[] page = Encoding.UTF8.GetBytes("Zalterel application server stand-in");
+                    context.Response.StatusCode = 200;
+                    context.Response.ContentType = "text/plain; charset=utf-8";
+                    context.Response.ContentLength64 = page.Length;
+                    context.Response.OutputStream.Write(page, 0, page.Length);
                     context.Response.Close();
                     return;
                 }
@@ -162,12 +171,35 @@ namespace ZalterelServer
                     return Result(method, adj.U());
                 case "GetClientStatus":
                     return Result(method, adj.U());
+                case "GetAE":
+                    return Result(method, AeTask(session, Argument(call, "data")));
                 case "GetMaxAttachmentSize":
                     return Result(method, Store.MaxAttachmentSize());
                 case "GetMsReportServiceHostName":
                     return Result(method, Store.ReportServiceHostName());
                 case "CleanupOrphanAttachments":
                     return new XElement(Wse + "CleanupOrphanAttachmentsResult");
+                case "UploadAttachmentChunk":
+                    Store.WriteAttachmentChunk(Argument(call, "attachmentID"), Convert.FromBase64String(Argument(call, "chunk") ?? string.Empty),
+                        long.Parse(Argument(call, "offset")));
+                    return new XElement(Wse + "UploadAttachmentChunkResult");
+                case "GetAttachmentChunkFromDB":
+                    return Result(method, Convert.ToBase64String(Store.ReadAttachmentChunk(Argument(call, "attachmentID"),
+                        long.Parse(Argument(call, "offset")), int.Parse(Argument(call, "chunkSize")))));
+                case "UndoUploadOperation":
+                    Store.DeleteAttachment(Argument(call, "attachmentID"));
+                    return new XElement(Wse + "UndoUploadOperationResult");
+                case "GetReport":
+                case "SaveReport":
+                    // The report settings travel as plain DataSet XML both ways: the client reads the
+                    // reply as it is, and a save answers with no error text.
+                    return Result(method, ReportSettings(method, session.Open(Argument(call, "data"))));
+                case "GetReportData":
+                    DataTransfer query = session.Open(Argument(call, "data"));
+                    Count(method + "/" + query.TargetMethod);
+                    DataTransfer rows = ReportData(query);
+                    rows.EncryptionKey = session.Key;
+                    return Result(method, rows.EncryptedXML);
                 case "GetLookupsRollups":
                     // The lookup and rollup replies are plain DataSet XML with an inline schema.
                     return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));
@@ -224,7 +256,7 @@ namespace ZalterelServer
                 case "SaveDataForm":
                     return SaveDataForm(request);
                 case "GetSearchRecords":
-                    return Success(Store.Search(Parameter(request, BusinessConstants.Entity), null));
+                    return Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
                 case "GetEntitySearchList":
                     return Success(Store.Search(Parameter(request, DataHandleConstants.DataHandleClassEntityParameter), Parameter(request, DataHandleConstants.DataHandleClassFilter)));
                 default:
@@ -367,21 +399,75 @@ namespace ZalterelServer
             return Store.LookupsByLanguage(request.TargetMethod);
         }
 
+        /// <summary>
+        /// A report settings request: the settings saved under its TargetMethod and CheckList key, or a save
+        /// (merge) or delete of them.
+        /// </summary>
+        private string ReportSettings(string method, DataTransfer request)
+        {
+            Count(method + "/" + request.TargetMethod);
+            string key = Parameter(request, "CheckList") ?? string.Empty;
+            if (method == "GetReport")
+            {
+                System.Data.DataSet settings = Reports.Settings(request.TargetMethod, key);
+                return settings == null ? string.Empty : DataStore.WithSchema(text => settings.WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
+            }
+            if (request.TargetMethod == "DeleteReportSettings")
+                Reports.DeleteSettings("GetReportSettingsWhereExist", key);
+            else
+                Reports.SaveSettings(request.TargetMethod, key, request.GetDiffGramDataSet());
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// A report data request: the rows of a report query, or, for "tablename=...#language=...#", the
+        /// label of a data table and whether the table is known (TableFound).
+        /// </summary>
+        private DataTransfer ReportData(DataTransfer request)
+        {
+            string tableName = Parameter(request, "TableName") ?? string.Empty;
+            if (!tableName.StartsWith("tablename=", StringComparison.Ordinal))
+                return Success(Reports.QueryResult(tableName, Parameter(request, "ReportTable")));
+            string table = tableName.Substring("tablename=".Length).Split('#')[0];
+            string label;
+            bool found = Reports.TableLabels.TryGetValue(table, out label);
+            var data = new System.Data.DataSet();
+            data.Tables.Add(Parameter(request, "ReportTable") ?? "SchemaTable").Columns.Add("Label");
+            if (found)
+                data.Tables[0].Rows.Add(label);
+            DataTransfer reply = Success(data);
+            reply.Parameters.Add("TableFound", found ? bool.TrueString : bool.FalseString);
+            return reply;
+        }
+
+        // The Gateway names the entity and the record id with parameters of its own (Localization.StringTable).
+        private static string EntityOf(DataTransfer request)
+        {
+            return Parameter(request, BusinessConstants.Entity) ?? Parameter(request, Localization.StringTable.Text110());
+        }
+
+        private static string IdOf(DataTransfer request)
+        {
+            return Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID)
+                ?? Parameter(request, Localization.StringTable.Text1132());
+        }
+
         private DataTransfer GetDataForm(DataTransfer request)
         {
-            string entity = Parameter(request, BusinessConstants.Entity);
-            string id = Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID);
-            System.Data.DataSet record = Store.Record(entity, id);
+            string entity = EntityOf(request);
+            string id = IdOf(request);
+            System.Data.DataSet record = Store.Record(entity, id) ?? Store.EReports.Record(entity, id);
             return record == null ? Failure(entity + " " + id + " does not exist.") : Success(record);
         }
 
         private DataTransfer SaveDataForm(DataTransfer request)
         {
-            string entity = Parameter(request, BusinessConstants.Entity);
-            string id = Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID);
+            string entity = EntityOf(request);
+            string id = IdOf(request);
             if (string.IsNullOrEmpty(entity) || string.IsNullOrEmpty(id))
                 return Failure("A record needs an entity and an id.");
-            Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
+            if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
+                Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
             return Success();
         }
 

@@ -10,11 +10,8 @@ using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
 using Zalterel.Utilities;
 
-using Zalterel.Printing;
 using Zalterel.WpfControls;
-using Zalterel.Security;
 using Zalterel.Data;
-using Zalterel.Animation;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -119,7 +116,7 @@ namespace DataForms.Case
                 // Setup has to come before PopulateData so that column visibility and labels apply
                 // to the bound table.
                 base.SetupGrid(Strings.INVESTIGATION_EVIDENCE, true);
-                daGridCtrl.SetGridColvisibilityAndHeaderLabel(Strings.INVESTIGATION_EVIDENCE);
+                DataHelper.SetGridColvisibilityAndHeaderLabel(daGridCtrl, Strings.INVESTIGATION_EVIDENCE);
                 daGridCtrl.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ExtendLastColumn;
                 isFirstTime = true;
             }

@@ -16,7 +16,7 @@ namespace DataForms.Incident
     /// Represents the list of persons involved in an incident
     /// </summary>
     [DesignTimeVisible(false)]
-    public class InvolvedPerson : SubEntityView
+    public partial class InvolvedPerson : SubEntityView
     {
         private pcCheckBox hispirometryCheckBox;
         private pcCheckBox boardConCheckBox;
@@ -311,7 +311,7 @@ namespace DataForms.Incident
                 string filterCondition = DataHelper.ResipersonhealthepisodeidcolumnNameEqualQuote + ugr.Cells[DataHelper.ContactidColumnname].Text + StringLiterals.SingleQuote;
                 if (this.medicationTable.Select(filterCondition).Length > 0)
                 {
-                    ugr.Cells[StringLiterals.FlagColumnName].Value = Resources.Flag;
+                    ugr.Cells[StringLiterals.FlagColumnName].Value = Properties.Resources.Flag;
                 }
                 else
                 {

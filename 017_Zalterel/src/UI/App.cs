@@ -468,6 +468,30 @@ namespace Zalterel.UI
             set { defaultLanguage = value; }
         }
 
+        /// <summary>The language of the logged-on user (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string UserLanguage
+        {
+            get { return Zalterel.Data.DataHandle.Instance.UserLanguageID; }
+        }
+
+        /// <summary>The program's name (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string ProductName
+        {
+            get { return System.Windows.Forms.Application.ProductName; }
+        }
+
+        /// <summary>The name of the program's active window (another version's name, 012 ActivityInvolvedItems).</summary>
+        public string ActiveForm
+        {
+            get { return System.Windows.Forms.Form.ActiveForm == null ? string.Empty : System.Windows.Forms.Form.ActiveForm.Name; }
+        }
+
+        /// <summary>A host tab for a record (another version's host, 012 IncidentView): its title; the record in its tag.</summary>
+        public System.Windows.Forms.TabPage CreateConditionTab(string title, int entityType, int saveAction, Guid recordId)
+        {
+            return new System.Windows.Forms.TabPage(title) { Tag = recordId };
+        }
+
         public string CSRAddress
         {
             get { return csrAddress; }
@@ -546,13 +570,39 @@ namespace Zalterel.UI
             Segregation,
             Help,
 
+            // Modules of other versions that the records module (012) addresses; none is hosted here.
+            Accounting,
+            App,
+            Bookings,
+            Cases,
+            ClientsAndContactsNoSecurity,
+            Contacts,
+            Data,
+            DataEntry,
+            Forms,
+            IncidentInformation,
+            InvestigationModule,
+            LogModule,
+            MetaData,
+            ModuleReporting,
+            ORBMS,
+            Person,
+            Purchasing,
+            Query,
+            Report,
+            ReportServer,
+            Surv500,
+            VEH,
             // the modules that another version's query list hands its results to (003)
             EntityRelation,
             Repository,
+            // another version's module (015): composing a mail to an involved organization
+            ComposeCommunication,
 
             // other versions' names
             I2 = VisualAnalysis,
             Documents = Reports,
+            Reporting = Reports,
             // another version's names (006): the incident record opens in Dataforms, the maintenance record in
             // System Settings
             Incidents = DataForms,
@@ -562,7 +612,18 @@ namespace Zalterel.UI
             // opens in DataForms; the assignments live on the Dashboard.
             OpenForm = DataForms,
             TaskApproval = DataForms,
-            AssignmentManagement = Dashboard
+            AssignmentManagement = Dashboard,
+            // another version's names (015): the Gateway module, and the data forms that its "go to" links open
+            SIS = Gateway,
+            Incident = DataForms,
+            IIR = DataForms,
+            HumanResource = DataForms
+        }
+
+        /// <summary>The language of the host's texts, as the records module passes it (its own name).</summary>
+        public static class Language
+        {
+            public const string ID = "ID";
         }
 
         public class ConnectionStatusEventArgs : EventArgs
