@@ -612,7 +612,8 @@ namespace baa
         public static string kw() { return "kw"; }
         public static string mp() { return "mp"; }
         public static string nJ() { return "nJ"; }
-        public static string nk() { return "nk"; }
+        // pcCurrencyBox parses it as the text alignment name: the neutral one
+        public static string nk() { return "Default"; }
         public static string ny() { return "ny"; }
         public static string oc() { return "oc"; }
         public static string oo() { return "oo"; }

@@ -24,6 +24,9 @@ namespace AppStrings
             CachedStrings[176] = "GetString176 {0} {1}";
             CachedStrings[200] = "GetString200 {0}";
             CachedStrings[224] = "'GetString224' = ''";
+            // the separator that joins the update URL and the package name, and the folder and an archive entry
+            CachedStrings[483] = "/";
+            CachedStrings[310] = System.IO.Path.DirectorySeparatorChar.ToString();
             CachedStrings[497] = "GetString497 {0} {1} {2}";
             CachedStrings[503] = "GetString503 {0} {1}";
             CachedStrings[505] = "GetString505 {0} {1} {2} {3} {4}";
@@ -45,6 +48,8 @@ namespace AppStrings
             CachedStrings[938] = "Default";
             CachedStrings[939] = "Default";
             CachedStrings[947] = "Default";
+            // UCReportSections finds its code column by the name that its designer gives it
+            CachedStrings[1460] = CachedStrings[1480];
             CachedStrings[1468] = "GetString1468 = '";
             CachedStrings[1473] = "'GetString1473' = ''";
             CachedStrings[1474] = "'GetString1474' = ''";

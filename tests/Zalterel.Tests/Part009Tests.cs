@@ -1,0 +1,172 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ICSharpCode.SharpZipLib.Zip;
+using ReportSystem;
+using Xunit;
+using Zalterel.Data;
+using RsStrings = AppStrings.StringTable;
+
+namespace Zalterel.Tests
+{
+    /// <summary>
+    /// The Reporting module's jobs against the server stand-in: the client report package, the report tree,
+    /// the report settings, and the record report.
+    /// </summary>
+    [Collection("stand-in")]
+    public class Part009Tests
+    {
+        private readonly StandInFixture fixture;
+
+        public Part009Tests(StandInFixture fixture)
+        {
+            this.fixture = fixture;
+            // the currency the log-on would have read from the stand-in's user, had the licence check let it go on
+            System.Xml.Linq.XElement user = fixture.Server.Store.User(StandInFixture.User);
+            DataHandle.Instance.CurrentLoginInfo.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
+            DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static string Temp(string name)
+        {
+            return Path.Combine(Path.GetTempPath(), name);
+        }
+
+        /// <summary>A listener on this machine that serves one zip of the given files at any path.</summary>
+        private static HttpListener ServePackage(string folderName, string fileName, string text, out string url)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var zipped = new MemoryStream();
+            using (var zip = new ZipOutputStream(zipped) { IsStreamOwner = false })
+            {
+                zip.PutNextEntry(new ZipEntry(folderName + "/" + fileName));
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
+                zip.Write(bytes, 0, bytes.Length);
+            }
+            byte[] package = zipped.ToArray();
+            url = "http://127.0.0.1:" + port + "/reports";
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            ThreadPool.QueueUserWorkItem(state =>
+            {
+                while (listener.IsListening)
+                {
+                    try
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        context.Response.OutputStream.Write(package, 0, package.Length);
+                        context.Response.Close();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
+                }
+            });
+            return listener;
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            DateTime until = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        [Fact]
+        public void ClientReportPackageIsDownloadedAndUnpackedWhenTheModuleStarts()
+        {
+            string package = Temp(RsStrings.GetString881()), folder = Temp(RsStrings.GetString271());
+            if (File.Exists(package))
+                File.Delete(package);
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+            string url;
+            using (HttpListener listener = ServePackage("Reports", "Incident.rdl", "<Report />", out url))
+            {
+                var setup = DataHandle.Instance.SetupInfo;
+                string was = setup.ClientReportsUpdateUrl;
+                setup.ClientReportsUpdateUrl = url;
+                try
+                {
+                    using (var module = new ReportSystemMain())
+                    {
+                        Pump(() => Field<bool>(module, "_hasAttemptedDownload"));
+                        Assert.True(Field<bool>(module, "_hasTempDir"));
+                    }
+                    Assert.Equal("<Report />", File.ReadAllText(Path.Combine(folder, "Reports", "Incident.rdl")));
+                }
+                finally
+                {
+                    setup.ClientReportsUpdateUrl = was;
+                }
+            }
+        }
+
+        [Fact]
+        public void ReportTreeListsTheUsersVisibleReportsByModule()
+        {
+            var reports = new DataSet();
+            DataTable table = reports.Tables.Add("Reports");
+            foreach (string column in new[] { RsStrings.GetString826(), RsStrings.GetString828(), RsStrings.GetString830(), RsStrings.GetString833(),
+                RsStrings.GetString872(), RsStrings.GetString873(), RsStrings.GetString430() })
+                table.Columns.Add(column);
+            table.Columns.Add(RsStrings.GetString825(), typeof(bool));
+            table.Columns.Add(RsStrings.GetString874(), typeof(bool));
+            Guid shown = Guid.NewGuid(), hidden = Guid.NewGuid(), unknown = Guid.NewGuid();
+            Action<Guid, string, string> add = (id, module, key) =>
+            {
+                DataRow row = table.NewRow();
+                row[RsStrings.GetString430()] = id;
+                row[RsStrings.GetString825()] = true;
+                row[RsStrings.GetString874()] = false;
+                row[RsStrings.GetString828()] = module;
+                row[RsStrings.GetString830()] = "Incident";
+                row[RsStrings.GetString833()] = "audit";
+                row[RsStrings.GetString872()] = key;
+                row[RsStrings.GetString873()] = "lbl" + key;
+                table.Rows.Add(row);
+            };
+            add(shown, "Incidents", "Audit");
+            add(hidden, "Incidents", "Hidden");
+            add(unknown, "Persons", "Unknown");
+            fixture.Server.Reports.SaveSettings("GetUserAuditReports", string.Empty, reports);
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            login.ReportPrivs[shown] = new UserReportPrivs(shown, true);
+            login.ReportPrivs[hidden] = new UserReportPrivs(hidden, false);
+            try
+            {
+                using (var module = new ReportSystemMain())
+                {
+                    module.AppGotFocus();
+                    TreeView tree = Field<TreeView>(module, "_tvReports");
+                    Assert.Equal(new[] { "Incidents" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.Equal(new[] { "Audit" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Name));
+                }
+            }
+            finally
+            {
+                login.ReportPrivs.Remove(shown);
+                login.ReportPrivs.Remove(hidden);
+            }
+        }
+    }
+}
