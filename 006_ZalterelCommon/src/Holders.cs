@@ -366,7 +366,7 @@ namespace Zalterel.Common
     {
         public const string Category = "Category";
         public const string DESCRIPTION = "DESCRIPTION";
-        public const string ID_COMPANY = "ID_COMPANY";
+        public const string ID_COMPANY = "0";
         public const string ID_NONESELECTED = "ID_NONESELECTED";
     }
 
@@ -474,8 +474,8 @@ namespace Zalterel.Common
         public const string ccRegarding = "ccRegarding";
         public const string ClientContactIDName = "ClientContactIDName";
         public const string ClientContactIDNameSuffix = "ClientContactIDNameSuffix";
-        public const string Cmd_Entity = "Cmd_Entity";
-        public const string Cmd_UniqueID = "Cmd_UniqueID";
+        public const string Cmd_Entity = "EntityIDElement = '";
+        public const string Cmd_UniqueID = "' AND FieldCommand = '";
         public const string Col_ForSecondaryCtrl = "Col_ForSecondaryCtrl";
         public const string colSuffix = "colSuffix";
         public const string CommDetailsDefault = "CommDetailsDefault";
@@ -501,7 +501,7 @@ namespace Zalterel.Common
         public const string EntityName = Zalterel.Data.Data.BusinessConstants.Entity;
         public const string EntityStatus = "EntityStatus";
         public const string FieldCommand = "FieldCommand";
-        public const string Filter_SingleApostrophe = "Filter_SingleApostrophe";
+        public const string Filter_SingleApostrophe = "'";
         public const string ForSecondaryCtrl = "ForSecondaryCtrl";
         public const string IDLabelField1 = "IDLabelField1";
         public const string IDLabelField2 = "IDLabelField2";
@@ -2325,7 +2325,7 @@ namespace Zalterel.Common
         public const string DOT = ".";
         public const string ERROR = "ERROR";
         public const string HALIGN_CENTER = "HALIGN_CENTER";
-        public const string HALIGN_LEFT = "HALIGN_LEFT";
+        public const string HALIGN_LEFT = "Left";
         public const string HALIGN_RIGHT = "HALIGN_RIGHT";
         public const string KB = "KB";
         public const string WHOLE_NUMBER = "WHOLE_NUMBER";

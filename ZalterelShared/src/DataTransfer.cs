@@ -67,7 +67,10 @@ namespace Zalterel.Shared
         /// <summary>Named parameters; keys and values are sent as text.</summary>
         public Hashtable Parameters { get; set; }
 
-        public string Data { get; set; }
+        /// <summary>The payload as text; empty when the transfer carries none (callers read its Length).</summary>
+        public string Data { get => data ?? string.Empty; set => data = value; }
+
+        private string data;
 
         /// <summary>The symmetric key that <see cref="EncryptedXML"/> uses.</summary>
         public byte[] EncryptionKey { get; set; }
@@ -93,8 +96,8 @@ namespace Zalterel.Shared
                         writer.WriteEndElement();
                     }
                     writer.WriteEndElement();
-                    if (Data != null)
-                        writer.WriteElementString(DataElement, Data);
+                    if (data != null)
+                        writer.WriteElementString(DataElement, data);
                     writer.WriteEndElement();
                 }
                 return text.ToString();

@@ -147,6 +147,17 @@ namespace Infragistics.Win.UltraWinEditors
 
         public new bool CanUndo() => base.CanUndo;
 
+        /// <summary>A transparent back colour shows the parent's colour (the text box itself has no transparency).</summary>
+        public override System.Drawing.Color BackColor
+        {
+            get => base.BackColor;
+            set
+            {
+                System.Drawing.Color shown = value.A < 255 && Parent != null ? Parent.BackColor : value;
+                base.BackColor = shown.A < 255 ? System.Drawing.SystemColors.Window : shown;
+            }
+        }
+
         public UltraTextEditor()
         {
             ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(b));

@@ -176,7 +176,8 @@ namespace ZalterelServer
             // The fields of the system's entities (DataHandle.GetSystemEntityFields, which 006's DataFormHelper reads):
             // the entity and the field's column; none are defined, so every field is shown and editable.
             data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string),
-                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string)));
+                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string),
+                "ENTITY_TYPE", typeof(string), "SECTION_ID", typeof(string)));
             data.Tables.Add(Table(DataHandleConstants.DataHandleReportDefinitions, BusinessConstants.ID, typeof(Guid), BusinessConstants.AccessElement, typeof(bool)));
             data.Tables.Add(Table("SecurityModuleKeys", "keyID", typeof(string), "moduleDescription", typeof(string), "usedLicenseCount", typeof(int)));
             DataTable currencies = Table("SysCurrency", BusinessConstants.ID, typeof(Guid), "currencyLongName", typeof(string), "currencyShortName", typeof(string),

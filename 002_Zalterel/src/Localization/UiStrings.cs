@@ -179,7 +179,8 @@ namespace Localization
         public static string gP() { return "gP_lu"; }
         public static string gp() { return "gp_ll"; }
         public static string GQ() { return "GQ"; }
-        public static string Gq() { return "Gq"; }
+        // an XPath that selects the document's root element (XMLControl reads its name)
+        public static string Gq() { return "/*"; }
         public static string gQ() { return "gQ_lu"; }
         public static string gq() { return "gq_ll"; }
         public static string GR() { return "GR"; }

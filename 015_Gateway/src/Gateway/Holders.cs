@@ -406,7 +406,11 @@ namespace Gateway
     /// <summary>A per-file holder. Missing code: each value is its own name unless plain code shows its form.</summary>
     public static class EntityNames
     {
-        public const string IncidentReport = "IncidentReport";
+        /// <summary>
+        /// Shaped: the e-incident's general table, whose first row ReportControls fills and saves (IncidentMain reads
+        /// the same table as StringTable.Text85).
+        /// </summary>
+        public static readonly string IncidentReport = Localization.StringTable.Text85();
         /// <summary>Shaped: the organizations' entity code (EntityView lists it as "account").</summary>
         public const string Organization = "Account";
     }

@@ -479,7 +479,6 @@ namespace Zalterel.Data
         NotSet = 74,
         OFFICERCLASSIFICATION = 75,
         OrgSecurity = 76,
-        OrgUnit0Workgroup1CSC2ASC3 = 77,
         OrganizationCompany = 78,
         OrganizationLevel2 = 79,
         Owner = 80,
@@ -531,6 +530,8 @@ namespace Zalterel.Data
         CLASS = CLASSROLLUPS,
         ORGANIZATION = ORGROLLUPS,
         Organization = ORGROLLUPS,
+        // another version's name (015): the organization rollup by its four levels (org unit, workgroup, CSC, ASC)
+        OrgUnit0Workgroup1CSC2ASC3 = ORGROLLUPS,
         None = NONE,
         All = ALL,
     }

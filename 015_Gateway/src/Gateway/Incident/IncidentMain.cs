@@ -1559,7 +1559,7 @@ namespace Gateway.Incident
             this.pnlControls.AutoScrollMinSize = new System.Drawing.Size(620, 0);
             this.pnlControls.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnlControls.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlControls.EntityNames = StringTable.Text0();
+            this.pnlControls.EntityNames = StringTable.Text85();
             this.pnlControls.EntityPermissions = null;
             this.pnlControls.ForeColor = System.Drawing.Color.Black;
             this.pnlControls.IsSealed = false;

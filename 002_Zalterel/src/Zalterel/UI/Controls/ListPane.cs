@@ -519,7 +519,8 @@ namespace Zalterel.UI.Controls
             if (populating || row == lastRaised)
                 return;
             lastRaised = row;
-            OnSelectValueChange?.Invoke(this, EventArgs.Empty);
+            // the screens read the selected row's id as the sender
+            OnSelectValueChange?.Invoke(row != null && Shown(idColumn) ? Convert.ToString(row[idColumn]) : string.Empty, EventArgs.Empty);
         }
 
         private DataRow FindRow(string id)
