@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Gateway;
+using Gateway.Incident;
+using Localization;
+using Xunit;
+using Zalterel.Data;
+using Zalterel.UI;
+
+namespace Zalterel.Tests
+{
+    /// <summary>
+    /// The Gateway module (015) as the main window creates it, against the server stand-in holding the reports submitted
+    /// online (its ereports.xml): the e-incidents by status, one opened with its panels, the review actions, the
+    /// workgroup filter, the submitted entity records and a "go to" link.
+    /// </summary>
+    [Collection("stand-in")]
+    public class Part015Tests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+        private readonly StandInFixture fixture;
+
+        public Part015Tests(StandInFixture fixture)
+        {
+            this.fixture = fixture;
+            // the state after the licence check, from the stand-in's user (the fixture puts in the rest)
+            XElement user = fixture.Server.Store.User(StandInFixture.User);
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            login.IsEReportingAdmin = (bool)user.Attribute("IsEReportingAdmin");
+            login.IsEReportingApprover = (bool)user.Attribute("IsEReportingApprover");
+            login.DefaultCurrencyID = (Guid)user.Attribute("CurrencyID");
+            login.LogonPersonID = (string)user.Attribute("PersonID");
+            login.LogonPersonName = (string)user.Attribute("Name");
+        }
+
+        private static IEnumerable<Control> All(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in All(child))
+                    yield return grandChild;
+            }
+        }
+
+        /// <summary>The module as MainForm hosts it: created, logged in, focused, then its regions shown.</summary>
+        private static Form Module(out GatewayMain gateway)
+        {
+            gateway = new GatewayMain();
+            gateway.OnLogin(DataHandle.Instance.CurrentLoginInfo);
+            gateway.AppGotFocus();
+            var form = new Form { Width = 1200, Height = 900 };
+            form.Controls.Add(gateway.BodyRegion);
+            form.Controls.Add(gateway.NavigationRegion);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static TreeView Tree(DefaultView view)
+        {
+            return (TreeView)view.GetGroupTree.Controls[0];
+        }
+
+        /// <summary>Chooses a status in the view's tree, as a click does.</summary>
+        private static void ShowStatus(DefaultView view, string statusKey)
+        {
+            Tree(view).SelectedNode = Tree(view).Nodes[StringTable.Text308()].Nodes[statusKey];
+            Application.DoEvents();
+        }
+
+        private static IEnumerable<DataRow> Listed(DefaultView view)
+        {
+            var shown = (DataView)((DataGridView)All(view.EntityList).OfType<DataGridView>().First()).DataSource;
+            return shown.Cast<DataRowView>().Select(r => r.Row);
+        }
+
+        private static void Open(IncidentMain incidents, string title)
+        {
+            incidents.EntityList.SelectRowByGuid(Listed(incidents).First(r => (string)r[StringTable.Text119()] == title)["ID"].ToString());
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs a toolbar action of the incident view, answering its prompt with the comment; returns the messages shown.</summary>
+        private static List<string> Act(IncidentMain incidents, string action, string comment)
+        {
+            var messages = new List<string>();
+            EventHandler answer = (s, e) =>
+            {
+                Form dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null)
+                    return;
+                if (dialog is ActionPromptDialog prompt)
+                    prompt.Comment = comment;
+                else
+                    messages.Add(string.Join(" ", All(dialog).Select(c => c.Text)));
+                dialog.DialogResult = DialogResult.OK;
+            };
+            Application.Idle += answer;
+            try
+            {
+                typeof(IncidentMain).GetMethod(action, Private).Invoke(incidents, null);
+            }
+            finally
+            {
+                Application.Idle -= answer;
+            }
+            return messages;
+        }
+
+        private static DataSet Stored(string id)
+        {
+            return DataHandle.Instance.GetEntityTable(StringTable.Text85(), id);
+        }
+
+        private static string IdOf(IncidentMain incidents, string title)
+        {
+            return Listed(incidents).First(r => (string)r[StringTable.Text119()] == title)["ID"].ToString();
+        }
+
+        [Fact]
+        public void ModuleOpensOnTheSubmittedIncidentsByStatus()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                TreeNode submitted = Tree(incidents).Nodes[StringTable.Text308()].Nodes[StringTable.Text237()];
+                int count = int.Parse(submitted.Text.Substring(submitted.Text.IndexOf('[') + 1).TrimEnd(']'));
+                ShowStatus(incidents, StringTable.Text237());
+                Assert.Equal(count, Listed(incidents).Count());
+                Assert.Contains(Listed(incidents), r => (string)r[StringTable.Text119()] == "ER-1001");
+                Assert.All(Listed(incidents), r => Assert.Equal((short)EStates.New, r[StringTable.Text341()]));
+            }
+        }
+        [Fact]
+        public void PendingAndRejectedReportsMoveWithTheReviewersComment()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                ShowStatus(incidents, StringTable.Text237());
+                string pending = IdOf(incidents, "ER-1003"), rejected = IdOf(incidents, "ER-1004");
+                Open(incidents, "ER-1003");
+                Assert.Empty(Act(incidents, "Pending", "Waiting for the photos"));
+                Open(incidents, "ER-1004");
+                Assert.Empty(Act(incidents, "Return", "Not an incident"));
+
+                Assert.Equal((short)EStates.Pending, Stored(pending).Tables[StringTable.Text85()].Rows[0][StringTable.Text341()]);
+                DataTable reviews = Stored(rejected).Tables[StringTable.Text794()];
+                Assert.Equal((short)EStates.Rejected, Stored(rejected).Tables[StringTable.Text85()].Rows[0][StringTable.Text341()]);
+                Assert.Contains(reviews.Rows.Cast<DataRow>(), r => (string)r[StringTable.Text210()] == "Not an incident" && (int)r[StringTable.Text341()] == (int)EStates.Rejected
+                    && (string)r[StringTable.Text790()] == DataHandle.Instance.CurrentLoginInfo.LogonPersonName);
+                Assert.DoesNotContain(Listed(incidents), r => r["ID"].ToString() == pending || r["ID"].ToString() == rejected);
+                ShowStatus(incidents, StringTable.Text49());
+                Assert.Contains(Listed(incidents), r => r["ID"].ToString() == pending);
+            }
+        }
+
+        [Fact]
+        public void AssignedReportListsUnderAssignedInItsWorkgroup()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                ShowStatus(incidents, StringTable.Text237());
+                string assigned = IdOf(incidents, "ER-1005");
+                Open(incidents, "ER-1005");
+                Assert.Empty(Act(incidents, "Assign", "For the depot team"));
+                ShowStatus(incidents, StringTable.Text239());
+                DataRow row = Listed(incidents).Single(r => r["ID"].ToString() == assigned);
+                Assert.Equal(DataHandle.Instance.CurrentLoginInfo.DefaultWorkgroup, row[StringTable.Text340()]);
+            }
+        }
+
+        [Fact]
+        public void WorkgroupNodeFiltersTheList()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                ShowStatus(incidents, StringTable.Text237());
+                Assert.Contains(Listed(incidents), r => (string)r[StringTable.Text119()] == "ER-1006");
+                TreeNode workgroup = Tree(incidents).Nodes[StringTable.Text308()].Nodes[StringTable.Text237()].Nodes[0].Nodes
+                    .Cast<TreeNode>().Single(n => n.Text.StartsWith("Head Office"));
+                Tree(incidents).SelectedNode = workgroup;
+                Application.DoEvents();
+                Assert.DoesNotContain(Listed(incidents), r => (string)r[StringTable.Text119()] == "ER-1006");
+                Assert.Contains(Listed(incidents), r => (string)r[StringTable.Text119()] == "ER-1001");
+            }
+        }
+
+        [Fact]
+        public void GoToLinkOpensTheVehicleInTheDataForms()
+        {
+            var calls = new List<App.InvokeMethodEventArgs>();
+            EventHandler<App.InvokeMethodEventArgs> record = (s, e) => calls.Add(e);
+            App.Host.OnInvokeMethod += record;
+            GatewayMain gateway;
+            try
+            {
+                using (Form form = Module(out gateway))
+                {
+                    IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                    ShowStatus(incidents, StringTable.Text237());
+                    Open(incidents, "ER-1001");
+                    InvolvedVehicle vehicles = All(incidents).OfType<InvolvedVehicle>().Single();
+                    var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)All(vehicles).OfType<DataGridView>().First();
+                    grid.Rows[0].Selected = true;
+                    LinkLabel link = (LinkLabel)typeof(Zalterel.Common.SubEntityView).GetField("lnkGoto", Private).GetValue(vehicles);
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", Private).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                }
+            }
+            finally
+            {
+                App.Host.OnInvokeMethod -= record;
+            }
+            App.InvokeMethodEventArgs call = calls.Single();
+            Assert.Equal(App.SystemModule.DataForms, call.TargetModule);
+            Assert.Equal("b1a3c5d7-0003-4e2f-8a11-000000000003", call.MethodArgs[1]);
+        }
+    }
+}
