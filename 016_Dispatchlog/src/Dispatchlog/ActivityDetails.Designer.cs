@@ -1191,7 +1191,7 @@ namespace Dispatchlog
             this.cuRollupOrgName.Size = new System.Drawing.Size(169, 35);
             this.cuRollupOrgName.TabIndex = 9;
             this.cuRollupOrgName.ViewButtonVisible = true;
-            this.cuRollupOrgName.ViewButtonClick += new System.EventHandler<System.EventArgs>(this.cuRollupOrgName_AutoCompleteBoxOnBrowserComplete);
+            this.cuRollupOrgName.ViewButtonClick += (sender, e) => this.cuRollupOrgName_AutoCompleteBoxOnBrowserComplete(null, null);
             // 
             // cuRollupPerson
             // 
@@ -1216,7 +1216,7 @@ namespace Dispatchlog
             this.cuRollupPerson.Size = new System.Drawing.Size(169, 35);
             this.cuRollupPerson.TabIndex = 11;
             this.cuRollupPerson.ViewButtonVisible = true;
-            this.cuRollupPerson.ViewButtonClick += new System.EventHandler<System.EventArgs>(this.cuRollupPerson_OnBrowserComplete);
+            this.cuRollupPerson.ViewButtonClick += (sender, e) => this.cuRollupPerson_OnBrowserComplete(null, null);
             // 
             // cuRecPersonRollup
             // 
@@ -1241,7 +1241,7 @@ namespace Dispatchlog
             this.cuRecPersonRollup.Size = new System.Drawing.Size(169, 35);
             this.cuRecPersonRollup.TabIndex = 8;
             this.cuRecPersonRollup.ViewButtonVisible = true;
-            this.cuRecPersonRollup.ViewButtonClick += new System.EventHandler<System.EventArgs>(this.cuRecPersonRollup_OnBrowserComplete);
+            this.cuRecPersonRollup.ViewButtonClick += (sender, e) => this.cuRecPersonRollup_OnBrowserComplete(null, null);
             // 
             // txtCallerSite
             // 

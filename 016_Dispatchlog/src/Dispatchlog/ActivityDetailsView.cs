@@ -450,7 +450,7 @@ namespace Dispatchlog
 
                 // The hash only picks a case. The string comparison inside each case confirms the
                 // table name before any tab is touched.
-                switch (Fnv1aHasher.ComputeHash(strtable))
+                switch (AppGateway.Fnv1aHasher.ComputeHash(strtable))
                 {
                     case 1667085525u:
                         {
