@@ -38,11 +38,14 @@ namespace ZalterelServer
         {
             Store = new DataStore(dataFolder);
             Reports = new ReportStore(dataFolder);
+            DispatchLogData = new DispatchLog(dataFolder, new object());
         }
 
         public DataStore Store { get; private set; }
 
         public ReportStore Reports { get; private set; }
+
+        public DispatchLog DispatchLogData { get; private set; }
 
         public string BaseUrl { get; private set; }
 
@@ -213,6 +216,7 @@ namespace ZalterelServer
                 case "GetSearchRecords":
                 case "GetEntitySearchList":
                 case "QuickSearch":
+                case "GetDispatchLogData":
                     DataTransfer request = session.Open(Argument(call, "data"));
                     Count(method + "/" + request.TargetMethod);
                     DataTransfer answer = Answer(method, request, session);
@@ -254,7 +258,9 @@ namespace ZalterelServer
                 case "GetDataForm":
                     return GetDataForm(request);
                 case "SaveDataForm":
-                    return SaveDataForm(request);
+                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request);
+                case "GetDispatchLogData":
+                    return DispatchLogData.Read(request);
                 case "GetSearchRecords":
                     return Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
                 case "GetEntitySearchList":

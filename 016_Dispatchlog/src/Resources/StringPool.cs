@@ -250,7 +250,8 @@ namespace Resources
         internal static string PooledString263() { return "PooledString263"; }
         internal static string PooledString264() { return "PooledString264"; }
         internal static string PooledString265() { return "PooledString265"; }
-        internal static string PooledString266() { return "PooledString266"; }
+        /// <summary>"Default": read as an enum member name by a grid appearance's TextHAlignAsString.</summary>
+        internal static string PooledString266() { return "Default"; }
         internal static string PooledString267() { return "PooledString267"; }
         internal static string PooledString268() { return "PooledString268"; }
         internal static string PooledString269() { return "PooledString269"; }
@@ -341,8 +342,10 @@ namespace Resources
         internal static string PooledString354() { return "PooledString354"; }
         internal static string PooledString355() { return "PooledString355"; }
         internal static string PooledString356() { return "PooledString356"; }
-        internal static string PooledString357() { return "PooledString357"; }
-        internal static string PooledString358() { return "PooledString358"; }
+        /// <summary>"Default": read as an enum member name by a grid appearance's TextVAlignAsString.</summary>
+        internal static string PooledString357() { return "Default"; }
+        /// <summary>"Default": read as an enum member name by a grid appearance's BoldAsString (also the reload request's value, which the server stand-in reads through this member).</summary>
+        internal static string PooledString358() { return "Default"; }
         internal static string PooledString359() { return "PooledString359"; }
         internal static string PooledString360() { return "PooledString360"; }
         internal static string PooledString361() { return "PooledString361"; }
@@ -362,7 +365,8 @@ namespace Resources
         internal static string PooledString375() { return "PooledString375"; }
         internal static string PooledString376() { return "PooledString376"; }
         internal static string PooledString377() { return "PooledString377"; }
-        internal static string PooledString388() { return "PooledString388"; }
+        /// <summary>"Default": read as an enum member name by a grid appearance's TextHAlignAsString.</summary>
+        internal static string PooledString388() { return "Default"; }
         internal static string PooledString396() { return "PooledString396"; }
         internal static string PooledString397() { return "PooledString397"; }
         internal static string PooledString398() { return "PooledString398"; }
@@ -437,7 +441,8 @@ namespace Resources
         internal static string PooledString467() { return "PooledString467"; }
         internal static string PooledString468() { return "PooledString468"; }
         internal static string PooledString469() { return "PooledString469"; }
-        internal static string PooledString470() { return "PooledString470"; }
+        /// <summary>A row filter with a {0} for a record id, on the key column PooledString55 (activities and officers).</summary>
+        internal static string PooledString470() { return "PooledString55 = '{0}'"; }
         internal static string PooledString471() { return "PooledString471"; }
         internal static string PooledString472() { return "PooledString472"; }
         internal static string PooledString473() { return "PooledString473"; }
