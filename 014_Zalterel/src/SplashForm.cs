@@ -18,6 +18,7 @@ using Zalterel.Data;
 using Zalterel.Utilities;
 using static Zalterel.UI.App;
 using Zalterel.UI.Controls;
+using SetupInfo = Zalterel.Data.LoginInfo.SetupInfo;
 
 
 namespace Zalterel

@@ -313,7 +313,30 @@ namespace Zalterel.Data
             /// <summary>
             /// Created empty, so callers can add database names without a null check.
             /// </summary>
-            public List<string> Databases = new List<string>();
+            public List<WSDatabaseTag> Databases = new List<WSDatabaseTag>();
+
+            /// <summary>
+            /// A database that the server offers for log-on, known by its name (the setup reply lists the names).
+            /// </summary>
+            public class WSDatabaseTag
+            {
+                public string Name { get; set; }
+
+                public override string ToString()
+                {
+                    return Name;
+                }
+
+                public static implicit operator WSDatabaseTag(string name)
+                {
+                    return new WSDatabaseTag { Name = name };
+                }
+
+                public static implicit operator string(WSDatabaseTag database)
+                {
+                    return database == null ? null : database.Name;
+                }
+            }
             public string ZalterelSetup { get; set; }
             public bool UsingNamedLicences { get; set; }
 

@@ -1,0 +1,5 @@
+// Namespaces that files of this part import and that hold no type of this build.
+
+namespace Zalterel.Common.Sentry
+{
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ada;
+using Zalterel.Data;
+using Zalterel.Data.Data;
+using Zalterel.Utilities;
+using static Zalterel.UI.App;
+
+namespace Zalterel.Tests
+{
+    /// <summary>The program's start: settings file, splash, log-on against the stand-in.</summary>
+    [Collection("stand-in")]
+    public class Part014Tests
+    {
+        private readonly StandInFixture fixture;
+
+        public Part014Tests(StandInFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private static T Field<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void StartReadsTheSettingsAndItsLogOnRefusesTheWrongPasswordAndEndsAtNotLicensed()
+        {
+            string settingsFile = Application.UserAppDataPath + "\\AppSettings.xml";
+            ObjectXMLSerializer<AppSettings>.Save(new AppSettings { ServiceUrl = fixture.Server.BaseUrl, DefaultBusiness = "Demo", DefaultDatabase = "Main", LastLoginUserID = StandInFixture.User }, settingsFile);
+            Host.ServiceUrl = new Uri("http://127.0.0.1:9/");
+            string shownUrl = null, shownUser = null;
+            var answers = new List<Tuple<string, string, DialogResult>>();
+            Exception failure = null;
+            int ticks = 0;
+            var driver = new Timer { Interval = 100 };
+            // The splash shows the log-on as a dialog; the timer ticks in its loop and drives the form.
+            driver.Tick += (sender, e) =>
+            {
+                LogOnForm logOn = Application.OpenForms.OfType<LogOnForm>().FirstOrDefault(f => f.Visible);
+                if (logOn == null && ++ticks < 300)
+                    return;
+                driver.Stop();
+                try
+                {
+                    shownUrl = logOn.URL;
+                    shownUser = Field<TextBox>(logOn, "txtUser").Text;
+                    foreach (string password in new[] { "wrong", StandInFixture.Password })
+                    {
+                        Field<TextBox>(logOn, "txtPassword").Text = password;
+                        logOn.LogOn();
+                        answers.Add(Tuple.Create(DataHandle.Instance.CurrentLoginInfo.Status, Field<Label>(logOn, "lblStatus").Text, logOn.DialogResult));
+                    }
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                logOn?.Close();
+            };
+            try
+            {
+                driver.Start();
+                using (var splash = new SplashForm())
+                {
+                    splash.LoadEvents();
+                    Assert.Null(failure);
+                    Assert.Equal(fixture.Server.BaseUrl, shownUrl);
+                    Assert.Equal(StandInFixture.User, shownUser);
+                    Assert.Equal(BusinessConstants.ReturnCodeFail, answers[0].Item1);
+                    Assert.NotEqual(DialogResult.OK, answers[0].Item3);
+                    Assert.Equal(adj.br(), answers[1].Item1);
+                    Assert.Equal(adj.Ek(), answers[1].Item2);
+                    Assert.NotEqual(DialogResult.OK, answers[1].Item3);
+                    Assert.False(DataHandle.Instance.CurrentLoginInfo.IsUserLoggedIn);
+                    Assert.Equal(2u, splash.DialogStatus);
+                }
+            }
+            finally
+            {
+                driver.Dispose();
+                File.Delete(settingsFile);
+                Host.ServiceUrl = new Uri(fixture.Server.BaseUrl);
+                fixture.LogOnBehindTheLicenceCheck();
+            }
+        }
+    }
+}
