@@ -24,6 +24,7 @@ using Zalterel.Data;
 using Analyze_and_Report;
 using Microsoft.Win32;
 using Analyze_and_Report.Core;
+using AppContext = Zalterel.UI.AppContext;
 
 namespace Zalterel
 {

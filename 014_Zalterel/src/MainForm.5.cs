@@ -29,8 +29,6 @@ namespace Zalterel
 {
     public partial class MainForm : MainFormEx
     {
-        private delegate void SetConnectionStatusText(ConnectionStatusEventArgs e);
-
     }
 
     public class MainFormEx : Form

@@ -3,3 +3,11 @@
 namespace Zalterel.Common.Sentry
 {
 }
+
+namespace Zalterel.Common.DataControl.Common
+{
+}
+
+namespace DispatchLog
+{
+}

@@ -97,6 +97,8 @@ namespace Infragistics.Win.UltraWinToolTip
 
         public void ShowToolTip(Control control, Point location) => ShowToolTip(control);
 
+        public void ShowToolTip(Control control, bool autoHide) => ShowToolTip(control);
+
         public void ShowToolTip(Control control, bool autoHide, Point location) => ShowToolTip(control);
 
         public void HideToolTip() => ContainingControl?.Controls.Cast<Control>().ToList().ForEach(c => tip.Hide(c));

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 using ada;
 using Zalterel.Data;
@@ -26,6 +29,27 @@ namespace Zalterel.Tests
         private static T Field<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void QuickFindListsTheRecordsThatHoldTheText()
+        {
+            Guid id = Guid.NewGuid();
+            var record = new DataSet();
+            DataTable incidents = record.Tables.Add("tblIncidents");
+            incidents.Columns.Add("ID", typeof(string));
+            incidents.Columns.Add("Title", typeof(string));
+            incidents.Rows.Add(id.ToString(), "Marsupial seen near the depot");
+            fixture.Server.Store.SaveRecord("tblIncidents", id.ToString(), record);
+
+            using (var quickFind = new SearchIndex("Main"))
+            {
+                Field<TextBox>(quickFind, "textBox1").Text = "marsupial";
+                typeof(SearchIndex).GetMethod("Search", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(quickFind, null);
+                UltraGridRow found = Field<UltraGrid>(quickFind, "gridResults").Rows.Single();
+                Assert.Equal(id, found.Cells["ID"].Value);
+                Assert.Equal("tblIncidents", found.Cells["TableName"].Value);
+            }
         }
 
         [Fact]

@@ -617,7 +617,13 @@ namespace Zalterel.UI
             SIS = Gateway,
             Incident = DataForms,
             IIR = DataForms,
-            HumanResource = DataForms
+            HumanResource = DataForms,
+            // another version's names (014): the host's router takes records for DataForm and Analyze (quick find),
+            // the visual analysis for VisualAnalysisII, the administration for Administration
+            DataForm = DataForms,
+            Analyze = DataForms,
+            VisualAnalysisII = VisualAnalysis,
+            Administration = SystemSettings
         }
 
         /// <summary>The language of the host's texts, as the records module passes it (its own name).</summary>

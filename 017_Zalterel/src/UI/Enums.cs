@@ -14,7 +14,15 @@ namespace Zalterel.UI
         SessionNull,
         Error,
 		// another version's state (006 ServerInternetUrlChecker: the server's address answers "not found")
-		NotFound
+		NotFound,
+		// another version's names (014 MainForm): the session is gone, the service failed or is unreachable, the client
+		// was not authenticated; Normal and Recovered are the connected states
+		Normal = Online,
+		Recovered = Valid,
+		SESSION_NOT_FOUND = SessionNull,
+		FAILED = Error,
+		DISCONNECTED = Offline,
+		INVALID_CLIENT = AuthenticationFailed
 	}
 
 	public enum StandardMessages
