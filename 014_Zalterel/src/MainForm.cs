@@ -103,8 +103,8 @@ namespace Zalterel
             this.splash = splash;
 
             // RegisterApplicationRestart exists only from Windows Vista (major version 6) on, so
-            // older systems skip the restart registration.
-            if (Environment.OSVersion.Version.Major >= 6) // Vista or later
+            // older systems, and systems other than Windows, skip the restart registration.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6) // Vista or later
             {
                 NativeMethod.RegisterApplicationRestart("Zalterel", 0);
             }

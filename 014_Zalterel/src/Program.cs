@@ -68,8 +68,11 @@ namespace Zalterel
             // DPI awareness has to be set before the first window is created, so this runs before
             // the splash screen. Windows 10 build 15063 and later get unaware mode with GDI
             // scaling, other Windows 10 builds are set unaware, and Windows 8.1 uses the older
-            // Shcore call.
-            if (Environment.OSVersion.Version.Major == 10 && Environment.OSVersion.Version.Build >= 15063)
+            // Shcore call. The version numbers are Windows ones: on another system (Mono) there is no such call.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+            }
+            else if (Environment.OSVersion.Version.Major == 10 && Environment.OSVersion.Version.Build >= 15063)
             {
                 SetProcessDpiAwarenessContext(DPI_AWARENESS_CONTEXT_UNAWARE_GDISCALED);
             }
