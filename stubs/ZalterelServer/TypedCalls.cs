@@ -39,6 +39,16 @@ namespace ZalterelServer
                     return Typed<ExecuteReportRequest>(method, call, r => Store.ExecuteReport(session.User, r.ReportID, r.ExportTarget));
                 case "UpdateReportQueries":
                     return Typed<UpdateReportQueriesRequest>(method, call, r => new ResponseBase { Success = Store.GetReport(session.User, r.ReportId).Success });
+                case "GetAEQueries":
+                    return Typed<GetAEQueriesRequest>(method, call, r => Store.AeQueriesSeenBy(session.User));
+                case "CloneAeQuery":
+                    return Typed<CloneAeQueryRequest>(method, call, r => new CloneAeQueryResponse { Success = Store.CloneAeQuery(session.User, r.QueryID, null) != null });
+                case "DeleteAEQueries":
+                    return Typed<DeleteAEQueryRequest>(method, call, r =>
+                    {
+                        Store.DeleteAeQuery(session.User, r.AeQueryID);
+                        return new DeleteAEQueryResponse { Success = true };
+                    });
                 case "GetAEReportShareList":
                 case "GetAEQueryShareList":
                     return Typed<GetShareListRequest>(method, call, r => Store.ShareList(r.EntityID));
@@ -304,6 +314,33 @@ namespace ZalterelServer
                         : Roles().FirstOrDefault(r => (Guid)r.Attribute("ID") == share.ShareToID)?.Attribute("Name"));
                 return new GetShareListResponse { Success = true, ShareList = shares.ToArray() };
             }
+        }
+
+        /// <summary>The queries the user owns or that are shared with the user or the user's role, as the user sees them.</summary>
+        public GetQueriesResponse AeQueriesSeenBy(XElement user)
+        {
+            var queries = new List<AEQuery>();
+            lock (sync)
+            {
+                foreach (DataRow row in AeQueries())
+                {
+                    var id = (Guid)row["QUERYID"];
+                    List<EntityShare> shares = Shares(id);
+                    bool own = Owns(user, row);
+                    if (!own && !shares.Any(s => SharedWith(user, s)))
+                        continue;
+                    queries.Add(new AEQuery
+                    {
+                        AEQueryID = id, QueryName = row["QueryName"] as string, QueryDescription = row["QueryDesc"] as string,
+                        QueryCategory = row["QUERYCATEGORY"] as string, QueryEntity = row["QueryTypeEntity"] as string,
+                        QueryEntityID = row["QueryTypeEntity"] as string, IsShared = !own, IsSharedWithOthers = own && shares.Count > 0,
+                        AllowManage = own || shares.Any(s => SharedWith(user, s) && s.AllowManage),
+                        OwnerFullName = (string)Users().FirstOrDefault(u => string.Equals((string)u.Attribute("PK"), row["CreatedByUserID"].ToString(), StringComparison.OrdinalIgnoreCase))?.Attribute("Name"),
+                        CreatedDateTime = row["CreatedDateTime"] as DateTime?
+                    });
+                }
+            }
+            return new GetQueriesResponse { Success = true, AEQueries = queries.OrderBy(q => q.QueryName).ToArray() };
         }
 
         /// <summary>Replaces the shares of a query or report.</summary>
