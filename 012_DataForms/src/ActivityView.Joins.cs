@@ -8,9 +8,14 @@ namespace DataForms
     // versions' names, each joined to the member of this view that does that job.
     public partial class ActivityView
     {
-        /// <summary>Builds the view's controls: the designer body (ActivityView.Designer.cs).</summary>
+        /// <summary>
+        /// Builds the view's controls: the designer body (ActivityView.Designer.cs). Its build's base view held the
+        /// title and status labels in the header panel, which the body orders among its own controls.
+        /// </summary>
         private void Init()
         {
+            entityHeaderPanel.Controls.Add(entityTitleLabel);
+            entityHeaderPanel.Controls.Add(entityStatusLabel);
             InitializeComponent();
         }
 

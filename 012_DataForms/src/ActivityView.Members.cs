@@ -40,7 +40,8 @@ namespace DataForms
         private UCCommonRollupList pcSiteRollup = new UCCommonRollupList();
         private pcDateTime pcTDStart = new pcDateTime();
         private pcDateTime pcTDEnd = new pcDateTime();
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl baseUDF = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
+        /// <summary>The base view's UDF tab page of the code-behind's build (off screen, in its tab control), which the view hides.</summary>
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl baseUDF = CreateCodeBehindTabs("UDF").Tabs["UDF"].TabPage;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabAssignmentInfo = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
         private DataForms.Activity.ActivitySOPControls ucActivitySOP = new DataForms.Activity.ActivitySOPControls();
     }

@@ -97,7 +97,8 @@ namespace StringResourcesManager
             internal const string Acc_Active_Initial_Period_1EFFE = "Acc_Active_Initial_Period_1EFFE";
             internal const string Acc_Active_Introvert_cGbQ8 = "Acc_Active_Introvert_cGbQ8";
             internal const string Acc_Active_Jiu_Jw47j = "Acc_Active_Jiu_Jw47j";
-            internal const string Acc_Active_KindergartenZyZ_1Jt6r = "Acc_Active_KindergartenZyZ_1Jt6r";
+            // read as a Guid (the designer's parent context of the SOP lists): the empty Guid
+            internal const string Acc_Active_KindergartenZyZ_1Jt6r = "00000000-0000-0000-0000-000000000000";
             internal const string Acc_Active_Label_DZ7QL = "Acc_Active_Label_DZ7QL";
             internal const string Acc_Active_Literacy_o8DcZ = "Acc_Active_Literacy_o8DcZ";
             internal const string Acc_Active_MarchApril_3LtWu = "Acc_Active_MarchApril_3LtWu";
