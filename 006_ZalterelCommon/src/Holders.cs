@@ -2324,9 +2324,9 @@ namespace Zalterel.Common
         public const string BAND0 = "BAND0";
         public const string DOT = ".";
         public const string ERROR = "ERROR";
-        public const string HALIGN_CENTER = "HALIGN_CENTER";
-        public const string HALIGN_LEFT = "HALIGN_LEFT";
-        public const string HALIGN_RIGHT = "HALIGN_RIGHT";
+        public const string HALIGN_CENTER = "Center";
+        public const string HALIGN_LEFT = "Left";
+        public const string HALIGN_RIGHT = "Right";
         public const string KB = "KB";
         public const string WHOLE_NUMBER = "WHOLE_NUMBER";
     }
