@@ -619,10 +619,10 @@ namespace Zalterel.Common
                     }
                 }
 
-                // Falls back to the stored value only while the top level has text; this assumes
-                // the top combo exists.
+                // Falls back to the stored value only while the top level has text (a type without
+                // levels, such as All, has no top combo).
                 cboPopulate = GetCombobox(CheckString.ID_COMPANY);
-                if (cboPopulate.FieldText.Trim() != String.Empty && mFieldValue != null)
+                if (cboPopulate != null && cboPopulate.FieldText.Trim() != String.Empty && mFieldValue != null)
                 {
                     return mFieldValue;
                 }

@@ -199,6 +199,42 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void SubmittedIncidentOpensWithItsPanels()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                ShowStatus(incidents, StringTable.Text237());
+                Open(incidents, "ER-1001");
+                Assert.Equal("ER-1001", incidents.CurrentRow[StringTable.Text119()]);
+                Assert.Contains(All(incidents).OfType<Label>(), l => l.Text == "ER-1001");
+                Assert.Contains(All(All(incidents).OfType<EIncidentNarrative>().Single()), c => c.Text == "The window of the depot's north door was found broken.");
+                Assert.Single(All(All(incidents).OfType<InvolvedPerson>().Single()).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>());
+                Assert.Equal("Submitted by the reporter", ((DataTable)((DataGridView)All(incidents).OfType<DataGridView>().First(g => g.Name == StringTable.Text826())).DataSource).Rows[0][StringTable.Text210()]);
+            }
+        }
+
+        [Fact]
+        public void AcceptedReportBecomesAnIncident()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                ShowStatus(incidents, StringTable.Text237());
+                string accepted = IdOf(incidents, "ER-1002");
+                Open(incidents, "ER-1002");
+                List<string> messages = Act(incidents, "New", "Confirmed");
+                DataRow report = Stored(accepted).Tables[StringTable.Text85()].Rows[0];
+                Assert.Equal((short)EStates.Accepted, report[StringTable.Text341()]);
+                DataTable incident = DataHandle.Instance.GetEntityTable(StringTable.Text23(), StringTable.Text23(), report[StringTable.Text280()].ToString());
+                Assert.Equal("ER-1002", incident.Rows[0][StringTable.Text119()]);
+                Assert.Single(messages);
+            }
+        }
+
+        [Fact]
         public void GoToLinkOpensTheVehicleInTheDataForms()
         {
             var calls = new List<App.InvokeMethodEventArgs>();
