@@ -235,6 +235,35 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void SubmittedEntityRecordsOpen()
+        {
+            var groups = new Dictionary<string, string>
+            {
+                { SystemModuleComponent.AESubModuleSVUPerson, "Okafor" },
+                { SystemModuleComponent.AESubModuleSVUOrganization, "12 Quay Road" },
+                { SystemModuleComponent.AESubModuleSVUVehicle, "Transit" },
+                { SystemModuleComponent.AESubModuleSVUItem, "Serial 42X" },
+            };
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                var explorer = All(form).OfType<Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar>().Single();
+                foreach (var group in groups)
+                {
+                    // a click on the group's header: the view is loaded, then the group opens
+                    typeof(GatewayMain).GetMethod("LoadGroup", Private).Invoke(gateway, new object[] { explorer.Groups[group.Key] });
+                    explorer.Groups[group.Key].Selected = true;
+                    Application.DoEvents();
+                    EntityView view = All(form).OfType<EntityView>().Single(v => v.Visible && v.Parent.Visible);
+                    ShowStatus(view, StringTable.Text237());
+                    view.EntityList.SelectRowByGuid(Listed(view).Single()["ID"].ToString());
+                    Application.DoEvents();
+                    Assert.Contains(All(view), c => c.Text == group.Value);
+                }
+            }
+        }
+
+        [Fact]
         public void GoToLinkOpensTheVehicleInTheDataForms()
         {
             var calls = new List<App.InvokeMethodEventArgs>();
