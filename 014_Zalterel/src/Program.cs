@@ -108,13 +108,22 @@ namespace Zalterel
 
                 if (IsInitialized(splash))
                 {
-                    MainForm zalterel = new MainForm(splash);
-                    Logger.Log("Zalterel.Client Start", LoggerEventTypes.Information, 13001, null, null, DateTime.Now);
-                    Application.Run(zalterel);                    
+                    RunMainForm(splash);
                 }
             }
 
             currentDomain.UnhandledException -= CurrentDomain_UnhandledException;
+        }
+
+        /// <summary>
+        /// The main window's class is loaded only here, after the log-on: it holds WPF parts (the maps window),
+        /// which a runtime without WPF (Mono) cannot load, and the start and log-on run there all the same.
+        /// </summary>
+        private static void RunMainForm(SplashForm splash)
+        {
+            MainForm zalterel = new MainForm(splash);
+            Logger.Log("Zalterel.Client Start", LoggerEventTypes.Information, 13001, null, null, DateTime.Now);
+            Application.Run(zalterel);
         }
 
         private static void CurrentDomain_UnhandledException(object sender,UnhandledExceptionEventArgs e)
