@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,7 +9,9 @@ using Analyze_and_Report.AE;
 using Analyze_and_Report.Core;
 using Analyze_and_Report.CustomReports;
 using ReportSystem;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using Zalterel.Common;
 using Zalterel.Data;
 
 namespace Zalterel.Tests
@@ -63,17 +66,93 @@ namespace Zalterel.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
+        /// <summary>
+        /// The module as the main window shows it: its body in the module's tab page, its navigation region in the
+        /// explorer beside it; the host is told each sub-module chosen. The first sub-module is shown.
+        /// </summary>
+        private static Form ShowModule(out ARMain module, List<ButtonTypes> told = null)
+        {
+            var form = new Form();
+            module = new ARMain();
+            module.SubModuleFocusChanged += (sender, e) => told?.Add(e.ButtonClicked);
+            form.Controls.Add(module.BodyRegion);
+            form.Controls.Add(new Panel { Dock = DockStyle.Left, Controls = { module.NavigationRegion } });
+            module.NavigationRegion.Dock = DockStyle.Fill;
+            form.Show();
+            module.StartDefaultSubModule();
+            return form;
+        }
+
+        private static IEnumerable<UltraGridRow> AllRows(IEnumerable<UltraGridRow> rows)
+        {
+            return rows.SelectMany(r => new[] { r }.Concat(AllRows(r.ChildBands.SelectMany(b => b.Rows))));
+        }
+
+        private static List<UltraGridRow> QueryRows(ctrl_QueriesList list, string name)
+        {
+            return AllRows(Field<UltraGrid>(list, "uGrid_QueriesList").Rows)
+                .Where(r => r.Band.Key == QueryPanelStrings.AqDetailBand && (string)r.Cells[QueryPanelStrings.ColEntityLabel].Value == name).ToList();
+        }
+
+        /// <summary>Answers Yes to each confirmation that the next steps ask.</summary>
+        private static Timer ConfirmingYes()
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                MessageBoxView box = Application.OpenForms.OfType<MessageBoxView>().FirstOrDefault(f => f.Visible);
+                if (box != null)
+                    box.Controls.Find("btnYes", true).OfType<Button>().Single().PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private string SaveQuery(string name)
+        {
+            var queries = new DataTable("AEQUERY");
+            queries.Columns.Add("QUERYID", typeof(Guid));
+            queries.Columns.Add("QueryName", typeof(string));
+            queries.Columns.Add("QUERYCATEGORY", typeof(string));
+            queries.Columns.Add("QueryTypeEntity", typeof(string));
+            queries.Columns.Add("CreatedDateTime", typeof(DateTime));
+            Guid id = Guid.NewGuid();
+            queries.Rows.Add(id, name, "Arrests", "Arrest", DateTime.Now);
+            fixture.Server.Store.SaveAeQueries(fixture.Server.Store.User(StandInFixture.User), queries);
+            return id.ToString();
+        }
+
+        [Fact]
+        public void QueryIsClonedAndDeletedFromTheList()
+        {
+            string name = "Clone me " + Guid.NewGuid().ToString("N");
+            SaveQuery(name);
+            ARMain module;
+            using (Form form = ShowModule(out module))
+            using (ConfirmingYes())
+            {
+                var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                UltraGridRow query = QueryRows(list, name).Single();
+                query.Activated = true;
+                Field<ToolStripButton>(list, "ts_Clone").PerformClick();
+                List<UltraGridRow> both = QueryRows(list, name);
+                Assert.Equal(2, both.Count);
+                Assert.Equal(2, fixture.Server.Store.AeQueriesSeenBy(fixture.Server.Store.User(StandInFixture.User)).AEQueries.Count(q => q.QueryName == name));
+
+                both[0].Activated = true;
+                Field<ToolStripButton>(list, "ts_Delete").PerformClick();
+                Assert.Single(QueryRows(list, name));
+                Assert.Single(fixture.Server.Store.AeQueriesSeenBy(fixture.Server.Store.User(StandInFixture.User)).AEQueries.Where(q => q.QueryName == name));
+            }
+        }
+
         [Fact]
         public void ModuleShowsTheChosenSubModuleWithItsToolbarAndTellsTheHost()
         {
-            using (var form = new Form())
+            var told = new List<ButtonTypes>();
+            ARMain module;
+            using (ShowModule(out module, told))
             {
-                var module = new ARMain { Dock = DockStyle.Fill };
-                var told = new List<ButtonTypes>();
-                module.SubModuleFocusChanged += (sender, e) => told.Add(e.ButtonClicked);
-                form.Controls.Add(module);
-                form.Show();
-                module.StartDefaultSubModule();
                 Panel body = Field<Panel>(module, "body");
                 Assert.IsType<ctrl_QueriesList>(body.Controls.OfType<UserControl>().Single());
                 Assert.Single(body.Controls.OfType<ToolStrip>());
