@@ -146,6 +146,68 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>
+        /// A custom report run to a CSV file through the report options' send-as-attachment choice: the server
+        /// renders it, the file is written to the report folder and handed to the mail form as its attachment.
+        /// </summary>
+        [Fact]
+        public void CustomReportRunsToAFileThatTheMailFormAttaches()
+        {
+            string name = "Monthly " + Guid.NewGuid().ToString("N");
+            System.Xml.Linq.XElement user = fixture.Server.Store.User(StandInFixture.User);
+            fixture.Server.Store.SaveReport(user, new Zalterel.Data.ZalterelSecureService.CustomReport { Name = name, Description = "Arrests by month", ReportCategory = "Monthly",
+                ReportQueries = new Zalterel.Data.ZalterelSecureService.ReportQuery[0] });
+            var setup = DataHandle.Instance.SetupInfo;
+            bool emailEnabled = setup.EmailEnabled;
+            setup.EmailEnabled = true;
+            List<string> attached = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                FormReportOptions options = Application.OpenForms.OfType<FormReportOptions>().FirstOrDefault(f => f.Visible);
+                if (options != null)
+                    Field<Button>(options, "buttonSaveReport").PerformClick();
+                FormSendMail mail = Application.OpenForms.OfType<FormSendMail>().FirstOrDefault(f => f.Visible);
+                if (mail != null)
+                {
+                    attached = mail.Attachments.ToList();
+                    mail.Close();
+                }
+                var error = Application.OpenForms.OfType<Zalterel.UI.Controls.FormExceptionDialog>().FirstOrDefault(f => f.Visible);
+                if (error != null)
+                {
+                    attached = new List<string> { error.DetailErrorMessage };
+                    error.Close();
+                }
+            };
+            ARMain module;
+            try
+            {
+                timer.Start();
+                using (ShowModule(out module))
+                using (timer)
+                {
+                    Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
+                    var list = (ctrl_CustomReportsList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                    AllRows(Field<UltraGrid>(list, "ultraGrid").Rows).Single(r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
+                        && (string)r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value == name).Activated = true;
+                    list.ExecuteReport((combit.ListLabel19.LlExportTarget)3);
+                    DateTime until = DateTime.Now.AddSeconds(20);
+                    while (attached == null && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(10);
+                    }
+                }
+            }
+            finally
+            {
+                setup.EmailEnabled = emailEnabled;
+            }
+            Assert.NotNull(attached);
+            Assert.StartsWith(name, System.IO.File.ReadAllText(attached.Single()));
+        }
+
         [Fact]
         public void ModuleShowsTheChosenSubModuleWithItsToolbarAndTellsTheHost()
         {
