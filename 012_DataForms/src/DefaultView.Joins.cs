@@ -21,6 +21,13 @@ namespace DataForms
             return strip;
         }
 
+        /// <summary>A container of a designer body's base view with the base view's controls in it (the body orders them among its own).</summary>
+        internal static T Holding<T>(T container, params Control[] children) where T : Control
+        {
+            container.Controls.AddRange(children);
+            return container;
+        }
+
         /// <summary>
         /// A tab control of the code-behind's build, which no designer body here creates: it stands off the screen, with
         /// the tabs its code reads by key, so the code that labels them finds them.

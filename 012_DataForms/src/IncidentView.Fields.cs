@@ -121,7 +121,8 @@ namespace DataForms
         private Infragistics.Win.Misc.UltraExpandableGroupBoxPanel utpcTabWork;
 
         private System.Windows.Forms.Panel ctl = new System.Windows.Forms.Panel();
-        private System.Windows.Forms.GroupBox groupBox1 = new System.Windows.Forms.GroupBox();
+        private System.Windows.Forms.GroupBox groupBoxWithBase;
+        private System.Windows.Forms.GroupBox groupBox1 => groupBoxWithBase ?? (groupBoxWithBase = Holding(new System.Windows.Forms.GroupBox(), lblActionTaken, txtActionTaken));
         private Zalterel.UI.Controls.pcLabelBox lblActionTaken = new Zalterel.UI.Controls.pcLabelBox();
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl pageCommon = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl pageDetail = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();

@@ -104,7 +104,8 @@ namespace DataForms
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl detailsContainerPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl documentsContainerPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
         private Infragistics.Win.Misc.UltraExpandableGroupBox headerGroupBox = new Infragistics.Win.Misc.UltraExpandableGroupBox();
-        private System.Windows.Forms.Panel headerPanel = new System.Windows.Forms.Panel();
+        private System.Windows.Forms.Panel headerPanelWithBase;
+        private System.Windows.Forms.Panel headerPanel => headerPanelWithBase ?? (headerPanelWithBase = Holding(new System.Windows.Forms.Panel(), keyTextBox, keyCheckBox));
         private System.Windows.Forms.Label hiddenIndicator = new System.Windows.Forms.Label();
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl historyContainerPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
         private Zalterel.UI.Controls.pcCheckBox keyCheckBox = new Zalterel.UI.Controls.pcCheckBox();

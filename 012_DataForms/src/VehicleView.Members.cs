@@ -19,7 +19,8 @@ namespace DataForms
         private System.Windows.Forms.Panel dockAreaPage2 = new System.Windows.Forms.Panel();
         private System.Windows.Forms.Panel dockAreaPage3 = new System.Windows.Forms.Panel();
         private System.Windows.Forms.Panel pnlDetailArea = new System.Windows.Forms.Panel();
-        private System.Windows.Forms.Panel pnlHeaderFields = new System.Windows.Forms.Panel();
+        private System.Windows.Forms.Panel pnlHeaderFieldsWithBase;
+        private System.Windows.Forms.Panel pnlHeaderFields => pnlHeaderFieldsWithBase ?? (pnlHeaderFieldsWithBase = Holding(new System.Windows.Forms.Panel(), lblOwnerOrg, cboAccessLevel));
         private pcCheckBox lblOwnerOrg = new pcCheckBox();
         private WorkgroupView pcCommonRelationshipList = new WorkgroupView();
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl tabPageAttachments = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();

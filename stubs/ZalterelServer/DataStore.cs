@@ -164,11 +164,14 @@ namespace ZalterelServer
             DataTable entities = Table(DataHandleConstants.SecurityEntityPermissionsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 BusinessConstants.AccessElement, typeof(bool), "fullcontrol", typeof(bool), "readonly", typeof(bool), "allowadd", typeof(bool),
                 "allowedit", typeof(bool), Tasks.TaskConstants.ProtectElement, typeof(bool), EmailsConstants.DeleteElement, typeof(bool),
-                ApplicationConstants.SecondaryPermissionElement, typeof(bool), ApplicationConstants.TertiaryPermissionElement, typeof(bool));
+                ApplicationConstants.SecondaryPermissionElement, typeof(bool), ApplicationConstants.TertiaryPermissionElement, typeof(bool),
+                // the entity and its access under the names 012's role checks read them by
+                "ENT_TEXT", typeof(string), "HasPermissions", typeof(bool));
             foreach (XElement entity in security.Elements("Entity"))
                 entities.Rows.Add((string)entity.Attribute("ID"), (bool)entity.Attribute("Access"), (bool)entity.Attribute("FullControl"),
                     (bool)entity.Attribute("ReadOnly"), (bool)entity.Attribute("Add"), (bool)entity.Attribute("Edit"),
-                    (bool)entity.Attribute("Delete"), (bool)entity.Attribute("Delete"), false, false);
+                    (bool)entity.Attribute("Delete"), (bool)entity.Attribute("Delete"), false, false,
+                    (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"));
             data.Tables.Add(entities);
             data.Tables.Add(Table(DataHandleConstants.SecurityFieldPermsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 DataHandleConstants.FieldIDElement, typeof(string), "access", typeof(bool), "readwrite", typeof(bool), "write", typeof(bool),
