@@ -51,6 +51,7 @@ namespace SystemSettings
 
 			if (!MiscUtils.IsInDesignMode)
 			{
+				SetSecurity();
 			}
 		}
 		#region public methods
@@ -148,7 +149,7 @@ namespace SystemSettings
 				try
 				{
 					// The stored name is in the converter's invariant string form, the same form
-					// SaveData writes with ConvertTo.
+					// SaveData writes with ConvertToInvariantString.
 					FontConverter fontConv = new FontConverter();
 					if (!String.IsNullOrEmpty(dr[ConstantStrings.BROWSERFONTNAME].ToString()))
 					{
@@ -206,7 +207,7 @@ namespace SystemSettings
 				dr[ConstantStrings.USESEGMENTUPC] = this.chkUseUPCSegment.Checked;
 				dr[ConstantStrings.USEINVOICEBYREFERENCE] = this.chkInvoiceByRef.Checked;
 				FontConverter fontConv = new FontConverter();
-				string f = (string)fontConv.ConvertTo(this.lblFontSample.Font, typeof(string));
+				string f = fontConv.ConvertToInvariantString(this.lblFontSample.Font);
 				dr[ConstantStrings.BROWSERFONTNAME] = f;
 
 				// Each of the three combos must hold one of the three segment constants. Otherwise

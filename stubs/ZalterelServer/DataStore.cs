@@ -414,11 +414,37 @@ namespace ZalterelServer
             lock (sync)
             {
                 if (!File.Exists(path))
-                    return null;
+                    return scope == SystemScope ? StartingSettings(targetMethod) : null;
                 var saved = new DataTransfer { XML = File.ReadAllText(path) };
                 saved.Parameters[BusinessConstants.ReturnCode] = BusinessConstants.ReturnCodeSuccess;
                 return saved;
             }
+        }
+
+        /// <summary>The system settings a new installation starts with (systemsettings.xml), or null where it has none.</summary>
+        private DataTransfer StartingSettings(string targetMethod)
+        {
+            List<XElement> tables = Load("systemsettings.xml").Elements("Table").Where(t => (string)t.Attribute("Method") == targetMethod).ToList();
+            if (tables.Count == 0)
+                return null;
+            var data = new DataSet();
+            foreach (XElement element in tables)
+            {
+                DataTable table = data.Tables.Add((string)element.Attribute("Name"));
+                foreach (XElement column in element.Elements("Column"))
+                    table.Columns.Add((string)column.Attribute("Name"), Type.GetType((string)column.Attribute("Type")));
+                foreach (XElement row in element.Elements("Row"))
+                {
+                    DataRow added = table.NewRow();
+                    foreach (XAttribute value in row.Attributes())
+                        added[value.Name.LocalName] = Convert.ChangeType(value.Value, table.Columns[value.Name.LocalName].DataType, System.Globalization.CultureInfo.InvariantCulture);
+                    table.Rows.Add(added);
+                }
+            }
+            data.AcceptChanges();
+            var settings = new DataTransfer(data);
+            settings.Parameters[BusinessConstants.ReturnCode] = BusinessConstants.ReturnCodeSuccess;
+            return settings;
         }
 
         public void SaveSettings(string scope, DataTransfer request)

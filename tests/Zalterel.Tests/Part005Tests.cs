@@ -62,8 +62,11 @@ namespace Zalterel.Tests
         /// What MainForm does for the "administration" group: create, add to its window, log in once, give focus.
         /// The window goes with the module.
         /// </summary>
-        private static SystemSettingsMain Open()
+        private SystemSettingsMain Open()
         {
+            // The lookup section stays hidden: its editor (006 UCLookupEditor) reads lookup rows with Level, Type,
+            // LookupId and Value columns, which no lookup reply holds.
+            DataHandle.Instance.CurrentLoginInfo.EntityPrivs.Remove("T_LOOK_UP_LISTS");
             var module = new SystemSettingsMain();
             var window = new Form();
             window.Controls.Add(module);
@@ -90,10 +93,6 @@ namespace Zalterel.Tests
         {
             LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
             login.IsAdministrator = true;
-            // The lookup section stays out: its editor (006 UCLookupEditor) reads lookup rows with Level, Type,
-            // LookupId and Value columns, which no lookup reply holds.
-            UserEntityPrivs lookups = login.EntityPrivs["T_LOOK_UP_LISTS"];
-            login.EntityPrivs.Remove("T_LOOK_UP_LISTS");
             try
             {
                 using (new DialogCloser())
@@ -101,7 +100,6 @@ namespace Zalterel.Tests
                 {
                     UltraTree tree = module.Controls.OfType<UltraTree>().Single();
                     ControlContainer views = module.Controls.OfType<ControlContainer>().Single();
-                    Assert.False(tree.Nodes["T_LOOK_UP_LISTS"].Visible);
                     foreach (UltraTreeNode node in tree.Nodes.Cast<UltraTreeNode>().Where(n => n.Visible))
                     {
                         tree.ActiveNode = node;
@@ -118,7 +116,38 @@ namespace Zalterel.Tests
             finally
             {
                 login.IsAdministrator = false;
-                login.EntityPrivs["T_LOOK_UP_LISTS"] = lookups;
+            }
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static T View<T>(SystemSettingsMain module, string key) where T : Control
+        {
+            return (T)module.Controls.OfType<ControlContainer>().Single().GetControl(key);
+        }
+
+        [Fact]
+        public void ChangedGeneralSettingIsSavedAndComesBack()
+        {
+            using (new DialogCloser())
+            {
+                using (SystemSettingsMain module = Open())
+                {
+                    var general = View<ucGeneral>(module, "T_GEN_SETTING");
+                    CheckBox sort = Field<CheckBox>(general, "chkSubAccountSort");
+                    sort.Checked = !sort.Checked;
+                    Field<TextBox>(general, "txtRegisterSize").Text = "32";
+                    Field<ToolStripButton>(general, "tsbRegisterUpdate").PerformClick();
+                    Assert.Equal(1, fixture.Server.Calls("SaveSystemSettings/SYSTEM"));
+                }
+                using (SystemSettingsMain module = Open())
+                {
+                    var general = View<ucGeneral>(module, "T_GEN_SETTING");
+                    Assert.Equal("32", Field<TextBox>(general, "txtRegisterSize").Text);
+                }
             }
         }
     }
