@@ -291,7 +291,8 @@ namespace SystemSettings
 
     public static class GlobalConstants
     {
-        public const string CP_ADMIN = "CP_ADMIN";
+        // the user that may change auditing: compared with the lower-cased user name (ucAuditing)
+        public const string CP_ADMIN = "cp_admin";
         public const string CP_ADVANCE = "CP_ADVANCE";
         public const string CP_AUDIT_HISTORY_DATE = "CP_AUDIT_HISTORY_DATE";
         public const string CP_AUDIT_HISTORY_ID = "CP_AUDIT_HISTORY_ID";

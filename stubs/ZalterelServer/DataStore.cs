@@ -447,6 +447,26 @@ namespace ZalterelServer
             return settings;
         }
 
+        /// <summary>
+        /// One entity's auditing (ucAuditing's save): audit off, audit forced and months kept, written into the
+        /// entity table that the auditing view reads.
+        /// </summary>
+        public void SetAuditing(DataTransfer request)
+        {
+            string method = SystemSettings.GlobalConstants.CP_GET_SYSTEMSETTINGS;
+            lock (sync)
+            {
+                DataSet data = Settings(SystemScope, method).GetDataSet();
+                DataRow entity = data.Tables[SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY].Select().First(r =>
+                    (string)r[SystemSettings.GlobalConstants.CP_ID] == Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_ID]));
+                entity[SystemSettings.GlobalConstants.CP_DONT_AUDIT] = bool.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_DONT_AUDIT]));
+                entity[SystemSettings.GlobalConstants.CP_IGNORE_DONT_AUDIT] = bool.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_IGNORE_DONT_AUDIT]));
+                entity[SystemSettings.GlobalConstants.CP_RETENTION_DAYS] = short.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_RETENTION_DAYS]));
+                data.AcceptChanges();
+                SaveSettings(SystemScope, new DataTransfer(data) { TargetMethod = method });
+            }
+        }
+
         public void SaveSettings(string scope, DataTransfer request)
         {
             string path = Path.Combine(folder, "settings", FileName(scope), FileName(request.TargetMethod) + ".xml");

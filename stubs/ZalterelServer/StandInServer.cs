@@ -246,7 +246,10 @@ namespace ZalterelServer
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":
-                    Store.SaveSettings(DataStore.SystemScope, request);
+                    if (request.TargetMethod == SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY)
+                        Store.SetAuditing(request);
+                    else
+                        Store.SaveSettings(DataStore.SystemScope, request);
                     return Success();
                 case "SaveLookupsRollups":
                     Store.SaveLookupsRollups(request.GetDiffGramDataSet());

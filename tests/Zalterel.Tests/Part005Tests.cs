@@ -124,8 +124,11 @@ namespace Zalterel.Tests
             return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>The section's view, shown as a click on its tree node shows it.</summary>
         private static T View<T>(SystemSettingsMain module, string key) where T : Control
         {
+            UltraTree tree = module.Controls.OfType<UltraTree>().Single();
+            tree.ActiveNode = tree.Nodes[key];
             return (T)module.Controls.OfType<ControlContainer>().Single().GetControl(key);
         }
 
@@ -148,6 +151,45 @@ namespace Zalterel.Tests
                     var general = View<ucGeneral>(module, "T_GEN_SETTING");
                     Assert.Equal("32", Field<TextBox>(general, "txtRegisterSize").Text);
                 }
+            }
+        }
+
+        [Fact]
+        public void AuditingSwitchedOnForAnEntityIsSavedWithItsMonths()
+        {
+            // Auditing options are the administrator's (the user GlobalConstants.CP_ADMIN names).
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            string user = login.CurrentUser;
+            login.CurrentUser = GlobalConstants.CP_ADMIN;
+            try
+            {
+                using (new DialogCloser())
+                using (SystemSettingsMain module = Open())
+                {
+                    var auditing = View<ucAuditing>(module, "m_Node_Auditing");
+                    Field<ComboBox>(auditing, "cbForms").SelectedValue = "Person";
+                    Field<ComboBox>(auditing, "cbForms").SelectedValue = "Incident";
+                    Assert.True(Field<CheckBox>(auditing, "rbDisableAuditingForEntity").Checked);
+                    Field<CheckBox>(auditing, "rbDisableAuditingForEntity").Checked = false;
+                    Field<RadioButton>(auditing, "rbnPruneM").Checked = true;
+                    Field<NumericUpDown>(auditing, "nudPruneM").Value = 6;
+                    Field<Button>(auditing, "btnSave").PerformClick();
+                }
+                using (new DialogCloser())
+                using (SystemSettingsMain module = Open())
+                {
+                    var auditing = View<ucAuditing>(module, "m_Node_Auditing");
+                    Field<ComboBox>(auditing, "cbForms").SelectedValue = "Person";
+                    Assert.True(Field<CheckBox>(auditing, "rbDisableAuditingForEntity").Checked);
+                    Field<ComboBox>(auditing, "cbForms").SelectedValue = "Incident";
+                    Assert.False(Field<CheckBox>(auditing, "rbDisableAuditingForEntity").Checked);
+                    Assert.True(Field<RadioButton>(auditing, "rbnPruneM").Checked);
+                    Assert.Equal(6, Field<NumericUpDown>(auditing, "nudPruneM").Value);
+                }
+            }
+            finally
+            {
+                login.CurrentUser = user;
             }
         }
     }
