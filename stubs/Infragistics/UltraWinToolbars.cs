@@ -1275,6 +1275,17 @@ namespace Infragistics.Win.UltraWinToolbars
         public void EndInit()
         {
             initializing = false;
+            // A tool that the designer code puts on a ribbon group or a toolbar only, with no root tool of its key, is
+            // its own root: the code reads it back through Tools[key].
+            foreach (var tool in Ribbon.Tabs.SelectMany(t => t.Groups).SelectMany(g => g.Tools).Concat(Toolbars.SelectMany(b => b.Tools)).ToList())
+                if (!Tools.Exists(tool.Key))
+                {
+                    var owner = tool.OwnerObject;
+                    var ownerTool = tool.OwnerTool;
+                    Tools.Add(tool);
+                    tool.OwnerObject = owner;
+                    tool.OwnerTool = ownerTool;
+                }
             Rebuild();
         }
 

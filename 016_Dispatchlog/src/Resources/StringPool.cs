@@ -63,8 +63,10 @@ namespace Resources
         internal static string PooledString52() { return "PooledString52"; }
         internal static string PooledString53() { return "PooledString53"; }
         internal static string PooledString54() { return "PooledString54"; }
-        internal static string PooledString55() { return "PooledString55"; }
-        internal static string PooledString56() { return "PooledString56"; }
+        /// <summary>The key column: 008 keys and sorts the language-label view on BusinessConstants.ID, which the window sorts again by this name (it also keys the activities and officers).</summary>
+        internal static string PooledString55() { return Zalterel.Data.Data.BusinessConstants.ID; }
+        /// <summary>The text column of the language-label view (008 reads it as DataHandleConstants.LabelString).</summary>
+        internal static string PooledString56() { return Zalterel.Data.Data.DataHandleConstants.LabelString; }
         internal static string PooledString57() { return "PooledString57"; }
         internal static string PooledString58() { return "PooledString58"; }
         internal static string PooledString59() { return "PooledString59"; }
@@ -442,7 +444,7 @@ namespace Resources
         internal static string PooledString468() { return "PooledString468"; }
         internal static string PooledString469() { return "PooledString469"; }
         /// <summary>A row filter with a {0} for a record id, on the key column PooledString55 (activities and officers).</summary>
-        internal static string PooledString470() { return "PooledString55 = '{0}'"; }
+        internal static string PooledString470() { return PooledString55() + " = '{0}'"; }
         internal static string PooledString471() { return "PooledString471"; }
         internal static string PooledString472() { return "PooledString472"; }
         internal static string PooledString473() { return "PooledString473"; }
