@@ -33,6 +33,9 @@ else
 <?xml version="1.0" encoding="utf-8"?>
 <AppSettings>
   <FirstBoot>false</FirstBoot>
+  <FormState>Normal</FormState>
+  <FormSz><Width>1024</Width><Height>768</Height></FormSz>
+  <FormLocation><X>0</X><Y>0</Y></FormLocation>
   <ServiceUrl>$url</ServiceUrl>
   <DefaultBusiness>Demo</DefaultBusiness>
   <DefaultDatabase>Main</DefaultDatabase>

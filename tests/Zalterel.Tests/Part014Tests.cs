@@ -32,6 +32,35 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void TheMainWindowSavesTheSettingsFileWhenItCloses()
+        {
+            // MainForm itself holds WPF parts, which do not load here; its base window keeps the settings.
+            string[] settingsFiles = { Application.UserAppDataPath + "\\AppSettings.xml", Application.LocalUserAppDataPath + "\\AppSettings.xml", Application.CommonAppDataPath + "\\AppSettings.xml" };
+            foreach (string file in settingsFiles)
+                File.Delete(file);
+            Host.LastLoginUserID = StandInFixture.User;
+            Host.FormSize = new System.Drawing.Size(640, 480);
+            try
+            {
+                using (var main = new MainFormEx())
+                {
+                    main.Show();
+                    main.Close();
+                }
+                AppSettings saved = ObjectXMLSerializer<AppSettings>.Load(settingsFiles[0]);
+                Assert.Equal(fixture.Server.BaseUrl, saved.ServiceUrl);
+                Assert.Equal(StandInFixture.User, saved.LastLoginUserID);
+                Assert.Equal(new System.Drawing.Size(640, 480), saved.FormSz);
+                Assert.Equal("false", saved.FirstBoot);
+            }
+            finally
+            {
+                foreach (string file in settingsFiles)
+                    File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void QuickFindListsTheRecordsThatHoldTheText()
         {
             Guid id = Guid.NewGuid();
@@ -56,7 +85,7 @@ namespace Zalterel.Tests
         public void StartReadsTheSettingsAndItsLogOnRefusesTheWrongPasswordAndEndsAtNotLicensed()
         {
             string settingsFile = Application.UserAppDataPath + "\\AppSettings.xml";
-            ObjectXMLSerializer<AppSettings>.Save(new AppSettings { ServiceUrl = fixture.Server.BaseUrl, DefaultBusiness = "Demo", DefaultDatabase = "Main", LastLoginUserID = StandInFixture.User }, settingsFile);
+            ObjectXMLSerializer<AppSettings>.Save(new AppSettings { FormState = "Normal", ServiceUrl = fixture.Server.BaseUrl, DefaultBusiness = "Demo", DefaultDatabase = "Main", LastLoginUserID = StandInFixture.User }, settingsFile);
             Host.ServiceUrl = new Uri("http://127.0.0.1:9/");
             string shownUrl = null, shownUser = null;
             var answers = new List<Tuple<string, string, DialogResult>>();
