@@ -72,7 +72,7 @@ namespace Zalterel.Tests
         /// </summary>
         private static Form ShowModule(out ARMain module, List<ButtonTypes> told = null)
         {
-            var form = new Form();
+            var form = new Form { Size = new System.Drawing.Size(1280, 800) };
             module = new ARMain();
             module.SubModuleFocusChanged += (sender, e) => told?.Add(e.ButtonClicked);
             form.Controls.Add(module.BodyRegion);
@@ -161,6 +161,7 @@ namespace Zalterel.Tests
             bool emailEnabled = setup.EmailEnabled;
             setup.EmailEnabled = true;
             List<string> attached = null;
+            string failure = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -176,7 +177,7 @@ namespace Zalterel.Tests
                 var error = Application.OpenForms.OfType<Zalterel.UI.Controls.FormExceptionDialog>().FirstOrDefault(f => f.Visible);
                 if (error != null)
                 {
-                    attached = new List<string> { error.DetailErrorMessage };
+                    failure = error.DetailErrorMessage;
                     error.Close();
                 }
             };
@@ -193,7 +194,8 @@ namespace Zalterel.Tests
                         && (string)r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value == name).Activated = true;
                     list.ExecuteReport((combit.ListLabel19.LlExportTarget)3);
                     DateTime until = DateTime.Now.AddSeconds(20);
-                    while (attached == null && DateTime.Now < until)
+                    // until the worker has finished with the file, as the panel stays on screen meanwhile
+                    while ((attached == null || Field<System.ComponentModel.BackgroundWorker>(list, "backgroundWorker").IsBusy) && failure == null && DateTime.Now < until)
                     {
                         Application.DoEvents();
                         System.Threading.Thread.Sleep(10);
@@ -204,6 +206,7 @@ namespace Zalterel.Tests
             {
                 setup.EmailEnabled = emailEnabled;
             }
+            Assert.Null(failure);
             Assert.NotNull(attached);
             Assert.StartsWith(name, System.IO.File.ReadAllText(attached.Single()));
         }
