@@ -366,7 +366,7 @@ namespace Zalterel.Common
     {
         public const string Category = "Category";
         public const string DESCRIPTION = "DESCRIPTION";
-        public const string ID_COMPANY = "ID_COMPANY";
+        public const string ID_COMPANY = "0";
         public const string ID_NONESELECTED = "ID_NONESELECTED";
     }
 
@@ -377,8 +377,9 @@ namespace Zalterel.Common
 
     public static class ColumnName
     {
-        public const string FFNAME = "FFNAME";
-        public const string ID = "ID";
+        // the members of ORFilter that the open-records dialog's field lists show and compare (plain code shows them)
+        public const string FFNAME = "Text";
+        public const string ID = "Value";
     }
 
     public static class ColumnNames
@@ -474,8 +475,8 @@ namespace Zalterel.Common
         public const string ccRegarding = "ccRegarding";
         public const string ClientContactIDName = "ClientContactIDName";
         public const string ClientContactIDNameSuffix = "ClientContactIDNameSuffix";
-        public const string Cmd_Entity = "Cmd_Entity";
-        public const string Cmd_UniqueID = "Cmd_UniqueID";
+        public const string Cmd_Entity = "EntityIDElement = '";
+        public const string Cmd_UniqueID = "' AND FieldCommand = '";
         public const string Col_ForSecondaryCtrl = "Col_ForSecondaryCtrl";
         public const string colSuffix = "colSuffix";
         public const string CommDetailsDefault = "CommDetailsDefault";
@@ -501,7 +502,7 @@ namespace Zalterel.Common
         public const string EntityName = Zalterel.Data.Data.BusinessConstants.Entity;
         public const string EntityStatus = "EntityStatus";
         public const string FieldCommand = "FieldCommand";
-        public const string Filter_SingleApostrophe = "Filter_SingleApostrophe";
+        public const string Filter_SingleApostrophe = "'";
         public const string ForSecondaryCtrl = "ForSecondaryCtrl";
         public const string IDLabelField1 = "IDLabelField1";
         public const string IDLabelField2 = "IDLabelField2";
@@ -994,6 +995,12 @@ namespace Zalterel.Common
         }
     }
 
+    /// <summary>The requests that the dispatch module answers, by the names its callers send.</summary>
+    public static class DispatchProxy
+    {
+        public const string HandleDispatchDetailRequest = "HandleDispatchDetailRequest";
+    }
+
     public static class DispatchTableDefs
     {
         public static class BridgeDispatchActivityInvolvedVehicles
@@ -1467,10 +1474,11 @@ namespace Zalterel.Common
             public const string ORInvert = "ORInvert";
             public const string ORRangeValueField = "ORRangeValueField";
             public const string ORStr_Empty = "ORStr_Empty";
-            public const string ORTab1 = "ORTab1";
-            public const string ORTab2 = "ORTab2";
-            public const string ORTab3 = "ORTab3";
-            public const string ORTab4 = "ORTab4";
+            // lower case: the dialog compares a line's tab, lowered, with these (plain code shows the form)
+            public const string ORTab1 = "ortab1";
+            public const string ORTab2 = "ortab2";
+            public const string ORTab3 = "ortab3";
+            public const string ORTab4 = "ortab4";
             public const string ORXmlAndFields = "ORXmlAndFields";
             public const string ORXmlDateFormat = "ORXmlDateFormat";
             public const string ORXmlFilterReverseCondition = "ORXmlFilterReverseCondition";
@@ -2324,9 +2332,9 @@ namespace Zalterel.Common
         public const string BAND0 = "BAND0";
         public const string DOT = ".";
         public const string ERROR = "ERROR";
-        public const string HALIGN_CENTER = "HALIGN_CENTER";
-        public const string HALIGN_LEFT = "HALIGN_LEFT";
-        public const string HALIGN_RIGHT = "HALIGN_RIGHT";
+        public const string HALIGN_CENTER = "Center";
+        public const string HALIGN_LEFT = "Left";
+        public const string HALIGN_RIGHT = "Right";
         public const string KB = "KB";
         public const string WHOLE_NUMBER = "WHOLE_NUMBER";
     }

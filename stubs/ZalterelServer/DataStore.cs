@@ -164,19 +164,24 @@ namespace ZalterelServer
             DataTable entities = Table(DataHandleConstants.SecurityEntityPermissionsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 BusinessConstants.AccessElement, typeof(bool), "fullcontrol", typeof(bool), "readonly", typeof(bool), "allowadd", typeof(bool),
                 "allowedit", typeof(bool), Tasks.TaskConstants.ProtectElement, typeof(bool), EmailsConstants.DeleteElement, typeof(bool),
-                ApplicationConstants.SecondaryPermissionElement, typeof(bool), ApplicationConstants.TertiaryPermissionElement, typeof(bool));
+                ApplicationConstants.SecondaryPermissionElement, typeof(bool), ApplicationConstants.TertiaryPermissionElement, typeof(bool),
+                // the entity and its access under the names 012's role checks read them by
+                "ENT_TEXT", typeof(string), "HasPermissions", typeof(bool));
             foreach (XElement entity in security.Elements("Entity"))
                 entities.Rows.Add((string)entity.Attribute("ID"), (bool)entity.Attribute("Access"), (bool)entity.Attribute("FullControl"),
                     (bool)entity.Attribute("ReadOnly"), (bool)entity.Attribute("Add"), (bool)entity.Attribute("Edit"),
-                    (bool)entity.Attribute("Delete"), (bool)entity.Attribute("Delete"), false, false);
+                    (bool)entity.Attribute("Delete"), (bool)entity.Attribute("Delete"), false, false,
+                    (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"));
             data.Tables.Add(entities);
             data.Tables.Add(Table(DataHandleConstants.SecurityFieldPermsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 DataHandleConstants.FieldIDElement, typeof(string), "access", typeof(bool), "readwrite", typeof(bool), "write", typeof(bool),
                 "read", typeof(bool), "deletemask", typeof(bool)));
             // The fields of the system's entities (DataHandle.GetSystemEntityFields, which 006's DataFormHelper reads):
-            // the entity and the field's column; none are defined, so every field is shown and editable.
+            // the entity and the field's column, and the columns 012's field helpers filter and sort by; none are
+            // defined, so every field is shown and editable.
             data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string),
-                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string)));
+                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string), "EntityID", typeof(string), "ENTITY_TYPE", typeof(string),
+                "SECTION_ID", typeof(string), "TableSectionID", typeof(string), "IsUDF", typeof(bool)));
             data.Tables.Add(Table(DataHandleConstants.DataHandleReportDefinitions, BusinessConstants.ID, typeof(Guid), BusinessConstants.AccessElement, typeof(bool)));
             data.Tables.Add(Table("SecurityModuleKeys", "keyID", typeof(string), "moduleDescription", typeof(string), "usedLicenseCount", typeof(int)));
             DataTable currencies = Table("SysCurrency", BusinessConstants.ID, typeof(Guid), "currencyLongName", typeof(string), "currencyShortName", typeof(string),
@@ -414,10 +419,56 @@ namespace ZalterelServer
             lock (sync)
             {
                 if (!File.Exists(path))
-                    return null;
+                    return scope == SystemScope ? StartingSettings(targetMethod) : null;
                 var saved = new DataTransfer { XML = File.ReadAllText(path) };
                 saved.Parameters[BusinessConstants.ReturnCode] = BusinessConstants.ReturnCodeSuccess;
                 return saved;
+            }
+        }
+
+        /// <summary>The system settings a new installation starts with (systemsettings.xml), or null where it has none.</summary>
+        private DataTransfer StartingSettings(string targetMethod)
+        {
+            List<XElement> tables = Load("systemsettings.xml").Elements("Table").Where(t => (string)t.Attribute("Method") == targetMethod).ToList();
+            if (tables.Count == 0)
+                return null;
+            var data = new DataSet();
+            foreach (XElement element in tables)
+            {
+                DataTable table = data.Tables.Add((string)element.Attribute("Name"));
+                foreach (XElement column in element.Elements("Column"))
+                    table.Columns.Add((string)column.Attribute("Name"), Type.GetType((string)column.Attribute("Type")));
+                foreach (XElement row in element.Elements("Row"))
+                {
+                    DataRow added = table.NewRow();
+                    foreach (XAttribute value in row.Attributes())
+                        added[value.Name.LocalName] = Convert.ChangeType(value.Value, table.Columns[value.Name.LocalName].DataType, System.Globalization.CultureInfo.InvariantCulture);
+                    table.Rows.Add(added);
+                }
+            }
+            data.AcceptChanges();
+            var settings = new DataTransfer(data);
+            settings.Parameters[BusinessConstants.ReturnCode] = BusinessConstants.ReturnCodeSuccess;
+            return settings;
+        }
+
+        /// <summary>
+        /// One entity's auditing (ucAuditing's save): audit off, audit forced and months kept, written into the
+        /// entity table that the auditing view reads.
+        /// </summary>
+        public void SetAuditing(DataTransfer request)
+        {
+            string method = SystemSettings.GlobalConstants.CP_GET_SYSTEMSETTINGS;
+            lock (sync)
+            {
+                DataSet data = Settings(SystemScope, method).GetDataSet();
+                DataRow entity = data.Tables[SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY].Select().First(r =>
+                    (string)r[SystemSettings.GlobalConstants.CP_ID] == Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_ID]));
+                entity[SystemSettings.GlobalConstants.CP_DONT_AUDIT] = bool.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_DONT_AUDIT]));
+                entity[SystemSettings.GlobalConstants.CP_IGNORE_DONT_AUDIT] = bool.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_IGNORE_DONT_AUDIT]));
+                entity[SystemSettings.GlobalConstants.CP_RETENTION_DAYS] = short.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_RETENTION_DAYS]));
+                data.AcceptChanges();
+                SaveSettings(SystemScope, new DataTransfer(data) { TargetMethod = method });
             }
         }
 

@@ -598,6 +598,8 @@ namespace Zalterel.UI
             Repository,
             // another version's module (015): composing a mail to an involved organization
             ComposeCommunication,
+            // another version's module (006): the dispatch log, where a dispatch tab's "go to" link opens the roster
+            Dispatch,
 
             // other versions' names
             I2 = VisualAnalysis,
@@ -617,7 +619,13 @@ namespace Zalterel.UI
             SIS = Gateway,
             Incident = DataForms,
             IIR = DataForms,
-            HumanResource = DataForms
+            HumanResource = DataForms,
+            // another version's names (014): the host's router takes records for DataForm and Analyze (quick find),
+            // the visual analysis for VisualAnalysisII, the administration for Administration
+            DataForm = DataForms,
+            Analyze = DataForms,
+            VisualAnalysisII = VisualAnalysis,
+            Administration = SystemSettings
         }
 
         /// <summary>The language of the host's texts, as the records module passes it (its own name).</summary>
