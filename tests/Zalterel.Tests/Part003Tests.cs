@@ -182,6 +182,7 @@ namespace Zalterel.Tests
                 }
             };
             ARMain module;
+            var pumped = new Part009Tests.PumpedContext();
             try
             {
                 timer.Start();
@@ -193,17 +194,13 @@ namespace Zalterel.Tests
                     AllRows(Field<UltraGrid>(list, "ultraGrid").Rows).Single(r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
                         && (string)r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value == name).Activated = true;
                     list.ExecuteReport((combit.ListLabel19.LlExportTarget)3);
-                    DateTime until = DateTime.Now.AddSeconds(20);
                     // until the worker has finished with the file, as the panel stays on screen meanwhile
-                    while ((attached == null || Field<System.ComponentModel.BackgroundWorker>(list, "backgroundWorker").IsBusy) && failure == null && DateTime.Now < until)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(10);
-                    }
+                    Part009Tests.Pump(() => pumped.RunPosted() && (attached != null && !Field<System.ComponentModel.BackgroundWorker>(list, "backgroundWorker").IsBusy || failure != null));
                 }
             }
             finally
             {
+                pumped.Dispose();
                 setup.EmailEnabled = emailEnabled;
             }
             Assert.Null(failure);

@@ -62,7 +62,7 @@ namespace Zalterel.Tests
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
-            ThreadPool.QueueUserWorkItem(state =>
+            new Thread(() =>
             {
                 while (listener.IsListening)
                 {
@@ -77,11 +77,50 @@ namespace Zalterel.Tests
                         return;
                     }
                 }
-            });
+            }) { IsBackground = true }.Start();
             return listener;
         }
 
-        private static void Pump(Func<bool> done)
+        /// <summary>
+        /// Keeps what is posted to the test's thread until the test runs it (the tests run on several threads, and
+        /// Mono's own context posts to the thread that first made one).
+        /// </summary>
+        internal sealed class PumpedContext : SynchronizationContext, IDisposable
+        {
+            private readonly SynchronizationContext context = Current;
+            private readonly bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
+
+            /// <summary>Stands for the thread's context until disposed; the controls made meanwhile keep it.</summary>
+            public PumpedContext()
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                SetSynchronizationContext(this);
+            }
+
+            public void Dispose()
+            {
+                SetSynchronizationContext(context);
+                WindowsFormsSynchronizationContext.AutoInstall = autoInstall;
+            }
+
+            private readonly System.Collections.Concurrent.ConcurrentQueue<Tuple<SendOrPostCallback, object>> posted =
+                new System.Collections.Concurrent.ConcurrentQueue<Tuple<SendOrPostCallback, object>>();
+
+            public override void Post(SendOrPostCallback callback, object state)
+            {
+                posted.Enqueue(Tuple.Create(callback, state));
+            }
+
+            public bool RunPosted()
+            {
+                Tuple<SendOrPostCallback, object> next;
+                while (posted.TryDequeue(out next))
+                    next.Item1(next.Item2);
+                return true;
+            }
+        }
+
+        internal static void Pump(Func<bool> done)
         {
             DateTime until = DateTime.Now.AddSeconds(20);
             while (!done() && DateTime.Now < until)
@@ -105,11 +144,13 @@ namespace Zalterel.Tests
                 var setup = DataHandle.Instance.SetupInfo;
                 string was = setup.ClientReportsUpdateUrl;
                 setup.ClientReportsUpdateUrl = url;
+                // the module's worker reports back to this thread, which the test pumps
+                var pumped = new PumpedContext();
                 try
                 {
                     using (var module = new ReportSystemMain())
                     {
-                        Pump(() => Field<bool>(module, "_hasAttemptedDownload"));
+                        Pump(() => pumped.RunPosted() && Field<bool>(module, "_hasAttemptedDownload"));
                         Assert.True(Field<bool>(module, "_hasTempDir"));
                     }
                     Assert.Equal("<Report />", File.ReadAllText(Path.Combine(folder, "Reports", "Incident.rdl")));
@@ -117,6 +158,7 @@ namespace Zalterel.Tests
                 finally
                 {
                     setup.ClientReportsUpdateUrl = was;
+                    pumped.Dispose();
                 }
             }
         }
