@@ -159,6 +159,9 @@ namespace Zalterel.Tests
                 {
                     setup.ClientReportsUpdateUrl = was;
                     pumped.Dispose();
+                    File.Delete(package);
+                    if (Directory.Exists(folder))
+                        Directory.Delete(folder, true);
                 }
             }
         }
