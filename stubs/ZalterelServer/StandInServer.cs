@@ -243,6 +243,10 @@ namespace ZalterelServer
                 case "GetSystemSettings":
                     if (request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetUsers || request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetRoles)
                         return Store.ShareTargets(request);
+                    if (request.TargetMethod == SystemSettings.Methods.GetActiveSessions)
+                        return Success(ActiveSessions());
+                    if (request.TargetMethod == SystemSettings.Methods.GetActiveServices)
+                        return Success(NoActiveServices());
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":
@@ -474,6 +478,36 @@ namespace ZalterelServer
             return Success();
         }
 
+        /// <summary>
+        /// The logged-on sessions (the System Information view's list): the session's client id, the user's
+        /// name and id, and when the session began. The stand-in holds no licence, so no session takes one.
+        /// </summary>
+        private System.Data.DataSet ActiveSessions()
+        {
+            var table = new System.Data.DataTable(SystemSettings.Methods.GetActiveSessions);
+            table.Columns.Add(SystemSettings.Fields.CLIENTID, typeof(Guid));
+            table.Columns.Add(SystemSettings.Fields.LICENSEASSIGNEDTO, typeof(string));
+            table.Columns.Add(SystemSettings.Fields.sv_name, typeof(string));
+            table.Columns.Add(SystemSettings.Fields.sv_lastcheckin, typeof(DateTime));
+            foreach (Session session in sessions.Values.OrderBy(s => s.Since))
+                table.Rows.Add(session.ClientId, (string)session.User.Attribute("Name"), (string)session.User.Attribute("Id"), session.Since);
+            var data = new System.Data.DataSet();
+            data.Tables.Add(table);
+            return data;
+        }
+
+        /// <summary>The services checked in with the server: the stand-in runs none.</summary>
+        private static System.Data.DataSet NoActiveServices()
+        {
+            var table = new System.Data.DataTable(SystemSettings.Methods.GetActiveServices);
+            table.Columns.Add(SystemSettings.Fields.sv_id, typeof(Guid));
+            table.Columns.Add(SystemSettings.Fields.sv_name, typeof(string));
+            table.Columns.Add(SystemSettings.Fields.sv_lastcheckin, typeof(DateTime));
+            var data = new System.Data.DataSet();
+            data.Tables.Add(table);
+            return data;
+        }
+
         /// <summary>A logged-on user and the symmetric key of the log-on.</summary>
         private sealed class Session
         {
@@ -481,7 +515,13 @@ namespace ZalterelServer
             {
                 User = user;
                 Key = key;
+                ClientId = Guid.NewGuid();
+                Since = DateTime.Now;
             }
+
+            public Guid ClientId { get; private set; }
+
+            public DateTime Since { get; private set; }
 
             public XElement User { get; private set; }
 

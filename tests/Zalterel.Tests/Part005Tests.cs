@@ -192,5 +192,20 @@ namespace Zalterel.Tests
                 login.CurrentUser = user;
             }
         }
+
+        [Fact]
+        public void SystemInformationListsTheSessionsAndNoServiceOrLicence()
+        {
+            using (new DialogCloser())
+            using (SystemSettingsMain module = Open())
+            {
+                var information = View<ucLicenseMngmt>(module, "m_Node_SystemInformation");
+                var sessions = (System.Data.DataSet)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(information, "daActiveSessions").DataSource;
+                Assert.Contains(StandInFixture.User, sessions.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[Fields.sv_name]));
+                var services = (System.Data.DataSet)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(information, "daActiveServices").DataSource;
+                Assert.Empty(services.Tables[0].Rows);
+                Assert.False(Field<Zalterel.UI.Controls.pcCheckBox>(information, "chkNamedLicense").FieldChecked);
+            }
+        }
     }
 }
