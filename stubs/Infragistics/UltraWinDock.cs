@@ -426,8 +426,9 @@ namespace Infragistics.Win.UltraWinDock
                     area.Controls.Add(window);
                 }
                 window.Visible = !pane.Closed;
+                // An area shows while a pane of it is open (a child's Visible reads false while the area is hidden).
                 if (window.Parent is WindowDockingArea dockArea)
-                    dockArea.Visible = dockArea.Controls.Cast<Control>().Any(c => c.Visible);
+                    dockArea.Visible = dockArea.Controls.OfType<DockableWindow>().Any(w => w.Pane == null || !w.Pane.Closed);
             }
         }
 
