@@ -2,14 +2,16 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
+using Dispatchlog;
 using LogData = Dispatchlog.Repository.Data;
 using Zalterel.Utilities;
 using StringPool = global::Resources.StringPool;
 
 namespace Zalterel.Tests
 {
-    /// <summary>The dispatch log's data (016 Repository.Data) against the server stand-in's dispatch log.</summary>
+    /// <summary>The dispatch log (016) against the server stand-in's dispatch log.</summary>
     [Collection("stand-in")]
     public class Part016Tests
     {
@@ -51,6 +53,22 @@ namespace Zalterel.Tests
 
             Assert.True(LogData.ReloadData());
             Assert.Equal(new[] { first, added }.OrderBy(i => i), LogData.GetActivites().Rows.Cast<DataRow>().Select(r => (string)r[StringPool.PooledString55()]).OrderBy(i => i));
+        }
+
+        [Fact]
+        public void DispatchWindowOpensWithItsOfficerPanesFilledFromTheLog()
+        {
+            SeedLog(Guid.NewGuid().ToString());
+            // As MainForm's LaunchDispatchModule opens it.
+            using (var window = new DispatchMain())
+            {
+                window.Init();
+                window.Show();
+                Application.DoEvents();
+                Assert.True(window.OnDutyView.Visible);
+                Assert.Equal(1, window.OnDutyView.GetHostingGrid().Rows.Count);
+                Assert.Equal(1, window.AssignedView.GetHostingGrid().Rows.Count);
+            }
         }
     }
 }
