@@ -18,7 +18,8 @@ namespace DataForms
     public partial class DefaultView
     {
         private SmartPanel.Mode cdr;
-        private EntityTypes cdS;
+        /// <summary>The view's entity, by which SetTabTitle sets the banner, the icon and the data helper.</summary>
+        private EntityTypes cdS => entityType;
         private Guid cds;
         private bool cdT;
         private bool cdt;
@@ -48,11 +49,13 @@ namespace DataForms
         private ToolStripItem ceE;
         private ToolStripItem cee;
         protected RecordAuditInfo ceF => ucP_udRecordAudit;
-        private dynamic cEH;
+        /// <summary>The title banner: the designer body's main header label.</summary>
+        private dynamic cEH => ucL_MainHeaderLabel;
         private UltraTabPageControl cEh;
         private dynamic ceh;
         private ToolStrip cEI => ucTS_ToolbarStrip;
-        private Label cEi;
+        /// <summary>The entity's icon: the designer body's main image label.</summary>
+        private Label cEi => ucL_tlpMainImage;
         private dynamic ceI;
         private ToolTip cEJ;
         private ToolStripItem ceJ;

@@ -459,6 +459,7 @@ namespace DataForms
         {
             base.OnLoad(e);
 
+            SetTabTitle();
             FormLoaded();
             CheckCustomResolution();
 

@@ -732,9 +732,10 @@ namespace DataForms
         internal const string EXCLAMATION = "EXCLAMATION";
         internal const string NEW = "NEW";
         internal const string OPENBRACKET = "OPENBRACKET";
-        internal const string ReportId_IncidentReport = "ReportId_IncidentReport";
-        internal const string ReportId_PersonReport = "ReportId_PersonReport";
-        internal const string ReportId_PropertyReport = "ReportId_PropertyReport";
+        // read as Guids (the record report of the view): distinct placeholder Guids
+        internal const string ReportId_IncidentReport = "00000000-0000-0000-0000-000000000121";
+        internal const string ReportId_PersonReport = "00000000-0000-0000-0000-000000000122";
+        internal const string ReportId_PropertyReport = "00000000-0000-0000-0000-000000000123";
         internal const string attachment = "attachment";
         internal const string colon = "colon";
         internal const string customActivity = "customActivity";

@@ -168,7 +168,7 @@ namespace DataForms
     /// <summary>
     /// For UI Designer
     /// </summary>
-    public IncidentView() : base(EntityTypes.Incidents)
+    public IncidentView() : base(EntityTypes.Incident)
     {
       InitializeComponent();
 
@@ -380,7 +380,7 @@ namespace DataForms
     /// This constructor skips the field maps and the case-file auto-complete that the parameterless
     /// constructor sets up.
     /// </summary>
-    public IncidentView(bool isAddNew) : base(EntityTypes.Incidents)
+    public IncidentView(bool isAddNew) : base(EntityTypes.Incident)
     {
       _isAddNew = isAddNew;
       InitializeComponent();

@@ -117,7 +117,7 @@ namespace DataForms
         string ImageBase64 = string.Empty;
 
         #region Constructors
-        public PersonView() : base(EntityTypes.etPerson)
+        public PersonView() : base(EntityTypes.Person)
         {
             InitializeComponent();
             // Only this constructor turns off tab closing; the quick-add constructor leaves the
@@ -125,7 +125,7 @@ namespace DataForms
             daDetailTabControl.AllowTabClosing = false;
         }
 
-        public PersonView(bool isAddNew) : base(EntityTypes.etPerson)
+        public PersonView(bool isAddNew) : base(EntityTypes.Person)
         {
             _quickAdd = isAddNew;
             InitializeComponent();
