@@ -377,8 +377,9 @@ namespace Zalterel.Common
 
     public static class ColumnName
     {
-        public const string FFNAME = "FFNAME";
-        public const string ID = "ID";
+        // the members of ORFilter that the open-records dialog's field lists show and compare (plain code shows them)
+        public const string FFNAME = "Text";
+        public const string ID = "Value";
     }
 
     public static class ColumnNames
@@ -1473,10 +1474,11 @@ namespace Zalterel.Common
             public const string ORInvert = "ORInvert";
             public const string ORRangeValueField = "ORRangeValueField";
             public const string ORStr_Empty = "ORStr_Empty";
-            public const string ORTab1 = "ORTab1";
-            public const string ORTab2 = "ORTab2";
-            public const string ORTab3 = "ORTab3";
-            public const string ORTab4 = "ORTab4";
+            // lower case: the dialog compares a line's tab, lowered, with these (plain code shows the form)
+            public const string ORTab1 = "ortab1";
+            public const string ORTab2 = "ortab2";
+            public const string ORTab3 = "ortab3";
+            public const string ORTab4 = "ortab4";
             public const string ORXmlAndFields = "ORXmlAndFields";
             public const string ORXmlDateFormat = "ORXmlDateFormat";
             public const string ORXmlFilterReverseCondition = "ORXmlFilterReverseCondition";
@@ -2330,9 +2332,9 @@ namespace Zalterel.Common
         public const string BAND0 = "BAND0";
         public const string DOT = ".";
         public const string ERROR = "ERROR";
-        public const string HALIGN_CENTER = "HALIGN_CENTER";
+        public const string HALIGN_CENTER = "Center";
         public const string HALIGN_LEFT = "Left";
-        public const string HALIGN_RIGHT = "HALIGN_RIGHT";
+        public const string HALIGN_RIGHT = "Right";
         public const string KB = "KB";
         public const string WHOLE_NUMBER = "WHOLE_NUMBER";
     }

@@ -419,10 +419,56 @@ namespace ZalterelServer
             lock (sync)
             {
                 if (!File.Exists(path))
-                    return null;
+                    return scope == SystemScope ? StartingSettings(targetMethod) : null;
                 var saved = new DataTransfer { XML = File.ReadAllText(path) };
                 saved.Parameters[BusinessConstants.ReturnCode] = BusinessConstants.ReturnCodeSuccess;
                 return saved;
+            }
+        }
+
+        /// <summary>The system settings a new installation starts with (systemsettings.xml), or null where it has none.</summary>
+        private DataTransfer StartingSettings(string targetMethod)
+        {
+            List<XElement> tables = Load("systemsettings.xml").Elements("Table").Where(t => (string)t.Attribute("Method") == targetMethod).ToList();
+            if (tables.Count == 0)
+                return null;
+            var data = new DataSet();
+            foreach (XElement element in tables)
+            {
+                DataTable table = data.Tables.Add((string)element.Attribute("Name"));
+                foreach (XElement column in element.Elements("Column"))
+                    table.Columns.Add((string)column.Attribute("Name"), Type.GetType((string)column.Attribute("Type")));
+                foreach (XElement row in element.Elements("Row"))
+                {
+                    DataRow added = table.NewRow();
+                    foreach (XAttribute value in row.Attributes())
+                        added[value.Name.LocalName] = Convert.ChangeType(value.Value, table.Columns[value.Name.LocalName].DataType, System.Globalization.CultureInfo.InvariantCulture);
+                    table.Rows.Add(added);
+                }
+            }
+            data.AcceptChanges();
+            var settings = new DataTransfer(data);
+            settings.Parameters[BusinessConstants.ReturnCode] = BusinessConstants.ReturnCodeSuccess;
+            return settings;
+        }
+
+        /// <summary>
+        /// One entity's auditing (ucAuditing's save): audit off, audit forced and months kept, written into the
+        /// entity table that the auditing view reads.
+        /// </summary>
+        public void SetAuditing(DataTransfer request)
+        {
+            string method = SystemSettings.GlobalConstants.CP_GET_SYSTEMSETTINGS;
+            lock (sync)
+            {
+                DataSet data = Settings(SystemScope, method).GetDataSet();
+                DataRow entity = data.Tables[SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY].Select().First(r =>
+                    (string)r[SystemSettings.GlobalConstants.CP_ID] == Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_ID]));
+                entity[SystemSettings.GlobalConstants.CP_DONT_AUDIT] = bool.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_DONT_AUDIT]));
+                entity[SystemSettings.GlobalConstants.CP_IGNORE_DONT_AUDIT] = bool.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_IGNORE_DONT_AUDIT]));
+                entity[SystemSettings.GlobalConstants.CP_RETENTION_DAYS] = short.Parse(Convert.ToString(request.Parameters[SystemSettings.GlobalConstants.CP_RETENTION_DAYS]));
+                data.AcceptChanges();
+                SaveSettings(SystemScope, new DataTransfer(data) { TargetMethod = method });
             }
         }
 
