@@ -146,5 +146,17 @@ namespace DataForms
             table.Columns.Add(SQLConstants.KEY_ID, typeof(string));
             return table.Rows.Add(caseId);
         }
+
+        /// <summary>
+        /// The detail tabs of the code-behind's build that the designer body does not hold (details, assignments, related
+        /// cases, involvements, vendors, links): added hidden, so the code that labels them by key finds them.
+        /// </summary>
+        private void AddCodeBehindDetailTabs()
+        {
+            foreach (string key in new[] { "tabDetails", "tabAssignments", "tabRelatedCases", "tabInvolvedIndividuals", "tabInvolvedOrganizations",
+                "tabVendors", "tabInvolvedVehicles", "tabInvolvedItems", "tabLinks" })
+                if (!daDetailTabControl.Tabs.Exists(key))
+                    daDetailTabControl.Tabs.Add(key, key).Visible = false;
+        }
     }
 }

@@ -59,7 +59,7 @@ namespace DataForms
     private pcComboBox cmbFinanciallyResponsible = new pcComboBox();
     private CaseViewAssignments assignments => caseViewAssignments;
     private CaseViewReviews reviews;
-    private UltraTabControl involvedTabs;
+    private UltraTabControl involvedTabs = CreateCodeBehindTabs("tabInvolvedPersons", "tabInvolvedOrgs", "tabInvolvedVehicle", "tabInvolvedItem");
     private UltraTabSharedControlsPage involvedTabsSharedControlsPage;
     private UltraTabPageControl tabPageInvolvedPersons;
     private InvolvedPerson involvedPerson;
@@ -89,7 +89,7 @@ namespace DataForms
     private pcTextBox pcTextBox6;
     private pcComboBox cePaperWorkStatus = new pcComboBox();
     private pcComboBox cmbRestitutionStatus = new pcComboBox();
-    private UltraTabControl incidentInfoTabs = new UltraTabControl();
+    private UltraTabControl incidentInfoTabs = CreateCodeBehindTabs("tabIncidentAdditionalInfo", "tabIncidentLog", "tabIncidentSummary", "tabIncidentInterview", "tabIncidentViewEvidence");
     private UltraTabSharedControlsPage incidentInfoTabsSharedControlsPage;
     private UltraTabPageControl tabPageIncidentAdditionalInfo;
     private UltraExpandableGroupBox grbLsditionalFinancialfields = new UltraExpandableGroupBox();
@@ -147,7 +147,7 @@ namespace DataForms
     private UltraSplitter ultraSplitter1;
     private Panel pnlArmCaseFile;
     private UltraLabel pnlArmCaseFileBlocker = new UltraLabel();
-    private UltraTabControl linksTabs = new UltraTabControl();
+    private UltraTabControl linksTabs = CreateCodeBehindTabs("tabLinksCases", "tabLinksIncidents", "tabLinksPersons");
     private UltraTabSharedControlsPage linksTabsSharedControlsPage;
     private UltraTabPageControl tabPageLinksCases;
     private IncidentViewLinks linksCases;
@@ -155,7 +155,7 @@ namespace DataForms
     private IncidentViewLinks linksIncidents;
     private UltraTabPageControl tabPageLinksPersons;
     private IncidentViewLinks linksPersons;
-    private UltraTabControl caseInterviewTabs = new UltraTabControl();
+    private UltraTabControl caseInterviewTabs = CreateCodeBehindTabs("tabInvestigationInterview", "tabInvestigationLog");
     private UltraTabSharedControlsPage caseInterviewTabsSharedControlsPage;
     private UltraTabPageControl tabPageInvestigationInterview;
     private UltraTabPageControl tabPageInvestigationLog;
@@ -174,6 +174,7 @@ namespace DataForms
 
       if (MiscUtils.IsInDesignMode) return;
       HighLightUtil.SetZalterelHighLights(this);
+      AddCodeBehindDetailTabs();
       SetLanguageText();
       SetFieldMaps();
       // Auto-complete on the case-file box calls CaseArmed once a case is selected.
@@ -386,6 +387,7 @@ namespace DataForms
       InitializeComponent();
       if (MiscUtils.IsInDesignMode) return;
       HighLightUtil.SetZalterelHighLights(this);
+      AddCodeBehindDetailTabs();
       SetLanguageText();
     }
 

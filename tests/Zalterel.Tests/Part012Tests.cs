@@ -44,7 +44,7 @@ namespace Zalterel.Tests
         {
             ServerHasLabels("Acc_Active_Initial_Period_1EFFE", "Acc_Active_Waffle_QCxn3", "Acc_Active_Signals_CV2VN");
             System.Reflection.FieldInfo helper = typeof(DefaultView).GetField("DataHelper", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (Func<DefaultView> screen in new Func<DefaultView>[] { () => new ActivityView(), () => new PersonView(), () => new ItemView(),
+            foreach (Func<DefaultView> screen in new Func<DefaultView>[] { () => new IncidentView(), () => new ActivityView(), () => new PersonView(), () => new ItemView(),
                 () => new OrganizationView(), () => new VehicleView() })
             {
                 using (var form = new Form())
