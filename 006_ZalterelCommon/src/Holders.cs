@@ -2589,11 +2589,12 @@ namespace Zalterel.Common
     {
         public const string Add = "Add";
         public const string Filter = "Filter";
-        public const string FirstPageButton = "FirstPageButton";
-        public const string LastPageButton = "LastPageButton";
-        public const string NextPageButton = "NextPageButton";
+        // the list pane's page tools, by the names ListPane gives them
+        public const string FirstPageButton = Zalterel.UI.Controls.ListPane.FirstTool;
+        public const string LastPageButton = Zalterel.UI.Controls.ListPane.LastTool;
+        public const string NextPageButton = Zalterel.UI.Controls.ListPane.NextTool;
         public const string OpenLabelMenu = "OpenLabelMenu";
-        public const string PreviousPageButton = "PreviousPageButton";
+        public const string PreviousPageButton = Zalterel.UI.Controls.ListPane.PreviousTool;
         public const string QueryResults = "QueryResults";
         public const string VieAll = "VieAll";
         public const string View = "View";

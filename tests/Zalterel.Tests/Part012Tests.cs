@@ -1,11 +1,8 @@
 // The jobs of 012, the Dataforms module, through its screens as DataFormMain builds them (server calls against the stand-in).
 
 using System;
-using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using DataForms;
 using Xunit;
 using Zalterel.Common;
@@ -27,22 +24,10 @@ namespace Zalterel.Tests
             DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
         }
 
-        /// <summary>The server holds the labels that the screens read straight from the label table (text: the id).</summary>
-        private void ServerHasLabels(params string[] ids)
-        {
-            string path = Path.Combine(fixture.Folder, "labels.xml");
-            XElement labels = XElement.Load(path);
-            foreach (string id in ids.Where(i => !labels.Elements("Label").Any(l => (string)l.Attribute("ID") == i)))
-                labels.Add(new XElement("Label", new XAttribute("ID", id), new XAttribute("Language", "0"), id));
-            labels.Save(path);
-            DataHandle.Instance.LoadCacheData();
-        }
-
         /// <summary>Each entity group's screen, as DataFormMain creates it, opens with the data helper of its entity.</summary>
         [Fact]
         public void EntityScreensOpenWithTheirEntitysDataHelper()
         {
-            ServerHasLabels("Acc_Active_Initial_Period_1EFFE", "Acc_Active_Waffle_QCxn3", "Acc_Active_Signals_CV2VN");
             System.Reflection.FieldInfo helper = typeof(DefaultView).GetField("DataHelper", BindingFlags.Instance | BindingFlags.NonPublic);
             foreach (Func<DefaultView> screen in new Func<DefaultView>[] { () => new IncidentView(), () => new ActivityView(), () => new PersonView(), () => new ItemView(),
                 () => new OrganizationView(), () => new VehicleView() })
@@ -56,6 +41,21 @@ namespace Zalterel.Tests
                     Application.DoEvents();
                     Assert.IsType<DataFormHelper>(helper.GetValue(view));
                 }
+            }
+        }
+
+        /// <summary>The module as the main window loads it at log-on: created, its entities known, the default screen selected.</summary>
+        [Fact]
+        public void ModuleLoadsAsTheMainWindowLoadsIt()
+        {
+            using (var form = new Form())
+            using (var module = new DataFormMain())
+            {
+                form.Controls.Add(module.BodyRegion);
+                form.Show();
+                Assert.True(module.EntityExists());
+                module.SelectDefault();
+                Application.DoEvents();
             }
         }
     }
