@@ -290,6 +290,11 @@ namespace SystemSettings
             {
                 components.Dispose();
             }
+            // The refresh timer belongs to no container: it stops with the view.
+            if (disposing && timer != null)
+            {
+                timer.Dispose();
+            }
             base.Dispose(disposing);
         }
 

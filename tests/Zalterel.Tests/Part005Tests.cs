@@ -24,7 +24,7 @@ namespace Zalterel.Tests
 
         /// <summary>
         /// Closes the message boxes that the views open while the test runs (a modal box would never return
-        /// under Xvfb) and keeps their captions.
+        /// under Xvfb): the stand-in has no data for some views' loads, which tell so in a box.
         /// </summary>
         private sealed class DialogCloser : IDisposable
         {
@@ -38,18 +38,21 @@ namespace Zalterel.Tests
                     while (!stop)
                     {
                         Thread.Sleep(500);
-                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        List<Form> open;
+                        try
                         {
-                            lock (Captions)
-                                Captions.Add(form.Text);
-                            form.BeginInvoke(new Action(form.Close));
+                            open = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
                         }
+                        catch (InvalidOperationException)
+                        {
+                            continue; // the list changed while it was read
+                        }
+                        foreach (Form form in open)
+                            form.BeginInvoke(new Action(form.Close));
                     }
                 }) { IsBackground = true };
                 thread.Start();
             }
-
-            public List<string> Captions { get; } = new List<string>();
 
             public void Dispose()
             {
