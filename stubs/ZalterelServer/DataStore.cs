@@ -164,19 +164,24 @@ namespace ZalterelServer
             DataTable entities = Table(DataHandleConstants.SecurityEntityPermissionsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 BusinessConstants.AccessElement, typeof(bool), "fullcontrol", typeof(bool), "readonly", typeof(bool), "allowadd", typeof(bool),
                 "allowedit", typeof(bool), Tasks.TaskConstants.ProtectElement, typeof(bool), EmailsConstants.DeleteElement, typeof(bool),
-                ApplicationConstants.SecondaryPermissionElement, typeof(bool), ApplicationConstants.TertiaryPermissionElement, typeof(bool));
+                ApplicationConstants.SecondaryPermissionElement, typeof(bool), ApplicationConstants.TertiaryPermissionElement, typeof(bool),
+                // the entity and its access under the names 012's role checks read them by
+                "ENT_TEXT", typeof(string), "HasPermissions", typeof(bool));
             foreach (XElement entity in security.Elements("Entity"))
                 entities.Rows.Add((string)entity.Attribute("ID"), (bool)entity.Attribute("Access"), (bool)entity.Attribute("FullControl"),
                     (bool)entity.Attribute("ReadOnly"), (bool)entity.Attribute("Add"), (bool)entity.Attribute("Edit"),
-                    (bool)entity.Attribute("Delete"), (bool)entity.Attribute("Delete"), false, false);
+                    (bool)entity.Attribute("Delete"), (bool)entity.Attribute("Delete"), false, false,
+                    (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"));
             data.Tables.Add(entities);
             data.Tables.Add(Table(DataHandleConstants.SecurityFieldPermsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 DataHandleConstants.FieldIDElement, typeof(string), "access", typeof(bool), "readwrite", typeof(bool), "write", typeof(bool),
                 "read", typeof(bool), "deletemask", typeof(bool)));
             // The fields of the system's entities (DataHandle.GetSystemEntityFields, which 006's DataFormHelper reads):
-            // the entity and the field's column; none are defined, so every field is shown and editable.
+            // the entity and the field's column, and the columns 012's field helpers filter and sort by; none are
+            // defined, so every field is shown and editable.
             data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string),
-                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string)));
+                Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string), "EntityID", typeof(string), "ENTITY_TYPE", typeof(string),
+                "SECTION_ID", typeof(string), "TableSectionID", typeof(string), "IsUDF", typeof(bool)));
             data.Tables.Add(Table(DataHandleConstants.DataHandleReportDefinitions, BusinessConstants.ID, typeof(Guid), BusinessConstants.AccessElement, typeof(bool)));
             data.Tables.Add(Table("SecurityModuleKeys", "keyID", typeof(string), "moduleDescription", typeof(string), "usedLicenseCount", typeof(int)));
             DataTable currencies = Table("SysCurrency", BusinessConstants.ID, typeof(Guid), "currencyLongName", typeof(string), "currencyShortName", typeof(string),

@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Analyze_and_Report;
+using Analyze_and_Report.AE;
+using Analyze_and_Report.Core;
+using Analyze_and_Report.CustomReports;
+using ReportSystem;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using Zalterel.Common;
+using Zalterel.Data;
+
+namespace Zalterel.Tests
+{
+    /// <summary>
+    /// The Analysis and Reporting module's jobs through ARMain as the main window creates it, against the server
+    /// stand-in: the sub-modules it switches between, and the query and custom report lists' commands.
+    /// </summary>
+    [Collection("stand-in")]
+    public class Part003Tests : IDisposable
+    {
+        private readonly StandInFixture fixture;
+        private readonly string[] modules = { fa.gg.A(), fa.gg.a(), fa.gg.B(), EntityLookup.Codes.AE, Analyze_and_Report.CustomReports.Resources.AnalyzeReportsPrivs };
+        private readonly Dictionary<string, UserEntityPrivs> was = new Dictionary<string, UserEntityPrivs>();
+
+        public Part003Tests(StandInFixture fixture)
+        {
+            this.fixture = fixture;
+            // the rights and currency the log-on would have read from the stand-in's user, had the licence check let it go on
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            foreach (string module in modules)
+            {
+                UserEntityPrivs old;
+                was[module] = login.EntityPrivs.TryGetValue(module, out old) ? old : null;
+                login.EntityPrivs[module] = new UserEntityPrivs(module, true, true, false, true, true, true, true, true, true);
+            }
+            System.Xml.Linq.XElement user = fixture.Server.Store.User(StandInFixture.User);
+            login.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
+            login.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
+            // the server's list of standard reports, empty until reports are added
+            if (fixture.Server.Reports.Settings("GetUserAuditReports", string.Empty) == null)
+            {
+                var reports = new System.Data.DataSet();
+                reports.Tables.Add("Reports").Columns.Add(AppStrings.StringTable.GetString430());
+                fixture.Server.Reports.SaveSettings("GetUserAuditReports", string.Empty, reports);
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (KeyValuePair<string, UserEntityPrivs> module in was)
+            {
+                if (module.Value == null)
+                    DataHandle.Instance.CurrentLoginInfo.EntityPrivs.Remove(module.Key);
+                else
+                    DataHandle.Instance.CurrentLoginInfo.EntityPrivs[module.Key] = module.Value;
+            }
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>
+        /// The module as the main window shows it: its body in the module's tab page, its navigation region in the
+        /// explorer beside it; the host is told each sub-module chosen. The first sub-module is shown.
+        /// </summary>
+        private static Form ShowModule(out ARMain module, List<ButtonTypes> told = null)
+        {
+            var form = new Form { Size = new System.Drawing.Size(1280, 800) };
+            module = new ARMain();
+            module.SubModuleFocusChanged += (sender, e) => told?.Add(e.ButtonClicked);
+            form.Controls.Add(module.BodyRegion);
+            form.Controls.Add(new Panel { Dock = DockStyle.Left, Controls = { module.NavigationRegion } });
+            module.NavigationRegion.Dock = DockStyle.Fill;
+            form.Show();
+            module.StartDefaultSubModule();
+            return form;
+        }
+
+        private static IEnumerable<UltraGridRow> AllRows(IEnumerable<UltraGridRow> rows)
+        {
+            return rows.SelectMany(r => new[] { r }.Concat(AllRows(r.ChildBands.SelectMany(b => b.Rows))));
+        }
+
+        private static List<UltraGridRow> QueryRows(ctrl_QueriesList list, string name)
+        {
+            return AllRows(Field<UltraGrid>(list, "uGrid_QueriesList").Rows)
+                .Where(r => r.Band.Key == QueryPanelStrings.AqDetailBand && (string)r.Cells[QueryPanelStrings.ColEntityLabel].Value == name).ToList();
+        }
+
+        /// <summary>Answers Yes to each confirmation that the next steps ask.</summary>
+        private static Timer ConfirmingYes()
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                MessageBoxView box = Application.OpenForms.OfType<MessageBoxView>().FirstOrDefault(f => f.Visible);
+                if (box != null)
+                    box.Controls.Find("btnYes", true).OfType<Button>().Single().PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private string SaveQuery(string name)
+        {
+            var queries = new DataTable("AEQUERY");
+            queries.Columns.Add("QUERYID", typeof(Guid));
+            queries.Columns.Add("QueryName", typeof(string));
+            queries.Columns.Add("QUERYCATEGORY", typeof(string));
+            queries.Columns.Add("QueryTypeEntity", typeof(string));
+            queries.Columns.Add("CreatedDateTime", typeof(DateTime));
+            Guid id = Guid.NewGuid();
+            queries.Rows.Add(id, name, "Arrests", "Arrest", DateTime.Now);
+            fixture.Server.Store.SaveAeQueries(fixture.Server.Store.User(StandInFixture.User), queries);
+            return id.ToString();
+        }
+
+        [Fact]
+        public void QueryIsClonedAndDeletedFromTheList()
+        {
+            string name = "Clone me " + Guid.NewGuid().ToString("N");
+            SaveQuery(name);
+            ARMain module;
+            using (Form form = ShowModule(out module))
+            using (ConfirmingYes())
+            {
+                var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                UltraGridRow query = QueryRows(list, name).Single();
+                query.Activated = true;
+                Field<ToolStripButton>(list, "ts_Clone").PerformClick();
+                List<UltraGridRow> both = QueryRows(list, name);
+                Assert.Equal(2, both.Count);
+                Assert.Equal(2, fixture.Server.Store.AeQueriesSeenBy(fixture.Server.Store.User(StandInFixture.User)).AEQueries.Count(q => q.QueryName == name));
+
+                both[0].Activated = true;
+                Field<ToolStripButton>(list, "ts_Delete").PerformClick();
+                Assert.Single(QueryRows(list, name));
+                Assert.Single(fixture.Server.Store.AeQueriesSeenBy(fixture.Server.Store.User(StandInFixture.User)).AEQueries.Where(q => q.QueryName == name));
+            }
+        }
+
+        /// <summary>
+        /// A custom report run to a CSV file through the report options' send-as-attachment choice: the server
+        /// renders it, the file is written to the report folder and handed to the mail form as its attachment.
+        /// </summary>
+        [Fact]
+        public void CustomReportRunsToAFileThatTheMailFormAttaches()
+        {
+            string name = "Monthly " + Guid.NewGuid().ToString("N");
+            System.Xml.Linq.XElement user = fixture.Server.Store.User(StandInFixture.User);
+            fixture.Server.Store.SaveReport(user, new Zalterel.Data.ZalterelSecureService.CustomReport { Name = name, Description = "Arrests by month", ReportCategory = "Monthly",
+                ReportQueries = new Zalterel.Data.ZalterelSecureService.ReportQuery[0] });
+            var setup = DataHandle.Instance.SetupInfo;
+            bool emailEnabled = setup.EmailEnabled;
+            setup.EmailEnabled = true;
+            List<string> attached = null;
+            string failure = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                FormReportOptions options = Application.OpenForms.OfType<FormReportOptions>().FirstOrDefault(f => f.Visible);
+                if (options != null)
+                    Field<Button>(options, "buttonSaveReport").PerformClick();
+                FormSendMail mail = Application.OpenForms.OfType<FormSendMail>().FirstOrDefault(f => f.Visible);
+                if (mail != null)
+                {
+                    attached = mail.Attachments.ToList();
+                    mail.Close();
+                }
+                var error = Application.OpenForms.OfType<Zalterel.UI.Controls.FormExceptionDialog>().FirstOrDefault(f => f.Visible);
+                if (error != null)
+                {
+                    failure = error.DetailErrorMessage;
+                    error.Close();
+                }
+            };
+            ARMain module;
+            var pumped = new Part009Tests.PumpedContext();
+            try
+            {
+                timer.Start();
+                using (ShowModule(out module))
+                using (timer)
+                {
+                    Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
+                    var list = (ctrl_CustomReportsList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                    AllRows(Field<UltraGrid>(list, "ultraGrid").Rows).Single(r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
+                        && (string)r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value == name).Activated = true;
+                    list.ExecuteReport((combit.ListLabel19.LlExportTarget)3);
+                    // until the worker has finished with the file, as the panel stays on screen meanwhile
+                    Part009Tests.Pump(() => pumped.RunPosted() && (attached != null && !Field<System.ComponentModel.BackgroundWorker>(list, "backgroundWorker").IsBusy || failure != null));
+                }
+            }
+            finally
+            {
+                pumped.Dispose();
+                setup.EmailEnabled = emailEnabled;
+            }
+            Assert.Null(failure);
+            Assert.NotNull(attached);
+            Assert.StartsWith(name, System.IO.File.ReadAllText(attached.Single()));
+        }
+
+        [Fact]
+        public void ModuleShowsTheChosenSubModuleWithItsToolbarAndTellsTheHost()
+        {
+            var told = new List<ButtonTypes>();
+            ARMain module;
+            using (ShowModule(out module, told))
+            {
+                Panel body = Field<Panel>(module, "body");
+                Assert.IsType<ctrl_QueriesList>(body.Controls.OfType<UserControl>().Single());
+                Assert.Single(body.Controls.OfType<ToolStrip>());
+
+                var pane = Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane");
+                Field<Button>(pane, "_StandardReportingButton").PerformClick();
+                Assert.IsType<ReportSystemMain>(body.Controls.OfType<Control>().Single());
+                Field<Button>(pane, "_CustomReporting").PerformClick();
+                Assert.IsType<ctrl_CustomReportsList>(body.Controls.OfType<UserControl>().Single());
+                Field<Button>(pane, "_QueriesButton").PerformClick();
+                Assert.IsType<ctrl_QueriesList>(body.Controls.OfType<UserControl>().Single());
+                Assert.Equal(new[] { ButtonTypes.AEQ, ButtonTypes.StandardReports, ButtonTypes.Reports, ButtonTypes.AEQ }, told.ToArray());
+            }
+        }
+    }
+}
