@@ -924,9 +924,11 @@ namespace Zalterel.Common
     public static class DataSetColumn
     {
         public const string FieldText = "FieldText";
-        public const string Name = "Name";
+        // the id and description columns of a lookup table, which the narrative editor lists (the names the data
+        // layer gives them)
+        public const string Name = Zalterel.Shared.DataConstants._LOOKUP_DESCRIPTION_COLUMN;
         public const string RichFormatText = "RichFormatText";
-        public const string TypeID = "TypeID";
+        public const string TypeID = Zalterel.Data.Data.BusinessConstants.ID;
         public const string WordFormatText = "WordFormatText";
     }
 

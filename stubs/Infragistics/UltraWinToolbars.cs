@@ -460,13 +460,18 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         private object value;
         private int selectedIndex = -1;
+        private ValueList valueList = new ValueList();
 
         public ComboBoxTool(string key) : base(key)
         {
-            ValueList = new ValueList();
         }
 
-        public ValueList ValueList { get; set; }
+        /// <summary>The items, shared by every instance of the tool (as its value is).</summary>
+        public ValueList ValueList
+        {
+            get => ((ComboBoxTool)Root).valueList;
+            set => ((ComboBoxTool)Root).valueList = value;
+        }
         /// <summary>Whether the user may not change the value.</summary>
         public bool Locked { get; set; }
         public DropDownStyle DropDownStyle { get; set; }

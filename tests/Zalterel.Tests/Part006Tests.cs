@@ -292,5 +292,50 @@ namespace Zalterel.Tests
             Assert.Contains("Last name = Smith", changed.FriendlyFormular);
             Assert.Equal("A", criteria.Rows[0][CriteriaTableFields.fldCriteriaLineSymbol]);
         }
+
+        [Fact]
+        public void NarrativeEditorOpensEditsAndSavesANarrative()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var labels = new DataTable();
+            labels.Columns.Add("Key");
+            labels.Columns.Add("DisplayLabel1");
+            var before = App.Host.DelegateLanguageLabelsMethod;
+            App.Host.DelegateLanguageLabelsMethod = entity => new DataView(labels);
+            Zalterel.Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
+            try
+            {
+                var narrative = new DataTable();
+                narrative.Columns.Add(DataSetColumn.RichFormatText);
+                DataRow row = narrative.Rows.Add(@"{\rtf1\ansi First report}");
+                using (var editor = new FormNarrativeEditor())
+                {
+                    string author = Guid.NewGuid().ToString();
+                    string high = "00000000-0000-0000-0000-011f71fb23ba";
+                    editor.PopulateLookupType(LOOKUPTYPE.Priority);
+                    editor.PopulateNarrativeInfo(high, author, "J. Smith", false, true);
+                    editor._load(row);
+                    editor.Show();
+                    Application.DoEvents();
+                    Func<string, object> baseField = name => typeof(FormTextEditor).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                    var tx = (TXTextControl.TextControl)baseField("txControl");
+                    Assert.Equal("First report", tx.Text.TrimEnd());
+                    tx.Select(tx.TextLength, 0);
+                    tx.Selection.Text = " and more";
+                    var tools = ((Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)baseField("toolbarsManager")).Tools;
+                    ((Infragistics.Win.UltraWinToolbars.ButtonTool)tools["Save"]).PerformClick();
+                    Assert.Equal(DialogResult.OK, editor.DialogResult);
+                    Assert.Equal("First report and more", editor.FieldText.TrimEnd());
+                    Assert.Contains("and more", editor.RichFormatText);
+                    Assert.Equal(author, editor.SelectedAuthorID);
+                    Assert.Equal(high, editor.SelectedNarrativeTypeLookupID);
+                    Assert.Equal("J. Smith", editor.SelectedAuthor);
+                }
+            }
+            finally
+            {
+                App.Host.DelegateLanguageLabelsMethod = before;
+            }
+        }
     }
 }
