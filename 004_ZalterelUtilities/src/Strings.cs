@@ -2,7 +2,8 @@ namespace Zalterel.Utilities
 {
     /// <summary>
     /// The string resources that the key bindings read. The resource file is not in the project: each string is its
-    /// own name, and the configuration file name has the form of a file name.
+    /// own name, and the configuration file name has the form of a file name. A section's text is the name of its
+    /// NavigationSections property, as the key bindings read a binding's section back by that name.
     /// </summary>
     internal static class Strings
     {
@@ -47,15 +48,15 @@ namespace Zalterel.Utilities
         internal static string Search_RadToggleShowTRN => "Search_RadToggleShowTRN";
         internal static string Search_UltraToolTipManager => "Search_UltraToolTipManager";
         internal static string Search_btnReset => "Search_btnReset";
-        internal static string Section_AE => "Section_AE";
-        internal static string Section_Global => "Section_Global";
-        internal static string Section_ListPane => "Section_ListPane";
-        internal static string Section_NarrativeCtrl => "Section_NarrativeCtrl";
-        internal static string Section_Navigation => "Section_Navigation";
-        internal static string Section_PcBrowser => "Section_PcBrowser";
-        internal static string Section_PcTextbox => "Section_PcTextbox";
-        internal static string Section_PcUrlBrowserbox => "Section_PcUrlBrowserbox";
-        internal static string Section_Views => "Section_Views";
+        internal static string Section_AE => "AESubModule";
+        internal static string Section_Global => "Global";
+        internal static string Section_ListPane => "ListPane";
+        internal static string Section_NarrativeCtrl => "NarrativeCtrl";
+        internal static string Section_Navigation => "Navigation";
+        internal static string Section_PcBrowser => "PcBrowserbox";
+        internal static string Section_PcTextbox => "PcTextbox";
+        internal static string Section_PcUrlBrowserbox => "PcUrlBrowserBox";
+        internal static string Section_Views => "Views";
         internal static string ShortcutConfigFile => "ShortcutConfigFile.xml";
         internal static string ShortcutSeparator => "ShortcutSeparator";
         internal static string ShortcutSubModule => "ShortcutSubModule";

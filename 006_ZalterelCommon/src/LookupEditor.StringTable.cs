@@ -30,7 +30,8 @@ namespace Zalterel.Common
             public static string DeleteButtonName() { return "DeleteButtonName"; }
             public static string DeleteButtonText() { return "DeleteButtonText"; }
             public static string DeleteLabelId() { return "DeleteLabelId"; }
-            public static string DescriptionColumn() { return "DescriptionColumn"; }
+            // the lookup table's description and id columns: the names the data layer gives them
+            public static string DescriptionColumn() { return Zalterel.Shared.DataConstants._LOOKUP_DESCRIPTION_COLUMN; }
             public static string DescriptionFieldLabel() { return "DescriptionFieldLabel"; }
             public static string DescriptionFieldName() { return "DescriptionFieldName"; }
             public static string ErrorResultPrefix() { return "ErrorResultPrefix"; }
@@ -63,7 +64,7 @@ namespace Zalterel.Common
             public static string GenericLookupsRootLabelId() { return "GenericLookupsRootLabelId"; }
             public static string GetAction() { return "GetAction"; }
             public static string GetDataFormMethod() { return "GetDataFormMethod"; }
-            public static string IdColumn() { return "IdColumn"; }
+            public static string IdColumn() { return Zalterel.Data.Data.BusinessConstants.ID; }
             public static string IdFilterPrefix() { return "IdFilterPrefix"; }
             public static string LevelColumn() { return "LevelColumn"; }
             public static string LevelFilterPrefix() { return "LevelFilterPrefix"; }

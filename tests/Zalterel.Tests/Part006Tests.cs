@@ -337,5 +337,68 @@ namespace Zalterel.Tests
                 App.Host.DelegateLanguageLabelsMethod = before;
             }
         }
+
+        [Fact]
+        public void SettingsSaveAReboundKeyAndTheGridAccess()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            Zalterel.Utilities.ShortcutLibrary.SetCommandLibrary();
+            bool wasAccessible = Zalterel.Utilities.MiscUtils.IsGridsAccessible;
+            try
+            {
+                using (var form = new FormSettings())
+                {
+                    form.LoadShortcuts();
+                    form.IsGridsAccessible = !wasAccessible;
+                    form.Show();
+                    Field<TabControl>(form, "tabSettings").SelectedTab = Field<TabPage>(form, "tabKeyboardSettings");
+                    Application.DoEvents();
+                    var keys = Field<Control>(Field<Control>(form, "ucKeyBindings1"), "flowNavigation");
+                    var binding = keys.Controls.OfType<ucKeyBinding>().First(b => b.Enabled);
+                    ((IButtonControl)Field<Control>(binding, "keyButton")).PerformClick();
+                    var message = new Message();
+                    binding.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(binding, new object[] { message, Keys.F9 });
+                    Field<Button>(form, "buttonOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Zalterel.Utilities.ShortcutLibrary.SetCommandLibrary();
+                    Assert.True(Zalterel.Utilities.ShortcutLibrary.LoadDictionary());
+                    Assert.Equal(binding.Key, Zalterel.Utilities.ShortcutLibrary.GetCommandActionValue(Keys.F9, Zalterel.Utilities.NavigationSections.Navigation));
+                    Assert.Equal(!wasAccessible, Zalterel.Utilities.MiscUtils.IsGridsAccessible);
+                    form.Hide();
+                }
+            }
+            finally
+            {
+                File.Delete(Zalterel.Utilities.ShortcutLibrary.KeyBindingConfigPath);
+                Zalterel.Utilities.ShortcutLibrary.SetCommandLibrary();
+                Zalterel.Utilities.MiscUtils.IsGridsAccessible = wasAccessible;
+                Zalterel.Utilities.MiscUtils.SaveIsGridsAccessible();
+            }
+        }
+
+        [Fact]
+        public void LookupEditorPicksALookupValue()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            using (var editor = new LookupEditor())
+            {
+                using (WhileModal(() =>
+                {
+                    if (!editor.Visible)
+                        return false;
+                    TreeNode low = Field<TreeView>(editor, "m_treeView").Nodes.Cast<TreeNode>().Single(n => n.Text == "Low");
+                    editor.GetType().GetMethod("TreeView_NodeMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(editor, new object[] { null, new TreeNodeMouseClickEventArgs(low, MouseButtons.Left, 2, 0, 0) });
+                    return true;
+                }))
+                {
+                    editor.Show(SHOWMODE.SELECT, LOOKUPTYPE.Priority);
+                }
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+                Assert.Equal("Low", editor.SelectedText);
+                Assert.Equal("00000000-0000-0000-0000-011f71fb42a9", editor.SelectedValue);
+            }
+        }
     }
 }
