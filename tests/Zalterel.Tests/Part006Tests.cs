@@ -400,5 +400,37 @@ namespace Zalterel.Tests
                 Assert.Equal("00000000-0000-0000-0000-011f71fb42a9", editor.SelectedValue);
             }
         }
+
+        [Fact]
+        public void NarrativeReaderShowsANarrativeAndPagesToTheNext()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var narratives = new DataTable();
+            narratives.Columns.Add("AddendumFieldTxt");
+            narratives.Rows.Add(@"{\rtf1\ansi First report}");
+            narratives.Rows.Add(@"{\rtf1\ansi Second report}");
+            int at = 0;
+            using (var reader = new FormNarrativeReader(narratives.Rows[0], "narrative"))
+            {
+                // the callers' paging callback: moves by one row and says whether it is the first or the last
+                reader.ReadDataColumnDelegate = (ref DataRow row, RecordToPick pick, ref bool first, ref bool last) =>
+                {
+                    at += pick == RecordToPick.NEXT ? 1 : pick == RecordToPick.PREVIOUS ? -1 : 0;
+                    row = narratives.Rows[at];
+                    first = at == 0;
+                    last = at == narratives.Rows.Count - 1;
+                };
+                reader.Show();
+                Application.DoEvents();
+                var text = Field<TXTextControl.TextControl>(reader, "utcForm");
+                var tools = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(reader, "toolbarsManager").Tools;
+                Assert.Equal("First report", text.Text.TrimEnd());
+                Assert.False(tools["PreviousPage"].SharedProps.Enabled);
+                ((Infragistics.Win.UltraWinToolbars.ButtonTool)tools["NextPage"]).PerformClick();
+                Assert.Equal("Second report", text.Text.TrimEnd());
+                Assert.False(tools["NextPage"].SharedProps.Enabled);
+                Assert.True(tools["PreviousPage"].SharedProps.Enabled);
+            }
+        }
     }
 }
