@@ -432,5 +432,52 @@ namespace Zalterel.Tests
                 Assert.True(tools["PreviousPage"].SharedProps.Enabled);
             }
         }
+
+        /// <summary>Runs the step on the next modal form of type T that shows.</summary>
+        private static System.Windows.Forms.Timer Answer<T>(Action<T> step) where T : Form
+        {
+            return WhileModal(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return false;
+                step(form);
+                return true;
+            });
+        }
+
+        private static void ClickLink(SystemSettings.SOPLinksView view, string handler)
+        {
+            typeof(SubEntityView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, null });
+        }
+
+        [Fact]
+        public void SubEntityViewAddsAndEditsARowOfItsGrid()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var links = new DataTable();
+            links.Columns.Add(SystemSettings.SOPCheckListViewKeyConstants.ColSOId, typeof(Guid));
+            links.Columns.Add("Link");
+            Guid sop = Guid.NewGuid();
+            using (var form = new Form())
+            using (var view = new SystemSettings.SOPLinksView { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(view);
+                form.Show();
+                view.PopulateData(links, null, sop);
+                Action<string> typeLink = text => Answer<FormHost>(host =>
+                {
+                    host.Controls.Find("Link", true).OfType<pcTextBox>().Single().FieldText = text;
+                    Field<ToolStripButton>(host, "okButton").PerformClick();
+                });
+                typeLink("first");
+                ClickLink(view, "NewLink_Click");
+                DataRow row = links.Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { sop, "first" }, row.ItemArray);
+                typeLink("second");
+                ClickLink(view, "lnkEditSelectedLink_LinkClicked");
+                Assert.Equal("second", row["Link"]);
+            }
+        }
     }
 }
