@@ -292,5 +292,192 @@ namespace Zalterel.Tests
             Assert.Contains("Last name = Smith", changed.FriendlyFormular);
             Assert.Equal("A", criteria.Rows[0][CriteriaTableFields.fldCriteriaLineSymbol]);
         }
+
+        [Fact]
+        public void NarrativeEditorOpensEditsAndSavesANarrative()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var labels = new DataTable();
+            labels.Columns.Add("Key");
+            labels.Columns.Add("DisplayLabel1");
+            var before = App.Host.DelegateLanguageLabelsMethod;
+            App.Host.DelegateLanguageLabelsMethod = entity => new DataView(labels);
+            Zalterel.Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
+            try
+            {
+                var narrative = new DataTable();
+                narrative.Columns.Add(DataSetColumn.RichFormatText);
+                DataRow row = narrative.Rows.Add(@"{\rtf1\ansi First report}");
+                using (var editor = new FormNarrativeEditor())
+                {
+                    string author = Guid.NewGuid().ToString();
+                    string high = "00000000-0000-0000-0000-011f71fb23ba";
+                    editor.PopulateLookupType(LOOKUPTYPE.Priority);
+                    editor.PopulateNarrativeInfo(high, author, "J. Smith", false, true);
+                    editor._load(row);
+                    editor.Show();
+                    Application.DoEvents();
+                    Func<string, object> baseField = name => typeof(FormTextEditor).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(editor);
+                    var tx = (TXTextControl.TextControl)baseField("txControl");
+                    Assert.Equal("First report", tx.Text.TrimEnd());
+                    tx.Select(tx.TextLength, 0);
+                    tx.Selection.Text = " and more";
+                    var tools = ((Infragistics.Win.UltraWinToolbars.UltraToolbarsManager)baseField("toolbarsManager")).Tools;
+                    ((Infragistics.Win.UltraWinToolbars.ButtonTool)tools["Save"]).PerformClick();
+                    Assert.Equal(DialogResult.OK, editor.DialogResult);
+                    Assert.Equal("First report and more", editor.FieldText.TrimEnd());
+                    Assert.Contains("and more", editor.RichFormatText);
+                    Assert.Equal(author, editor.SelectedAuthorID);
+                    Assert.Equal(high, editor.SelectedNarrativeTypeLookupID);
+                    Assert.Equal("J. Smith", editor.SelectedAuthor);
+                }
+            }
+            finally
+            {
+                App.Host.DelegateLanguageLabelsMethod = before;
+            }
+        }
+
+        [Fact]
+        public void SettingsSaveAReboundKeyAndTheGridAccess()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            Zalterel.Utilities.ShortcutLibrary.SetCommandLibrary();
+            bool wasAccessible = Zalterel.Utilities.MiscUtils.IsGridsAccessible;
+            try
+            {
+                using (var form = new FormSettings())
+                {
+                    form.LoadShortcuts();
+                    form.IsGridsAccessible = !wasAccessible;
+                    form.Show();
+                    Field<TabControl>(form, "tabSettings").SelectedTab = Field<TabPage>(form, "tabKeyboardSettings");
+                    Application.DoEvents();
+                    var keys = Field<Control>(Field<Control>(form, "ucKeyBindings1"), "flowNavigation");
+                    var binding = keys.Controls.OfType<ucKeyBinding>().First(b => b.Enabled);
+                    ((IButtonControl)Field<Control>(binding, "keyButton")).PerformClick();
+                    var message = new Message();
+                    binding.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(binding, new object[] { message, Keys.F9 });
+                    Field<Button>(form, "buttonOK").PerformClick();
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Zalterel.Utilities.ShortcutLibrary.SetCommandLibrary();
+                    Assert.True(Zalterel.Utilities.ShortcutLibrary.LoadDictionary());
+                    Assert.Equal(binding.Key, Zalterel.Utilities.ShortcutLibrary.GetCommandActionValue(Keys.F9, Zalterel.Utilities.NavigationSections.Navigation));
+                    Assert.Equal(!wasAccessible, Zalterel.Utilities.MiscUtils.IsGridsAccessible);
+                    form.Hide();
+                }
+            }
+            finally
+            {
+                File.Delete(Zalterel.Utilities.ShortcutLibrary.KeyBindingConfigPath);
+                Zalterel.Utilities.ShortcutLibrary.SetCommandLibrary();
+                Zalterel.Utilities.MiscUtils.IsGridsAccessible = wasAccessible;
+                Zalterel.Utilities.MiscUtils.SaveIsGridsAccessible();
+            }
+        }
+
+        [Fact]
+        public void LookupEditorPicksALookupValue()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            using (var editor = new LookupEditor())
+            {
+                using (WhileModal(() =>
+                {
+                    if (!editor.Visible)
+                        return false;
+                    TreeNode low = Field<TreeView>(editor, "m_treeView").Nodes.Cast<TreeNode>().Single(n => n.Text == "Low");
+                    editor.GetType().GetMethod("TreeView_NodeMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(editor, new object[] { null, new TreeNodeMouseClickEventArgs(low, MouseButtons.Left, 2, 0, 0) });
+                    return true;
+                }))
+                {
+                    editor.Show(SHOWMODE.SELECT, LOOKUPTYPE.Priority);
+                }
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+                Assert.Equal("Low", editor.SelectedText);
+                Assert.Equal("00000000-0000-0000-0000-011f71fb42a9", editor.SelectedValue);
+            }
+        }
+
+        [Fact]
+        public void NarrativeReaderShowsANarrativeAndPagesToTheNext()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var narratives = new DataTable();
+            narratives.Columns.Add("AddendumFieldTxt");
+            narratives.Rows.Add(@"{\rtf1\ansi First report}");
+            narratives.Rows.Add(@"{\rtf1\ansi Second report}");
+            int at = 0;
+            using (var reader = new FormNarrativeReader(narratives.Rows[0], "narrative"))
+            {
+                // the callers' paging callback: moves by one row and says whether it is the first or the last
+                reader.ReadDataColumnDelegate = (ref DataRow row, RecordToPick pick, ref bool first, ref bool last) =>
+                {
+                    at += pick == RecordToPick.NEXT ? 1 : pick == RecordToPick.PREVIOUS ? -1 : 0;
+                    row = narratives.Rows[at];
+                    first = at == 0;
+                    last = at == narratives.Rows.Count - 1;
+                };
+                reader.Show();
+                Application.DoEvents();
+                var text = Field<TXTextControl.TextControl>(reader, "utcForm");
+                var tools = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(reader, "toolbarsManager").Tools;
+                Assert.Equal("First report", text.Text.TrimEnd());
+                Assert.False(tools["PreviousPage"].SharedProps.Enabled);
+                ((Infragistics.Win.UltraWinToolbars.ButtonTool)tools["NextPage"]).PerformClick();
+                Assert.Equal("Second report", text.Text.TrimEnd());
+                Assert.False(tools["NextPage"].SharedProps.Enabled);
+                Assert.True(tools["PreviousPage"].SharedProps.Enabled);
+            }
+        }
+
+        /// <summary>Runs the step on the next modal form of type T that shows.</summary>
+        private static System.Windows.Forms.Timer Answer<T>(Action<T> step) where T : Form
+        {
+            return WhileModal(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return false;
+                step(form);
+                return true;
+            });
+        }
+
+        private static void ClickLink(SystemSettings.SOPLinksView view, string handler)
+        {
+            typeof(SubEntityView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, null });
+        }
+
+        [Fact]
+        public void SubEntityViewAddsAndEditsARowOfItsGrid()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var links = new DataTable();
+            links.Columns.Add(SystemSettings.SOPCheckListViewKeyConstants.ColSOId, typeof(Guid));
+            links.Columns.Add("Link");
+            Guid sop = Guid.NewGuid();
+            using (var form = new Form())
+            using (var view = new SystemSettings.SOPLinksView { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(view);
+                form.Show();
+                view.PopulateData(links, null, sop);
+                Action<string> typeLink = text => Answer<FormHost>(host =>
+                {
+                    host.Controls.Find("Link", true).OfType<pcTextBox>().Single().FieldText = text;
+                    Field<ToolStripButton>(host, "okButton").PerformClick();
+                });
+                typeLink("first");
+                ClickLink(view, "NewLink_Click");
+                DataRow row = links.Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { sop, "first" }, row.ItemArray);
+                typeLink("second");
+                ClickLink(view, "lnkEditSelectedLink_LinkClicked");
+                Assert.Equal("second", row["Link"]);
+            }
+        }
     }
 }
