@@ -22,31 +22,59 @@ namespace Zalterel.Tests
             this.fixture = fixture;
         }
 
-        /// <summary>Puts a dispatch log with one activity and one officer in the stand-in's data folder.</summary>
-        private void SeedLog(string activityId)
+        /// <summary>The activity columns that the presenter reads for each activity of the log.</summary>
+        private static readonly string[] ActivityColumns =
+        {
+            DispatchStrings.ID, DispatchStrings.ACTIVITY_NUMBER, StringPool.PooledString1162(), DispatchStrings.ASSIGNED_WORKGROUPS,
+            DispatchStrings.REPORTED_DATE_TIME, DispatchStrings.ADDRESS1, DispatchStrings.ADDRESS2, DispatchStrings.CALL_CATEGORY_ROLLUP,
+            DispatchStrings.CALL_CATEGORY_ROLLUP_ID, DispatchStrings.CALL_SOURCE, DispatchStrings.CALL_SOURCE_LOOKUP_ID, DispatchStrings.CALL_TAKEN_BY,
+            DispatchStrings.CALL_TAKEN_BY_ID, DispatchStrings.CONTACT_NUMBER, DispatchStrings.DESCRIPTION, DispatchStrings.DISPTACHED_BY,
+            DispatchStrings.DISPTACHED_BY_ID, DispatchStrings.GEO_ROLLUP, DispatchStrings.GEO_ROLLUP_ID, DispatchStrings.HAS_SOP,
+            DispatchStrings.INITIATED_BY, DispatchStrings.INITIATED_BY_ID, DispatchStrings.IS_CLOSED, DispatchStrings.IS_OFFSITE,
+            DispatchStrings.IS_REPORT_REQUIRED, DispatchStrings.NOTES, DispatchStrings.OFFICER_STATUS, DispatchStrings.OFFICER_STATUS_ID,
+            DispatchStrings.ORGANIZATION_STATUS, DispatchStrings.ORGANIZATION_STATUS_ID, DispatchStrings.POSTAL_CODE, DispatchStrings.PRIORITY,
+            DispatchStrings.PRIORITY_LOOKUP_ID, DispatchStrings.RECORD_OWNER, DispatchStrings.RECORD_OWNER_ID, DispatchStrings.RTA_START,
+            DispatchStrings.SITE_NOTES, DispatchStrings.SITE_ROLLUP, DispatchStrings.SITE_ROLLUP_ID,
+        };
+
+        /// <summary>Puts a dispatch log with the given activities (id, workgroup) and one officer in the stand-in's data folder.</summary>
+        private void SeedLog(params string[] activityIdsAndWorkgroups)
         {
             var log = new DataSet("DispatchLog");
             DataTable activities = log.Tables.Add(StringPool.PooledString0());
-            foreach (string column in new[] { StringPool.PooledString55(), StringPool.PooledString20(), StringPool.PooledString1162() })
+            foreach (string column in ActivityColumns)
                 activities.Columns.Add(column, typeof(string));
             activities.PrimaryKey = new[] { activities.Columns[StringPool.PooledString55()] };
-            activities.Rows.Add(activityId, "A-1", string.Empty);
+            for (int i = 0; i < activityIdsAndWorkgroups.Length; i += 2)
+                AddActivity(activities, activityIdsAndWorkgroups[i], "A-" + (i / 2 + 1), activityIdsAndWorkgroups[i + 1]);
             DataTable officers = log.Tables.Add(StringPool.PooledString209());
             officers.Columns.Add(StringPool.PooledString55(), typeof(string));
-            officers.Rows.Add(Guid.NewGuid().ToString());
+            officers.Columns.Add(DBFieldName.ActivityID, typeof(string));
+            officers.Columns.Add(DBFieldName.Workgroup, typeof(string));
+            officers.Rows.Add(Guid.NewGuid().ToString(), string.Empty, string.Empty);
             log.WriteXml(Path.Combine(fixture.Folder, "dispatchlog.xml"), XmlWriteMode.WriteSchema);
+        }
+
+        private static void AddActivity(DataTable activities, string id, string number, string workgroup)
+        {
+            DataRow row = activities.NewRow();
+            row[DispatchStrings.ID] = id;
+            row[DispatchStrings.ACTIVITY_NUMBER] = number;
+            row[DispatchStrings.ASSIGNED_WORKGROUPS] = workgroup;
+            row[DispatchStrings.REPORTED_DATE_TIME] = DateTime.Now.AddMinutes(-5).ToString();
+            activities.Rows.Add(row);
         }
 
         [Fact]
         public void NewActivityIsSavedToTheLogAndComesBackOnReload()
         {
             string first = Guid.NewGuid().ToString();
-            SeedLog(first);
+            SeedLog(first, "W1");
             LogData.InitializeData();
             Assert.Equal(first, LogData.GetActivites().Rows.Cast<DataRow>().Single()[StringPool.PooledString55()]);
 
             string added = Guid.NewGuid().ToString();
-            LogData.GetActivites().Rows.Add(added, "A-2", string.Empty);
+            AddActivity(LogData.GetActivites(), added, "A-2", "W1");
             SaveActivityResult result = LogData.SaveActivities(added, true);
             Assert.True(LogData.SavedSuccessfull);
             Assert.Equal("A-2", result.ReturnValue1);
@@ -58,7 +86,7 @@ namespace Zalterel.Tests
         [Fact]
         public void DispatchWindowOpensWithItsOfficerPanesFilledFromTheLog()
         {
-            SeedLog(Guid.NewGuid().ToString());
+            SeedLog(Guid.NewGuid().ToString(), "W1");
             // As MainForm's LaunchDispatchModule opens it.
             using (var window = new DispatchMain())
             {
@@ -68,6 +96,27 @@ namespace Zalterel.Tests
                 Assert.True(window.OnDutyView.Visible);
                 Assert.Equal(1, window.OnDutyView.GetHostingGrid().Rows.Count);
                 Assert.Equal(1, window.AssignedView.GetHostingGrid().Rows.Count);
+                Assert.Equal(1, window.ActivityView.GetHostingGrid().Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void WorkgroupFilterShowsOnlyTheChosenWorkgroupsActivities()
+        {
+            string kept = Guid.NewGuid().ToString();
+            SeedLog(kept, "W1", Guid.NewGuid().ToString(), "W2");
+            using (var window = new DispatchMain())
+            {
+                window.Init();
+                window.Show();
+                Application.DoEvents();
+                var grid = window.ActivityView.GetHostingGrid();
+                Assert.Equal(2, grid.Rows.VisibleRowCount);
+
+                // As the workgroup-select tool applies the chosen workgroups.
+                window.ActivityView.ApplyWorkgroupFilter(new System.Collections.Generic.List<string> { "W1" });
+                Assert.Equal(1, grid.Rows.VisibleRowCount);
+                Assert.Equal(kept, grid.Rows.Single(r => !r.IsFilteredOut).Cells[StringPool.PooledString55()].Value);
             }
         }
     }

@@ -52,7 +52,8 @@ namespace Dispatchlog
         public const string ACTIVITY = "ACTIVITY";
         public const string ACTIVITY_DETAILS_FOR = "ACTIVITY_DETAILS_FOR";
         public const string ACTIVITY_DETAILS_FOR_TITLE = "ACTIVITY_DETAILS_FOR_TITLE";
-        public const string ACTIVITY_NUMBER = "ACTIVITY_NUMBER";
+        /// <summary>The activity grid shows Activity objects and reads this column of theirs under the table's name (ActivityView).</summary>
+        public const string ACTIVITY_NUMBER = "ActivityNumber";
         public const string ACTIVITY_WORKGROUPS = "ACTIVITY_WORKGROUPS";
         public const string ACTIVITY_WORKGROUPS_ID = "ACTIVITY_WORKGROUPS_ID";
         public const string ADDRESS1 = "ADDRESS1";
@@ -98,7 +99,8 @@ namespace Dispatchlog
         public const string QUERY_FORMAT_OPTION3 = "QUERY_FORMAT_OPTION3";
         public const string RECORD_OWNER = "RECORD_OWNER";
         public const string RECORD_OWNER_ID = "RECORD_OWNER_ID";
-        public const string REPORTED_DATE_TIME = "REPORTED_DATE_TIME";
+        /// <summary>The activity grid shows Activity objects and reads this column of theirs under the table's name (ActivityView).</summary>
+        public const string REPORTED_DATE_TIME = "ReportedDateTime";
         public const string RTA_START = "RTA_START";
         public const string SITE_NOTES = "SITE_NOTES";
         public const string SITE_ROLLUP = "SITE_ROLLUP";

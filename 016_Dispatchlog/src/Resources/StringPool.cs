@@ -7,7 +7,8 @@ namespace Resources
 {
     internal static class StringPool
     {
-        internal static string PooledString0() { return "PooledString0"; }
+        /// <summary>The activities table (the presenter names it DispatchStrings.ACTIVITY).</summary>
+        internal static string PooledString0() { return Dispatchlog.DispatchStrings.ACTIVITY; }
         /// <summary>Empty: the blank default of label look-ups, cleared texts and an absent address separator.</summary>
         internal static string PooledString1() { return string.Empty; }
         internal static string PooledString2() { return "PooledString2"; }
@@ -28,7 +29,8 @@ namespace Resources
         internal static string PooledString17() { return "PooledString17"; }
         internal static string PooledString18() { return "PooledString18"; }
         internal static string PooledString19() { return "PooledString19"; }
-        internal static string PooledString20() { return "PooledString20"; }
+        /// <summary>The activity number column (the presenter reads it as DispatchStrings.ACTIVITY_NUMBER).</summary>
+        internal static string PooledString20() { return Dispatchlog.DispatchStrings.ACTIVITY_NUMBER; }
         internal static string PooledString21() { return "PooledString21"; }
         internal static string PooledString22() { return "PooledString22"; }
         internal static string PooledString23() { return "PooledString23"; }
@@ -36,7 +38,8 @@ namespace Resources
         internal static string PooledString25() { return "PooledString25"; }
         internal static string PooledString26() { return "PooledString26"; }
         internal static string PooledString27() { return "PooledString27"; }
-        internal static string PooledString28() { return "PooledString28"; }
+        /// <summary>The reported time column (the presenter reads it as DispatchStrings.REPORTED_DATE_TIME).</summary>
+        internal static string PooledString28() { return Dispatchlog.DispatchStrings.REPORTED_DATE_TIME; }
         internal static string PooledString29() { return "PooledString29"; }
         internal static string PooledString30() { return "PooledString30"; }
         internal static string PooledString31() { return "PooledString31"; }
@@ -104,7 +107,8 @@ namespace Resources
         internal static string PooledString91() { return "PooledString91"; }
         internal static string PooledString92() { return "PooledString92"; }
         internal static string PooledString93() { return "PooledString93"; }
-        internal static string PooledString94() { return "PooledString94"; }
+        /// <summary>An officer row's activity id (DispatchUtils selects it as DBFieldName.ActivityID).</summary>
+        internal static string PooledString94() { return Dispatchlog.DBFieldName.ActivityID; }
         internal static string PooledString95() { return "PooledString95"; }
         internal static string PooledString96() { return "PooledString96"; }
         internal static string PooledString97() { return "PooledString97"; }
@@ -419,7 +423,8 @@ namespace Resources
         internal static string PooledString443() { return "PooledString443"; }
         internal static string PooledString444() { return "PooledString444"; }
         internal static string PooledString445() { return "PooledString445"; }
-        internal static string PooledString446() { return "PooledString446"; }
+        /// <summary>The activity grid's workgroup column (the grid shows Activity objects: Activity.Workgroup).</summary>
+        internal static string PooledString446() { return Dispatchlog.DBFieldName.Workgroup; }
         internal static string PooledString447() { return "PooledString447"; }
         internal static string PooledString448() { return "PooledString448"; }
         internal static string PooledString449() { return "PooledString449"; }
@@ -593,7 +598,8 @@ namespace Resources
         internal static string PooledString767() { return "PooledString767"; }
         internal static string PooledString798() { return "PooledString798"; }
         internal static string PooledString830() { return "PooledString830"; }
-        internal static string PooledString831() { return "PooledString831"; }
+        /// <summary>The activity grid's RTA column (the grid shows Activity objects: Activity.RTA).</summary>
+        internal static string PooledString831() { return Dispatchlog.DBFieldName.RTA; }
         internal static string PooledString832() { return "PooledString832"; }
         internal static string PooledString863() { return "PooledString863"; }
         internal static string PooledString877() { return "PooledString877"; }
