@@ -35,7 +35,20 @@ namespace Zalterel.Tests
             DispatchStrings.ORGANIZATION_STATUS, DispatchStrings.ORGANIZATION_STATUS_ID, DispatchStrings.POSTAL_CODE, DispatchStrings.PRIORITY,
             DispatchStrings.PRIORITY_LOOKUP_ID, DispatchStrings.RECORD_OWNER, DispatchStrings.RECORD_OWNER_ID, DispatchStrings.RTA_START,
             DispatchStrings.SITE_NOTES, DispatchStrings.SITE_ROLLUP, DispatchStrings.SITE_ROLLUP_ID,
+            StringPool.PooledString30(), StringPool.PooledString158(), StringPool.PooledString404(),
         };
+
+        /// <summary>The officer columns that the dispatch actions read and write.</summary>
+        private static readonly string[] OfficerColumns =
+        {
+            StringPool.PooledString55(), DBFieldName.OfficerID, DBFieldName.ActivityID, DBFieldName.Workgroup, DBFieldName.EntityType,
+            DBFieldName.TimeStampStatus, DBFieldName.TimeStampChange, DBFieldName.TimeStampUtc, DBFieldName.LocalTime, DispatchStrings.ACTIVITY_NUMBER,
+            StringPool.PooledString30(), StringPool.PooledString133(), StringPool.PooledString158(), StringPool.PooledString404(), StringPool.PooledString405(),
+            StringPool.PooledString406(), StringPool.PooledString408(), StringPool.PooledString409(), StringPool.PooledString410(), StringPool.PooledString411(),
+            StringPool.PooledString412(),
+        };
+
+        private const string OfficerRowId = "officer-row-1";
 
         /// <summary>Puts a dispatch log with the given activities (id, workgroup) and one officer in the stand-in's data folder.</summary>
         private void SeedLog(params string[] activityIdsAndWorkgroups)
@@ -48,10 +61,13 @@ namespace Zalterel.Tests
             for (int i = 0; i < activityIdsAndWorkgroups.Length; i += 2)
                 AddActivity(activities, activityIdsAndWorkgroups[i], "A-" + (i / 2 + 1), activityIdsAndWorkgroups[i + 1]);
             DataTable officers = log.Tables.Add(StringPool.PooledString209());
-            officers.Columns.Add(StringPool.PooledString55(), typeof(string));
-            officers.Columns.Add(DBFieldName.ActivityID, typeof(string));
-            officers.Columns.Add(DBFieldName.Workgroup, typeof(string));
-            officers.Rows.Add(Guid.NewGuid().ToString(), string.Empty, string.Empty);
+            foreach (string column in OfficerColumns)
+                officers.Columns.Add(column, typeof(string));
+            DataRow officer = officers.NewRow();
+            officer[StringPool.PooledString55()] = OfficerRowId;
+            officer[DBFieldName.OfficerID] = "officer-1";
+            officer[DBFieldName.TimeStampStatus] = Dispatchlog.Repository.ActivityStatus.Available;
+            officers.Rows.Add(officer);
             log.WriteXml(Path.Combine(fixture.Folder, "dispatchlog.xml"), XmlWriteMode.WriteSchema);
         }
 
@@ -117,6 +133,27 @@ namespace Zalterel.Tests
                 window.ActivityView.ApplyWorkgroupFilter(new System.Collections.Generic.List<string> { "W1" });
                 Assert.Equal(1, grid.Rows.VisibleRowCount);
                 Assert.Equal(kept, grid.Rows.Single(r => !r.IsFilteredOut).Cells[StringPool.PooledString55()].Value);
+            }
+        }
+
+        [Fact]
+        public void DispatchingAnOfficerPutsHimOnRouteToTheActivity()
+        {
+            string activityId = Guid.NewGuid().ToString();
+            SeedLog(activityId, "W1");
+            using (var window = new DispatchMain())
+            {
+                window.Init();
+                window.Show();
+                Application.DoEvents();
+
+                // As the dispatch tool sends the on-duty officer to the active activity.
+                ActivityManagement.DispatchActions.ExecuteAction(ActionType.DispatchOfficer, OfficerRowId, activityId);
+                DataRow officer = Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId);
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.OnRoute, officer[DBFieldName.TimeStampStatus]);
+                Assert.Equal(activityId, officer[DBFieldName.ActivityID]);
+                Assert.Equal("W1", officer[DBFieldName.Workgroup]);
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.OnRoute, window.ActivityView.GetHostingGrid().Rows.Single().Cells[DispatchStrings.OFFICER_STATUS_ID].Value);
             }
         }
     }

@@ -86,8 +86,10 @@ namespace Dispatchlog
         public const string IS_SCHEDULED_COLUMN = "IS_SCHEDULED_COLUMN";
         public const string MAX_SECONDS = "MAX_SECONDS";
         public const string NOTES = "NOTES";
-        public const string OFFICER_STATUS = "OFFICER_STATUS";
-        public const string OFFICER_STATUS_ID = "OFFICER_STATUS_ID";
+        /// <summary>The activity grid shows Activity objects and reads this column of theirs under the table's name (ActivityView).</summary>
+        public const string OFFICER_STATUS = "OfficerStatus";
+        /// <summary>The activity grid shows Activity objects and reads this column of theirs under the table's name (ActivityView).</summary>
+        public const string OFFICER_STATUS_ID = "OfficerStatusID";
         public const string OFFSITE = "OFFSITE";
         public const string ORGANIZATION_STATUS = "ORGANIZATION_STATUS";
         public const string ORGANIZATION_STATUS_ID = "ORGANIZATION_STATUS_ID";

@@ -55,7 +55,8 @@ namespace Resources
         internal static string PooledString41() { return "PooledString41"; }
         internal static string PooledString42() { return "PooledString42"; }
         internal static string PooledString43() { return "PooledString43"; }
-        internal static string PooledString44() { return "PooledString44"; }
+        /// <summary>The activity's dispatcher name, set beside PooledString467 (the presenter reads it as DispatchStrings.DISPTACHED_BY).</summary>
+        internal static string PooledString44() { return Dispatchlog.DispatchStrings.DISPTACHED_BY; }
         internal static string PooledString45() { return "PooledString45"; }
         internal static string PooledString46() { return "PooledString46"; }
         internal static string PooledString47() { return "PooledString47"; }
@@ -106,7 +107,8 @@ namespace Resources
         internal static string PooledString90() { return "PooledString90"; }
         internal static string PooledString91() { return "PooledString91"; }
         internal static string PooledString92() { return "PooledString92"; }
-        internal static string PooledString93() { return "PooledString93"; }
+        /// <summary>An officer row's officer id (DispatchUtils reads it as DBFieldName.OfficerID).</summary>
+        internal static string PooledString93() { return Dispatchlog.DBFieldName.OfficerID; }
         /// <summary>An officer row's activity id (DispatchUtils selects it as DBFieldName.ActivityID).</summary>
         internal static string PooledString94() { return Dispatchlog.DBFieldName.ActivityID; }
         internal static string PooledString95() { return "PooledString95"; }
@@ -177,7 +179,8 @@ namespace Resources
         internal static string PooledString187() { return "PooledString187"; }
         internal static string PooledString192() { return "PooledString192"; }
         internal static string PooledString205() { return "PooledString205"; }
-        internal static string PooledString206() { return "PooledString206"; }
+        /// <summary>An officer row's status id, compared with ActivityStatus keys (DispatchUtils reads it as DBFieldName.TimeStampStatus).</summary>
+        internal static string PooledString206() { return Dispatchlog.DBFieldName.TimeStampStatus; }
         internal static string PooledString208() { return "PooledString208"; }
         internal static string PooledString209() { return "PooledString209"; }
         internal static string PooledString210() { return "PooledString210"; }
@@ -377,8 +380,10 @@ namespace Resources
         internal static string PooledString397() { return "PooledString397"; }
         internal static string PooledString398() { return "PooledString398"; }
         internal static string PooledString399() { return "PooledString399"; }
-        internal static string PooledString400() { return "PooledString400"; }
-        internal static string PooledString401() { return "PooledString401"; }
+        /// <summary>The activity's officer status label (the presenter reads it as DispatchStrings.OFFICER_STATUS).</summary>
+        internal static string PooledString400() { return Dispatchlog.DispatchStrings.OFFICER_STATUS; }
+        /// <summary>The activity's officer status id (the presenter reads it as DispatchStrings.OFFICER_STATUS_ID).</summary>
+        internal static string PooledString401() { return Dispatchlog.DispatchStrings.OFFICER_STATUS_ID; }
         internal static string PooledString402() { return "PooledString402"; }
         internal static string PooledString403() { return "PooledString403"; }
         internal static string PooledString404() { return "PooledString404"; }
@@ -422,12 +427,14 @@ namespace Resources
         internal static string PooledString442() { return "PooledString442"; }
         internal static string PooledString443() { return "PooledString443"; }
         internal static string PooledString444() { return "PooledString444"; }
-        internal static string PooledString445() { return "PooledString445"; }
+        /// <summary>An officer row's workgroup (DispatchUtils reads it as DBFieldName.Workgroup).</summary>
+        internal static string PooledString445() { return Dispatchlog.DBFieldName.Workgroup; }
         /// <summary>The activity grid's workgroup column (the grid shows Activity objects: Activity.Workgroup).</summary>
         internal static string PooledString446() { return Dispatchlog.DBFieldName.Workgroup; }
         internal static string PooledString447() { return "PooledString447"; }
         internal static string PooledString448() { return "PooledString448"; }
-        internal static string PooledString449() { return "PooledString449"; }
+        /// <summary>The available status key: listed with ActivityStatus.Available's label.</summary>
+        internal static string PooledString449() { return Dispatchlog.Repository.ActivityStatus.Available; }
         internal static string PooledString450() { return "PooledString450"; }
         internal static string PooledString451() { return "PooledString451"; }
         internal static string PooledString452() { return "PooledString452"; }
@@ -445,7 +452,8 @@ namespace Resources
         internal static string PooledString464() { return "PooledString464"; }
         internal static string PooledString465() { return "PooledString465"; }
         internal static string PooledString466() { return "PooledString466"; }
-        internal static string PooledString467() { return "PooledString467"; }
+        /// <summary>The activity's dispatcher id (the presenter reads it as DispatchStrings.DISPTACHED_BY_ID).</summary>
+        internal static string PooledString467() { return Dispatchlog.DispatchStrings.DISPTACHED_BY_ID; }
         internal static string PooledString468() { return "PooledString468"; }
         internal static string PooledString469() { return "PooledString469"; }
         /// <summary>A row filter with a {0} for a record id, on the key column PooledString55 (activities and officers).</summary>

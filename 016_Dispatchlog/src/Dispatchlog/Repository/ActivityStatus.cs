@@ -60,10 +60,10 @@ namespace Dispatchlog.Repository
             // Single quotes are doubled so an id containing an apostrophe stays inside the
             // DataTable.Select string literal instead of breaking the filter. A null id is
             // filtered as an empty string.
-            System.Data.DataRow[] dr = lookupData.Select(string.Format("LOOKUPID = '{0}'", (statusLookupId ?? "").Replace("'", "''")));
+            System.Data.DataRow[] dr = lookupData.Select(string.Format(Zalterel.Shared.DataConstants._LOOKUP_DATA_ID_COLUMN + " = '{0}'", (statusLookupId ?? "").Replace("'", "''")));
             if (dr.Count() > 0)
             {
-                return dr.First()["LABEL"].ToString();
+                return dr.First()[Zalterel.Shared.DataConstants._LOOKUP_DESCRIPTION_COLUMN].ToString();
             }
             else
             {
