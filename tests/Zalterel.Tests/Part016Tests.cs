@@ -35,7 +35,7 @@ namespace Zalterel.Tests
             DispatchStrings.ORGANIZATION_STATUS, DispatchStrings.ORGANIZATION_STATUS_ID, DispatchStrings.POSTAL_CODE, DispatchStrings.PRIORITY,
             DispatchStrings.PRIORITY_LOOKUP_ID, DispatchStrings.RECORD_OWNER, DispatchStrings.RECORD_OWNER_ID, DispatchStrings.RTA_START,
             DispatchStrings.SITE_NOTES, DispatchStrings.SITE_ROLLUP, DispatchStrings.SITE_ROLLUP_ID,
-            StringPool.PooledString30(), StringPool.PooledString158(), StringPool.PooledString404(),
+            StringPool.PooledString30(), StringPool.PooledString158(), StringPool.PooledString404(), StringPool.PooledString402(), StringPool.PooledString403(),
         };
 
         /// <summary>The officer columns that the dispatch actions read and write.</summary>
@@ -45,13 +45,20 @@ namespace Zalterel.Tests
             DBFieldName.TimeStampStatus, DBFieldName.TimeStampChange, DBFieldName.TimeStampUtc, DBFieldName.LocalTime, DispatchStrings.ACTIVITY_NUMBER,
             StringPool.PooledString30(), StringPool.PooledString133(), StringPool.PooledString158(), StringPool.PooledString404(), StringPool.PooledString405(),
             StringPool.PooledString406(), StringPool.PooledString408(), StringPool.PooledString409(), StringPool.PooledString410(), StringPool.PooledString411(),
-            StringPool.PooledString412(),
+            StringPool.PooledString412(), DBFieldName.LocationID, DBFieldName.JobLocationName, DBFieldName.IsOffsite, DBFieldName.TimeStampCAD, StringPool.PooledString399(),
+            StringPool.PooledString65(),
         };
 
         private const string OfficerRowId = "officer-row-1";
 
         /// <summary>Puts a dispatch log with the given activities (id, workgroup) and one officer in the stand-in's data folder.</summary>
         private void SeedLog(params string[] activityIdsAndWorkgroups)
+        {
+            SeedLogWithOfficer(Dispatchlog.Repository.ActivityStatus.Available, string.Empty, activityIdsAndWorkgroups);
+        }
+
+        /// <summary>As above, with the officer at the given status on the given activity.</summary>
+        private void SeedLogWithOfficer(string officerStatus, string officerActivityId, params string[] activityIdsAndWorkgroups)
         {
             var log = new DataSet("DispatchLog");
             DataTable activities = log.Tables.Add(StringPool.PooledString0());
@@ -66,7 +73,9 @@ namespace Zalterel.Tests
             DataRow officer = officers.NewRow();
             officer[StringPool.PooledString55()] = OfficerRowId;
             officer[DBFieldName.OfficerID] = "officer-1";
-            officer[DBFieldName.TimeStampStatus] = Dispatchlog.Repository.ActivityStatus.Available;
+            officer[DBFieldName.TimeStampStatus] = officerStatus;
+            officer[DBFieldName.ActivityID] = officerActivityId;
+            officer[DBFieldName.EntityType] = EntityType.OfficerType;
             officers.Rows.Add(officer);
             log.WriteXml(Path.Combine(fixture.Folder, "dispatchlog.xml"), XmlWriteMode.WriteSchema);
         }
@@ -154,6 +163,42 @@ namespace Zalterel.Tests
                 Assert.Equal(activityId, officer[DBFieldName.ActivityID]);
                 Assert.Equal("W1", officer[DBFieldName.Workgroup]);
                 Assert.Equal(Dispatchlog.Repository.ActivityStatus.OnRoute, window.ActivityView.GetHostingGrid().Rows.Single().Cells[DispatchStrings.OFFICER_STATUS_ID].Value);
+            }
+        }
+
+        [Fact]
+        public void ArrivingPutsTheOfficerAndTheActivityOnScene()
+        {
+            string activityId = Guid.NewGuid().ToString();
+            SeedLogWithOfficer(Dispatchlog.Repository.ActivityStatus.OnRoute, activityId, activityId, "W1");
+            using (var window = new DispatchMain())
+            {
+                window.Init();
+                window.Show();
+                Application.DoEvents();
+
+                ActivityManagement.DispatchActions.ExecuteAction(ActionType.Arrive, OfficerRowId);
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.OnScene, Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId)[DBFieldName.TimeStampStatus]);
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.OnScene, Dispatchlog.Repository.DispatchUtils.GetParentActivityRow(activityId)[DispatchStrings.OFFICER_STATUS_ID]);
+            }
+        }
+
+        [Fact]
+        public void ClearingFreesTheOfficerAndClearsTheActivity()
+        {
+            string activityId = Guid.NewGuid().ToString();
+            SeedLogWithOfficer(Dispatchlog.Repository.ActivityStatus.OnScene, activityId, activityId, "W1");
+            using (var window = new DispatchMain())
+            {
+                window.Init();
+                window.Show();
+                Application.DoEvents();
+
+                ActivityManagement.DispatchActions.ExecuteAction(ActionType.Clear, OfficerRowId);
+                DataRow officer = Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId);
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.Available, officer[DBFieldName.TimeStampStatus]);
+                Assert.Equal(DBNull.Value, officer[DBFieldName.ActivityID]);
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.Clear, Dispatchlog.Repository.DispatchUtils.GetParentActivityRow(activityId)[DispatchStrings.OFFICER_STATUS_ID]);
             }
         }
     }

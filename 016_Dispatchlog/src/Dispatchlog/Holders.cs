@@ -411,7 +411,8 @@ namespace Dispatchlog
     {
         public const string Dispatch = "Dispatch";
         public const string Officer = "Officer";
-        public const string OfficerType = "OfficerType";
+        /// <summary>Compared with a lower-cased entity type (DispatchUtils.IsCleared), so its own name in lower case.</summary>
+        public const string OfficerType = "officertype";
     }
 
     public static class DispatchData
@@ -654,17 +655,18 @@ namespace Zalterel.Common.Helpers
 
 namespace Zalterel.Shared.Data
 {
+    /// <summary>Status keys: DispatchUtils compares them with trimmed, lower-cased status values, so each is its own name in lower case.</summary>
     public static class DataRow
     {
-        public const string ATTENTION_KEY = "ATTENTION_KEY";
-        public const string AVAILABLE_KEY = "AVAILABLE_KEY";
-        public const string BUSY_KEY = "BUSY_KEY";
-        public const string CLEAR_KEY = "CLEAR_KEY";
-        public const string HOLD_KEY = "HOLD_KEY";
-        public const string ONROUTE_KEY = "ONROUTE_KEY";
-        public const string ONSCENE_KEY = "ONSCENE_KEY";
-        public const string OUTOFSERVICE_KEY = "OUTOFSERVICE_KEY";
-        public const string SUSPEND_KEY = "SUSPEND_KEY";
-        public const string WAIT_KEY = "WAIT_KEY";
+        public const string ATTENTION_KEY = "attention_key";
+        public const string AVAILABLE_KEY = "available_key";
+        public const string BUSY_KEY = "busy_key";
+        public const string CLEAR_KEY = "clear_key";
+        public const string HOLD_KEY = "hold_key";
+        public const string ONROUTE_KEY = "onroute_key";
+        public const string ONSCENE_KEY = "onscene_key";
+        public const string OUTOFSERVICE_KEY = "outofservice_key";
+        public const string SUSPEND_KEY = "suspend_key";
+        public const string WAIT_KEY = "wait_key";
     }
 }

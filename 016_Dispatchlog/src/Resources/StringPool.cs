@@ -45,7 +45,8 @@ namespace Resources
         internal static string PooledString31() { return "PooledString31"; }
         internal static string PooledString32() { return "PooledString32"; }
         internal static string PooledString33() { return "PooledString33"; }
-        internal static string PooledString34() { return "PooledString34"; }
+        /// <summary>The activity's site name, handed on with its site id as the location name (DispatchStrings.SITE_ROLLUP).</summary>
+        internal static string PooledString34() { return Dispatchlog.DispatchStrings.SITE_ROLLUP; }
         internal static string PooledString35() { return "PooledString35"; }
         internal static string PooledString36() { return "PooledString36"; }
         internal static string PooledString37() { return "PooledString37"; }
@@ -147,8 +148,10 @@ namespace Resources
         internal static string PooledString128() { return "PooledString128"; }
         internal static string PooledString129() { return "PooledString129"; }
         internal static string PooledString130() { return "PooledString130"; }
-        internal static string PooledString131() { return "PooledString131"; }
-        internal static string PooledString132() { return "PooledString132"; }
+        /// <summary>A unit row's entity type (DispatchUtils reads it as DBFieldName.EntityType).</summary>
+        internal static string PooledString131() { return Dispatchlog.DBFieldName.EntityType; }
+        /// <summary>The officer entity type, compared with a lower-cased type (DispatchUtils compares it as EntityType.OfficerType).</summary>
+        internal static string PooledString132() { return Dispatchlog.EntityType.OfficerType; }
         internal static string PooledString133() { return "PooledString133"; }
         internal static string PooledString134() { return "PooledString134"; }
         internal static string PooledString135() { return "PooledString135"; }
@@ -167,7 +170,8 @@ namespace Resources
         internal static string PooledString148() { return "PooledString148"; }
         internal static string PooledString149() { return "PooledString149"; }
         internal static string PooledString150() { return "PooledString150"; }
-        internal static string PooledString151() { return "PooledString151"; }
+        /// <summary>The activity's priority id (ActivityView hands it to GetMaxSeconds as the priority: DispatchStrings.PRIORITY_LOOKUP_ID).</summary>
+        internal static string PooledString151() { return Dispatchlog.DispatchStrings.PRIORITY_LOOKUP_ID; }
         internal static string PooledString152() { return "PooledString152"; }
         internal static string PooledString153() { return "PooledString153"; }
         internal static string PooledString154() { return "PooledString154"; }
@@ -178,7 +182,8 @@ namespace Resources
         internal static string PooledString173() { return "PooledString173"; }
         internal static string PooledString187() { return "PooledString187"; }
         internal static string PooledString192() { return "PooledString192"; }
-        internal static string PooledString205() { return "PooledString205"; }
+        /// <summary>The activity's site id (handed to GetMaxSeconds as the site rollup: DispatchStrings.SITE_ROLLUP_ID).</summary>
+        internal static string PooledString205() { return Dispatchlog.DispatchStrings.SITE_ROLLUP_ID; }
         /// <summary>An officer row's status id, compared with ActivityStatus keys (DispatchUtils reads it as DBFieldName.TimeStampStatus).</summary>
         internal static string PooledString206() { return Dispatchlog.DBFieldName.TimeStampStatus; }
         internal static string PooledString208() { return "PooledString208"; }
@@ -403,7 +408,8 @@ namespace Resources
         internal static string PooledString418() { return "PooledString418"; }
         internal static string PooledString419() { return "PooledString419"; }
         internal static string PooledString420() { return "PooledString420"; }
-        internal static string PooledString421() { return "PooledString421"; }
+        /// <summary>The activity's off-site flag (handed to GetMaxSeconds as isOffsite: DispatchStrings.IS_OFFSITE).</summary>
+        internal static string PooledString421() { return Dispatchlog.DispatchStrings.IS_OFFSITE; }
         internal static string PooledString422() { return "PooledString422"; }
         internal static string PooledString423() { return "PooledString423"; }
         internal static string PooledString424() { return "PooledString424"; }
