@@ -147,6 +147,50 @@ namespace Zalterel.Tests
         }
 
         /// <summary>
+        /// A query shared with a user: the share dialog adds the user picked from the server's user list, and the
+        /// server keeps the share once the dialog is confirmed.
+        /// </summary>
+        [Fact]
+        public void QueryIsSharedWithAUserPickedInTheShareDialog()
+        {
+            string name = "Share me " + Guid.NewGuid().ToString("N");
+            Guid id = new Guid(SaveQuery(name));
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var users = Application.OpenForms.OfType<Analyze_and_Report.Controls.frm_EntityList>().FirstOrDefault(f => f.Visible);
+                var share = Application.OpenForms.OfType<Analyze_and_Report.Controls.frm_Share>().FirstOrDefault(f => f.Visible);
+                if (users != null)
+                {
+                    UltraGrid grid = Field<UltraGrid>(users.Entities, "grid");
+                    UltraGridRow alan = grid.Rows.Single(r => ((DataRowView)r.ListObject)["LabelCol"].Equals("Alan Smith"));
+                    alan.Activated = true;
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, alan.Index) });
+                    users.Close();
+                }
+                else if (share != null && share.Enabled)
+                {
+                    // clicked after this tick, as the user list it opens is modal
+                    Button button = Field<Button>(share, share.ShareList.Count == 0 ? "buttonAdd" : "buttonOk");
+                    share.BeginInvoke(new Action(button.PerformClick));
+                }
+            };
+            ARMain module;
+            using (ShowModule(out module))
+            using (timer)
+            {
+                var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                QueryRows(list, name).Single().Activated = true;
+                timer.Start();
+                Field<ToolStripButton>(list, "ts_Share").PerformClick();
+            }
+            Zalterel.Data.ZalterelSecureService.EntityShare shared = fixture.Server.Store.ShareList(id).ShareList.Single();
+            Assert.Equal(new Guid("4c8b2e17-9d3a-4f6e-b150-3e7a9c2d5f08"), shared.ShareToID);
+            Assert.Equal(Zalterel.Data.ZalterelSecureService.ShareType.User, shared.TypeOfShare);
+        }
+
+        /// <summary>
         /// A custom report run to a CSV file through the report options' send-as-attachment choice: the server
         /// renders it, the file is written to the report folder and handed to the mail form as its attachment.
         /// </summary>

@@ -166,6 +166,24 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>A report's setup as ReportSetup saves its changed rows and reads them back by the report's id.</summary>
+        [Fact]
+        public void ReportSetupIsSavedAndReadBackByReportId()
+        {
+            string reportId = Guid.NewGuid().ToString();
+            using (var changes = new DataSet(CONSTSTRING.REPORTSETTING_DATASET))
+            {
+                DataTable setup = changes.Tables.Add(CONSTSTRING.REPORTSETUPTABLE);
+                setup.Columns.Add(CONSTSTRING.REPORTTABLE_REPORTSETTING);
+                setup.Rows.Add("<Settings><Sections>Persons</Sections></Settings>");
+                Assert.True(ReportDataAccess.ReportSettingsStore.SaveReportSettingsFromDataSet(changes, reportId));
+            }
+            DataSet saved = ReportDataAccess.ReportSettingsStore.GetReportSettingsByUser(reportId);
+            Assert.Equal("<Settings><Sections>Persons</Sections></Settings>",
+                saved.Tables[CONSTSTRING.REPORTSETUPTABLE].Rows[0][CONSTSTRING.REPORTTABLE_REPORTSETTING]);
+            Assert.Null(ReportDataAccess.ReportSettingsStore.GetReportSettingsByUser(Guid.NewGuid().ToString()));
+        }
+
         [Fact]
         public void ReportTreeListsTheUsersVisibleReportsByModule()
         {
