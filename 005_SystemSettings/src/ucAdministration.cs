@@ -10,15 +10,11 @@ namespace SystemSettings
     /// The Administration view. Its tabs follow the children of the Administration node, so a tab index is a child
     /// index: Active Directory (ucWorkgroups), Access Rights (ucRoles), Users and Sub Administrators (ucPrivacy, whose
     /// profiles load for users who are not administrators). The Users tab stays empty: no version of ucUsers can be
-    /// assembled from its files (see the left-out list). The tab index is passed as the sender of OnTabPageIndexChanged,
-    /// as ucGeneral does. A tab's view loads its data the first time the tab is selected.
+    /// assembled from its files (see the left-out list).
     /// </summary>
     [DesignTimeVisible(false)]
-    public class ucAdministration : UserControl
+    public class ucAdministration : TabbedNodeView
     {
-        private IContainer components = null;
-        private UltraTabControl tabControl;
-        private UltraTabSharedControlsPage sharedControlsPage;
         private UltraTabPageControl tabPageActiveDirectory;
         private UltraTabPageControl tabPageAccessRights;
         private UltraTabPageControl tabPageUsers;
@@ -26,9 +22,6 @@ namespace SystemSettings
         private ucWorkgroups ucWorkgroups;
         private ucRoles ucRoles;
         private ucPrivacy ucPrivacy;
-        private bool isLoggedIn;
-
-        public event EventHandler OnTabPageIndexChanged;
 
         public ucAdministration()
         {
@@ -39,55 +32,9 @@ namespace SystemSettings
             tabControl.Tabs[3].Text = DataHandle.Instance.GetLanguageLabelbyID(Constants.Text.T_SUB_ADMINISTRATORS, Constants.Language_ID.ADMIN);
         }
 
-        /// <summary>
-        /// The setter selects by position, so an index outside the tab collection throws.
-        /// </summary>
-        public int SelectTabIndex
-        {
-            set { this.tabControl.Tabs[value].Selected = true; }
-            get { return this.tabControl.SelectedTab.Index; }
-        }
-
-        /// <summary>Loads the view of the selected tab.</summary>
-        public void Login()
-        {
-            isLoggedIn = true;
-            LoadTab(tabControl.SelectedTab);
-        }
-
         public void Logoff()
         {
             Dispose();
-        }
-
-        /// <summary>The view of a tab loads once, after Login; its Tag marks it loaded.</summary>
-        private void LoadTab(UltraTab tab)
-        {
-            if (!isLoggedIn || tab == null || tab.Tag != null)
-                return;
-            ICommon view = tab.TabPage.Controls.Count > 0 ? tab.TabPage.Controls[0] as ICommon : null;
-            if (view == null)
-                return;
-            tab.Tag = true;
-            view.LoadData();
-        }
-
-        private void tabControl_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
-        {
-            LoadTab(e.Tab);
-            if (OnTabPageIndexChanged != null)
-            {
-                OnTabPageIndexChanged(e.Tab.Index, EventArgs.Empty);
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

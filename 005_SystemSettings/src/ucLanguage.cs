@@ -8,22 +8,15 @@ namespace SystemSettings
 {
     /// <summary>
     /// The Language view. Its tabs follow the children of the Language node, so a tab index is a child index: the
-    /// form labels (ucFormLabels) and the languages (ucLanguages). The tab index is passed as the sender of
-    /// OnTabPageIndexChanged, as ucGeneral does. A tab's view loads its data the first time the tab is selected.
+    /// form labels (ucFormLabels) and the languages (ucLanguages).
     /// </summary>
     [DesignTimeVisible(false)]
-    public class ucLanguage : UserControl
+    public class ucLanguage : TabbedNodeView
     {
-        private IContainer components = null;
-        private UltraTabControl tabControl;
-        private UltraTabSharedControlsPage sharedControlsPage;
         private UltraTabPageControl tabPageFormLabels;
         private UltraTabPageControl tabPageLanguages;
         private ucFormLabels ucFormLabels;
         private ucLanguages ucLanguages;
-        private bool isLoggedIn;
-
-        public event EventHandler OnTabPageIndexChanged;
 
         public ucLanguage()
         {
@@ -32,56 +25,10 @@ namespace SystemSettings
             tabControl.Tabs[1].Text = DataHandle.Instance.GetLanguageLabelbyID(Constants.Text.T_LANGUAGE, Constants.Language_ID.ADMIN);
         }
 
-        /// <summary>
-        /// The setter selects by position, so an index outside the tab collection throws.
-        /// </summary>
-        public int SelectTabIndex
-        {
-            set { this.tabControl.Tabs[value].Selected = true; }
-            get { return this.tabControl.SelectedTab.Index; }
-        }
-
-        /// <summary>Loads the view of the selected tab.</summary>
-        public void Login()
-        {
-            isLoggedIn = true;
-            LoadTab(tabControl.SelectedTab);
-        }
-
         public void Logoff()
         {
             ucFormLabels.Logoff();
             Dispose();
-        }
-
-        /// <summary>The view of a tab loads once, after Login; its Tag marks it loaded.</summary>
-        private void LoadTab(UltraTab tab)
-        {
-            if (!isLoggedIn || tab == null || tab.Tag != null)
-                return;
-            ICommon view = tab.TabPage.Controls.Count > 0 ? tab.TabPage.Controls[0] as ICommon : null;
-            if (view == null)
-                return;
-            tab.Tag = true;
-            view.LoadData();
-        }
-
-        private void tabControl_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
-        {
-            LoadTab(e.Tab);
-            if (OnTabPageIndexChanged != null)
-            {
-                OnTabPageIndexChanged(e.Tab.Index, EventArgs.Empty);
-            }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
