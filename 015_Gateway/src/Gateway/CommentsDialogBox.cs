@@ -12,7 +12,7 @@ namespace Gateway
 	[DesignTimeVisible(false)]
 	public class CommentsDialogBox : CustomFormEx
 	{
-		private TextBox txtComment;
+		protected TextBox txtComment;
 		private Button btnOk;
 		private Button btnCancel;
 
