@@ -14,6 +14,10 @@ using Zalterel.Shared;
 using Zalterel.UI;
 using ZalterelServer;
 
+// Mono's Windows Forms is not safe across test threads (windows, message loops and the runtime itself crashed
+// when the test classes ran side by side): the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Zalterel.Tests
 {
     /// <summary>The wire forms of the program's own DataTransfer, EncryptionUtils and TaskMessage.</summary>
