@@ -245,6 +245,9 @@ namespace ZalterelServer
                     Store.SaveSettings(DataStore.UserScope(session.User), request);
                     return Success();
                 case "GetSystemSettings":
+                    DataTransfer listed = Administration(request, false);
+                    if (listed != null)
+                        return listed;
                     if (request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetUsers || request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetRoles)
                         return Store.ShareTargets(request);
                     if (request.TargetMethod == SystemSettings.Methods.GetActiveSessions)
@@ -254,6 +257,8 @@ namespace ZalterelServer
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":
+                    if (Administration(request, true) != null)
+                        return Success(); // an Administration list's save
                     if (request.TargetMethod == SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY)
                         Store.SetAuditing(request);
                     else

@@ -62,6 +62,38 @@ namespace Zalterel.Tests
         }
 
         /// <summary>
+        /// Answers the modal dialogs that open while it lives as a user would (on a WinForms timer of the test's
+        /// thread, which runs inside the dialog's loop); a dialog still open after five seconds is closed.
+        /// </summary>
+        private sealed class Answerer : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
+
+            public Answerer(Action<Form> answer)
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (!seen.ContainsKey(form))
+                            seen[form] = DateTime.Now;
+                        if (DateTime.Now - seen[form] > TimeSpan.FromSeconds(5))
+                            form.Close();
+                        else
+                            answer(form);
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>
         /// What MainForm does for the "administration" group: create, add to its window, log in once, give focus.
         /// The window goes with the module.
         /// </summary>
@@ -208,6 +240,88 @@ namespace Zalterel.Tests
                 var services = (System.Data.DataSet)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(information, "daActiveServices").DataSource;
                 Assert.Empty(services.Tables[0].Rows);
                 Assert.False(Field<Zalterel.UI.Controls.pcCheckBox>(information, "chkNamedLicense").FieldChecked);
+            }
+        }
+
+        [Fact]
+        public void OfficerIsAddedEditedAndDeleted()
+        {
+            string workgroup = DataHandle.Instance.CurrentLoginInfo.DefaultWorkgroup;
+            using (new Answerer(dialog => dialog.DialogResult = DialogResult.Yes))
+            {
+                using (SystemSettingsMain module = Open())
+                {
+                    var officers = View<ucOfficers>(module, "T_OFFICER");
+                    Field<ToolStripButton>(officers, "tbbAdd").PerformClick();
+                    var user = Field<Zalterel.Common.pcBrowserBox>(officers, "brwClosedBy");
+                    user.FieldValue = fixture.UserPK;
+                    user.FieldText = "Doe, Jane";
+                    user.MakeDirty();
+                    Field<Zalterel.UI.Controls.pcComboBox>(officers, "cboWorkgroup").FieldValue = new Guid(workgroup);
+                    Field<ToolStripButton>(officers, "tbbSave").PerformClick();
+
+                    Field<ToolStripButton>(officers, "tbbUpdate").PerformClick();
+                    Field<Zalterel.UI.Controls.pcCheckBox>(officers, "chkLockCriminal").FieldValue = true;
+                    Field<ToolStripButton>(officers, "tbbSave").PerformClick();
+                }
+                using (SystemSettingsMain module = Open())
+                {
+                    var officers = View<ucOfficers>(module, "T_OFFICER");
+                    var list = Field<Zalterel.UI.Controls.ListPane>(officers, "ListPane");
+                    System.Data.DataRow officer = list.DataSource.Rows.Cast<System.Data.DataRow>().Single();
+                    Assert.Equal("Doe, Jane", officer["Name"]);
+                    Assert.Equal(" Jane", officer["FirstName"]);
+                    Assert.Equal(true, officer["SecurityLock"]);
+                    list.SelectRowByGuid((string)officer["ID"]);
+                    Field<ToolStripButton>(officers, "tbbDelete").PerformClick();
+                    Assert.Empty(list.DataSource.Select());
+                }
+                using (SystemSettingsMain module = Open())
+                    Assert.Empty(Field<Zalterel.UI.Controls.ListPane>(View<ucOfficers>(module, "T_OFFICER"), "ListPane").DataSource.Rows);
+            }
+        }
+
+        /// <summary>A click on a toolbar's button, as its toolbar reports it (ItemClicked).</summary>
+        private static void ClickTool(ToolStripItem item)
+        {
+            typeof(ToolStrip).GetMethod("OnItemClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
+        }
+
+        [Fact]
+        public void SopIsAddedWithAChecklistStep()
+        {
+            const string title = "Building evacuation";
+            using (new Answerer(dialog =>
+            {
+                // the step's editor (SOPCheckList in a FormHost): its text box of the step's text, then OK
+                var step = dialog.Controls.Find("Step", true).OfType<Zalterel.UI.Controls.pcTextBox>().SingleOrDefault();
+                if (step != null)
+                    step.FieldText = "Call the fire brigade";
+                dialog.DialogResult = DialogResult.OK;
+            }))
+            {
+                using (SystemSettingsMain module = Open())
+                {
+                    var sops = View<SOPConfigurationView>(module, "T_SOP_CONFIG");
+                    ClickTool(Field<ToolStripButton>(sops, "btnNew"));
+                    Field<Zalterel.UI.Controls.pcTextBox>(sops, "txtTitle").FieldText = title;
+                    typeof(Zalterel.Common.SubEntityView).GetMethod("NewLink_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(Field<SOPCheckListView>(sops, "sdSOPLinkView1"), new object[] { null, null });
+                    ClickTool(Field<ToolStripButton>(sops, "btnSave"));
+                }
+                using (SystemSettingsMain module = Open())
+                {
+                    var sops = View<SOPConfigurationView>(module, "T_SOP_CONFIG");
+                    var list = Field<Zalterel.UI.Controls.ListPane>(sops, "listPane1");
+                    System.Data.DataRow sop = list.DataSource.Rows.Cast<System.Data.DataRow>().Single();
+                    Assert.Equal(title, sop[Captions.COMMON_WORD_TITLE]);
+                    list.SelectRowByGuid((string)sop[Captions.COMMON_GUID]);
+                    System.Data.DataTable steps = Field<System.Data.DataTable>(Field<SOPCheckListView>(sops, "sdSOPLinkView1"), "_checkList");
+                    System.Data.DataRow step = steps.Rows.Cast<System.Data.DataRow>().Single();
+                    Assert.Equal("Call the fire brigade", step["Step"]);
+                    Assert.Equal(1, step[SOPCheckListViewKeyConstants.ColNo]);
+                }
             }
         }
     }
