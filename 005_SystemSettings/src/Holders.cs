@@ -481,8 +481,9 @@ namespace SystemSettings
             {
                 public const string ConstCountryID = "ConstCountryID";
                 public const string ConstCountryName = "ConstCountryName";
-                public const string ConstDisplayCountry = "ConstDisplayCountry";
-                public const string ConstFlagID = "ConstFlagID";
+                /// <summary>The lookup's text and id columns: ucFlags binds its currency or country combo to a lookup table by these.</summary>
+                public const string ConstDisplayCountry = Zalterel.Shared.DataConstants._LOOKUP_DESCRIPTION_COLUMN;
+                public const string ConstFlagID = Zalterel.Data.Data.BusinessConstants.ID;
                 public const string ConstFlagText = "ConstFlagText";
                 public const string ConstPhoto = "ConstPhoto";
             }

@@ -15,6 +15,7 @@ namespace ZalterelServer
         private const string OfficersList = "GetOfficersList";
         private const string OfficerForm = "GetOfficerForm";
         private const string OfficerKey = "ID";
+        private const string VisualAlerts = "VisualAlerts";
 
         /// <summary>
         /// A read or save of an Administration list, by the TargetMethod the client sends (the placeholder names of
@@ -54,6 +55,12 @@ namespace ZalterelServer
                 if (!save)
                     return Success(Store.Sop(Parameter(request, Captions.COMMON_WORD_GUID)));
                 Store.SaveSop(request.GetDiffGramDataSet());
+                return Success();
+            }
+            if (method == VisualAlerts && save)
+            {
+                // the alert settings' rows, by their ID; they are read as saved (the system settings of the name)
+                Store.Apply(VisualAlerts, request.GetDiffGramDataSet(), "ID");
                 return Success();
             }
             return null;

@@ -324,5 +324,21 @@ namespace Zalterel.Tests
                 }
             }
         }
+
+        [Fact]
+        public void VisualAlertsLoadTheirListsAndResponseTimes()
+        {
+            using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+            using (SystemSettingsMain module = Open())
+            {
+                var alerts = View<VisualAlertsMainView>(module, "T_VISUAL_ALERT");
+                System.Data.DataSet settings = Field<System.Data.DataSet>(alerts, "settings");
+                Assert.Same(settings.Tables["VisualAlertsRTA"], Field<Infragistics.Win.UltraWinGrid.UltraGrid>(alerts, "gridResponseTimes").DataSource);
+                // the alert list as its view shows it: the user's full name in the fifth column, the role in the thirteenth
+                Assert.Equal(4, settings.Tables["VisualAlerts"].Columns[SystemSettings.Strings.FullName].Ordinal);
+                Assert.Equal(12, settings.Tables["VisualAlerts"].Columns[SystemSettings.Strings.RoleDesc].Ordinal);
+                Assert.True(settings.Tables["VisualAlertActions"].Columns.Contains(SystemSettings.Strings.UserOrGroup));
+            }
+        }
     }
 }
