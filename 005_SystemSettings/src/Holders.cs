@@ -677,15 +677,20 @@ namespace SystemSettings
         public const string Update = "Update";
     }
 
+    /// <summary>
+    /// The form label grid's columns. ucFormLabels compares them with lower-cased column keys, so they are lower case;
+    /// its language columns are "LanguageID_" and a number (SetupData), which the layout matches as COLUMNLANGUAGEID and
+    /// the number. The table id filter (COLTABLEID) filters the table id column.
+    /// </summary>
     public static class GridColumns
     {
         public const string COLTABLE_DESCRIPTION = "COLTABLE_DESCRIPTION";
-        public const string COLTABLEID = "COLTABLEID";
-        public const string COLUMNDESCRIPTION = "COLUMNDESCRIPTION";
-        public const string COLUMNKEYWORD = "COLUMNKEYWORD";
-        public const string COLUMNLANGUAGEID = "COLUMNLANGUAGEID";
+        public const string COLTABLEID = TABLEID;
+        public const string COLUMNDESCRIPTION = "columndescription";
+        public const string COLUMNKEYWORD = "columnkeyword";
+        public const string COLUMNLANGUAGEID = "languageid_";
         public const string DISPLAY = "DISPLAY";
-        public const string TABLEID = "TABLEID";
+        public const string TABLEID = "tableid";
         public const string VALUE = "VALUE";
     }
 

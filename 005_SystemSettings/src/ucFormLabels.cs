@@ -115,6 +115,7 @@ namespace SystemSettings
                 drow[GridColumns.DISPLAY] = item.Value;
                 dtLanguages.Rows.Add(drow);
             }
+            cboLanguage.ValueMember = GridColumns.VALUE;
             cboLanguage.DataSource = dtLanguages;
             cboLanguage.DisplayMember = GridColumns.DISPLAY;
             // Maps the user's language id to a picker index. Id 0 maps to index 1 (the

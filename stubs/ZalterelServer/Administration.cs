@@ -4,7 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Xml.Linq;
 using SystemSettings;
+using Zalterel.Data;
 using Zalterel.Data.Data;
 using Zalterel.Shared;
 
@@ -55,6 +57,13 @@ namespace ZalterelServer
                 if (!save)
                     return Success(Store.Sop(Parameter(request, Captions.COMMON_WORD_GUID)));
                 Store.SaveSop(request.GetDiffGramDataSet());
+                return Success();
+            }
+            if (method == LanguageDataType.COLUMNLANGUAGELABEL)
+            {
+                if (!save)
+                    return Success(Store.FormLabels());
+                Store.SaveFormLabels(request.GetDiffGramDataSet().Tables[method]);
                 return Success();
             }
             if (method == VisualAlerts && save)
@@ -159,6 +168,81 @@ namespace ZalterelServer
             }
             data.AcceptChanges();
             return data;
+        }
+
+        private List<XElement> Languages()
+        {
+            return Load("lookups.xml").Elements("Lookup").Where(l => CanonicalLookupType((string)l.Attribute("Type")) == LOOKUPTYPE.Language.ToString())
+                .OrderBy(l => (int)l.Attribute("ID")).ToList();
+        }
+
+        /// <summary>The form label grid's column of a language: the first language's text is the description, the others "LanguageID_" and their place.</summary>
+        private static string LabelColumn(int language)
+        {
+            return language == 0 ? GridColumns.COLUMNDESCRIPTION : "LanguageID_" + language;
+        }
+
+        /// <summary>
+        /// The labels for the form label editor: one row a label id with its text in each language and its table id (the
+        /// labels have none), and the languages by name in id order, with the paths of the label groups (none).
+        /// </summary>
+        public DataSet FormLabels()
+        {
+            List<XElement> languages = Languages();
+            DataTable names = Table(LanguageDataType.LANGUAGES, LanguageDataType.COLTABLE_DESCRIPTION, typeof(string), Localization.UiStrings.hJ(), typeof(string));
+            DataTable labels = Table(LanguageDataType.COLUMNLANGUAGELABEL, GridColumns.COLUMNKEYWORD, typeof(string));
+            for (int language = 0; language < languages.Count; language++)
+            {
+                names.Rows.Add((string)languages[language].Attribute("Description"), string.Empty);
+                labels.Columns.Add(LabelColumn(language), typeof(string));
+            }
+            labels.Columns.Add(GridColumns.TABLEID, typeof(string));
+            foreach (IGrouping<string, XElement> label in Load("labels.xml").Elements("Label").GroupBy(l => (string)l.Attribute("ID")))
+            {
+                DataRow row = labels.NewRow();
+                row[GridColumns.COLUMNKEYWORD] = label.Key;
+                row[GridColumns.TABLEID] = string.Empty;
+                foreach (XElement text in label)
+                {
+                    int language = languages.FindIndex(l => (string)l.Attribute("ID") == (string)text.Attribute("Language"));
+                    if (language >= 0)
+                        row[LabelColumn(language)] = text.Value;
+                }
+                labels.Rows.Add(row);
+            }
+            var data = new DataSet();
+            data.Tables.Add(names);
+            data.Tables.Add(labels);
+            return data;
+        }
+
+        /// <summary>Writes the edited labels' texts into labels.xml, each language's text under the label id.</summary>
+        public void SaveFormLabels(DataTable changes)
+        {
+            lock (sync)
+            {
+                List<XElement> languages = Languages();
+                string path = System.IO.Path.Combine(folder, "labels.xml");
+                XElement labels = XElement.Load(path);
+                foreach (DataRow row in changes.Rows)
+                {
+                    if (row.RowState == DataRowState.Deleted)
+                        continue;
+                    string id = Convert.ToString(row[GridColumns.COLUMNKEYWORD]);
+                    for (int language = 0; language < languages.Count; language++)
+                    {
+                        string column = LabelColumn(language);
+                        if (!changes.Columns.Contains(column) || row.IsNull(column))
+                            continue;
+                        string languageId = (string)languages[language].Attribute("ID");
+                        XElement label = labels.Elements("Label").FirstOrDefault(l => (string)l.Attribute("ID") == id && (string)l.Attribute("Language") == languageId);
+                        if (label == null)
+                            labels.Add(label = new XElement("Label", new XAttribute("ID", id), new XAttribute("Language", languageId)));
+                        label.Value = Convert.ToString(row[column]);
+                    }
+                }
+                labels.Save(path);
+            }
         }
 
         /// <summary>The SOPs whose title holds the search text: id, title and description.</summary>

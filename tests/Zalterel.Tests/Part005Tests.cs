@@ -340,5 +340,28 @@ namespace Zalterel.Tests
                 Assert.True(settings.Tables["VisualAlertActions"].Columns.Contains(SystemSettings.Strings.UserOrGroup));
             }
         }
+
+        [Fact]
+        public void FormLabelEditedInItsGridIsSaved()
+        {
+            Func<SystemSettingsMain, System.Data.DataRow> saveLabel = module =>
+            {
+                var labels = Field<ucFormLabels>(View<ucLanguage>(module, "m_Node_Language"), "ucFormLabels");
+                var table = (System.Data.DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(labels, "grdLanguageLabels").DataSource;
+                return table.Select(GridColumns.COLUMNKEYWORD + " = 'lblSave'").Single();
+            };
+            using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+            {
+                using (SystemSettingsMain module = Open())
+                {
+                    System.Data.DataRow label = saveLabel(module);
+                    Assert.Equal("Save", label[GridColumns.COLUMNDESCRIPTION]);
+                    label[GridColumns.COLUMNDESCRIPTION] = "Save record";
+                    Field<ToolStripButton>(Field<ucFormLabels>(View<ucLanguage>(module, "m_Node_Language"), "ucFormLabels"), "btnUpdate").PerformClick();
+                }
+                using (SystemSettingsMain module = Open())
+                    Assert.Equal("Save record", saveLabel(module)[GridColumns.COLUMNDESCRIPTION]);
+            }
+        }
     }
 }
