@@ -1136,7 +1136,7 @@ namespace Zalterel.Common
         public const string Day = "Day";
         public const string FirstDayofWeek = "FirstDayofWeek";
         public const string FiscalYear = "FiscalYear";
-        public const string LookupId = "LookupId";
+        public const string LookupId = "LookupGUID";
         public const string LookupTypeId = "LookupTypeId";
         public const string Month = "Month";
         public const string Name = "Name";

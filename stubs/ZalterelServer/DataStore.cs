@@ -262,6 +262,7 @@ namespace ZalterelServer
             }
             foreach (XElement workgroup in workgroups)
                 values.Rows.Add((Guid)workgroup.Attribute("ID"), (string)workgroup.Attribute("Description"), LOOKUPTYPE.WORKGROUP.ToString(), (int)workgroup.Attribute("ScreenOrder"));
+            AddEditorColumns(values);
             data.Tables.Add(values);
             data.Tables.Add(visibility);
             data.Tables.Add(numbered);

@@ -206,11 +206,12 @@ namespace ZalterelServer
                 case "GetLookupsRollups":
                     // The lookup and rollup replies are plain DataSet XML with an inline schema.
                     return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));
+                case "SaveLookupsRollups":
+                    return Result(method, SaveLookupsRollups(session, session.Open(Argument(call, "data"))));
                 case "GetUserSettings":
                 case "SaveUserSettings":
                 case "GetSystemSettings":
                 case "SaveSystemSettings":
-                case "SaveLookupsRollups":
                 case "GetDataForm":
                 case "SaveDataForm":
                 case "GetSearchRecords":
@@ -258,9 +259,6 @@ namespace ZalterelServer
                         Store.SetAuditing(request);
                     else
                         Store.SaveSettings(DataStore.SystemScope, request);
-                    return Success();
-                case "SaveLookupsRollups":
-                    Store.SaveLookupsRollups(request.GetDiffGramDataSet());
                     return Success();
                 case "GetDataForm":
                     return GetDataForm(request);
@@ -409,6 +407,8 @@ namespace ZalterelServer
                 return DataStore.WithSchema(text => Store.Rollups(Parameter(request, BusinessConstants.LookupName)).WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
             if (request.TargetMethod == DataHandleConstants.ActiveIndicatorFieldDisplayElementName)
                 return Store.LookupList();
+            if (request.TargetMethod == DataStore.UCLookupEditorGetLookups)
+                return Store.LookupEditorRows();
             return Store.LookupsByLanguage(request.TargetMethod);
         }
 

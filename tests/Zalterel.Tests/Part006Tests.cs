@@ -479,5 +479,45 @@ namespace Zalterel.Tests
                 Assert.Equal("second", row["Link"]);
             }
         }
+    
+        [Fact]
+        public void LookupEditorControlAddsALookupValue()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            string language = login.CurrentUserLanguage;
+            string lookups = Path.Combine(fixture.Folder, "lookups.xml");
+            string saved = File.ReadAllText(lookups);
+            // the stand-in keeps one text a value, which the editor shows to a user with no language set
+            login.CurrentUserLanguage = string.Empty;
+            try
+            {
+                using (var form = new Form())
+                {
+                    var editor = new UCLookupEditor { Dock = DockStyle.Fill };
+                    form.Controls.Add(editor);
+                    form.Show();
+                    editor.LoadLookups();
+                    editor.EditMode = true;
+                    editor.ShowMode = SHOWMODE.EDIT;
+                    editor.LookupType = LOOKUPTYPE.Priority.ToString();
+                    editor.ShowType = LOOKUPEDITORSHOWTYPE.LOOKUP;
+                    editor.LoadData();
+                    var tree = Field<TreeView>(editor, "lookupTreeView");
+                    Assert.Contains("Low", tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.DoesNotContain("Open", tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Field<Button>(editor, "addNextButton").PerformClick();
+                    Field<pcTextBox>(editor, "valueTextBox").FieldText = "Medium";
+                    Assert.True(editor.SaveDatatoDB());
+                }
+                Assert.Contains(fixture.Server.Store.Lookups().Tables[0].Rows.Cast<DataRow>(),
+                    r => (string)r["Description"] == "Medium" && (string)r[Shared.DataConstants._LOOKUP_TYPE_COLUMN] == LOOKUPTYPE.Priority.ToString());
+            }
+            finally
+            {
+                login.CurrentUserLanguage = language;
+                File.WriteAllText(lookups, saved);
+            }
+        }
     }
 }
