@@ -35,7 +35,7 @@ namespace Zalterel.Common
         public const string str_Audit_History_Reason = "str_Audit_History_Reason";
         public const string str_Audit_History_RecordID = "str_Audit_History_RecordID";
         public const string str_Audit_History_RecordKey = "str_Audit_History_RecordKey";
-        public const string str_Audit_History_ResultTable = "str_Audit_History_ResultTable";
+        public const string str_Audit_History_ResultTable = "AuditHistory";
         public const string str_Audit_History_SignatureIndication = "str_Audit_History_SignatureIndication";
         public const string str_Audit_Labels_Audit_Display_Count = "str_Audit_Labels_Audit_Display_Count";
         public const string str_Audit_Labels_Audit_History_Record = "str_Audit_Labels_Audit_History_Record";

@@ -263,9 +263,9 @@ namespace ZalterelServer
                     Store.SaveLookupsRollups(request.GetDiffGramDataSet());
                     return Success();
                 case "GetDataForm":
-                    return GetDataForm(request);
+                    return AuditCall(request) ?? GetDataForm(request);
                 case "SaveDataForm":
-                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request);
+                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request, session.User);
                 case "GetDispatchLogData":
                     return DispatchLogData.Read(request);
                 case "GetSearchRecords":
@@ -473,7 +473,7 @@ namespace ZalterelServer
             return record == null ? Failure(entity + " " + id + " does not exist.") : Success(record);
         }
 
-        private DataTransfer SaveDataForm(DataTransfer request)
+        private DataTransfer SaveDataForm(DataTransfer request, XElement user)
         {
             string entity = EntityOf(request);
             string id = IdOf(request);
@@ -481,6 +481,7 @@ namespace ZalterelServer
                 return Failure("A record needs an entity and an id.");
             if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
                 Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
+            Store.Audit(entity, id, user);
             return Success();
         }
 

@@ -1,0 +1,149 @@
+// 006 jobs on the sub-entity tab base and the audit history tab, through the program's classes
+// (server calls against the stand-in).
+
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using Zalterel.Common;
+using Zalterel.Data;
+using Zalterel.Data.Data;
+using Zalterel.Shared;
+using Zalterel.UI.Controls;
+
+namespace Zalterel.Tests
+{
+    [Collection("stand-in")]
+    public class Part006SubEntityTests
+    {
+        private readonly StandInFixture fixture;
+
+        public Part006SubEntityTests(StandInFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private static T Field<T>(object owner, string name, Type type = null)
+        {
+            return (T)(type ?? owner.GetType()).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>Runs the step on the next modal form of type T that shows; closes any modal form left after 5 s.</summary>
+        private static Timer Answer<T>(Action<T> step) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            DateTime give = DateTime.Now.AddSeconds(5);
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+                if (form != null)
+                {
+                    timer.Stop();
+                    step(form);
+                }
+                else if (DateTime.Now > give)
+                {
+                    timer.Stop();
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        open.DialogResult = DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void Click(SubEntityView view, string handler)
+        {
+            typeof(SubEntityView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { null, null });
+        }
+
+        [Fact]
+        public void SubEntityViewRemovesTheRowsOfItsGrid()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var links = new DataTable();
+            links.Columns.Add(SystemSettings.SOPCheckListViewKeyConstants.ColSOId, typeof(Guid));
+            links.Columns.Add("Link");
+            Guid sop = Guid.NewGuid();
+            links.Rows.Add(sop, "first");
+            links.Rows.Add(sop, "second");
+            links.AcceptChanges();
+            using (var form = new Form())
+            using (var view = new SystemSettings.SOPLinksView { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(view);
+                form.Show();
+                view.PopulateData(links, null, sop);
+                var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(view, "daGridCtrl", typeof(SubEntityView));
+                grid.Rows[1].Activate();
+                Action remove = () =>
+                {
+                    using (Answer<MessageBoxView>(box => box.Controls.Find("btnYes", true).OfType<Button>().Single().PerformClick()))
+                        Click(view, "lnkRemoveSelectedLink_LinkClicked");
+                };
+                remove();
+                Assert.Equal("first", ((DataRowView)grid.Rows.Single().ListObject)["Link"]);
+                Assert.True(grid.Rows[0].Selected);
+                remove();
+                Assert.Empty(grid.Rows);
+                // the removed rows stay in the table as deleted, for the save
+                Assert.All(links.Rows.Cast<DataRow>(), r => Assert.Equal(DataRowState.Deleted, r.RowState));
+            }
+        }
+
+        /// <summary>Turns an entity's auditing on or off as the auditing settings view saves it.</summary>
+        private static void Auditing(string entity, bool on)
+        {
+            var setting = new DataTransfer { EncryptionKey = DataHandle.Instance.EncryptionKey, TargetMethod = SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY };
+            setting.Parameters.Add(SystemSettings.GlobalConstants.CP_ID, entity);
+            setting.Parameters.Add(SystemSettings.GlobalConstants.CP_DONT_AUDIT, (!on).ToString());
+            setting.Parameters.Add(SystemSettings.GlobalConstants.CP_IGNORE_DONT_AUDIT, false.ToString());
+            setting.Parameters.Add(SystemSettings.GlobalConstants.CP_RETENTION_DAYS, "0");
+            DataHandle.Instance.SaveSystemSettings(setting);
+        }
+
+        [Fact]
+        public void AuditHistoryTabListsTheAuditRowsOfARecord()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            Guid id = Guid.NewGuid();
+            var record = new DataSet();
+            DataTable incident = record.Tables.Add("Incident");
+            incident.Columns.Add("ID", typeof(Guid));
+            incident.Columns.Add("Title", typeof(string));
+            incident.Rows.Add(id, "Broken window");
+            Action save = () =>
+            {
+                var request = new DataTransfer(record) { EncryptionKey = DataHandle.Instance.EncryptionKey, TargetMethod = DataTransfer.Methods.SaveDataForm };
+                request.Parameters.Add(BusinessConstants.Entity, "Incident");
+                request.Parameters.Add(DataHandleConstants.ActivationElementRegEx, id.ToString());
+                DataHandle.Instance.SaveDataForm(request);
+            };
+            save();
+            Auditing("Incident", true);
+            try
+            {
+                incident.Rows[0]["Title"] = "Window repaired";
+                save();
+            }
+            finally
+            {
+                Auditing("Incident", false);
+            }
+            using (var form = new Form())
+            using (var tab = new ucAuditHistory { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(tab);
+                form.Show();
+                tab.AuditSetup("Incident", id);
+                typeof(ucAuditHistory).GetMethod("linkLabel1_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tab, new object[] { null, null });
+                // only the save made while auditing was on, by the user logged on
+                var row = (DataRowView)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(tab, "ultraGrid1").Rows.Single().ListObject;
+                Assert.Equal(StandInFixture.User, row[AppGlobal.AUDIT_STAFF_USERLOGIN]);
+            }
+        }
+    }
+}
