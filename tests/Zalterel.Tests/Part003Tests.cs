@@ -122,6 +122,66 @@ namespace Zalterel.Tests
             return id.ToString();
         }
 
+        /// <summary>
+        /// A designed query executed from the list: the confirmation answered, the server runs it on a worker and
+        /// the result window opens with the rows that meet its criterion.
+        /// </summary>
+        [Fact]
+        public void ExecutedQueryOpensTheResultWindow()
+        {
+            string name = "Run me " + Guid.NewGuid().ToString("N");
+            var messages = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                // the confirmation is answered Yes; any other message is kept and closed
+                MessageBoxView box = Application.OpenForms.OfType<MessageBoxView>().FirstOrDefault(f => f.Visible);
+                Button yes = box?.Controls.Find("btnYes", true).OfType<Button>().SingleOrDefault(b => b.Visible);
+                if (yes != null)
+                    yes.PerformClick();
+                else if (box != null)
+                {
+                    messages.Add(Field<Label>(box, "lblMessage").Text);
+                    box.Close();
+                }
+            };
+            ARMain module;
+            var pumped = new Part009Tests.PumpedContext();
+            // the arrests and the investigator's role that the 007 jobs run on
+            using (var designer = new Part007JobTests(fixture))
+            using (timer)
+            {
+                designer.DesignAndSave(name);
+                try
+                {
+                    using (ShowModule(out module))
+                    {
+                        var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                        QueryRows(list, name).Single().Activated = true;
+                        timer.Start();
+                        Field<ToolStripButton>(list, "ts_Execute").PerformClick();
+                        Func<AnalysisExpert.QueryResultDialog> result = () => Application.OpenForms.OfType<AnalysisExpert.QueryResultDialog>().FirstOrDefault(f => f.Visible);
+                        Part009Tests.Pump(() => pumped.RunPosted() && (result() != null || messages.Count > 0));
+                        Assert.Empty(messages);
+                        using (AnalysisExpert.QueryResultDialog window = result())
+                        {
+                            UltraGrid grid = AllControls(window).OfType<UltraGrid>().Single();
+                            Assert.Equal(new object[] { "A-2", "A-3" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Number"].Value).OrderBy(n => n));
+                        }
+                    }
+                }
+                finally
+                {
+                    pumped.Dispose();
+                }
+            }
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+        }
+
         [Fact]
         public void QueryIsClonedAndDeletedFromTheList()
         {

@@ -61,7 +61,7 @@ namespace Zalterel.Tests
         /// What the designer does with its trees and criteria grid, on the server's catalogue: the entity and two of
         /// its fields chosen, a criterion "Count > 2" added, and the query saved through the query cache.
         /// </summary>
-        private Query DesignAndSave(string name)
+        internal Query DesignAndSave(string name)
         {
             DataSet lookups = TaskRouter.SelectLookups();
             var entity = new EntityNode(new Entity(lookups.Tables[AeStrings.GetString344()].Select(KeyFormatter.FormatName(Entity))[0]), true) { Chosed = true };

@@ -61,6 +61,9 @@ namespace AnalysisExpert
             this.removeBtn = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.removeAllBtn = new System.Windows.Forms.ToolStripButton();
+            this.moveForwardBtn = new System.Windows.Forms.ToolStripButton();
+            this.moveBackBtn = new System.Windows.Forms.ToolStripButton();
+            this.deleteFieldBtn = new System.Windows.Forms.ToolStripButton();
             this.CriteriaAndFilterTabControl = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.sharedControlsTab = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.lblEntitiesTab = new System.Windows.Forms.ToolStripLabel();
@@ -538,7 +541,10 @@ namespace AnalysisExpert
             this.removeBtn,
             this.addBtn,
             this.toolStripSeparator5,
-            this.removeAllBtn});
+            this.removeAllBtn,
+            this.deleteFieldBtn,
+            this.moveBackBtn,
+            this.moveForwardBtn});
             this.innerCriteriaPanelToolStrip.Location = new System.Drawing.Point(0, 0);
             this.innerCriteriaPanelToolStrip.Name = "innerCriteriaPanelToolStrip";
             this.innerCriteriaPanelToolStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
@@ -588,6 +594,21 @@ namespace AnalysisExpert
             this.removeAllBtn.Name = "removeAllBtn";
             this.removeAllBtn.Size = new System.Drawing.Size(23, 17);
             this.removeAllBtn.ToolTipText = "Remove all criteria.";
+            // 
+            // moveForwardBtn, moveBackBtn, deleteFieldBtn: the selection tree's items, which it finds by these names
+            // 
+            this.moveForwardBtn.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.moveForwardBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.moveForwardBtn.Name = Resources.StringTable.GetString554();
+            this.moveForwardBtn.Size = new System.Drawing.Size(23, 17);
+            this.moveBackBtn.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.moveBackBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.moveBackBtn.Name = Resources.StringTable.GetString555();
+            this.moveBackBtn.Size = new System.Drawing.Size(23, 17);
+            this.deleteFieldBtn.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.deleteFieldBtn.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.deleteFieldBtn.Name = Resources.StringTable.GetString556();
+            this.deleteFieldBtn.Size = new System.Drawing.Size(23, 17);
             // 
             // CriteriaAndFilterTabControl
             // 
@@ -750,6 +771,9 @@ namespace AnalysisExpert
         private System.Windows.Forms.ToolStripLabel lblToolStripCriteriaLabel;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripButton removeAllBtn;
+        private System.Windows.Forms.ToolStripButton moveForwardBtn;
+        private System.Windows.Forms.ToolStripButton moveBackBtn;
+        private System.Windows.Forms.ToolStripButton deleteFieldBtn;
         private System.Windows.Forms.ImageList imageListEntities;
 
     }

@@ -300,7 +300,9 @@ namespace Resources
         public static string Mh() { return "Mh"; }
         public static string Mi() { return "Mi"; }
         public static string MidnightSuffix() { return "MidnightSuffix"; }
-        public static string Mj() { return "Mj"; }
+        // the column that AeDesignerView.PopulateWorkgroups shows for each of the user's workgroups: the table
+        // (DataHandle.GetUserWorkgroups) has the id and name columns that DataHandle reads by these constants
+        public static string Mj() { return Zalterel.Data.Data.LookupsConstants.NameGlobalFieldName; }
         public static string Mw() { return "Mw"; }
         public static string Mx() { return "Mx"; }
         public static string My() { return "My"; }
