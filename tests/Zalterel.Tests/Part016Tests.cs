@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 using Dispatchlog;
 using LogData = Dispatchlog.Repository.Data;
@@ -36,6 +38,8 @@ namespace Zalterel.Tests
             DispatchStrings.PRIORITY_LOOKUP_ID, DispatchStrings.RECORD_OWNER, DispatchStrings.RECORD_OWNER_ID, DispatchStrings.RTA_START,
             DispatchStrings.SITE_NOTES, DispatchStrings.SITE_ROLLUP, DispatchStrings.SITE_ROLLUP_ID,
             StringPool.PooledString30(), StringPool.PooledString158(), StringPool.PooledString404(), StringPool.PooledString402(), StringPool.PooledString403(),
+            DBFieldName.DispatchStatus, DBFieldName.OfficerStatus, StringPool.PooledString428(), StringPool.PooledString429(), StringPool.PooledString46(),
+            StringPool.PooledString32(), StringPool.PooledString430(), StringPool.PooledString65(), StringPool.PooledString432(),
         };
 
         /// <summary>The officer columns that the dispatch actions read and write.</summary>
@@ -46,7 +50,7 @@ namespace Zalterel.Tests
             StringPool.PooledString30(), StringPool.PooledString133(), StringPool.PooledString158(), StringPool.PooledString404(), StringPool.PooledString405(),
             StringPool.PooledString406(), StringPool.PooledString408(), StringPool.PooledString409(), StringPool.PooledString410(), StringPool.PooledString411(),
             StringPool.PooledString412(), DBFieldName.LocationID, DBFieldName.JobLocationName, DBFieldName.IsOffsite, DBFieldName.TimeStampCAD, StringPool.PooledString399(),
-            StringPool.PooledString65(),
+            StringPool.PooledString65(), StringPool.PooledString419(), DispatchStrings.SITE_ROLLUP, DispatchStrings.SITE_ROLLUP_ID, DispatchStrings.IS_OFFSITE, Constant.BadgeID, Constant.SortLogTime, Constant.LogonUserID,
         };
 
         private const string OfficerRowId = "officer-row-1";
@@ -62,11 +66,17 @@ namespace Zalterel.Tests
         {
             var log = new DataSet("DispatchLog");
             DataTable activities = log.Tables.Add(StringPool.PooledString0());
-            foreach (string column in ActivityColumns)
+            foreach (string column in ActivityColumns.Distinct())
                 activities.Columns.Add(column, typeof(string));
             activities.PrimaryKey = new[] { activities.Columns[StringPool.PooledString55()] };
             for (int i = 0; i < activityIdsAndWorkgroups.Length; i += 2)
                 AddActivity(activities, activityIdsAndWorkgroups[i], "A-" + (i / 2 + 1), activityIdsAndWorkgroups[i + 1]);
+            // The activity record's table that the close reads the record's id from (DispatchActions.SendActivityNotification).
+            DataTable record = log.Tables.Add(StringPool.PooledString495());
+            record.Columns.Add(StringPool.PooledString55(), typeof(string));
+            record.Columns.Add(StringPool.PooledString496(), typeof(string));
+            for (int i = 0; i < activityIdsAndWorkgroups.Length; i += 2)
+                record.Rows.Add(activityIdsAndWorkgroups[i], activityIdsAndWorkgroups[i]);
             DataTable officers = log.Tables.Add(StringPool.PooledString209());
             foreach (string column in OfficerColumns)
                 officers.Columns.Add(column, typeof(string));
@@ -112,12 +122,8 @@ namespace Zalterel.Tests
         public void DispatchWindowOpensWithItsOfficerPanesFilledFromTheLog()
         {
             SeedLog(Guid.NewGuid().ToString(), "W1");
-            // As MainForm's LaunchDispatchModule opens it.
-            using (var window = new DispatchMain())
+            using (DispatchMain window = OpenWindow())
             {
-                window.Init();
-                window.Show();
-                Application.DoEvents();
                 Assert.True(window.OnDutyView.Visible);
                 Assert.Equal(1, window.OnDutyView.GetHostingGrid().Rows.Count);
                 Assert.Equal(1, window.AssignedView.GetHostingGrid().Rows.Count);
@@ -128,20 +134,18 @@ namespace Zalterel.Tests
         [Fact]
         public void WorkgroupFilterShowsOnlyTheChosenWorkgroupsActivities()
         {
-            string kept = Guid.NewGuid().ToString();
-            SeedLog(kept, "W1", Guid.NewGuid().ToString(), "W2");
-            using (var window = new DispatchMain())
+            string own = Guid.NewGuid().ToString(), other = Guid.NewGuid().ToString();
+            string ownWorkgroup = (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup");
+            SeedLog(own, ownWorkgroup, other, "W2");
+            using (DispatchMain window = OpenWindow())
             {
-                window.Init();
-                window.Show();
-                Application.DoEvents();
+                // The window opens on the user's own workgroups.
                 var grid = window.ActivityView.GetHostingGrid();
-                Assert.Equal(2, grid.Rows.VisibleRowCount);
+                Assert.Equal(own, grid.Rows.Single(r => !r.IsFilteredOut).Cells[StringPool.PooledString55()].Value);
 
                 // As the workgroup-select tool applies the chosen workgroups.
-                window.ActivityView.ApplyWorkgroupFilter(new System.Collections.Generic.List<string> { "W1" });
-                Assert.Equal(1, grid.Rows.VisibleRowCount);
-                Assert.Equal(kept, grid.Rows.Single(r => !r.IsFilteredOut).Cells[StringPool.PooledString55()].Value);
+                window.ActivityView.ApplyWorkgroupFilter(new System.Collections.Generic.List<string> { ownWorkgroup, "W2" });
+                Assert.Equal(new[] { own, other }.OrderBy(i => i), grid.Rows.Where(r => !r.IsFilteredOut).Select(r => (string)r.Cells[StringPool.PooledString55()].Value).OrderBy(i => i));
             }
         }
 
@@ -150,12 +154,8 @@ namespace Zalterel.Tests
         {
             string activityId = Guid.NewGuid().ToString();
             SeedLog(activityId, "W1");
-            using (var window = new DispatchMain())
+            using (DispatchMain window = OpenWindow())
             {
-                window.Init();
-                window.Show();
-                Application.DoEvents();
-
                 // As the dispatch tool sends the on-duty officer to the active activity.
                 ActivityManagement.DispatchActions.ExecuteAction(ActionType.DispatchOfficer, OfficerRowId, activityId);
                 DataRow officer = Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId);
@@ -171,12 +171,8 @@ namespace Zalterel.Tests
         {
             string activityId = Guid.NewGuid().ToString();
             SeedLogWithOfficer(Dispatchlog.Repository.ActivityStatus.OnRoute, activityId, activityId, "W1");
-            using (var window = new DispatchMain())
+            using (DispatchMain window = OpenWindow())
             {
-                window.Init();
-                window.Show();
-                Application.DoEvents();
-
                 ActivityManagement.DispatchActions.ExecuteAction(ActionType.Arrive, OfficerRowId);
                 Assert.Equal(Dispatchlog.Repository.ActivityStatus.OnScene, Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId)[DBFieldName.TimeStampStatus]);
                 Assert.Equal(Dispatchlog.Repository.ActivityStatus.OnScene, Dispatchlog.Repository.DispatchUtils.GetParentActivityRow(activityId)[DispatchStrings.OFFICER_STATUS_ID]);
@@ -188,17 +184,145 @@ namespace Zalterel.Tests
         {
             string activityId = Guid.NewGuid().ToString();
             SeedLogWithOfficer(Dispatchlog.Repository.ActivityStatus.OnScene, activityId, activityId, "W1");
-            using (var window = new DispatchMain())
+            using (DispatchMain window = OpenWindow())
             {
-                window.Init();
-                window.Show();
-                Application.DoEvents();
-
                 ActivityManagement.DispatchActions.ExecuteAction(ActionType.Clear, OfficerRowId);
                 DataRow officer = Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId);
                 Assert.Equal(Dispatchlog.Repository.ActivityStatus.Available, officer[DBFieldName.TimeStampStatus]);
                 Assert.Equal(DBNull.Value, officer[DBFieldName.ActivityID]);
                 Assert.Equal(Dispatchlog.Repository.ActivityStatus.Clear, Dispatchlog.Repository.DispatchUtils.GetParentActivityRow(activityId)[DispatchStrings.OFFICER_STATUS_ID]);
+            }
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Answers the modal dialogs that the next step opens, as a user would; a dialog still open after a few seconds
+        /// is cancelled so that the run cannot hang.
+        /// </summary>
+        private static Timer Answering(Action<Form> answer)
+        {
+            DateTime started = DateTime.Now;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    if (DateTime.Now - started > TimeSpan.FromSeconds(5))
+                        dialog.DialogResult = DialogResult.Cancel;
+                    else
+                        answer(dialog);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void ClickTool(Form dialog, string manager, string key)
+        {
+            ((ButtonTool)Field<UltraToolbarsManager>(dialog, manager).Tools[key]).PerformClick();
+        }
+
+        /// <summary>The log as the stand-in holds it now.</summary>
+        private DataSet SavedLog()
+        {
+            var log = new DataSet();
+            log.ReadXml(Path.Combine(fixture.Folder, "dispatchlog.xml"), XmlReadMode.ReadSchema);
+            return log;
+        }
+
+        private static DispatchMain OpenWindow()
+        {
+            // As MainForm's LaunchDispatchModule opens it.
+            var window = new DispatchMain();
+            window.Init();
+            window.Show();
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            return window;
+        }
+
+        [Fact]
+        public void ClosingAClearedActivityTakesItOffTheLogAsClosed()
+        {
+            string activityId = Guid.NewGuid().ToString();
+            SeedLog(activityId, "W1");
+            using (OpenWindow())
+            using (Answering(dialog =>
+            {
+                if (dialog is Dispatchlog.View.FormCloseActivity)
+                    ClickTool(dialog, "ultraToolbarsManager1", Zalterel.Common.Helpers.MessageKeySupport.TOOLKEYCLOSEACTIVITY);
+            }))
+            {
+                Assert.True(ActivityManagement.DispatchActions.ExecuteAction(ActionType.Close, string.Empty, activityId));
+                Assert.Null(Dispatchlog.Repository.DispatchUtils.GetParentActivityRow(activityId));
+                DataRow saved = SavedLog().Tables[StringPool.PooledString0()].Rows.Find(activityId);
+                Assert.Equal("true", saved[StringPool.PooledString430()].ToString().ToLower());
+                Assert.Equal(StringPool.PooledString433(), saved[StringPool.PooledString432()]);
+            }
+        }
+
+        [Fact]
+        public void StatusChosenInTheDialogIsSavedOnTheFreeOfficer()
+        {
+            SeedLog(Guid.NewGuid().ToString(), "W1");
+            using (OpenWindow())
+            using (Answering(dialog =>
+            {
+                if (dialog is Dispatchlog.View.FormUpdateStatus)
+                {
+                    Field<Zalterel.UI.Controls.pcComboBox>(dialog, "cbStatus").FieldValue = Dispatchlog.Repository.ActivityStatus.Busy;
+                    ClickTool(dialog, "tblUpdateStatus", Dispatchlog.AppGlobals.aRActivityButton.Update);
+                }
+            }))
+            {
+                Assert.True(ActivityManagement.DispatchActions.ExecuteAction(ActionType.Status, OfficerRowId));
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.Busy, Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId)[DBFieldName.TimeStampStatus]);
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.Busy, SavedLog().Tables[StringPool.PooledString209()].Rows[0][DBFieldName.TimeStampStatus]);
+            }
+        }
+
+        [Fact]
+        public void OfficerMarkedOffSiteInTheLocationDialogIsSaved()
+        {
+            SeedLog(Guid.NewGuid().ToString(), "W1");
+            using (OpenWindow())
+            using (Answering(dialog =>
+            {
+                if (dialog is Dispatchlog.View.FormUpdateLocation)
+                {
+                    Field<Zalterel.UI.Controls.pcCheckBox>(dialog, "pcChkboxOffiste").FieldChecked = true;
+                    ClickTool(dialog, "DTUltraToolbarsManager", Dispatchlog.Model.LanguageLabels.TB_OkDialog);
+                }
+            }))
+            {
+                Assert.True(ActivityManagement.DispatchActions.ExecuteAction(ActionType.Location, OfficerRowId));
+                DataRow officer = Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId);
+                Assert.Equal(bool.TrueString, officer[DBFieldName.IsOffsite]);
+                Assert.Equal(bool.TrueString, SavedLog().Tables[StringPool.PooledString209()].Rows[0][DBFieldName.IsOffsite]);
+            }
+        }
+
+        [Fact]
+        public void OfficerConfirmedOffDutyLeavesTheLog()
+        {
+            SeedLog(Guid.NewGuid().ToString(), "W1");
+            using (OpenWindow())
+            using (Answering(dialog =>
+            {
+                if (dialog is Zalterel.Common.MessageBoxView)
+                    dialog.Controls.Find("btnYes", true).OfType<Button>().Single().PerformClick();
+            }))
+            {
+                Assert.True(ActivityManagement.DispatchActions.ExecuteAction(ActionType.OffDuty, OfficerRowId));
+                Assert.Null(Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId));
+                Assert.Empty(SavedLog().Tables[StringPool.PooledString209()].Rows);
             }
         }
     }

@@ -197,11 +197,13 @@ namespace Dispatchlog
         public const string RealTimeAlert = "RealTimeAlert";
         public const string ShowAll = "ShowAll";
         public const string SortLogTime = "SortLogTime";
-        public const string StatusCode = "StatusCode";
+        /// <summary>The on-duty grid's status column, filtered by the status keys: the officer row's DBFieldName.TimeStampStatus.</summary>
+        public const string StatusCode = DBFieldName.TimeStampStatus;
         /// <summary>The name spells the value.</summary>
         public const string Underscore = "_";
         public const string Unseen = "Unseen";
-        public const string WorkGroup = "WorkGroup";
+        /// <summary>The on-duty grid's workgroup column: the officer row's DBFieldName.Workgroup.</summary>
+        public const string WorkGroup = DBFieldName.Workgroup;
     }
 
     public static class ConstMenu
@@ -588,8 +590,10 @@ namespace Dispatchlog.AppGlobals
 
     public static class aRData
     {
-        public const string LabelMember = "LabelMember";
-        public const string StatusKey = "StatusKey";
+        /// <summary>The status list is KeyValuePair&lt;key, label&gt;: the label is its Value.</summary>
+        public const string LabelMember = "Value";
+        /// <summary>The status list is KeyValuePair&lt;key, label&gt;: the key is its Key.</summary>
+        public const string StatusKey = "Key";
     }
 
     public static class aRName

@@ -426,8 +426,10 @@ namespace Resources
         internal static string PooledString435() { return "PooledString435"; }
         internal static string PooledString436() { return "PooledString436"; }
         internal static string PooledString437() { return "PooledString437"; }
-        internal static string PooledString438() { return "PooledString438"; }
-        internal static string PooledString439() { return "PooledString439"; }
+        /// <summary>The en-route status key: the status dialog's choice that Status turns into ActivityStatus.OnRoute.</summary>
+        internal static string PooledString438() { return Dispatchlog.Repository.ActivityStatus.OnRoute; }
+        /// <summary>The on-scene status key: the status dialog's choice that Status turns into ActivityStatus.OnScene.</summary>
+        internal static string PooledString439() { return Dispatchlog.Repository.ActivityStatus.OnScene; }
         internal static string PooledString440() { return "PooledString440"; }
         internal static string PooledString441() { return "PooledString441"; }
         internal static string PooledString442() { return "PooledString442"; }
@@ -772,8 +774,10 @@ namespace Resources
         internal static string PooledString1192() { return "PooledString1192"; }
         internal static string PooledString1193() { return "PooledString1193"; }
         internal static string PooledString1194() { return "PooledString1194"; }
-        internal static string PooledString1195() { return "PooledString1195"; }
-        internal static string PooledString1196() { return "PooledString1196"; }
+        /// <summary>The busy status key: listed with ActivityStatus.Busy's label.</summary>
+        internal static string PooledString1195() { return Dispatchlog.Repository.ActivityStatus.Busy; }
+        /// <summary>The out-of-service status key: listed with ActivityStatus.OutOfService's label.</summary>
+        internal static string PooledString1196() { return Dispatchlog.Repository.ActivityStatus.OutOfService; }
         internal static string PooledString1203() { return "PooledString1203"; }
         internal static string PooledString1222() { return "PooledString1222"; }
         internal static string PooledString1231() { return "PooledString1231"; }
