@@ -206,11 +206,12 @@ namespace ZalterelServer
                 case "GetLookupsRollups":
                     // The lookup and rollup replies are plain DataSet XML with an inline schema.
                     return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));
+                case "SaveLookupsRollups":
+                    return Result(method, SaveLookupsRollups(session, session.Open(Argument(call, "data"))));
                 case "GetUserSettings":
                 case "SaveUserSettings":
                 case "GetSystemSettings":
                 case "SaveSystemSettings":
-                case "SaveLookupsRollups":
                 case "GetDataForm":
                 case "SaveDataForm":
                 case "GetSearchRecords":
@@ -264,13 +265,10 @@ namespace ZalterelServer
                     else
                         Store.SaveSettings(DataStore.SystemScope, request);
                     return Success();
-                case "SaveLookupsRollups":
-                    Store.SaveLookupsRollups(request.GetDiffGramDataSet());
-                    return Success();
                 case "GetDataForm":
-                    return GetDataForm(request);
+                    return AuditCall(request) ?? GetDataForm(request);
                 case "SaveDataForm":
-                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request);
+                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request, session.User);
                 case "GetDispatchLogData":
                     return DispatchLogData.Read(request);
                 case "GetSearchRecords":
@@ -414,6 +412,8 @@ namespace ZalterelServer
                 return DataStore.WithSchema(text => Store.Rollups(Parameter(request, BusinessConstants.LookupName)).WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
             if (request.TargetMethod == DataHandleConstants.ActiveIndicatorFieldDisplayElementName)
                 return Store.LookupList();
+            if (request.TargetMethod == DataStore.UCLookupEditorGetLookups)
+                return Store.LookupEditorRows();
             return Store.LookupsByLanguage(request.TargetMethod);
         }
 
@@ -478,7 +478,7 @@ namespace ZalterelServer
             return record == null ? Failure(entity + " " + id + " does not exist.") : Success(record);
         }
 
-        private DataTransfer SaveDataForm(DataTransfer request)
+        private DataTransfer SaveDataForm(DataTransfer request, XElement user)
         {
             string entity = EntityOf(request);
             string id = IdOf(request);
@@ -486,6 +486,7 @@ namespace ZalterelServer
                 return Failure("A record needs an entity and an id.");
             if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
                 Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
+            Store.Audit(entity, id, user);
             return Success();
         }
 
