@@ -1,5 +1,6 @@
 // Stand-in for the application server of the Zalterel client: the lists of the Administration module (officers,
-// flags, SOPs with their steps and links), kept as system settings in the data folder.
+// flags, SOPs with their steps and links, visual alerts), kept as system settings in the data folder; the form labels
+// (labels.xml) and the workgroups list (workgroups.xml).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -65,6 +66,14 @@ namespace ZalterelServer
                     return Success(Store.FormLabels());
                 Store.SaveFormLabels(request.GetDiffGramDataSet().Tables[method]);
                 return Success();
+            }
+            if (method == us.uz.Tp() && !save)
+            {
+                // the workgroups list (ucWorkgroups), a page at a time, under the names the program sends
+                int pages;
+                DataTransfer reply = Success(Store.WorkgroupList(Number(request, us.uz.n()), Number(request, us.uz.O()), out pages));
+                reply.Parameters.Add(us.uz.S(), pages.ToString());
+                return reply;
             }
             if (method == VisualAlerts && save)
             {
@@ -243,6 +252,19 @@ namespace ZalterelServer
                 }
                 labels.Save(path);
             }
+        }
+
+        /// <summary>A page of the workgroups in their screen order (all of them when no page size is given): id, name and description (none).</summary>
+        public DataSet WorkgroupList(int page, int pageSize, out int pages)
+        {
+            List<XElement> workgroups = Load("workgroups.xml").Elements("Workgroup").OrderBy(w => (int)w.Attribute("ScreenOrder")).ToList();
+            pages = pageSize > 0 ? Math.Max(1, (workgroups.Count + pageSize - 1) / pageSize) : 1;
+            DataTable list = Table(us.uz.te(), us.uz.W(), typeof(string), us.uz.hn(), typeof(string), us.uz.hO(), typeof(string));
+            foreach (XElement workgroup in pageSize > 0 ? workgroups.Skip(page * pageSize).Take(pageSize) : workgroups)
+                list.Rows.Add((string)workgroup.Attribute("ID"), (string)workgroup.Attribute("Description"), string.Empty);
+            var data = new DataSet();
+            data.Tables.Add(list);
+            return data;
         }
 
         /// <summary>The SOPs whose title holds the search text: id, title and description.</summary>

@@ -363,5 +363,26 @@ namespace Zalterel.Tests
                     Assert.Equal("Save record", saveLabel(module)[GridColumns.COLUMNDESCRIPTION]);
             }
         }
+
+        [Fact]
+        public void WorkgroupsAreListedForTheAdministrator()
+        {
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            login.IsAdministrator = true;
+            try
+            {
+                using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+                using (SystemSettingsMain module = Open())
+                {
+                    var workgroups = Field<ucWorkgroups>(View<ucAdministration>(module, "m_Node_Administration"), "ucWorkgroups");
+                    var list = Field<Zalterel.UI.Controls.ListPane>(workgroups, "ucListCriteria");
+                    Assert.Equal(new[] { "Head Office" }, list.DataSource.Rows.Cast<System.Data.DataRow>().Select(r => r[us.uz.hn()]));
+                }
+            }
+            finally
+            {
+                login.IsAdministrator = false;
+            }
+        }
     }
 }

@@ -120,8 +120,9 @@ namespace us
         internal static string jy() { return "jy"; }
         internal static string jZ() { return "jZ"; }
         internal static string jz() { return "jz"; }
-        internal static string K() { return "K"; }
-        internal static string k() { return "k"; }
+        /// <summary>A page tool of the list pane (ucWorkgroups enables K and X together for more pages, k and x for the first page): its key.</summary>
+        internal static string K() { return Zalterel.UI.Controls.ListPane.NextTool; }
+        internal static string k() { return Zalterel.UI.Controls.ListPane.PreviousTool; }
         internal static string KA() { return "KA"; }
         internal static string kC() { return "kC"; }
         internal static string kc() { return "kc"; }
@@ -631,7 +632,7 @@ namespace us
         internal static string US() { return "US"; }
         internal static string V() { return "V"; }
         internal static string W() { return "W"; }
-        internal static string X() { return "X"; }
-        internal static string x() { return "x"; }
+        internal static string X() { return Zalterel.UI.Controls.ListPane.LastTool; }
+        internal static string x() { return Zalterel.UI.Controls.ListPane.FirstTool; }
     }
 }
