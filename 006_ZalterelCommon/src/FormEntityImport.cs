@@ -1092,12 +1092,13 @@ namespace Zalterel.Common
             None = 0,
             ActiveDirectory = 1,
             Gateway = 2,
-            // another version's import kinds (012)
-            DefaultAccountSettings = 3,
-            ExistingPerson = 4,
-            Lookup = 5,
-            MergeRecord = 6,
-            Template = 7,
+            // another version's names (012) of the two imports: the account settings of a directory user, a
+            // record read through the gateway
+            DefaultAccountSettings = ActiveDirectory,
+            ExistingPerson = Gateway,
+            Lookup = Gateway,
+            MergeRecord = Gateway,
+            Template = Gateway,
         }
     }
 

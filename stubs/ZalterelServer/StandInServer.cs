@@ -163,6 +163,8 @@ namespace ZalterelServer
                     return Result(method, false);
                 case "Login":
                     return Result(method, Login(Argument(call, "data")));
+                case "ImportEntities":
+                    return ImportEntities(call);
             }
 
             Session session = SessionOf(token);

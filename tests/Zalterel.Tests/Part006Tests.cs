@@ -519,5 +519,46 @@ namespace Zalterel.Tests
                 File.WriteAllText(lookups, saved);
             }
         }
+
+        [Fact]
+        public void EntityImportImportsAPersonFromTheGateway()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            // as PersonView opens it; run in a message loop, through which the search's worker reports back
+            using (var import = new FormEntityImport(EntityTypes.Person))
+            {
+                var results = Field<DataGridView>(import, "dgvResults");
+                int step = 0;
+                object picked = null;
+                using (WhileModal(() =>
+                {
+                    if (step++ == 0)
+                    {
+                        Field<TabControl>(import, "tabControl1").SelectedTab = Field<TabPage>(import, "tabData");
+                        Field<Button>(import, "btnQuery").PerformClick();
+                        return false;
+                    }
+                    DataGridViewRow carter = results.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (string)r.Cells["FixedSurname"].Value == "Carter");
+                    if (carter == null)
+                    {
+                        if (step < 200)
+                            return false;
+                        import.Close();
+                        return true;
+                    }
+                    results.CurrentCell = carter.Cells["FixedSurname"];
+                    Field<ToolStripButton>(import, "tsbImport").PerformClick();
+                    picked = ((DataGridViewRow)import.SelectedRow).Cells["EntityIDGuid"].Value;
+                    import.Close();
+                    return true;
+                }))
+                {
+                    Application.Run(import);
+                }
+                Assert.Equal(DialogResult.OK, import.DialogResult);
+                Assert.Equal(FormEntityImport.ImportTypes.ExistingPerson, import.SelectedImportType);
+                Assert.Equal("6b1e2f0a-93c4-4d7e-8a15-2c9f4e7d1a02", picked);
+            }
+        }
     }
 }
