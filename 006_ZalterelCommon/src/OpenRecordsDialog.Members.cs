@@ -245,14 +245,34 @@ namespace Zalterel.Common
         }
 
         /// <summary>
-        /// The entity's entry heads the filter list (index 0 of the field and sort lists is "no field"); the result grid
-        /// sorts by the column headers clicked.
+        /// The entity's entry heads the filter list (index 0 of the field and sort lists is "no field"), followed by the
+        /// entity's fields as the system's entity fields describe them (its column, label and data type, and a lookup
+        /// field's lookup type); the result grid sorts by the column headers clicked.
         /// </summary>
         private void LoadGridSortOrders()
         {
             awi.Clear();
             awi.Add(new ORFilter(awF.ToString()));
+            foreach (DataRowView field in DataHandle.Instance.GetSystemEntityFields(awF.ToString()))
+            {
+                string column = field["COLUMN_NAME"].ToString();
+                if (column.Length > 0)
+                    awi.Add(new ORFilter(awF.ToString(), awF.ToString(), column, field["DISPLAY_LABEL_ID"].ToString(), FieldType(field["DATA_TYPE"].ToString()), field["LOOK_UP_TYPE"].ToString(), true));
+            }
             awq.DisplayLayout.Override.HeaderClickAction = HeaderClickAction.SortMulti;
+        }
+
+        /// <summary>The filter kind of a field's data type (the codes ucUDF reads: N0, N1, Text, Date, B, L).</summary>
+        private static ORFieldType FieldType(string dataType)
+        {
+            switch (dataType)
+            {
+                case "N0": case "N1": return ORFieldType.INT;
+                case "Date": return ORFieldType.DATE;
+                case "B": return ORFieldType.BOOL;
+                case "L": return ORFieldType.LOOKUP;
+                default: return ORFieldType.TEXT;
+            }
         }
 
         #endregion

@@ -179,9 +179,9 @@ namespace ZalterelServer
             // The fields of the system's entities (DataHandle.GetSystemEntityFields, which 006's DataFormHelper reads):
             // the entity and the field's column, and the columns 012's field helpers filter and sort by; none are
             // defined, so every field is shown and editable.
-            data.Tables.Add(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string),
+            data.Tables.Add(WithSearchFields(Table("SystemEntityFields", DataHandleConstants.EntityIDElement, typeof(string),
                 Zalterel.Common.CommonFieldNames.FieldCommand, typeof(string), "EntityID", typeof(string), "ENTITY_TYPE", typeof(string),
-                "SECTION_ID", typeof(string), "TableSectionID", typeof(string), "IsUDF", typeof(bool)));
+                "SECTION_ID", typeof(string), "TableSectionID", typeof(string), "IsUDF", typeof(bool))));
             data.Tables.Add(Table(DataHandleConstants.DataHandleReportDefinitions, BusinessConstants.ID, typeof(Guid), BusinessConstants.AccessElement, typeof(bool)));
             data.Tables.Add(Table("SecurityModuleKeys", "keyID", typeof(string), "moduleDescription", typeof(string), "usedLicenseCount", typeof(int)));
             DataTable currencies = Table("SysCurrency", BusinessConstants.ID, typeof(Guid), "currencyLongName", typeof(string), "currencyShortName", typeof(string),

@@ -269,7 +269,7 @@ namespace ZalterelServer
                 case "GetDispatchLogData":
                     return DispatchLogData.Read(request);
                 case "GetSearchRecords":
-                    return Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
+                    return RecordList(request) ?? Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
                 case "GetEntitySearchList":
                     return Success(Store.Search(Parameter(request, DataHandleConstants.DataHandleClassEntityParameter), Parameter(request, DataHandleConstants.DataHandleClassFilter)));
                 default:

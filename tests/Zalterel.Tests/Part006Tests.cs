@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using DataForms;
 using Zalterel.Common;
 using Zalterel.Common.AttachmentManager;
 using Zalterel.ConnectionManager;
@@ -558,6 +559,108 @@ namespace Zalterel.Tests
                 Assert.Equal(DialogResult.OK, import.DialogResult);
                 Assert.Equal(FormEntityImport.ImportTypes.ExistingPerson, import.SelectedImportType);
                 Assert.Equal("6b1e2f0a-93c4-4d7e-8a15-2c9f4e7d1a02", picked);
+            }
+        }
+
+        [Fact]
+        public void ListPaneSearchesFiltersAndPagesRecordsThroughTheOpenRecordsDialog()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            // the log-on's step after the licence check that the vehicle screen's currency box reads: the user's currency
+            var user = fixture.Server.Store.User(StandInFixture.User);
+            DataHandle.Instance.CurrentLoginInfo.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
+            DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
+            foreach (string[] vehicle in new[] { new[] { "Ford", "Focus" }, new[] { "Audi", "A4" }, new[] { "Ford", "Fiesta" } })
+            {
+                var record = new DataSet();
+                DataTable table = record.Tables.Add("Vehicle");
+                table.Columns.Add("ID");
+                table.Columns.Add("Make");
+                table.Columns.Add("Model");
+                string id = Guid.NewGuid().ToString();
+                table.Rows.Add(id, vehicle[0], vehicle[1]);
+                fixture.Server.Store.SaveRecord("Vehicle", id, record);
+            }
+            // one record a page (the server's setting for the list pane); the workers report back through the window's loop
+            PropertyInfo pageSize = typeof(DataHandle).GetProperty("MaxListPaneRecords");
+            short size = DataHandle.Instance.MaxListPaneRecords;
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            pageSize.SetValue(DataHandle.Instance, (short)1);
+            try
+            {
+                using (var form = new Form())
+                using (var view = new VehicleView { Dock = DockStyle.Fill })
+                using (var selector = new ListViewQuerySelector { Dock = DockStyle.Left })
+                {
+                    form.Controls.Add(view);
+                    form.Controls.Add(selector);
+                    form.Show();
+                    DataTable shown = null;
+                    int pages = 0;
+                    selector.IntializeControls(view, (table, id, entity, reset, total, ascending) => { shown = table; pages = total; });
+                    // the window settles before the user's click
+                    for (int i = 0; i < 10; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(20);
+                    }
+                    // the user picks Make = Ford in the dialog, searches, and opens the result
+                    int found = -1, tick = 0;
+                    using (WhileModal(() =>
+                    {
+                        if (++tick > 200)
+                        {
+                            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                                open.Close();
+                            return true;
+                        }
+                        OpenRecordsDialog dialog = Application.OpenForms.OfType<OpenRecordsDialog>().FirstOrDefault(f => f.Visible);
+                        if (dialog == null)
+                            return false;
+                        var results = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(dialog, "awq");
+                        if (found == -1)
+                        {
+                            found = 0;
+                            var fields = Field<ComboBox>(dialog, "aXj");
+                            fields.SelectedIndex = fields.Items.Cast<ORFilter>().ToList().FindIndex(f => f.FieldID == "Make");
+                            Field<TextBox>(dialog, "aXI").Text = "Ford";
+                            Field<Button>(dialog, "btnSearchCriteria").PerformClick();
+                            return false;
+                        }
+                        if (results.Rows.Count == 0)
+                            return false;
+                        found = results.Rows.Count;
+                        Field<Button>(dialog, "awS").PerformClick();
+                        return true;
+                    }))
+                    {
+                        selector.GetType().GetMethod("addQueryLinkLabel_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(selector, new object[] { null, null });
+                    }
+                    Func<DataTable> page = () =>
+                    {
+                        for (int wait = 0; wait < 200 && shown == null; wait++)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(50);
+                        }
+                        DataTable result = shown;
+                        shown = null;
+                        return result;
+                    };
+                    Assert.Equal(1, found);
+                    DataTable first = page();
+                    Assert.Equal(2, pages);
+                    ((Infragistics.Win.UltraWinToolbars.ButtonTool)view.GetPageNavButtons.Tools[ViewConstants.NextPageButton]).PerformClick();
+                    DataTable second = page();
+                    Assert.Equal(new[] { "Ford", "Ford" }, new[] { first, second }.Select(t => (string)t.Rows.Cast<DataRow>().Single()["Make"]));
+                    Assert.NotEqual(first.Rows[0]["Model"], second.Rows[0]["Model"]);
+                }
+            }
+            finally
+            {
+                pageSize.SetValue(DataHandle.Instance, size);
+                SynchronizationContext.SetSynchronizationContext(context);
             }
         }
     }
