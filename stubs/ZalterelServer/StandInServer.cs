@@ -248,6 +248,9 @@ namespace ZalterelServer
                     Store.SaveSettings(DataStore.UserScope(session.User), request);
                     return Success();
                 case "GetSystemSettings":
+                    DataTransfer listed = Administration(request, false);
+                    if (listed != null)
+                        return listed;
                     if (request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetUsers || request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetRoles)
                         return Store.ShareTargets(request);
                     if (request.TargetMethod == SystemSettings.Methods.GetActiveSessions)
@@ -257,15 +260,17 @@ namespace ZalterelServer
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":
+                    if (Administration(request, true) != null)
+                        return Success(); // an Administration list's save
                     if (request.TargetMethod == SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY)
                         Store.SetAuditing(request);
                     else
                         Store.SaveSettings(DataStore.SystemScope, request);
                     return Success();
                 case "GetDataForm":
-                    return GetDataForm(request);
+                    return AuditCall(request) ?? GetDataForm(request);
                 case "SaveDataForm":
-                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request);
+                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request, session.User);
                 case "GetDispatchLogData":
                     return DispatchLogData.Read(request);
                 case "GetSearchRecords":
@@ -475,7 +480,7 @@ namespace ZalterelServer
             return record == null ? Failure(entity + " " + id + " does not exist.") : Success(record);
         }
 
-        private DataTransfer SaveDataForm(DataTransfer request)
+        private DataTransfer SaveDataForm(DataTransfer request, XElement user)
         {
             string entity = EntityOf(request);
             string id = IdOf(request);
@@ -483,6 +488,7 @@ namespace ZalterelServer
                 return Failure("A record needs an entity and an id.");
             if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
                 Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
+            Store.Audit(entity, id, user);
             return Success();
         }
 
