@@ -25,10 +25,10 @@ namespace Zalterel.Common
         private const string TX_ERROR_FORM_REQUIRE_FIELDS = "TX_ERROR_FORM_REQUIRE_FIELDS";
         private const string TX_MSG_SAVECHANGE = "TX_MSG_SAVECHANGE";
         private const string REQUIRED_FIELDS_SEPARATOR = "REQUIRED_FIELDS_SEPARATOR";
-        private const string FLD_ISSEALED = "FLD_ISSEALED";
+        internal const string FLD_ISSEALED = "FLD_ISSEALED";
         private const string FLD_REMARKS = "FLD_REMARKS";
-        private const string FLD_WORDSTRING = "FLD_WORDSTRING";
-        private const string FLD_RTFSTRING = "FLD_RTFSTRING";
+        internal const string FLD_WORDSTRING = "FLD_WORDSTRING";
+        internal const string FLD_RTFSTRING = "FLD_RTFSTRING";
         private const string CASES_INTERVIEW_TABLENAME = "CASES_INTERVIEW_TABLENAME";
         private const string Incidents_INTERVIEW_TABLENAME = "Incidents_INTERVIEW_TABLENAME";
 

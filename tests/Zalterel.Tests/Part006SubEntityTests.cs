@@ -2,7 +2,6 @@
 // (server calls against the stand-in).
 
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -161,6 +160,39 @@ namespace Zalterel.Tests
                 var grid = window.ActivityView.GetHostingGrid();
                 window.ActivityView.ApplyWorkgroupFilter(new System.Collections.Generic.List<string> { "W1" });
                 Assert.Equal(new[] { true, false }, grid.Rows.Select(r => r.Hidden));
+            }
+        }
+
+        [Fact]
+        public void InterviewEditorReadsAndWritesTheInterviewTabsColumns()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            // a case interview row under the columns the case interviews tab reads and writes
+            var interviews = new DataTable();
+            interviews.Columns.Add(DataForms.Case.CaseInterviews.SEALSTATUS, typeof(bool));
+            interviews.Columns.Add(DataForms.Case.CaseInterviews.RICHNARRATIVE, typeof(string));
+            interviews.Columns.Add(DataForms.Case.CaseInterviews.WORDFORMATTEXT, typeof(byte[]));
+            DataRow row = interviews.Rows.Add(false, @"{\rtf1\ansi First}", null);
+            // the main window's language labels and spell checker, as the narrative editor test sets them
+            var before = UI.App.Host.DelegateLanguageLabelsMethod;
+            UI.App.Host.DelegateLanguageLabelsMethod = entity => new DataView(new DataTable { Columns = { "Key", "DisplayLabel1" } });
+            Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
+            try
+            {
+                using (var editor = new FormInterviewEditor(EntityTypes.Suspect))
+                {
+                    editor.RichFormatText = (string)row[DataForms.Case.CaseInterviews.RICHNARRATIVE];
+                    editor.LoadData(row, SmartPanel.Mode.Edit);
+                    editor.RichFormatText = @"{\rtf1\ansi Second}";
+                    using (Answer<MessageBoxView>(box => box.DialogResult = DialogResult.OK))
+                        editor.ToSave();
+                    Assert.Equal(DialogResult.OK, editor.DialogResult);
+                    Assert.Equal(@"{\rtf1\ansi Second}", row[DataForms.Case.CaseInterviews.RICHNARRATIVE]);
+                }
+            }
+            finally
+            {
+                UI.App.Host.DelegateLanguageLabelsMethod = before;
             }
         }
     }

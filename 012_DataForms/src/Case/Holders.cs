@@ -163,11 +163,11 @@ namespace DataForms.Case
         internal const string LONGNARRATIVE = "LONGNARRATIVE";
         internal const string NARRATIVE = "NARRATIVE";
         internal const string OFFICERINTERVIEWKEY = "OFFICERINTERVIEWKEY";
-        internal const string RICHNARRATIVE = "RICHNARRATIVE";
+        internal const string RICHNARRATIVE = Zalterel.Common.FormInterviewEditor.FLD_RTFSTRING;
         internal const string SEALDBY = "SEALDBY";
         internal const string SEALDON = "SEALDON";
-        internal const string SEALSTATUS = "SEALSTATUS";
-        internal const string WORDFORMATTEXT = "WORDFORMATTEXT";
+        internal const string SEALSTATUS = Zalterel.Common.FormInterviewEditor.FLD_ISSEALED;
+        internal const string WORDFORMATTEXT = Zalterel.Common.FormInterviewEditor.FLD_WORDSTRING;
     }
 
     /// <summary>Read by CaseViewInterviews.cs.</summary>

@@ -725,7 +725,7 @@ namespace DataForms.Incident
         internal const string cuIntervieweeFullFirsttName = "cuIntervieweeFullFirsttName";
         internal const string cuIntervieweeFullLastName = "cuIntervieweeFullLastName";
         internal const string cuIntervieweeFullMiddleName = "cuIntervieweeFullMiddleName";
-        internal const string cuIsLocked = "cuIsLocked";
+        internal const string cuIsLocked = Zalterel.Common.FormInterviewEditor.FLD_ISSEALED;
         internal const string cuLabel = "cuLabel";
         internal const string cuLabelSealedInfo = "cuLabelSealedInfo";
         internal const string cuLastModifiedTs = "cuLastModifiedTs";
@@ -739,14 +739,14 @@ namespace DataForms.Incident
         internal const string cuLockedTs = "cuLockedTs";
         internal const string cuPrefix1 = "cuPrefix1";
         internal const string cuPrefix2 = "cuPrefix2";
-        internal const string cuRutRTF = "cuRutRTF";
+        internal const string cuRutRTF = Zalterel.Common.FormInterviewEditor.FLD_RTFSTRING;
         internal const string cuRutText = "cuRutText";
         internal const string cuSignature = "cuSignature";
         internal const string cuTextTotalInfoAfter = "cuTextTotalInfoAfter";
         internal const string cuTextTotalInfoBefore = "cuTextTotalInfoBefore";
         internal const string cuThreeDot = "cuThreeDot";
         internal const string cuType = "cuType";
-        internal const string cuWordFormatRut = "cuWordFormatRut";
+        internal const string cuWordFormatRut = Zalterel.Common.FormInterviewEditor.FLD_WORDSTRING;
         internal const string cutxtRutText = "cutxtRutText";
     }
 
