@@ -206,11 +206,12 @@ namespace ZalterelServer
                 case "GetLookupsRollups":
                     // The lookup and rollup replies are plain DataSet XML with an inline schema.
                     return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));
+                case "SaveLookupsRollups":
+                    return Result(method, SaveLookupsRollups(session, session.Open(Argument(call, "data"))));
                 case "GetUserSettings":
                 case "SaveUserSettings":
                 case "GetSystemSettings":
                 case "SaveSystemSettings":
-                case "SaveLookupsRollups":
                 case "GetDataForm":
                 case "SaveDataForm":
                 case "GetSearchRecords":
@@ -245,6 +246,9 @@ namespace ZalterelServer
                     Store.SaveSettings(DataStore.UserScope(session.User), request);
                     return Success();
                 case "GetSystemSettings":
+                    DataTransfer listed = Administration(request, false);
+                    if (listed != null)
+                        return listed;
                     if (request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetUsers || request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetRoles)
                         return Store.ShareTargets(request);
                     if (request.TargetMethod == SystemSettings.Methods.GetActiveSessions)
@@ -254,13 +258,12 @@ namespace ZalterelServer
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":
+                    if (Administration(request, true) != null)
+                        return Success(); // an Administration list's save
                     if (request.TargetMethod == SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY)
                         Store.SetAuditing(request);
                     else
                         Store.SaveSettings(DataStore.SystemScope, request);
-                    return Success();
-                case "SaveLookupsRollups":
-                    Store.SaveLookupsRollups(request.GetDiffGramDataSet());
                     return Success();
                 case "GetDataForm":
                     return AuditCall(request) ?? GetDataForm(request);
@@ -409,6 +412,8 @@ namespace ZalterelServer
                 return DataStore.WithSchema(text => Store.Rollups(Parameter(request, BusinessConstants.LookupName)).WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
             if (request.TargetMethod == DataHandleConstants.ActiveIndicatorFieldDisplayElementName)
                 return Store.LookupList();
+            if (request.TargetMethod == DataStore.UCLookupEditorGetLookups)
+                return Store.LookupEditorRows();
             return Store.LookupsByLanguage(request.TargetMethod);
         }
 
