@@ -2,7 +2,6 @@
 // (server calls against the stand-in).
 
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -143,6 +142,57 @@ namespace Zalterel.Tests
                 // only the save made while auditing was on, by the user logged on
                 var row = (DataRowView)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(tab, "ultraGrid1").Rows.Single().ListObject;
                 Assert.Equal(StandInFixture.User, row[AppGlobal.AUDIT_STAFF_USERLOGIN]);
+            }
+        }
+
+        [Fact]
+        public void WorkgroupFilterHidesTheActivityAtTheListPosition()
+        {
+            string hidden = Guid.NewGuid().ToString(), kept = Guid.NewGuid().ToString();
+            // the dispatch log as Part016Tests seeds it: the first activity (the list's position) is of another workgroup
+            typeof(Part016Tests).GetMethod("SeedLog", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(new Part016Tests(fixture), new object[] { new[] { hidden, "W2", kept, "W1" } });
+            using (var window = new Dispatchlog.DispatchMain())
+            {
+                window.Init();
+                window.Show();
+                Application.DoEvents();
+                var grid = window.ActivityView.GetHostingGrid();
+                window.ActivityView.ApplyWorkgroupFilter(new System.Collections.Generic.List<string> { "W1" });
+                Assert.Equal(new[] { true, false }, grid.Rows.Select(r => r.Hidden));
+            }
+        }
+
+        [Fact]
+        public void InterviewEditorReadsAndWritesTheInterviewTabsColumns()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            // a case interview row under the columns the case interviews tab reads and writes
+            var interviews = new DataTable();
+            interviews.Columns.Add(DataForms.Case.CaseInterviews.SEALSTATUS, typeof(bool));
+            interviews.Columns.Add(DataForms.Case.CaseInterviews.RICHNARRATIVE, typeof(string));
+            interviews.Columns.Add(DataForms.Case.CaseInterviews.WORDFORMATTEXT, typeof(byte[]));
+            DataRow row = interviews.Rows.Add(false, @"{\rtf1\ansi First}", null);
+            // the main window's language labels and spell checker, as the narrative editor test sets them
+            var before = UI.App.Host.DelegateLanguageLabelsMethod;
+            UI.App.Host.DelegateLanguageLabelsMethod = entity => new DataView(new DataTable { Columns = { "Key", "DisplayLabel1" } });
+            Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
+            try
+            {
+                using (var editor = new FormInterviewEditor(EntityTypes.Suspect))
+                {
+                    editor.RichFormatText = (string)row[DataForms.Case.CaseInterviews.RICHNARRATIVE];
+                    editor.LoadData(row, SmartPanel.Mode.Edit);
+                    editor.RichFormatText = @"{\rtf1\ansi Second}";
+                    using (Answer<MessageBoxView>(box => box.DialogResult = DialogResult.OK))
+                        editor.ToSave();
+                    Assert.Equal(DialogResult.OK, editor.DialogResult);
+                    Assert.Equal(@"{\rtf1\ansi Second}", row[DataForms.Case.CaseInterviews.RICHNARRATIVE]);
+                }
+            }
+            finally
+            {
+                UI.App.Host.DelegateLanguageLabelsMethod = before;
             }
         }
     }
