@@ -53,7 +53,7 @@ namespace Zalterel.Tests
             var zipped = new MemoryStream();
             using (var zip = new ZipOutputStream(zipped) { IsStreamOwner = false })
             {
-                zip.PutNextEntry(new ZipEntry(folderName + "/" + fileName));
+                zip.PutNextEntry(new ZipEntry(folderName == null ? fileName : folderName + "/" + fileName));
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
                 zip.Write(bytes, 0, bytes.Length);
             }
@@ -164,6 +164,97 @@ namespace Zalterel.Tests
                         Directory.Delete(folder, true);
                 }
             }
+        }
+
+        /// <summary>
+        /// The record report a data form asks for when it prints an incident: the incident report's RDL comes in the
+        /// client report package, its data set's query is answered by the server, the sub-report choice is confirmed
+        /// and the report is rendered to a file, which the report options then offer.
+        /// </summary>
+        [Fact]
+        public void IncidentRecordReportIsRenderedToAFile()
+        {
+            string report = string.Format(RsStrings.GetString844(), RsStrings.GetString151());
+            const string Query = "incident details";
+            string rdl = "<Report xmlns=\"http://schemas.microsoft.com/sqlserver/reporting/2005/01/reportdefinition\">"
+                + "<Body><ReportItems><Textbox Name=\"Number\"><Value>=Fields!Number.Value</Value></Textbox></ReportItems><Height>1in</Height></Body>"
+                + "<DataSets><DataSet Name=\"Incident\"><Fields><Field Name=\"Number\"><DataField>Number</DataField></Field></Fields>"
+                + "<Query><DataSourceName>Main</DataSourceName><CommandText>" + Query + "</CommandText></Query></DataSet>"
+                + "<DataSet Name=\"" + RsStrings.GetString285() + "\"><Fields /><Query><DataSourceName>Main</DataSourceName><CommandText>incident fields</CommandText></Query></DataSet></DataSets></Report>";
+            var incident = new DataTable();
+            incident.Columns.Add("Number");
+            incident.Columns.Add("Summary");
+            incident.Rows.Add("I-2024-17", "Burglary at the depot");
+            fixture.Server.Reports.QueryResults[Query] = incident;
+            var fields = new DataTable();
+            fields.Columns.Add("Reported");
+            fields.Rows.Add("2024-03-01");
+            fixture.Server.Reports.QueryResults["incident fields"] = fields;
+            // the module's sub-report setup, as the server keeps it for the incident report
+            var setup = new DataSet();
+            setup.Tables.Add(RsStrings.GetString854()).Columns.Add(RsStrings.GetString855());
+            var subReports = new DataSet();
+            // one sub report of the incident report, shown, with one limited clause
+            DataTable sections = subReports.Tables.Add(RsStrings.GetString856());
+            foreach (string column in new[] { RsStrings.GetString857(), RsStrings.GetString859(), RsStrings.GetString861(), RsStrings.GetString862(),
+                RsStrings.GetString866(), RsStrings.GetString867(), RsStrings.GetString868() })
+                sections.Columns.Add(column);
+            sections.Rows.Add(RsStrings.GetString858(), RsStrings.GetString858(), "Persons", "lblPersons", "involved", RsStrings.GetString229(), string.Empty);
+            setup.Tables[0].Rows.Add(subReports.GetXml());
+            Assert.True(ReportDataAccess.ReportSettingsStore.SaveReportSettingsFromDataSet(setup, RsStrings.GetString530()));
+
+            var seen = new System.Collections.Generic.List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    seen.Add(open.GetType().Name);
+                    // answered after this tick, as what the answer opens is modal too
+                    if (open is SubReportVisibility)
+                        open.BeginInvoke(new Action(Field<Button>(open, "btnOK").PerformClick));
+                    else
+                        open.BeginInvoke(new Action(open.Close));
+                }
+            };
+            string package = Temp(RsStrings.GetString881()), folder = Temp(RsStrings.GetString271());
+            // where the viewer writes the report, under the name the chosen report is given for it
+            string rendered = Path.GetTempPath() + RsStrings.GetString274() + new Zalterel.ClientSideReporting.GenerateReport { ChosenReport = report }.ChosenReport
+                + RsStrings.GetString275();
+            File.Delete(rendered);
+            string url;
+            using (HttpListener listener = ServePackage(null, report + RsStrings.GetString152().TrimStart('*'), rdl, out url))
+            {
+                var setupInfo = DataHandle.Instance.SetupInfo;
+                string was = setupInfo.ClientReportsUpdateUrl;
+                setupInfo.ClientReportsUpdateUrl = url;
+                var pumped = new PumpedContext();
+                try
+                {
+                    using (var module = new ReportSystemMain())
+                    using (timer)
+                    {
+                        Pump(() => pumped.RunPosted() && Field<bool>(module, "_hasAttemptedDownload"));
+                        timer.Start();
+                        var record = new DataSet();
+                        record.Tables.Add(incident.Copy());
+                        module.GenerateReportFromClient(Guid.NewGuid().ToString(), Zalterel.Common.ExecutableReportType.INCIDENT, record);
+                    }
+                }
+                finally
+                {
+                    setupInfo.ClientReportsUpdateUrl = was;
+                    pumped.Dispose();
+                    File.Delete(package);
+                    if (Directory.Exists(folder))
+                        Directory.Delete(folder, true);
+                }
+            }
+            Assert.Equal(new[] { "SubReportVisibility", "FormReportOptions" }, seen.Distinct());
+            string text = File.ReadAllText(rendered);
+            Assert.Contains("I-2024-17\tBurglary at the depot", text);
+            // the chosen sub report, among the report's parameters
+            Assert.Contains("Persons", text);
         }
 
         /// <summary>A report's setup as ReportSetup saves its changed rows and reads them back by the report's id.</summary>

@@ -24,6 +24,11 @@ namespace AppStrings
             CachedStrings[176] = "GetString176 {0} {1}";
             CachedStrings[200] = "GetString200 {0}";
             CachedStrings[224] = "'GetString224' = ''";
+            // the client reports folder that the package is unpacked into (271), which GenerateReport reads its
+            // RDL files from (Temp + 270); the search pattern of those files, which ReportSystemMain and GenerateReport
+            // list them by and whose names must hold the chosen report's name
+            CachedStrings[270] = CachedStrings[271] + System.IO.Path.DirectorySeparatorChar;
+            CachedStrings[152] = "*GetString152";
             // the separator that joins the update URL and the package name, and the folder and an archive entry
             CachedStrings[483] = "/";
             CachedStrings[310] = System.IO.Path.DirectorySeparatorChar.ToString();
@@ -38,7 +43,10 @@ namespace AppStrings
             CachedStrings[847] = "GetString847 {0}";
             CachedStrings[852] = "'GetString852' = ''";
             CachedStrings[853] = "'GetString853' = ''";
-            CachedStrings[860] = "GetString860 {0}";
+            // a module's sub-report setup: the flag that GetSubReportFilter compares lower-cased (858), and the entry of
+            // each chosen sub report, which GenerateReportFromClient splits on ',' and cuts at its '.' (860)
+            CachedStrings[858] = "getstring858";
+            CachedStrings[860] = ",GetString860 {0}.";
             CachedStrings[869] = "GetString869 {0}";
             CachedStrings[870] = "GetString870 {0} {1}";
             CachedStrings[876] = "GetString876 = '";

@@ -206,7 +206,8 @@ namespace Zalterel.ClientSideReporting
             }
             finally
             {
-                base.Dispose();
+                // once Load has returned: the modal loop that shows this form still needs it when Load ends
+                BeginInvoke(new MethodInvoker(base.Dispose));
             }
         }
 
