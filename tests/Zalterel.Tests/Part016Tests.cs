@@ -248,6 +248,66 @@ namespace Zalterel.Tests
             return window;
         }
 
+        /// <summary>Another dispatcher on the relay: what it is called back with.</summary>
+        private sealed class OtherDispatcher : Zalterel.Data.WcfDispatchRealTime.IRealTimeServiceCallback
+        {
+            public readonly System.Collections.Concurrent.ConcurrentQueue<Zalterel.Data.WcfDispatchRealTime.Command> Heard = new System.Collections.Concurrent.ConcurrentQueue<Zalterel.Data.WcfDispatchRealTime.Command>();
+
+            public void MakeACallBack(string payload, Zalterel.Data.WcfDispatchRealTime.Command newCommand)
+            {
+                Heard.Enqueue(Zalterel.Shared.XmlSerialization.DeSerializeFromXml<Zalterel.Data.WcfDispatchRealTime.Command>(payload));
+            }
+        }
+
+        private static void WaitFor(Func<bool> done)
+        {
+            DateTime until = DateTime.Now.AddSeconds(15);
+            while (!done() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.True(done());
+        }
+
+        /// <summary>
+        /// The relay stays up for the run: under Mono, closing a net.tcp duplex channel waits out its close timeout
+        /// (a minute), so the program's connection is left open rather than closed after the test.
+        /// </summary>
+        private static readonly Lazy<ZalterelServer.RealTimeRelay> Relay = new Lazy<ZalterelServer.RealTimeRelay>(() => new ZalterelServer.RealTimeRelay());
+
+        [Fact]
+        public void RecordLocksTravelBetweenDispatchersThroughRealTime()
+        {
+            string lockedByOther = Guid.NewGuid().ToString(), lockedHere = Guid.NewGuid().ToString();
+            SeedLog(lockedByOther, "W1", lockedHere, "W1");
+            // The setup's real-time address points at the relay on this machine.
+            Zalterel.Data.DataHandle.Instance.SetupInfo.ZalterelRealTimeURL = Relay.Value.Url;
+            var realTime = Zalterel.Data.Dispatch.RealTimeDispatch.Instance;
+            using (OpenWindow())
+            {
+                WaitFor(() => realTime.IsConnected);
+                var other = new OtherDispatcher();
+                var client = new Zalterel.Data.WcfDispatchRealTime.RealTimeServiceClient(new System.ServiceModel.InstanceContext(other));
+                var binding = new System.ServiceModel.NetTcpBinding { PortSharingEnabled = true };
+                binding.Security.Transport.ClientCredentialType = System.ServiceModel.TcpClientCredentialType.None;
+                client.Endpoint.Binding = binding;
+                client.Subscribe(Zalterel.Shared.XmlSerialization.GetXmlString(new Zalterel.Data.WcfDispatchRealTime.Subscriber { UserID = "other-dispatcher" }));
+                client.CommandPush(Zalterel.Shared.XmlSerialization.GetXmlString(new Zalterel.Data.WcfDispatchRealTime.Command
+                {
+                    RecordID = lockedByOther, UserID = "other-dispatcher", Status = Zalterel.Data.Dispatch.RealTimeDispatch.LOCK_STATUS,
+                }));
+                WaitFor(() => realTime.IsRecordLocked(lockedByOther));
+
+                // The lock the window takes on a record it opens (DispatchMain.OpenActivity).
+                realTime.LockRecord(lockedHere, StringPool.PooledString155());
+                WaitFor(() => other.Heard.Any(c => c.RecordID == lockedHere && c.Status == Zalterel.Data.Dispatch.RealTimeDispatch.LOCK_STATUS));
+                Assert.False(realTime.IsRecordLocked(lockedHere));
+                client.Unsuscribe();
+                client.Abort();
+            }
+        }
+
         [Fact]
         public void ClosingAClearedActivityTakesItOffTheLogAsClosed()
         {

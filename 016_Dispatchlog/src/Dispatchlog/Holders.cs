@@ -331,11 +331,13 @@ namespace Dispatchlog
         public const string DEFAULTSOURCE = "DEFAULTSOURCE";
         public const string DEFAULTSTATUSFILTER = "DEFAULTSTATUSFILTER";
         public const string DEFAULTWORKGROUP = "DEFAULTWORKGROUP";
-        public const string DISPATCH_GRID_LAY_FILE = "DISPATCH_GRID_LAY_FILE";
+        /// <summary>The activity grid's layout file, as SaveGridLayout names it: the grid's name lower-cased, ".lay".</summary>
+        public static readonly string DISPATCH_GRID_LAY_FILE = global::Resources.StringPool.PooledString732().ToLower() + ".lay";
         public const string DISPATCH_KEY = "DISPATCH_KEY";
         public const string DOCK_AREA_LAY_FILE = "DOCK_AREA_LAY_FILE";
         public const string MODULE_NAME = "MODULE_NAME";
-        public const string ONDUTY_GRID_LAY_FILE = "ONDUTY_GRID_LAY_FILE";
+        /// <summary>The on-duty grid's layout file, as SaveGridLayout names it: the grid's name lower-cased, ".lay".</summary>
+        public const string ONDUTY_GRID_LAY_FILE = GridNames.ONDUTY_VIEW + ".lay";
     }
 
     public static class DbConstants
@@ -468,7 +470,8 @@ namespace Dispatchlog
 
     public static class GridNames
     {
-        public const string ONDUTY_VIEW = "ONDUTY_VIEW";
+        /// <summary>The on-duty grid's name (OnDutyView names it OnDutyGrid) lower-cased, as LoadGridLayout compares it.</summary>
+        public const string ONDUTY_VIEW = "ondutygrid";
     }
 
     public static class DispatchConst

@@ -26,7 +26,8 @@ namespace Resources
         internal static string PooledString14() { return "PooledString14"; }
         internal static string PooledString15() { return "PooledString15"; }
         internal static string PooledString16() { return "PooledString16"; }
-        internal static string PooledString17() { return "PooledString17"; }
+        /// <summary>The dock layout file that SaveLayout writes and LoadLayout reads (ResetLayout deletes it as DispatchConstants.DOCK_AREA_LAY_FILE).</summary>
+        internal static string PooledString17() { return Dispatchlog.DispatchConstants.DOCK_AREA_LAY_FILE; }
         internal static string PooledString18() { return "PooledString18"; }
         internal static string PooledString19() { return "PooledString19"; }
         /// <summary>The activity number column (the presenter reads it as DispatchStrings.ACTIVITY_NUMBER).</summary>
@@ -175,8 +176,10 @@ namespace Resources
         internal static string PooledString152() { return "PooledString152"; }
         internal static string PooledString153() { return "PooledString153"; }
         internal static string PooledString154() { return "PooledString154"; }
-        internal static string PooledString155() { return "PooledString155"; }
-        internal static string PooledString156() { return "PooledString156"; }
+        /// <summary>The lock command's status: subscribers read it as RealTimeDispatch.LOCK_STATUS.</summary>
+        internal static string PooledString155() { return Zalterel.Data.Dispatch.RealTimeDispatch.LOCK_STATUS; }
+        /// <summary>The unlock command's status: subscribers read it as RealTimeDispatch.UNLOCK_STATUS.</summary>
+        internal static string PooledString156() { return Zalterel.Data.Dispatch.RealTimeDispatch.UNLOCK_STATUS; }
         internal static string PooledString158() { return "PooledString158"; }
         internal static string PooledString167() { return "PooledString167"; }
         internal static string PooledString173() { return "PooledString173"; }
