@@ -206,11 +206,12 @@ namespace ZalterelServer
                 case "GetLookupsRollups":
                     // The lookup and rollup replies are plain DataSet XML with an inline schema.
                     return Result(method, GetLookupsRollups(session.Open(Argument(call, "data"))));
+                case "SaveLookupsRollups":
+                    return Result(method, SaveLookupsRollups(session, session.Open(Argument(call, "data"))));
                 case "GetUserSettings":
                 case "SaveUserSettings":
                 case "GetSystemSettings":
                 case "SaveSystemSettings":
-                case "SaveLookupsRollups":
                 case "GetDataForm":
                 case "SaveDataForm":
                 case "GetSearchRecords":
@@ -245,6 +246,9 @@ namespace ZalterelServer
                     Store.SaveSettings(DataStore.UserScope(session.User), request);
                     return Success();
                 case "GetSystemSettings":
+                    DataTransfer listed = Administration(request, false);
+                    if (listed != null)
+                        return listed;
                     if (request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetUsers || request.TargetMethod == Analyze_and_Report.Controls.FunctionNames.GetRoles)
                         return Store.ShareTargets(request);
                     if (request.TargetMethod == SystemSettings.Methods.GetActiveSessions)
@@ -254,18 +258,17 @@ namespace ZalterelServer
                     return request.TargetMethod == DataHandleConstants.GetSystemSettingsReTryMethodString
                         ? Success(Store.SystemHelp()) : Store.Settings(DataStore.SystemScope, request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
                 case "SaveSystemSettings":
+                    if (Administration(request, true) != null)
+                        return Success(); // an Administration list's save
                     if (request.TargetMethod == SystemSettings.GlobalConstants.CP_SYSTEM_FORMENTITY)
                         Store.SetAuditing(request);
                     else
                         Store.SaveSettings(DataStore.SystemScope, request);
                     return Success();
-                case "SaveLookupsRollups":
-                    Store.SaveLookupsRollups(request.GetDiffGramDataSet());
-                    return Success();
                 case "GetDataForm":
-                    return GetDataForm(request);
+                    return AuditCall(request) ?? GetDataForm(request);
                 case "SaveDataForm":
-                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request);
+                    return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request, session.User);
                 case "GetDispatchLogData":
                     return DispatchLogData.Read(request);
                 case "GetSearchRecords":
@@ -409,6 +412,8 @@ namespace ZalterelServer
                 return DataStore.WithSchema(text => Store.Rollups(Parameter(request, BusinessConstants.LookupName)).WriteXml(text, System.Data.XmlWriteMode.WriteSchema));
             if (request.TargetMethod == DataHandleConstants.ActiveIndicatorFieldDisplayElementName)
                 return Store.LookupList();
+            if (request.TargetMethod == DataStore.UCLookupEditorGetLookups)
+                return Store.LookupEditorRows();
             return Store.LookupsByLanguage(request.TargetMethod);
         }
 
@@ -473,7 +478,7 @@ namespace ZalterelServer
             return record == null ? Failure(entity + " " + id + " does not exist.") : Success(record);
         }
 
-        private DataTransfer SaveDataForm(DataTransfer request)
+        private DataTransfer SaveDataForm(DataTransfer request, XElement user)
         {
             string entity = EntityOf(request);
             string id = IdOf(request);
@@ -481,6 +486,7 @@ namespace ZalterelServer
                 return Failure("A record needs an entity and an id.");
             if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
                 Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
+            Store.Audit(entity, id, user);
             return Success();
         }
 
