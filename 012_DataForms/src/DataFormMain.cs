@@ -479,12 +479,23 @@ namespace DataForms
         /// Called when one of the applications components fires an InvokeUIFromApp method event.
         /// </summary>
         /// <param name="args">Class object reference containing arguments associated with the event.</param>
+        /// <summary>The entity groups under the plural names that the quick find (014 SearchIndex) names them by.</summary>
+        private static readonly System.Collections.Generic.Dictionary<EntityTypes, EntityTypes> EntityGroupsByPluralName = new System.Collections.Generic.Dictionary<EntityTypes, EntityTypes>
+        {
+            { EntityTypes.Activities, EntityTypes.ACTIVITY }, { EntityTypes.Cases, EntityTypes.CASE }, { EntityTypes.Incidents, EntityTypes.INCIDENT },
+            { EntityTypes.Items, EntityTypes.ITEM }, { EntityTypes.Organizations, EntityTypes.ORGANIZATION }, { EntityTypes.Persons, EntityTypes.PERSON },
+            { EntityTypes.Vehicles, EntityTypes.VEHICLE },
+        };
+
         public void ExecMethod(Zalterel.UI.App.InvokeMethodEventArgs args)
         {
 
             // MethodArgs must be an object[] whose first element names an EntityTypes member. Case
             // is ignored. Enum.Parse throws if the name is not a member.
             EntityTypes etEntity = (EntityTypes)Enum.Parse(typeof(EntityTypes), ((object[])args.MethodArgs)[0].ToString(), true);
+            EntityTypes group;
+            if (EntityGroupsByPluralName.TryGetValue(etEntity, out group))
+                etEntity = group;
 
             if (args.TargetMethodName == DataFormsConstants.OpenAddNewContainerFormTargetMethodName)
             {
@@ -1022,7 +1033,7 @@ namespace DataForms
                             this.cvCaseView.RecordSelect(rowid, DataFormsConstants.DISPLAYED_ROW_ID_COLUMN);
                     }
                     break;
-                case EntityTypes.INCIDENT:
+                case EntityTypes.INCIDENT: case EntityTypes.Incident:
                     if (this.ivIncidentView != null)
                     {
                         this.ivIncidentView.SetTotalPageCount(pagecount);
@@ -1035,7 +1046,7 @@ namespace DataForms
                             this.ivIncidentView.RecordSelect(rowid, DataFormsConstants.DISPLAYED_ROW_ID_COLUMN);
                     }
                     break;
-                case EntityTypes.ACTIVITY:
+                case EntityTypes.ACTIVITY: case EntityTypes.Activity:
                     if (this.av != null)
                     {
                         this.av.SetTotalPageCount(pagecount);
@@ -1047,7 +1058,7 @@ namespace DataForms
                             this.av.RecordSelect(rowid, DataFormsConstants.DISPLAYED_ROW_ID_COLUMN);
                     }
                     break;
-                case EntityTypes.ITEM:
+                case EntityTypes.ITEM: case EntityTypes.Item:
                     if (this.ivItemView != null)
                     {
                         this.ivItemView.SetTotalPageCount(pagecount);
@@ -1059,7 +1070,7 @@ namespace DataForms
                             this.ivItemView.RecordSelect(rowid, DataFormsConstants.DISPLAYED_ROW_ID_COLUMN);
                     }
                     break;
-                case EntityTypes.ORGANIZATION:
+                case EntityTypes.ORGANIZATION: case EntityTypes.Organization:
                     if (this.ovOrganizationView != null)
                     {
                         this.ovOrganizationView.SetTotalPageCount(pagecount);
@@ -1071,7 +1082,7 @@ namespace DataForms
                             this.ovOrganizationView.RecordSelect(rowid, DataFormsConstants.DISPLAYED_ROW_ID_COLUMN);
                     }
                     break;
-                case EntityTypes.PERSON:
+                case EntityTypes.PERSON: case EntityTypes.Person:
                     if (this.pvPersonView != null)
                     {
                         this.pvPersonView.SetTotalPageCount(pagecount);
@@ -1083,7 +1094,7 @@ namespace DataForms
                             this.pvPersonView.RecordSelect(rowid, DataFormsConstants.DISPLAYED_ROW_ID_COLUMN);
                     }
                     break;
-                case EntityTypes.VEHICLE:
+                case EntityTypes.VEHICLE: case EntityTypes.Vehicle:
                     // Unlike the other branches, VEHICLE has no null check, so the vehicle view
                     // must exist before a vehicle list is loaded.
                     this.vvVehicleView.SetTotalPageCount(pagecount);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
@@ -13,8 +14,9 @@ namespace DataForms
 {
     // The fields of the obfuscated build's partials (DefaultView.2.cs to .5), which no file declares. Their types are read
     // from how those partials use them; where the members they use belong to no type of this project, dynamic.
-    // A field whose type the designer body holds exactly one control of is that control (the read-only
-    // properties); no other is mapped to a designer control.
+    // A field is joined to the designer body's control (the read-only properties) where that control is the one of
+    // the field's type or plays its role (the buttons by their text, the tab page by the control it holds); no other is
+    // mapped to a designer control. A field that the record jobs reach and no control matches stands off the screen.
     public partial class DefaultView
     {
         private SmartPanel.Mode cdr;
@@ -34,43 +36,53 @@ namespace DataForms
         private bool cdy;
         private System.ComponentModel.IContainer cdZ;
         private ListPane cdz => ListPaneSearch;
-        private ToolStripButton cEA;
-        private ToolStripButton cEB;
-        private ToolStripItem cEb;
-        private ToolStripButton cEC;
-        private ucUDF ceC => ucP_UDF;
-        private dynamic cec;
-        private ToolStripButton cED;
-        private ToolStripButton cEd;
-        private ToolStripItem ceD;
-        private ToolStripItem ced;
-        private ToolStripButton cEE;
-        private ToolStripButton cEe;
-        private ToolStripItem ceE;
-        private ToolStripItem cee;
+        /// <summary>The cancel button (the toolbar's Cancel).</summary>
+        private ToolStripButton cEA => tsbtnClear;
+        private ToolStripButton cEB => tsbtnEdit;
+        private ToolStripItem cEb = new ToolStripButton();
+        private ToolStripButton cEC => tsbtnDelete;
+        protected ucUDF ceC => ucP_UDF;
+        private Control cec = new Control();
+        /// <summary>The save button (the code-behind's).</summary>
+        private ToolStripButton cED => tsbSave;
+        /// <summary>The lock button: its text, image and check follow the record's lock.</summary>
+        private ToolStripButton cEd => tsbtnLockRecord;
+        private ToolStripItem ceD = new ToolStripButton();
+        private ToolStripItem ced = new ToolStripButton();
+        /// <summary>The record report button, shown where the report files are at hand.</summary>
+        private ToolStripButton cEE => tsbtnPrint;
+        /// <summary>The e-mail button, shown where e-mail is set up.</summary>
+        private ToolStripButton cEe => ucT_Email;
+        private ToolStripItem ceE = new ToolStripButton();
+        private ToolStripItem cee = new ToolStripButton();
         protected RecordAuditInfo ceF => ucP_udRecordAudit;
         /// <summary>The title banner: the designer body's main header label.</summary>
         private dynamic cEH => ucL_MainHeaderLabel;
-        private UltraTabPageControl cEh;
-        private dynamic ceh;
+        /// <summary>The tab page that holds the audit history (cEo).</summary>
+        private UltraTabPageControl cEh => utabHistoryDetails;
+        /// <summary>The title banner's panel (the designer body's only UltraPanel).</summary>
+        private UltraPanel ceh => ucP_tlpMainHeader;
         private ToolStrip cEI => ucTS_ToolbarStrip;
         /// <summary>The entity's icon: the designer body's main image label.</summary>
         private Label cEi => ucL_tlpMainImage;
         private dynamic ceI;
-        private ToolTip cEJ;
-        private ToolStripItem ceJ;
-        protected pcComboBox cEn;
+        private ToolTip cEJ => tipFieldDef;
+        private ToolStripItem ceJ = new ToolStripButton();
+        /// <summary>The access level list of a new record.</summary>
+        protected pcComboBox cEn => accessLevelComboBox;
         private ucAuditHistory cEo => ucP_ucAuditHistory;
-        private dynamic cEP;
-        private ToolStripItem cEp;
+        private Control cEP = new Control();
+        private ToolStripItem cEp = new ToolStripButton();
         private UCCommonRollupList cEQ => ucD_GroupRollup;
         protected WorkgroupView cEq => ucG_MainWorkgroup;
-        private ToolStripItem cER;
+        private ToolStripItem cER = new ToolStripButton();
         protected SmartPanel cEr => ucQ_MainContainer;
         private UltraDockManager cES => DockManager;
-        private ToolStripSplitButton cEW;
-        private dynamic cEX;
-        private ToolStripItem cEx;
-        private UltraTabControl cEy;
+        /// <summary>The add button (the designer body's only split button).</summary>
+        private ToolStripSplitButton cEW => tsbtnAdd;
+        /// <summary>The read-only sign, shown on a read-only record.</summary>
+        private ToolStripLabel cEX => toolbarStripLabelReadOnly;
+        private ToolStripItem cEx = new ToolStripButton();
+        private UltraTabControl cEy = CreateCodeBehindTabs(BLL.Shared.Demographics, BLL.Shared.Licenses, BLL.Shared.Related);
     }
 }

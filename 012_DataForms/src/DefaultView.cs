@@ -371,6 +371,8 @@ namespace DataForms
             // EntityDetailsDataSet is created before InitializeComponent so it is never null once
             // the designer code runs.
             InitializeComponent();
+            // The lock button (cEd) under the name by which the obfuscated build's code finds it in the toolbar.
+            tsbtnLockRecord.Name = "btnLock";
 
             if (MiscUtils.IsInDesignMode)
                 return;
@@ -491,14 +493,14 @@ namespace DataForms
             DataView view = DataHandle.Instance.GetAccessLevels.DefaultView;
 
             // Users who are not administrators or supervisors, and may not choose an access level
-            // for new records, see only their own access level rank. When their level is
+            // for new records, see only their own access level rank (the id of the access level list). When their level is
             // Labels.BlankIndex the full list is shown.
             if (!PC.Data.DataHandle.Instance.CurrentLoginInfo.IsAdministrator &&
                  !PC.Data.DataHandle.Instance.CurrentLoginInfo.IsSupervisor &&
                  !PC.Data.DataHandle.Instance.CurrentLoginInfo.ChangeAccessLevelOnNew &&
                  PC.Data.DataHandle.Instance.CurrentLoginInfo.AccessLevel != Labels.BlankIndex)
             {
-                view.RowFilter = "AccessLevelRank=" +
+                view.RowFilter = Zalterel.Data.Data.BusinessConstants.ID + "=" +
                                  PC.Data.DataHandle.Instance.CurrentLoginInfo.AccessLevel + "";
             }
             // ToTable copies the filtered rows, so the combo does not follow later changes to the

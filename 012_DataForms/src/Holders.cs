@@ -814,16 +814,20 @@ namespace DataForms
         internal const string EntityHistoryTable = "EntityHistoryTable";
         internal const string EntityHistoryTableLink = "EntityHistoryTableLink";
         internal const string IncidentViewerTitleLabelId = "IncidentViewerTitleLabelId";
-        internal const string LabelIdColumn = "LabelIdColumn";
-        internal const string LabelTextColumn = "LabelTextColumn";
+        /// <summary>The language label view's id column, by which DataHandle.GetLanguageLabels sorts it.</summary>
+        internal const string LabelIdColumn = Zalterel.Data.Data.BusinessConstants.ID;
+        /// <summary>The language label's text column, as DataHandle reads it.</summary>
+        internal const string LabelTextColumn = Zalterel.Data.Data.DataHandleConstants.LabelString;
         internal const string LoadFilterScreenResultsTargetMethodName = "LoadFilterScreenResultsTargetMethodName";
         internal const string NullText = "NullText";
         internal const string OpenAddNewContainerFormTargetMethodName = "OpenAddNewContainerFormTargetMethodName";
         internal const string SDIEntityName = "SDIEntityName";
-        internal const string SelectFirstByRowIdlTargetMethodName = "SelectFirstByRowIdlTargetMethodName";
+        /// <summary>The select-a-record call of the quick find (014 SearchIndex), whose arguments the branch joins for the views.</summary>
+        internal const string SelectFirstByRowIdlTargetMethodName = "SelectSearchRecord";
         internal const string SequenceSaved = "SequenceSaved";
         internal const string Space = "Space";
-        internal const string StringJoin_NewLine = "StringJoin_NewLine";
+        /// <summary>The separator by which the views' OnRecordSelect split the record id and tabs.</summary>
+        internal const string StringJoin_NewLine = "#";
         internal const string SubEntityName = "SubEntityName";
     }
 

@@ -18,7 +18,6 @@ namespace DataForms
     // properties); no other is mapped to a designer control.
     public sealed partial class IncidentView
     {
-        private ucUDF ceC;
         private UltraTabPageControl cEm;
         private Bitmap cqI;
         private Bitmap cqi;
