@@ -269,12 +269,12 @@ namespace Zalterel.Tests
             Assert.Equal("Urgent", DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.Priority, false).Rows[0]["Description"]);
         }
 
-        private static DataTransfer Request(string method, string id, DataSet data = null)
+        private static DataTransfer Request(string method, string id, DataSet data = null, string entity = "Incident")
         {
             var request = data == null ? new DataTransfer() : new DataTransfer(data);
             request.EncryptionKey = DataHandle.Instance.EncryptionKey;
             request.TargetMethod = method;
-            request.Parameters.Add(BusinessConstants.Entity, "Incident");
+            request.Parameters.Add(BusinessConstants.Entity, entity);
             request.Parameters.Add(DataHandleConstants.ActivationElementRegEx, id);
             return request;
         }
@@ -284,21 +284,21 @@ namespace Zalterel.Tests
         {
             Guid id = Guid.NewGuid();
             var record = new DataSet();
-            DataTable incident = record.Tables.Add("Incident");
-            incident.Columns.Add("ID", typeof(Guid));
-            incident.Columns.Add("Title", typeof(string));
-            incident.PrimaryKey = new[] { incident.Columns["ID"] };
-            incident.Rows.Add(id, "Broken window");
-            DataTransfer saved = DataHandle.Instance.SaveDataForm(Request(DataTransfer.Methods.SaveDataForm, id.ToString(), record));
+            DataTable item = record.Tables.Add("Item");
+            item.Columns.Add("ID", typeof(Guid));
+            item.Columns.Add("Title", typeof(string));
+            item.PrimaryKey = new[] { item.Columns["ID"] };
+            item.Rows.Add(id, "Broken window");
+            DataTransfer saved = DataHandle.Instance.SaveDataForm(Request(DataTransfer.Methods.SaveDataForm, id.ToString(), record, "Item"));
             Assert.Equal(BusinessConstants.ReturnCodeSuccess, saved.Parameters[BusinessConstants.ReturnCode]);
 
             record.AcceptChanges();
-            incident.Rows[0]["Title"] = "Window repaired";
-            DataHandle.Instance.SaveDataForm(Request(DataTransfer.Methods.SaveDataForm, id.ToString(), record.GetChanges()));
+            item.Rows[0]["Title"] = "Window repaired";
+            DataHandle.Instance.SaveDataForm(Request(DataTransfer.Methods.SaveDataForm, id.ToString(), record.GetChanges(), "Item"));
 
-            DataTable loaded = DataHandle.Instance.GetEntityTable("Incident", "Incident", id.ToString());
+            DataTable loaded = DataHandle.Instance.GetEntityTable("Item", "Item", id.ToString());
             Assert.Equal("Window repaired", loaded.Rows.Find(id)["Title"]);
-            DataTable found = DataHandle.Instance.GetEntitySearchList("Incident", "Title LIKE 'Window*'", false);
+            DataTable found = DataHandle.Instance.GetEntitySearchList("Item", "Title LIKE 'Window*'", false);
             Assert.Contains(id, found.Rows.Cast<DataRow>().Select(r => (Guid)r["ID"]));
             var hits = (Shared.QuickSearch.QuickSearchResult)DataHandle.Instance.QuickSearch("repaired", 0, 10, 0, false);
             Assert.Contains(hits.FoundDocs, d => d.ID == id);
