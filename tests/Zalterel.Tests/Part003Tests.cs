@@ -108,6 +108,33 @@ namespace Zalterel.Tests
             return timer;
         }
 
+        /// <summary>Answers the share dialog as a user would: Alan Smith picked from the user list, then OK.</summary>
+        private static Timer SharingWithAlan()
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var users = Application.OpenForms.OfType<Analyze_and_Report.Controls.frm_EntityList>().FirstOrDefault(f => f.Visible);
+                var share = Application.OpenForms.OfType<Analyze_and_Report.Controls.frm_Share>().FirstOrDefault(f => f.Visible);
+                if (users != null)
+                {
+                    UltraGrid grid = Field<UltraGrid>(users.Entities, "grid");
+                    UltraGridRow alan = grid.Rows.Single(r => ((DataRowView)r.ListObject)["LabelCol"].Equals("Alan Smith"));
+                    alan.Activated = true;
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, alan.Index) });
+                    users.Close();
+                }
+                else if (share != null && share.Enabled)
+                {
+                    // clicked after this tick, as the user list it opens is modal
+                    Button button = Field<Button>(share, share.ShareList.Count == 0 ? "buttonAdd" : "buttonOk");
+                    share.BeginInvoke(new Action(button.PerformClick));
+                }
+            };
+            return timer;
+        }
+
         private string SaveQuery(string name)
         {
             var queries = new DataTable("AEQUERY");
@@ -215,27 +242,7 @@ namespace Zalterel.Tests
         {
             string name = "Share me " + Guid.NewGuid().ToString("N");
             Guid id = new Guid(SaveQuery(name));
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var users = Application.OpenForms.OfType<Analyze_and_Report.Controls.frm_EntityList>().FirstOrDefault(f => f.Visible);
-                var share = Application.OpenForms.OfType<Analyze_and_Report.Controls.frm_Share>().FirstOrDefault(f => f.Visible);
-                if (users != null)
-                {
-                    UltraGrid grid = Field<UltraGrid>(users.Entities, "grid");
-                    UltraGridRow alan = grid.Rows.Single(r => ((DataRowView)r.ListObject)["LabelCol"].Equals("Alan Smith"));
-                    alan.Activated = true;
-                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, alan.Index) });
-                    users.Close();
-                }
-                else if (share != null && share.Enabled)
-                {
-                    // clicked after this tick, as the user list it opens is modal
-                    Button button = Field<Button>(share, share.ShareList.Count == 0 ? "buttonAdd" : "buttonOk");
-                    share.BeginInvoke(new Action(button.PerformClick));
-                }
-            };
+            Timer timer = SharingWithAlan();
             ARMain module;
             using (ShowModule(out module))
             using (timer)
@@ -310,6 +317,38 @@ namespace Zalterel.Tests
             Assert.Null(failure);
             Assert.NotNull(attached);
             Assert.StartsWith(name, System.IO.File.ReadAllText(attached.Single()));
+        }
+
+        /// <summary>A custom report shared with a user through the share dialog, then deleted after the shared-report warning.</summary>
+        [Fact]
+        public void CustomReportIsSharedThenDeleted()
+        {
+            string name = "Weekly " + Guid.NewGuid().ToString("N");
+            System.Xml.Linq.XElement user = fixture.Server.Store.User(StandInFixture.User);
+            Guid id = fixture.Server.Store.SaveReport(user, new Zalterel.Data.ZalterelSecureService.CustomReport { Name = name, Description = "Arrests by week",
+                ReportCategory = "Weekly", ReportQueries = new Zalterel.Data.ZalterelSecureService.ReportQuery[0] }).CustomReport.ID.Value;
+            ARMain module;
+            using (ShowModule(out module))
+            {
+                Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
+                var list = (ctrl_CustomReportsList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                Func<List<UltraGridRow>> rows = () => AllRows(Field<UltraGrid>(list, "ultraGrid").Rows).Where(r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
+                    && (string)r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value == name).ToList();
+                rows().Single().Activated = true;
+                using (Timer sharing = SharingWithAlan())
+                {
+                    sharing.Start();
+                    Field<ToolStripButton>(list, "buttonShare").PerformClick();
+                }
+                Zalterel.Data.ZalterelSecureService.EntityShare shared = fixture.Server.Store.ShareList(id).ShareList.Single();
+                Assert.Equal(new Guid("4c8b2e17-9d3a-4f6e-b150-3e7a9c2d5f08"), shared.ShareToID);
+
+                using (ConfirmingYes())
+                    Field<ToolStripButton>(list, "buttonDelete").PerformClick();
+                Assert.Empty(rows());
+            }
+            Assert.DoesNotContain(fixture.Server.Store.ListReports(user).ReportDefinitions, r => r.ID == id);
+            Assert.Empty(fixture.Server.Store.ShareList(id).ShareList);
         }
 
         [Fact]
