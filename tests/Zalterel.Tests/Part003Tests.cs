@@ -188,7 +188,9 @@ namespace Zalterel.Tests
                         timer.Start();
                         Field<ToolStripButton>(list, "ts_Execute").PerformClick();
                         Func<AnalysisExpert.QueryResultDialog> result = () => Application.OpenForms.OfType<AnalysisExpert.QueryResultDialog>().FirstOrDefault(f => f.Visible);
-                        Part009Tests.Pump(() => pumped.RunPosted() && (result() != null || messages.Count > 0));
+                        // until the worker has shown the result and listed the queries again
+                        Part009Tests.Pump(() => pumped.RunPosted() && (result() != null && !Field<System.ComponentModel.BackgroundWorker>(list, "worker_Execute").IsBusy
+                            || messages.Count > 0));
                         Assert.Empty(messages);
                         using (AnalysisExpert.QueryResultDialog window = result())
                         {
@@ -303,7 +305,7 @@ namespace Zalterel.Tests
                     Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
                     var list = (ctrl_CustomReportsList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
                     AllRows(Field<UltraGrid>(list, "ultraGrid").Rows).Single(r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
-                        && (string)r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value == name).Activated = true;
+                        && r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value as string == name).Activated = true;
                     list.ExecuteReport((combit.ListLabel19.LlExportTarget)3);
                     // until the worker has finished with the file, as the panel stays on screen meanwhile
                     Part009Tests.Pump(() => pumped.RunPosted() && (attached != null && !Field<System.ComponentModel.BackgroundWorker>(list, "backgroundWorker").IsBusy || failure != null));
@@ -333,7 +335,7 @@ namespace Zalterel.Tests
                 Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
                 var list = (ctrl_CustomReportsList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
                 Func<List<UltraGridRow>> rows = () => AllRows(Field<UltraGrid>(list, "ultraGrid").Rows).Where(r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
-                    && (string)r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value == name).ToList();
+                    && r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value as string == name).ToList();
                 rows().Single().Activated = true;
                 using (Timer sharing = SharingWithAlan())
                 {
