@@ -158,18 +158,22 @@ namespace Zalterel.Tests
         {
             string name = "Run me " + Guid.NewGuid().ToString("N");
             var messages = new List<string>();
+            Func<AnalysisExpert.QueryResultDialog> result = () => Application.OpenForms.OfType<AnalysisExpert.QueryResultDialog>().FirstOrDefault(f => f.Visible);
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                // the confirmation is answered Yes; any other message is kept and closed
-                MessageBoxView box = Application.OpenForms.OfType<MessageBoxView>().FirstOrDefault(f => f.Visible);
-                Button yes = box?.Controls.Find("btnYes", true).OfType<Button>().SingleOrDefault(b => b.Visible);
-                if (yes != null)
-                    yes.PerformClick();
-                else if (box != null)
+                // the confirmation is answered Yes; any other modal form is closed, and kept if it came before the result
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                 {
-                    messages.Add(Field<Label>(box, "lblMessage").Text);
-                    box.Close();
+                    Button yes = open.Controls.Find("btnYes", true).OfType<Button>().SingleOrDefault(b => b.Visible);
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                    {
+                        if (result() == null)
+                            messages.Add(open is MessageBoxView ? Field<Label>(open, "lblMessage").Text : open.GetType().Name);
+                        open.BeginInvoke(new Action(open.Close));
+                    }
                 }
             };
             ARMain module;
@@ -187,7 +191,6 @@ namespace Zalterel.Tests
                         QueryRows(list, name).Single().Activated = true;
                         timer.Start();
                         Field<ToolStripButton>(list, "ts_Execute").PerformClick();
-                        Func<AnalysisExpert.QueryResultDialog> result = () => Application.OpenForms.OfType<AnalysisExpert.QueryResultDialog>().FirstOrDefault(f => f.Visible);
                         // until the worker has shown the result and listed the queries again
                         Part009Tests.Pump(() => pumped.RunPosted() && (result() != null && !Field<System.ComponentModel.BackgroundWorker>(list, "worker_Execute").IsBusy
                             || messages.Count > 0));
