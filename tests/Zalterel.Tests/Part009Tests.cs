@@ -169,7 +169,7 @@ namespace Zalterel.Tests
         /// <summary>
         /// The record report a data form asks for when it prints an incident: the incident report's RDL comes in the
         /// client report package, its data set's query is answered by the server, the sub-report choice is confirmed
-        /// and the report is rendered to a file, which the report options then offer.
+        /// and the report is rendered to a file, which the report options send as a mail attachment.
         /// </summary>
         [Fact]
         public void IncidentRecordReportIsRenderedToAFile()
@@ -204,17 +204,25 @@ namespace Zalterel.Tests
             Assert.True(ReportDataAccess.ReportSettingsStore.SaveReportSettingsFromDataSet(setup, RsStrings.GetString530()));
 
             var seen = new System.Collections.Generic.List<string>();
+            var attached = new System.Collections.Generic.List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                 {
                     seen.Add(open.GetType().Name);
-                    // answered after this tick, as what the answer opens is modal too
+                    // answered after this tick, as what the answer opens is modal too: the sub reports confirmed, the
+                    // report sent as an attachment, the mail form's attachments kept
                     if (open is SubReportVisibility)
                         open.BeginInvoke(new Action(Field<Button>(open, "btnOK").PerformClick));
+                    else if (open is FormReportOptions)
+                        open.BeginInvoke(new Action(Field<Button>(open, "buttonSaveReport").PerformClick));
                     else
+                    {
+                        if (open is Zalterel.Common.FormSendMail)
+                            attached.AddRange(((Zalterel.Common.FormSendMail)open).Attachments);
                         open.BeginInvoke(new Action(open.Close));
+                    }
                 }
             };
             string package = Temp(RsStrings.GetString881()), folder = Temp(RsStrings.GetString271());
@@ -227,7 +235,9 @@ namespace Zalterel.Tests
             {
                 var setupInfo = DataHandle.Instance.SetupInfo;
                 string was = setupInfo.ClientReportsUpdateUrl;
+                bool emailEnabled = setupInfo.EmailEnabled;
                 setupInfo.ClientReportsUpdateUrl = url;
+                setupInfo.EmailEnabled = true;
                 var pumped = new PumpedContext();
                 try
                 {
@@ -244,13 +254,15 @@ namespace Zalterel.Tests
                 finally
                 {
                     setupInfo.ClientReportsUpdateUrl = was;
+                    setupInfo.EmailEnabled = emailEnabled;
                     pumped.Dispose();
                     File.Delete(package);
                     if (Directory.Exists(folder))
                         Directory.Delete(folder, true);
                 }
             }
-            Assert.Equal(new[] { "SubReportVisibility", "FormReportOptions" }, seen.Distinct());
+            Assert.Equal(new[] { "SubReportVisibility", "FormReportOptions", "FormSendMail" }, seen.Distinct());
+            Assert.Equal(new[] { rendered }, attached);
             string text = File.ReadAllText(rendered);
             Assert.Contains("I-2024-17\tBurglary at the depot", text);
             // the chosen sub report, among the report's parameters
