@@ -352,7 +352,9 @@ namespace baa
         public static string EK() { return "EK"; }
         public static string Es() { return "Es"; }
         public static string Ew() { return "Ew"; }
-        public static string Fl() { return "Fl"; }
+        // the separator of an open-records filter field's entity and field (ORFilter.Value), which the saved filter's
+        // loader (OpenRecordsDialog.4) joins with Constants.Pipe
+        public static string Fl() { return Zalterel.Common.Constants.Pipe; }
         public static string Fp() { return "Fp"; }
         public static string GQ() { return "GQ"; }
         public static string GR() { return "GR"; }
