@@ -340,5 +340,49 @@ namespace Zalterel.Tests
                 Assert.True(settings.Tables["VisualAlertActions"].Columns.Contains(SystemSettings.Strings.UserOrGroup));
             }
         }
+
+        [Fact]
+        public void FormLabelEditedInItsGridIsSaved()
+        {
+            Func<SystemSettingsMain, System.Data.DataRow> saveLabel = module =>
+            {
+                var labels = Field<ucFormLabels>(View<ucLanguage>(module, "m_Node_Language"), "ucFormLabels");
+                var table = (System.Data.DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(labels, "grdLanguageLabels").DataSource;
+                return table.Select(GridColumns.COLUMNKEYWORD + " = 'lblSave'").Single();
+            };
+            using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+            {
+                using (SystemSettingsMain module = Open())
+                {
+                    System.Data.DataRow label = saveLabel(module);
+                    Assert.Equal("Save", label[GridColumns.COLUMNDESCRIPTION]);
+                    label[GridColumns.COLUMNDESCRIPTION] = "Save record";
+                    Field<ToolStripButton>(Field<ucFormLabels>(View<ucLanguage>(module, "m_Node_Language"), "ucFormLabels"), "btnUpdate").PerformClick();
+                }
+                using (SystemSettingsMain module = Open())
+                    Assert.Equal("Save record", saveLabel(module)[GridColumns.COLUMNDESCRIPTION]);
+            }
+        }
+
+        [Fact]
+        public void WorkgroupsAreListedForTheAdministrator()
+        {
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            login.IsAdministrator = true;
+            try
+            {
+                using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+                using (SystemSettingsMain module = Open())
+                {
+                    var workgroups = Field<ucWorkgroups>(View<ucAdministration>(module, "m_Node_Administration"), "ucWorkgroups");
+                    var list = Field<Zalterel.UI.Controls.ListPane>(workgroups, "ucListCriteria");
+                    Assert.Equal(new[] { "Head Office" }, list.DataSource.Rows.Cast<System.Data.DataRow>().Select(r => r[us.uz.hn()]));
+                }
+            }
+            finally
+            {
+                login.IsAdministrator = false;
+            }
+        }
     }
 }
