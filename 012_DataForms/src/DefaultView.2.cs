@@ -200,7 +200,7 @@ namespace DataForms
                         if (DataHandle.Instance.CurrentLoginInfo.ChangeAccessLevelOnNew)
                         {
                             cEn.DataSource = DataHandle.Instance.GetAccessLevels.DefaultView;
-                            cEn.ValueMember = "NRN";
+                            cEn.ValueMember = Zalterel.Data.Data.BusinessConstants.ID;
                             cEn.DisplayMember = "Description";
                         }
                         else
@@ -218,11 +218,11 @@ namespace DataForms
                                 // The value is joined into the filter text, so AccessLevel has to
                                 // be a value the DataView expression parser accepts, such as a
                                 // number.
-                                dv.RowFilter = "NRN = " + DataHandle.Instance.CurrentLoginInfo.AccessLevel + "";
+                                dv.RowFilter = Zalterel.Data.Data.BusinessConstants.ID + " = " + DataHandle.Instance.CurrentLoginInfo.AccessLevel + "";
                             }
 
                             cEn.DataSource = dv.ToTable();
-                            cEn.ValueMember = "NRN";
+                            cEn.ValueMember = Zalterel.Data.Data.BusinessConstants.ID;
                             cEn.DisplayMember = "Description";
                         }
 

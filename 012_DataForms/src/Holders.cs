@@ -750,8 +750,10 @@ namespace DataForms
         internal const string toolStripButtonEmail = "toolStripButtonEmail";
         internal const string toolStripButtonHistory = "toolStripButtonHistory";
         internal const string toolStripButtonIssue = "toolStripButtonIssue";
-        internal const string toolStripButtonLocate = "toolStripButtonLocate";
-        internal const string toolStripButtonLock = "toolStripButtonLock";
+        /// <summary>The toolbar item whose click locks or unlocks the record: the lock button (cEd, named btnLock).</summary>
+        internal const string toolStripButtonLocate = "btnLock";
+        /// <summary>The toolbar item whose click deletes the record: the delete button (cEC).</summary>
+        internal const string toolStripButtonLock = "tsbtnDelete";
         internal const string toolStripButtonNew = "toolStripButtonNew";
         internal const string toolStripButtonPrint = "toolStripButtonPrint";
         internal const string toolStripButtonRefresh = "toolStripButtonRefresh";

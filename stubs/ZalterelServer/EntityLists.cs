@@ -1,6 +1,9 @@
-// Stand-in for the application server of the Zalterel client: the record list of an entity group (the Dataforms
-// explorer bar's list query, 006 ListViewQuerySelector), read from the records the stand-in keeps.
+// Stand-in for the application server of the Zalterel client: the Dataforms records' list of an entity group (the
+// explorer bar's list query, 006 ListViewQuerySelector), read from the records the stand-in keeps, and the deletion
+// of a record (a form save whose action is Delete).
+using System.IO;
 using Zalterel.Common;
+using Zalterel.Data;
 using Zalterel.Shared;
 
 namespace ZalterelServer
@@ -19,6 +22,21 @@ namespace ZalterelServer
             DataTransfer reply = Success(Store.Search(Parameter(request, SerializationConstants.EntityType), null));
             reply.Parameters.Add(SerializationConstants.Status, SerializationConstants.Success);
             return reply;
+        }
+
+        /// <summary>A form save that deletes its record (006 DataFormHelper.DataTransferSave with the Delete action).</summary>
+        private static bool IsDeletion(DataTransfer request)
+        {
+            return Parameter(request, CommonFieldNames.Save_Action) == RecordSaveActions.Delete.ToString();
+        }
+    }
+
+    public sealed partial class DataStore
+    {
+        public void DeleteRecord(string entity, string id)
+        {
+            lock (sync)
+                File.Delete(RecordPath(entity, id));
         }
     }
 }

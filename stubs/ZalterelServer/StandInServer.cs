@@ -486,7 +486,9 @@ namespace ZalterelServer
             string id = IdOf(request);
             if (string.IsNullOrEmpty(entity) || string.IsNullOrEmpty(id))
                 return Failure("A record needs an entity and an id.");
-            if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
+            if (IsDeletion(request))
+                Store.DeleteRecord(entity, id);
+            else if (!Store.EReports.Save(entity, id, request.GetDiffGramDataSet()))
                 Store.SaveRecord(entity, id, request.GetDiffGramDataSet());
             Store.Audit(entity, id, user);
             return Success();

@@ -24,8 +24,9 @@ namespace Zalterel.Tests
             var user = fixture.Server.Store.User(StandInFixture.User);
             DataHandle.Instance.CurrentLoginInfo.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
             DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
-            // and the user's access level, by which the screens list the access levels a new record may take.
+            // and the user's access level and organization, by which the screens set up a new record.
             typeof(LoginInfo).GetProperty("AccessLevel").SetValue(DataHandle.Instance.CurrentLoginInfo, (string)user.Attribute("AccessLevel"));
+            typeof(LoginInfo).GetProperty("CurrentUserOrgRollupDescription").SetValue(DataHandle.Instance.CurrentLoginInfo, (string)user.Attribute("OrgDescription"));
         }
 
         /// <summary>Each entity group's screen, as DataFormMain creates it, opens with the data helper of its entity.</summary>
@@ -69,10 +70,11 @@ namespace Zalterel.Tests
             string id = Guid.NewGuid().ToString();
             var record = new DataSet();
             DataTable details = record.Tables.Add("TBL_DETAILS");
-            foreach (string column in new[] { "KEY_ID", "TITLE1", "TITLE2", "ACCESS_LEVEL_ID", "DESCRIPTION_SHORTDESC", "REC_CLOSED", "PROJECTCODE", "CASE_NUMBER", "CASE_ID", "POLICE_REPORT_NUMBER" })
+            // The columns under the names the incident screen reads (the list, the load, the delete's ID, the lock's aap/MK/ML).
+            foreach (string column in new[] { "KEY_ID", "ID", "TITLE1", "TITLE2", "ACCESS_LEVEL_ID", "DESCRIPTION_SHORTDESC", "REC_CLOSED", "PROJECTCODE", "CASE_NUMBER", "CASE_ID", "POLICE_REPORT_NUMBER", "aap", "MK", "ML" })
                 details.Columns.Add(column);
             details.Columns.Add("KEY_PROJECTID", typeof(Guid));
-            details.Rows.Add(id, title, "", "", "", "", "", "", "", "");
+            details.Rows.Add(id, id, title, "", "", "", "", "", "", "", "", "", "", "");
             fixture.Server.Store.SaveRecord("Incident", id, record);
             fixture.Server.Store.SaveRecord("customIncident", id, record);
             return id;
@@ -123,6 +125,82 @@ namespace Zalterel.Tests
                 ListPane list = Field<ListPane>(Field<IncidentView>(module, "ivIncidentView"), "ListPaneSearch");
                 ViewAll(module);
                 Assert.True(Within(() => list.DataSource != null && list.DataSource.Select("KEY_ID = '" + id + "'").Length == 1));
+            }
+        }
+
+        /// <summary>The module as the main window opens it at log-on, the incident group listing its records (the "view all" link) and the incident open.</summary>
+        private static DataFormMain OpenIncident(Form form, string id)
+        {
+            var module = new DataFormMain();
+            form.Controls.Add(module.BodyRegion);
+            form.Show();
+            module.OnLogin(DataHandle.Instance.CurrentLoginInfo);
+            module.SelectEntity(EntityTypes.INCIDENT);
+            IEntityView view = Field<IncidentView>(module, "ivIncidentView");
+            ListPane list = Field<ListPane>(view, "ListPaneSearch");
+            ViewAll(module);
+            Assert.True(Within(() => list.DataSource != null && list.DataSource.Select("KEY_ID = '" + id + "'").Length == 1));
+            module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "SelectSearchRecord", MethodArgs = new[] { "Incidents", id, "General", "", id } });
+            Assert.True(Within(() => view.ContextRow.ID == new Guid(id)));
+            return module;
+        }
+
+        /// <summary>A click on the screen's toolbar item: the toolbar raises ItemClicked (Mono's PerformClick raises the item's Click alone).</summary>
+        private static void ClickToolbar(DefaultView view, ToolStripItem item)
+        {
+            ToolStrip toolbar = Field<ToolStrip>(view, "ucTS_ToolbarStrip");
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(toolbar, new object[] { new ToolStripItemClickedEventArgs(item) });
+        }
+
+        /// <summary>Answers the screen's question (MessageBoxView) with Yes, as the user would; closes any dialog still open after a few seconds.</summary>
+        private static Timer AnsweringYes()
+        {
+            DateTime started = DateTime.Now;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => f.Modal && f.Visible)))
+                {
+                    if (DateTime.Now - started > TimeSpan.FromSeconds(5))
+                        dialog.DialogResult = DialogResult.Cancel;
+                    else if (dialog is MessageBoxView)
+                        System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<Button>(dialog.Controls.Find("btnYes", true))).PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>The incident screen's delete button, confirmed: the server no longer holds the incident and the list no longer shows it.</summary>
+        [Fact]
+        public void DeleteButtonDeletesTheRecord()
+        {
+            string id = StoreIncident("Deleted incident");
+            using (var form = new Form())
+            using (DataFormMain module = OpenIncident(form, id))
+            using (AnsweringYes())
+            {
+                var view = Field<IncidentView>(module, "ivIncidentView");
+                ClickToolbar(view, Field<ToolStripButton>(view, "tsbtnDelete"));
+                Assert.Null(fixture.Server.Store.Record("customIncident", id));
+                Assert.False(Field<ListPane>(view, "ListPaneSearch").Contains(id));
+            }
+        }
+
+        /// <summary>The incident screen's lock button, confirmed: the server keeps the incident locked and the button shows it.</summary>
+        [Fact]
+        public void LockButtonLocksTheRecord()
+        {
+            string id = StoreIncident("Locked incident");
+            using (var form = new Form())
+            using (DataFormMain module = OpenIncident(form, id))
+            using (AnsweringYes())
+            {
+                var view = Field<IncidentView>(module, "ivIncidentView");
+                ToolStripButton lockButton = Field<ToolStripButton>(view, "tsbtnLockRecord");
+                ClickToolbar(view, lockButton);
+                Assert.True(lockButton.Checked);
+                Assert.Equal(bool.TrueString, fixture.Server.Store.Record("customIncident", id).Tables["TBL_DETAILS"].Rows[0]["aap"]);
             }
         }
 
