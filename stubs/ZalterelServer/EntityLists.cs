@@ -1,6 +1,5 @@
-// Stand-in for the application server of the Zalterel client: the Dataforms records' list of an entity group (the
-// explorer bar's list query, 006 ListViewQuerySelector), read from the records the stand-in keeps, and the deletion
-// of a record (a form save whose action is Delete).
+// Stand-in for the application server of the Zalterel client: the deletion of a Dataforms record (a form save whose
+// action is Delete). The entity group's record list is RecordList (OpenRecords.cs).
 using System.IO;
 using Zalterel.Common;
 using Zalterel.Data;
@@ -10,20 +9,6 @@ namespace ZalterelServer
 {
     public sealed partial class StandInServer
     {
-        /// <summary>A list query names its entity as the list's EntityType and reads its status under Status.</summary>
-        private static bool IsEntityList(DataTransfer request)
-        {
-            return request.TargetMethod == SerializationMethod.Get_DataForList;
-        }
-
-        /// <summary>The entity's saved records, in a table named after the entity.</summary>
-        private DataTransfer EntityList(DataTransfer request)
-        {
-            DataTransfer reply = Success(Store.Search(Parameter(request, SerializationConstants.EntityType), null));
-            reply.Parameters.Add(SerializationConstants.Status, SerializationConstants.Success);
-            return reply;
-        }
-
         /// <summary>A form save that deletes its record (006 DataFormHelper.DataTransferSave with the Delete action).</summary>
         private static bool IsDeletion(DataTransfer request)
         {

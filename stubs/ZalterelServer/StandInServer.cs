@@ -163,6 +163,8 @@ namespace ZalterelServer
                     return Result(method, false);
                 case "Login":
                     return Result(method, Login(Argument(call, "data")));
+                case "ImportEntities":
+                    return ImportEntities(call);
             }
 
             Session session = SessionOf(token);
@@ -272,9 +274,7 @@ namespace ZalterelServer
                 case "GetDispatchLogData":
                     return DispatchLogData.Read(request);
                 case "GetSearchRecords":
-                    if (IsEntityList(request))
-                        return EntityList(request);
-                    return Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
+                    return RecordList(request) ?? Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
                 case "GetEntitySearchList":
                     return Success(Store.Search(Parameter(request, DataHandleConstants.DataHandleClassEntityParameter), Parameter(request, DataHandleConstants.DataHandleClassFilter)));
                 default:
