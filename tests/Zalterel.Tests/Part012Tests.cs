@@ -13,9 +13,10 @@ using Zalterel.UI.Controls;
 namespace Zalterel.Tests
 {
     [Collection("stand-in")]
-    public class Part012Tests
+    public class Part012Tests : IDisposable
     {
         private readonly StandInFixture fixture;
+        private readonly System.Collections.Generic.List<string> stored = new System.Collections.Generic.List<string>();
 
         public Part012Tests(StandInFixture fixture)
         {
@@ -77,7 +78,18 @@ namespace Zalterel.Tests
             details.Rows.Add(id, id, title, "", "", "", "", "", "", "", "", "", "", "");
             fixture.Server.Store.SaveRecord("Incident", id, record);
             fixture.Server.Store.SaveRecord("customIncident", id, record);
+            stored.Add(id);
             return id;
+        }
+
+        /// <summary>The incidents a test stored leave the stand-in, so other parts' tests find the entity's records as they left them.</summary>
+        public void Dispose()
+        {
+            foreach (string id in stored)
+            {
+                fixture.Server.Store.DeleteRecord("Incident", id);
+                fixture.Server.Store.DeleteRecord("customIncident", id);
+            }
         }
 
         private static T Field<T>(object owner, string name)
