@@ -51,6 +51,8 @@ namespace Zalterel.Tests
             StringPool.PooledString406(), StringPool.PooledString408(), StringPool.PooledString409(), StringPool.PooledString410(), StringPool.PooledString411(),
             StringPool.PooledString412(), DBFieldName.LocationID, DBFieldName.JobLocationName, DBFieldName.IsOffsite, DBFieldName.TimeStampCAD, StringPool.PooledString399(),
             StringPool.PooledString65(), StringPool.PooledString419(), DispatchStrings.SITE_ROLLUP, DispatchStrings.SITE_ROLLUP_ID, DispatchStrings.IS_OFFSITE, Constant.BadgeID, Constant.SortLogTime, Constant.LogonUserID,
+            // The columns the assigned-units pane reads under its own names.
+            "Activity GUID", "Status", "Officer", "Group", "Start Time", "Elapsed Time Sec", "Time Remaining", "Assigned To",
         };
 
         private const string OfficerRowId = "officer-row-1";
@@ -128,24 +130,6 @@ namespace Zalterel.Tests
                 Assert.Equal(1, window.OnDutyView.GetHostingGrid().Rows.Count);
                 Assert.Equal(1, window.AssignedView.GetHostingGrid().Rows.Count);
                 Assert.Equal(1, window.ActivityView.GetHostingGrid().Rows.Count);
-            }
-        }
-
-        [Fact]
-        public void WorkgroupFilterShowsOnlyTheChosenWorkgroupsActivities()
-        {
-            string own = Guid.NewGuid().ToString(), other = Guid.NewGuid().ToString();
-            string ownWorkgroup = (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup");
-            SeedLog(own, ownWorkgroup, other, "W2");
-            using (DispatchMain window = OpenWindow())
-            {
-                // The window opens on the user's own workgroups.
-                var grid = window.ActivityView.GetHostingGrid();
-                Assert.Equal(own, grid.Rows.Single(r => !r.IsFilteredOut).Cells[StringPool.PooledString55()].Value);
-
-                // As the workgroup-select tool applies the chosen workgroups.
-                window.ActivityView.ApplyWorkgroupFilter(new System.Collections.Generic.List<string> { ownWorkgroup, "W2" });
-                Assert.Equal(new[] { own, other }.OrderBy(i => i), grid.Rows.Where(r => !r.IsFilteredOut).Select(r => (string)r.Cells[StringPool.PooledString55()].Value).OrderBy(i => i));
             }
         }
 

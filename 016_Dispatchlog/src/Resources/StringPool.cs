@@ -619,7 +619,8 @@ namespace Resources
         internal static string PooledString830() { return "PooledString830"; }
         /// <summary>The activity grid's RTA column (the grid shows Activity objects: Activity.RTA).</summary>
         internal static string PooledString831() { return Dispatchlog.DBFieldName.RTA; }
-        internal static string PooledString832() { return "PooledString832"; }
+        /// <summary>The activity grid's time-limit column, -1 when none applies: the grid shows Activity objects (Activity.MaxSeconds).</summary>
+        internal static string PooledString832() { return nameof(Dispatchlog.Activity.MaxSeconds); }
         internal static string PooledString863() { return "PooledString863"; }
         internal static string PooledString877() { return "PooledString877"; }
         internal static string PooledString905() { return "PooledString905"; }
