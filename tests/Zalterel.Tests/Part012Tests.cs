@@ -17,6 +17,7 @@ namespace Zalterel.Tests
     {
         private readonly StandInFixture fixture;
         private readonly System.Collections.Generic.List<string> stored = new System.Collections.Generic.List<string>();
+        private readonly string[] loggedOn;
 
         public Part012Tests(StandInFixture fixture)
         {
@@ -26,8 +27,8 @@ namespace Zalterel.Tests
             DataHandle.Instance.CurrentLoginInfo.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
             DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
             // and the user's access level and organization, by which the screens set up a new record.
-            typeof(LoginInfo).GetProperty("AccessLevel").SetValue(DataHandle.Instance.CurrentLoginInfo, (string)user.Attribute("AccessLevel"));
-            typeof(LoginInfo).GetProperty("CurrentUserOrgRollupDescription").SetValue(DataHandle.Instance.CurrentLoginInfo, (string)user.Attribute("OrgDescription"));
+            loggedOn = new[] { DataHandle.Instance.CurrentLoginInfo.AccessLevel, DataHandle.Instance.CurrentLoginInfo.CurrentUserOrgRollupDescription };
+            SetLogOn((string)user.Attribute("AccessLevel"), (string)user.Attribute("OrgDescription"));
         }
 
         /// <summary>Each entity group's screen, as DataFormMain creates it, opens with the data helper of its entity.</summary>
@@ -82,9 +83,16 @@ namespace Zalterel.Tests
             return id;
         }
 
-        /// <summary>The incidents a test stored leave the stand-in, so other parts' tests find the entity's records as they left them.</summary>
+        private static void SetLogOn(string accessLevel, string organization)
+        {
+            typeof(LoginInfo).GetProperty("AccessLevel").SetValue(DataHandle.Instance.CurrentLoginInfo, accessLevel);
+            typeof(LoginInfo).GetProperty("CurrentUserOrgRollupDescription").SetValue(DataHandle.Instance.CurrentLoginInfo, organization);
+        }
+
+        /// <summary>The incidents a test stored leave the stand-in and the log-on's access level and organization are as before, for the other parts' tests.</summary>
         public void Dispose()
         {
+            SetLogOn(loggedOn[0], loggedOn[1]);
             foreach (string id in stored)
             {
                 fixture.Server.Store.DeleteRecord("Incident", id);
