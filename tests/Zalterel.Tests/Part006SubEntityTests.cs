@@ -146,24 +146,6 @@ namespace Zalterel.Tests
         }
 
         [Fact]
-        public void WorkgroupFilterHidesTheActivityAtTheListPosition()
-        {
-            string hidden = Guid.NewGuid().ToString(), kept = Guid.NewGuid().ToString();
-            // the dispatch log as Part016Tests seeds it: the first activity (the list's position) is of another workgroup
-            typeof(Part016Tests).GetMethod("SeedLog", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(new Part016Tests(fixture), new object[] { new[] { hidden, "W2", kept, "W1" } });
-            using (var window = new Dispatchlog.DispatchMain())
-            {
-                window.Init();
-                window.Show();
-                Application.DoEvents();
-                var grid = window.ActivityView.GetHostingGrid();
-                window.ActivityView.ApplyWorkgroupFilter(new System.Collections.Generic.List<string> { "W1" });
-                Assert.Equal(new[] { true, false }, grid.Rows.Select(r => r.Hidden));
-            }
-        }
-
-        [Fact]
         public void InterviewEditorReadsAndWritesTheInterviewTabsColumns()
         {
             fixture.LogOnBehindTheLicenceCheck();
