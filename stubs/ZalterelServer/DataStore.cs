@@ -61,6 +61,9 @@ namespace ZalterelServer
                 return File.ReadAllText(Path.Combine(folder, file));
         }
 
+        /// <summary>The real-time relay's address that the company setup hands the client, when the program runs one.</summary>
+        public string RealTimeUrl { get; set; }
+
         public XElement Setup()
         {
             return Load("setup.xml");
@@ -80,6 +83,8 @@ namespace ZalterelServer
                 DataHandleConstants.SiteRollupsIDFieldName, DataHandleConstants.DataHandleOrgRollups })
                 caching.Add(new XAttribute(key, Version(rollups, key)));
             company.Add(caching);
+            if (RealTimeUrl != null)
+                company.Add(new XElement(DataHandleConstants.ZalterelRealTimeUrlElement, RealTimeUrl));
             return company;
         }
 

@@ -18,9 +18,11 @@ namespace ZalterelServer
             }
             string dataFolder = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
             using (var server = new StandInServer(dataFolder))
+            using (var relay = new RealTimeRelay())
             {
+                server.Store.RealTimeUrl = relay.Url;
                 server.Start(port);
-                Console.WriteLine("Zalterel server stand-in on " + server.BaseUrl + " with data in " + Path.GetFullPath(dataFolder));
+                Console.WriteLine("Zalterel server stand-in on " + server.BaseUrl + " with data in " + Path.GetFullPath(dataFolder) + "; real-time relay on " + relay.Url);
                 new ManualResetEvent(false).WaitOne();
             }
             return 0;
