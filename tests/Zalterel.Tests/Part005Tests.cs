@@ -281,6 +281,27 @@ namespace Zalterel.Tests
             }
         }
 
+        [Fact]
+        public void FlagIsAddedAndComesBack()
+        {
+            using (new DialogCloser())
+            {
+                using (SystemSettingsMain module = Open())
+                {
+                    var flags = View<ucFlags>(module, "T_FLAGS");
+                    Field<ToolStripButton>(flags, "tsDataButtonAdd").PerformClick();
+                    Field<Zalterel.UI.Controls.pcTextBox>(flags, "tbFlag").FieldText = "EUR";
+                    Field<ToolStripButton>(flags, "tsDataButtonSave").PerformClick();
+                }
+                using (SystemSettingsMain module = Open())
+                {
+                    var flags = View<ucFlags>(module, "T_FLAGS");
+                    System.Data.DataTable list = Field<System.Data.DataSet>(flags, "dsFlags").Tables[AppSchema.FlagSchema.ConstTargetMethod];
+                    Assert.Equal("EUR", list.Rows.Cast<System.Data.DataRow>().Single()[AppSchema.FlagSchema.ColumnNames.ConstFlagText]);
+                }
+            }
+        }
+
         /// <summary>A click on a toolbar's button, as its toolbar reports it (ItemClicked).</summary>
         private static void ClickTool(ToolStripItem item)
         {

@@ -210,7 +210,8 @@ namespace Zalterel.Tests
                 Assert.Equal("ER-1001", incidents.CurrentRow[StringTable.Text119()]);
                 Assert.Contains(All(incidents).OfType<Label>(), l => l.Text == "ER-1001");
                 Assert.Contains(All(All(incidents).OfType<EIncidentNarrative>().Single()), c => c.Text == "The window of the depot's north door was found broken.");
-                Assert.Single(All(All(incidents).OfType<InvolvedPerson>().Single()).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>());
+                // The report names no person of its own (its person table is empty): the grid has no rows.
+                Assert.Empty(All(All(incidents).OfType<InvolvedPerson>().Single()).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>());
                 Assert.Equal("Submitted by the reporter", ((DataTable)((DataGridView)All(incidents).OfType<DataGridView>().First(g => g.Name == StringTable.Text826())).DataSource).Rows[0][StringTable.Text210()]);
             }
         }
