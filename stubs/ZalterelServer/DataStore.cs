@@ -166,12 +166,14 @@ namespace ZalterelServer
                 "allowedit", typeof(bool), Tasks.TaskConstants.ProtectElement, typeof(bool), EmailsConstants.DeleteElement, typeof(bool),
                 ApplicationConstants.SecondaryPermissionElement, typeof(bool), ApplicationConstants.TertiaryPermissionElement, typeof(bool),
                 // the entity and its access under the names 012's role checks read them by
-                "ENT_TEXT", typeof(string), "HasPermissions", typeof(bool));
+                "ENT_TEXT", typeof(string), "HasPermissions", typeof(bool),
+                // and under the names 007's AE security reads (AeTaskFacade.IsEntityAccessible, SecurityFilterManager)
+                "gsec_entity", typeof(string), "gsec_access", typeof(bool));
             foreach (XElement entity in security.Elements("Entity"))
                 entities.Rows.Add((string)entity.Attribute("ID"), (bool)entity.Attribute("Access"), (bool)entity.Attribute("FullControl"),
                     (bool)entity.Attribute("ReadOnly"), (bool)entity.Attribute("Add"), (bool)entity.Attribute("Edit"),
                     (bool)entity.Attribute("Delete"), (bool)entity.Attribute("Delete"), false, false,
-                    (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"));
+                    (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"), (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"));
             data.Tables.Add(entities);
             data.Tables.Add(Table(DataHandleConstants.SecurityFieldPermsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 DataHandleConstants.FieldIDElement, typeof(string), "access", typeof(bool), "readwrite", typeof(bool), "write", typeof(bool),

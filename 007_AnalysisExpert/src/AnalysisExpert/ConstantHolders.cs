@@ -247,9 +247,10 @@ namespace AnalysisExpert
 
     public static class ZalterelConstants
     {
-        public const string COL_BASE_ENTITY = "COL_BASE_ENTITY";
-        public const string COL_QUERY_DESCRIPTION = "COL_QUERY_DESCRIPTION";
-        public const string TABLE_QUERY_HEADER = "TABLE_QUERY_HEADER";
+        // the entity list of the query-list reply, under the names NavigatorModel reads it by
+        public const string COL_BASE_ENTITY = "AEENTITYID";
+        public const string COL_QUERY_DESCRIPTION = "ENTITYLABEL";
+        public const string TABLE_QUERY_HEADER = "ENTITIES";
     }
 
     public static class StringLookup
