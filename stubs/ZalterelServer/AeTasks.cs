@@ -49,6 +49,9 @@ namespace ZalterelServer
             string method = task.TargetMethod;
             if (method == "ExecuteQuery" || method == Strings.Mh())
                 return Done(ExecuteAeQuery(id));
+            // the data a custom report's designer shows for a query: its first ten rows
+            if (method == "GetReportDesignTimeQuery" || method == "GetReportEditQuery")
+                return Done(ExecuteAeQuery(id, bool.TrueString.Equals(task["onlyTopTen"], StringComparison.OrdinalIgnoreCase) ? 10 : int.MaxValue));
             switch (method)
             {
                 case "SelectOneQuery":
@@ -200,9 +203,12 @@ namespace ZalterelServer
             foreach (DataRow query in AeQueries().Where(q => Owns(user, q)).OrderBy(q => (string)q["QueryName"]))
                 list.Rows.Add(query["QUERYID"], query["QueryName"], query["QueryName"], query["QUERYTYPE"], query["QueryTypeEntity"], query["CreatedBy"],
                     query["CreatedInVersion"], query["QueryDesc"], query["QUERYCATEGORY"], true.Equals(query["QueryIsForReport"]) ? 1 : 0);
+            // An AE entity id is the system entity's id behind a two-character prefix, which the client drops to read
+            // the entity's security (AeTaskFacade.GetQueryEntityList, NavigatorModel.GetEntityList); the label is
+            // the catalogue's key, which the query-type list hands to the designer as the query's entity.
             DataTable entities = Table("ENTITIES", "AEENTITYID", typeof(string), "ENTITYLABEL", typeof(string));
             foreach (string entity in RecordEntities())
-                entities.Rows.Add(entity, entity);
+                entities.Rows.Add("AE" + entity, entity);
             DataSet data = InSet(list);
             data.Tables.Add(entities);
             return data;
@@ -238,7 +244,9 @@ namespace ZalterelServer
         public DataSet AeCatalogue()
         {
             DataTable entities = Table(Strings.GetString344(), "Key", typeof(string), "EntityId", typeof(string), Strings.GetString341(), typeof(string),
-                "EntityName", typeof(string), "DBTableName", typeof(string), "ImageType", typeof(string), "Chosed", typeof(bool), "Aggregated", typeof(bool));
+                "EntityName", typeof(string), "DBTableName", typeof(string), "ImageType", typeof(string), "Chosed", typeof(bool), "Aggregated", typeof(bool),
+                // the entity that a sub-entity belongs to, which the designer's entity tree looks up: none, the stored entities stand alone
+                "Label", typeof(string));
             DataTable fields = Table(Strings.GetString346(), Strings.GetString341(), typeof(string), Strings.GetString353(), typeof(string),
                 Strings.GetString354(), typeof(string), Strings.ft(), typeof(string), Strings.jI(), typeof(string), Strings.ji(), typeof(string),
                 Strings.jf(), typeof(string), Strings.jG(), typeof(string), Strings.jg(), typeof(string), Strings.jH(), typeof(string),
@@ -249,7 +257,7 @@ namespace ZalterelServer
             foreach (string entity in RecordEntities())
             {
                 DataTable records = Search(entity, null).Tables[0];
-                entities.Rows.Add(entity, entity, entity, entity, entity, string.Empty, false, false);
+                entities.Rows.Add(entity, entity, entity, entity, entity, string.Empty, false, false, string.Empty);
                 int order = 0;
                 foreach (DataColumn column in records.Columns)
                 {
@@ -278,9 +286,9 @@ namespace ZalterelServer
         /// <summary>
         /// Runs a saved query over the stored records of its entity: the rows that meet every criterion of the
         /// query (the formula's own language is the client's; the stand-in applies all criteria), with the chosen
-        /// fields, or all fields when none is chosen. The table is named after the entity.
+        /// fields, or all fields when none is chosen. The table is named after the entity; at most the given number of rows.
         /// </summary>
-        private DataSet ExecuteAeQuery(string id)
+        private DataSet ExecuteAeQuery(string id, int most = int.MaxValue)
         {
             DataRow query = ReadAeQuery(new Guid(id)) ?? throw new InvalidOperationException("There is no query " + id + ".");
             string entity = (string)query["QueryTypeEntity"];
@@ -296,7 +304,7 @@ namespace ZalterelServer
                     .Select(f => (string)f[Strings.jI()]).ToList();
             DataTable result = (chosen.Count == 0 ? records : new DataView(records).ToTable(false, chosen.ToArray())).Clone();
             result.TableName = entity;
-            foreach (DataRow row in records.Select(filter))
+            foreach (DataRow row in records.Select(filter).Take(most))
                 result.Rows.Add(chosen.Count == 0 ? row.ItemArray : chosen.Select(c => row[c]).ToArray());
             result.AcceptChanges();
             return InSet(result);

@@ -149,7 +149,7 @@ namespace ZalterelServer
 
         /// <summary>
         /// What the client loads after log-on: the labels of the user's language (with the language, the
-        /// user's dictionary, none here, and the label version), entity rights, report rights, module keys
+        /// user's dictionary, if any, and the label version), entity rights, report rights, module keys
         /// (none: no licence), currencies, the user's workgroups, all workgroups and the saved queries.
         /// </summary>
         public DataSet UserSettings(XElement user)
@@ -162,7 +162,7 @@ namespace ZalterelServer
                 DataHandleConstants.LabelString, typeof(string), DataHandleConstants.UserLanguageName, typeof(string),
                 DataHandleConstants.DefaultWorkgroupElement, typeof(string), DataHandleConstants.GetIncidentVersionElement, typeof(string));
             foreach (XElement label in labels.Elements("Label").Where(l => (string)l.Attribute("Language") == language))
-                labelTable.Rows.Add((string)label.Attribute("ID"), label.Value, language, string.Empty, version);
+                labelTable.Rows.Add((string)label.Attribute("ID"), label.Value, language, (string)user.Attribute("Dictionary") ?? string.Empty, version);
             data.Tables.Add(labelTable);
 
             XElement security = Load("security.xml");
@@ -172,17 +172,19 @@ namespace ZalterelServer
                 ApplicationConstants.SecondaryPermissionElement, typeof(bool), ApplicationConstants.TertiaryPermissionElement, typeof(bool),
                 // the entity and its access under the names 012's role checks read them by
                 "ENT_TEXT", typeof(string), "HasPermissions", typeof(bool),
-                // and under the names 007's AE security reads (AeTaskFacade.IsEntityAccessible, SecurityFilterManager)
-                "gsec_entity", typeof(string), "gsec_access", typeof(bool));
+                // and under the names 007's AE security reads (AeTaskFacade.IsEntityAccessible, SecurityFilterManager),
+                // whose filter of the entities denied is the column named as its (hidden) filter string
+                "gsec_entity", typeof(string), "gsec_access", typeof(bool), Resources.StringTable.GetNotAccessibleEntityFilter(), typeof(bool));
             foreach (XElement entity in security.Elements("Entity"))
                 entities.Rows.Add((string)entity.Attribute("ID"), (bool)entity.Attribute("Access"), (bool)entity.Attribute("FullControl"),
                     (bool)entity.Attribute("ReadOnly"), (bool)entity.Attribute("Add"), (bool)entity.Attribute("Edit"),
                     (bool)entity.Attribute("Delete"), (bool)entity.Attribute("Delete"), false, false,
-                    (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"), (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"));
+                    (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"), (string)entity.Attribute("ID"), (bool)entity.Attribute("Access"),
+                    !(bool)entity.Attribute("Access"));
             data.Tables.Add(entities);
             data.Tables.Add(Table(DataHandleConstants.SecurityFieldPermsElement, DataHandleConstants.EntityIDElement, typeof(string),
                 DataHandleConstants.FieldIDElement, typeof(string), "access", typeof(bool), "readwrite", typeof(bool), "write", typeof(bool),
-                "read", typeof(bool), "deletemask", typeof(bool)));
+                "read", typeof(bool), "deletemask", typeof(bool), Resources.StringTable.GetNotAccessibleFieldFilter(), typeof(bool)));
             // The fields of the system's entities (DataHandle.GetSystemEntityFields, which 006's DataFormHelper reads):
             // the entity and the field's column, and the columns 012's field helpers filter and sort by; none are
             // defined, so every field is shown and editable.

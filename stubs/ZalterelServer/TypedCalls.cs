@@ -175,6 +175,9 @@ namespace ZalterelServer
                     report.CreatedBy = new Guid(owner);
                     report.CreatedDateTime = DateTime.Now;
                 }
+                // each query of the report is the report's own, under its own id
+                foreach (ReportQuery query in report.ReportQueries ?? new ReportQuery[0])
+                    query.ID = query.ID ?? Guid.NewGuid();
                 WriteReport(report, owner);
                 return new SaveReportDefinitionResponse { Success = true, CustomReport = AsSeenBy(user, report, owner) };
             }

@@ -377,5 +377,80 @@ namespace Zalterel.Tests
                 Assert.Equal(new[] { ButtonTypes.AEQ, ButtonTypes.StandardReports, ButtonTypes.Reports, ButtonTypes.AEQ }, told.ToArray());
             }
         }
+
+        /// <summary>
+        /// A custom report added on a designed query: the query picked in the report dialog, whose OK opens the
+        /// designer on the query's first rows; the designer's save uploads the report, and the list shows it.
+        /// </summary>
+        [Fact]
+        public void AddedCustomReportIsSavedWithItsQueryAndListed()
+        {
+            string query = "Reported " + Guid.NewGuid().ToString("N");
+            string name = "Added " + Guid.NewGuid().ToString("N");
+            new Part007JobTests(fixture).DesignAndSave(query);
+            string failure = null;
+            bool clicked = false;
+            DateTime start = DateTime.Now;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var manage = Application.OpenForms.OfType<frm_ManageReport>().FirstOrDefault(f => f.Visible && f.Enabled);
+                var error = Application.OpenForms.OfType<Zalterel.UI.Controls.FormExceptionDialog>().FirstOrDefault(f => f.Visible);
+                if (DateTime.Now > start.AddSeconds(30))
+                {
+                    failure = failure ?? "timed out";
+                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        modal.Enabled = true;
+                        modal.Close();
+                    }
+                }
+                else if (error != null)
+                {
+                    failure = error.DetailErrorMessage;
+                    error.Close();
+                }
+                else if (manage != null && !clicked)
+                {
+                    // the fields are set without focusing them (a focused text box under Xvfb brings up the input method)
+                    Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(manage, "reportNameTextEditor").Text = name;
+                    Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(manage, "reportCategoryTextEditor").Text = "Monthly";
+                    AllRows(Field<UltraGrid>(manage, "queryItemsGrid").Rows).Single(r => r.Band.Key == "QueryCategory" && r.Cells["QueryName"].Value as string == query).Selected = true;
+                    var ok = Field<Infragistics.Win.Misc.UltraButton>(manage, "okBtn");
+                    failure = ok.Enabled ? null : "OK disabled";
+                    // clicked after this tick: the windows it opens are modal, and Mono's timer does not tick inside its own handler
+                    clicked = true;
+                    manage.BeginInvoke(new Action(() =>
+                    {
+                        ok.PerformClick();
+                        // the dialog closes itself when the designer is done, while still disabled: Mono ignores Close
+                        // on a disabled form, which .NET closes, so it is closed here as .NET would
+                        if (manage.Visible && !manage.Enabled)
+                        {
+                            manage.Enabled = true;
+                            manage.Close();
+                        }
+                    }));
+                }
+            };
+            ARMain module;
+            using (ShowModule(out module))
+            using (timer)
+            {
+                Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
+                var list = (ctrl_CustomReportsList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                timer.Start();
+                Field<ToolStripButton>(list, "buttonAdd").PerformClick();
+                Assert.Null(failure);
+                Assert.Single(AllRows(Field<UltraGrid>(list, "ultraGrid").Rows), r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
+                    && r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value as string == name + ".aestudio");
+            }
+            Zalterel.Data.ZalterelSecureService.CustomReport saved = fixture.Server.Store.ListReports(fixture.Server.Store.User(StandInFixture.User)).ReportDefinitions
+                .Single(r => r.Name == name + ".aestudio");
+            Assert.Equal(query, saved.ReportQueries.Single().Name);
+            // the design holds the query's table and chosen columns, as the designer had them
+            string design = System.Text.Encoding.UTF8.GetString(fixture.Server.Store.GetReport(fixture.Server.Store.User(StandInFixture.User), saved.ID.Value).ReportDefinition.ReportDefinition);
+            Assert.Equal(new[] { "Arrest", "Number\tCount" }, design.TrimStart('\uFEFF').Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+        }
     }
 }

@@ -124,7 +124,7 @@ namespace Zalterel.Tests
             NavigatorQueryNode listed = folder.Nodes.OfType<NavigatorQueryNode>().Single(n => n.Header.QueryId == designed.QueryId);
             Assert.Equal("Listed arrests", listed.Text);
             Assert.Equal(Entity, listed.Header.QueryTypeEntity);
-            Assert.Contains(new KeyValuePair<string, string>(Entity, Entity), model.GetEntities());
+            Assert.Contains(new KeyValuePair<string, string>(Entity, "AE" + Entity), model.GetEntities());
         }
 
         /// <summary>The query runs on the server over its records: the rows that meet the criterion, with the chosen fields.</summary>

@@ -349,9 +349,7 @@ namespace AnalysisExpert
         private static bool IsEntityAccessible(string entityId)
         {
             bool result = false;
-            // Doubled quotes inside the literal match stored values that are themselves wrapped in
-            // single quotes. Example: "12" becomes gsec_entity = ''12''... matching the text '12'.
-            DataRow[] drEntityLevelSecurityData = DataHandle.Instance.GetEntityLevelSecurity().Select("gsec_entity = '''" + entityId + "'''");
+            DataRow[] drEntityLevelSecurityData = DataHandle.Instance.GetEntityLevelSecurity().Select("gsec_entity = '" + entityId + "'");
             if (drEntityLevelSecurityData.Length > 0)
             {
                 // Only the first matching row counts; no row means no access.
