@@ -208,10 +208,16 @@ namespace ZalterelServer
             // the catalogue's key, which the query-type list hands to the designer as the query's entity.
             DataTable entities = Table("ENTITIES", "AEENTITYID", typeof(string), "ENTITYLABEL", typeof(string));
             foreach (string entity in RecordEntities())
-                entities.Rows.Add("AE" + entity, entity);
+                entities.Rows.Add(AeEntityId(entity), entity);
             DataSet data = InSet(list);
             data.Tables.Add(entities);
             return data;
+        }
+
+        /// <summary>An entity's id in the Analysis Expert: its system id behind a two-character prefix.</summary>
+        private static string AeEntityId(string entity)
+        {
+            return "AE" + entity;
         }
 
         private IEnumerable<string> RecordEntities()
@@ -245,24 +251,31 @@ namespace ZalterelServer
         {
             DataTable entities = Table(Strings.GetString344(), "Key", typeof(string), "EntityId", typeof(string), Strings.GetString341(), typeof(string),
                 "EntityName", typeof(string), "DBTableName", typeof(string), "ImageType", typeof(string), "Chosed", typeof(bool), "Aggregated", typeof(bool),
-                // the entity that a sub-entity belongs to, which the designer's entity tree looks up: none, the stored entities stand alone
-                "Label", typeof(string));
+                // for the designer's entity tree: the top entities of a query type (its Key) name it as their Label, and
+                // an entity's fields are found by its AE and system entity ids
+                "Label", typeof(string), "AeEntityId", typeof(string), "SysEntityId", typeof(string), "DBLinkField", typeof(string), "ProcessOrder", typeof(int),
+                // the column that the designer's (hidden) filter of unused entities names: the catalogue marks none
+                Strings.GetString345(), typeof(bool));
             DataTable fields = Table(Strings.GetString346(), Strings.GetString341(), typeof(string), Strings.GetString353(), typeof(string),
                 Strings.GetString354(), typeof(string), Strings.ft(), typeof(string), Strings.jI(), typeof(string), Strings.ji(), typeof(string),
                 Strings.jf(), typeof(string), Strings.jG(), typeof(string), Strings.jg(), typeof(string), Strings.jH(), typeof(string),
                 Strings.jh(), typeof(int), Strings.jj(), typeof(string), Strings.jK(), typeof(string), Strings.jk(), typeof(string),
                 Strings.GetString352(), typeof(string), Strings.jJ(), typeof(bool), Strings.jL(), typeof(bool), Strings.GetString349(), typeof(bool),
                 Strings.GetString355(), typeof(bool), Strings.GetString357(), typeof(bool), Strings.GetString350(), typeof(bool),
-                Strings.GetString351(), typeof(bool), Strings.GetString356(), typeof(int));
+                Strings.GetString351(), typeof(bool), Strings.GetString356(), typeof(int), "AeEntityId", typeof(string), "SysEntityId", typeof(string),
+                // the field group that a sub-field is shown under: none, every field stands alone
+                "EntityId", typeof(string), "AeParentDisplayType", typeof(string));
             foreach (string entity in RecordEntities())
             {
                 DataTable records = Search(entity, null).Tables[0];
-                entities.Rows.Add(entity, entity, entity, entity, entity, string.Empty, false, false, string.Empty);
+                entities.Rows.Add(entity, AeEntityId(entity), entity, entity, entity, string.Empty, false, false, entity, AeEntityId(entity), entity, null, entities.Rows.Count, false);
                 int order = 0;
                 foreach (DataColumn column in records.Columns)
                 {
                     DataRow field = fields.NewRow();
                     field[Strings.GetString341()] = entity;
+                    field["AeEntityId"] = AeEntityId(entity);
+                    field["SysEntityId"] = entity;
                     field[Strings.GetString353()] = field[Strings.GetString354()] = entity + "." + column.ColumnName;
                     field[Strings.ft()] = field[Strings.jI()] = column.ColumnName;
                     field[Strings.ji()] = FieldType(column.DataType);

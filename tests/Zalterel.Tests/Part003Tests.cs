@@ -452,5 +452,85 @@ namespace Zalterel.Tests
             string design = System.Text.Encoding.UTF8.GetString(fixture.Server.Store.GetReport(fixture.Server.Store.User(StandInFixture.User), saved.ID.Value).ReportDefinition.ReportDefinition);
             Assert.Equal(new[] { "Arrest", "Number\tCount" }, design.TrimStart('\uFEFF').Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
         }
+
+        /// <summary>
+        /// Answers the query designer as a user would: the header dialog gets a name, a category and the Arrest type;
+        /// the designer gets two of the entity's fields checked, is saved and closed.
+        /// </summary>
+        private static Timer DesigningQuery(string name, List<string> failures)
+        {
+            var timer = new Timer { Interval = 50 };
+            DateTime start = DateTime.Now;
+            bool saved = false;
+            timer.Tick += (s, e) =>
+            {
+                var header = Application.OpenForms.OfType<QueryMetaDataForm>().FirstOrDefault(f => f.Visible);
+                var designer = Application.OpenForms.OfType<frm_AE>().FirstOrDefault(f => f.Visible);
+                var error = Application.OpenForms.OfType<Zalterel.UI.Controls.FormExceptionDialog>().FirstOrDefault(f => f.Visible);
+                if (DateTime.Now > start.AddSeconds(30))
+                {
+                    failures.Add("timed out");
+                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        modal.Enabled = true;
+                        modal.Close();
+                    }
+                }
+                else if (error != null)
+                {
+                    failures.Add(error.DetailErrorMessage);
+                    error.Close();
+                }
+                else if (header != null)
+                {
+                    Field<TextBox>(header, "uiNameTextBox").Text = name;
+                    Field<TextBox>(header, "uiCategoryTextBox").Text = "Arrests";
+                    ComboBox type = Field<ComboBox>(header, "uiTypeComboBox");
+                    type.SelectedItem = type.Items.Cast<KeyValuePair<string, string>>().FirstOrDefault(t => t.Value == "Arrest");
+                    Field<Button>(header, "uiOkButton").PerformClick();
+                }
+                else if (designer != null && !saved)
+                {
+                    var fields = Field<AnalysisExpert.AeTreeFields>(Field<AnalysisExpert.AeDesignerView>(designer, "_aeDesignerView"), "fieldsTreeView");
+                    foreach (TreeNode field in fields.Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>()))
+                        .Where(n => n.Text == "Number" || n.Text == "Count"))
+                        field.Checked = true;
+                    // saved and closed after this tick, as either may open a modal window
+                    saved = true;
+                    designer.BeginInvoke(new Action(() =>
+                    {
+                        Field<ToolStripButton>(designer, "_executeQueryBtn").PerformClick();
+                        designer.Close();
+                    }));
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// A query created from the list: the header dialog offers the server's entities the user may query, the
+        /// designer opens on the chosen one and saves the query, and the list shows it.
+        /// </summary>
+        [Fact]
+        public void QueryCreatedInTheDesignerIsListed()
+        {
+            string name = "Designed " + Guid.NewGuid().ToString("N");
+            var failures = new List<string>();
+            ARMain module;
+            // the arrests that the query is built on
+            using (new Part007JobTests(fixture))
+            using (ShowModule(out module))
+            using (DesigningQuery(name, failures))
+            {
+                var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                Field<ToolStripButton>(list, "ts_CreateNew").PerformClick();
+                Assert.Empty(failures);
+                Assert.Single(QueryRows(list, name));
+            }
+            Zalterel.Data.ZalterelSecureService.AEQuery saved = fixture.Server.Store.AeQueriesSeenBy(fixture.Server.Store.User(StandInFixture.User)).AEQueries.Single(q => q.QueryName == name);
+            Assert.Equal("Arrest", saved.QueryEntityID);
+            Assert.Contains("Number", new AnalysisExpert.Query(AnalysisExpert.AeTaskFacade.GetSingleQuery(saved.AEQueryID.ToString()).Rows[0]).SerializedQuery);
+        }
     }
 }
