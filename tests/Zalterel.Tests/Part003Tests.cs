@@ -171,7 +171,8 @@ namespace Zalterel.Tests
                     else
                     {
                         if (result() == null)
-                            messages.Add(open is MessageBoxView ? Field<Label>(open, "lblMessage").Text : open.GetType().Name);
+                            messages.Add(open is MessageBoxView ? Field<Label>(open, "lblMessage").Text
+                                : open is Zalterel.UI.Controls.FormExceptionDialog ? Field<TextBox>(open, "textBoxShortErrorMessage").Text : open.GetType().Name);
                         open.BeginInvoke(new Action(open.Close));
                     }
                 }
@@ -188,17 +189,24 @@ namespace Zalterel.Tests
                     using (ShowModule(out module))
                     {
                         var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
-                        QueryRows(list, name).Single().Activated = true;
-                        timer.Start();
-                        Field<ToolStripButton>(list, "ts_Execute").PerformClick();
-                        // until the worker has shown the result and listed the queries again
-                        Part009Tests.Pump(() => pumped.RunPosted() && (result() != null && !Field<System.ComponentModel.BackgroundWorker>(list, "worker_Execute").IsBusy
-                            || messages.Count > 0));
-                        Assert.Empty(messages);
-                        using (AnalysisExpert.QueryResultDialog window = result())
+                        Func<bool> busy = () => Field<System.ComponentModel.BackgroundWorker>(list, "worker_Execute")?.IsBusy == true;
+                        try
                         {
-                            UltraGrid grid = AllControls(window).OfType<UltraGrid>().Single();
+                            QueryRows(list, name).Single().Activated = true;
+                            timer.Start();
+                            Field<ToolStripButton>(list, "ts_Execute").PerformClick();
+                            // until the worker has shown the result and listed the queries again
+                            Part009Tests.Pump(() => pumped.RunPosted() && (result() != null && !busy() || messages.Count > 0));
+                            Assert.Empty(messages);
+                            UltraGrid grid = AllControls(result()).OfType<UltraGrid>().Single();
                             Assert.Equal(new object[] { "A-2", "A-3" }, grid.Rows.Cast<UltraGridRow>().Select(r => r.Cells["Number"].Value).OrderBy(n => n));
+                        }
+                        finally
+                        {
+                            // a failed run leaves no worker, window or dialog behind for the next test
+                            Part009Tests.Pump(() => pumped.RunPosted() && !busy());
+                            foreach (Form window in Application.OpenForms.OfType<AnalysisExpert.QueryResultDialog>().ToList())
+                                window.Dispose();
                         }
                     }
                 }

@@ -124,6 +124,8 @@ namespace Zalterel.Tests
             App.Host.DefaultBusiness = "Demo";
             App.Host.DefaultDatabase = "Main";
             App.Host.DefaultLanguage = "0";
+            // warnings and failures only: the program logs a stack trace for each label the stand-in lacks
+            Logger.SetLoggingVerbosity("1");
             LogOnBehindTheLicenceCheck();
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Zalterel.Utilities.WaitWindow
@@ -54,6 +55,13 @@ namespace Zalterel.Utilities.WaitWindow
         /// </summary>
         public static object Show(EventHandler<WaitWindowEventArgs> work, string message, params object[] arguments)
         {
+            // A window belongs to the thread of the program's windows: called from a worker thread, it is shown there.
+            Form owner = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && !f.IsDisposed);
+            if (owner != null && owner.InvokeRequired)
+            {
+                return owner.Invoke(new Func<object>(() => Show(work, message, arguments)));
+            }
+
             using (var window = new WaitWindow(work, message, new List<object>(arguments ?? new object[0])))
             {
                 window.ShowDialog();
