@@ -203,9 +203,8 @@ namespace ZalterelServer
             foreach (DataRow query in AeQueries().Where(q => Owns(user, q)).OrderBy(q => (string)q["QueryName"]))
                 list.Rows.Add(query["QUERYID"], query["QueryName"], query["QueryName"], query["QUERYTYPE"], query["QueryTypeEntity"], query["CreatedBy"],
                     query["CreatedInVersion"], query["QueryDesc"], query["QUERYCATEGORY"], true.Equals(query["QueryIsForReport"]) ? 1 : 0);
-            // An AE entity id is the system entity's id behind a two-character prefix, which the client drops to read
-            // the entity's security (AeTaskFacade.GetQueryEntityList, NavigatorModel.GetEntityList); the label is
-            // the catalogue's key, which the query-type list hands to the designer as the query's entity.
+            // the entities a query can be based on: the AE id, and as the label the system id (the catalogue's key),
+            // which the query-type list hands to the designer as the query's entity
             DataTable entities = Table("ENTITIES", "AEENTITYID", typeof(string), "ENTITYLABEL", typeof(string));
             foreach (string entity in RecordEntities())
                 entities.Rows.Add(AeEntityId(entity), entity);
@@ -214,7 +213,10 @@ namespace ZalterelServer
             return data;
         }
 
-        /// <summary>An entity's id in the Analysis Expert: its system id behind a two-character prefix.</summary>
+        /// <summary>
+        /// An entity's id in the Analysis Expert: its system id behind a two-character prefix, which the client drops
+        /// to read the system id (entity list, query list); a query's entity (QueryTypeEntity) is the system id.
+        /// </summary>
         private static string AeEntityId(string entity)
         {
             return "AE" + entity;
@@ -314,7 +316,7 @@ namespace ZalterelServer
             List<string> chosen = !selection.Tables.Contains(Strings.GetString346()) ? new List<string>()
                 : selection.Tables[Strings.GetString346()].Rows.Cast<DataRow>()
                     .Where(f => f[Strings.GetString341()] as string == entity && bool.TrueString.Equals(f[Strings.GetString349()] as string, StringComparison.OrdinalIgnoreCase))
-                    .Select(f => (string)f[Strings.jI()]).ToList();
+                    .Select(f => ((string)f[Strings.GetString353()]).Substring(entity.Length + 1)).ToList();
             DataTable result = (chosen.Count == 0 ? records : new DataView(records).ToTable(false, chosen.ToArray())).Clone();
             result.TableName = entity;
             foreach (DataRow row in records.Select(filter).Take(most))

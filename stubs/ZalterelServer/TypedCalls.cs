@@ -336,7 +336,7 @@ namespace ZalterelServer
                     {
                         AEQueryID = id, QueryName = row["QueryName"] as string, QueryDescription = row["QueryDesc"] as string,
                         QueryCategory = row["QUERYCATEGORY"] as string, QueryEntity = row["QueryTypeEntity"] as string,
-                        QueryEntityID = row["QueryTypeEntity"] as string, IsShared = !own, IsSharedWithOthers = own && shares.Count > 0,
+                        QueryEntityID = AeEntityId(row["QueryTypeEntity"] as string), IsShared = !own, IsSharedWithOthers = own && shares.Count > 0,
                         AllowManage = own || shares.Any(s => SharedWith(user, s) && s.AllowManage),
                         OwnerFullName = (string)Users().FirstOrDefault(u => string.Equals((string)u.Attribute("PK"), row["CreatedByUserID"].ToString(), StringComparison.OrdinalIgnoreCase))?.Attribute("Name"),
                         CreatedDateTime = row["CreatedDateTime"] as DateTime?

@@ -537,8 +537,9 @@ namespace Zalterel.Tests
                 Assert.Single(QueryRows(list, name));
             }
             Zalterel.Data.ZalterelSecureService.AEQuery saved = fixture.Server.Store.AeQueriesSeenBy(fixture.Server.Store.User(StandInFixture.User)).AEQueries.Single(q => q.QueryName == name);
-            Assert.Equal("Arrest", saved.QueryEntityID);
-            Assert.Contains("Number", new AnalysisExpert.Query(AnalysisExpert.AeTaskFacade.GetSingleQuery(saved.AEQueryID.ToString()).Rows[0]).SerializedQuery);
+            var query = new AnalysisExpert.Query(AnalysisExpert.AeTaskFacade.GetSingleQuery(saved.AEQueryID.ToString()).Rows[0]);
+            Assert.Equal("Arrest", query.QueryTypeEntity);
+            Assert.Contains("Number", query.SerializedQuery);
         }
     }
 }
