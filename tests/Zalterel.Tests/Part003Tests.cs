@@ -477,7 +477,8 @@ namespace Zalterel.Tests
                 var error = Application.OpenForms.OfType<Zalterel.UI.Controls.FormExceptionDialog>().FirstOrDefault(f => f.Visible);
                 if (DateTime.Now > start.AddSeconds(30))
                 {
-                    failures.Add("timed out");
+                    failures.Add("timed out: " + string.Join(", ", Application.OpenForms.Cast<Form>().Where(f => f.Modal)
+                        .Select(f => f is MessageBoxView ? Field<Label>(f, "lblMessage").Text : f.GetType().Name)));
                     foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         modal.Enabled = true;
@@ -494,8 +495,17 @@ namespace Zalterel.Tests
                     Field<TextBox>(header, "uiNameTextBox").Text = name;
                     Field<TextBox>(header, "uiCategoryTextBox").Text = "Arrests";
                     ComboBox type = Field<ComboBox>(header, "uiTypeComboBox");
-                    type.SelectedItem = type.Items.Cast<KeyValuePair<string, string>>().FirstOrDefault(t => t.Value == "Arrest");
-                    Field<Button>(header, "uiOkButton").PerformClick();
+                    List<KeyValuePair<string, string>> types = type.Items.Cast<KeyValuePair<string, string>>().ToList();
+                    if (types.Count(t => t.Value == "Arrest") == 1)
+                    {
+                        type.SelectedItem = types.Single(t => t.Value == "Arrest");
+                        Field<Button>(header, "uiOkButton").PerformClick();
+                    }
+                    else
+                    {
+                        failures.Add("types offered: " + string.Join(", ", types.Select(t => t.Key + "=" + t.Value)));
+                        header.Close();
+                    }
                 }
                 else if (designer != null && !saved)
                 {
@@ -528,13 +538,17 @@ namespace Zalterel.Tests
             ARMain module;
             // the arrests that the query is built on
             using (new Part007JobTests(fixture))
-            using (ShowModule(out module))
-            using (DesigningQuery(name, failures))
             {
-                var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
-                Field<ToolStripButton>(list, "ts_CreateNew").PerformClick();
-                Assert.Empty(failures);
-                Assert.Single(QueryRows(list, name));
+                // in the catalogue as the server has it now (the program keeps the first it loads for the session)
+                System.Runtime.Caching.MemoryCache.Default.Remove("GetLookups");
+                using (ShowModule(out module))
+                using (DesigningQuery(name, failures))
+                {
+                    var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                    Field<ToolStripButton>(list, "ts_CreateNew").PerformClick();
+                    Assert.Empty(failures);
+                    Assert.Single(QueryRows(list, name));
+                }
             }
             Zalterel.Data.ZalterelSecureService.AEQuery saved = fixture.Server.Store.AeQueriesSeenBy(fixture.Server.Store.User(StandInFixture.User)).AEQueries.Single(q => q.QueryName == name);
             var query = new AnalysisExpert.Query(AnalysisExpert.AeTaskFacade.GetSingleQuery(saved.AEQueryID.ToString()).Rows[0]);
