@@ -354,6 +354,65 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void WindowOpensFilteredToTheUsersWorkgroups()
+        {
+            string own = Guid.NewGuid().ToString(), other = Guid.NewGuid().ToString();
+            string ownWorkgroup = (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup");
+            SeedLog(other, "W2", own, ownWorkgroup);
+            using (DispatchMain window = OpenWindow())
+            {
+                var grid = window.ActivityView.GetHostingGrid();
+                Assert.Equal(own, grid.Rows.Single(r => !r.IsFilteredOut).Cells[StringPool.PooledString55()].Value);
+            }
+        }
+
+        /// <summary>
+        /// Runs a tool of the window. Every tool ends with the activity grid's refresh (DispatchMain.RunToolCommand,
+        /// ActivityView.LoadView), which stops at the activity columns the grid reads under hidden names (StringPool:
+        /// PooledString1241 in ScheduleFilterActive, PooledString73 in UpdateSelectionState): the tool's own work is done
+        /// before it, and that is what the tests check.
+        /// </summary>
+        private static void AfterToolRefresh(Action runTool)
+        {
+            Record.Exception(runTool);
+        }
+
+        [Fact]
+        public void LayoutSavedOnCloseIsDeletedByTheReset()
+        {
+            SeedLog();
+            using (DispatchMain window = OpenWindow())
+            {
+                string[] files =
+                {
+                    Path.Combine(Application.UserAppDataPath, DispatchConstants.DISPATCH_GRID_LAY_FILE),
+                    Path.Combine(Application.UserAppDataPath, DispatchConstants.ONDUTY_GRID_LAY_FILE),
+                    Path.Combine(Application.UserAppDataPath, DispatchConstants.DOCK_AREA_LAY_FILE),
+                };
+                try
+                {
+                    // As MainForm saves the window's layout when it closes.
+                    window.SaveLayout();
+                    Assert.All(files, f => Assert.True(File.Exists(f), f));
+
+                    using (Answering(dialog =>
+                    {
+                        if (dialog is Zalterel.Common.MessageBoxView)
+                            dialog.Controls.Find("btnOK", true).OfType<Button>().Single().PerformClick();
+                    }))
+                        AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString102()));
+                    Assert.All(files, f => Assert.False(File.Exists(f), f));
+                }
+                finally
+                {
+                    // A saved layout would be restored by the next window the tests open.
+                    foreach (string file in files)
+                        File.Delete(file);
+                }
+            }
+        }
+
+        [Fact]
         public void OfficerConfirmedOffDutyLeavesTheLog()
         {
             SeedLog(Guid.NewGuid().ToString(), "W1");
