@@ -207,6 +207,14 @@ namespace ZalterelServer
                     mine.Rows.Add((string)workgroup.Attribute("ID"), (string)workgroup.Attribute("Description"));
                 all.Rows.Add((Guid)workgroup.Attribute("ID"), (string)workgroup.Attribute("Description"), (int)workgroup.Attribute("ScreenOrder"));
             }
+            // The dispatch activity details list the workgroups under their label's names (016 ActivityDetails).
+            foreach (DataTable table in new[] { mine, all })
+                foreach (string label in new[] { "LABEL", "Incident_Assigned_Team_Label" })
+                {
+                    table.Columns.Add(label, typeof(string));
+                    foreach (DataRow row in table.Rows)
+                        row[label] = row[LookupsConstants.NameGlobalFieldName];
+                }
             data.Tables.Add(mine);
             data.Tables.Add(all);
             foreach (DataTable table in SavedQueries(user).Tables.Cast<DataTable>().ToList())

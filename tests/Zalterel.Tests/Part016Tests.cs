@@ -366,6 +366,39 @@ namespace Zalterel.Tests
             }
         }
 
+        [Fact]
+        public void OpeningTheActiveActivityShowsItsDetails()
+        {
+            string activityId = Guid.NewGuid().ToString();
+            var user = fixture.Server.Store.User(StandInFixture.User);
+            SeedLog(activityId, (string)user.Attribute("Workgroup"));
+            // The log-on's step after the licence check that the fixture leaves out: the user's currency (the details' cost boxes show it).
+            Zalterel.Data.DataHandle.Instance.CurrentLoginInfo.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
+            Zalterel.Data.DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
+            using (DispatchMain window = OpenWindow())
+            {
+                ActivityDetailsView shown = null;
+                string title = null;
+                using (Answering(dialog =>
+                {
+                    if (dialog is ActivityViewer viewer)
+                    {
+                        shown = viewer.smartPanel1.Controls.OfType<ActivityDetailsView>().SingleOrDefault();
+                        title = viewer.Text;
+                        dialog.DialogResult = DialogResult.Cancel;
+                    }
+                }))
+                {
+                    var grid = window.ActivityView.GetHostingGrid();
+                    grid.ActiveRow = grid.Rows.Single();
+                    // The open tool of the window's ribbon (DispatchMain.RunToolCommand -> OpenActivity).
+                    AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString117()));
+                }
+                Assert.NotNull(shown);
+                Assert.Contains("A-1", title);
+            }
+        }
+
         /// <summary>
         /// Runs a tool of the window. Every tool ends with the activity grid's refresh (DispatchMain.RunToolCommand,
         /// ActivityView.LoadView), which stops at the activity columns the grid reads under hidden names (StringPool:

@@ -50,7 +50,8 @@ namespace Dispatchlog
     public static class DispatchStrings
     {
         public const string ACTIVITY = "ACTIVITY";
-        public const string ACTIVITY_DETAILS_FOR = "ACTIVITY_DETAILS_FOR";
+        /// <summary>The details window's title format: the presenter formats it with the activity number.</summary>
+        public const string ACTIVITY_DETAILS_FOR = "ACTIVITY_DETAILS_FOR {0}";
         public const string ACTIVITY_DETAILS_FOR_TITLE = "ACTIVITY_DETAILS_FOR_TITLE";
         /// <summary>The activity grid shows Activity objects and reads this column of theirs under the table's name (ActivityView).</summary>
         public const string ACTIVITY_NUMBER = "ActivityNumber";
