@@ -220,6 +220,7 @@ namespace ZalterelServer
                 case "GetEntitySearchList":
                 case "QuickSearch":
                 case "GetDispatchLogData":
+                case "SendEmail":
                     DataTransfer request = session.Open(Argument(call, "data"));
                     Count(method + "/" + request.TargetMethod);
                     DataTransfer answer = Answer(method, request, session);
@@ -273,6 +274,8 @@ namespace ZalterelServer
                     return DispatchLog.Handles(request) ? DispatchLogData.Save(request) : SaveDataForm(request, session.User);
                 case "GetDispatchLogData":
                     return DispatchLogData.Read(request);
+                case "SendEmail":
+                    return SendEmail(request);
                 case "GetSearchRecords":
                     return RecordList(request) ?? Success(Store.EReports.Search(request) ?? Store.Search(Parameter(request, BusinessConstants.Entity), null));
                 case "GetEntitySearchList":

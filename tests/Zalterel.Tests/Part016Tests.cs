@@ -389,6 +389,7 @@ namespace Zalterel.Tests
                     }
                 }))
                 {
+                    // The user's row, active since the window bound its grid.
                     var grid = window.ActivityView.GetHostingGrid();
                     grid.ActiveRow = grid.Rows.Single();
                     // The open tool of the window's ribbon (DispatchMain.RunToolCommand -> OpenActivity).
@@ -397,6 +398,44 @@ namespace Zalterel.Tests
                 Assert.NotNull(shown);
                 Assert.Contains("A-1", title);
             }
+        }
+
+        [Fact]
+        public void ActivityMailedFromTheWindowReachesTheServersOutbox()
+        {
+            SeedLog(Guid.NewGuid().ToString(), (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup"));
+            string[] earlier = Directory.Exists(fixture.Server.Store.Outbox) ? Directory.GetFiles(fixture.Server.Store.Outbox) : new string[0];
+            var setup = Zalterel.Data.DataHandle.Instance.SetupInfo;
+            bool emailEnabled = setup.EmailEnabled;
+            // The system's mail switch, as the administrator sets it.
+            setup.EmailEnabled = true;
+            try
+            {
+                using (DispatchMain window = OpenWindow())
+                using (Answering(dialog =>
+                {
+                    if (dialog is Zalterel.Common.FormSendMail mail)
+                    {
+                        mail.ToAddress = "watch@example.org";
+                        ((Button)mail.AcceptButton).PerformClick();
+                    }
+                }))
+                {
+                    // The user's row, active since the window bound its grid.
+                    var grid = window.ActivityView.GetHostingGrid();
+                    grid.ActiveRow = grid.Rows.Single();
+                    // The e-mail tool of the window's ribbon (DispatchMain.RunToolCommand -> SendActivityEmail).
+                    AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString105()));
+                }
+            }
+            finally
+            {
+                setup.EmailEnabled = emailEnabled;
+            }
+            var sent = Zalterel.Shared.XmlSerialization.DeSerializeFromXml<Zalterel.Shared.ZalterelEmail.ZalterelEmailMessage>(
+                File.ReadAllText(Directory.GetFiles(fixture.Server.Store.Outbox).Except(earlier).Single()));
+            Assert.Equal("watch@example.org", sent.ToAddresses);
+            Assert.EndsWith("| A-1", sent.Subject);
         }
 
         /// <summary>

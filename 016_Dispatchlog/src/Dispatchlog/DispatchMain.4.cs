@@ -668,11 +668,11 @@ namespace Dispatchlog
                         // Assumes an active activity row; with none, a NullReferenceException is
                         // logged and rethrown. The subject's third part is the trimmed dispatch
                         // number.
-                        string EmailSubject = string.Format("{0} | {1} | {2}", DataHandle.Instance.GetLanguageLabelbyID(LanguageBackEnd.EMAIL_TICKET_LABEL), DataHandle.Instance.GetLanguageLabelbyID(LanguageBackEnd.EMAIL_RTS), this.activityView.ActiveRow.Cells["FIELD_DISPATCH_NUMBER"].Value.ToString().Trim());
+                        string EmailSubject = string.Format("{0} | {1} | {2}", DataHandle.Instance.GetLanguageLabelbyID(LanguageBackEnd.EMAIL_TICKET_LABEL), DataHandle.Instance.GetLanguageLabelbyID(LanguageBackEnd.EMAIL_RTS), this.activityView.ActiveRow.Cells[DispatchStrings.ACTIVITY_NUMBER].Value.ToString().Trim());
 
                         sendmail.Subject = EmailSubject;
 
-                        sendmail.Body = string.Format("{0}", CommonUtils.ReturnEmailBody(DispatchUtils.GetParentActivityRow(this.activityView.ActiveRow.Cells[DispatchConstants.DISPATCH_KEY].Value.ToString()), this.emailParameters, EntityTypes.LAW_DISPATCH, DataHandle.Instance.GetLanguageLabelbyID(LanguageBackEnd.EMAIL_INITIALIZATION), "FIELD_DISPATCH_NUMBER", LiveViewConstants.RICHTEXTBOX_LOCATION, this.activityView.ActiveRow.Cells["FIELD_DISPATCH_NUMBER"].Value.ToString().Trim()));
+                        sendmail.Body = string.Format("{0}", CommonUtils.ReturnEmailBody(DispatchUtils.GetParentActivityRow(this.activityView.ActiveRow.Cells[DispatchConstants.DISPATCH_KEY].Value.ToString()), this.emailParameters, EntityTypes.LAW_DISPATCH, DataHandle.Instance.GetLanguageLabelbyID(LanguageBackEnd.EMAIL_INITIALIZATION), "FIELD_DISPATCH_NUMBER", LiveViewConstants.RICHTEXTBOX_LOCATION, this.activityView.ActiveRow.Cells[DispatchStrings.ACTIVITY_NUMBER].Value.ToString().Trim()));
 
                         sendmail.ShowDialog();
                     }
@@ -698,7 +698,7 @@ namespace Dispatchlog
                 string[] CopyPasteBody = Regex.Replace(string.Format("{0}", CommonUtils.ReturnEmailBody(DispatchUtils.GetParentActivityRow(this.activityView.ActiveRow.Cells[DispatchConstants.DISPATCH_KEY].Value.ToString())
                     , this.emailParameters, EntityTypes.LAW_DISPATCH, DataHandle.Instance.GetLanguageLabelbyID(LanguageBackEnd.EMAIL_INITIALIZATION),
                     "FIELD_DISPATCH_NUMBER", LiveViewConstants.RICHTEXTBOX_LOCATION,
-                    this.activityView.ActiveRow.Cells["FIELD_DISPATCH_NUMBER"].Value.ToString().Trim()))
+                    this.activityView.ActiveRow.Cells[DispatchStrings.ACTIVITY_NUMBER].Value.ToString().Trim()))
                     .Replace(EmailConstants.EMAIL_LINE1_END, Environment.NewLine)
                     .Replace(EmailConstants.EMAIL_LINE1_START, EmailConstants.REGEX_SPACE)
                     .Replace(EmailConstants.EMAIL_REPLACE, RealTimeMessages.NULL)

@@ -334,7 +334,8 @@ namespace Dispatchlog
         public const string DEFAULTWORKGROUP = "DEFAULTWORKGROUP";
         /// <summary>The activity grid's layout file, as SaveGridLayout names it: the grid's name lower-cased, ".lay".</summary>
         public static readonly string DISPATCH_GRID_LAY_FILE = global::Resources.StringPool.PooledString732().ToLower() + ".lay";
-        public const string DISPATCH_KEY = "DISPATCH_KEY";
+        /// <summary>The activity grid's id cell, which the window hands on as the activity id (delete, e-mail).</summary>
+        public const string DISPATCH_KEY = nameof(Activity.ID);
         public const string DOCK_AREA_LAY_FILE = "DOCK_AREA_LAY_FILE";
         public const string MODULE_NAME = "MODULE_NAME";
         /// <summary>The on-duty grid's layout file, as SaveGridLayout names it: the grid's name lower-cased, ".lay".</summary>
