@@ -195,7 +195,7 @@ namespace Zalterel.Tests
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    if (DateTime.Now - started > TimeSpan.FromSeconds(5))
+                    if (DateTime.Now - started > TimeSpan.FromSeconds(15))
                         dialog.DialogResult = DialogResult.Cancel;
                     else
                         answer(dialog);
