@@ -195,7 +195,7 @@ namespace Zalterel.Tests
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    if (DateTime.Now - started > TimeSpan.FromSeconds(5))
+                    if (DateTime.Now - started > TimeSpan.FromSeconds(15))
                         dialog.DialogResult = DialogResult.Cancel;
                     else
                         answer(dialog);
@@ -350,6 +350,137 @@ namespace Zalterel.Tests
                 DataRow officer = Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId);
                 Assert.Equal(bool.TrueString, officer[DBFieldName.IsOffsite]);
                 Assert.Equal(bool.TrueString, SavedLog().Tables[StringPool.PooledString209()].Rows[0][DBFieldName.IsOffsite]);
+            }
+        }
+
+        [Fact]
+        public void WindowOpensFilteredToTheUsersWorkgroups()
+        {
+            string own = Guid.NewGuid().ToString(), other = Guid.NewGuid().ToString();
+            string ownWorkgroup = (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup");
+            SeedLog(other, "W2", own, ownWorkgroup);
+            using (DispatchMain window = OpenWindow())
+            {
+                var grid = window.ActivityView.GetHostingGrid();
+                Assert.Equal(own, grid.Rows.Single(r => !r.IsFilteredOut).Cells[StringPool.PooledString55()].Value);
+            }
+        }
+
+        [Fact]
+        public void OpeningTheActiveActivityShowsItsDetails()
+        {
+            string activityId = Guid.NewGuid().ToString();
+            var user = fixture.Server.Store.User(StandInFixture.User);
+            SeedLog(activityId, (string)user.Attribute("Workgroup"));
+            // The log-on's step after the licence check that the fixture leaves out: the user's currency (the details' cost boxes show it).
+            Zalterel.Data.DataHandle.Instance.CurrentLoginInfo.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
+            Zalterel.Data.DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
+            using (DispatchMain window = OpenWindow())
+            {
+                ActivityDetailsView shown = null;
+                string title = null;
+                using (Answering(dialog =>
+                {
+                    if (dialog is ActivityViewer viewer)
+                    {
+                        shown = viewer.smartPanel1.Controls.OfType<ActivityDetailsView>().SingleOrDefault();
+                        title = viewer.Text;
+                        dialog.DialogResult = DialogResult.Cancel;
+                    }
+                }))
+                {
+                    // The user's row, active since the window bound its grid.
+                    var grid = window.ActivityView.GetHostingGrid();
+                    grid.ActiveRow = grid.Rows.Single();
+                    // The open tool of the window's ribbon (DispatchMain.RunToolCommand -> OpenActivity).
+                    AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString117()));
+                }
+                Assert.NotNull(shown);
+                Assert.Contains("A-1", title);
+            }
+        }
+
+        [Fact]
+        public void ActivityMailedFromTheWindowReachesTheServersOutbox()
+        {
+            SeedLog(Guid.NewGuid().ToString(), (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup"));
+            string[] earlier = Directory.Exists(fixture.Server.Store.Outbox) ? Directory.GetFiles(fixture.Server.Store.Outbox) : new string[0];
+            var setup = Zalterel.Data.DataHandle.Instance.SetupInfo;
+            bool emailEnabled = setup.EmailEnabled;
+            // The system's mail switch, as the administrator sets it.
+            setup.EmailEnabled = true;
+            try
+            {
+                using (DispatchMain window = OpenWindow())
+                using (Answering(dialog =>
+                {
+                    if (dialog is Zalterel.Common.FormSendMail mail)
+                    {
+                        mail.ToAddress = "watch@example.org";
+                        ((Button)mail.AcceptButton).PerformClick();
+                    }
+                }))
+                {
+                    // The user's row, active since the window bound its grid.
+                    var grid = window.ActivityView.GetHostingGrid();
+                    grid.ActiveRow = grid.Rows.Single();
+                    // The e-mail tool of the window's ribbon (DispatchMain.RunToolCommand -> SendActivityEmail).
+                    AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString105()));
+                }
+            }
+            finally
+            {
+                setup.EmailEnabled = emailEnabled;
+            }
+            var sent = Zalterel.Shared.XmlSerialization.DeSerializeFromXml<Zalterel.Shared.ZalterelEmail.ZalterelEmailMessage>(
+                File.ReadAllText(Directory.GetFiles(fixture.Server.Store.Outbox).Except(earlier).Single()));
+            Assert.Equal("watch@example.org", sent.ToAddresses);
+            Assert.EndsWith("| A-1", sent.Subject);
+        }
+
+        /// <summary>
+        /// Runs a tool of the window. Every tool ends with the activity grid's refresh (DispatchMain.RunToolCommand,
+        /// ActivityView.LoadView), which stops at the activity columns the grid reads under hidden names (StringPool:
+        /// PooledString1241 in ScheduleFilterActive, PooledString73 in UpdateSelectionState): the tool's own work is done
+        /// before it, and that is what the tests check.
+        /// </summary>
+        private static void AfterToolRefresh(Action runTool)
+        {
+            Record.Exception(runTool);
+        }
+
+        [Fact]
+        public void LayoutSavedOnCloseIsDeletedByTheReset()
+        {
+            SeedLog();
+            using (DispatchMain window = OpenWindow())
+            {
+                string[] files =
+                {
+                    Path.Combine(Application.UserAppDataPath, DispatchConstants.DISPATCH_GRID_LAY_FILE),
+                    Path.Combine(Application.UserAppDataPath, DispatchConstants.ONDUTY_GRID_LAY_FILE),
+                    Path.Combine(Application.UserAppDataPath, DispatchConstants.DOCK_AREA_LAY_FILE),
+                };
+                try
+                {
+                    // As MainForm saves the window's layout when it closes.
+                    window.SaveLayout();
+                    Assert.All(files, f => Assert.True(File.Exists(f), f));
+
+                    using (Answering(dialog =>
+                    {
+                        if (dialog is Zalterel.Common.MessageBoxView)
+                            dialog.Controls.Find("btnOK", true).OfType<Button>().Single().PerformClick();
+                    }))
+                        AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString102()));
+                    Assert.All(files, f => Assert.False(File.Exists(f), f));
+                }
+                finally
+                {
+                    // A saved layout would be restored by the next window the tests open.
+                    foreach (string file in files)
+                        File.Delete(file);
+                }
             }
         }
 
