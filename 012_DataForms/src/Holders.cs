@@ -809,7 +809,8 @@ namespace DataForms
         internal const string DataFormsMainFormName = "DataFormsMainFormName";
         internal const string DataForms_RecordViewerFormName = "DataForms_RecordViewerFormName";
         internal const string DataRowIndexDesc = "DataRowIndexDesc";
-        internal const string DisplayEntityDetailTargetMethodName = "DisplayEntityDetailTargetMethodName";
+        /// <summary>The show-a-record call for which the main window (014 MainForm) selects the Dataforms group first.</summary>
+        internal const string DisplayEntityDetailTargetMethodName = "SelectRecord";
         internal const string EmptyString = "EmptyString";
         internal const string EntityGroupLabelCategory = "EntityGroupLabelCategory";
         internal const string EntityGroupLabelPrefix = "EntityGroupLabelPrefix";
@@ -822,7 +823,8 @@ namespace DataForms
         internal const string LabelTextColumn = Zalterel.Data.Data.DataHandleConstants.LabelString;
         internal const string LoadFilterScreenResultsTargetMethodName = "LoadFilterScreenResultsTargetMethodName";
         internal const string NullText = "NullText";
-        internal const string OpenAddNewContainerFormTargetMethodName = "OpenAddNewContainerFormTargetMethodName";
+        /// <summary>The new-incident call for which the main window (014 MainForm) selects the Dataforms group first.</summary>
+        internal const string OpenAddNewContainerFormTargetMethodName = "CreateNewIncident";
         internal const string SDIEntityName = "SDIEntityName";
         /// <summary>The select-a-record call of the quick find (014 SearchIndex), whose arguments the branch joins for the views.</summary>
         internal const string SelectFirstByRowIdlTargetMethodName = "SelectSearchRecord";

@@ -633,10 +633,11 @@ namespace DataForms
         // The migrated data set replaces the form's data set as a whole instead of being merged
         // into it.
         EntityDetailsDataSet = dsMigratedRecords;
-        // The new context ID is taken from the first row of the first table in the migrated set.
+        // The record's row, and with it the new context ID, is the first row of the first table in the migrated set.
         // That set must contain at least one row with a parseable key ID, or Guid construction
         // throws.
-        ContextRow.ID = new Guid(dsMigratedRecords.Tables[0].Rows[0][SQLConstants.KEY_ID].ToString());
+        _localEntityRow = dsMigratedRecords.Tables[0].Rows[0];
+        ContextRow.ID = new Guid(_localEntityRow[SQLConstants.KEY_ID].ToString());
         // While this flag is set, the additional-field loader is told the rows have no record ID.
         // It is cleared straight after the audit and rollup step so later loads use real IDs
         // again.

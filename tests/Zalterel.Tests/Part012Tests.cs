@@ -70,6 +70,15 @@ namespace Zalterel.Tests
         private string StoreIncident(string title)
         {
             string id = Guid.NewGuid().ToString();
+            DataSet record = IncidentRecord(id, title);
+            fixture.Server.Store.SaveRecord("Incident", id, record);
+            fixture.Server.Store.SaveRecord("customIncident", id, record);
+            stored.Add(id);
+            return id;
+        }
+
+        private static DataSet IncidentRecord(string id, string title)
+        {
             var record = new DataSet();
             DataTable details = record.Tables.Add("TBL_DETAILS");
             // The columns under the names the incident screen reads (the list, the load, the delete's ID, the lock's aap/MK/ML).
@@ -77,10 +86,7 @@ namespace Zalterel.Tests
                 details.Columns.Add(column);
             details.Columns.Add("KEY_PROJECTID", typeof(Guid));
             details.Rows.Add(id, id, title, "", "", "", "", "", "", "", "", "", "", "");
-            fixture.Server.Store.SaveRecord("Incident", id, record);
-            fixture.Server.Store.SaveRecord("customIncident", id, record);
-            stored.Add(id);
-            return id;
+            return record;
         }
 
         private static void SetLogOn(string accessLevel, string organization)
@@ -221,6 +227,36 @@ namespace Zalterel.Tests
                 ClickToolbar(view, lockButton);
                 Assert.True(lockButton.Checked);
                 Assert.Equal(bool.TrueString, fixture.Server.Store.Record("customIncident", id).Tables["TBL_DETAILS"].Rows[0]["aap"]);
+                ClickToolbar(view, lockButton);
+                Assert.False(lockButton.Checked);
+                Assert.Equal(bool.FalseString, fixture.Server.Store.Record("customIncident", id).Tables["TBL_DETAILS"].Rows[0]["aap"]);
+            }
+        }
+
+        /// <summary>Another module's calls through the main window (MainForm hands SelectRecord and CreateNewIncident to ExecMethod): the record is shown, then a new incident is started.</summary>
+        [Fact]
+        public void ExecMethodShowsARecordAndStartsANewIncident()
+        {
+            string[] ids = { StoreIncident("First incident"), StoreIncident("Second incident") };
+            using (var form = new Form())
+            using (var module = new DataFormMain())
+            {
+                form.Controls.Add(module.BodyRegion);
+                form.Show();
+                module.OnLogin(DataHandle.Instance.CurrentLoginInfo);
+                module.SelectEntity(EntityTypes.INCIDENT);
+                IEntityView view = Field<IncidentView>(module, "ivIncidentView");
+                ListPane list = Field<ListPane>(view, "ListPaneSearch");
+                ViewAll(module);
+                Assert.True(Within(() => list.DataSource != null && list.DataSource.Select("KEY_ID IN ('" + ids[0] + "', '" + ids[1] + "')").Length == 2));
+                Application.DoEvents();
+                string other = view.ContextRow.ID == new Guid(ids[0]) ? ids[1] : ids[0];
+                module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "SelectRecord", MethodArgs = new[] { "Incident", other } });
+                Assert.True(Within(() => view.ContextRow.ID == new Guid(other)));
+                string created = Guid.NewGuid().ToString();
+                module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "CreateNewIncident", MethodArgs = new[] { "Incident" }, Result = IncidentRecord(created, "Migrated incident") });
+                Assert.True(view.ContextRow.IsNewRecord);
+                Assert.Equal(new Guid(created), view.ContextRow.ID);
             }
         }
 
