@@ -178,16 +178,18 @@ namespace Zalterel.Tests
             typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(toolbar, new object[] { new ToolStripItemClickedEventArgs(item) });
         }
 
-        /// <summary>Answers the screen's question (MessageBoxView) with Yes, as the user would; closes any dialog still open after a few seconds.</summary>
+        /// <summary>Answers the screen's question (MessageBoxView) with Yes, as the user would; closes any other dialog still open after 15 seconds.</summary>
         private static Timer AnsweringYes()
         {
-            DateTime started = DateTime.Now;
+            var seen = new System.Collections.Generic.Dictionary<Form, DateTime>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form dialog in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => f.Modal && f.Visible)))
                 {
-                    if (DateTime.Now - started > TimeSpan.FromSeconds(5))
+                    if (!seen.ContainsKey(dialog))
+                        seen[dialog] = DateTime.Now;
+                    if (DateTime.Now - seen[dialog] > TimeSpan.FromSeconds(15))
                         dialog.DialogResult = DialogResult.Cancel;
                     else if (dialog is MessageBoxView)
                         System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<Button>(dialog.Controls.Find("btnYes", true))).PerformClick();
@@ -240,6 +242,7 @@ namespace Zalterel.Tests
             string[] ids = { StoreIncident("First incident"), StoreIncident("Second incident") };
             using (var form = new Form())
             using (var module = new DataFormMain())
+            using (AnsweringYes())
             {
                 form.Controls.Add(module.BodyRegion);
                 form.Show();
