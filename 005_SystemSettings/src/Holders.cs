@@ -7,6 +7,7 @@ namespace SystemSettings
 {
     public static class Constants
     {
+        public const string APPLICATION_NAME = "APPLICATION_NAME";
         public const string C_STANDARD_DATETIME_FORMAT = "C_STANDARD_DATETIME_FORMAT";
         public const string COMMA = "COMMA";
         public const string EmptyString = "";

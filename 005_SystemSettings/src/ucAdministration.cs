@@ -8,9 +8,8 @@ namespace SystemSettings
 {
     /// <summary>
     /// The Administration view. Its tabs follow the children of the Administration node, so a tab index is a child
-    /// index: Active Directory (ucWorkgroups), Access Rights (ucRoles), Users and Sub Administrators (ucPrivacy, whose
-    /// profiles load for users who are not administrators). The Users tab stays empty: no version of ucUsers can be
-    /// assembled from its files (see the left-out list).
+    /// index: Active Directory (ucWorkgroups), Access Rights (ucRoles), Users (ucUsers) and Sub Administrators (ucPrivacy,
+    /// whose profiles load for users who are not administrators).
     /// </summary>
     [DesignTimeVisible(false)]
     public class ucAdministration : TabbedNodeView
@@ -21,6 +20,7 @@ namespace SystemSettings
         private UltraTabPageControl tabPageSubAdministrators;
         private ucWorkgroups ucWorkgroups;
         private ucRoles ucRoles;
+        private ucUsers ucUsers;
         private ucPrivacy ucPrivacy;
 
         public ucAdministration()
@@ -51,15 +51,18 @@ namespace SystemSettings
             this.tabPageSubAdministrators = new UltraTabPageControl();
             this.ucWorkgroups = new ucWorkgroups();
             this.ucRoles = new ucRoles();
+            this.ucUsers = new ucUsers();
             this.ucPrivacy = new ucPrivacy();
             ((ISupportInitialize)(this.tabControl)).BeginInit();
             this.tabControl.SuspendLayout();
             this.SuspendLayout();
             this.ucWorkgroups.Dock = DockStyle.Fill;
             this.ucRoles.Dock = DockStyle.Fill;
+            this.ucUsers.Dock = DockStyle.Fill;
             this.ucPrivacy.Dock = DockStyle.Fill;
             this.tabPageActiveDirectory.Controls.Add(this.ucWorkgroups);
             this.tabPageAccessRights.Controls.Add(this.ucRoles);
+            this.tabPageUsers.Controls.Add(this.ucUsers);
             this.tabPageSubAdministrators.Controls.Add(this.ucPrivacy);
             // 
             // tabControl

@@ -1,5 +1,5 @@
 // Stand-in for the application server of the Zalterel client: the lists of the Administration module (officers,
-// flags, SOPs with their steps and links, visual alerts), kept as system settings in the data folder; the form labels
+// flags, SOPs with their steps and links, visual alerts, users: UserAdministration.cs), kept as system settings in the data folder; the form labels
 // (labels.xml) and the workgroups list (workgroups.xml).
 using System;
 using System.Collections.Generic;
@@ -27,6 +27,9 @@ namespace ZalterelServer
         private DataTransfer Administration(DataTransfer request, bool save)
         {
             string method = request.TargetMethod;
+            DataTransfer users = UserAdministration(request, save);
+            if (users != null)
+                return users;
             if (method == OfficersList && !save)
             {
                 int pages;

@@ -405,5 +405,65 @@ namespace Zalterel.Tests
                 login.IsAdministrator = false;
             }
         }
+
+        [Fact]
+        public void UserIsAddedWithARoleAndAPasswordThatLogsOn()
+        {
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            login.IsAdministrator = true;
+            string users = System.IO.Path.Combine(fixture.Folder, "users.xml");
+            string kept = System.IO.File.ReadAllText(users);
+            try
+            {
+                using (new Answerer(dialog =>
+                {
+                    // the password reset's dialog: the new password twice, then its button that checks them
+                    if (!(dialog is FormChangePassword))
+                        return;
+                    dialog.Controls.Find("textBoxN", true).Single().Text = "Welcome-3";
+                    dialog.Controls.Find("textBoxC", true).Single().Text = "Welcome-3";
+                    Field<Button>(dialog, "buttonO").PerformClick();
+                }))
+                {
+                    using (SystemSettingsMain module = Open())
+                    {
+                        UltraTree tree = module.Controls.OfType<UltraTree>().Single();
+                        tree.ActiveNode = tree.Nodes["m_Node_Administration"].Nodes["T_USERS"];
+                        var screen = Field<ucUsers>(View<ucAdministration>(module, "m_Node_Administration"), "ucUsers");
+                        var list = Field<Zalterel.UI.Controls.ListPane>(screen, "UserTabPageControl");
+                        Assert.Equal(new[] { "asmith", "jdoe" }, list.DataSource.Rows.Cast<System.Data.DataRow>().Select(r => r["LogonName"]));
+                        Field<ToolStripButton>(screen, "btnNew").PerformClick();
+                        Field<Zalterel.UI.Controls.pcTextBox>(screen, "txtLoginName").FieldText = "bking";
+                        Field<Zalterel.UI.Controls.pcTextBox>(screen, "txtFirstName").FieldText = "Bea";
+                        Field<Zalterel.UI.Controls.pcTextBox>(screen, "txtLastName").FieldText = "King";
+                        CheckedListBox roles = Field<CheckedListBox>(screen, "lboxSubjectAreas");
+                        roles.SetItemChecked(roles.Items.IndexOf("Supervisor"), true);
+                        typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(Field<LinkLabel>(screen, "resetpasswordlink"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                        Assert.True(Field<Zalterel.UI.Controls.pcCheckBox>(screen, "chkChangePasswordOnNextLogin").FieldChecked);
+                        Field<ToolStripButton>(screen, "btnSave").PerformClick();
+                        Assert.Equal("Bea King", list.SelectedRow["code"]);
+                    }
+                    using (SystemSettingsMain module = Open())
+                    {
+                        UltraTree tree = module.Controls.OfType<UltraTree>().Single();
+                        tree.ActiveNode = tree.Nodes["m_Node_Administration"].Nodes["T_USERS"];
+                        var screen = Field<ucUsers>(View<ucAdministration>(module, "m_Node_Administration"), "ucUsers");
+                        var list = Field<Zalterel.UI.Controls.ListPane>(screen, "UserTabPageControl");
+                        System.Data.DataRow user = list.DataSource.Select("LogonName = 'bking'").Single();
+                        list.SelectRowByGuid((string)user["MasterUserUID"]);
+                        Assert.Equal("King", Field<Zalterel.UI.Controls.pcTextBox>(screen, "txtLastName").FieldText);
+                        Assert.Equal(new object[] { "Supervisor" }, Field<CheckedListBox>(screen, "lboxSubjectAreas").CheckedItems.Cast<object>());
+                    }
+                }
+                var proxy = new ServiceProxy("Demo", "Main", "0", new Uri(fixture.Server.BaseUrl));
+                Assert.Equal(ada.adj.br(), proxy.Login(AuthenticationType.Amp, "bking", "Welcome-3").Status);
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(users, kept);
+                login.IsAdministrator = false;
+            }
+        }
     }
 }
