@@ -406,6 +406,14 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>The Users tab of the Administration section, shown as a click on its tree node shows it.</summary>
+        private static ucUsers Users(SystemSettingsMain module)
+        {
+            UltraTree tree = module.Controls.OfType<UltraTree>().Single();
+            tree.ActiveNode = tree.Nodes["m_Node_Administration"].Nodes["T_USERS"];
+            return Field<ucUsers>(View<ucAdministration>(module, "m_Node_Administration"), "ucUsers");
+        }
+
         [Fact]
         public void UserIsAddedWithARoleAndAPasswordThatLogsOn()
         {
@@ -427,9 +435,7 @@ namespace Zalterel.Tests
                 {
                     using (SystemSettingsMain module = Open())
                     {
-                        UltraTree tree = module.Controls.OfType<UltraTree>().Single();
-                        tree.ActiveNode = tree.Nodes["m_Node_Administration"].Nodes["T_USERS"];
-                        var screen = Field<ucUsers>(View<ucAdministration>(module, "m_Node_Administration"), "ucUsers");
+                        ucUsers screen = Users(module);
                         var list = Field<Zalterel.UI.Controls.ListPane>(screen, "UserTabPageControl");
                         Assert.Equal(new[] { "asmith", "jdoe" }, list.DataSource.Rows.Cast<System.Data.DataRow>().Select(r => r["LogonName"]));
                         Field<ToolStripButton>(screen, "btnNew").PerformClick();
@@ -446,9 +452,7 @@ namespace Zalterel.Tests
                     }
                     using (SystemSettingsMain module = Open())
                     {
-                        UltraTree tree = module.Controls.OfType<UltraTree>().Single();
-                        tree.ActiveNode = tree.Nodes["m_Node_Administration"].Nodes["T_USERS"];
-                        var screen = Field<ucUsers>(View<ucAdministration>(module, "m_Node_Administration"), "ucUsers");
+                        ucUsers screen = Users(module);
                         var list = Field<Zalterel.UI.Controls.ListPane>(screen, "UserTabPageControl");
                         System.Data.DataRow user = list.DataSource.Select("LogonName = 'bking'").Single();
                         list.SelectRowByGuid((string)user["MasterUserUID"]);
@@ -462,6 +466,31 @@ namespace Zalterel.Tests
             finally
             {
                 System.IO.File.WriteAllText(users, kept);
+                login.IsAdministrator = false;
+            }
+        }
+
+        [Fact]
+        public void UserWithTheLogonNameOfAnotherIsNotSaved()
+        {
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            login.IsAdministrator = true;
+            try
+            {
+                using (new DialogCloser())
+                using (SystemSettingsMain module = Open())
+                {
+                    ucUsers screen = Users(module);
+                    Field<ToolStripButton>(screen, "btnNew").PerformClick();
+                    Field<Zalterel.UI.Controls.pcTextBox>(screen, "txtLoginName").FieldText = "asmith";
+                    int saves = fixture.Server.Calls("SaveSystemSettings/spUserMasterSave");
+                    Field<ToolStripButton>(screen, "btnSave").PerformClick();
+                    Assert.Equal(saves, fixture.Server.Calls("SaveSystemSettings/spUserMasterSave"));
+                    Assert.True(Field<ToolStripButton>(screen, "btnSave").Enabled);
+                }
+            }
+            finally
+            {
                 login.IsAdministrator = false;
             }
         }
