@@ -230,7 +230,7 @@ namespace SystemSettings
             if (reply.Parameters.ContainsKey("MaxPageCount"))
                 UserTabPageControl.TotalPageCount = int.Parse(reply.Parameters["MaxPageCount"].ToString());
             UserTabPageControl.UpdateCurrentPageNumber = page;
-            btnNew.Enabled = true;
+            btnNew.Enabled = mode == SmartPanel.Mode.View;
             if (user != null && user.RowState != DataRowState.Added)
                 UserTabPageControl.SelectRowByGuid(user[UserIdColumn].ToString(), true);
         }
