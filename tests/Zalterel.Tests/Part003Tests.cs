@@ -172,7 +172,7 @@ namespace Zalterel.Tests
                     {
                         if (result() == null)
                             messages.Add(open is MessageBoxView ? Field<Label>(open, "lblMessage").Text
-                                : open is Zalterel.UI.Controls.FormExceptionDialog ? Field<TextBox>(open, "textBoxShortErrorMessage").Text : open.GetType().Name);
+                                : open is Zalterel.UI.Controls.FormExceptionDialog error ? error.DetailErrorMessage : open.GetType().Name);
                         open.BeginInvoke(new Action(open.Close));
                     }
                 }
@@ -214,6 +214,16 @@ namespace Zalterel.Tests
                 {
                     pumped.Dispose();
                 }
+            }
+        }
+
+        /// <summary>Closes the open modal forms, a disabled one too (Mono ignores Close on a disabled form).</summary>
+        private static void CloseModalForms()
+        {
+            foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                modal.Enabled = true;
+                modal.Close();
             }
         }
 
@@ -407,11 +417,7 @@ namespace Zalterel.Tests
                 if (DateTime.Now > start.AddSeconds(30))
                 {
                     failure = failure ?? "timed out";
-                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        modal.Enabled = true;
-                        modal.Close();
-                    }
+                    CloseModalForms();
                 }
                 else if (error != null)
                 {
@@ -479,11 +485,7 @@ namespace Zalterel.Tests
                 {
                     failures.Add("timed out: " + string.Join(", ", Application.OpenForms.Cast<Form>().Where(f => f.Modal)
                         .Select(f => f is MessageBoxView ? Field<Label>(f, "lblMessage").Text : f.GetType().Name)));
-                    foreach (Form modal in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        modal.Enabled = true;
-                        modal.Close();
-                    }
+                    CloseModalForms();
                 }
                 else if (error != null)
                 {
