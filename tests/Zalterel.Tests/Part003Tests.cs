@@ -530,7 +530,7 @@ namespace Zalterel.Tests
 
         /// <summary>
         /// A query created from the list: the header dialog offers the server's entities the user may query, the
-        /// designer opens on the chosen one and saves the query, and the list shows it.
+        /// designer opens on the chosen one and saves the query, and the list shows it; the module is usable again.
         /// </summary>
         [Fact]
         public void QueryCreatedInTheDesignerIsListed()
@@ -550,6 +550,11 @@ namespace Zalterel.Tests
                     Field<ToolStripButton>(list, "ts_CreateNew").PerformClick();
                     Assert.Empty(failures);
                     Assert.Single(QueryRows(list, name));
+                    // the designer gave the module back: its switch to Custom Reporting is enabled and shows the report list
+                    Button custom = Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting");
+                    Assert.True(custom.Enabled);
+                    custom.PerformClick();
+                    Assert.IsType<ctrl_CustomReportsList>(Field<Panel>(module, "body").Controls.OfType<UserControl>().Single());
                 }
             }
             Zalterel.Data.ZalterelSecureService.AEQuery saved = fixture.Server.Store.AeQueriesSeenBy(fixture.Server.Store.User(StandInFixture.User)).AEQueries.Single(q => q.QueryName == name);

@@ -420,9 +420,9 @@ namespace Analyze_and_Report.AE
         #region private methods
 
         /// <summary>
-        /// Only the first close request is intercepted. It is cancelled and the form is hidden
-        /// instead, so the caller's ShowDialog returns with the form still alive. _closeCount is
-        /// then incremented on every call, so later closes, such as disposal by the owner, go
+        /// Only the first close request is intercepted. A modal form is hidden, not disposed, when
+        /// it closes, so the caller can still read QueryHeader, QueryId and the other fields after
+        /// ShowDialog returns. _closeCount is then incremented on every call, so later closes go
         /// through without the prompt.
         /// </summary>
         private void frm_AE_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -468,12 +468,6 @@ namespace Analyze_and_Report.AE
                         _dialogResult = DialogResult.Cancel;
                     }
                 }
-
-                // Cancelling and hiding ends the modal loop without destroying the form. The
-                // caller can still read QueryHeader, QueryId and the other fields after ShowDialog
-                // returns.
-                e.Cancel = true;
-                this.Hide();
             }
 
             _closeCount++;
@@ -571,8 +565,7 @@ namespace Analyze_and_Report.AE
                 {
                     _saveElementBtn.Enabled = false;
                 }
-                // This goes through frm_AE_FormClosing, which hides rather than disposes on the
-                // first close.
+                // This goes through frm_AE_FormClosing.
                 Close();
             }
         }
