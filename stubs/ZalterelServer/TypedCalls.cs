@@ -217,8 +217,8 @@ namespace ZalterelServer
         }
 
         /// <summary>
-        /// Renders the report: its name and description, then the report's queries in the order of the report, as
-        /// plain text. The export target is the reply's, and the report's last run is now.
+        /// Renders the report: its name and description, then the report's queries in the order of the report, each
+        /// with the rows its saved query selects, as plain text. The export target is the reply's, and the report's last run is now.
         /// </summary>
         public ExecuteReportResponse ExecuteReport(XElement user, Guid id, LlExportTarget target)
         {
@@ -232,7 +232,11 @@ namespace ZalterelServer
                 text.AppendLine(report.Name);
                 text.AppendLine(report.Description);
                 foreach (ReportQuery query in report.ReportQueries ?? new ReportQuery[0])
+                {
                     text.AppendLine(query.Name + "\t" + query.OriginalQueryID);
+                    foreach (DataRow row in ExecuteAeQuery(query.OriginalQueryID.ToString()).Tables[0].Rows)
+                        text.AppendLine(string.Join("\t", row.ItemArray));
+                }
                 report.LastRunDateTime = DateTime.Now;
                 WriteReport(report, owner);
                 return new ExecuteReportResponse { Success = true, ExportTarget = target, Report = Encoding.UTF8.GetBytes(text.ToString()) };

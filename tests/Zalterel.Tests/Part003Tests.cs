@@ -282,15 +282,20 @@ namespace Zalterel.Tests
 
         /// <summary>
         /// A custom report run to a CSV file through the report options' send-as-attachment choice: the server
-        /// renders it, the file is written to the report folder and handed to the mail form as its attachment.
+        /// renders it with the records its query selects, the file is written to the report folder and handed to the
+        /// mail form as its attachment.
         /// </summary>
         [Fact]
         public void CustomReportRunsToAFileThatTheMailFormAttaches()
         {
             string name = "Monthly " + Guid.NewGuid().ToString("N");
             System.Xml.Linq.XElement user = fixture.Server.Store.User(StandInFixture.User);
+            // a query that selects two of the three arrests
+            Guid query;
+            using (var arrests = new Part007JobTests(fixture))
+                query = arrests.DesignAndSave("Arrests over two").QueryId;
             fixture.Server.Store.SaveReport(user, new Zalterel.Data.ZalterelSecureService.CustomReport { Name = name, Description = "Arrests by month", ReportCategory = "Monthly",
-                ReportQueries = new Zalterel.Data.ZalterelSecureService.ReportQuery[0] });
+                ReportQueries = new[] { new Zalterel.Data.ZalterelSecureService.ReportQuery { OriginalQueryID = query, Name = "Arrests over two" } } });
             var setup = DataHandle.Instance.SetupInfo;
             bool emailEnabled = setup.EmailEnabled;
             setup.EmailEnabled = true;
@@ -339,7 +344,9 @@ namespace Zalterel.Tests
             }
             Assert.Null(failure);
             Assert.NotNull(attached);
-            Assert.StartsWith(name, System.IO.File.ReadAllText(attached.Single()));
+            string[] lines = System.IO.File.ReadAllLines(attached.Single());
+            Assert.StartsWith(name, lines[0]);
+            Assert.Equal(new[] { "A-2\t3", "A-3\t5" }, lines.Where(l => l.StartsWith("A-")));
         }
 
         /// <summary>A custom report shared with a user through the share dialog, then deleted after the shared-report warning.</summary>
