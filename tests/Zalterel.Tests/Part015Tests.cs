@@ -217,7 +217,7 @@ namespace Zalterel.Tests
         }
 
         [Fact]
-        public void AcceptedReportBecomesAnIncident()
+        public void AcceptedReportBecomesAnIncidentWithItsVehicle()
         {
             GatewayMain gateway;
             using (Form form = Module(out gateway))
@@ -229,9 +229,27 @@ namespace Zalterel.Tests
                 List<string> messages = Act(incidents, "New", "Confirmed");
                 DataRow report = Stored(accepted).Tables[StringTable.Text85()].Rows[0];
                 Assert.Equal((short)EStates.Accepted, report[StringTable.Text341()]);
-                DataTable incident = DataHandle.Instance.GetEntityTable(StringTable.Text23(), StringTable.Text23(), report[StringTable.Text280()].ToString());
-                Assert.Equal("ER-1002", incident.Rows[0][StringTable.Text119()]);
+                DataSet incident = DataHandle.Instance.GetEntityTable(StringTable.Text23(), report[StringTable.Text280()].ToString());
+                Assert.Equal("ER-1002", incident.Tables[StringTable.Text23()].Rows[0][StringTable.Text119()]);
+                // the report's involved vehicle, keyed and linked to the new incident
+                Assert.Equal(report[StringTable.Text280()], incident.Tables[StringTable.Text1155()].Rows.Cast<DataRow>().Single()[Gateway.IncidentUtilities.DBIdentifiers.BASE_BOOK]);
                 Assert.Single(messages);
+            }
+        }
+
+        [Fact]
+        public void SecondReportOpensInTheSameList()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                ShowStatus(incidents, StringTable.Text237());
+                Open(incidents, "ER-1006");
+                Open(incidents, "ER-1001");
+                Assert.Equal("ER-1001", incidents.CurrentRow[StringTable.Text119()]);
+                DataGridView vehicles = All(All(incidents).OfType<InvolvedVehicle>().Single()).OfType<DataGridView>().First();
+                Assert.Equal("V-77", vehicles.Rows.Cast<DataGridViewRow>().Single().Cells[StringTable.Text619()].Value);
             }
         }
 
