@@ -1,7 +1,7 @@
 // Stand-in for the Integration Service host (the separate WCF service behind DataHandle.IntegrationUrl). It answers
 // the calls that IntegrationServicesProxy makes (Authenticate2, PSVtoISAuthenticate, QueryIncident2, QueryActivity2,
 // GetSiteRollupsAll, Logoff) over basicHttp at the address it is started on, at the same sub-addresses the proxy
-// builds, from the users, session tokens and records it is given.
+// builds, from the users, session tokens and records it is given (those that meet the query's dates and IsClosed).
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -114,12 +114,41 @@ namespace Zalterel.Stubs.IntegrationService
 
         public Response QueryIncident2(out QueryReturn[] inc, out int numberOfPages, IncidentQuery theIncidentQuery, int pageNumber, int pageSize, string securityContext)
         {
-            return Query(Incidents, theIncidentQuery == null ? null : theIncidentQuery.ReturnedFieldNames, pageNumber, pageSize, securityContext, out inc, out numberOfPages);
+            var q = theIncidentQuery ?? new IncidentQuery();
+            var records = Incidents.Where(r => Meets(r, nameof(Incident.OccurredDateTime), q.OccurredDateTime)).ToList();
+            return Query(records, q.ReturnedFieldNames, pageNumber, pageSize, securityContext, out inc, out numberOfPages);
         }
 
         public Response QueryActivity2(out QueryReturn[] activities, out int numberOfPages, ActivityQuery theActivityQuery, int pageNumber, int pageSize, string securityContext)
         {
-            return Query(Activities, theActivityQuery == null ? null : theActivityQuery.ReturnedFieldNames, pageNumber, pageSize, securityContext, out activities, out numberOfPages);
+            var q = theActivityQuery ?? new ActivityQuery();
+            var records = Activities.Where(r => Meets(r, nameof(Activity.ReportedDateTime), q.ReportedDateTime)
+                && Meets(r, nameof(Activity.IsClosed), q.IsClosed)).ToList();
+            return Query(records, q.ReturnedFieldNames, pageNumber, pageSize, securityContext, out activities, out numberOfPages);
+        }
+
+        /// <summary>
+        /// Whether the record's time (Unix seconds) meets every criterion of the query on it: GREATER and LESS are
+        /// strict, EQUALS (any other operator) is equal. A record without the property meets none.
+        /// </summary>
+        private static bool Meets(QueryReturn record, string property, DateTimeCriteria[] criteria)
+        {
+            string value;
+            return criteria == null || criteria.All(c => record.Properties.TryGetValue(property, out value)
+                && Compare(long.Parse(value).CompareTo(c.Value.GetValueOrDefault()), c.Operator));
+        }
+
+        /// <summary>Whether the record's flag meets every criterion of the query on it (EQUALS); a record without it is false.</summary>
+        private static bool Meets(QueryReturn record, string property, BooleanCriteria[] criteria)
+        {
+            string value;
+            bool flag = record.Properties.TryGetValue(property, out value) && bool.Parse(value);
+            return criteria == null || criteria.All(c => Compare(flag.CompareTo(c.Value.GetValueOrDefault()), c.Operator));
+        }
+
+        private static bool Compare(int order, string op)
+        {
+            return op == "GREATER" ? order > 0 : op == "LESS" ? order < 0 : order == 0;
         }
 
         public Response GetSiteRollupsAll(out SiteRollup[] rollUpValues, out int pageNumbers, out int returnPage, int requestPage, string securityContext)

@@ -117,7 +117,8 @@ namespace Zalterel.Tests
         {
             var month = new DateTime(2031, 6, 1);
             Guid status = Guid.NewGuid(), officer = Guid.NewGuid();
-            host.Activities.Add(Row("A-1", month.AddDays(2), 45, "IsClosed", "True", "ActivityStatusLookupID", status.ToString(), "OfficerDispatchStatus", officer.ToString()));
+            host.Activities.Add(Row("A-1", month.AddDays(2), 45, "IsClosed", "True", "ActivityStatusLookupID", status.ToString()));
+            host.Activities.Add(Row("A-2", month.AddDays(3), 45, "IsClosed", "False", "OfficerDispatchStatus", officer.ToString()));
             var block = new DataBlock(month, 2031);
             IGeoData activity = null, dispatch = null;
             block.ActivityDataRecieved += (sender, data) => activity = data.Single();
@@ -131,13 +132,32 @@ namespace Zalterel.Tests
                 Assert.Equal(status, activity.StatusId);
                 Assert.True(((Activity)activity.ObjectData).IsClosed);
                 Assert.IsType<DispatchInfo>(dispatch);
-                Assert.Equal("A-1", dispatch.Identifier);
+                Assert.Equal("A-2", dispatch.Identifier);
                 Assert.Equal(officer, dispatch.StatusId);
             }
             finally
             {
                 host.Activities.Clear();
                 block.ClearCache(new List<GeoDataTypes> { GeoDataTypes.Dispatch });
+            }
+        }
+
+        [Fact]
+        public void TwoMonthsOfMapRecordsComeOnceEach()
+        {
+            var march = new DateTime(2032, 3, 1);
+            host.Incidents.Add(Row("I-march", march.AddDays(4), 45));
+            host.Incidents.Add(Row("I-april", march.AddMonths(1).AddDays(4), 45));
+            var repository = new DataRepository();
+            try
+            {
+                repository.Query(new[] { GeoDataTypes.Incident }, box, march, march.AddMonths(2).AddTicks(-1)).Wait();
+                Assert.Equal(new[] { "I-april", "I-march" }, repository.Data.Select(d => d.Identifier).OrderBy(n => n));
+            }
+            finally
+            {
+                host.Incidents.Clear();
+                repository.ClearCache(new List<GeoDataTypes> { GeoDataTypes.Incident });
             }
         }
 
