@@ -209,9 +209,10 @@ namespace ZalterelServer
                     mine.Rows.Add((string)workgroup.Attribute("ID"), (string)workgroup.Attribute("Description"));
                 all.Rows.Add((Guid)workgroup.Attribute("ID"), (string)workgroup.Attribute("Description"), (int)workgroup.Attribute("ScreenOrder"));
             }
-            // The dispatch activity details list the workgroups under their label's names (016 ActivityDetails).
+            // The dispatch activity details list the workgroups under their label's names (016 ActivityDetails), the
+            // new-activity form sorts them by WorkgroupText (016 FormNewActivity.LoadUIData).
             foreach (DataTable table in new[] { mine, all })
-                foreach (string label in new[] { "LABEL", "Incident_Assigned_Team_Label" })
+                foreach (string label in new[] { "LABEL", "Incident_Assigned_Team_Label", "WorkgroupText" })
                 {
                     table.Columns.Add(label, typeof(string));
                     foreach (DataRow row in table.Rows)

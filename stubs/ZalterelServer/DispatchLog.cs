@@ -44,6 +44,17 @@ namespace ZalterelServer
             foreach (DataTable table in log.Tables)
                 if (table.PrimaryKey.Length == 0 && table.Columns.Contains(StringPool.PooledString55()))
                     table.PrimaryKey = new[] { table.Columns[StringPool.PooledString55()] };
+            // Who sees each activity: the rows the new-activity form adds (016 FormNewActivity.AddVisibilityRecord).
+            if (!log.Tables.Contains("PSVActivityVisibility"))
+            {
+                DataTable visibility = log.Tables.Add("PSVActivityVisibility");
+                foreach (string column in new[] { "ID", "PSVActivityID", "WorkgroupID" })
+                    visibility.Columns.Add(column, typeof(Guid));
+                visibility.Columns.Add("WorkgroupText", typeof(string));
+                foreach (string column in new[] { "Src_WorkgroupChanged", "IsAllWorkgroups", "IsAllSites", "Src_ExecuteStoredProcedures" })
+                    visibility.Columns.Add(column, typeof(bool));
+                visibility.PrimaryKey = new[] { visibility.Columns["ID"] };
+            }
             return log;
         }
 

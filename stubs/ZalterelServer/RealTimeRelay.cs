@@ -35,10 +35,11 @@ namespace ZalterelServer
 
         public string Url { get; private set; }
 
-        /// <summary>The binding the client uses (RealTimeDispatch.TryConnecting).</summary>
+        /// <summary>The binding the client uses (RealTimeDispatch.TryConnecting), read quotas as large as its change sets (RealTimeDispatch.PushChanges).</summary>
         private static NetTcpBinding Binding()
         {
             var binding = new NetTcpBinding { MaxBufferPoolSize = int.MaxValue, MaxBufferSize = int.MaxValue, MaxReceivedMessageSize = int.MaxValue, PortSharingEnabled = true };
+            binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
             binding.Security.Mode = SecurityMode.Transport;
             binding.Security.Transport.ClientCredentialType = TcpClientCredentialType.None;
             return binding;

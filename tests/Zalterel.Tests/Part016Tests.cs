@@ -40,6 +40,8 @@ namespace Zalterel.Tests
             StringPool.PooledString30(), StringPool.PooledString158(), StringPool.PooledString404(), StringPool.PooledString402(), StringPool.PooledString403(),
             DBFieldName.DispatchStatus, DBFieldName.OfficerStatus, StringPool.PooledString428(), StringPool.PooledString429(), StringPool.PooledString46(),
             StringPool.PooledString32(), StringPool.PooledString430(), StringPool.PooledString65(), StringPool.PooledString432(),
+            // and those that the new-activity form writes.
+            ColumnHelper.TableActivity.DateCreated, ColumnHelper.TableActivity.RTAStartUTC, StringPool.PooledString524(),
         };
 
         /// <summary>The officer columns that the dispatch actions read and write.</summary>
@@ -68,8 +70,9 @@ namespace Zalterel.Tests
         {
             var log = new DataSet("DispatchLog");
             DataTable activities = log.Tables.Add(StringPool.PooledString0());
+            // All text but the off-site flag, which the new-activity form reads as a flag.
             foreach (string column in ActivityColumns.Distinct())
-                activities.Columns.Add(column, typeof(string));
+                activities.Columns.Add(column, column == DispatchStrings.IS_OFFSITE ? typeof(bool) : typeof(string));
             activities.PrimaryKey = new[] { activities.Columns[StringPool.PooledString55()] };
             for (int i = 0; i < activityIdsAndWorkgroups.Length; i += 2)
                 AddActivity(activities, activityIdsAndWorkgroups[i], "A-" + (i / 2 + 1), activityIdsAndWorkgroups[i + 1]);
@@ -118,6 +121,26 @@ namespace Zalterel.Tests
 
             Assert.True(LogData.ReloadData());
             Assert.Equal(new[] { first, added }.OrderBy(i => i), LogData.GetActivites().Rows.Cast<DataRow>().Select(r => (string)r[StringPool.PooledString55()]).OrderBy(i => i));
+        }
+
+        [Fact]
+        public void NewActivityEnteredInTheFormIsStoredInTheLog()
+        {
+            string workgroup = (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup");
+            SeedLog(Guid.NewGuid().ToString(), workgroup);
+            using (DispatchMain window = OpenWindow())
+            using (Answering(dialog =>
+            {
+                if (dialog is FormNewActivity)
+                    ClickTool(dialog, "toolbarsManager", StringPool.PooledString740());
+            }))
+                // The new-activity tool of the window's ribbon (DispatchMain.RunToolCommand -> ActivityView.SaveActivity).
+                AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString103()));
+            DataSet saved = SavedLog();
+            DataRow added = saved.Tables[StringPool.PooledString0()].Rows.Cast<DataRow>().Single(r => r[DispatchStrings.ACTIVITY_NUMBER] == DBNull.Value);
+            Assert.Equal(workgroup, added[DispatchStrings.ASSIGNED_WORKGROUPS]);
+            DataRow visibility = saved.Tables["PSVActivityVisibility"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(added[DispatchStrings.ID], visibility["PSVActivityID"].ToString());
         }
 
         [Fact]
@@ -289,6 +312,21 @@ namespace Zalterel.Tests
                 Assert.False(realTime.IsRecordLocked(lockedHere));
                 client.Unsuscribe();
                 client.Abort();
+            }
+        }
+
+        [Fact]
+        public void DispatchWithTheRelayUpIsKeptByTheWindow()
+        {
+            string activityId = Guid.NewGuid().ToString();
+            SeedLog(activityId, "W1");
+            Zalterel.Data.DataHandle.Instance.SetupInfo.ZalterelRealTimeURL = Relay.Value.Url;
+            using (OpenWindow())
+            {
+                WaitFor(() => Zalterel.Data.Dispatch.RealTimeDispatch.Instance.IsConnected);
+                // The saved dispatch's change set goes to the relay (Repository.Data.SaveActivities); a refused push rolls the window back.
+                ActivityManagement.DispatchActions.ExecuteAction(ActionType.DispatchOfficer, OfficerRowId, activityId);
+                Assert.Equal(Dispatchlog.Repository.ActivityStatus.OnRoute, Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId)[DBFieldName.TimeStampStatus]);
             }
         }
 

@@ -118,44 +118,48 @@ namespace Dispatchlog
             public const string LookupText = "LookupText";
         }
 
+        /// <summary>
+        /// The activities table as the new-activity form reads it: where the form fills an Activity property from a column
+        /// that the presenter reads the same property from, the column is the presenter's (DispatchStrings).
+        /// </summary>
         public static class TableActivity
         {
             public const string ActivityNumber = "ActivityNumber";
-            public const string Address1 = "Address1";
-            public const string Address2 = "Address2";
-            public const string CallCategoryID = "CallCategoryID";
-            public const string CallCategoryName = "CallCategoryName";
-            public const string CallSource = "CallSource";
-            public const string CallSourceID = "CallSourceID";
-            public const string ContactNumber = "ContactNumber";
+            public const string Address1 = DispatchStrings.ADDRESS1;
+            public const string Address2 = DispatchStrings.ADDRESS2;
+            public const string CallCategoryID = DispatchStrings.CALL_CATEGORY_ROLLUP_ID;
+            public const string CallCategoryName = DispatchStrings.CALL_CATEGORY_ROLLUP;
+            public const string CallSource = DispatchStrings.CALL_SOURCE;
+            public const string CallSourceID = DispatchStrings.CALL_SOURCE_LOOKUP_ID;
+            public const string ContactNumber = DispatchStrings.CONTACT_NUMBER;
             public const string DateCreated = "DateCreated";
-            public const string Description = "Description";
-            public const string DispatchedByOfficer = "DispatchedByOfficer";
-            public const string DispatchedByOfficerID = "DispatchedByOfficerID";
-            public const string Dispatcher = "Dispatcher";
-            public const string DispatcherID = "DispatcherID";
-            public const string GeoRollupID = "GeoRollupID";
-            public const string GeoRollupName = "GeoRollupName";
+            public const string Description = DispatchStrings.DESCRIPTION;
+            public const string DispatchedByOfficer = DispatchStrings.DISPTACHED_BY;
+            public const string DispatchedByOfficerID = DispatchStrings.DISPTACHED_BY_ID;
+            public const string Dispatcher = DispatchStrings.CALL_TAKEN_BY;
+            public const string DispatcherID = DispatchStrings.CALL_TAKEN_BY_ID;
+            public const string GeoRollupID = DispatchStrings.GEO_ROLLUP_ID;
+            public const string GeoRollupName = DispatchStrings.GEO_ROLLUP;
             public const string ID = "ID";
-            public const string InitiatedBy = "InitiatedBy";
-            public const string InitiatedByID = "InitiatedByID";
+            public const string InitiatedBy = DispatchStrings.INITIATED_BY;
+            public const string InitiatedByID = DispatchStrings.INITIATED_BY_ID;
             public const string IsForwarded = "IsForwarded";
-            public const string IsOffLocation = "IsOffLocation";
-            public const string Notes = "Notes";
+            public const string IsOffLocation = DispatchStrings.IS_OFFSITE;
+            public const string Notes = DispatchStrings.NOTES;
             public const string OfficerStatusID = "OfficerStatusID";
-            public const string OfficerStatusText = "OfficerStatusText";
-            public const string OrganizationStatusID = "OrganizationStatusID";
-            public const string OrganizationStatusText = "OrganizationStatusText";
-            public const string PostalCode = "PostalCode";
-            public const string PriorityID = "PriorityID";
-            public const string PriorityName = "PriorityName";
+            public const string OfficerStatusText = DispatchStrings.OFFICER_STATUS;
+            public const string OrganizationStatusID = DispatchStrings.ORGANIZATION_STATUS_ID;
+            public const string OrganizationStatusText = DispatchStrings.ORGANIZATION_STATUS;
+            public const string PostalCode = DispatchStrings.POSTAL_CODE;
+            public const string PriorityID = DispatchStrings.PRIORITY_LOOKUP_ID;
+            public const string PriorityName = DispatchStrings.PRIORITY;
             public const string ReportedDateTime = "ReportedDateTime";
             public const string RTAStartUTC = "RTAStartUTC";
             public const string Security = "Security";
-            public const string SiteNotes = "SiteNotes";
-            public const string SiteRollupID = "SiteRollupID";
-            public const string SiteRollupName = "SiteRollupName";
-            public const string WorkgroupID = "WorkgroupID";
+            public const string SiteNotes = DispatchStrings.SITE_NOTES;
+            public const string SiteRollupID = DispatchStrings.SITE_ROLLUP_ID;
+            public const string SiteRollupName = DispatchStrings.SITE_ROLLUP;
+            public const string WorkgroupID = DispatchStrings.ASSIGNED_WORKGROUPS;
         }
 
         public static class TableActivityVisibility
