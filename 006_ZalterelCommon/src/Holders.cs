@@ -1767,6 +1767,8 @@ namespace Zalterel.Common
             public const string Sector = "Sector";
             public const string Supplier = "Supplier";
             public const string SupplierGroup = "SupplierGroup";
+            public const string VehicleLevel1 = "VehicleLevel1";
+            public const string VehicleLevel2 = "VehicleLevel2";
         }
     }
 

@@ -105,6 +105,10 @@ namespace Zalterel.Common
                     lstChildren = new string[] { LanguageStrings.LANG.ProductLevel1, LanguageStrings.LANG.ProductLevel2, LanguageStrings.LANG.ProductLevel3 };
                     mRollupLevels = 3;
                     break;
+                case ROLLUPTYPE.Vehicle:
+                    lstChildren = new string[] { LanguageStrings.LANG.VehicleLevel1, LanguageStrings.LANG.VehicleLevel2 };
+                    mRollupLevels = 2;
+                    break;
             }
 
             // A non-zero override wins over the type's own level count. Since lstChildren is

@@ -726,9 +726,11 @@ namespace DataForms
     {
         internal const string ACCESSEDDATETIME = "ACCESSEDDATETIME";
         internal const string ACCESSEDUSERNAME = "ACCESSEDUSERNAME";
-        internal const string ADMINDAYPASSRECORD = "ADMINDAYPASSRECORD";
+        /// <summary>The vehicle screen's data helper entity: the vehicle entity, as its list and rights name it.</summary>
+        internal const string ADMINDAYPASSRECORD = nameof(Zalterel.Common.EntityTypes.Vehicle);
         internal const string AUDITORTABLE = "AUDITORTABLE";
-        internal const string DayPassRecord = "DayPassRecord";
+        /// <summary>The item screen's data helper entity: the item entity, as its list and rights name it.</summary>
+        internal const string DayPassRecord = nameof(Zalterel.Common.EntityTypes.Item);
         internal const string EXCLAMATION = "EXCLAMATION";
         internal const string NEW = "NEW";
         internal const string OPENBRACKET = "OPENBRACKET";

@@ -1,5 +1,5 @@
 // Stand-in for the application server of the Zalterel client: the reports submitted online that the Gateway module
-// reviews (ereports.xml of the data folder), and the empty forms of new records (forms.xml).
+// reviews (ereports.xml of the data folder), and the empty forms of new records (forms.xml, each table marked with its entity).
 using System;
 using System.Data;
 using System.IO;
@@ -19,6 +19,8 @@ namespace ZalterelServer
     public sealed class EReports
     {
         private const string EntityStatusColumn = "AccountStandard";
+        // forms.xml marks each table with the entity whose form it belongs to, and the form's details table
+        private const string FormEntity = "Entity", FormDetails = "Details";
         private readonly string path;
         private readonly string formsPath;
         private readonly object sync;
@@ -119,7 +121,7 @@ namespace ZalterelServer
 
         /// <summary>
         /// An e-incident: its row and the rows of the other tables that belong to it (null if there is none); for an
-        /// entity whose form forms.xml holds, the empty form; otherwise null.
+        /// entity whose form forms.xml holds, the empty form with its details row, if it has a details table; otherwise null.
         /// </summary>
         public DataSet Record(string entity, string id)
         {
@@ -145,9 +147,18 @@ namespace ZalterelServer
                     return record;
                 }
                 DataSet forms = Load(formsPath);
-                if (!forms.Tables.Contains(entity))
+                foreach (DataTable other in forms.Tables.Cast<DataTable>().Where(t => (string)t.ExtendedProperties[FormEntity] != entity).ToList())
+                    forms.Tables.Remove(other);
+                if (forms.Tables.Count == 0)
                     return null;
                 forms.Clear();
+                // the details row that the entity's screen reads, as its schema makes it, under the id asked for
+                foreach (DataTable details in forms.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey(FormDetails)))
+                {
+                    DataRow row = details.NewRow();
+                    row[details.PrimaryKey[0]] = details.PrimaryKey[0].DataType == typeof(Guid) ? (object)new Guid(id) : id;
+                    details.Rows.Add(row);
+                }
                 return forms;
             }
         }
