@@ -757,7 +757,8 @@ namespace DataForms
         /// <summary>The toolbar item whose click deletes the record: the delete button (cEC).</summary>
         internal const string toolStripButtonLock = "tsbtnDelete";
         internal const string toolStripButtonNew = "toolStripButtonNew";
-        internal const string toolStripButtonPrint = "toolStripButtonPrint";
+        /// <summary>The toolbar item whose click prints the record: the print button (cEE, named tsbtnPrint).</summary>
+        internal const string toolStripButtonPrint = "tsbtnPrint";
         internal const string toolStripButtonRefresh = "toolStripButtonRefresh";
         internal const string undoMessage = "undoMessage";
     }
