@@ -1018,9 +1018,11 @@ namespace DataForms
     {
         internal static class Key
         {
-            internal const string KeyID = "KeyID";
+            /// <summary>The record's id, under the key that the program's other record loads send (DataFormHelper, HistoryView).</summary>
+            internal const string KeyID = Zalterel.Shared.DataTransfer.DataID;
             internal const string KeyName = "KeyName";
-            internal const string Name = "Name";
+            /// <summary>The record's entity, under the key that the program's other record loads send (DataFormHelper, HistoryView).</summary>
+            internal const string Name = Zalterel.Shared.DataTransfer.Entity;
             internal const string TableName = "TableName";
         }
         internal static class TargetMethod

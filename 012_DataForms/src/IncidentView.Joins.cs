@@ -28,11 +28,13 @@ namespace DataForms
                 && !string.IsNullOrEmpty(DataHandle.Instance.CurrentLoginInfo.CurrentUser);
         }
 
-        /// <summary>The incident's reviews tab is shown once an incident row is loaded.</summary>
+        /// <summary>
+        /// An incident fetched because the record list does not hold it: listed, so that the selection that follows finds
+        /// it (the list step that the other screens take at this place, and that OnListLoad takes for this one).
+        /// </summary>
         private void showReviewTab(DataTable incident)
         {
-            if (cRl != null && cRl.Tabs.Exists(LanguageConstantLibrary.CaseViewReviews))
-                cRl.Tabs[LanguageConstantLibrary.CaseViewReviews].Visible = incident != null && incident.Rows.Count > 0;
+            SetPermissionText(incident);
         }
 
         /// <summary>The obfuscated partial's record setup: the loaded incident row becomes the record in context.</summary>

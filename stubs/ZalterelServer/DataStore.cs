@@ -616,7 +616,7 @@ namespace ZalterelServer
             return data;
         }
 
-        /// <summary>The saved records whose text holds the search text, with the number of fields that hold it.</summary>
+        /// <summary>The saved records whose text holds the search text, with the number of fields that hold it; none (null) when no record does.</summary>
         public QuickSearchResult QuickSearch(string text, int firstRecord, int batchSize)
         {
             var found = new List<FoundDoc>();
@@ -635,7 +635,7 @@ namespace ZalterelServer
                                     Preview = "<table>" + string.Concat(hits.Select(h => "<tr><td>" + System.Security.SecurityElement.Escape(h) + "</td></tr>")) + "</table>" });
                         }
             }
-            return new QuickSearchResult { FoundDocs = found.Skip(Math.Max(0, firstRecord)).Take(batchSize).ToList() };
+            return found.Count == 0 ? null : new QuickSearchResult { FoundDocs = found.Skip(Math.Max(0, firstRecord)).Take(batchSize).ToList() };
         }
     }
 }

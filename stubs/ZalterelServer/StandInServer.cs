@@ -282,8 +282,9 @@ namespace ZalterelServer
                     return Success(Store.Search(Parameter(request, DataHandleConstants.DataHandleClassEntityParameter), Parameter(request, DataHandleConstants.DataHandleClassFilter)));
                 default:
                     DataTransfer found = Success();
-                    found.Parameters.Add(DataHandleConstants.QuickSearchResultParameter,
-                        XmlSerialization.GetXmlString(Store.QuickSearch(Parameter(request, adj.FL()), int.Parse(Parameter(request, adj.Fl()) ?? "0"), int.Parse(Parameter(request, adj.FM()) ?? "50"))));
+                    Zalterel.Shared.QuickSearch.QuickSearchResult hits = Store.QuickSearch(Parameter(request, adj.FL()), int.Parse(Parameter(request, adj.Fl()) ?? "0"), int.Parse(Parameter(request, adj.FM()) ?? "50"));
+                    if (hits != null)
+                        found.Parameters.Add(DataHandleConstants.QuickSearchResultParameter, XmlSerialization.GetXmlString(hits));
                     return found;
             }
         }

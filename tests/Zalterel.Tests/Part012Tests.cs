@@ -66,13 +66,14 @@ namespace Zalterel.Tests
             }
         }
 
-        /// <summary>An incident as the server keeps it: its details row, under the list's entity and the data helper's.</summary>
+        /// <summary>An incident as the server keeps it: its details row, under the data helper's entity, and as the list's entity's row (the table that the list and GetIncident read).</summary>
         private string StoreIncident(string title)
         {
             string id = Guid.NewGuid().ToString();
             DataSet record = IncidentRecord(id, title);
-            fixture.Server.Store.SaveRecord("Incident", id, record);
             fixture.Server.Store.SaveRecord("customIncident", id, record);
+            record.Tables[0].TableName = "Incident";
+            fixture.Server.Store.SaveRecord("Incident", id, record);
             stored.Add(id);
             return id;
         }
@@ -283,6 +284,55 @@ namespace Zalterel.Tests
                 string other = view.ContextRow.ID == new Guid(ids[0]) ? ids[1] : ids[0];
                 module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "SelectSearchRecord", MethodArgs = new[] { "Incidents", other, "General", "", other } });
                 Assert.True(Within(() => view.ContextRow.ID == new Guid(other)));
+            }
+        }
+
+        /// <summary>The quick find's double-click on a record that the incident group's list has not loaded: the screen fetches it, lists it and opens it.</summary>
+        [Fact]
+        public void QuickFindOpensARecordThatTheListHasNotLoaded()
+        {
+            string id = StoreIncident("Unlisted incident");
+            using (var form = new Form())
+            using (var module = new DataFormMain())
+            {
+                form.Controls.Add(module.BodyRegion);
+                form.Show();
+                module.OnLogin(DataHandle.Instance.CurrentLoginInfo);
+                module.SelectEntity(EntityTypes.INCIDENT);
+                IEntityView view = Field<IncidentView>(module, "ivIncidentView");
+                // the window settles before the user's double-click
+                for (int i = 0; i < 25; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "SelectSearchRecord", MethodArgs = new[] { "Incidents", id, "General", "", id } });
+                Assert.True(Within(() => view.ContextRow.ID == new Guid(id)));
+            }
+        }
+
+        /// <summary>A quick find (the main window's SearchIndex) for text that no record holds: the not-found message, and no results.</summary>
+        [Fact]
+        public void QuickFindWithNoMatchSaysNothingWasFound()
+        {
+            string shown = null;
+            using (var quickFind = new SearchIndex(DataHandle.Instance.CurrentLoginInfo.DatabaseID))
+            using (var answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    MessageBoxView box = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<MessageBoxView>(Application.OpenForms), f => f.Visible);
+                    if (box == null)
+                        return;
+                    shown = Field<Label>(box, "lblMessage").Text;
+                    box.DialogResult = DialogResult.OK;
+                };
+                answer.Start();
+                quickFind.Show();
+                Field<TextBox>(quickFind, "textBox1").Text = "okapi";
+                Field<Button>(quickFind, "btnSearch").PerformClick();
+                Assert.Equal("\"okapi\" was not found.", shown);
+                Assert.Equal(0, Field<Infragistics.Win.UltraWinGrid.UltraGrid>(quickFind, "gridResults").Rows.Count);
             }
         }
     }
