@@ -726,9 +726,11 @@ namespace DataForms
     {
         internal const string ACCESSEDDATETIME = "ACCESSEDDATETIME";
         internal const string ACCESSEDUSERNAME = "ACCESSEDUSERNAME";
-        internal const string ADMINDAYPASSRECORD = "ADMINDAYPASSRECORD";
+        /// <summary>The vehicle screen's data helper entity: the vehicle entity, as its list and rights name it.</summary>
+        internal const string ADMINDAYPASSRECORD = nameof(Zalterel.Common.EntityTypes.Vehicle);
         internal const string AUDITORTABLE = "AUDITORTABLE";
-        internal const string DayPassRecord = "DayPassRecord";
+        /// <summary>The item screen's data helper entity: the item entity, as its list and rights name it.</summary>
+        internal const string DayPassRecord = nameof(Zalterel.Common.EntityTypes.Item);
         internal const string EXCLAMATION = "EXCLAMATION";
         internal const string NEW = "NEW";
         internal const string OPENBRACKET = "OPENBRACKET";
@@ -755,7 +757,8 @@ namespace DataForms
         /// <summary>The toolbar item whose click deletes the record: the delete button (cEC).</summary>
         internal const string toolStripButtonLock = "tsbtnDelete";
         internal const string toolStripButtonNew = "toolStripButtonNew";
-        internal const string toolStripButtonPrint = "toolStripButtonPrint";
+        /// <summary>The toolbar item whose click prints the record: the print button (cEE, named tsbtnPrint).</summary>
+        internal const string toolStripButtonPrint = "tsbtnPrint";
         internal const string toolStripButtonRefresh = "toolStripButtonRefresh";
         internal const string undoMessage = "undoMessage";
     }
@@ -1015,9 +1018,11 @@ namespace DataForms
     {
         internal static class Key
         {
-            internal const string KeyID = "KeyID";
+            /// <summary>The record's id, under the key that the program's other record loads send (DataFormHelper, HistoryView).</summary>
+            internal const string KeyID = Zalterel.Shared.DataTransfer.DataID;
             internal const string KeyName = "KeyName";
-            internal const string Name = "Name";
+            /// <summary>The record's entity, under the key that the program's other record loads send (DataFormHelper, HistoryView).</summary>
+            internal const string Name = Zalterel.Shared.DataTransfer.Entity;
             internal const string TableName = "TableName";
         }
         internal static class TargetMethod
