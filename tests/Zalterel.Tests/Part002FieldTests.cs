@@ -172,6 +172,37 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>The editor opened on a field that holds rich text shows that text.</summary>
+        [Fact]
+        public void TextEditorOpensOnARichTextField()
+        {
+            var labels = new DataTable();
+            labels.Columns.Add("Key");
+            labels.Columns.Add("DisplayLabel1");
+            var before = App.Host.DelegateLanguageLabelsMethod;
+            App.Host.DelegateLanguageLabelsMethod = entity => new DataView(labels);
+            Zalterel.Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
+            try
+            {
+                var field = new pcTextEditor();
+                field.LoadRTFText(@"{\rtf1\ansi Report of the day}");
+                using (var editor = new FormTextEditor(field))
+                {
+                    string shown = null;
+                    ShowDialogWith(editor, () =>
+                    {
+                        shown = Field<TXTextControl.TextControl>(editor, "txControl").Text;
+                        editor.Close();
+                    });
+                    Assert.Equal("Report of the day", shown.TrimEnd());
+                }
+            }
+            finally
+            {
+                App.Host.DelegateLanguageLabelsMethod = before;
+            }
+        }
+
         [Fact]
         public void TextEditorLoadsEditsAndSavesRichTextWithALink()
         {

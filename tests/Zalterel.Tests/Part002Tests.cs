@@ -80,6 +80,7 @@ namespace Zalterel.Tests
                 photo.Buttons[1].PerformClick();
                 Assert.Null(photo.PhotoImage);
                 Assert.Null(photo.GetPhotoImage());
+                Assert.True(photo.HasPhotoChanged);
 
                 photo.Buttons[1].PerformClick();
                 Assert.Equal(new Size(20, 30), photo.PhotoImage.Size);

@@ -176,7 +176,8 @@ namespace Zalterel.Tests
 
         /// <summary>
         /// The chart wizard opened on the result (as the result window's add-to-report does) offers its fields for the
-        /// axis and the series and holds its rows as the source data.
+        /// axis and the series, holds its rows as the source data and takes the user's check of a field as the axis.
+        /// (The series check after it aggregates the rows through hidden strings, GroupDataServer.cs:123-135.)
         /// </summary>
         [Fact]
         public void ChartWizardOpensOnTheResult()
@@ -190,6 +191,9 @@ namespace Zalterel.Tests
                     Assert.Equal(new[] { "Number", "Count" }, choice.Nodes.Cast<UltraTreeNode>().Select(n => n.Text));
                 DataTable source = (DataTable)ControlsOf<DataGridView>(wizard).Select(g => g.DataSource).OfType<DataTable>().Single();
                 Assert.Equal(new object[] { "A-2", "A-3" }, source.Rows.Cast<DataRow>().Select(r => r["Number"]).OrderBy(n => n));
+                UltraTreeNode axis = fields.Nodes[0].Nodes.Cast<UltraTreeNode>().Single(n => n.Text == "Number");
+                axis.CheckedState = CheckState.Checked;
+                Assert.Equal(CheckState.Checked, axis.CheckedState);
             }
         }
 

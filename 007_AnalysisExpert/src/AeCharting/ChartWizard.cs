@@ -170,9 +170,9 @@ namespace AeCharting
             _toolbarsManger.BeforeToolEnterEditMode += new BeforeToolEnterEditModeEventHandler(ChartTitle_BeforeToolEnterEditMode);
             _texToChart.Text = DataHandle.Instance.GetLanguageLabelbyID(StringTable.GetString43(), StringTable.GetString6());
 
-            // Runs before _isInitialized is set, so ShowChartPerChartType returns false here and
-            // neither the type tree nor the series change.
-            AssignComboBoxSelectedItem(BarChartType, DataHandle.Instance.GetLanguageLabelbyID(StringTable.GetString44(), StringTable.GetString6()), StringTable.GetString1(), StringTable.GetString1());
+            // The ForInit form marks the wizard initialised and shows the bar type in the type
+            // tree, so the field checks that follow are accepted.
+            AssignComboBoxSelectedItemForInit(BarChartType, DataHandle.Instance.GetLanguageLabelbyID(StringTable.GetString44(), StringTable.GetString6()), StringTable.GetString1(), StringTable.GetString1());
         }
         #endregion
 
@@ -556,8 +556,8 @@ namespace AeCharting
         }
 
         /// <summary>
-        /// Used on reset. Marks the wizard initialised and forgets the current type first, so the
-        /// call that follows always replaces the type tree.
+        /// Used on opening and on reset. Marks the wizard initialised and forgets the current type
+        /// first, so the call that follows always replaces the type tree.
         /// </summary>
         internal void AssignComboBoxSelectedItemForInit(SeriesChartType t, string title, string category, string subcategory)
         {

@@ -142,9 +142,10 @@ namespace Zalterel.UI.Controls
         {
             this.StartPosition = FormStartPosition.CenterParent;
 
-            // The source editor's bytes, text and type are copied, but not its richtext. A
-            // RichTextFormat type therefore loads a null RTF string in OnShown.
+            // The source editor's bytes, richtext, text and type are copied, so OnShown loads
+            // whichever of them the type names.
             _fileTypeInfo.bites = txtControl.CurrentFileTypeInfo.bites;
+            _fileTypeInfo.richtext = txtControl.CurrentFileTypeInfo.richtext;
             _fileTypeInfo.text = txtControl.CurrentFileTypeInfo.text;
             _fileTypeInfo.type = txtControl.CurrentFileTypeInfo.type;
         }

@@ -487,10 +487,11 @@ namespace Zalterel.UI.Controls
         /// <returns>Return true if the 2 images differ.</returns>
         static public bool Compare(Image image1, Image image2)
         {
-            // Images of different sizes count as changed without hashing. Images of the same size
-            // are compared by the SHA-256 of their converted bytes.
-            if (image1 != null && image2 != null && image1.Size != image2.Size)
-                return true;
+            // A null image against a non-null one, or images of different sizes, count as changed
+            // without hashing (two nulls as unchanged). Images of the same size are compared by
+            // the SHA-256 of their converted bytes.
+            if (image1 == null || image2 == null || image1.Size != image2.Size)
+                return image1 != image2;
             // Convert each image to a byte array
             ImageConverter _converter = new ImageConverter();
             byte[] imageBytes1 = new Byte[1];
