@@ -734,7 +734,8 @@ namespace SystemSettings
     {
         public const string EXCELEXPORT = "EXCELEXPORT";
         public const string REFRESH = "REFRESH";
-        public const string SAVE = "SAVE";
+        /// <summary>The form labels toolbar's update button (ucFormLabels.btnUpdate), by its lower-cased name as toolStrip_ItemClicked compares it.</summary>
+        public const string SAVE = "btnupdate";
         public const string SELECTROW = "SELECTROW";
     }
 

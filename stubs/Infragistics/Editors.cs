@@ -349,7 +349,11 @@ namespace Infragistics.Win.UltraWinEditors
                 }
                 if (DataSource != null)
                 {
-                    SelectedValue = value;
+                    // A list without the value member's column holds no such value (Mono's list box would fail on it).
+                    if (DataManager != null && DataManager.GetItemProperties().Find(ValueMember, true) == null)
+                        SelectedIndex = -1;
+                    else
+                        SelectedValue = value;
                     return;
                 }
                 var item = valueList.FindByDataValue(value);
@@ -454,6 +458,43 @@ namespace Infragistics.Win.UltraWinEditors
                 return;
             SelectionChanged?.Invoke(this, e);
             ValueChanged?.Invoke(this, e);
+        }
+
+        /// <summary>A bound editor selects nothing until it is set: the combo box's choice of the first row, on binding and on a change of its members, is undone.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            Unselect();
+        }
+
+        protected override void OnValueMemberChanged(EventArgs e)
+        {
+            base.OnValueMemberChanged(e);
+            Unselect();
+        }
+
+        protected override void OnDisplayMemberChanged(EventArgs e)
+        {
+            base.OnDisplayMemberChanged(e);
+            Unselect();
+        }
+
+        private void Unselect()
+        {
+            if (DataSource == null || filling)
+                return;
+            filling = true;
+            try
+            {
+                // Leaving a row moves the list's current row to the first, which selects it again when it was
+                // another: the second time nothing stays selected.
+                SelectedIndex = -1;
+                SelectedIndex = -1;
+            }
+            finally
+            {
+                filling = false;
+            }
         }
 
         protected override void OnTextUpdate(EventArgs e)

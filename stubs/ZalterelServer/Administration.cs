@@ -30,6 +30,9 @@ namespace ZalterelServer
             DataTransfer users = UserAdministration(request, save);
             if (users != null)
                 return users;
+            DataTransfer tab = AdministrationTab(request, save);
+            if (tab != null)
+                return tab;
             if (method == OfficersList && !save)
             {
                 int pages;

@@ -191,6 +191,11 @@ namespace ZalterelServer
                 case "GetAttachmentChunkFromDB":
                     return Result(method, Convert.ToBase64String(Store.ReadAttachmentChunk(Argument(call, "attachmentID"),
                         long.Parse(Argument(call, "offset")), int.Parse(Argument(call, "chunkSize")))));
+                case "GetAttachmentChunkFromColumn":
+                    return Result(method, Convert.ToBase64String(Store.ReadAttachmentColumnChunk(Argument(call, "attachmentID"), Argument(call, "column"),
+                        long.Parse(Argument(call, "offset")), int.Parse(Argument(call, "chunkSize")))));
+                case "GetAttachmentThumbnail":
+                    return Result(method, Convert.ToBase64String(Store.ReadAttachmentThumbnail(Argument(call, "attachmentID"))));
                 case "UndoUploadOperation":
                     Store.DeleteAttachment(Argument(call, "attachmentID"));
                     return new XElement(Wse + "UndoUploadOperationResult");
@@ -226,6 +231,8 @@ namespace ZalterelServer
                     DataTransfer answer = Answer(method, request, session);
                     answer.EncryptionKey = session.Key;
                     return Result(method, answer.EncryptedXML);
+                case "UpdateDashboard":
+                    return Result(method, UpdateDashboard(session, session.Open(Argument(call, "data"))));
                 default:
                     return TypedCall(method, call, session);
             }
@@ -405,6 +412,8 @@ namespace ZalterelServer
                 return Success(Store.UserSettings(session.User));
             if (request.TargetMethod == DataHandleConstants.SecurityAggregateQueriesElement)
                 return Success(Store.SavedQueries(session.User));
+            if (request.TargetMethod == Dashboard.Constants.GetAssignmentsforDashboard)
+                return Success(Store.Assignments(session.User));
             return Store.Settings(DataStore.UserScope(session.User), request.TargetMethod) ?? Failure(request.TargetMethod + " is not set.");
         }
 

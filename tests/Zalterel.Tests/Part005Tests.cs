@@ -272,6 +272,7 @@ namespace Zalterel.Tests
                     Assert.Equal("Doe, Jane", officer["Name"]);
                     Assert.Equal(" Jane", officer["FirstName"]);
                     Assert.Equal(true, officer["SecurityLock"]);
+                    Assert.Equal(workgroup, officer["Workgroup_ID"].ToString());
                     list.SelectRowByGuid((string)officer["ID"]);
                     Field<ToolStripButton>(officers, "tbbDelete").PerformClick();
                     Assert.Empty(list.DataSource.Select());
@@ -282,22 +283,28 @@ namespace Zalterel.Tests
         }
 
         [Fact]
-        public void FlagIsAddedAndComesBack()
+        public void FlagsOfTwoCurrenciesAreAddedAndComeBack()
         {
             using (new DialogCloser())
             {
                 using (SystemSettingsMain module = Open())
                 {
                     var flags = View<ucFlags>(module, "T_FLAGS");
-                    Field<ToolStripButton>(flags, "tsDataButtonAdd").PerformClick();
-                    Field<Zalterel.UI.Controls.pcTextBox>(flags, "tbFlag").FieldText = "EUR";
-                    Field<ToolStripButton>(flags, "tsDataButtonSave").PerformClick();
+                    System.Data.DataTable currencies = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.Currency, false); // US Dollar, Euro
+                    for (int i = 0; i < 2; i++)
+                    {
+                        Field<ToolStripButton>(flags, "tsDataButtonAdd").PerformClick();
+                        Field<Zalterel.UI.Controls.pcComboBox>(flags, "cbFlagType").FieldValue = currencies.Rows[i][AppSchema.FlagSchema.ColumnNames.ConstFlagID];
+                        Field<Zalterel.UI.Controls.pcTextBox>(flags, "tbFlag").FieldText = i == 0 ? "USD" : "EUR";
+                        Field<ToolStripButton>(flags, "tsDataButtonSave").PerformClick();
+                    }
                 }
                 using (SystemSettingsMain module = Open())
                 {
                     var flags = View<ucFlags>(module, "T_FLAGS");
                     System.Data.DataTable list = Field<System.Data.DataSet>(flags, "dsFlags").Tables[AppSchema.FlagSchema.ConstTargetMethod];
-                    Assert.Equal("EUR", list.Rows.Cast<System.Data.DataRow>().Single()[AppSchema.FlagSchema.ColumnNames.ConstFlagText]);
+                    Assert.Equal(new[] { "EUR Euro", "USD US Dollar" }, list.Rows.Cast<System.Data.DataRow>()
+                        .Select(r => r[AppSchema.FlagSchema.ColumnNames.ConstFlagText] + " " + r[AppSchema.FlagSchema.ColumnNames.ConstCountryName]).OrderBy(f => f));
                 }
             }
         }
@@ -382,6 +389,74 @@ namespace Zalterel.Tests
                 }
                 using (SystemSettingsMain module = Open())
                     Assert.Equal("Save record", saveLabel(module)[GridColumns.COLUMNDESCRIPTION]);
+            }
+        }
+
+        [Fact]
+        public void FormLabelsToolbarUpdateSavesTheEditedLabel()
+        {
+            using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+            using (SystemSettingsMain module = Open())
+            {
+                var labels = Field<ucFormLabels>(View<ucLanguage>(module, "m_Node_Language"), "ucFormLabels");
+                var table = (System.Data.DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(labels, "grdLanguageLabels").DataSource;
+                table.Select(GridColumns.COLUMNKEYWORD + " = 'lblPerson'").Single()[GridColumns.COLUMNDESCRIPTION] = "Persons";
+                int saves = fixture.Server.Calls("SaveSystemSettings/" + LanguageDataType.COLUMNLANGUAGELABEL);
+                ClickTool(Field<ToolStripButton>(labels, "btnUpdate"));
+                Assert.Equal(saves + 1, fixture.Server.Calls("SaveSystemSettings/" + LanguageDataType.COLUMNLANGUAGELABEL));
+            }
+        }
+
+        [Fact]
+        public void LanguagesTabListsTheLanguages()
+        {
+            using (new DialogCloser())
+            using (SystemSettingsMain module = Open())
+            {
+                var language = View<ucLanguage>(module, "m_Node_Language");
+                UltraTree tree = module.Controls.OfType<UltraTree>().Single();
+                tree.ActiveNode = tree.Nodes["m_Node_Language"].Nodes["T_LANGUAGE"];
+                var languages = (System.Data.DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(Field<ucLanguages>(language, "ucLanguages"), "udgLanguages").DataSource;
+                Assert.Equal(new object[] { "English" }, languages.Rows.Cast<System.Data.DataRow>().Select(r => r[_Common.Constants.LanguageNameColumn]));
+            }
+        }
+
+        [Fact]
+        public void GeneralSettingsListTheCurrenciesAndLoadTheTimeAndAttendanceSettings()
+        {
+            using (new DialogCloser())
+            using (SystemSettingsMain module = Open())
+            {
+                var general = View<ucGeneral>(module, "T_GEN_SETTING");
+                UltraTree tree = module.Controls.OfType<UltraTree>().Single();
+                tree.ActiveNode = tree.Nodes["T_GEN_SETTING"].Nodes["T_DASHBOARD"];
+                var currencies = (System.Data.DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(Find<ucCurrency>(general), "gridCosts").DataSource;
+                Assert.Equal(new object[] { "US Dollar" }, currencies.Rows.Cast<System.Data.DataRow>().Select(r => r[SystemSettingsconstants.ColumnLong]));
+                tree.ActiveNode = tree.Nodes["T_GEN_SETTING"].Nodes["T_COMPUTERS"];
+                Assert.Equal(6, Field<NumericUpDown>(Find<ucAUP>(general), "nudInterval").Value);
+            }
+        }
+
+        [Fact]
+        public void AccessRightsTabListsTheRoles()
+        {
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            login.IsAdministrator = true;
+            try
+            {
+                using (new DialogCloser())
+                using (SystemSettingsMain module = Open())
+                {
+                    var administration = View<ucAdministration>(module, "m_Node_Administration");
+                    UltraTree tree = module.Controls.OfType<UltraTree>().Single();
+                    tree.ActiveNode = tree.Nodes["m_Node_Administration"].Nodes["T_ACCESS_RIGHTS"];
+                    var roles = Field<Zalterel.UI.Controls.ListPane>(Field<ucRoles>(administration, "ucRoles"), "DvJ");
+                    Assert.Equal(new object[] { "Investigator", "Supervisor" }, roles.DataSource.Rows.Cast<System.Data.DataRow>().Select(r => r["pCONST_Role_Name"]));
+                }
+            }
+            finally
+            {
+                login.IsAdministrator = false;
             }
         }
 
