@@ -734,8 +734,7 @@ namespace SystemSettings
     {
         public const string EXCELEXPORT = "EXCELEXPORT";
         public const string REFRESH = "REFRESH";
-        /// <summary>The form labels toolbar's update button (ucFormLabels.btnUpdate), by its lower-cased name as toolStrip_ItemClicked compares it.</summary>
-        public const string SAVE = "btnupdate";
+        public const string SAVE = "SAVE";
         public const string SELECTROW = "SELECTROW";
     }
 

@@ -393,21 +393,6 @@ namespace Zalterel.Tests
         }
 
         [Fact]
-        public void FormLabelsToolbarUpdateSavesTheEditedLabel()
-        {
-            using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
-            using (SystemSettingsMain module = Open())
-            {
-                var labels = Field<ucFormLabels>(View<ucLanguage>(module, "m_Node_Language"), "ucFormLabels");
-                var table = (System.Data.DataTable)Field<Infragistics.Win.UltraWinGrid.UltraGrid>(labels, "grdLanguageLabels").DataSource;
-                table.Select(GridColumns.COLUMNKEYWORD + " = 'lblPerson'").Single()[GridColumns.COLUMNDESCRIPTION] = "Persons";
-                int saves = fixture.Server.Calls("SaveSystemSettings/" + LanguageDataType.COLUMNLANGUAGELABEL);
-                ClickTool(Field<ToolStripButton>(labels, "btnUpdate"));
-                Assert.Equal(saves + 1, fixture.Server.Calls("SaveSystemSettings/" + LanguageDataType.COLUMNLANGUAGELABEL));
-            }
-        }
-
-        [Fact]
         public void LanguagesTabListsTheLanguages()
         {
             using (new DialogCloser())

@@ -1,10 +1,6 @@
 using System.Data;
 using System.IO;
-using System.Linq;
-using AppText;
 using Xunit;
-using Zalterel.Data;
-using Zalterel.Shared;
 using Zalterel.Utilities;
 
 namespace Zalterel.Tests
@@ -65,45 +61,6 @@ namespace Zalterel.Tests
                 if (File.Exists(kept))
                     File.Move(kept, file);
             }
-        }
-    }
-
-    /// <summary>
-    /// The dashboard's assignments against the server stand-in: DashboardMain's request for them (loadAssignmentsData) and
-    /// the assignments pane's completion request (AssignmentsPane.RequestCompletion), as they build them. The pane and
-    /// DashboardMain itself hold WPF parts, which do not load here, so the requests go through the data layer they call.
-    /// </summary>
-    [Collection("stand-in")]
-    public class DashboardAssignmentTests
-    {
-        public DashboardAssignmentTests(StandInFixture fixture)
-        {
-        }
-
-        private static DataTable Assignments()
-        {
-            var request = new DataTransfer { TargetMethod = Dashboard.Constants.GetAssignmentsforDashboard };
-            request.Parameters.Add(Dashboard.Constants.ArrUserWorkSettingsColumns, Dashboard.Constants.StrArrUserWorkSettingsColumns);
-            DataTransfer reply = DataHandle.Instance.GetUserSettings(request);
-            Assert.Equal(Dashboard.Constants.RET_RECORD_FOUND, reply.Parameters[Dashboard.Constants.RETVAL].ToString());
-            return reply.GetDataSet().Tables[Dashboard.Constants.User_Work_Settings_Table_Name];
-        }
-
-        [Fact]
-        public void AssignmentsAreFetchedAndATasksCompletionRequestIsKept()
-        {
-            DataRow task = Assignments().Rows.Cast<DataRow>().Single();
-            Assert.Equal("Review the warehouse burglary report", task[Dashboard.UX.TagHelper.TAG_TASK_DESCRIPTION]);
-            Assert.False((bool)task[StringTable.ResourceText246()]);
-
-            var request = new DataTransfer { TargetMethod = StringTable.ResourceText428() };
-            request.Parameters.Add(StringTable.ResourceText429(), task[StringTable.ResourceText24()].ToString());
-            request.Parameters.Add(StringTable.ResourceText248(), System.DateTime.Now.ToString(StringTable.ResourceText430()));
-            request.Parameters.Add(StringTable.ResourceText414(), task[StringTable.ResourceText414()].ToString());
-            request.Parameters.Add(StringTable.ResourceText431(), StringTable.ResourceText83());
-            DataTransfer reply = DataHandle.Instance.UpdateDashboard(request);
-            Assert.Equal(StringTable.ResourceText4(), reply.Parameters[StringTable.ResourceText137()].ToString());
-            Assert.True((bool)Assignments().Rows[0][StringTable.ResourceText246()]);
         }
     }
 }

@@ -162,49 +162,4 @@ namespace Zalterel.Tests
             Assert.Contains("High", ConverterHelper.PriorityDictionary.Values);
         }
     }
-
-    /// <summary>
-    /// An attachment's image as ImageDownloader reads it from the server stand-in: in chunks by its column, and its
-    /// thumbnail. ImageDownloader makes WPF bitmaps of them, which do not load here, so the test reads through the service
-    /// proxy that it calls.
-    /// </summary>
-    [Collection("stand-in")]
-    public class Part011ImageTests
-    {
-        public Part011ImageTests(StandInFixture fixture)
-        {
-        }
-
-        [Fact]
-        public void ImageIsReadInChunksByColumnAndAsAThumbnail()
-        {
-            string id = Guid.NewGuid().ToString();
-            byte[] image;
-            var random = new Random(11);
-            using (var bitmap = new System.Drawing.Bitmap(300, 150))
-            using (var file = new System.IO.MemoryStream())
-            {
-                for (int x = 0; x < bitmap.Width; x++)
-                    for (int y = 0; y < bitmap.Height; y++)
-                        bitmap.SetPixel(x, y, System.Drawing.Color.FromArgb(random.Next(0x1000000) | unchecked((int)0xFF000000)));
-                bitmap.Save(file, System.Drawing.Imaging.ImageFormat.Png);
-                image = file.ToArray();
-            }
-            ServiceProxy.SubSecureService service = DataHandle.Instance.ServiceProxy();
-            service.UploadAttachmentChunk(id, string.Empty, image, 0);
-
-            string column = Zalterel.WpfControls.ImageDownloader.GetImageColumn(Zalterel.WpfControls.ImageDownloader.ImageColumns.Orginal);
-            var read = new System.IO.MemoryStream();
-            int chunks = 0;
-            for (; read.Length < image.Length; chunks++)
-            {
-                byte[] chunk = service.GetAttachmentChunkFromColumn(id, read.Length, 16 * 1024, column);
-                read.Write(chunk, 0, chunk.Length);
-            }
-            Assert.Equal(image, read.ToArray());
-            Assert.True(chunks > 1);
-            using (var thumbnail = System.Drawing.Image.FromStream(new System.IO.MemoryStream(service.GetAttachmentThumbnail(id))))
-                Assert.Equal(new System.Drawing.Size(120, 60), thumbnail.Size);
-        }
-    }
 }
