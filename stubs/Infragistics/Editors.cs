@@ -460,32 +460,36 @@ namespace Infragistics.Win.UltraWinEditors
             ValueChanged?.Invoke(this, e);
         }
 
-        /// <summary>A bound editor selects nothing until it is set: the combo box's choice of the first row, on binding and on a change of its members, is undone.</summary>
+        /// <summary>
+        /// A bound editor selects nothing until it is set: the combo box's choice of the first row, on binding and on a
+        /// change of its members, raises no selection events and is undone.
+        /// </summary>
         protected override void OnDataSourceChanged(EventArgs e)
         {
-            base.OnDataSourceChanged(e);
-            Unselect();
+            Rebind(() => base.OnDataSourceChanged(e));
         }
 
         protected override void OnValueMemberChanged(EventArgs e)
         {
-            base.OnValueMemberChanged(e);
-            Unselect();
+            Rebind(() => base.OnValueMemberChanged(e));
         }
 
         protected override void OnDisplayMemberChanged(EventArgs e)
         {
-            base.OnDisplayMemberChanged(e);
-            Unselect();
+            Rebind(() => base.OnDisplayMemberChanged(e));
         }
 
-        private void Unselect()
+        private void Rebind(Action change)
         {
             if (DataSource == null || filling)
+            {
+                change();
                 return;
+            }
             filling = true;
             try
             {
+                change();
                 // Leaving a row moves the list's current row to the first, which selects it again when it was
                 // another: the second time nothing stays selected.
                 SelectedIndex = -1;
