@@ -104,12 +104,9 @@ namespace ZalterelServer
         /// <summary>The currencies: id, long and short name, symbol, rate to the base currency and whether it is the base.</summary>
         public DataSet Currencies()
         {
-            DataTable currencies = Table(SystemSettingsconstants.TableCurency, SystemSettingsconstants.ColumnCurID, typeof(Guid),
-                SystemSettingsconstants.ColumnLong, typeof(string), SystemSettingsconstants.ColumnShort, typeof(string), SystemSettingsconstants.ColumnSymbol, typeof(string),
-                SystemSettingsconstants.ColumnConv, typeof(decimal), SystemSettingsconstants.ColumnIsBase, typeof(bool));
-            foreach (XElement currency in Load("security.xml").Elements("Currency"))
-                currencies.Rows.Add((Guid)currency.Attribute("ID"), (string)currency.Attribute("LongName"), (string)currency.Attribute("ShortName"),
-                    (string)currency.Attribute("Symbol"), (decimal)currency.Attribute("Rate"), (bool)currency.Attribute("Base"));
+            DataTable currencies = Currencies(Load("security.xml"), SystemSettingsconstants.TableCurency, SystemSettingsconstants.ColumnCurID,
+                SystemSettingsconstants.ColumnLong, SystemSettingsconstants.ColumnShort, SystemSettingsconstants.ColumnSymbol,
+                SystemSettingsconstants.ColumnConv, SystemSettingsconstants.ColumnIsBase);
             var data = new DataSet();
             data.Tables.Add(currencies);
             return data;

@@ -135,6 +135,20 @@ namespace ZalterelServer
             return table;
         }
 
+        /// <summary>
+        /// The currencies of security.xml under the names given: id, long and short name, symbol, rate to the base currency
+        /// and whether it is the base.
+        /// </summary>
+        private static DataTable Currencies(XElement security, string name, string id, string longName, string shortName, string symbol, string rate, string isBase)
+        {
+            DataTable currencies = Table(name, id, typeof(Guid), longName, typeof(string), shortName, typeof(string), symbol, typeof(string),
+                rate, typeof(decimal), isBase, typeof(bool));
+            foreach (XElement currency in security.Elements("Currency"))
+                currencies.Rows.Add((Guid)currency.Attribute("ID"), (string)currency.Attribute("LongName"), (string)currency.Attribute("ShortName"),
+                    (string)currency.Attribute("Symbol"), (decimal)currency.Attribute("Rate"), (bool)currency.Attribute("Base"));
+            return currencies;
+        }
+
         /// <summary>The help pages by language: one row per language id, in order.</summary>
         public DataSet SystemHelp()
         {
@@ -193,12 +207,8 @@ namespace ZalterelServer
                 "SECTION_ID", typeof(string), "TableSectionID", typeof(string), "IsUDF", typeof(bool))));
             data.Tables.Add(Table(DataHandleConstants.DataHandleReportDefinitions, BusinessConstants.ID, typeof(Guid), BusinessConstants.AccessElement, typeof(bool)));
             data.Tables.Add(Table("SecurityModuleKeys", "keyID", typeof(string), "moduleDescription", typeof(string), "usedLicenseCount", typeof(int)));
-            DataTable currencies = Table("SysCurrency", BusinessConstants.ID, typeof(Guid), "currencyLongName", typeof(string), "currencyShortName", typeof(string),
-                "currencySymbol", typeof(string), "baseCurrencyExchangeRate", typeof(decimal), "isBaseCurrency", typeof(bool));
-            foreach (XElement currency in security.Elements("Currency"))
-                currencies.Rows.Add((Guid)currency.Attribute("ID"), (string)currency.Attribute("LongName"), (string)currency.Attribute("ShortName"),
-                    (string)currency.Attribute("Symbol"), (decimal)currency.Attribute("Rate"), (bool)currency.Attribute("Base"));
-            data.Tables.Add(currencies);
+            data.Tables.Add(Currencies(security, "SysCurrency", BusinessConstants.ID, "currencyLongName", "currencyShortName", "currencySymbol",
+                "baseCurrencyExchangeRate", "isBaseCurrency"));
 
             IEnumerable<XElement> workgroups = Load("workgroups.xml").Elements("Workgroup");
             DataTable mine = Table("SecurityUserWorkgroups", BusinessConstants.ID, typeof(string), LookupsConstants.NameGlobalFieldName, typeof(string));
