@@ -405,7 +405,8 @@ namespace Zalterel.Tests
 
         /// <summary>
         /// A custom report added on a designed query: the query picked in the report dialog, whose OK opens the
-        /// designer on the query's first rows; the designer's save uploads the report, and the list shows it.
+        /// designer on the query's first rows; the designer's save uploads the report, and the list shows it; the dialog
+        /// closes itself and the module's window is enabled again.
         /// </summary>
         [Fact]
         public void AddedCustomReportIsSavedWithItsQueryAndListed()
@@ -441,21 +442,11 @@ namespace Zalterel.Tests
                     failure = ok.Enabled ? null : "OK disabled";
                     // clicked after this tick: the windows it opens are modal, and Mono's timer does not tick inside its own handler
                     clicked = true;
-                    manage.BeginInvoke(new Action(() =>
-                    {
-                        ok.PerformClick();
-                        // the dialog closes itself when the designer is done, while still disabled: Mono ignores Close
-                        // on a disabled form, which .NET closes, so it is closed here as .NET would
-                        if (manage.Visible && !manage.Enabled)
-                        {
-                            manage.Enabled = true;
-                            manage.Close();
-                        }
-                    }));
+                    manage.BeginInvoke(new Action(ok.PerformClick));
                 }
             };
             ARMain module;
-            using (ShowModule(out module))
+            using (Form window = ShowModule(out module))
             using (timer)
             {
                 Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
@@ -463,6 +454,9 @@ namespace Zalterel.Tests
                 timer.Start();
                 Field<ToolStripButton>(list, "buttonAdd").PerformClick();
                 Assert.Null(failure);
+                // the window as Mono's modal loop disabled and gives back
+                Assert.True((bool)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("IsEnabled", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Invoke(null, new object[] { window.Handle }));
                 Assert.Single(AllRows(Field<UltraGrid>(list, "ultraGrid").Rows), r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
                     && r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value as string == name + ".aestudio");
             }

@@ -1020,6 +1020,8 @@ namespace Analyze_and_Report.CustomReports
                    
                     // The dialog always closes after the designer closes. The caller learns
                     // whether anything was saved through isDesignSavedProperly.
+                    // A disabled form is not closed, so it is enabled first.
+                    this.Enabled = true;
                     this.Close();
                 }
                 else
@@ -1033,6 +1035,7 @@ namespace Analyze_and_Report.CustomReports
                 // On failure the dialog closes as cancelled, and the create and edit methods
                 // return false.
                 this.DialogResult = DialogResult.Cancel;
+                this.Enabled = true;
                 this.Close();
             }
             finally
