@@ -244,7 +244,8 @@ namespace SystemSettings
         private const string pCONST_MalaysiaPage = "pCONST_MalaysiaPage";
         private const string pCONST_MODULE_DOCUMENTS = "pCONST_MODULE_DOCUMENTS";
         private const string pCONST_NONE = "pCONST_NONE";
-        private const string pCONST_None = "pCONST_None";
+        /// <summary>Shaped: the value column of the access levels that DVf lists (DataHandle.GetAccessLevels).</summary>
+        private const string pCONST_None = Zalterel.Data.Data.BusinessConstants.ID;
         private const string pCONST_Pagelevel = "pCONST_Pagelevel";
         private const string pCONST_PageTemplateFrameParameterName = "pCONST_PageTemplateFrameParameterName";
         private const string pCONST_PageTemplateLevel = "pCONST_PageTemplateLevel";
@@ -296,7 +297,8 @@ namespace SystemSettings
         private const string pCONST_Role_Pagelevel = "pCONST_Role_Pagelevel";
         private const string pCONST_Role_Roleslevel = "pCONST_Role_Roleslevel";
         private const string pCONST_Role_RolesType = "pCONST_Role_RolesType";
-        private const string pCONST_Role_Title = "pCONST_Role_Title";
+        /// <summary>Shaped: the role's description, also the text column of the access levels that DVf lists.</summary>
+        private const string pCONST_Role_Title = Zalterel.Data.Data.LookupsConstants.ModelDescriptionGlobalFieldName;
         private const string pCONST_roleCategoryParentID = "pCONST_roleCategoryParentID";
         private const string pCONST_roleGridHeading = "pCONST_roleGridHeading";
         private const string pCONST_ROLEID = "pCONST_ROLEID";
@@ -338,7 +340,8 @@ namespace SystemSettings
         private const string strMiddleNameAlt = "strMiddleNameAlt";
         private const string strOperationscodesResult = "strOperationscodesResult";
         private const string strOperationsCodesResultSetTable = "strOperationsCodesResultSetTable";
-        private const string strPrimaryKeyName = "strPrimaryKeyName";
+        /// <summary>Empty: a selected role is no new role (DisplayRoleGrid and SaveData take DuB only when it is set).</summary>
+        private const string strPrimaryKeyName = "";
         private const string strReadOnlyExtension = "strReadOnlyExtension";
         private const string strRoleIDColumnName = "strRoleIDColumnName";
         /// <summary>Shaped: a filter on the role id column, the id and strRowCollectionClosingBracket appended.</summary>
@@ -458,7 +461,7 @@ namespace SystemSettings
 
         #region The role's details
 
-        /// <summary>Loads a role's details; for an id that has no role the reply holds the tables without rows.</summary>
+        /// <summary>Loads a role's details; for an id that has no role the reply holds no role row.</summary>
         private void BindData(string roleId)
         {
             DataTransfer request = new DataTransfer { EncryptionKey = DataHandle.Instance.EncryptionKey, TargetMethod = strRolesResultSetTables };

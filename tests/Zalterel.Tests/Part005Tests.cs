@@ -445,6 +445,59 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>The role Supervisor selected in the Access Rights tab, with its rights tab and the category Incident shown.</summary>
+        private static ucRoles Supervisor(SystemSettingsMain module)
+        {
+            var administration = View<ucAdministration>(module, "m_Node_Administration");
+            UltraTree menu = module.Controls.OfType<UltraTree>().Single();
+            menu.ActiveNode = menu.Nodes["m_Node_Administration"].Nodes["T_ACCESS_RIGHTS"];
+            ucRoles roles = Field<ucRoles>(administration, "ucRoles");
+            var list = Field<Zalterel.UI.Controls.ListPane>(roles, "DvJ");
+            list.SelectRowByGuid((string)list.DataSource.Select("pCONST_Role_Name = 'Supervisor'").Single()["strRoleIDColumnName"], true);
+            roles.SelectTabIndex = 3;
+            TreeView rights = Field<TreeView>(roles, "Dug");
+            rights.SelectedNode = rights.Nodes.Cast<TreeNode>().Single(n => n.Text == "Incident");
+            return roles;
+        }
+
+        [Fact]
+        public void RoleRightChangedIsSavedAndReadBack()
+        {
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            login.IsAdministrator = true;
+            string security = System.IO.Path.Combine(fixture.Folder, "security.xml");
+            string kept = System.IO.File.ReadAllText(security);
+            try
+            {
+                using (new DialogCloser())
+                {
+                    using (SystemSettingsMain module = Open())
+                    {
+                        ucRoles roles = Supervisor(module);
+                        CheckBox auditLog = Field<CheckBox>(roles, "DuV");
+                        Assert.True(auditLog.Checked);
+                        Field<ToolStripButton>(roles, "DuO").PerformClick();
+                        auditLog.Checked = false;
+                        // the save refuses a role with no default role chosen unless this box is ticked
+                        Field<Zalterel.UI.Controls.pcCheckBox>(roles, "DvE").FieldChecked = true;
+                        Field<ToolStripButton>(roles, "Duo").PerformClick();
+                    }
+                    using (SystemSettingsMain module = Open())
+                    {
+                        ucRoles roles = Supervisor(module);
+                        Assert.Equal("Supervisor", Field<Zalterel.UI.Controls.pcTextBox>(roles, "DuQ").FieldText);
+                        Assert.False(Field<CheckBox>(roles, "DuV").Checked);
+                        Assert.True(Field<CheckBox>(roles, "DuX").Checked);
+                    }
+                }
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(security, kept);
+                login.IsAdministrator = false;
+            }
+        }
+
         [Fact]
         public void WorkgroupsAreListedForTheAdministrator()
         {
