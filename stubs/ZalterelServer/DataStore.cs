@@ -627,7 +627,18 @@ namespace ZalterelServer
             return data;
         }
 
-        /// <summary>The saved records whose text holds the search text, with the number of fields that hold it; none (null) when no record does.</summary>
+        /// <summary>The server table of each record entity, under the names the program saves its records by, as the quick find window (014 SearchIndex) names a hit.</summary>
+        private static readonly Dictionary<string, string> EntityTables = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["Incident"] = "tblIncidents", ["Incidents"] = "tblIncidents", ["customIncident"] = "tblIncidents",
+            ["Activity"] = "Activities", ["Activities"] = "Activities", ["customActivity"] = "Activities",
+            ["Item"] = "tblItems", ["Items"] = "tblItems", ["Vehicle"] = "tblVehicles", ["Vehicles"] = "tblVehicles",
+            ["Person"] = "tblPersons", ["Persons"] = "tblPersons", ["customPerson"] = "tblPersons",
+            ["Case"] = "tblCases", ["Cases"] = "tblCases", ["customCase"] = "tblCases",
+            ["Organization"] = "tblOrganizations", ["Organizations"] = "tblOrganizations", ["customOrganization"] = "tblOrganizations"
+        };
+
+        /// <summary>The saved records whose text holds the search text, with the number of fields that hold it, each named by its entity's server table; none (null) when no record does.</summary>
         public QuickSearchResult QuickSearch(string text, int firstRecord, int batchSize)
         {
             var found = new List<FoundDoc>();
@@ -642,7 +653,7 @@ namespace ZalterelServer
                                 .SelectMany(r => r.ItemArray.OfType<string>()).Where(v => v.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
                             Guid id;
                             if (hits.Count > 0 && Guid.TryParse(record.Key, out id))
-                                found.Add(new FoundDoc { ID = id, TableName = entity, EntityLabelID = entity, Hits = hits.Count, Description = hits[0],
+                                found.Add(new FoundDoc { ID = id, TableName = EntityTables.TryGetValue(entity, out string table) ? table : entity, EntityLabelID = entity, Hits = hits.Count, Description = hits[0],
                                     Preview = "<table>" + string.Concat(hits.Select(h => "<tr><td>" + System.Security.SecurityElement.Escape(h) + "</td></tr>")) + "</table>" });
                         }
             }

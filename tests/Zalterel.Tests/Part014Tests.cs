@@ -81,6 +81,57 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>A quick find hit double-clicked: the window sends SelectSearchRecord with the record's entity and id; routed as MainForm routes it (SystemModule.DataForm to the records module), the record opens.</summary>
+        [Fact]
+        public void QuickFindHitDoubleClickedOpensTheRecord()
+        {
+            string id = Guid.NewGuid().ToString();
+            var record = new DataSet();
+            DataTable incident = record.Tables.Add("TBL_DETAILS");
+            // the incident as the server keeps it (Part012Tests.StoreIncident): its row under the columns the incident screen reads, under the data helper's entity and the list's
+            foreach (string column in new[] { "KEY_ID", "ID", "TITLE1", "TITLE2", "ACCESS_LEVEL_ID", "DESCRIPTION_SHORTDESC", "REC_CLOSED", "PROJECTCODE", "CASE_NUMBER", "CASE_ID", "POLICE_REPORT_NUMBER", "aap", "MK", "ML" })
+                incident.Columns.Add(column);
+            incident.Columns.Add("KEY_PROJECTID", typeof(Guid));
+            incident.Rows.Add(id, id, "Wombat at the gate", "", "", "", "", "", "", "", "", "", "", "");
+            fixture.Server.Store.SaveRecord("customIncident", id, record);
+            incident.TableName = "Incident";
+            fixture.Server.Store.SaveRecord("Incident", id, record);
+            // the log-on's step after the licence check that the fixture leaves out: the user's currency (the screens' currency boxes)
+            var user = fixture.Server.Store.User(StandInFixture.User);
+            DataHandle.Instance.CurrentLoginInfo.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
+            DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
+            InvokeMethodEventArgs sent = null;
+            using (var form = new Form())
+            using (var module = new DataForms.DataFormMain())
+            using (var quickFind = new SearchIndex("Main"))
+            {
+                EventHandler<InvokeMethodEventArgs> mainForm = (s, e) => { sent = e; if (e.TargetModule == SystemModule.DataForm) module.ExecMethod(e); };
+                Host.OnInvokeMethod += mainForm;
+                try
+                {
+                    form.Controls.Add(module.BodyRegion);
+                    form.Show();
+                    module.OnLogin(DataHandle.Instance.CurrentLoginInfo);
+                    quickFind.Show();
+                    Field<TextBox>(quickFind, "textBox1").Text = "wombat";
+                    Field<Button>(quickFind, "btnSearch").PerformClick();
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<UltraGrid>(quickFind, "gridResults"), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                    Assert.Equal(new object[] { "Incidents", id, "General" }, sent.MethodArgs);
+                    var view = (Zalterel.Common.IEntityView)typeof(DataForms.DataFormMain).GetField("ivIncidentView", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(module);
+                    DateTime end = DateTime.Now.AddSeconds(20);
+                    while (view.ContextRow?.ID != new Guid(id) && DateTime.Now < end)
+                        Application.DoEvents();
+                    Assert.Equal(new Guid(id), view.ContextRow.ID);
+                }
+                finally
+                {
+                    Host.OnInvokeMethod -= mainForm;
+                    fixture.Server.Store.DeleteRecord("Incident", id);
+                    fixture.Server.Store.DeleteRecord("customIncident", id);
+                }
+            }
+        }
+
         [Fact]
         public void StartReadsTheSettingsAndItsLogOnRefusesTheWrongPasswordAndEndsAtNotLicensed()
         {
