@@ -272,7 +272,21 @@ namespace Infragistics.Win.UltraWinEditors
         public EditorButtonsCollection ButtonsLeft { get; }
 
         /// <summary>The items: the value list's items, or those of the bound data source.</summary>
-        public new ValueListItemsCollection Items => valueList.ValueListItems;
+        public new ValueListItemsCollection Items => DataSource == null ? valueList.ValueListItems : BoundItems();
+
+        private readonly ValueListItemsCollection boundItems = new ValueListItemsCollection();
+
+        /// <summary>The bound rows as items (their value member's value and their text), made again when these change.</summary>
+        private ValueListItemsCollection BoundItems()
+        {
+            var rows = base.Items.Cast<object>().Select(r => new ValueListItem(FilterItemOnProperty(r, ValueMember), GetItemText(r))).ToList();
+            if (rows.Count != boundItems.Count || rows.Where((r, i) => !Equals(r.DataValue, boundItems[i].DataValue) || r.DisplayText != boundItems[i].DisplayText).Any())
+            {
+                boundItems.Clear();
+                boundItems.AddRange(rows);
+            }
+            return boundItems;
+        }
 
         public ValueList ValueList
         {
@@ -324,7 +338,11 @@ namespace Infragistics.Win.UltraWinEditors
                     return null;
                 return new ValueListItem(SelectedValue ?? base.SelectedItem, GetItemText(base.SelectedItem));
             }
-            set => base.SelectedItem = value == null ? null : (object)(base.Items.Contains(value) ? value : Items.FirstOrDefault(i => Equals(i.DataValue, value.DataValue)));
+            set
+            {
+                var item = value == null || base.Items.Contains(value) ? value : Items.FirstOrDefault(i => Equals(i.DataValue, value.DataValue));
+                base.SelectedItem = DataSource != null && item != null ? base.Items[Items.IndexOf(item)] : item;
+            }
         }
 
         /// <summary>The data value of the selected item, or the text typed when it matches none.</summary>
@@ -935,6 +953,24 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 }
             }
             return sb.ToString();
+        }
+
+        /// <summary>
+        /// A decimal point typed before the point of a numeric mask (digit places, a point, digit places) puts the
+        /// digits typed so far in the last places before the mask's point, and the caret after it, as the mask reads.
+        /// </summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            int point = Mask.IndexOf('.');
+            if (point > 0 && SelectionStart <= point && Mask.Take(point).All(c => c == '9') && e.KeyChar.ToString() == Culture.NumberFormat.NumberDecimalSeparator)
+            {
+                string text = Text;
+                Text = new string(text.Take(point).Where(char.IsDigit).ToArray()).PadLeft(point) + text.Substring(Math.Min(point, text.Length));
+                SelectionStart = point + 1;
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyPress(e);
         }
 
         public EditAsType EditAs { get; set; }

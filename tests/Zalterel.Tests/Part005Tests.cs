@@ -309,6 +309,83 @@ namespace Zalterel.Tests
             }
         }
 
+        [Fact]
+        public void SecondFlagOfOneCurrencyIsRefusedWithTheDuplicateMessage()
+        {
+            var shown = new List<string>();
+            using (new Answerer(dialog =>
+            {
+                shown.Add(dialog is Zalterel.Common.MessageBoxView ? Field<Label>(dialog, "lblMessage").Text : dialog.GetType().Name);
+                dialog.DialogResult = DialogResult.OK;
+            }))
+            {
+                using (SystemSettingsMain module = Open())
+                {
+                    var flags = View<ucFlags>(module, "T_FLAGS");
+                    object dollar = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.Currency, false).Rows[0][AppSchema.FlagSchema.ColumnNames.ConstFlagID];
+                    // the first is FlagsOfTwoCurrenciesAreAddedAndComeBack's flag of the US Dollar: refused too when that test ran first
+                    foreach (string text in new[] { "USD", "Dollar again" })
+                    {
+                        Field<ToolStripButton>(flags, "tsDataButtonAdd").PerformClick();
+                        Field<Zalterel.UI.Controls.pcComboBox>(flags, "cbFlagType").FieldValue = dollar;
+                        Field<Zalterel.UI.Controls.pcTextBox>(flags, "tbFlag").FieldText = text;
+                        Field<ToolStripButton>(flags, "tsDataButtonSave").PerformClick();
+                    }
+                }
+                using (SystemSettingsMain module = Open())
+                {
+                    System.Data.DataTable list = Field<System.Data.DataSet>(View<ucFlags>(module, "T_FLAGS"), "dsFlags").Tables[AppSchema.FlagSchema.ConstTargetMethod];
+                    Assert.Equal(new object[] { "USD" }, list.Select(AppSchema.FlagSchema.ColumnNames.ConstCountryName + " = 'US Dollar'").Select(r => r[AppSchema.FlagSchema.ColumnNames.ConstFlagText]));
+                }
+            }
+            // the duplicate message's box (the stand-in has no text for its label, so the box names the label)
+            Assert.Contains(shown, message => message.EndsWith(AppSchema.FlagSchema.LabelText.ConstDuplicateLabelID));
+        }
+
+        [Fact]
+        public void CurrencyAddedWithItsRateTypedWithADecimalPointIsSavedAtThatRate()
+        {
+            bool typed = false;
+            using (new Answerer(dialog =>
+            {
+                if (dialog is FormCurrencyEdit edit && !typed)
+                {
+                    typed = true;
+                    Field<TextBox>(edit, "textboxLongName").Text = "Swiss Franc";
+                    Field<Zalterel.UI.Controls.pcTextBox>(edit, "pcTextBoxShortName").FieldText = "CHF";
+                    Field<Zalterel.UI.Controls.pcTextBox>(edit, "pcTextBoxSymbol").FieldText = "Fr.";
+                    foreach (char key in "0.92")
+                        typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(Field<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(edit, "AF"), new object[] { new KeyPressEventArgs(key) });
+                    edit.BeginInvoke(new Action(Field<Button>(edit, "ButtonSave").PerformClick)); // after this tick, which answers a refusal's box
+                }
+                else
+                    dialog.DialogResult = DialogResult.Yes; // the delete's question (or a refusal's box, then the dialog)
+            }))
+            {
+                // the currency tab of the general settings, as its tree node shows it
+                Func<SystemSettingsMain, ucCurrency> currencies = module =>
+                {
+                    var general = View<ucGeneral>(module, "T_GEN_SETTING");
+                    UltraTree tree = module.Controls.OfType<UltraTree>().Single();
+                    tree.ActiveNode = tree.Nodes["T_GEN_SETTING"].Nodes["T_DASHBOARD"];
+                    return Find<ucCurrency>(general);
+                };
+                using (SystemSettingsMain module = Open())
+                    Field<ToolStripButton>(currencies(module), "tsbAddCost").PerformClick();
+                using (SystemSettingsMain module = Open())
+                {
+                    ucCurrency screen = currencies(module);
+                    var grid = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(screen, "gridCosts");
+                    System.Data.DataRow franc = ((System.Data.DataTable)grid.DataSource).Select(SystemSettingsconstants.ColumnShort + " = 'CHF'").Single();
+                    Assert.Equal(0.92m, franc[SystemSettingsconstants.ColumnConv]);
+                    // deleted again, so the list stays as the other tests find it
+                    grid.ActiveRow = grid.Rows.Single(r => ((System.Data.DataRowView)r.ListObject).Row == franc);
+                    Field<ToolStripButton>(screen, "tsbDeleteCost").PerformClick();
+                }
+            }
+        }
+
         /// <summary>A click on a toolbar's button, as its toolbar reports it (ItemClicked).</summary>
         private static void ClickTool(ToolStripItem item)
         {
