@@ -126,6 +126,12 @@ namespace ZalterelServer
             return column.Substring("pCONST_".Length);
         }
 
+        /// <summary>The Role element of security.xml with the id given; null when none has it.</summary>
+        private static XElement RoleById(XElement security, string id)
+        {
+            return security.Elements("Role").FirstOrDefault(r => string.Equals((string)r.Attribute("ID"), id, StringComparison.OrdinalIgnoreCase));
+        }
+
         /// <summary>
         /// A role's details (no row for an id that has no role): its row (name, description, levels and rights XML), the
         /// categories of rights, which are the entities of security.xml with the role's rights in each (none where it
@@ -134,7 +140,7 @@ namespace ZalterelServer
         public DataSet Role(string id)
         {
             XElement security = Load("security.xml");
-            XElement role = security.Elements("Role").FirstOrDefault(r => string.Equals((string)r.Attribute("ID"), id, StringComparison.OrdinalIgnoreCase));
+            XElement role = RoleById(security, id);
             DataTable details = Table("strRolesResultSetTables", "pCONST_Role_Guid", typeof(Guid), "pCONST_Role_Name", typeof(string),
                 LookupsConstants.ModelDescriptionGlobalFieldName, typeof(string), "pCONST_Role_RolesType", typeof(short), "pCONST_Role_Pagelevel", typeof(short),
                 "pCONST_Role_Roleslevel", typeof(string), "pCONST_TemplateFrameListID", typeof(string), "pCONST_MalaysiaPage", typeof(string),
@@ -177,7 +183,7 @@ namespace ZalterelServer
             {
                 string path = Path.Combine(folder, "security.xml");
                 XElement security = XElement.Load(path);
-                XElement role = security.Elements("Role").FirstOrDefault(r => string.Equals((string)r.Attribute("ID"), id, StringComparison.OrdinalIgnoreCase));
+                XElement role = RoleById(security, id);
                 if (role == null)
                     security.Add(role = new XElement("Role", new XAttribute("ID", id)));
                 DataTable details = changes.Tables["strRolesResultSetTables"];
@@ -209,7 +215,7 @@ namespace ZalterelServer
         /// </summary>
         public DataSet RoleUsers(string id)
         {
-            string role = (string)Load("security.xml").Elements("Role").FirstOrDefault(r => string.Equals((string)r.Attribute("ID"), id, StringComparison.OrdinalIgnoreCase))?.Attribute("Name");
+            string role = (string)RoleById(Load("security.xml"), id)?.Attribute("Name");
             DataTable users = Table("pCONST_TemplateFrameUsersTable", "ContactInfoID", typeof(string), "CustomerName", typeof(string),
                 "ContactCategory", typeof(string), "Scope", typeof(string), "Receiveinvitation", typeof(bool));
             foreach (XElement user in Load("users.xml").Elements("User").Where(u => role != null && (string)u.Attribute("Role") == role))
