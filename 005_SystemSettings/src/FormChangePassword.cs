@@ -39,8 +39,8 @@ namespace SystemSettings
             this.Text = "frmChangePassword";
             this.label1.Text = DataHandle.Instance.GetLanguageLabelbyID("allEnterNewPasswordAndConfirm", "");
             // buttonO is the button wired to the validating handler, buttonC to cancel.
-            this.buttonO.Text = DataHandle.Instance.GetLanguageLabelbyID("allCancel", "");
-            this.buttonC.Text = DataHandle.Instance.GetLanguageLabelbyID("allOK", "");
+            this.buttonO.Text = DataHandle.Instance.GetLanguageLabelbyID("allOK", "");
+            this.buttonC.Text = DataHandle.Instance.GetLanguageLabelbyID("allCancel", "");
         }
 
         public string NewPassword

@@ -55,8 +55,8 @@ namespace SystemSettings
             this.checkBoxBaseCurr.Text = DataHandle.Instance.GetLanguageLabelbyID("smDefaultCurrency", "");
             // ButtonSave is the control wired to ButtonSave_Click and ButtonCancel to
             // ButtonCancel_Click.
-            this.ButtonSave.Text = DataHandle.Instance.GetLanguageLabelbyID("allCancel", "");
-            this.ButtonCancel.Text = DataHandle.Instance.GetLanguageLabelbyID("allSave", "");
+            this.ButtonSave.Text = DataHandle.Instance.GetLanguageLabelbyID("allSave", "");
+            this.ButtonCancel.Text = DataHandle.Instance.GetLanguageLabelbyID("allCancel", "");
         }
 
         /// <summary>

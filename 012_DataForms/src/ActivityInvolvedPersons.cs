@@ -453,10 +453,9 @@ namespace DataForms
 
             if (frmQuery.ShowDialog() == DialogResult.OK)
             {
-                // The directory first name goes into the last name box and the last name into the
-                // first name box; the browse box text is then built from those two boxes.
-                txt_LastName.FieldText = frmQuery.SelectedUserInfo.FirstName;
-                txt_FirstName.FieldText = frmQuery.SelectedUserInfo.LastName;
+                // The browse box text is built from the two name boxes, last name first.
+                txt_FirstName.FieldText = frmQuery.SelectedUserInfo.FirstName;
+                txt_LastName.FieldText = frmQuery.SelectedUserInfo.LastName;
                 txt_MiddleName.FieldText = frmQuery.SelectedUserInfo.MiddleInitial;
                 txtDOB.FieldText = frmQuery.SelectedUserInfo.DateOfBirth;
                 bbInvolvedPersons.FieldText = txt_LastName.FieldText + NorviVan.CrownConstants.Common.CommaAndSpace + txt_FirstName.FieldText;

@@ -684,5 +684,35 @@ namespace Zalterel.Tests
                 login.IsAdministrator = false;
             }
         }
+
+        /// <summary>
+        /// The currency dialog (as ucCurrency creates it), the change-password dialog (as ucUsers does) and the
+        /// new-query dialog (as AeDesignerView.AddQuery does for a new query) show on each button and caption
+        /// the stand-in's label of that control's own label id.
+        /// </summary>
+        [Fact]
+        public void DialogButtonsAndCaptionsShowTheirOwnLabels()
+        {
+            Func<string, string> label = id => DataHandle.Instance.GetLanguageLabelbyID(id, "");
+            Assert.NotEqual(label("allSave"), label("allCancel"));
+            Assert.NotEqual(label("allOK"), label("allCancel"));
+            Assert.NotEqual(label(AnalysisExpert.QMsgLabelKey.QUERY_NAME), label(AnalysisExpert.QMsgLabelKey.QUERY_TYPE_LBL));
+            using (var currency = new FormCurrencyEdit())
+            {
+                Assert.Equal(label("allSave"), Field<Button>(currency, "ButtonSave").Text);
+                Assert.Equal(label("allCancel"), Field<Button>(currency, "ButtonCancel").Text);
+            }
+            using (var password = new FormChangePassword())
+            {
+                Assert.Equal(label("allOK"), Field<Button>(password, "buttonO").Text);
+                Assert.Equal(label("allCancel"), Field<Button>(password, "buttonC").Text);
+            }
+            var types = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("INCIDENT", "Incident") };
+            using (var query = new AnalysisExpert.QueryHeaderForm(types, null))
+            {
+                Assert.Equal(label(AnalysisExpert.QMsgLabelKey.QUERY_NAME), Field<Label>(query, "_labelQueryName").Text);
+                Assert.Equal(label(AnalysisExpert.QMsgLabelKey.QUERY_TYPE_LBL), Field<Label>(query, "_labelQueryType").Text);
+            }
+        }
     }
 }

@@ -94,10 +94,10 @@ namespace AnalysisExpert
 
         public void ApplyLanguageLabels()
         {
-            _labelQueryName.Text = DataHandle.Instance.GetLanguageLabelbyID(QMsgLabelKey.QUERY_TYPE_LBL, global::Resources.StringTable.GetString6());
+            _labelQueryName.Text = DataHandle.Instance.GetLanguageLabelbyID(QMsgLabelKey.QUERY_NAME, global::Resources.StringTable.GetString6());
             Text = DataHandle.Instance.GetLanguageLabelbyID(QMsgLabelKey.QUERY_HEADER, global::Resources.StringTable.GetString6());
             _labelQueryDesc.Text = DataHandle.Instance.GetLanguageLabelbyID(QMsgLabelKey.DESCRIPTION, global::Resources.StringTable.GetString6());
-            _labelQueryType.Text = DataHandle.Instance.GetLanguageLabelbyID(QMsgLabelKey.QUERY_NAME, global::Resources.StringTable.GetString6());
+            _labelQueryType.Text = DataHandle.Instance.GetLanguageLabelbyID(QMsgLabelKey.QUERY_TYPE_LBL, global::Resources.StringTable.GetString6());
             _okButton.Text = DataHandle.Instance.GetLanguageLabelbyID(QMsgLabelKey.BTN_OK, global::Resources.StringTable.GetString6());
             _btnSave.Text = DataHandle.Instance.GetLanguageLabelbyID(QMsgLabelKey.BTN_SAVE, global::Resources.StringTable.GetString6());
 
