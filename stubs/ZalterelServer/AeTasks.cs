@@ -49,9 +49,9 @@ namespace ZalterelServer
             string method = task.TargetMethod;
             if (method == "ExecuteQuery" || method == Strings.Mh())
                 return Done(ExecuteAeQuery(id));
-            // the data a custom report's designer shows for a query: its first ten rows
+            // the data a custom report's designer shows for a query (on an edit, the report's own query): its first ten rows
             if (method == "GetReportDesignTimeQuery" || method == "GetReportEditQuery")
-                return Done(ExecuteAeQuery(id, bool.TrueString.Equals(task["onlyTopTen"], StringComparison.OrdinalIgnoreCase) ? 10 : int.MaxValue));
+                return Done(ExecuteAeQuery(method == "GetReportEditQuery" ? ReportQueryOrigin(id) : id, bool.TrueString.Equals(task["onlyTopTen"], StringComparison.OrdinalIgnoreCase) ? 10 : int.MaxValue));
             switch (method)
             {
                 case "SelectOneQuery":

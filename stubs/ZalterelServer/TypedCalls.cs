@@ -41,6 +41,8 @@ namespace ZalterelServer
                     return Typed<UpdateReportQueriesRequest>(method, call, r => new ResponseBase { Success = Store.GetReport(session.User, r.ReportId).Success });
                 case "GetAEQueries":
                     return Typed<GetAEQueriesRequest>(method, call, r => Store.AeQueriesSeenBy(session.User));
+                case "GetReportQueries":
+                    return Typed<GetReportQueriesRequest>(method, call, r => Store.ReportQueries(session.User, r.ReportId));
                 case "CloneAeQuery":
                     return Typed<CloneAeQueryRequest>(method, call, r => new CloneAeQueryResponse { Success = Store.CloneAeQuery(session.User, r.QueryID, null) != null });
                 case "DeleteAEQueries":
@@ -168,6 +170,8 @@ namespace ZalterelServer
                     report.LastRunDateTime = stored.LastRunDateTime;
                     report.UpdatedBy = new Guid((string)user.Attribute("PK"));
                     report.UpdatedDateTime = DateTime.Now;
+                    // an edit sends the report's own queries under their own ids (GetReportQueries): they stay as stored
+                    report.ReportQueries = report.ReportQueries?.Select(q => stored.ReportQueries?.FirstOrDefault(o => o.ID == q.OriginalQueryID) ?? q).ToArray();
                 }
                 else
                 {
@@ -180,6 +184,35 @@ namespace ZalterelServer
                     query.ID = query.ID ?? Guid.NewGuid();
                 WriteReport(report, owner);
                 return new SaveReportDefinitionResponse { Success = true, CustomReport = AsSeenBy(user, report, owner) };
+            }
+        }
+
+        /// <summary>
+        /// The report's own queries as GetAEQueries gives the queries they were made from (as the user sees them), each
+        /// under its own id and with its own name and description.
+        /// </summary>
+        public GetQueriesResponse ReportQueries(XElement user, Guid id)
+        {
+            GetReportDefinitionResponse report = GetReport(user, id);
+            AEQuery[] seen = AeQueriesSeenBy(user).AEQueries;
+            return new GetQueriesResponse { Success = report.Success, AEQueries = (report.ReportDefinition?.ReportQueries ?? new ReportQuery[0]).Select(q =>
+            {
+                AEQuery query = seen.FirstOrDefault(a => a.AEQueryID == q.OriginalQueryID) ?? new AEQuery();
+                query.AEQueryID = q.ID.Value;
+                query.QueryName = q.Name;
+                query.QueryDescription = q.Description;
+                return query;
+            }).ToArray() };
+        }
+
+        /// <summary>The query that a report's own query, by its id, was made from.</summary>
+        private string ReportQueryOrigin(string id)
+        {
+            lock (sync)
+            {
+                string owner;
+                return Directory.GetFiles(Path.Combine(folder, "reports"), "*.xml").Select(f => ReadReport(new Guid(Path.GetFileNameWithoutExtension(f)), out owner))
+                    .SelectMany(r => r.ReportQueries ?? new ReportQuery[0]).First(q => q.ID == new Guid(id)).OriginalQueryID.ToString();
             }
         }
 

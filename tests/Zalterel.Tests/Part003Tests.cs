@@ -469,6 +469,61 @@ namespace Zalterel.Tests
         }
 
         /// <summary>
+        /// A custom report edited from the list: the edit dialog shows its name without the extension and its query
+        /// selected; OK opens the designer on the query's rows, and the save keeps the report's query and design, with
+        /// the new description and one extension on its name.
+        /// </summary>
+        [Fact]
+        public void EditedCustomReportKeepsItsQueryAndDesign()
+        {
+            string query = "Kept " + Guid.NewGuid().ToString("N");
+            string name = "Edited " + Guid.NewGuid().ToString("N");
+            System.Xml.Linq.XElement user = fixture.Server.Store.User(StandInFixture.User);
+            Guid original = new Part007JobTests(fixture).DesignAndSave(query).QueryId;
+            Zalterel.Data.ZalterelSecureService.CustomReport report = fixture.Server.Store.SaveReport(user, new Zalterel.Data.ZalterelSecureService.CustomReport { Name = name + ".aestudio",
+                ReportCategory = "Monthly", ReportDefinition = System.Text.Encoding.UTF8.GetBytes("Arrest\nNumber\tCount\n"),
+                ReportQueries = new[] { new Zalterel.Data.ZalterelSecureService.ReportQuery { OriginalQueryID = original, Name = query, Description = "arrests with more than two" } } }).CustomReport;
+            string failure = null, shownName = null;
+            int selected = 0;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var manage = Application.OpenForms.OfType<frm_ManageReport>().FirstOrDefault(f => f.Visible && f.Enabled);
+                var error = Application.OpenForms.OfType<Zalterel.UI.Controls.FormExceptionDialog>().FirstOrDefault(f => f.Visible);
+                if (error != null)
+                {
+                    failure = error.DetailErrorMessage;
+                    error.Close();
+                }
+                else if (manage != null && shownName == null)
+                {
+                    shownName = Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(manage, "reportNameTextEditor").Text;
+                    selected = Field<UltraGrid>(manage, "queryItemsGrid").Selected.Rows.Count;
+                    Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(manage, "reportDescriptionTextEditor").Text = "Edited";
+                    manage.BeginInvoke(new Action(Field<Infragistics.Win.Misc.UltraButton>(manage, "okBtn").PerformClick));
+                }
+            };
+            ARMain module;
+            using (ShowModule(out module))
+            using (timer)
+            {
+                Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
+                var list = (ctrl_CustomReportsList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                AllRows(Field<UltraGrid>(list, "ultraGrid").Rows).Single(r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField)
+                    && r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value as string == name + ".aestudio").Activated = true;
+                timer.Start();
+                Field<ToolStripButton>(list, "buttonEdit").PerformClick();
+            }
+            Assert.Null(failure);
+            Assert.Equal(name, shownName);
+            Assert.Equal(1, selected);
+            Zalterel.Data.ZalterelSecureService.CustomReport saved = fixture.Server.Store.GetReport(user, report.ID.Value).ReportDefinition;
+            Assert.Equal(new object[] { "Edited", name + ".aestudio" }, new object[] { saved.Description, saved.Name });
+            Assert.Equal(new object[] { report.ReportQueries[0].ID, original, query }, new object[] { saved.ReportQueries.Single().ID, saved.ReportQueries[0].OriginalQueryID, saved.ReportQueries[0].Name });
+            Assert.Equal(new[] { "Arrest", "Number\tCount" }, System.Text.Encoding.UTF8.GetString(saved.ReportDefinition).TrimStart('\uFEFF').Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+        }
+
+        /// <summary>
         /// Answers the query designer as a user would: the header dialog gets a name, a category and the Arrest type;
         /// the designer gets two of the entity's fields checked, is saved and closed.
         /// </summary>

@@ -181,7 +181,7 @@ namespace Analyze_and_Report.CustomReports
             this.isShared = rd.IsShared;
             this.isSharedWithOthers = rd.IsSharedWithOthers;
             this.reportCategoryTextEditor.Text = rd.ReportCategory;
-            this.reportNameTextEditor.Text = rd.ReportName;
+            this.reportNameTextEditor.Text = rd.ReportName.EndsWith(this.extension) ? rd.ReportName.Substring(0, rd.ReportName.Length - this.extension.Length) : rd.ReportName;
             this.reportDescriptionTextEditor.Text = rd.ReportDescription;
             // In edit mode the query set of the report is fixed. The grid only shows it, and OK is
             // enabled without any further checks.
