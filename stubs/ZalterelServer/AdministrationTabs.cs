@@ -103,14 +103,14 @@ namespace ZalterelServer
             }
         }
 
-        /// <summary>A page of the roles by name (all of them when no page size is given): id, name, description (none) and kind (none built in).</summary>
+        /// <summary>A page of the roles by name (all of them when no page size is given): id, name, description and kind (none built in).</summary>
         public DataSet RoleList(int page, int pageSize)
         {
             List<XElement> roles = Load("security.xml").Elements("Role").OrderBy(r => (string)r.Attribute("Name"), StringComparer.OrdinalIgnoreCase).ToList();
             DataTable list = Table("strRolesResultSetTable", "strRoleIDColumnName", typeof(string), "pCONST_Role_Name", typeof(string),
                 LookupsConstants.ModelDescriptionGlobalFieldName, typeof(string), "strRolesTable", typeof(string));
             foreach (XElement role in pageSize > 0 ? roles.Skip(page * pageSize).Take(pageSize) : roles)
-                list.Rows.Add((string)role.Attribute("ID"), (string)role.Attribute("Name"), string.Empty, string.Empty);
+                list.Rows.Add((string)role.Attribute("ID"), (string)role.Attribute("Name"), (string)role.Attribute("Title") ?? string.Empty, string.Empty);
             var data = new DataSet();
             data.Tables.Add(list);
             return data;

@@ -163,6 +163,13 @@ namespace ZalterelServer
             }
         }
 
+        /// <summary>The entity whose form (forms.xml) holds the table named; null when none does.</summary>
+        public string EntityOfTable(string table)
+        {
+            lock (sync)
+                return table == null ? null : (string)Load(formsPath).Tables[table]?.ExtendedProperties[FormEntity];
+        }
+
         /// <summary>Takes the saved rows of an e-incident into ereports.xml; false for any other entity.</summary>
         public bool Save(string entity, string id, DataSet changes)
         {

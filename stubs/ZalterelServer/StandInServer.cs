@@ -473,16 +473,18 @@ namespace ZalterelServer
             return reply;
         }
 
-        // The Gateway names the entity and the record id with parameters of its own (Localization.StringTable).
-        private static string EntityOf(DataTransfer request)
+        // The Gateway names the entity and the record id with parameters of its own (Localization.StringTable); the item
+        // and vehicle screens' fetch of a record that their list does not hold names its table, whose entity its form tells.
+        private string EntityOf(DataTransfer request)
         {
-            return Parameter(request, BusinessConstants.Entity) ?? Parameter(request, Localization.StringTable.Text110());
+            return Parameter(request, BusinessConstants.Entity) ?? Parameter(request, Localization.StringTable.Text110())
+                ?? Store.EReports.EntityOfTable(Parameter(request, DataForms.DataArgs.EntityTable) ?? Parameter(request, Zalterel.Utilities.AppConstants.TargetTableNameArg));
         }
 
         private static string IdOf(DataTransfer request)
         {
             return Parameter(request, DataHandleConstants.ActivationElementRegEx) ?? Parameter(request, DataTransfer.DataID)
-                ?? Parameter(request, Localization.StringTable.Text1132());
+                ?? Parameter(request, Localization.StringTable.Text1132()) ?? Parameter(request, Zalterel.Utilities.AppConstants.TargetTableIDArg);
         }
 
         private DataTransfer GetDataForm(DataTransfer request)
