@@ -725,6 +725,9 @@ namespace DataForms
                     blnLoaded = false;
                     break;
             }
+            // The view reloaded (no unsaved changes): the group's list selector fetches its list again.
+            if (blnLoaded)
+                ((ListViewQuerySelector)this.uebMainControl.SelectedGroup.Container.Controls[0]).ReloadData();
             if (blnLoaded)
                 Zalterel.Common.StatusBoxView.SetStatusMessage(StatusMessages.Retrieved);
             else

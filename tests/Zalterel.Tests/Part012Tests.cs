@@ -155,6 +155,22 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>The main window's Refresh (ActiveWindow.ReloadData) after "view all": an incident saved behind the list is listed with the earlier one, the record in context kept.</summary>
+        [Fact]
+        public void RefreshListsARecordSavedBehindTheList()
+        {
+            string earlier = StoreIncident("Earlier incident");
+            using (var form = new Form())
+            using (DataFormMain module = OpenIncident(form, earlier))
+            {
+                ListPane list = Field<ListPane>(Field<IncidentView>(module, "ivIncidentView"), "ListPaneSearch");
+                string later = StoreIncident("Later incident");
+                module.ReloadData();
+                Assert.True(Within(() => list.DataSource.Select("KEY_ID IN ('" + earlier + "', '" + later + "')").Length == 2));
+                Assert.Equal(new Guid(earlier), ((IEntityView)Field<IncidentView>(module, "ivIncidentView")).ContextRow.ID);
+            }
+        }
+
         /// <summary>The module as the main window opens it at log-on, the incident group listing its records (the "view all" link) and the incident open.</summary>
         private static DataFormMain OpenIncident(Form form, string id)
         {
