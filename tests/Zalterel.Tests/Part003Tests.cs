@@ -524,6 +524,41 @@ namespace Zalterel.Tests
         }
 
         /// <summary>
+        /// The main window's Refresh on Custom Reporting (the active module's ReloadData, as the Refresh tool calls it):
+        /// a report saved on the server behind the shown list is listed with the earlier one.
+        /// </summary>
+        [Fact]
+        public void RefreshListsACustomReportSavedBehindTheList()
+        {
+            System.Xml.Linq.XElement user = fixture.Server.Store.User(StandInFixture.User);
+            Func<string, Zalterel.Data.ZalterelSecureService.CustomReport> report = name => new Zalterel.Data.ZalterelSecureService.CustomReport { Name = name,
+                ReportCategory = "Monthly", ReportQueries = new Zalterel.Data.ZalterelSecureService.ReportQuery[0] };
+            string earlier = "Earlier " + Guid.NewGuid().ToString("N"), later = "Later " + Guid.NewGuid().ToString("N");
+            fixture.Server.Store.SaveReport(user, report(earlier));
+            ARMain module;
+            using (ShowModule(out module))
+            {
+                Field<Button>(Field<Analyze_and_Report.Controls.ctrl_NavigationPain>(module, "navigationPane"), "_CustomReporting").PerformClick();
+                var list = (ctrl_CustomReportsList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                Func<List<string>> names = () => AllRows(Field<UltraGrid>(list, "ultraGrid").Rows).Where(r => r.Cells.Exists(Analyze_and_Report.CustomReports.Resources.ReportNameField))
+                    .Select(r => r.Cells[Analyze_and_Report.CustomReports.Resources.ReportNameField].Value as string).ToList();
+                Assert.Contains(earlier, names());
+                fixture.Server.Store.SaveReport(user, report(later));
+                Zalterel.UI.AppContext.ActiveWindow = module;
+                try
+                {
+                    Zalterel.UI.AppContext.ActiveWindow.ReloadData();
+                }
+                finally
+                {
+                    Zalterel.UI.AppContext.ActiveWindow = null;
+                }
+                Assert.Contains(earlier, names());
+                Assert.Contains(later, names());
+            }
+        }
+
+        /// <summary>
         /// Answers the query designer as a user would: the header dialog gets a name, a category and the Arrest type;
         /// the designer gets two of the entity's fields checked, is saved and closed.
         /// </summary>

@@ -266,6 +266,8 @@ namespace Analyze_and_Report.CustomReports
                     BindingSource_ReportGroupType.Clear();
                     BuildTree(response.ReportDefinitions);
                     BindingSource_ReportGroupType.DataSource = TreeData;
+                    // The same TreeData refilled in place raises nothing, so the grid is told.
+                    BindingSource_ReportGroupType.ResetBindings(false);
 
                     // The tree load may run off the UI thread, so expanding is marshalled to the
                     // grid.
