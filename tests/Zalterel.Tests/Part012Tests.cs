@@ -165,7 +165,15 @@ namespace Zalterel.Tests
             {
                 ListPane list = Field<ListPane>(Field<IncidentView>(module, "ivIncidentView"), "ListPaneSearch");
                 string later = StoreIncident("Later incident");
-                module.ReloadData();
+                Zalterel.UI.AppContext.ActiveWindow = module;
+                try
+                {
+                    Zalterel.UI.AppContext.ActiveWindow.ReloadData();
+                }
+                finally
+                {
+                    Zalterel.UI.AppContext.ActiveWindow = null;
+                }
                 Assert.True(Within(() => list.DataSource.Select("KEY_ID IN ('" + earlier + "', '" + later + "')").Length == 2));
                 Assert.Equal(new Guid(earlier), ((IEntityView)Field<IncidentView>(module, "ivIncidentView")).ContextRow.ID);
             }
