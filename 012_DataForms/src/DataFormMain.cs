@@ -725,11 +725,12 @@ namespace DataForms
                     blnLoaded = false;
                     break;
             }
-            // The view reloaded (no unsaved changes): the group's list selector fetches its list again.
             if (blnLoaded)
+            {
+                // The view reloaded (no unsaved changes): the group's list selector fetches its list again.
                 ((ListViewQuerySelector)this.uebMainControl.SelectedGroup.Container.Controls[0]).ReloadData();
-            if (blnLoaded)
                 Zalterel.Common.StatusBoxView.SetStatusMessage(StatusMessages.Retrieved);
+            }
             else
                 Zalterel.Common.StatusBoxView.SetStatusMessage(StatusMessages.NotRetrieved);
             Host.SetBusy = false;
