@@ -586,7 +586,7 @@ namespace Dundas.Charting.Wizard.WinControl
 						// An unindexed series whose first and last points both carry text, with a
 						// nonzero Interval, makes the fallback below return "z" instead of an
 						// empty string.
-						if(series.Points[0].AxisLabel.Length > 0 && series.Points[series.Points.Count - 1].AxisLabel.Length > 0) 
+						if(series.Points.Count > 0 && series.Points[0].AxisLabel.Length > 0 && series.Points[series.Points.Count - 1].AxisLabel.Length > 0) 
 						{
 							defAlt = false;
 							break;
