@@ -89,10 +89,10 @@ namespace Resources
             
             forward_Back = true;
 
-            if (backStack.Count > 0)
+            if (backStack.Count > 1)
             {
-                // If the top entry belongs to a different bar, one extra step is taken, so a
-                // single call pops two entries.
+                // If the top entry belongs to a different bar and another entry lies beneath it,
+                // one extra step is taken, so a single call pops two entries.
                 if (m_curNavItem.MenuName != backStack.Peek().MenuName)
                 {
                     forwardStack.Push(m_curNavItem);
@@ -118,7 +118,7 @@ namespace Resources
 
             forward_Back = true;
             
-            if (forwardStack.Count>0)
+            if (forwardStack.Count>1)
             {
                 if (m_curNavItem.MenuName != forwardStack.Peek().MenuName)
                 {
