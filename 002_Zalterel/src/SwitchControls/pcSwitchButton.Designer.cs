@@ -154,6 +154,7 @@ namespace SwitchControls {
 
         #region Event
         private void _buttonSwitch_Click(Object sender, EventArgs e) {
+            SwitchOn = _uButtonSwitch.isOn;
             if ( SwitchChanged != null )
                 SwitchChanged(sender, e);
         }
