@@ -169,7 +169,7 @@ namespace Zalterel.UI.Controls
             TreeNode tRootNode = new TreeNode(sSearch);
             tree.Nodes.Add(tRootNode);
 
-            sFormula = sResult.Trim();
+            sFormula = sFormula.Trim();
             if (Zalterel.Shared.StringUtil.midStr(sFormula, S1, ref sLeft, ref sMid))
             {
                 sResult = sLeft;
