@@ -78,6 +78,7 @@ namespace Zalterel.UI.Controls
             this.ShowInTaskbar = false;
 			// Location below overrides the centring, so the dialog opens at the given x, y.
 			this.CenterToScreen();
+            this.StartPosition = FormStartPosition.Manual;
             this.Location = new Point(x, y);
 
 			this.CreatePalette();
@@ -254,6 +255,9 @@ namespace Zalterel.UI.Controls
 			g.DrawLine(penUL, p1, p3);
 			g.DrawLine(penLR, p2, p4);
 			g.DrawLine(penLR, p3, p4);
+			penUL.Dispose();
+			penLR.Dispose();
+			g.Dispose();
 		}
 
 		//----------------
