@@ -109,7 +109,7 @@ namespace Zalterel.UI.Controls.ControlContainer
 		{
 			// If called off the UI thread, the call is queued to the UI thread and the tab is
 			// added later, after AddControl has returned.
-			if(tp.InvokeRequired == true)
+			if(this.InvokeRequired == true)
 			{
 				this.BeginInvoke(new AddTabDelegate(InsertIntoTab), new object[]{ctrl, tp});
                 return;
@@ -161,8 +161,8 @@ namespace Zalterel.UI.Controls.ControlContainer
 			{
 				if(_Tp.Name == key)
 				{
-					// This throws when the page has no controls; StartPage is such a page.
-					return _Tp.Controls[0];
+					// A page with no controls, such as StartPage, gives null.
+					return _Tp.Controls.Count > 0 ? _Tp.Controls[0] : null;
 				}
 			}
 			return null;
