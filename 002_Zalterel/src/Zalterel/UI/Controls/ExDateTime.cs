@@ -148,6 +148,12 @@ namespace Zalterel.UI.Controls
 		{
 			this.Height = this._maskedEditDateTime.Height;
 		}
+
+		private void _monthCalendar_DateSelected( object sender, DateRangeEventArgs e )
+		{
+			_maskedEditDateTime.Value = e.Start;
+			_dropdownContainer.Close();
+		}
 		#endregion
 
 		#region Dispose
@@ -280,7 +286,7 @@ namespace Zalterel.UI.Controls
 			this._monthCalendar.TabIndex = 7;
 			this._monthCalendar.TitleBackColor = Color.LightSteelBlue;
 			this._monthCalendar.Visible = false;
-			this._monthCalendar.DateSelected += new DateRangeEventHandler( this.ExDateTime_Resize );
+			this._monthCalendar.DateSelected += new DateRangeEventHandler( this._monthCalendar_DateSelected );
 			this.Controls.Add( this._monthCalendar );
 			this.Controls.Add( this._maskedEditDateTime );
 			this.Name = UiStrings.ExDateTimeName();
