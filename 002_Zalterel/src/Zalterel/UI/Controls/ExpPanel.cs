@@ -110,7 +110,9 @@ namespace Zalterel.UI.Controls
             // 25-pixel limit covers the 22-pixel title plus the gap.
             if ((e.X < rcTitle.Width - rcExpand.Width) && (e.Y < 25))
             {
-                // At FullSize the panel collapses to 24; otherwise it goes back to FullSize.
+                // Any height other than 24 is kept in FullSize and the panel collapses to 24;
+                // at 24 it goes back to FullSize.
+                if (this.Height != 24) FullSize = this.Height;
                 this.Height = this.Height == FullSize ? 24 : FullSize;
                 sExpName = this.Height == 24 ? Localization.UiStrings.EG() : Localization.UiStrings.Ef();
             }
