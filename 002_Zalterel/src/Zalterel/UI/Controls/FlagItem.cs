@@ -182,7 +182,7 @@ namespace Zalterel.UI.Controls
             try
             {
                 MemoryStream memstrm = new MemoryStream(binaryFile);
-                rv = new System.Drawing.Bitmap(memstrm);
+                using (System.Drawing.Image tmp = new System.Drawing.Bitmap(memstrm)) rv = new System.Drawing.Bitmap(tmp);
                 memstrm.Close();
                 memstrm.Dispose();
             }
@@ -192,7 +192,7 @@ namespace Zalterel.UI.Controls
                 //Profile Properties has an extra header array when saving.
                 int newImageSize = binaryFile.Length - 261;
                 MemoryStream memstrm = new MemoryStream(binaryFile, 261, newImageSize);
-                rv = new System.Drawing.Bitmap(memstrm);
+                using (System.Drawing.Image tmp = new System.Drawing.Bitmap(memstrm)) rv = new System.Drawing.Bitmap(tmp);
                 memstrm.Close();
                 memstrm.Dispose();
                 return rv;
