@@ -142,10 +142,17 @@ namespace Zalterel.UI.Controls
             string sEventSource = UiStrings.dl();
             string sLog = UiStrings.aX();
             // SourceExists and CreateEventSource need administrative rights and throw a security
-            // exception without them; nothing here catches it.
-            if (!EventLog.SourceExists(sEventSource))
+            // exception without them; in that case nothing is logged.
+            try
             {
-                EventLog.CreateEventSource(sEventSource, sLog);
+                if (!EventLog.SourceExists(sEventSource))
+                {
+                    EventLog.CreateEventSource(sEventSource, sLog);
+                }
+            }
+            catch (System.Security.SecurityException)
+            {
+                return;
             }
             var eventLog = new EventLog();
             eventLog.Source = sEventSource;
