@@ -196,10 +196,13 @@ namespace Zalterel.UI.Controls
         /// </summary>
         public void Undo()
         {
-            // Restores the held image and rebuilds the BMP bytes from it. A held image must exist,
-            // because Save is called on it.
+            // Restores the held image and rebuilds the BMP bytes from it. Save is only called
+            // when a held image exists; otherwise the stored bytes are dropped.
             _imagebyte = _oldImageHolder;
-            SetImagebytes();
+            if (_imagebyte != null)
+                SetImagebytes();
+            else
+                _photoByteStream = null;
             Invalidate();
         }
 
@@ -695,6 +698,10 @@ namespace Zalterel.UI.Controls
                     _imagebyte.Save(_byteStream, ImageFormat.Bmp);
                     _photoByteStream = _byteStream.ToArray();
                 }
+                else
+                {
+                    _photoByteStream = null;
+                }
                 Invalidate();
             }
         }
@@ -816,8 +823,8 @@ namespace Zalterel.UI.Controls
             int width = bit.Width;
             int height = bit.Height;
 
-            // Width divided by height. Above 1 means landscape, and then only the height is
-            // limited. Otherwise only the width is limited, and the other side follows the ratio.
+            // Width divided by height. Each side over its limit is brought down to it, and the
+            // other side follows the ratio.
             double relativ = ((double)bit.Width / (double)bit.Height);
             if (relativ <= 1 && bit.Width > maxWidth)
             {
@@ -833,8 +840,18 @@ namespace Zalterel.UI.Controls
                 // round(202*1.333) = 269.
                 width = (int)System.Math.Round(((double)height * relativ));
             }
+            if (width > maxWidth)
+            {
+                width = maxWidth;
+                height = (int)System.Math.Round(((double)width / relativ));
+            }
+            if (height > maxHeight)
+            {
+                height = maxHeight;
+                width = (int)System.Math.Round(((double)height * relativ));
+            }
 
-            // When neither branch applies, the copy keeps the source size.
+            // When no limit applies, the copy keeps the source size.
             Bitmap destImage = new Bitmap(bit, width, height);
             Graphics g = Graphics.FromImage(destImage);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear;
