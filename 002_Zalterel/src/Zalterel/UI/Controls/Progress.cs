@@ -57,7 +57,7 @@ namespace Zalterel.UI.Controls
 
         private void RotateEvent(object sender, EventArgs e) //timer
         {
-            offset = ++offset % numberSpoke;
+            offset = ++offset % StrandCount;
             Invalidate();
         }
         #endregion Event Handler(s)
@@ -336,7 +336,7 @@ namespace Zalterel.UI.Controls
             {
                 if (value > 0)
                 {
-                    timer.Interval = 20;
+                    timer.Interval = value;
                 }
             }
         }
