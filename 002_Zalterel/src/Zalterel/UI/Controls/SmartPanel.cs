@@ -400,7 +400,7 @@ namespace Zalterel.UI.Controls
 										else if(textBox.FieldText.Contains("<")&& textBox.FieldText.Contains(">")){
 											// The sanitiser removes markup, then the remaining
 											// brackets are encoded so they show as literal text.
-											// Only the h1 opening tag is turned back into markup.
+											// Only the h1 opening and closing tags are turned back into markup.
 											Ganss.XSS.HtmlSanitizer sanitizer = new Ganss.XSS.HtmlSanitizer();
 											string filteredText = sanitizer.Sanitize(textBox.FieldText);
 											// Replacing left angular bracket with its corresponding HTML entity
@@ -409,6 +409,8 @@ namespace Zalterel.UI.Controls
 											filteredText = filteredText.Replace(">", "&gt;");
 											// Heading tags open
 											filteredText = filteredText.Replace("&lt;h1&gt;", "<h1>");
+											// Heading tags close
+											filteredText = filteredText.Replace("&lt;/h1&gt;", "</h1>");
 											// Writes the cleaned text back into the field, so
 											// validating also changes what the user entered.
 											textBox.FieldText = filteredText;
