@@ -206,6 +206,7 @@ namespace Zalterel.UI.Controls
 			{
 				if (e.Button == MouseButtons.Right)
 				{
+					dlgResult = DialogResult.Cancel;
 					DialogResult = DialogResult.Cancel;
 				}
 			}
@@ -215,6 +216,7 @@ namespace Zalterel.UI.Controls
 		{
 			if (e.Button == MouseButtons.Right)
 			{
+				dlgResult = DialogResult.Cancel;
 				DialogResult = DialogResult.Cancel;
 			}
 		}
@@ -225,7 +227,7 @@ namespace Zalterel.UI.Controls
 
 		/// <summary>
 		/// Closing always reports dlgResult, overriding any DialogResult set by the mouse handlers,
-		/// so OK is reported unless Leave or Cancel changed it.
+		/// so OK is reported unless Leave, Cancel or a right-click changed it.
 		/// </summary>
 		private void TinyListDialog_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
