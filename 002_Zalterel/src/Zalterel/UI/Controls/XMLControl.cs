@@ -107,7 +107,7 @@ namespace Zalterel.UI.Controls
         private void PopulateTree()
         {
             masterNode = PopulateTree(allNodes, xmlLevel, firstNode, audit);
-            PopulateGrid(masterNode);
+            PopulateGrid(new List<TreeNode>(masterNode));
         }
 
         /// <summary>
@@ -154,14 +154,12 @@ namespace Zalterel.UI.Controls
                 else
                     xmlTree.Nodes.Add(item);
             }
-            // After display, the source lists and masterNode are emptied. The nodes stay in
-            // xmlTree, but a later ShowAll(true) finds masterNode empty and falls through to the
-            // filtered branch. Showing the full view again means reading the XML again.
+            // After display, the source lists and the list passed in are emptied. The nodes stay in
+            // xmlTree, and the masterNode field keeps them for a later ShowAll(true).
             firstNode.Clear();
             xmlLevel.Clear();
             allNodes.Clear();
-            // The argument is the same list instance as the field whenever it comes from
-            // PopulateTree(), so this clear also empties the list the caller passed in.
+            // Callers pass a copy of the field, so this clear leaves the masterNode field intact.
             masterNode.Clear();
             xmlTree.ExpandAll();
         }
@@ -175,7 +173,7 @@ namespace Zalterel.UI.Controls
         {
             if (showAll && masterNode.Count > 0)
             {
-                PopulateGrid(masterNode);
+                PopulateGrid(new List<TreeNode>(masterNode));
                 return;
             }
             if (fNodesMaster.Count > 0)
@@ -702,7 +700,7 @@ namespace Zalterel.UI.Controls
                         node.Add(new KeyValuePair<string, string>(initialNode.Name + UiStrings.eF() + initialNode.Attributes[UiStrings.GL()].Value + UiStrings.ef(), UiStrings.bt()));
                     else
                         node.Add(new KeyValuePair<string, string>(initialNode.Name, UiStrings.bt()));
-                    if (n2.Attributes.Count != 0)
+                    if (n2.Attributes != null && n2.Attributes.Count != 0)
                         grid.Add(new KeyValuePair<string, string>(UiStrings.V(), n2.Attributes[UiStrings.GL()].Value + UiStrings.GQ() + n2.Attributes[UiStrings.bt()].Value));
                 }
             }
@@ -1371,6 +1369,7 @@ namespace Zalterel.UI.Controls
             this.xmlTree.Name = UiStrings.Gy();
             this.xmlTree.Size = new Size(272, 290);
             this.xmlTree.TabIndex = 0;
+            this.xmlTree.MouseClick += new MouseEventHandler(this.xmlTree_MouseClick);
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Inherit;
             this.Controls.Add(this.xmlTree);
