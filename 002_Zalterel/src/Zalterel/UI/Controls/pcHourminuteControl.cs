@@ -29,6 +29,7 @@ namespace Zalterel.UI.Controls
         private string m_SecondaryColumnName;
         private object oOldHour;
         private object oOldMinutes;
+        private bool bHasSnapshot;
 
         #endregion
 
@@ -97,10 +98,10 @@ namespace Zalterel.UI.Controls
         {
             get
             {
-                // Only when both editors are empty does this return 0; if just one is empty, the
-                // casts below receive null.
+                // Only when both editors are empty does this return 0; if just one is empty, that
+                // editor counts as zero.
                 if (this.numUltraHour.Value == null && this.numUltraMinute.Value == null) return 0;
-                var time = new TimeSpan((int)this.numUltraHour.Value, (int)this.numUltraMinute.Value, 0);
+                var time = new TimeSpan((int)(this.numUltraHour.Value ?? 0), (int)(this.numUltraMinute.Value ?? 0), 0);
                 // Example: 2 hours and 30 minutes gives a TimeSpan of 150 total minutes, returned
                 // as an int.
                 return (int)time.TotalMinutes;
@@ -203,6 +204,7 @@ namespace Zalterel.UI.Controls
             if ((ChangeMode == SmartPanel.Mode.Edit) || (ChangeMode == SmartPanel.Mode.New))
             {
                 // These snapshots are the baseline for both Cancel and IsDirty.
+                this.bHasSnapshot = true;
                 this.oOldHour = this.numUltraHour.Value;
                 this.oOldMinutes = this.numUltraMinute.Value;
                 foreach (Control c in this.Controls)
@@ -213,6 +215,7 @@ namespace Zalterel.UI.Controls
             }
             if (ChangeMode == SmartPanel.Mode.Save)
             {
+                this.bHasSnapshot = true;
                 this.oOldHour = this.numUltraHour.Value;
                 this.oOldMinutes = this.numUltraMinute.Value;
 
@@ -223,6 +226,7 @@ namespace Zalterel.UI.Controls
             {
                 // Reset clears the snapshots too, so IsDirty returns false until the next Edit,
                 // New or Save.
+                this.bHasSnapshot = false;
                 this.oOldHour = this.numUltraHour.Value = null;
                 this.oOldMinutes = this.numUltraMinute.Value = null;
             }
@@ -232,12 +236,12 @@ namespace Zalterel.UI.Controls
         {
             // With no snapshot there is nothing to compare against, so the control reports as
             // clean.
-            if (this.oOldHour == null || this.oOldMinutes == null) return false;
+            if (!this.bHasSnapshot) return false;
 
             // Values are compared as strings, so two values count as equal when their string forms
             // match.
-            return ((this.numUltraHour.Value.ToString() != this.oOldHour.ToString().ToLower()) ||
-                    (this.numUltraMinute.Value.ToString() != this.oOldMinutes.ToString().ToLower()));
+            return ((Convert.ToString(this.numUltraHour.Value) != Convert.ToString(this.oOldHour).ToLower()) ||
+                    (Convert.ToString(this.numUltraMinute.Value) != Convert.ToString(this.oOldMinutes).ToLower()));
         }
         #endregion
 
