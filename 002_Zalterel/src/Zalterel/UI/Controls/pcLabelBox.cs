@@ -47,6 +47,7 @@ namespace Zalterel.UI.Controls
         public pcLabelBox()
         {
             InitializeComponent();
+            this.fieldTextBox.TextChanged += new System.EventHandler(this.fieldTextBox_TextChanged);
         }
 
         public string FieldLabel
