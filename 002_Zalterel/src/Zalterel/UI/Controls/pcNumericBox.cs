@@ -70,10 +70,9 @@ namespace Zalterel.UI.Controls
         {
             get 
             {
-                // An empty editor yields the baseline text rather than an empty string, so
-                // FieldText can differ from what the editor shows.
+                // An empty editor yields an empty string.
                 if (uneData.Value == null || uneData.Value == DBNull.Value) 
-                    return _prevValue;
+                    return FrameworkUtils.EmptyString;
 
                 switch (NumericType)
                 {
