@@ -364,8 +364,17 @@ namespace Zalterel.UI.Controls
                 // Only accept the first dropped file as we can only view one at a time
                 if (pics.Length > 0)
                 {      
+                    Image image;
+                    try
+                    {
+                        image = Image.FromFile(pics[0]);
+                    }
+                    catch (OutOfMemoryException)
+                    {
+                        // The file is not a valid image, so the current photo is kept.
+                        return;
+                    }
                     ClearImage();
-                    Image image = Image.FromFile(pics[0]);
                     // Example: a 141x171 control gives a 141x167 target box. An image is resized
                     // if either of its dimensions exceeds that box.
                     var source = new Rectangle(0, 0, this.Width, this.Height-4);  //-4 to take account of the border thickness
