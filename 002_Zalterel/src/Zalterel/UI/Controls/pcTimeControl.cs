@@ -55,7 +55,16 @@ namespace Zalterel.UI.Controls
                 {
                     return;
                 }
-                this.nudHour.Value = decimal.Parse(value.Hour.ToString());
+                int iHour = value.Hour;
+                if (!this.bHour24)
+                {
+                    this.cboAMPM.SelectedIndex = iHour >= 12 ? 1 : 0;
+                    if (iHour > 12)
+                    {
+                        iHour -= 12;
+                    }
+                }
+                this.nudHour.Value = decimal.Parse(iHour.ToString());
                 this.nudMinute.Value = decimal.Parse(value.Minute.ToString());
             }
         }
