@@ -302,7 +302,9 @@ namespace Zalterel.UI.Controls
             string pattern = @"(http|https|ftp|gopher)://(?#Protocol)([a-zA-Z]([a-zA-Z0-9\-]*\.?)*\.[a-zA-Z]{2,3}|([0-9]{1,3}\.){3}([0-9]{1,3}))(?#Host)(:[0-9]{2,5})?(?#Port)(/[a-zA-Z\-\.~_?=&#]*)*(?#VPath|*)";
             CompareInfo compare = CultureInfo.InvariantCulture.CompareInfo;
             // The invariant IsPrefix with default options is case-sensitive.
-            if (!compare.IsPrefix(FieldText.Trim(), "http://") && !compare.IsPrefix(FieldText.Trim(), "mailto:"))
+            if (!compare.IsPrefix(FieldText.Trim(), "http://") && !compare.IsPrefix(FieldText.Trim(), "https://")
+                && !compare.IsPrefix(FieldText.Trim(), "ftp://") && !compare.IsPrefix(FieldText.Trim(), "gopher://")
+                && !compare.IsPrefix(FieldText.Trim(), "mailto:"))
             {
                 FieldText = "mailto:" + FieldText.Trim();
             }
