@@ -157,9 +157,10 @@ namespace Analyze_and_Report.AE
                     // added here.
                     _aeDesignerView.DesignerDirty += new EventHandler(SaveToolStripButton);
 
-                    // Any result other than OK from the designer dialog marks the data as not
-                    // valid. The method itself still returns the metadata dialog's result.
-                    if (ShowDialog() != DialogResult.OK)
+                    // Any result other than OK that the designer's closing handler leaves marks
+                    // the data as not valid. The method returns that result.
+                    ShowDialog();
+                    if (_dialogResult != DialogResult.OK)
                     {
                         _validData = false;
                     }
@@ -275,7 +276,10 @@ namespace Analyze_and_Report.AE
                 // run.
                 if (queryCache[queryId].SerializedQuery.Contains(AnalysisExpertLanguageLabels.QueryParameterTag))
                 {
-                    ShowUpdateParameters(queryCache, queryId, 0);
+                    if (!ShowUpdateParameters(queryCache, queryId, 0))
+                    {
+                        _dialogResult = DialogResult.Cancel;
+                    }
                 }
                 else
                 {
@@ -453,7 +457,7 @@ namespace Analyze_and_Report.AE
                         }
                     }
                 }
-                else
+                else if (!_reportQuery)
                 {
                     _dialogResult = DialogResult.OK;
                 }
