@@ -1482,7 +1482,7 @@ namespace Analyze_and_Report.AE
             // here.
             if (!this.QueryList.Exists(t => t.IsShared == query.IsShared))
             {
-                this.QueryList.Add(new QueryType { IsShared = false, Type = DataHandle.Instance.GetLanguageLabelbyID(681, 1128) });
+                this.QueryList.Insert(0, new QueryType { IsShared = false, Type = DataHandle.Instance.GetLanguageLabelbyID(681, 1128) });
             }
 
             int qC;
@@ -2197,6 +2197,7 @@ namespace Analyze_and_Report.AE
                         // cell read here must be non-null, or the ToString and the Guid cast throw
                         // into the catch below.
                         this.QueryExecuted(sender, new OnQueryExecuteEventArgs(queryRow.Cells[QueryPanelStrings.ColQueryEntityId].Value.ToString(), queryRow.Cells[QueryPanelStrings.ColEntityName].Value.ToString(), (Guid)queryRow.Cells[QueryPanelStrings.ColEntityId].Value, queryRow.Cells[QueryPanelStrings.ColEntityLabel].Value.ToString(), queryRow.Cells[QueryPanelStrings.ColAeEntityId].Value.ToString()));
+                        e.Cancel = this.bool_IsBackWorkerExecuteAll;
                     }
                     else
                     {
@@ -2518,9 +2519,8 @@ namespace Analyze_and_Report.AE
                 }
             }
 
-            // Clears both flags and restores the commands as soon as the query returns.
-            // RunWorkerCompleted clears them again afterwards.
-            this.bool_IsBackWorkerExecuteAll = false;
+            // Clears the execution flag and restores the commands as soon as the query returns.
+            // A cancel request stays flagged until RunWorkerCompleted reads and clears it.
             this.bool_IsExecutingWorked = false;
             this.SetGroupVisibility();
         }
