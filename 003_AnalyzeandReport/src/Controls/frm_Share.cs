@@ -160,6 +160,7 @@ namespace Analyze_and_Report.Controls
 		{
 			// The first page is fetched before the popup opens; a null table means the call failed
 			// or returned no table named after mFunction, and no popup is shown.
+			this.current_page = 0;
 			DataTable dt = LoadEntities(string.Empty);
 
 			if (dt != null)
@@ -200,8 +201,7 @@ namespace Analyze_and_Report.Controls
 
 			using (DataTransfer dtTransfer = new DataTransfer() { EncryptionKey = DataHandle.Instance.EncryptionKey })
 			{
-				// current_page is zero-based and persists between popups, so reopening the list
-				// resumes at the last page viewed rather than page 0.
+				// current_page is zero-based and is reset to page 0 each time a list popup opens.
 				dtTransfer.Parameters.Add(Parameters.CurrentPageNumber, this.current_page.ToString());
 				dtTransfer.Parameters.Add(Parameters.RecordsPerPage, DataHandle.Instance.MaxListPaneRecords.ToString());
 				dtTransfer.Parameters.Add(Parameters.ApplyPaging, true.ToString());
@@ -395,13 +395,13 @@ namespace Analyze_and_Report.Controls
 			{
 				if (MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(Tags.MessageBox.ConfirmCancel, Labels.MessageBox.ConfirmCancel), Labels.MessageBox.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question, 400, 182, true) == DialogResult.Yes)
 				{
-					// Answering Yes sets OK rather than Cancel, so the caller receives OK and
-					// keeps the edited list.
-					DialogResult = DialogResult.OK;
+					// Answering Yes sets Cancel, so the caller receives Cancel and discards the
+					// edited list.
+					DialogResult = DialogResult.Cancel;
 				}
 				else
 				{
-					Close();
+					DialogResult = DialogResult.None;
 				}
 			}
 		}
