@@ -150,9 +150,9 @@ namespace Analyze_and_Report.CustomReports
             this.buttonEdit.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.buttonEdit.Name = "add_btn";
             this.buttonEdit.Size = new System.Drawing.Size(36, 45);
-            this.buttonEdit.Text = "Remove";
+            this.buttonEdit.Text = "Edit";
             this.buttonEdit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.buttonEdit.ToolTipText = "Remove";
+            this.buttonEdit.ToolTipText = "Edit";
             this.buttonEdit.Visible = false;
             this.buttonEdit.Click += new System.EventHandler(this.EditReportToolStripButtonClick);
             // 
@@ -175,7 +175,7 @@ namespace Analyze_and_Report.CustomReports
             this.buttonDelete.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.buttonDelete.Name = "delete_btn";
             this.buttonDelete.Size = new System.Drawing.Size(44, 45);
-            this.buttonDelete.Text = "Edit";
+            this.buttonDelete.Text = "Delete";
             this.buttonDelete.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.buttonDelete.Visible = false;
             this.buttonDelete.Click += new System.EventHandler(this.DeleteToolStripButtonClick);
@@ -187,7 +187,7 @@ namespace Analyze_and_Report.CustomReports
             this.btnCloneReport.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.btnCloneReport.Name = "newapp_btn";
             this.btnCloneReport.Size = new System.Drawing.Size(39, 45);
-            this.btnCloneReport.Text = "Delete";
+            this.btnCloneReport.Text = "Clone";
             this.btnCloneReport.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnCloneReport.Visible = false;
             this.btnCloneReport.Click += new System.EventHandler(this.CloneReportToolStripButtonClick);
@@ -592,7 +592,7 @@ namespace Analyze_and_Report.CustomReports
             this.editToolStripMenuItem.Image = global::Analyze_and_Report.Properties.Resources.EditReport;
             this.editToolStripMenuItem.Name = "removeToolStripMenuItem1";
             this.editToolStripMenuItem.Size = new System.Drawing.Size(115, 30);
-            this.editToolStripMenuItem.Text = "Remove";
+            this.editToolStripMenuItem.Text = "Edit";
             this.editToolStripMenuItem.Click += new System.EventHandler(this.EditReportToolStripButtonClick);
             // 
             // shareToolStripMenuItem
@@ -608,7 +608,7 @@ namespace Analyze_and_Report.CustomReports
             this.deleteToolStripMenuItem.Image = global::Analyze_and_Report.Properties.Resources.DeleteReport;
             this.deleteToolStripMenuItem.Name = "removeToolStripMenuItem";
             this.deleteToolStripMenuItem.Size = new System.Drawing.Size(115, 30);
-            this.deleteToolStripMenuItem.Text = "Edit";
+            this.deleteToolStripMenuItem.Text = "Delete";
             this.deleteToolStripMenuItem.Click += new System.EventHandler(this.DeleteToolStripButtonClick);
             // 
             // tsmCloneReport
@@ -616,7 +616,7 @@ namespace Analyze_and_Report.CustomReports
             this.tsmCloneReport.Image = global::Analyze_and_Report.Properties.Resources.CloneReport;
             this.tsmCloneReport.Name = "deleteToolStripMenuItem";
             this.tsmCloneReport.Size = new System.Drawing.Size(115, 30);
-            this.tsmCloneReport.Text = "Delete";
+            this.tsmCloneReport.Text = "Clone";
             this.tsmCloneReport.Click += new System.EventHandler(this.CloneReportToolStripButtonClick);
             // 
             // BindingSource_ReportGroupType
