@@ -248,7 +248,10 @@ namespace Analyze_and_Report.CustomReports
 
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs eventArgs)
         {
-            ReportsGridLoading(false);
+            if (sender == backgroundWorker)
+            {
+                ReportsGridLoading(false);
+            }
         }
 
         /// <summary>
@@ -978,6 +981,7 @@ namespace Analyze_and_Report.CustomReports
                         else
                         {
                             isCancelled = true;
+                            ReportsGridLoading(false);
                         }
                         saveFileDialog.Dispose();
                         executionType = ExecutionType.SaveReport;
@@ -1169,11 +1173,11 @@ namespace Analyze_and_Report.CustomReports
                     // The server call itself cannot be interrupted. A cancel pressed while it runs
                     // only stops the result from being used here: nothing is written, opened or
                     // announced.
-                    if (ResponseHandling.HandleResponse(response) && !cancelExecution)
+                    if (ResponseHandling.HandleResponse(response) && !cancelExecution && !((BackgroundWorker)sender).CancellationPending)
                     {
                         // Only the grid cell is updated with the local time. The tree data is not
                         // reloaded.
-                        row.Cells[Resources.ReportLastRunDateTimeField].Value = DateTime.Now;
+                        ultraGrid.Invoke(new ThreadStart(() => row.Cells[Resources.ReportLastRunDateTimeField].Value = DateTime.Now));
                         string fileName = row.Cells[Resources.ReportNameField].Value.ToString();
                         var toastData = new List<object>();
 
@@ -1199,7 +1203,7 @@ namespace Analyze_and_Report.CustomReports
 
                         // Checked again because the user can press Cancel while the folder is
                         // being checked or created.
-                        if (!cancelExecution)
+                        if (!cancelExecution && !((BackgroundWorker)sender).CancellationPending)
                         {
                             switch (executionType)
                             {
@@ -1258,6 +1262,8 @@ namespace Analyze_and_Report.CustomReports
                                     break;
                             }
 
+                            toastData.Add(executionType);
+
                             // The toast appears only when the tool strip is hidden (the panel is
                             // not on screen) or after a save. Preview and e-mail open their own
                             // dialogs, so a visible panel needs no toast for them. A saved file
@@ -1307,10 +1313,13 @@ namespace Analyze_and_Report.CustomReports
             var toastData = eventArgs.Data as List<object>;
             if (toastData != null)
             {
-                // This switches on the current executionType field, not on the type the toast was
-                // made for. The toastData indexes below assume the layout written by the matching
+                // This switches on the type the toast was made for, kept as the last entry of
+                // toastData. The toastData indexes below assume the layout written by the matching
                 // case in BackgroundWorker_DoWork.
-                switch (executionType)
+                var toastExecutionType = toastData.Count > 0 && toastData[toastData.Count - 1] is ExecutionType
+                    ? (ExecutionType)toastData[toastData.Count - 1]
+                    : executionType;
+                switch (toastExecutionType)
                 {
                     case ExecutionType.PreviewReport:
                         if (previewFile != null && previewFile.InvokeRequired)
@@ -2016,15 +2025,15 @@ namespace Analyze_and_Report.CustomReports
             // Cleared before ReportsGridLoading(false) so the buttons are rebuilt for the idle
             // state, not the executing one.
             ModalForm = false;
-            // CancelAsync only sets CancellationPending, and BackgroundWorker_DoWork never reads
-            // it. The actual stop is the cancelExecution flag set above.
+            // CancelAsync only sets CancellationPending, which BackgroundWorker_DoWork reads
+            // together with the cancelExecution flag set above.
             if (backgroundWorker != null && backgroundWorker.IsBusy && backgroundWorker.WorkerSupportsCancellation)
             {
                 backgroundWorker.CancelAsync();
             }
             ReportsGridLoading(false);
             // The old worker is dropped and may still finish on its own. Its completion handler
-            // then unlocks the grid again.
+            // then leaves the grid alone, since it is no longer the current worker.
             backgroundWorker = null;
         }
 
