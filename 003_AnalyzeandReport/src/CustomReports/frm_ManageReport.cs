@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Analyze_and_Report.Core;
@@ -563,6 +564,7 @@ namespace Analyze_and_Report.CustomReports
                 else
                 {
                     // save call will happen upon closing the designer.
+                    Directory.CreateDirectory(this.reportTempPath);
                     this.AEListManageReports.AutoProjectFile = this.ReportFilePath;
                 }
                 //set project type
@@ -658,10 +660,10 @@ namespace Analyze_and_Report.CustomReports
                 //Data source for ListLabelObject.
                 foreach (UltraGridRow row in (SelectedRowsCollection)e.Arguments[0])
                 {
-                    // Every selected row is read as a query row. AEQueryId exists only on
-                    // "QueryCategory" band rows, and any failure is reported through the catch and
+                    // AEQueryId exists only on "QueryCategory" band rows, so selected type and
+                    // category rows are skipped. Any failure is reported through the catch and
                     // leaves the result false.
-                    if (row != null)
+                    if (row != null && row.Band.Key == "QueryCategory")
                     {
                         dpCollection.Add(ListLabelObjectDataSourceAE((Guid)row.Cells["AEQueryId"].Value, languageId));
                     }
@@ -835,14 +837,16 @@ namespace Analyze_and_Report.CustomReports
                         Int32 counter = 0;
                         foreach (UltraGridRow row in queryItemsGrid.Selected.Rows)
                         {
-                            if (row != null)
+                            // Only "QueryCategory" band rows are queries; selected type and
+                            // category rows are skipped, as in GetAeData.
+                            if (row != null && row.Band.Key == "QueryCategory")
                             {
                                 if (customReport.ReportQueries == null)
                                 {
-                                    // The array is created only when the first selected row is met
-                                    // and is sized to the selected row count. With no selected
-                                    // rows ReportQueries stays null.
-                                    customReport.ReportQueries = new Zalterel.Data.ZalterelSecureService.ReportQuery[queryItemsGrid.Selected.Rows.Count];
+                                    // The array is created only when the first query row is met
+                                    // and is sized to the selected query row count. With no
+                                    // selected query rows ReportQueries stays null.
+                                    customReport.ReportQueries = new Zalterel.Data.ZalterelSecureService.ReportQuery[queryItemsGrid.Selected.Rows.Cast<UltraGridRow>().Count(r => r.Band.Key == "QueryCategory")];
                                 }
                                 customReport.ReportQueries[counter] = GetReportQuery(row);
                                 counter++;
