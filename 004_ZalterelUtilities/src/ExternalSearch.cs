@@ -36,18 +36,22 @@ namespace Zalterel.Utilities
             req.ContentLength = bytes.Length;
             req.AllowAutoRedirect = false;
             req.Proxy = WebRequest.DefaultWebProxy;
-            Stream requestStream = req.GetRequestStream();
-            requestStream.Write(bytes, 0, bytes.Length);
+            using (Stream requestStream = req.GetRequestStream())
+            {
+                requestStream.Write(bytes, 0, bytes.Length);
+            }
             try
             {
-                var response = req.GetResponse();
-                string launchUrl = response.Headers.Get("Location");
-                if (!string.IsNullOrEmpty(launchUrl.Trim()))
+                using (var response = req.GetResponse())
                 {
-                    Uri launchUri;
-                    if (Uri.TryCreate(launchUrl.Trim(), UriKind.Absolute, out launchUri)
-                        && (launchUri.Scheme == Uri.UriSchemeHttp || launchUri.Scheme == Uri.UriSchemeHttps))
-                        Process.Start(launchUri.AbsoluteUri);
+                    string launchUrl = response.Headers.Get("Location");
+                    if (!string.IsNullOrEmpty(launchUrl.Trim()))
+                    {
+                        Uri launchUri;
+                        if (Uri.TryCreate(launchUrl.Trim(), UriKind.Absolute, out launchUri)
+                            && (launchUri.Scheme == Uri.UriSchemeHttp || launchUri.Scheme == Uri.UriSchemeHttps))
+                            Process.Start(launchUri.AbsoluteUri);
+                    }
                 }
             }
             catch (WebException ex)
