@@ -113,7 +113,6 @@ namespace Zalterel.Utilities
         // dropped. For example, "DC=corp" shows as "CORP".
         _adRoot = new UltraTreeNode( root.Name.Substring( 3 ).ToUpper() );
         _adRoot.LeftImages.Add(this.imageList.Images[0]);
-        this.navADExplorer.Nodes.Add( _adRoot );
       }
       catch( Exception ex )
       {
@@ -122,7 +121,6 @@ namespace Zalterel.Utilities
         readADConnection = false;
         _adRoot = new UltraTreeNode( ex.Message );
         _adRoot.LeftImages.Add(this.imageList.Images[4]);
-        this.navADExplorer.Nodes.Add( _adRoot );
       }
     }
     //******************************************************************
@@ -137,6 +135,8 @@ namespace Zalterel.Utilities
       //
       if( radioStartsWith.Checked )
         right = right + Properties.Resources.AsterickChar;
+      if( radioContains.Checked )
+        right = Properties.Resources.AsterickChar + right + Properties.Resources.AsterickChar;
       //
       //-----
       string lexpr = Properties.Resources.ObjectClass;
@@ -418,6 +418,7 @@ namespace Zalterel.Utilities
     private void workADSetup_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
       // The button is enabled only if the root entry could be read in _PopulateNavADExplorerTree.
+      this.navADExplorer.Nodes.Add( _adRoot );
       this.btnQuery.Enabled = this.readADConnection;
       this.Cursor = Cursors.Default;
     }
