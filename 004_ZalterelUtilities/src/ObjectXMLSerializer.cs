@@ -3,6 +3,8 @@ using System.IO;
 using System.IO.IsolatedStorage;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Runtime.Serialization;
+using System.Reflection;
 
 namespace Zalterel.Utilities
 {
@@ -135,10 +137,55 @@ namespace Zalterel.Utilities
 			using (var stream = CreateFileStream(directory, path))
 			{
 				var formatter = new BinaryFormatter();
+				formatter.Binder = new RestrictedBinder();
 				temp = formatter.Deserialize(stream) as T;
 			}
 
 			return temp;
+		}
+
+		private sealed class RestrictedBinder : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				var type = Type.GetType(typeName + ", " + assemblyName, false);
+				if (type == null || !IsAllowed(type))
+					throw new SerializationException("Type is not permitted: " + typeName);
+				return type;
+			}
+
+			static bool IsAllowed(Type type)
+			{
+				if (type == typeof(T))
+					return true;
+				if (type.IsArray)
+					return IsAllowed(type.GetElementType());
+				if (type.IsGenericType)
+				{
+					foreach (var argument in type.GetGenericArguments())
+						if (!IsAllowed(argument))
+							return false;
+					type = type.GetGenericTypeDefinition();
+				}
+				if (type.IsValueType || type == typeof(string))
+					return true;
+				if (type.Assembly == typeof(object).Assembly)
+					return type.Namespace == "System.Collections.Generic";
+				return IsTrustedAssembly(type.Assembly, typeof(T));
+			}
+
+			static bool IsTrustedAssembly(Assembly assembly, Type root)
+			{
+				if (root.Assembly == assembly && assembly != typeof(object).Assembly)
+					return true;
+				if (root.IsArray)
+					return IsTrustedAssembly(assembly, root.GetElementType());
+				if (root.IsGenericType)
+					foreach (var argument in root.GetGenericArguments())
+						if (IsTrustedAssembly(assembly, argument))
+							return true;
+				return false;
+			}
 		}
 
 		static T LoadDocument(Type[] extraTypes, string path, IsolatedStorageFile directory)
