@@ -11,12 +11,12 @@ namespace Zalterel.Utilities
         {
             T returnValue = default(T);
 
-            if (this != null)
+            if (this != null && this.Count > 0)
             {
                 // if moving ahead will take us to the end jump back to the start
                 if (index + positionFromIndex >= this.Count)
                 {
-                    index = index + positionFromIndex - this.Count;
+                    index = (index + positionFromIndex) % this.Count;
                     returnValue = this[index];
                 }
                 else
@@ -31,11 +31,11 @@ namespace Zalterel.Utilities
         public T Previous(int positionFromIndex = 1)
         {
             T returnValue = default(T);
-            if (this != null)
+            if (this != null && this.Count > 0)
             {
                 if (index - positionFromIndex < 0)
                 {
-                    index = this.Count + (index - positionFromIndex);
+                    index = ((index - positionFromIndex) % this.Count + this.Count) % this.Count;
                     returnValue = this[index];
                 }
                 else
