@@ -236,7 +236,10 @@ namespace Zalterel.Utilities
             {
                 if (File.Exists(path))
                 {
-                    CommandDictionary = XmlSerialization.DeSerializeFromStream<ShortcutDictionary>(new FileStream(path, FileMode.Open, FileAccess.Read)).ConvertToDictionary();
+                    using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read))
+                    {
+                        CommandDictionary = XmlSerialization.DeSerializeFromStream<ShortcutDictionary>(stream).ConvertToDictionary();
+                    }
                     hasKeys = CommandDictionary.Count > 0;
                     if (!hasKeys)
                     {
