@@ -89,7 +89,7 @@ namespace SystemSettings
 			if (!daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(SOPActivityColumns.ActivityName))
 			{
 				daGridCtrl.DisplayLayout.Bands[0].Columns.Add(SOPActivityColumns.ActivityName);
-				daGridCtrl.DisplayLayout.Bands[0].Columns[SOPActivityColumns.ActivityName].Header.Caption = TextFields.liName;
+				daGridCtrl.DisplayLayout.Bands[0].Columns[SOPActivityColumns.ActivityName].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(TextFields.liName);
 			}
 
 			// Each caption is set only when the column exists, so a table without one of these
