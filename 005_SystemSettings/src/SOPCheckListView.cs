@@ -353,7 +353,8 @@ namespace SystemSettings
 
             // The next number is the largest existing No plus one. With steps numbered 1, 2 and 5
             // the new step gets 6, and an empty table gives 1. Gaps are never closed.
-            dr[SOPCheckListViewKeyConstants.ColNo] = dr.Table.Rows.Count > 0 ? Convert.ToInt32(dr.Table.Compute("MAX(No)", string.Empty)) + 1 : 1;
+            object maxNo = dr.Table.Compute("MAX(No)", string.Empty);
+            dr[SOPCheckListViewKeyConstants.ColNo] = maxNo == null || maxNo == DBNull.Value ? 1 : Convert.ToInt32(maxNo) + 1;
 
             // The row is added to the table only when the dialog returns OK, so a cancelled add
             // leaves the table unchanged.
