@@ -43,6 +43,7 @@ namespace SystemSettings
         BackgroundWorker worker = new BackgroundWorker();
         BackgroundWorker worker2 = new BackgroundWorker();
         private string _oriSource = string.Empty;
+        private bool _lastSaveSucceeded = false;
 
         private ContextRowInfo _SubEntityContextRow = new ContextRowInfo();
         private System.ComponentModel.IContainer components = null;
@@ -276,6 +277,7 @@ namespace SystemSettings
         public void SaveData()
         {
             App.Host.SetBusy = true;
+            _lastSaveSucceeded = false;
             try
             {
                 string requiredField = panelDetailAreaHeader.ValidateForRequiredField();
@@ -316,6 +318,7 @@ namespace SystemSettings
                 // flag.
                 if (!dSource.HasChanges())
                 {
+                    _lastSaveSucceeded = true;
                     return;
                 }
 
@@ -415,6 +418,7 @@ namespace SystemSettings
                         // IMAGES_SAVE after a successful round trip.
                         _CurrentMode = Captions.IMAGES_SAVE;
                          dSource.AcceptChanges();
+                        _lastSaveSucceeded = true;
                     }
                 }
             }
@@ -444,12 +448,12 @@ namespace SystemSettings
             {
                 dSource.Tables[Captions.TABLE_COMPLETION_RECORD_DEFINITION].Rows[0][Captions.COMMON_BUTTON_INSTRUCTION] = txtMessage.FieldText;
             }
-            // A metadata row is created only when some response, recipient or type field was
-            // edited and no row exists yet. The assignments below that write to Rows[0] depend on
+            // A metadata row is created only when some response, recipient, type or template field
+            // was edited and no row exists yet. The assignments below that write to Rows[0] depend on
             // that row being there.
             if (_subEntityRow == null)
             {
-                if (txtInitialResponse.IsDirty() || txtSecondResponse.IsDirty() || txtThirdResponse.IsDirty() || txtForees.IsDirty() || cbxType.IsDirty())
+                if (txtInitialResponse.IsDirty() || txtSecondResponse.IsDirty() || txtThirdResponse.IsDirty() || txtForees.IsDirty() || cbxType.IsDirty() || cbxNotificationTemplate.IsDirty())
                 {
                     _subEntityRow = dSource.Tables[Captions.TABLE_COMPLETION_METADATA].NewRow();
                     _subEntityRow[Captions.COMMON_GUID] = Guid.NewGuid();
@@ -477,8 +481,8 @@ namespace SystemSettings
             {
                 dSource.Tables[Captions.TABLE_COMPLETION_METADATA].Rows[0][Captions.NAV_PARAMETER_NOTIFICATION_GUID] = cbxType.FieldText;
             }
-            // The template is written outside the check above. If it is the only edited field on a
-            // record without a metadata row, Rows[0] is not created by this method.
+            // The template is written outside the check above. The creation check also covers it,
+            // so Rows[0] exists when only the template was edited.
             if (cbxNotificationTemplate.IsDirty())
             {
                 dSource.Tables[Captions.TABLE_COMPLETION_METADATA].Rows[0][Captions.TemplateId] = cbxNotificationTemplate.FieldValue ?? DBNull.Value;
@@ -692,6 +696,10 @@ namespace SystemSettings
                     return false;
                 }
                 this.SaveData();
+                if (!_lastSaveSucceeded)
+                {
+                    return false;
+                }
             }
             if ((result == DialogResult.No) && (dSource != null))
             {
