@@ -99,7 +99,7 @@ namespace SystemSettings
             }
 
             if (daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(Strings.UserOrGroup))
-                daGridCtrl.DisplayLayout.Bands[0].Columns[Strings.UserOrGroup].Header.Caption = Strings.LanguageID;
+                daGridCtrl.DisplayLayout.Bands[0].Columns[Strings.UserOrGroup].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(Strings.UserOrGroupLabel, Strings.LanguageID);
             if (daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(Strings.Enabled))
                 daGridCtrl.DisplayLayout.Bands[0].Columns[Strings.Enabled].Hidden = true;
 
