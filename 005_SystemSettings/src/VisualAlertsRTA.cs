@@ -154,9 +154,9 @@ namespace SystemSettings
 				this.myDataRow[this.SiteRollupColumn] = this.ucSelectRollUp.FieldText;
 			}
 
-			// Priority is not written back for rows whose table is named TABLE_NAME_ESCZONES
+			// Priority is not written back for rows whose table is named TABLE_NAME_ESCZONECAMERAS
 			// (case-insensitive).
-			if(string.Compare(this.myDataRow.Table.TableName, Zalterel.Shared.Common.ApplicationConstants.TABLE_NAME_ESCZONES, true) != 0 && this.ddlPriority.IsDirty())
+			if(string.Compare(this.myDataRow.Table.TableName, Zalterel.Shared.Common.ApplicationConstants.TABLE_NAME_ESCZONECAMERAS, true) != 0 && this.ddlPriority.IsDirty())
 			{
 				this.myDataRow[this.PriorityLookupIDColumn] = (this.ddlPriority.FieldValue == null ? DBNull.Value : this.ddlPriority.FieldValue);
 				this.myDataRow[this.PriorityColumn] = this.ddlPriority.FieldText;
