@@ -118,7 +118,12 @@ namespace SystemSettings
                 dt.TargetMethod = "GetSystemSettings";
                 DataTransfer tr = DataHandle.Instance.GetSystemSettings(dt);
 
-                if (!CommonUtils.DataTransferStatusCheck(tr, CommonUtils.DataTransferTask.RetrievalOfData)) return;
+                if (!CommonUtils.DataTransferStatusCheck(tr, CommonUtils.DataTransferTask.RetrievalOfData))
+                {
+                    StatusBoxView.SetStatusMessage(StatusMessages.LOAD_DATA_INACTIVE);
+                    App.Host.SetBusy = false;
+                    return;
+                }
 
                 // The whole settings set is replaced on each load. SYSTEM_SETTINGS must hold at
                 // least one row, because row 0 is read next.
@@ -405,7 +410,12 @@ namespace SystemSettings
                     dt.TargetMethod = "GetSystemSettings";
                     DataTransfer tr = DataHandle.Instance.SaveSystemSettings(dt);
 
-                    if (!CommonUtils.DataTransferStatusCheck(tr, CommonUtils.DataTransferTask.Save)) return;
+                    if (!CommonUtils.DataTransferStatusCheck(tr, CommonUtils.DataTransferTask.Save))
+                    {
+                        StatusBoxView.SetStatusMessage(StatusMessages.SAVE_INCOMPLETE);
+                        App.Host.SetBusy = false;
+                        return;
+                    }
 
                     if (nudInterval.Value < 6)
                         nudInterval.Value = 6;
@@ -495,7 +505,7 @@ namespace SystemSettings
                     _dsBrokenRules.Tables["GetTkDisconnectInfo"].Rows[row.Index]["CHK"] = false;
                 }
             }
-            else if (_dsBrokenRules.Tables["GetTkDisconnectInfo"].Rows != null)
+            else if (_dsBrokenRules.Tables["GetTkDisconnectInfo"] != null && _dsBrokenRules.Tables["GetTkDisconnectInfo"].Rows != null)
             {
                 for (int i = 0; i < _dsBrokenRules.Tables["GetTkDisconnectInfo"].Rows.Count; i++)
                 {
@@ -512,14 +522,16 @@ namespace SystemSettings
             using (DataTransfer dataTransfer = new DataTransfer(_dsBrokenRules))
             {
                 dataTransfer.TargetMethod = "ClearTK5Objects";
-                DataSet dsResult = DataHandle.Instance.SaveSystemSettings(dataTransfer).GetDataSet();
+                DataTransfer tr = DataHandle.Instance.SaveSystemSettings(dataTransfer);
+                if (!CommonUtils.DataTransferStatusCheck(tr, CommonUtils.DataTransferTask.Save)) return;
+                DataSet dsResult = tr.GetDataSet();
 
                 dsResult.AcceptChanges();
 
                 // ClearTK5ObjectsPending lists the Ids the server returned from the clear request.
                 // Only rows whose Id appears there leave the grid.
                 DataTable dt = dsResult.Tables["ClearTK5ObjectsPending"];
-                if (dt.Rows != null)
+                if (dt != null && dt.Rows != null)
                 {
                     foreach (DataRow row in dt.Rows)
                     {
