@@ -45,8 +45,8 @@ namespace SystemSettings
             lblLoginUser.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_USER, GlobalConstants.CP_NONE);
             btnSaveAll.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_SAVE_ALL, GlobalConstants.CP_NONE);
             btnSave.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_SAVE, GlobalConstants.CP_NONE);
-            rbEnableAuditingForEntity.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_DONT_SAVE_AUDIT_FOR_ENTITY, GlobalConstants.CP_NONE);
-            rbDisableAuditingForEntity.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_SAVE_AUDIT_FOR_ENTITY, GlobalConstants.CP_NONE);
+            rbEnableAuditingForEntity.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_SAVE_AUDIT_FOR_ENTITY, GlobalConstants.CP_NONE);
+            rbDisableAuditingForEntity.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_DONT_SAVE_AUDIT_FOR_ENTITY, GlobalConstants.CP_NONE);
             gbPrune.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_OPTIONS, GlobalConstants.CP_NONE);
             rbnPruneM.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_AUTO_PRUNE_MONTHS, GlobalConstants.CP_NONE);
             lblMonths.Text = DataHandle.Instance.GetLanguageLabelbyID(GlobalConstants.CP_MONTHS, GlobalConstants.CP_NONE);
