@@ -482,7 +482,7 @@ namespace SystemSettings
         if (Boolean.Parse(e.Cell.Text))
         {
           // The prompt puts the text of cell 1 of this row between two label texts.
-          if (Zalterel.Common.MessageBoxView.ShowByLabelId(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(SystemSettingsconstants.SystemSettingMessageConfirmBaseCurrencychange, SystemSettingsconstants.SystemSettingModuleName) + e.Cell.Row.Cells[1].Text + SystemSettingsconstants.SystemSettingMessageQuestionMark + Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(SystemSettingsconstants.SystemSettingMessageIfyourconfirmcontinues, SystemSettingsconstants.SystemSettingModuleName), SystemSettingsconstants.SystemApplicationIcon, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, SystemSettingsconstants.SmallMessageBoxWidth, SystemSettingsconstants.SmallMessageBoxHeight) == DialogResult.OK)
+          if (Zalterel.Common.MessageBoxView.Show(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(SystemSettingsconstants.SystemSettingMessageConfirmBaseCurrencychange, SystemSettingsconstants.SystemSettingModuleName) + e.Cell.Row.Cells[1].Text + SystemSettingsconstants.SystemSettingMessageQuestionMark + Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(SystemSettingsconstants.SystemSettingMessageIfyourconfirmcontinues, SystemSettingsconstants.SystemSettingModuleName), SystemSettingsconstants.SystemApplicationIcon, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, SystemSettingsconstants.SmallMessageBoxWidth, SystemSettingsconstants.SmallMessageBoxHeight) == DialogResult.OK)
           {
             // Clears every flag before ticking this row, so only one base remains.
             foreach (DataRow dataRow in dsCost.Tables[SystemSettingsconstants.TableCurency].Rows)
