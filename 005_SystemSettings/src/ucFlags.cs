@@ -345,9 +345,10 @@ namespace SystemSettings
 			TransactionMode = AppSchema.FlagSchema.ConstNew;
 			Zalterel.Common.StatusBoxView.SetStatusMessage(Zalterel.Common.StatusMessages.AddingNew);
 			// For a new entry the first lookup item is preselected and the flag text is cleared.
-			// The photo box keeps the image of the row shown before.
+			// The photo box is cleared as well.
 			cbFlagType.SelectedItemIndex = 0;
 			tbFlag.FieldText = string.Empty;
+			ctlPhotoBox.PhotoImage = null;
 			smartPanel.ChangeMode(SmartPanel.Mode.New);
 			tsDataButtonSave.Enabled = tsDataButtonCancel.Enabled = true;
 			tsDataButtonAdd.Enabled = tsDataButtonEdit.Enabled = tsDataButtonClose.Enabled = false;
