@@ -118,6 +118,7 @@ namespace SystemSettings
             cboLanguage.ValueMember = GridColumns.VALUE;
             cboLanguage.DataSource = dtLanguages;
             cboLanguage.DisplayMember = GridColumns.DISPLAY;
+            cboLanguage.ValueMember = GridColumns.VALUE;
             // Maps the user's language id to a picker index. Id 0 maps to index 1 (the
             // DefaultFilter entry). Id n maps to n + 1, because of the two leading entries: id 2
             // gives index 3, which is LanguageID_2.
@@ -219,14 +220,14 @@ namespace SystemSettings
         public void SaveData()
         {
             // Keeps the active row's underlying DataRow so any row-level edit still open on it can
-            // be cancelled before the grid pushes its own pending cell edits.
+            // be committed before the grid pushes its own pending cell edits.
             if (grdLanguageLabels.ActiveRow != null)
                 drCurrentRow = ((DataRowView)grdLanguageLabels.ActiveRow.ListObject).Row;
             else
                 drCurrentRow = null;
 
             if (drCurrentRow != null)
-                drCurrentRow.CancelEdit();
+                drCurrentRow.EndEdit();
 
             // Ends cell editing first so the value being typed reaches the DataRow. Otherwise
             // HasChanges below would not see it.
@@ -288,7 +289,8 @@ namespace SystemSettings
                 languageIndex = 1;
             cboLanguage.SelectedIndex = languageIndex;
 
-            grdLanguageLabels.ActiveRow.Selected = false;
+            if (grdLanguageLabels.ActiveRow != null)
+                grdLanguageLabels.ActiveRow.Selected = false;
             grdLanguageLabels.DisplayLayout.Bands[0].ColumnFilters[GridColumns.COLTABLEID].ClearFilterConditions();
             grdLanguageLabels.DisplayLayout.Bands[0].ColumnFilters[filterColumn].ClearFilterConditions();
             grdLanguageLabels.DisplayLayout.Bands[0].ColumnFilters.ClearAllFilters();
