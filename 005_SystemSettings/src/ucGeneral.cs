@@ -71,11 +71,11 @@ namespace SystemSettings
 			}
 
 			// The General page is loaded above, so it is skipped here to avoid a second retrieve.
-			if (this.tabControl.SelectedTab.TabControl.Controls.Count >= 0 && this.tabControl.SelectedTab != this.utabPageGeneral.Tab)
+			if (this.tabControl.SelectedTab.TabPage.Controls.Count > 0 && this.tabControl.SelectedTab != this.utabPageGeneral.Tab)
 			{
-				if (this.tabControl.SelectedTab.TabControl.Controls[0] is ICommon)
+				if (this.tabControl.SelectedTab.TabPage.Controls[0] is ICommon)
 				{
-					((ICommon)this.tabControl.SelectedTab.TabControl.Controls[0]).LoadData();
+					((ICommon)this.tabControl.SelectedTab.TabPage.Controls[0]).LoadData();
 				}
 			}
 
@@ -276,6 +276,8 @@ namespace SystemSettings
 				// again.
 				if (!(CommonUtils.DataTransferStatusCheck(th, CommonUtils.DataTransferTask.Save)))
 				{
+					StatusBoxView.SetStatusMessage(StatusMessages.SaveFailed);
+					App.Host.SetBusy = false;
 					return;
 				}
 
@@ -315,9 +317,9 @@ namespace SystemSettings
 				{
 					LoadData();
 				}
-				if (uTab.TabControl.Controls[0] is ICommon)
+				if (uTab.TabPage.Controls.Count > 0 && uTab.TabPage.Controls[0] is ICommon)
 				{
-					((ICommon)uTab.TabControl.Controls[0]).LoadData();
+					((ICommon)uTab.TabPage.Controls[0]).LoadData();
 				}
 			}
 		}
@@ -349,7 +351,7 @@ namespace SystemSettings
 				this.tabControl.SelectedTab.Tag = true;
 			}
 
-			if (e.Tab.Index == (int)tabNames.TAB_TAB_AP)
+			if (e.Tab.Index == (int)tabNames.TAB_TAB_AP && this.utabPageAP.Controls.Count == 0)
 			{
                 // The payables and currency pages are created only when their tab is selected, not
                 // when the form is built.
@@ -358,7 +360,7 @@ namespace SystemSettings
 				this.utabPageAP.Controls.Add(ucap);
 				this.tabControl.SelectedTab.Tag = true;
 			}
-			if (e.Tab.Index == (int)tabNames.TAB_TAB_CURRENCY)
+			if (e.Tab.Index == (int)tabNames.TAB_TAB_CURRENCY && this.utabPageCurrency.Controls.Count == 0)
 			{
 				ucCurrency ucCurrency = new ucCurrency();
 				ucCurrency.Dock = DockStyle.Fill;
