@@ -138,9 +138,6 @@ namespace SystemSettings
         /// </summary>
         public void SaveData()
         {
-            // Commits any pending changes first, so HasChanges below reports only the edits this
-            // method copies from the editors into the current row.
-            m_DataSet.AcceptChanges();
             bool validhelpPath = false;
             bool validuserhelpPath = false;
             //Check the user help path is an existing file, a web address or empty
@@ -180,7 +177,7 @@ namespace SystemSettings
                 else
                     m_DataSet.Tables[_Common.Constants.SettingGridResourceGroup].Rows[dsCurrentRow][_Common.Constants.TextColumn] = Constants.EmptyString;
                 //check the changes to the xml
-                if (m_DataSet.Tables[_Common.Constants.SettingGridResourceGroup].Rows[dsCurrentRow][_Common.Constants.IsDirty].ToString().ToLower() != _Common.Constants.False)
+                if (m_DataSet.Tables[_Common.Constants.SettingGridResourceGroup].Rows[dsCurrentRow][_Common.Constants.IsDirty].ToString().ToLower() == _Common.Constants.False)
                     m_DataSet.Tables[_Common.Constants.SettingGridResourceGroup].Rows[dsCurrentRow][_Common.Constants.IsDirty] = true;
 
                 //if changes exists, proceeds to save or shows the message box
@@ -199,6 +196,8 @@ namespace SystemSettings
                 // early. The busy state is not cleared on this path.
                 if (!CommonUtils.DataTransferStatusCheck(saveSettingsStatus, CommonUtils.DataTransferTask.Save))
                     return;
+                // Commits the saved changes, so HasChanges on a later save reports only new edits.
+                m_DataSet.AcceptChanges();
                 //Show the success status message
                 StatusBoxView.SetStatusMessage(StatusMessages.DataSaved);
                 // The language pack step runs only after a successful save, and only when the user
@@ -252,18 +251,18 @@ namespace SystemSettings
                                     // The window belongs to the pool thread, so it is only touched
                                     // through Invoke when called from another thread.
                                     if (frmPkgProcessing.InvokeRequired)
-                                        Invoke(new MethodInvoker(frmPkgProcessing.Finished));
+                                        frmPkgProcessing.Invoke(new MethodInvoker(frmPkgProcessing.Finished));
                                 }
                             }
 
                             // Any status other than success closes the processing window, shows
                             // the dictionary-in-use error and leaves without the second status
                             // update.
-                            if (autoLogging.Parameters[_Common.Constants.Status].ToString().ToLower() != _Common.Constants.Success)
+                            if (autoLogging == null || autoLogging.Parameters[_Common.Constants.Status].ToString().ToLower() != _Common.Constants.Success)
                             {
                                 //Close the processing is still in progress form
                                 if (frmPkgProcessing.InvokeRequired)
-                                    Invoke(new MethodInvoker(frmPkgProcessing.Close));
+                                    frmPkgProcessing.Invoke(new MethodInvoker(frmPkgProcessing.Close));
                                 //Error Message
                                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(_Common.Constants.AutoLogErrorMessageLabelID) + _Common.Constants.ShowQuestionLabelText + DataHandle.Instance.GetLanguageLabelbyID(_Common.Constants.DictionaryInUseWarningLabelID), _Common.Constants.AdaptOneFamilySettings, MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182, true);
                                 //Sets the button based on the buttons enabled/disabled
