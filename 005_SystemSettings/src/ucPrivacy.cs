@@ -252,7 +252,7 @@ namespace SystemSettings
         }
 
         /// <summary>
-        /// Non-administrators get the profile list here. Administrators return early after clearing
+        /// Administrators get the profile list here. Non-administrators return early after clearing
         /// the busy state.
         /// </summary>
         protected override void OnLoad(EventArgs e)
@@ -260,7 +260,7 @@ namespace SystemSettings
             StatusBoxView.SetStatusMessage(StatusMessages.Initializing);
             Zalterel.UI.App.Host.SetBusy = true;
             base.OnLoad(e);
-            if (DataHandle.Instance.CurrentLoginInfo.IsPSVAdministrator || DataHandle.Instance.CurrentLoginInfo.IsAdministrator)
+            if (!DataHandle.Instance.CurrentLoginInfo.IsPSVAdministrator && !DataHandle.Instance.CurrentLoginInfo.IsAdministrator)
             {
                 StatusBoxView.SetStatusMessage(StatusMessages.Ready);
                 Zalterel.UI.App.Host.SetBusy = false;
