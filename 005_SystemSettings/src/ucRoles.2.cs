@@ -336,6 +336,7 @@ namespace SystemSettings
                                 }
                                 if (datakind == ucTabSeqDisplayType.auditlogtabseqno)
                                 {
+                                    rightsNode = roleRights.SelectSingleNode(pCONST_roleRightsXMLnode + pCONST_Role_node).ParentNode.AppendChild(roleRights.CreateElement(checkBoxName));
                                     rightsNode.InnerText = pCONST_auditLogDefault;
                                 }
                                 break;
@@ -351,6 +352,7 @@ namespace SystemSettings
                                 }
                                 if (datakind == ucTabSeqDisplayType.auditlogtabseqno)
                                 {
+                                    rightsNode = roleRights.SelectSingleNode(pCONST_roleRightsXMLnode + pCONST_Role_node).ParentNode.AppendChild(roleRights.CreateElement(checkBoxName));
                                     rightsNode.InnerText = pCONST_revertDefault;
                                 }
                                 break;
