@@ -71,7 +71,7 @@ namespace SystemSettings
             {
                 if (DVh.SelectedValue == null)
                 {
-                    string SelectedText = DVh.FieldText.Replace(Messages.SPACE_STRING, Messages.EMPTY_STRING);
+                    string SelectedText = DVh.FieldText.Replace(Messages.SPACE_STRING, Messages.EMPTY_STRING).Replace("'", "''");
                     // The typed text has its spaces removed and becomes part of a filter on the
                     // first recordset. No matching row means the text is not a known activity, so
                     // the save is refused.
