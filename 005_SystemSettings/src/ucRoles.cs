@@ -451,7 +451,7 @@ namespace SystemSettings
             }
 
             //task options
-            if (pcComboBoxFieldPermissions.FieldText == Constants.cnstrNothing || pcComboBoxFieldPermissions.SelectedValue.ToString() == Constants.cnstrAUDMISSING)
+            if (pcComboBoxFieldPermissions.FieldText == Constants.cnstrNothing || pcComboBoxFieldPermissions.SelectedValue == null || pcComboBoxFieldPermissions.SelectedValue.ToString() == Constants.cnstrAUDMISSING)
             {
                 thisRow["TaskCommonFieldSecurityID"] = DBNull.Value;
             }
