@@ -41,7 +41,10 @@ namespace SystemSettings
             DataTransfer dtUsers = DataHandle.Instance.GetSystemSettings(dt);
 
             if (!Zalterel.Common.CommonUtils.DataTransferStatusCheck(dtUsers, Zalterel.Common.CommonUtils.DataTransferTask.Get))
+            {
+                _isBusy = false;
                 return;
+            }
 
             _datasetUsers = dtUsers.GetDataSet();
 
@@ -129,7 +132,7 @@ namespace SystemSettings
             var configDT = this._datasetUsers.Tables[smSystemUsers.UserAccessLevelsTable];
             // The filter expression is built by concatenating the user-id prefix, this row's Id
             // and a closing quote, so dr holds only the access-level rows of the loaded user,
-            // while the loop below walks every row of the table.
+            // and the loop below walks only those rows.
             DataRow[] dr = configDT.Select(string.Concat(smSystemUsers.UserId, _dataRow[smSystemUsers.Id].ToString(), smSystemUsers.QuoteString));
 
             for (int i = 0; i < chlCheckedComboRoles.Items.Count; ++i)
@@ -139,7 +142,7 @@ namespace SystemSettings
 
             // Each access-level row checks the matching role item by its displayed name; a name
             // with no item in the list returns -1 and is skipped rather than added.
-            foreach (DataRow rolerow in configDT.Rows)
+            foreach (DataRow rolerow in dr)
             {
                 int roleind = chlCheckedComboRoles.Items.IndexOf(rolerow[smVendor.Name].ToString());
                 if (roleind >= 0)
@@ -732,16 +735,17 @@ namespace SystemSettings
         private void chlCheckedComboRoles_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             CheckedListBox list = (CheckedListBox)sender;
-            // ItemCheck gives the index being changed, but this handler uses SelectedItem, so it
-            // does nothing when no item is selected.
-            if (list.SelectedItem == null)
+            // ItemCheck gives the index being changed, and this handler works on that item, so it
+            // does nothing when the item is null.
+            object changedItem = list.Items[e.Index];
+            if (changedItem == null)
                 return;
 
             if (e.NewValue == CheckState.Checked)
             {
-                if (cmbAccessLevel.IndexOf(list.SelectedItem.ToString()) < 0)
+                if (cmbAccessLevel.IndexOf(changedItem.ToString()) < 0)
                 {
-                    cmbAccessLevel.AddItem(list.SelectedItem.ToString());
+                    cmbAccessLevel.AddItem(changedItem.ToString());
                     if (cmbAccessLevel.SelectedValue == null && cmbAccessLevel.ItemCount > 0)
                     {
                         cmbAccessLevel.SelectedItemIndex = 0;
@@ -757,14 +761,14 @@ namespace SystemSettings
                     return;
                 }
 
-                string item = list.SelectedItem.ToString();
+                string item = changedItem.ToString();
                 if (cmbAccessLevel.IndexOf(item) >= 0)
                 {
                     if (cmbAccessLevel.FieldText == item)
                     {
                         cmbAccessLevel.SelectedText = smSystemUsers.Language;
                     }
-                    cmbAccessLevel.RemoveItem(list.SelectedItem.ToString());
+                    cmbAccessLevel.RemoveItem(changedItem.ToString());
                 }
             }
         }
