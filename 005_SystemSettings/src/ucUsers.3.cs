@@ -249,6 +249,12 @@ namespace SystemSettings
             // Control values are copied into DXh before the pending binding edits are ended and
             // before the validation below, so the checks see the edited values.
             UpdateModifiedsToDataSet();
+            if (this.Dxv.FieldText != string.Empty && this.Dxv.FieldText != this.DXh["CompanyName"].ToString())
+            {
+                StatusBoxView.SetStatusMessage(StatusMessages.READY);
+                Host.SetBusy = false;
+                return false;
+            }
             B();
             if (this.DXJ != null)
             {
@@ -332,7 +338,11 @@ namespace SystemSettings
             dtx.Parameters.Add("LogonName", this.DXh["MasterUserUID"].ToString());
 
             if (!CommonUtils.DataTransferStatusCheck(DataHandle.Instance.SaveSystemSettings(dtx), CommonUtils.DataTransferTask.SaveData))
+            {
+                StatusBoxView.SetStatusMessage(StatusMessages.READY);
+                Host.SetBusy = false;
                 return false;
+            }
             // Changes are accepted only after the server confirms the save, so a failed save
             // leaves them pending.
             DXH.AcceptChanges();
