@@ -393,7 +393,7 @@ namespace SystemSettings
             // Drfv_NewLine must already hold a row at this point, or the indexer throws. When its
             // field matches the compared value, these three actions stay disabled for the selected
             // user.
-            toolStripButton4.Enabled = toolStripButton3.Enabled = toolStripButton1.Enabled =
+            toolStripButton4.Enabled = toolStripButton3.Enabled = toolStripButton6.Enabled =
                 Drfv_NewLine[us.uz.u()].ToString() != us.uz.V();
 
             // panel6 is editable only for query types other than the two listed here.
