@@ -362,17 +362,17 @@ namespace SystemSettings
             _newDetails[us.uz.Ty()] = txtDefaultExpire.FieldText.Trim();
             _newDetails[us.uz.TZ()] = ddlPriority.FieldText.Trim();
             _newDetails[us.uz.Tz()] = txtApprovalMessage.FieldText.Trim();
-            // The NumericUpDown values are stored even when their "Off" option is selected. Only
-            // CollectUserData converts "Off" to 0 for existing workgroups.
-            _newDetails[us.uz.tA()] = ucSoftExpire.Value;
-            _newDetails[us.uz.ta()] = numHardExpire.Value;
+            // When an "Off" option is selected its limit is stored as 0, as CollectUserData does
+            // for existing workgroups.
+            _newDetails[us.uz.tA()] = rbtnOffSoftExpire.Checked ? 0 : ucSoftExpire.Value;
+            _newDetails[us.uz.ta()] = rbtnOffHardExpire.Checked ? 0 : numHardExpire.Value;
             _newDetails[us.uz.tB()] = ucProjectOwner.FieldText.Trim();
             _newDetails[us.uz.tb()] = ucSoftExpires.FieldChecked;
             _newDetails[us.uz.tC()] = txtSignInFAilureMessage.FieldText.Trim();
             _newDetails[us.uz.tc()] = chkLoginFailureAlert.FieldChecked;
-            _newDetails[us.uz.tD()] = ucLoginExpire.Value;
-            _newDetails[us.uz.td()] = ucSigninHardExpire.Value;
-            _newDetails[us.uz.tE()] = ucSigninSoftExpire.Value;
+            _newDetails[us.uz.tD()] = rbtnOffSignIn.Checked ? 0 : ucLoginExpire.Value;
+            _newDetails[us.uz.td()] = rbtnSigInInactiveOff.Checked ? 0 : ucSigninHardExpire.Value;
+            _newDetails[us.uz.tE()] = rbtnSigninSoftExpireOff.Checked ? 0 : ucSigninSoftExpire.Value;
             _workGroupDetailTable.Rows.Add(_newDetails);
         }
 
@@ -916,9 +916,9 @@ namespace SystemSettings
                     _workGroupTable.Rows[0][us.uz.tj()] = 0;
                 }
 
-                // These fields are copied only while the tab with this key is visible. Hidden
-                // fields keep their loaded values.
-                if (this.tpgGeneralSettings.Tabs[us.uz.tK()].Visible)
+                // These fields are copied only when security is required. Otherwise the fields
+                // keep their loaded values.
+                if (ucSoftExpires.FieldChecked)
                 {
                     //Set values
                     _workGroupTable.Rows[0][us.uz.TY()] = txtPasswordRequired.FieldText.Trim();
