@@ -220,9 +220,11 @@ namespace Zalterel.Common
             {
                 string queryText = this.txtQuery.Text;
                 // "Starts with" appends one trailing wildcard: "smi" becomes "smi*". For
-                // "Contains" nothing is added, so the text is matched exactly as entered.
+                // "Contains" wildcards are added on both sides: "smi" becomes "*smi*".
                 if (this.rdoStartWith.Checked)
                     queryText += "*";
+                else if (this.rdoContains.Checked)
+                    queryText = "*" + queryText + "*";
 
                 string conditions = string.Empty;
                 // The category is found by comparing the index of its translated label. An item
@@ -327,7 +329,7 @@ namespace Zalterel.Common
 
             // Enables sorting?
             if (this.chkSort.Checked)
-                searcher.Sort = new SortOption("distingusedname", System.DirectoryServices.SortDirection.Ascending);
+                searcher.Sort = new SortOption("distinguishedname", System.DirectoryServices.SortDirection.Ascending);
 
 
             // The wait cursor is reset only after the loop and disposal below, on the same path.
