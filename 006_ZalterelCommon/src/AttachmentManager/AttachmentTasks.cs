@@ -422,6 +422,7 @@ namespace Zalterel.Common.AttachmentManager
                     MessageBoxIcon.Error,
                     400,
                     182);
+                return false;
             }
 
             return true;
@@ -636,17 +637,17 @@ namespace Zalterel.Common.AttachmentManager
                 }
 
                 // The type is compared only while its combo is visible; for RULATTACHMENT rows it
-                // is hidden and ignored. The casts assume RESTRICTEDDOWNLOAD is not DBNull here.
+                // is hidden and ignored. A DBNull RESTRICTEDDOWNLOAD is treated as false.
                 if (cboAttachmentType.Visible)
                     FileChanged = (dataSource[Zalterel.Data.ApplicationColumns.ATTACHMENTTEXT].ToString() != txtAttachmentTitle.FieldText.Trim() ||
                                   dataSource[Zalterel.Data.FRAMEWORKFIELDNAME.ATTACHMENTTYPENAME].ToString() != cboAttachmentType.SelectedText.Trim() ||
                                   dataSource[FRAMEWORKFIELDNAME.ATTACHMENTREMARK].ToString() != txtRemark.FieldText.Trim() ||
-                                  !((bool)dataSource[FRAMEWORKFIELDNAME.RESTRICTEDDOWNLOAD] == (bool)chkResctrictedDownload.FieldValue));
+                                  !((dataSource[FRAMEWORKFIELDNAME.RESTRICTEDDOWNLOAD] != DBNull.Value && (bool)dataSource[FRAMEWORKFIELDNAME.RESTRICTEDDOWNLOAD]) == (bool)chkResctrictedDownload.FieldValue));
 
                 else
                     FileChanged = (dataSource[Zalterel.Data.ApplicationColumns.ATTACHMENTTEXT].ToString() != txtAttachmentTitle.FieldText.Trim() ||
                                    dataSource[FRAMEWORKFIELDNAME.ATTACHMENTREMARK].ToString() != txtRemark.FieldText.Trim() ||
-                                   !((bool)dataSource[FRAMEWORKFIELDNAME.RESTRICTEDDOWNLOAD] == (bool)chkResctrictedDownload.FieldValue));
+                                   !((dataSource[FRAMEWORKFIELDNAME.RESTRICTEDDOWNLOAD] != DBNull.Value && (bool)dataSource[FRAMEWORKFIELDNAME.RESTRICTEDDOWNLOAD]) == (bool)chkResctrictedDownload.FieldValue));
 
 
                 return FileChanged;
