@@ -291,9 +291,9 @@ namespace Zalterel.Common
 					AttachmentStream = fs;
 					try
 					{
-						// Offset advances by the actual bytes returned, so a short or empty chunk
-						// from the service keeps the loop going until Offset reaches fileSize or
-						// cancellation is requested.
+						// Offset advances by the actual bytes returned, so a short chunk from the
+						// service keeps the loop going until Offset reaches fileSize or
+						// cancellation is requested; an empty chunk ends the loop.
 						while ((Offset < fileSize) && !CancellationPending)
 						{
 							// we are looping through the bytes of the file we need all the overhead
@@ -340,6 +340,8 @@ namespace Zalterel.Common
 								// during the service call holds the received bytes until resumed.
 								fs.Write(chunk, 0, chunk.Length);
 								this.Offset += chunk.Length;
+								if (chunk.Length == 0)
+									break;
 
 
 
@@ -348,6 +350,7 @@ namespace Zalterel.Common
 							{
 								fs.Close();
 								this.CancelAsync();
+								throw;
 							}
 
 							// update the progress report
@@ -398,9 +401,9 @@ namespace Zalterel.Common
 
 			if (this.CancellationPending)
 			{
-				// e.Result.ToString() assumes OnDoWork stored a result; when cancellation came
-				// without a failure message this receives a null Result.
-				base.OnRunWorkerCompleted(new RunWorkerCompletedEventArgs(e.Result, new Exception(e.Result.ToString()), this.CancellationPending));
+				// When cancellation came without a failure message, e.Result is null and the
+				// error text is empty.
+				base.OnRunWorkerCompleted(new RunWorkerCompletedEventArgs(e.Result, new Exception(Convert.ToString(e.Result)), this.CancellationPending));
 			}
 			else
 			{
@@ -418,9 +421,9 @@ namespace Zalterel.Common
 			string localfileName = this.LocalSaveFolder;
 			if (!string.IsNullOrEmpty(localfileName))
 			{
-				// Unlike Downnload, this path deletes the whole LocalSaveFolder, not just its
-				// BlobStoreFolder subfolder, and then recreates it.
-				this.DownloadedFullFilePath = localfileName;
+				// As in Downnload, only the BlobStoreFolder subfolder under the save folder is
+				// wiped here.
+				this.DownloadedFullFilePath = localfileName + @"\" + BlobStoreFolder;
 				if (System.IO.Directory.Exists(this.DownloadedFullFilePath))
 				{
 					try
@@ -551,9 +554,8 @@ namespace Zalterel.Common
 				if (AttachmentStream != null)
 					AttachmentStream.Close();
 
-				// Deletes LocalFilePath, the last file being downloaded, while the existence check
-				// above uses the filePath argument.
-				System.IO.File.Delete(LocalFilePath);
+				// Deletes the filePath argument checked above.
+				System.IO.File.Delete(filePath);
 			}
 		}
 		#endregion
