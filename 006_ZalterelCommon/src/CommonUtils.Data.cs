@@ -751,7 +751,7 @@ namespace Zalterel.Common
         public static void UpdateRowColumnsWithFullWordFile(ref DataRow dr,string tableName)
         {
             DataRow drScalar = null;
-                if (dr.RowState != DataRowState.Added || dr.RowState != DataRowState.Detached)
+                if (dr.RowState != DataRowState.Added && dr.RowState != DataRowState.Detached)
                 {
                     // The server is asked only when both scalar fields are still DBNull, so rows
                     // that already hold either value are left as they are.
@@ -762,7 +762,7 @@ namespace Zalterel.Common
                         // reset would leave it busy.
                         App.Host.SetBusy = true;
 
-                        DataTable dtResults = ExecuteGetDataTableCat(dr[SystemFieldConstants.NumberFieldConstant].ToString(), tableName);
+                        DataTable dtResults = ExecuteGetDataTableCat(tableName, dr[SystemFieldConstants.NumberFieldConstant].ToString());
                         if (dtResults != null && dtResults.Rows.Count > 0)
                         {
                             drScalar = dtResults.Rows[0];
