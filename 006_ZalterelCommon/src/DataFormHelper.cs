@@ -216,9 +216,9 @@ namespace Zalterel.Common
                     this.currentRow[IDfieldName] = ((UCCommonRollupList)ctrl).FieldValue == null ? DBNull.Value : ((UCCommonRollupList)ctrl).FieldValue;
                 }
 
-                // An empty Guid selection is stored as DBNull. With an empty id column this
-                // indexes the row by an empty name and throws.
-                string empIdString = this.currentRow[IDfieldName].ToString();
+                // An empty Guid selection is stored as DBNull. With an empty id column nothing
+                // is checked.
+                string empIdString = IDfieldName.Length > 0 ? this.currentRow[IDfieldName].ToString() : String.Empty;
                 if (empIdString == Guid.Empty.ToString())
                 {
                     this.currentRow[IDfieldName] = DBNull.Value;
@@ -254,7 +254,7 @@ namespace Zalterel.Common
                     this.currentRow[IDfieldName] = ((UCCallCategoryRollup)ctrl).FieldValue == null ? DBNull.Value : ((UCCallCategoryRollup)ctrl).FieldValue;
                 }
 
-                string empIdString = this.currentRow[IDfieldName].ToString();
+                string empIdString = IDfieldName.Length > 0 ? this.currentRow[IDfieldName].ToString() : String.Empty;
 
                 if (empIdString == Guid.Empty.ToString())
                 {
@@ -1538,9 +1538,8 @@ namespace Zalterel.Common
              
             using (var dto = new DataTransfer(dstemp))
             {
-                // The service method is always the default one. The targetMethod argument is not
-                // used on save.
-                dto.TargetMethod = CommonFieldNames.PFDataHandleServiceMethods;
+                // The service method is the one given by the targetMethod argument.
+                dto.TargetMethod = targetMethod;
                 dto.Parameters.Add(CommonFieldNames.EntityName, this.EntityType);
                 dto.Parameters.Add(CommonFieldNames.Save_Action, action.ToString());
                 dto.Parameters.Add(CommonFieldNames.RecordID, recordId);
