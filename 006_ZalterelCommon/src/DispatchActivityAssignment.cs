@@ -55,6 +55,8 @@ namespace Zalterel.Common
       set
       {
 	      itemDataRow = value;
+	      assignedToEmailAddress = string.Empty;
+	      assignedByEmailAddress = string.Empty;
 	      // Snapshot of the stored NotifyByEmail flag, taken before any edits, so SendEmail can
 	      // tell whether the user toggled it. If the value does not parse, the snapshot stays
 	      // false.
@@ -181,6 +183,7 @@ namespace Zalterel.Common
       {
         assignedToBrowserBox.FieldText = form.SelectText;
         assignedToBrowserBox.FieldValue = form.SelectID;
+        assignedToEmailAddress = string.Empty;
         if (form.SelectedRow == null)
         {
           return;
