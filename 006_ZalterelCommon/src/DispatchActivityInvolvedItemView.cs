@@ -123,7 +123,7 @@ namespace Zalterel.Common
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.DispatchActivityInvolvedEventIDVisiblyFieldName))
                 daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.DispatchActivityInvolvedEventIDVisiblyFieldName].Hidden = true;
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.IncidentRefNoField))
-                daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentGroupAmountFieldName].Hidden = true;
+                daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentRefNoField].Hidden = true;
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.IncidentPayeeFieldName))
                 daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentPayeeFieldName].Hidden = true;
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.IncidentVarianceNumFormatedFieldName))
