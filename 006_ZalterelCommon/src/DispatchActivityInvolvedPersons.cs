@@ -132,16 +132,16 @@ namespace Zalterel.Common
             pcComboBoxHair.DataSource = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.DispatchPersonHaircolor, true);
             pcComboBoxHair.DisplayMember = Constant.appValueText;
             pcComboBoxHair.ValueMember = Constant.appEntityId;
-            //Residence State
-            pcComboBoxState.DataSource = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.State, true);
+            //Race
+            pcComboBoxState.DataSource = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.Race, true);
             pcComboBoxState.DisplayMember = Constant.appValueText;
             pcComboBoxState.ValueMember = Constant.appEntityId;
-            //Race
-            pcComboBoxRace.DataSource = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.Race, true);
+            //State
+            pcComboBoxRace.DataSource = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.State, true);
             pcComboBoxRace.DisplayMember = Constant.appValueText;
             pcComboBoxRace.ValueMember = Constant.appEntityId;
-            //Ethnicity
-            pcComboBoxEthinicity.DataSource = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.Ethnicity, true);
+            //Gender
+            pcComboBoxEthinicity.DataSource = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.Gender, true);
             pcComboBoxEthinicity.DisplayMember = Constant.appValueText;
             pcComboBoxEthinicity.ValueMember = Constant.appEntityId;
             //Gender
