@@ -91,8 +91,8 @@ namespace Zalterel.Common
 			ContextRow = contextRow;
 
 			// Empties the previous table before the reference is replaced, so a caller that still
-			// holds that table sees it emptied as well.
-			if (_data != null)
+			// holds that table sees it emptied as well. The same table passed again is kept intact.
+			if (_data != null && !ReferenceEquals(_data, dtInvVehicle))
 			{
 				_data.Clear();
 			}
