@@ -683,8 +683,8 @@ namespace Zalterel.Common
             // 
             // utDispUser2U
             // 
-            this.utDispUser2U.ColumnName = "UNIT_PARTY_TYPE";
-            this.utDispUser2U.ColumnNameID = "UNIT_PARTY_TYPE_ID";
+            this.utDispUser2U.ColumnName = "DISP_USER_ID_U";
+            this.utDispUser2U.ColumnNameID = "DISPATCH_USER_ID_UPD_ID";
             this.utDispUser2U.ControlTagName = "VALEFTPANEL";
             this.utDispUser2U.FieldLabel = "";
             this.utDispUser2U.FieldPermissions = null;
@@ -782,8 +782,8 @@ namespace Zalterel.Common
             // 
             // utUnitPartyType
             // 
-            this.utUnitPartyType.ColumnName = "DISP_USER_ID_U";
-            this.utUnitPartyType.ColumnNameID = "DISPATCH_USER_ID_UPD_ID";
+            this.utUnitPartyType.ColumnName = "UNIT_PARTY_TYPE";
+            this.utUnitPartyType.ColumnNameID = "UNIT_PARTY_TYPE_ID";
             this.utUnitPartyType.ControlTagName = "VALEFTPANEL";
             this.utUnitPartyType.FieldLabel = "";
             this.utUnitPartyType.FieldPermissions = null;
