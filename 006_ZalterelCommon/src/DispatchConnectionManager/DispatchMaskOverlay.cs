@@ -95,13 +95,11 @@ namespace Zalterel.Common.DispatchConnectionManager
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             base.OnPaintBackground(e);
-            using (e.Graphics)
+            // An angle of 90 runs the gradient from transparent at the top to black at the
+            // bottom of the form.
+            using (var gradient = new System.Drawing.Drawing2D.LinearGradientBrush(this.DisplayRectangle, Color.Transparent, Color.Black, 90))
             {
-                // An angle of 90 runs the gradient from transparent at the top to black at the
-                // bottom of the form.
-                var gradient = new System.Drawing.Drawing2D.LinearGradientBrush(this.DisplayRectangle, Color.Transparent, Color.Black, 90);
                 e.Graphics.FillRectangle(gradient, this.DisplayRectangle);
-                gradient.Dispose();
             }
         }
 
