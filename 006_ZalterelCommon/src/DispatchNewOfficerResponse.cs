@@ -228,7 +228,7 @@ namespace Zalterel.Common
                 // Whole hours come from truncating TotalHours, and minutes come from the Minutes
                 // component, so 1 day 2 h 30 m shows 26 and 30. A finish before the start gives
                 // negative parts, for example -90 minutes shows -1 and -30.
-                return string.Format(SystemStrings.FirstFormatItem + DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Hours, string.Empty) + UsedFor.Space + DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Minutes, string.Empty), Math.Truncate((decimal)elapsed.TotalHours), elapsed.Minutes);
+                return string.Format(SystemStrings.FirstFormatItem + DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Hours, string.Empty) + UsedFor.Space + SystemStrings.SecondFormatItem + DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Minutes, string.Empty), Math.Truncate((decimal)elapsed.TotalHours), elapsed.Minutes);
             }
             else
                 return Symbols.LeftParen + DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Hours, string.Empty) + Symbols.ForwardSlash + DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Minutes, string.Empty);
