@@ -39,11 +39,11 @@ namespace Zalterel.Common
             // Clear the text box before data is loaded.
             txtSummary.Text = Strings.JS.str_EmptyString; // Clear
 
-            // Clear the previously loaded table before the new one is assigned.
+            // Release the previously loaded table before the new one is assigned.
             if (null != _dt)
             {
-                // Empties the rows of the previously bound table before the reference is replaced.
-                _dt.Clear();
+                // Drops the reference only; the rows belong to the caller and are left intact.
+                _dt = null;
             }
 
             _dt = dtOfficerResponse;
