@@ -47,10 +47,9 @@ namespace Zalterel.Common
 
             if (m_OrganizationResponses != null)
             {
-                // The previous table is emptied before the new one replaces it, so rows from the
-                // earlier activity are discarded in place rather than left behind; if the caller
-                // passes the same table again, its own rows are cleared before display.
-                m_OrganizationResponses.Clear();
+                // The previous table is released before the new one replaces it; its rows are left
+                // intact for the caller that owns it, and the same table may be passed again.
+                m_OrganizationResponses = null;
             }
 
             m_OrganizationResponses = activityOrgResponses;
