@@ -266,7 +266,9 @@ namespace Zalterel.Common.Entity_Import
         public string ReturnWhere()
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append(createWhereClause());
+            string clause = createWhereClause();
+            if (clause.Length == 0) return string.Empty;
+            sb.Append(clause);
 
             if (rbAnd.Checked)
                 sb.Append(baa.bbn.aMH());
