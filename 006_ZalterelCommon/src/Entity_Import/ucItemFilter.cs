@@ -155,10 +155,12 @@ namespace Zalterel.Common.Entity_Import
 			else if( oper.Equals( BETWEEN ) )
 			{
 				builder.Append( baa.bbn.aMB() );
+				beginsWith = contains = endsWith = false;
 			}
 			else if( oper.Equals( NOTBETWEEN ) )
 			{
 				builder.Append( baa.bbn.aMb() );
+				beginsWith = contains = endsWith = false;
 			}
 			else
 				return string.Empty;
