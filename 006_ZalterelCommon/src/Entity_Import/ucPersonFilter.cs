@@ -284,8 +284,8 @@ namespace Zalterel.Common.Entity_Import
             else if (strFieldCondition == _lblConditionBeginsWith)
             {
                 strbld.Append(StringTable.BeginsWithOperator());
-                _blfDoesContain = true;
-                _blfBeginsWith = _blfDoesNotContain = false;
+                _blfBeginsWith = true;
+                _blfDoesContain = _blfDoesNotContain = false;
             }
             else if (strFieldCondition == _lblConditionNotEqual)
             {
