@@ -31,7 +31,7 @@ namespace Zalterel.Common
         private void _wc_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             FileInfo info = new FileInfo(tempFileName);
-            if (info.Length == 0)
+            if (!info.Exists || info.Length == 0)
             {
                 DownloadManual();
                 return;
@@ -53,10 +53,10 @@ namespace Zalterel.Common
 
         private void btn_BrowseDownloadURL_Click(object sender, EventArgs e)
         {
-            if (!AppUpdate.Updateurl.EndsWith("/"))
-                AppUpdate.Updateurl += "/";
            
             AppUpdate.Updateurl = this.lbl_DownloadURL.Text.Trim();
+            if (AppUpdate.Updateurl.EndsWith(AppUpdate.Updatefile))
+                AppUpdate.Updateurl = AppUpdate.Updateurl.Substring(0, AppUpdate.Updateurl.Length - AppUpdate.Updatefile.Length).TrimEnd('\\');
             if (string.IsNullOrEmpty(AppUpdate.Updateurl) || string.IsNullOrEmpty(AppUpdate.Updatefile.Trim()))
             {
                 MessageBoxView.Show(DataHandle.Instance.SetupInfo.EnterValidPath, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182, true);
@@ -64,6 +64,8 @@ namespace Zalterel.Common
                 this.lbl_DownloadURL.Focus();
                 return;
             }
+            if (!AppUpdate.Updateurl.EndsWith("/"))
+                AppUpdate.Updateurl += "/";
             string url = (AppUpdate.Updateurl + AppUpdate.Updatefile).Trim();
             if (!ConnectionStatus.IsUrlValid(new Uri(url)))
             {
