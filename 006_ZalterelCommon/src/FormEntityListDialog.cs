@@ -1317,7 +1317,7 @@ namespace Zalterel.Common
 		/// <summary>
 		/// This runs only through an IDisposable reference, such as a using block on this type;
 		/// calling Dispose on the form object goes to the override below instead. The pane is
-		/// disposed last, after its handlers are detached.
+		/// disposed after its handlers are detached, and the form itself after that.
 		/// </summary>
 		void IDisposable.Dispose()
 		{
@@ -1341,6 +1341,7 @@ namespace Zalterel.Common
 				_lstPnDataSource.Dispose();
 				_lstPnDataSource = null;
 			}
+			Dispose();
 		}
 
 		protected override void Dispose(bool disposing)
