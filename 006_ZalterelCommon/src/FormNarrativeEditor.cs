@@ -187,7 +187,7 @@ namespace Zalterel.Common
 
 			// Same rule as for the author, applied to the narrative type. An empty SelectedItem
 			// text comes from the blank list entry built in PopulateLookupType.
-			if(toolbarsManager.Ribbon.Tabs[(int) RibbonGroupType.Main].Groups[RibbonGroupKey.FormNarrativeEditor.NarrativeInfo.ToString()].Tools[RibbonToolSingleInstanceKey.FormNarrativeEditor.NarrativeTypeLabel.ToString()].InstanceProps.AppearancesSmall.Appearance.ForeColor == Color.Firebrick && ((ComboBoxTool) toolbarsManager.Ribbon.Tabs[(int) RibbonGroupType.Main].Groups[RibbonGroupKey.FormNarrativeEditor.NarrativeInfo.ToString()].Tools[RibbonToolSingleInstanceKey.FormNarrativeEditor.NarrativeType.ToString()]).SelectedItem.ToString().Length == 0)
+			if(toolbarsManager.Ribbon.Tabs[(int) RibbonGroupType.Main].Groups[RibbonGroupKey.FormNarrativeEditor.NarrativeInfo.ToString()].Tools[RibbonToolSingleInstanceKey.FormNarrativeEditor.NarrativeTypeLabel.ToString()].InstanceProps.AppearancesSmall.Appearance.ForeColor == Color.Firebrick && Convert.ToString(((ComboBoxTool) toolbarsManager.Ribbon.Tabs[(int) RibbonGroupType.Main].Groups[RibbonGroupKey.FormNarrativeEditor.NarrativeInfo.ToString()].Tools[RibbonToolSingleInstanceKey.FormNarrativeEditor.NarrativeType.ToString()]).SelectedItem).Length == 0)
 			{
 				MessageBoxView.Show(toolbarsManager.Ribbon.Tabs[(int) RibbonGroupType.Main].Groups[RibbonGroupKey.FormNarrativeEditor.NarrativeInfo.ToString()].Tools[RibbonToolSingleInstanceKey.FormNarrativeEditor.NarrativeTypeLabel.ToString()].InstanceProps.Caption + " " + DataHandle.Instance.GetLanguageLabelbyID(LanguageKey.msgRequiredField, ApplicationLanguage.DEFAULT_LANGUAGE), LanguageKey.lblAppName, MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182, true);
 				return true;
