@@ -247,8 +247,8 @@ namespace Zalterel.Common
             // The flag is set first because SaveIsGridsAccessible persists the MiscUtils value.
             MiscUtils.SaveIsGridsAccessible();
 
-            // Setting DialogResult closes a modal form. FormClosing still runs CheckChanges, so
-            // the confirmation appears even on OK.
+            // Setting DialogResult closes a modal form. FormClosing skips CheckChanges on OK, so
+            // no confirmation appears.
             DialogResult = DialogResult.OK;
 
 
@@ -460,7 +460,7 @@ namespace Zalterel.Common
         private void FormSettings_FormClosing(object sender, FormClosingEventArgs e)
         {
 
-            bool cancel = CheckChanges();
+            bool cancel = DialogResult != DialogResult.OK && CheckChanges();
 
             if (cancel)
             {
