@@ -105,10 +105,10 @@ namespace Zalterel.Common
 			}
 
 			// A currency format is applied only when the column has none yet. It is built from the
-			// user's currency symbol followed by the currency code.
+			// user's currency symbol, the amount and then the currency code.
 			if( daGridCtrl.DisplayLayout.Bands[0].Columns.Exists( PObjects.ESTIMATED_COST ) && daGridCtrl.DisplayLayout.Bands[0].Columns[PObjects.ESTIMATED_COST].Format == null )
 			{
-				daGridCtrl.DisplayLayout.Bands[0].Columns[PObjects.ESTIMATED_COST].Format = DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + " " + DataHandle.Instance.GetUserCurrencyCode;
+				daGridCtrl.DisplayLayout.Bands[0].Columns[PObjects.ESTIMATED_COST].Format = "'" + DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + "' #,##0.00 '" + DataHandle.Instance.GetUserCurrencyCode + "'";
 
 			}
 		}
