@@ -99,9 +99,8 @@ namespace Zalterel.Common
 		{
 			foreach (UltraGridColumn col in this.grdHierarchy.DisplayLayout.Bands[0].Columns)
 			{
-				// Captions are matched lower-cased here but upper-cased in SetGridColumnCaptions.
-				// Only one of the two can match the same constant unless it has no letters.
-				switch (col.Header.Caption.ToLower())
+				// Captions are matched upper-cased here, as in SetGridColumnCaptions.
+				switch (col.Header.Caption.ToUpper())
 				{
 					case DatabaseKeyConstants.TABLE_NET_PATH_FLAGS_COLUMN_ADD_YN:
 						col.Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(LanguageContainerConstants.ID_VALUE_ADD_PERMISSION, LanguageContainerConstants.LANGUAGETAG_STRING);
@@ -240,12 +239,10 @@ namespace Zalterel.Common
 					{
 						column.Hidden = true;
 					}
-					else if (column.Header.Caption.ToString().ToUpper().Trim() == DatabaseKeyConstants.TABLE_NET_PATH_FLAGS_COLUMN_OVERWRITE_YN
-						  || column.Header.Caption.ToString().ToUpper().Trim() == LanguageContainerConstants.FIELD_DESCRIPTION)
+					else if (column.Header.Caption.ToString().ToUpper().Trim() == LanguageContainerConstants.FIELD_DESCRIPTION)
 					{
-						// Both the overwrite column and the description column get the name
-						// caption. This runs before DisplayColumnHeaders, so an overwrite column
-						// keeps this caption and never gets the overwrite permission label.
+						// The description column gets the name caption. The overwrite column
+						// keeps its caption so DisplayColumnHeaders can give it its label.
 						column.Header.Caption = LanguageContainerConstants.FIELD_NAME_COLUMN;
 					}
 				}
