@@ -35,14 +35,16 @@ namespace Zalterel.Common
 
         public static void SetZalterelHighLights(Control control)
         {
-            // The control tree is walked on a background thread, so handlers are attached from
-            // outside the UI thread and may not be in place right after this returns.
-            Thread threadToSetHighLight = new Thread(() =>
+            // The control tree is walked on the UI thread; when the control already has a handle the
+            // walk is queued, so handlers may not be in place right after this returns.
+            MethodInvoker setHighLights = () =>
             {
                 MiscUtils.GetAllControls(control).Where(b => IsSupportedControl(b)).ToList().ForEach(b => b.SetHighlightEvent());
-            });
-            threadToSetHighLight.IsBackground = true;
-            threadToSetHighLight.Start();
+            };
+            if (control.IsHandleCreated)
+                control.BeginInvoke(setHighLights);
+            else
+                setHighLights();
         }
 
         public static Color HighLightColor
