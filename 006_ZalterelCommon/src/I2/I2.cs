@@ -131,7 +131,7 @@ namespace Zalterel.Common.I2
 			//the query string
 			string queryString = DataEntryFacade.Find_double();
 
-			NameValueCollection queryStringParams = null;
+			NameValueCollection queryStringParams = new NameValueCollection();
 
 			//retrieve the query string
 			int queryStringIdx = rawRequest.IndexOf(DataEntryFacade.FindDoubleChr63());
@@ -152,7 +152,9 @@ namespace Zalterel.Common.I2
 			}
 
 			//sets the path to follow
-			string path = rawRequest.Substring(rawRequest.IndexOf(DataEntryFacade.FindDoubleChr46()), rawRequest.LastIndexOf(DataEntryFacade.FindDoubleChr46()));
+			int firstDotIdx = rawRequest.IndexOf(DataEntryFacade.FindDoubleChr46());
+			int lastDotIdx = rawRequest.LastIndexOf(DataEntryFacade.FindDoubleChr46());
+			string path = firstDotIdx < 0 ? string.Empty : rawRequest.Substring(firstDotIdx, lastDotIdx - firstDotIdx);
 			path = path.ToLower();
 
 			if (extension == DataEntryFacade.FindDouble7087()) 
