@@ -138,14 +138,15 @@ namespace Zalterel.Common
             base.OnPaintBackground(e);
 
             // In high contrast the image is drawn again at its natural size from the top-left
-            // corner; DrawImage throws when there is no background image.
+            // corner; nothing is drawn again when there is no background image.
             if (System.Windows.Forms.SystemInformation.HighContrast)
             {
                 if (this.IsLogonForm)
                 {
                     this.Size = new Size(32, 32);
                 }
-                e.Graphics.DrawImage(this.BackgroundImage, 0, 0);
+                if (this.BackgroundImage != null)
+                    e.Graphics.DrawImage(this.BackgroundImage, 0, 0);
             }
         }
 
