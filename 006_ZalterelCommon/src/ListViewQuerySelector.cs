@@ -454,8 +454,17 @@ namespace Zalterel.Common
                 this._queryParameter.View = openDialog.DataSource.ToString();
                 _isSortingUpdateFilter = true;
                 insertedRecordID = openDialog.SelectedRecordID;
-                // AddQuery starts the worker directly, without FetchData's busy check. That means
-                // the links are not disabled and the list is not marked busy for this load.
+                // AddQuery starts the worker directly, not through FetchData. That means the links
+                // are not disabled and the list is not marked busy for this load. A running load is
+                // cancelled and allowed to finish first, as for an empty query opened from the menu.
+                if (_worker.IsBusy)
+                {
+                    _worker.CancelAsync();
+                }
+                while (_worker.IsBusy)
+                {
+                    Application.DoEvents();
+                }
                 _worker.RunWorkerAsync(_queryParameter);
                 _QueryID = string.Empty;
                 AssignState(0);
@@ -932,8 +941,12 @@ namespace Zalterel.Common
                         {
                             _worker.CancelAsync();
                         }
-                        // CancelAsync only requests cancellation, and RunWorkerAsync follows it at
-                        // once.
+                        // CancelAsync only requests cancellation, so the cancelled run is allowed
+                        // to finish before RunWorkerAsync is called.
+                        while (_worker.IsBusy)
+                        {
+                            Application.DoEvents();
+                        }
                         _worker.RunWorkerAsync(this._queryParameter);
                         AssignState(0);
                         this._selectedView = 1;
