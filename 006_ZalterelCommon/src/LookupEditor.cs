@@ -221,9 +221,12 @@ namespace Zalterel.Common
                 m_treeView.Select();
             }
 
-            // ShowDialog blocks until the dialog closes, so the resize call below runs only
-            // afterwards. While the dialog is open, the Resize event does the layout.
-            ShowDialog();
+            // When the dialog is not open yet, ShowDialog blocks until it closes, so the resize
+            // call below runs only afterwards. While the dialog is open, the Resize event does the layout.
+            if (!Visible)
+            {
+                ShowDialog();
+            }
             OnFormResize(this, null);
         }
 
@@ -593,6 +596,7 @@ namespace Zalterel.Common
             if (rows.Length == 0)
             {
                 m_currentRow = m_lookupsTable.NewRow();
+                m_currentRow[StringTable.IdColumn()] = new Guid(id);
                 m_lookupsTable.Rows.Add(m_currentRow);
                 m_currentRow[StringTable.DescriptionColumn()] = StringTable.NewNodeText();
                 if (parentId == string.Empty)
@@ -635,6 +639,11 @@ namespace Zalterel.Common
 
             if (m_showMode == SHOWMODE.EDIT)
             {
+                if (node.Name.Length == 0 || (node.Parent == null && node.Text == GetLabel(StringTable.AllItemsLabelId())))
+                {
+                    m_currentRow = null;
+                    return;
+                }
                 LoadRow(node.Name, 0, string.Empty);
                 return;
             }
@@ -884,7 +893,14 @@ namespace Zalterel.Common
             DataTable changes = m_lookupsTable.GetChanges();
             if (changes != null)
             {
-                SaveTable(changes);
+                if (SaveTable(changes))
+                {
+                    m_lookupsTable.AcceptChanges();
+                }
+                else
+                {
+                    MessageBoxView.ShowByLabelId(BusinessTaskNameConstants.SaveFailed, StringTable.FormTitle(), MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182, true);
+                }
             }
         }
 
@@ -951,9 +967,14 @@ namespace Zalterel.Common
         {
             if (m_treeView.SelectedNode != null && m_currentRow != null)
             {
-                // Remove takes the row out of the table outright instead of marking it deleted.
-                m_lookupsTable.Rows.Remove(m_currentRow);
+                // Delete marks the row deleted, so GetChanges includes it in the next save.
+                m_currentRow.Delete();
                 m_currentRow = null;
+                if (m_selectedNode != null)
+                {
+                    m_selectedNode.Remove();
+                    m_selectedNode = null;
+                }
             }
         }
 
