@@ -59,13 +59,10 @@ namespace Zalterel.Common
             this.dtDamages = lossDamageInfo;
             this.invVehicleLinkID = invVehicleLinkID;
 
-            if (lossDamageInfo == null)
-            {
-                return;
-            }
             // Only rows for this vehicle that are not deleted are counted. Deleted rows are
             // skipped before their columns are read.
             int entryCounter = 0;
+            if (lossDamageInfo != null)
             foreach (DataRow r in this.dtDamages.Rows)
             {
                 // The link IDs are compared as strings, so a Guid column and a string column both
@@ -136,8 +133,8 @@ namespace Zalterel.Common
         {
             // A DBNull amount counts as 0. For example, a loss of 1000.00 and a recovery of 250.00
             // give a net loss of 750.
-            double recordedLoss = this.pcTotalLoss.FieldValue == DBNull.Value ? 0d : double.Parse(this.pcTotalLoss.FieldValue.ToString());
-            double recouped = this.pcTotalRecovered.FieldValue == DBNull.Value ? 0d : double.Parse(this.pcTotalRecovered.FieldValue.ToString());
+            double recordedLoss = this.pcTotalLoss.FieldValue == DBNull.Value || string.IsNullOrEmpty(this.pcTotalLoss.FieldValue.ToString()) ? 0d : double.Parse(this.pcTotalLoss.FieldValue.ToString());
+            double recouped = this.pcTotalRecovered.FieldValue == DBNull.Value || string.IsNullOrEmpty(this.pcTotalRecovered.FieldValue.ToString()) ? 0d : double.Parse(this.pcTotalRecovered.FieldValue.ToString());
 
             // Net loss is only written when a type other than Total Loss is selected. With no type
             // or Total Loss, the field keeps its last value.
@@ -327,6 +324,10 @@ namespace Zalterel.Common
         {
             // The dialog edits a copy, so cancelling leaves dtDamages unchanged. The filter only
             // limits the view, so the copy still holds other vehicles' rows.
+            if (this.dtDamages == null)
+            {
+                return;
+            }
             DataTable allDamages = this.dtDamages.Copy();
             allDamages.DefaultView.RowFilter = "[INVVEHICLELINKID] = '" + this.invVehicleLinkID.ToString() + "'";
             using (FormVehicleDamages frmShowDamages = new FormVehicleDamages(this.invVehicleLinkID, allDamages))
