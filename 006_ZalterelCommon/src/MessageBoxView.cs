@@ -139,6 +139,7 @@ namespace Zalterel.Common
                     pctrMessage.Image = CommonResources.Image.error_16();
                     SetButtons(System.Windows.Forms.MessageBoxButtons.OK, dataHandleInitialized);
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.SetupInfo.ContactZalterelAdmin;
@@ -153,6 +154,7 @@ namespace Zalterel.Common
                     pctrMessage.Image = CommonResources.Image.information_16();
                     SetButtons(System.Windows.Forms.MessageBoxButtons.OK, dataHandleInitialized);
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.SetupInfo.ConnectionSuccessfulMessage;
@@ -176,6 +178,7 @@ namespace Zalterel.Common
                     pctrMessage.Image = CommonResources.Image.restart_16();
                     SetButtons(System.Windows.Forms.MessageBoxButtons.OK, dataHandleInitialized);
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.SetupInfo.RestartAppLabel;
@@ -190,6 +193,7 @@ namespace Zalterel.Common
                     SetButtons(System.Windows.Forms.MessageBoxButtons.OK, dataHandleInitialized);
                     pctrMessage.Image = CommonResources.Image.error_16();
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.GetLanguageLabelbyID("App_CannotDeleteLoggedInUser");
@@ -204,6 +208,7 @@ namespace Zalterel.Common
                     SetButtons(System.Windows.Forms.MessageBoxButtons.OK, dataHandleInitialized);
                     pctrMessage.Image = CommonResources.Image.error_16();
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.SetupInfo.InvalidUrl;
@@ -229,6 +234,7 @@ namespace Zalterel.Common
                     SetButtons(System.Windows.Forms.MessageBoxButtons.OK, dataHandleInitialized);
                     pctrMessage.Image = CommonResources.Image.error_16();
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.GetLanguageLabelbyID("App_MandatoryFields");
@@ -243,10 +249,10 @@ namespace Zalterel.Common
                 #region SpecialMessage
                 case StandardMessages.PasswordExpired:
                     pctrMessage.Image = CommonResources.Image.questionmark();
-                    // This case passes true regardless of dataHandleInitialized, so button labels
-                    // are always read from DataHandle.
-                    SetButtons(System.Windows.Forms.MessageBoxButtons.YesNoCancel, true);
+                    // Button labels are read from DataHandle only when it has been initialized.
+                    SetButtons(System.Windows.Forms.MessageBoxButtons.YesNoCancel, dataHandleInitialized);
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.GetLanguageLabelbyID("Msg_PasswordExpiredchangenow");
@@ -261,6 +267,7 @@ namespace Zalterel.Common
                     pctrMessage.Image = CommonResources.Image.questionmark();
                     SetButtons(System.Windows.Forms.MessageBoxButtons.YesNoCancel, dataHandleInitialized);
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.GetLanguageLabelbyID("Msg_DaysToPasswordExpiration");
@@ -275,6 +282,7 @@ namespace Zalterel.Common
                     pctrMessage.Image = CommonResources.Image.error_16();
                     SetButtons(System.Windows.Forms.MessageBoxButtons.OK, dataHandleInitialized);
                     Text = APIStrings.ZALTEREL;
+                    lblMessage.Text = string.Empty;
                     if (dataHandleInitialized)
                     {
                         lblMessage.Text = DataHandle.Instance.SetupInfo.UnAuthorized;
