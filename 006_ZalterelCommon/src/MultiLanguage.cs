@@ -47,7 +47,7 @@ namespace Zalterel.Common
                     || ctrlRoot is Label || ctrlRoot is RadioButton || ctrlRoot is TabPage || ctrlRoot is Infragistics.Win.Misc.UltraExpandableGroupBox)
                 {
                     ctrlRoot.Text = label;
-                    return;
+                    if (!(ctrlRoot is TabPage || ctrlRoot is Infragistics.Win.Misc.UltraExpandableGroupBox)) return;
                 }
                 else if (ctrlRoot is pcCheckBox || ctrlRoot is pcDateTime || ctrlRoot is pcTextBox     //for Zalterel.Control "Label" conrols
                          || ctrlRoot is pcComboBox || ctrlRoot is pcMultiLineTextBox)
