@@ -44,8 +44,8 @@ namespace Zalterel.Common
 
             // Each of the four rows is added only when its field holder is non-null. The list
             // index therefore matches the row only while every earlier row is also set. If the
-            // first row is null, the second row's entry lands at index 0, and the hard-coded index
-            // [1] no longer refers to it.
+            // first row is null, the second row's entry lands at index 0, so each row uses the
+            // index its entry was added at.
             if (awJ != null)
             {
                 ffDropDownInfo.Add(new FavoriteFilterDropDownInfo());
@@ -102,103 +102,106 @@ namespace Zalterel.Common
             #region tab2
             if (awj != null)
             {
+                int idx2 = ffDropDownInfo.Count;
                 ffDropDownInfo.Add(new FavoriteFilterDropDownInfo());
 
-                ffDropDownInfo[1].EntityID = awj.EntityID;
-                ffDropDownInfo[1].FieldID = awj.FieldID;
+                ffDropDownInfo[idx2].EntityID = awj.EntityID;
+                ffDropDownInfo[idx2].FieldID = awj.FieldID;
 
                 if (this.aXR.Checked)
                 {
                     condition1 = ((KeyValuePair<string, string>)this.aXy.SelectedItem).Key;
                     if (condition1 == Labels.Constants.ORBetweenField || condition1 == Labels.Constants.ORInField)
                     {
-                        ffDropDownInfo[1].Condition = Labels.Constants.ORRangeValueField;
+                        ffDropDownInfo[idx2].Condition = Labels.Constants.ORRangeValueField;
                     }
                     else
                     {
-                        ffDropDownInfo[1].Condition = Labels.Constants.ORExactValueField;
+                        ffDropDownInfo[idx2].Condition = Labels.Constants.ORExactValueField;
                     }
                 }
                 else
                 {
-                    ffDropDownInfo[1].Condition = this.aXg.SelectedValue.ToString();
+                    ffDropDownInfo[idx2].Condition = this.aXg.SelectedValue.ToString();
                 }
-                filterValue1 = ffDropDownInfo[1].ValueText;
+                filterValue1 = ffDropDownInfo[idx2].ValueText;
 
-                filterValue2 = ffDropDownInfo[1].Value;
+                filterValue2 = ffDropDownInfo[idx2].Value;
                 this.GetFilterValue(awj.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab2);
                 // The And checkbox decides the joining value: checked stores the And marker and
                 // unchecked stores the Or marker. No third state is written from here. The loader
                 // still accepts a third state and treats it as "none".
-                ffDropDownInfo[1].ConditionInterval = this.aXl.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
-                ffDropDownInfo[1].Value = filterValue2;
-                ffDropDownInfo[1].ValueText = filterValue1;
+                ffDropDownInfo[idx2].ConditionInterval = this.aXl.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
+                ffDropDownInfo[idx2].Value = filterValue2;
+                ffDropDownInfo[idx2].ValueText = filterValue1;
             }
             #endregion
 
             #region tab3
             if (awK != null)
             {
+                int idx3 = ffDropDownInfo.Count;
                 ffDropDownInfo.Add(new FavoriteFilterDropDownInfo());
-                ffDropDownInfo[2].EntityID = awK.EntityID;
-                ffDropDownInfo[2].FieldID = awK.FieldID;
+                ffDropDownInfo[idx3].EntityID = awK.EntityID;
+                ffDropDownInfo[idx3].FieldID = awK.FieldID;
 
                 if (this.aXq.Checked)
                 {
                     condition1 = ((KeyValuePair<string, string>)this.aXZ.SelectedItem).Key;
                     if (condition1 == Labels.Constants.ORBetweenField || condition1 == Labels.Constants.ORInField)
                     {
-                        ffDropDownInfo[2].Condition = Labels.Constants.ORRangeValueField;
+                        ffDropDownInfo[idx3].Condition = Labels.Constants.ORRangeValueField;
                     }
                     else
                     {
-                        ffDropDownInfo[2].Condition = Labels.Constants.ORExactValueField;
+                        ffDropDownInfo[idx3].Condition = Labels.Constants.ORExactValueField;
                     }
                 }
                 else
                 {
-                    ffDropDownInfo[2].Condition = this.aXd.SelectedValue.ToString();
+                    ffDropDownInfo[idx3].Condition = this.aXd.SelectedValue.ToString();
                 }
-                filterValue1 = ffDropDownInfo[2].ValueText;
+                filterValue1 = ffDropDownInfo[idx3].ValueText;
 
-                filterValue2 = ffDropDownInfo[2].Value;
+                filterValue2 = ffDropDownInfo[idx3].Value;
                 this.GetFilterValue(awK.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab3);
-                ffDropDownInfo[2].ConditionInterval = this.aXw.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
-                ffDropDownInfo[2].ValueText = filterValue1;
-                ffDropDownInfo[2].Value = filterValue2;
+                ffDropDownInfo[idx3].ConditionInterval = this.aXw.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
+                ffDropDownInfo[idx3].ValueText = filterValue1;
+                ffDropDownInfo[idx3].Value = filterValue2;
             }
             #endregion
 
             #region tab4
             if (awk != null)
             {
+                int idx4 = ffDropDownInfo.Count;
                 ffDropDownInfo.Add(new FavoriteFilterDropDownInfo());
 
-                ffDropDownInfo[3].EntityID = awk.EntityID;
-                ffDropDownInfo[3].FieldID = awk.FieldID;
+                ffDropDownInfo[idx4].EntityID = awk.EntityID;
+                ffDropDownInfo[idx4].FieldID = awk.FieldID;
                 if (this.aXS.Checked)
                 {
                     condition1 = ((KeyValuePair<string, string>)this.aXz.SelectedItem).Key;
                     if (condition1 == Labels.Constants.ORBetweenField || condition1 == Labels.Constants.ORInField)
                     {
-                        ffDropDownInfo[3].Condition = Labels.Constants.ORRangeValueField;
+                        ffDropDownInfo[idx4].Condition = Labels.Constants.ORRangeValueField;
                     }
                     else
                     {
-                        ffDropDownInfo[3].Condition = Labels.Constants.ORExactValueField;
+                        ffDropDownInfo[idx4].Condition = Labels.Constants.ORExactValueField;
                     }
                 }
                 else
                 {
-                    ffDropDownInfo[3].Condition = this.aXt.SelectedValue.ToString();
+                    ffDropDownInfo[idx4].Condition = this.aXt.SelectedValue.ToString();
                 }
-                filterValue1 = ffDropDownInfo[3].ValueText;
+                filterValue1 = ffDropDownInfo[idx4].ValueText;
 
-                filterValue2 = ffDropDownInfo[3].Value;
+                filterValue2 = ffDropDownInfo[idx4].Value;
                 this.GetFilterValue(awk.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab4);
-                ffDropDownInfo[3].ConditionInterval = this.aXV.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
-                ffDropDownInfo[3].ValueText = filterValue1;
-                ffDropDownInfo[3].Value = filterValue2;
+                ffDropDownInfo[idx4].ConditionInterval = this.aXV.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
+                ffDropDownInfo[idx4].ValueText = filterValue1;
+                ffDropDownInfo[idx4].Value = filterValue2;
             }
             #endregion
 
