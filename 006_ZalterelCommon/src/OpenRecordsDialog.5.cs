@@ -477,9 +477,14 @@ namespace Zalterel.Common {
                         filterType = doc.SelectNodes(LanguageLabels.Filter).Item(0);
 
                         // If the Filter node has no Entity child, SelectSingleNode returns null
-                        // and reading InnerText throws NullReferenceException, which the
-                        // XmlException handler below does not catch.
+                        // and the file is reported with the same message as a malformed file.
                         if(filterType != null) {
+                            if(filterType.SelectSingleNode(LanguageLabels.Entity) == null) {
+                                MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Message39), DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Message34),
+                                                    MessageBoxButtons.OK, MessageBoxIcon.Exclamation, 400, 182,
+                                                    true);
+                                return string.Empty;
+                            }
                             // The entity name is rejected only when all three tests fail. The
                             // persons and vehicles pairs compare against separate label constants,
                             // and the last test is a plain case-insensitive match with the entity
