@@ -13,8 +13,12 @@ namespace Zalterel.Common
     {
         #region Private Functions 
 
+        private bool criteriaValid;
+
         private void ValidateCriteria()
         {
+            criteriaValid = false;
+
             // Either the check box must be checked or at least one item in the checked list must
             // be ticked. Otherwise a warning is shown and validation stops at this first failure.
             if (!axm.Checked && axN.CheckedItems.Count == 0)
@@ -212,6 +216,8 @@ namespace Zalterel.Common
                     return;
                 }
             }
+
+            criteriaValid = true;
         }
 
         #endregion
@@ -221,6 +227,10 @@ namespace Zalterel.Common
         private void SearchButton_Click(object sender, EventArgs args)
         {
             ValidateCriteria();
+            if (!criteriaValid)
+            {
+                return;
+            }
 
             // RunWorkerAsync throws InvalidOperationException while the worker is already busy, so
             // a second click during a search starts nothing.
