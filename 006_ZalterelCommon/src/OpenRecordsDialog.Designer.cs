@@ -676,7 +676,7 @@ namespace Zalterel.Common
             // mtxtValue
             //
             mtxtValue.Location = new Point(430, 52);
-            mtxtValue.Mask = "D2";
+            mtxtValue.Mask = "99";
             mtxtValue.Name = "mtxtValue";
             mtxtValue.Size = new Size(197, 20);
             mtxtValue.TabIndex = 4;
@@ -770,7 +770,7 @@ namespace Zalterel.Common
             // mtxtValue3
             //
             mtxtValue3.Location = new Point(423, 24);
-            mtxtValue3.Mask = "D2";
+            mtxtValue3.Mask = "99";
             mtxtValue3.Name = "mtxtValue3";
             mtxtValue3.Size = new Size(197, 20);
             mtxtValue3.TabIndex = 4;
@@ -865,7 +865,7 @@ namespace Zalterel.Common
             // mtxtValue2
             //
             mtxtValue2.Location = new Point(423, 26);
-            mtxtValue2.Mask = "D2";
+            mtxtValue2.Mask = "99";
             mtxtValue2.Name = "mtxtValue2";
             mtxtValue2.Size = new Size(197, 20);
             mtxtValue2.TabIndex = 4;
@@ -1007,7 +1007,7 @@ namespace Zalterel.Common
             // mtxtValue1
             //
             mtxtValue1.Location = new Point(423, 24);
-            mtxtValue1.Mask = "D2";
+            mtxtValue1.Mask = "99";
             mtxtValue1.Name = "mtxtValue1";
             mtxtValue1.Size = new Size(197, 20);
             mtxtValue1.TabIndex = 4;
