@@ -16,6 +16,8 @@ namespace Zalterel.Common
         /// </summary>
         private string ReadxmlValue(string _gatewayRecordXML)
         {
+            m_ElementName = string.Empty;
+            m_PolicyName = string.Empty;
             try
             {
                 XmlTextReader reader1 = new XmlTextReader(new StringReader(_gatewayRecordXML));
