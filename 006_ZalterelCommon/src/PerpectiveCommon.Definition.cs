@@ -170,10 +170,9 @@ namespace Zalterel.Common
 				case LT.LC_ACTIVITYSTATUS: return LOOKUPTYPE.CCADACTIVITYSTATUS;
 				case LT.UC_ACTIVITYSTATUS: return LOOKUPTYPE.CCADACTIVITYSTATUS;
 				case LT.LC_ADMINREPORTYESNO: return LOOKUPTYPE.ADMINREPORTYESNO;
-				// The lower- and upper-case forms of the admin yes/no key map to different kinds
-				// here, ADMINREPORTYESNO and RESTRICTEDTYPE_YESNO, unlike every other pair in this
-				// switch.
-				case LT.UC_ADMINREPORTYESNO: return LOOKUPTYPE.RESTRICTEDTYPE_YESNO;
+				// The lower- and upper-case forms of the admin yes/no key both map to
+				// ADMINREPORTYESNO, like every other pair in this switch.
+				case LT.UC_ADMINREPORTYESNO: return LOOKUPTYPE.ADMINREPORTYESNO;
 				case LT.LC_ALARM: return LOOKUPTYPE.ALARM;
 				case LT.UC_ALARM: return LOOKUPTYPE.ALARM;
 				case LT.LC_ALARMLEVEL: return LOOKUPTYPE.ALARMLEVEL;
