@@ -95,7 +95,7 @@ namespace Zalterel.Common
 								   DataHandle.Instance.LanguageLabels[Constants.LabelID.LABELID750].ToString() + Constants.Colon + Constants.BlankSpace +
 								   dr[Constants.DBFieldNames.ADDEDBYUSERNAME].ToString() + Constants.BlankSpace +
 								   DataHandle.Instance.LanguageLabels[Constants.LabelID.LBLMODBY].ToString() + Constants.Colon + Constants.BlankSpace +
-								   (dr[Constants.DBFieldNames.ADDEDDATE] != DBNull.Value ? ((System.DateTime)dr[Constants.DBFieldNames.ADDEDDATE]).AddMinutes(_orgRecStatus).ToString() :
+								   (dr[Constants.DBFieldNames.ADDEDDATE] != DBNull.Value ? ((System.DateTime)dr[Constants.DBFieldNames.ADDEDDATE]).AddMinutes(DataHandle.Instance.CurrentLoginInfo.GMTOffset).ToString() :
 								   DataHandle.Instance.GetLanguageLabelbyID(Constants.LabelID.LBLOrgRecordSave, Strings.Empty)) + Constants.BlankSpace +
 								   DataHandle.Instance.LanguageLabels[Constants.LabelID.LABELID2219].ToString() + Constants.Colon + Constants.BlankSpace +
 								   (dr[Constants.DBFieldNames.ADDEDDATE] != DBNull.Value ? ((System.DateTime)dr[Constants.DBFieldNames.ADDEDDATE]).AddMinutes(DataHandle.Instance.CurrentLoginInfo.GMTOffset).ToString() :
