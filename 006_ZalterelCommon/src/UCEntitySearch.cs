@@ -300,7 +300,7 @@ namespace Zalterel.Common
                     (mSearchType == SearchType.SEARCH ||
                     mSearchType == SearchType.LOOK ||
                     mSearchType == SearchType.ROLL ||
-                    mSearchType == SearchType.NORMAL ||
+                    mSearchType == SearchType.CONST ||
                     mSearchType == SearchType.YEAR ||
                     mSearchType == SearchType.DATE ||
                     mSearchType == SearchType.CURRENCY);
