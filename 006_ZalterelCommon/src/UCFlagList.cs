@@ -486,7 +486,7 @@ namespace Zalterel.Common
               newRow[SPConstants.PFLAG_SEVERITYID] = c.FlagSeverityID;
             }
           }
-          if (flagType == FlagTypes.ACTIVITYPERSON)
+          else if (flagType == FlagTypes.ACTIVITYPERSON)
           {
             //Bugzilla#3015
             newRow[SPConstants.CPERSACTIVITY_ID] = entityRecordID;
