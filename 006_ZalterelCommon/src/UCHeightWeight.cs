@@ -221,12 +221,12 @@ namespace Zalterel.Common
             int iDisplay = 0;
 
 
-            // The text is parsed as an integer, so a decimal entry such as "72.5" throws here even
-            // though the weight mask allows decimals.
+            // The text is parsed as a decimal and rounded to a whole number, so an entry such as
+            // "72.5" is accepted as the weight mask allows.
             if (valu == "")
                 iDisplay = 0;
             else
-                iDisplay = int.Parse(valu);
+                iDisplay = Convert.ToInt32(double.Parse(valu, CultureInfo.InvariantCulture));
 
             if (valu.Length == 0)
                 iType = 0;
@@ -423,7 +423,8 @@ namespace Zalterel.Common
             {
                 // Leaving edit without saving restores the value captured on entering edit, so
                 // unsaved input is dropped.
-                this.FieldValue = oldValue;
+                if (!"#".Equals(oldValue))
+                    this.FieldValue = oldValue;
                 this.sm_FieldTitle.Visible = this.ucInput.Visible = false;
                 this.sm_DisplayControl.FieldLabel = this.FieldLabel;
                 this.sm_DisplayControl.FieldText = this.FieldText;
