@@ -379,7 +379,7 @@ namespace Zalterel.Common
                 _dataRow[_linkTypeIDColumn] = pcNPRSLink.FieldValue;
             }
 
-            if (pcLinkDateFrom.IsDirty())
+            if (pcLinkDateFrom.IsDirty() && !string.IsNullOrEmpty(_linkDateFromColumn))
             {
                 // The null text in a date field means the user cleared it, which is stored as
                 // DBNull; any other text is converted from the control's value.
@@ -394,7 +394,7 @@ namespace Zalterel.Common
 
             }
 
-            if (pcLinkDateTo.IsDirty())
+            if (pcLinkDateTo.IsDirty() && !string.IsNullOrEmpty(_linkDateToColumn))
             {
                 if (pcLinkDateTo.FieldText == BusinessSystemConstants.NullText)
                 {
@@ -516,7 +516,7 @@ namespace Zalterel.Common
                 if (_entityType == Common.SearchableEntityType.NONE)
                     return;
                 // The current linked ID is passed on so the dialog can preselect that record.
-                if (pcLinkName.FieldValue.ToString().Length > 0)
+                if (pcLinkName.FieldValue != null && pcLinkName.FieldValue.ToString().Length > 0)
                 {
                     dlg.SelectID = pcLinkName.FieldValue.ToString();
                 }
