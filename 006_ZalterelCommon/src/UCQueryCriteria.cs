@@ -153,6 +153,7 @@ namespace Zalterel.Common
                 // The tree is rebuilt from the saved XML rather than from the rows, so a saved
                 // grouping and order are kept.
                 CControlUtils.ConvertXmlToTree(tvOperation, xmlTree, null, null);
+                grdCriteria.Rows.Clear();
                 _CriteriaLineList.Clear();
                 foreach (DataRow dr in _dtCriteria.Rows)
                 {
@@ -374,7 +375,7 @@ namespace Zalterel.Common
         }
         /// <summary>
         /// The formula is taken from the first root node across the remaining root count. With no
-        /// nodes the previous Formular is sent unchanged, together with the current tree XML.
+        /// nodes the Formular is reset to empty and sent together with the current tree XML.
         /// </summary>
         private void RefreshFormular()
         {
@@ -385,6 +386,10 @@ namespace Zalterel.Common
                 if (tvOperation.Nodes.Count > 0)
                 {
                     _CriteriaLineList.Formular = CControlUtils.getTreeLogicText(tvOperation.Nodes[0], tvOperation.Nodes[0], tvOperation.Nodes.Count - 1);
+                }
+                else
+                {
+                    _CriteriaLineList.Formular = CommonString.EmptyString;
                 }
                 var args = new CriteriaChangedEventArgs(_CriteriaLineList.Formular, _CriteriaLineList.FriendlyFormular, _CriteriaLineList.SQLFormular, xmlTree);
                 CriteriaChangedHandler(this, args);
@@ -604,6 +609,7 @@ namespace Zalterel.Common
                     try
                     {
                         strCriteriaLineSymbol = grdCriteria.SelectedRows[0].Cells[0].Value.ToString();
+                        blnInLoading = false;
                         grdCriteria_SelectionChanged(this, EventArgs.Empty);
                     }
                     catch
