@@ -197,9 +197,9 @@ namespace Zalterel.Common
                 }
 
                 this.TitleRight = ctrlSecurityMode.FieldText.Trim();
-                // A one-character title takes the new-record audit path; other titles record audit
+                // A new row takes the new-record audit path; other rows record audit
                 // info against the row.
-                if (this.TitleRight.Length == 1)
+                if (_dataSourceRow.RowState == DataRowState.Added || _dataSourceRow.RowState == DataRowState.Detached)
                 {
                     this.RecordNewAuditInfo();
                 }
