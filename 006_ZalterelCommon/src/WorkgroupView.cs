@@ -217,6 +217,10 @@ namespace Zalterel.Common
                 // links stay in the table but are hidden from the grid.
                 dtDataWGLinks.DefaultView.RowFilter = ColumnStrings.DLLINKOVR + " = 1 OR " + ColumnStrings.DLLINKSRO + " = 1";
             }
+            else
+            {
+                return;
+            }
 
             // add a new column to get the exceptions           
             if (!dtDataWGLinks.Columns.Contains(DataHandle.Instance.GetLanguageLabelbyID(LanguageStrings.WORK_GROUP_NOACCESS, Globals.LanguageID)))
@@ -705,11 +709,11 @@ namespace Zalterel.Common
 
         internal void SetCotrolFocus(string focusField)
         {
-            // The loop casts every child to UCWorkgroup, so the panel must hold only those
-            // controls when this runs.
-            foreach (UCWorkgroup uCat in pnlWrkGroupException.Controls)
+            // Only UCWorkgroup children are checked; other controls in the panel are skipped.
+            foreach (Control c in pnlWrkGroupException.Controls)
             {
-                if (uCat.IsMissingRequiredFiled.Length > 0)
+                UCWorkgroup uCat = c as UCWorkgroup;
+                if (uCat != null && uCat.IsMissingRequiredFiled.Length > 0)
                 {
                     uCat.Expand(true);
                     uCat.SetCotrolFocus(focusField);
@@ -770,10 +774,9 @@ namespace Zalterel.Common
 
         private void cboAssignedWorkgroup_SelectionChange(object sender, EventArgs e)
         {
-            if (this.pcAssignedWorkgroup.SelectedValue == null)
+            if (this.pcAssignedWorkgroup.SelectedValue == null && dr != null)
             {
-                // An empty selection is put back to the stored owner, so it assumes dr is already
-                // set.
+                // An empty selection is put back to the stored owner once a default row is set.
                 this.pcAssignedWorkgroup.SelectedValue = dr[ColumnStrings.LINK_TO_WORKGROUP_ID];
             }
         }
