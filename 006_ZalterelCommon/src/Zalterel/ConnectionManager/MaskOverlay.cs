@@ -104,7 +104,7 @@ namespace Zalterel.ConnectionManager
         {
             base.OnPaintBackground(e);
             
-            using(Graphics gr = e.Graphics)
+            Graphics gr = e.Graphics;
             {
                 LinearGradientBrush brush = new LinearGradientBrush(DisplayRectangle, Color.Transparent, Color.Black, 90);
                 gr.FillRectangle(brush, DisplayRectangle);
