@@ -44,9 +44,9 @@ namespace Zalterel.ConnectionManager
             }
             catch (WebException ex)
             {
-                // This matches on message text, which depends on the framework's wording and UI
-                // language.
-                if (ex.Message.Contains("(NotFound)"))
+                // This matches on the status code of the error response.
+                HttpWebResponse errorResponse = ex.Response as HttpWebResponse;
+                if (errorResponse != null && HttpStatusCode.NotFound == errorResponse.StatusCode)
                 //in case of not found page
                 {
                     return ServiceConnectionState.NotFound;
