@@ -177,9 +177,12 @@ namespace Zalterel.UI.Controls
                 labelEx1.FieldLabel = FieldLabel;
                 labelEx1.FieldText = FieldText;
                 labelEx1.SetContentHeightWidth(FieldHours.Height, Width);
-                // The nested assignment shows labelEx1 and then hides the label, hours and minutes
-                // editors. The seconds editor and its captions stay visible.
-                lblFieldLabel.Visible = FieldHours.Visible = FieldMinutes.Visible = false == (labelEx1.Visible = true);
+                // Shows the label, every editor and its caption again, and hides labelEx1.
+                ReadOnly = false;
+                foreach (Control control in Controls)
+                    control.Visible = true;
+
+                labelEx1.Visible = false;
             }
             if (ChangeMode == Mode.ViewMode)
             {
