@@ -148,7 +148,8 @@ namespace Zalterel.Common
 			// The height of 5000 only bounds MeasureString so the wrapped text is not clipped. The
 			// real height comes back in the result.
 			SizeF sz = new SizeF(Width - offset - EdgeMargin, 5000);
-			return System.Drawing.Graphics.FromHwnd(this.Handle).MeasureString(this.GetLabel(), this.Font, sz);
+			using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+				return g.MeasureString(this.GetLabel(), this.Font, sz);
 		}
 
 		public Image ButtonImage
@@ -182,7 +183,8 @@ namespace Zalterel.Common
 			// than the title.
 			int offset = EdgeMargin + imageWidth + 8;
 			SizeF sz = new SizeF(Width - offset - EdgeMargin, 5000);
-			return System.Drawing.Graphics.FromHwnd(this.Handle).MeasureString(subText, subTextFont, sz);
+			using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+				return g.MeasureString(subText, subTextFont, sz);
 		}
 
 		/// <summary>
