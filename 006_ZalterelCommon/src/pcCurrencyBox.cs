@@ -174,16 +174,16 @@ namespace Zalterel.Common
 			set 
 			{
 				// displayLabel is only created outside design mode, so the FieldValue setter does
-				// nothing in the designer. Any null value throws on ToString.
+				// nothing in the designer. A null value is treated as empty.
 				if (this.displayLabel != null)
 				{
 					// A whitespace-only value matches neither branch, so the editor keeps its
 					// current value.
-					if (value.ToString().Trim().Length != 0)
+					if (Convert.ToString(value).Trim().Length != 0)
 					{
 						this.maskedEdit.Value = value;
 					}
-					else if (value.ToString().Length == 0)
+					else if (Convert.ToString(value).Length == 0)
 					{
 						this.FieldText = baa.bbn.b();
 					}
@@ -203,8 +203,7 @@ namespace Zalterel.Common
 						this.displayLabel.FieldText = this.FieldText.Trim();
 					}
 
-					// A null value cannot reach this line, because ToString above would already
-					// have thrown.
+					// A null value gets its own baseline here instead of the editor text.
 					this.originalText = (value == null ? baa.bbn.xW() : this.maskedEdit.Text);
 				}
 			}
