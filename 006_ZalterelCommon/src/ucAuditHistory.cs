@@ -199,12 +199,12 @@ namespace Zalterel.Common
                     return;
 
                 // An empty payload means this entry has no logged details. The banner goes back to
-                // its plain caption, the detail label is cleared and the XML tree is left as it
-                // was.
+                // its plain caption, and the detail label and the XML tree are cleared.
                 if (_res.Data.Length == 0)
                 {
                     lbBanner.Text = DataHandle.Instance.GetLanguageLabelbyID(Zalterel.Common.AppGlobal.str_Audit_Labels_Audit_History_Record, AppGlobal.CurrentLanguageID);
                     this.lbSegregationIndication.Text = string.Empty;
+                    this.xmlControl1.Nodes.Clear();
                     return;
                 }
 
