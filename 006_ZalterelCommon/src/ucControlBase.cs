@@ -97,8 +97,8 @@ namespace Zalterel.Common
             // new state.
             this.AutoSize = !this.IsCollapsed;
             this.IsCollapsed = !this.IsCollapsed;
-            // This raises the event a second time when expanding, because the IsCollapsed setter
-            // already raised it for that direction.
+            // This raises the event a second time, because the IsCollapsed setter already raised
+            // it.
             if (OnToggleCollapse != null)
                 OnToggleCollapse.Invoke(this, e);
         }
@@ -200,14 +200,13 @@ namespace Zalterel.Common
                     pcbtnCollapse.Image = MaximizedImage;
                 else
                     pcbtnCollapse.Image = MinimizedImage;
-                // Listeners hear only the expand direction here; setting the state to collapsed
-                // raises no event from this setter.
-                if (!value && OnToggleCollapse != null)
-                    OnToggleCollapse.Invoke(this, EventArgs.Empty);
                 // Collapsing fixes the height at 24, which is the header band of 22 plus its
                 // border, so only the header stays visible. Expanding restores the height captured
                 // above.
                 this.Height = _IsCollapsed ? 24 : _SavedHeight;
+                // Listeners hear both directions, after the new height is applied.
+                if (OnToggleCollapse != null)
+                    OnToggleCollapse.Invoke(this, EventArgs.Empty);
             }
         }
 
