@@ -96,9 +96,10 @@ namespace Zalterel.Common
                             ControlModifier = e.ControlModifier
                         };
 
-                        // The twin is located by its previous binding. If it no longer holds the
-                        // old value, it is left alone and only the Views side changes.
-                        var correspondingKey = GetFlatSubControls().Where(k => k.Section == correspondingKeyArgs.Section && k.BindingKey == correspondingKeyArgs.OldValue + LearningInjector.SectionDividerString && k.Key == correspondingKeyArgs.Key).FirstOrDefault();
+                        // The twin is located by its previous binding: the old key name, with the
+                        // Control suffix when the twin carries that modifier. If it no longer holds
+                        // the old value, it is left alone and only the Views side changes.
+                        var correspondingKey = GetFlatSubControls().Where(k => k.Section == correspondingKeyArgs.Section && k.BindingKey == correspondingKeyArgs.OldValue + (k.ControlModifier ? ucKeyBinding.CONTROL : LearningInjector.blankKeyString) && k.Key == correspondingKeyArgs.Key).FirstOrDefault();
                         if (correspondingKey != null)
                             correspondingKey.BindingKey = e.Value;
 
@@ -166,21 +167,27 @@ namespace Zalterel.Common
                     // These are keys outside the global and mirrored sets. Cross-section clashes
                     // between Views and the performance coach boxes are refused outright, before
                     // the local overwrite prompt.
+                    var isRefused = false;
                     if (e.Section.Equals(NavigationSections.Views))
                     {
                         if (!CheckViewSectionLocalOverwrite(e))
+                        {
                             ShowRestoreMessage(_restoreMessage, e);
+                            isRefused = true;
+                        }
                     }
                     else if (e.Section.Equals(NavigationSections.PcTextbox) || e.Section.Equals(NavigationSections.PcBrowserbox) || e.Section.Equals(NavigationSections.PcUrlBrowserBox))
                     {
                         if (!CheckPcSectionLocalOverwrite(e))
+                        {
                             ShowRestoreMessage(DataHandle.Instance.GetLanguageLabelbyID(_languageModule.PerformanceCoachLabelID, LearningInjector.blankKeyString), e);
+                            isRefused = true;
+                        }
                     }
 
-                    // This check runs even after a refused cross-section clash. By then the
-                    // control has been reverted to its old value, so RevertShortcutChange below
-                    // finds nothing to undo.
-                    if (!CheckValidBinding(e))
+                    // This check is skipped after a refused cross-section clash, since the
+                    // control has already been reverted to its old value.
+                    if (!isRefused && !CheckValidBinding(e))
                     {
                         if (ShowOverwriteMessage(FindLocalOverwriteKeys(e).Select(k => k.FieldLabel)) == DialogResult.Yes)
                         {
