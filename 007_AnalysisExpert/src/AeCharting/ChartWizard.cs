@@ -751,8 +751,6 @@ namespace AeCharting
 
             try
             {
-                Series s = _chart.Series[e.TreeNode.Text];
-
                 _chartAxisData.Series.Remove(e.TreeNode.Text);
 
                 _chart.Series.Clear();
@@ -852,7 +850,7 @@ namespace AeCharting
 
                 // A pie chart shows a single series, so the extra series are dropped and their
                 // nodes unchecked.
-                if (_currentChartType == PieChartType)
+                if (ClassifyChartType(_currentChartType) == PieChartType)
                 {
                     aggregatedTable = GetDataForMultipleYAxis(AxisData);
                 }
