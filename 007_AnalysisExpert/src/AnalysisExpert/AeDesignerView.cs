@@ -75,6 +75,7 @@ namespace AnalysisExpert
                 this.m_DsLookups.Clear();
                 this.m_LookupManager = null;
                 this.m_finishedLookups = false;
+                AsyncLoadLookups(new MethodInvoker(asyncLookupMananger), new AsyncCallback(this.callBack));
             }
             catch (System.Exception ex)
             {
@@ -110,10 +111,13 @@ namespace AnalysisExpert
             : this(container)
         {
             // The chained constructor has already started the lookup load with language 0 and
-            // non-admin mode. These values only affect a LookupManager created later, while
-            // m_LookupManager is null.
+            // non-admin mode. That load is awaited and then started again with these values.
+            this.WaitForLoadLookup();
             m_LanguageId = languageId;
             m_isAdmin = isReportingMode;
+            this.m_LookupManager = null;
+            this.m_finishedLookups = false;
+            AsyncLoadLookups(new MethodInvoker(asyncLookupMananger), new AsyncCallback(this.callBack));
         }
 
         #endregion
@@ -269,7 +273,7 @@ namespace AnalysisExpert
                 addQueryTask.GetQueryHeader().QueryTypeEntity = clonedQuery.QueryTypeEntity;
                 addQueryTask.GetQueryHeader().QueryDesc = clonedQuery.QueryDescription;
                 // Called with save true and no currentQuery, so while a query is open it saves
-                // that query rather than loading one by header.
+                // that query and then loads the clone by header.
                 this.ShowQuery(addQueryTask.GetQueryHeader(), true, null, null, false, 0);
                 // A query whose creator equals this fixed value is reassigned to the current user
                 // before it is saved.
@@ -396,16 +400,18 @@ namespace AnalysisExpert
                 this.m_QueryCache = queryCache;
 
             // A supplied query takes precedence. Otherwise an open query is saved when save is
-            // true, and only with no open query is the query looked up by header id.
+            // true, and then the query is looked up by header id.
             if (currentQuery != null)
                 this.m_Query = currentQuery;
-            else if (this.m_Query != null & save == true)
-            {
-                this.SaveDesignerState();
-                this.SaveQueries(false);
-            }
             else
+            {
+                if (this.m_Query != null & save == true)
+                {
+                    this.SaveDesignerState();
+                    this.SaveQueries(false);
+                }
                 this.m_Query = this.m_QueryCache[header.QueryId];
+            }
 
 
             // Lookups must be loaded before this
