@@ -141,7 +141,7 @@ namespace AnalysisExpert
         {
             get { if (_fieldRow[SysField.SearchGROUPABLE] == System.DBNull.Value) { return false; } return (bool)_fieldRow[SysField.SearchGROUPABLE]; }
             //if it ever gets set to true then it should stay true, to avoid being overwritten by false values from aggregate queries
-            set { _fieldRow[SysField.SearchGROUPABLE] = true; }
+            set { if (value || !Groupable) { _fieldRow[SysField.SearchGROUPABLE] = value; } }
         }
 
         /// <summary>Get the aggregate function of this field, or null if none.</summary>
