@@ -335,13 +335,14 @@ namespace AnalysisExpert
             if (DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(StringTable.GetString363()) ||
                 DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(StringTable.GetString364()))
             {
-                // The indexer is reached when either key exists, so it throws KeyNotFoundException
-                // if only one of the two keys is present.
-                if (!DataHandle.Instance.CurrentLoginInfo.EntityPrivs[StringTable.GetString363()].Visible)
+                // Each key is checked before its indexer is read, so a missing key is skipped.
+                if (DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(StringTable.GetString363()) &&
+                    !DataHandle.Instance.CurrentLoginInfo.EntityPrivs[StringTable.GetString363()].Visible)
                 {
                     filterStatement = string.Format(StringTable.GetString365(), filterStatement, StringTable.GetString366());
                 }
-                if (!DataHandle.Instance.CurrentLoginInfo.EntityPrivs[StringTable.GetString364()].Visible)
+                if (DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(StringTable.GetString364()) &&
+                    !DataHandle.Instance.CurrentLoginInfo.EntityPrivs[StringTable.GetString364()].Visible)
                 {
                     filterStatement = string.Format(StringTable.GetString365(), filterStatement, StringTable.GetString367());
                 }
@@ -361,11 +362,13 @@ namespace AnalysisExpert
             if (DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(StringTable.GetString363()) ||
                 DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(StringTable.GetString364()))
             {
-                if (!DataHandle.Instance.CurrentLoginInfo.EntityPrivs[StringTable.GetString363()].Visible)
+                if (DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(StringTable.GetString363()) &&
+                    !DataHandle.Instance.CurrentLoginInfo.EntityPrivs[StringTable.GetString363()].Visible)
                 {
                     filterStatement = string.Format(StringTable.GetString365(), filterStatement, StringTable.GetString366());
                 }
-                if (!DataHandle.Instance.CurrentLoginInfo.EntityPrivs[StringTable.GetString364()].Visible)
+                if (DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(StringTable.GetString364()) &&
+                    !DataHandle.Instance.CurrentLoginInfo.EntityPrivs[StringTable.GetString364()].Visible)
                 {
                     filterStatement = string.Format(StringTable.GetString365(), filterStatement, StringTable.GetString367());
                 }
