@@ -93,7 +93,7 @@ namespace AnalysisExpert.AeMainReporter
 			{
 				// Only compares with the previous row, so values are kept distinct only when the
 				// rows come back sorted by this field.
-				if (oldValue == null || !IsEqual(oldValue, r[fieldName]))
+				if (oldValue == null || !(IsEqual(oldValue, r[fieldName]) || (IsDbNull(oldValue) && IsDbNull(r[fieldName]))))
 				{
 					oldValue = r[fieldName];
 					// Null or empty values are stored under a shared placeholder label that the
@@ -132,7 +132,7 @@ namespace AnalysisExpert.AeMainReporter
 				if (e == Resources.StringTable.GetString1209())
 					filter = string.Format(Resources.StringTable.GetString1212(), groupByField);
 				else
-					filter = string.Format(Resources.StringTable.GetString1213(), groupByField, e);
+					filter = string.Format(Resources.StringTable.GetString1213(), groupByField, e.Replace("'", "''"));
 
 				// Computes over the constructor's table, not the dataTable parameter, so both must
 				// be the same table for the groups to match.
