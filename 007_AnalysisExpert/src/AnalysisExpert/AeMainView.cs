@@ -167,6 +167,7 @@ namespace AnalysisExpert
                 if (SaveQuery != null)
                 {
                     SaveQuery(sender, e);
+                    _activeText = Resources.StringTable.GetString6();
                     Zalterel.Common.StatusBoxView.SetStatusMessage(Zalterel.Common.StatusMessages.QuerySaved);
                 }
             }
@@ -389,6 +390,14 @@ namespace AnalysisExpert
             bool userCancelled = (_executeHandle.Tag is bool) && (bool)_executeHandle.Tag;
             if (e.Cancelled || userCancelled)
                 Zalterel.Common.StatusBoxView.SetStatusMessage(Zalterel.Common.StatusMessages.QueryCancelled);
+            else if (e.Error != null)
+            {
+                string msg = e.Error.Message.Contains(Resources.StringTable.mn())
+                            ? Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Resources.StringTable.NW(), Resources.StringTable.GetString6())
+                            : Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Resources.StringTable.Nw(), Resources.StringTable.GetString6());
+                Zalterel.Shared.Logger.Log(Resources.StringTable.NX() + msg + Environment.NewLine + Resources.StringTable.fF() + e.Error.ToString(), Zalterel.Shared.LoggerEventTypes.Exception, 6089, null, null, DateTime.Now);
+                Zalterel.Common.MessageBoxView.Show(msg, Resources.StringTable.GetString10(), WForms.MessageBoxButtons.OK, WForms.MessageBoxIcon.Hand, 400, 182, true);
+            }
         }
 
         private void ExecuteBgDoWork(object sender, DoWorkEventArgs e)
@@ -413,8 +422,7 @@ namespace AnalysisExpert
                 finally
                 {
                     // The finally block restores the UI even when ExecuteQuery throws. The
-                    // exception then reaches RunWorkerCompleted through e.Error, which only checks
-                    // for cancellation.
+                    // exception then reaches RunWorkerCompleted through e.Error, which shows it.
                     var designer = arguments[2] as AeDesignerView;
                     Action action = new Action(() =>
                     {
