@@ -86,7 +86,7 @@ namespace AnalysisExpert
             //Children/Parent
             if (groupForm.AeParentNode == selectForm)
             {
-                if (selectForm.JoinType == StringTable.GetString6())
+                if (groupForm.JoinType == StringTable.GetString6())
                     return AeGroupingRelations.CHILDREN_PARENT_NOMERGE;
                 else
                     return AeGroupingRelations.CHILD_PARENT_MERGE;
