@@ -161,12 +161,12 @@ namespace AnalysisExpert
                 if (isReportLookup)
                     taskRequest.Add("languageid", languageId.ToString());
 
-                // The cache key is only the method name, so report and non-report lookups, and
-                // every language, share one entry. The first one loaded is returned for all later
-                // calls.
+                // The cache key is the method name, extended with the language for report lookups,
+                // so each kind and language has its own entry.
                 MemoryCache memCache = MemoryCache.Default;
-                if (memCache.Contains(taskRequest.TargetMethod))
-                    theLookupDataSet = (DataSet)memCache[taskRequest.TargetMethod];
+                string cacheKey = isReportLookup ? taskRequest.TargetMethod + "_report_" + languageId.ToString() : taskRequest.TargetMethod;
+                if (memCache.Contains(cacheKey))
+                    theLookupDataSet = (DataSet)memCache[cacheKey];
 
                 // An entry that is missing, null or has no tables causes a refetch; an empty
                 // DataSet is not treated as a valid cached value.
@@ -176,10 +176,10 @@ namespace AnalysisExpert
                     if (taskResponse.IsTaskSuccessfull)
                     {
                         theLookupDataSet = taskResponse.DataResult;
-                        if (memCache.Contains(taskRequest.TargetMethod))
-                            memCache[taskRequest.TargetMethod] = theLookupDataSet;
+                        if (memCache.Contains(cacheKey))
+                            memCache[cacheKey] = theLookupDataSet;
                         else
-                            memCache.Add(taskRequest.TargetMethod, theLookupDataSet, new CacheItemPolicy());
+                            memCache.Add(cacheKey, theLookupDataSet, new CacheItemPolicy());
                     }
                     else
                     {
