@@ -98,7 +98,7 @@ namespace AnalysisExpert
                 mAeTextServer = value;
 
                 // At design time the server is stored but the menu texts are left as they are.
-                if (Site.DesignMode)
+                if (Site != null && Site.DesignMode)
                     return;
 
                 // Set text of context menu items.
