@@ -571,8 +571,8 @@ namespace AnalysisExpert
 
         /// <summary>
         /// Each root node becomes an element named after its Text. Every child field writes its
-        /// FieldId and tooltip as attributes of that element. The attribute names repeat for each
-        /// child, so two children under one root would write the same attribute twice. ReadXml
+        /// FieldId and tooltip as attributes of that element. Each further child under one root
+        /// gets its own sibling element of the same name. ReadXml
         /// always throws, so this is output only.
         /// </summary>
         public void WriteXml(XmlWriter writer)
@@ -586,9 +586,15 @@ namespace AnalysisExpert
 
                 writer.WriteStartElement(rootNode.Text);
 
+                bool firstField = true;
                 foreach (FieldNode node in rootNode.Nodes)
                 {
-
+                    if (!firstField)
+                    {
+                        writer.WriteEndElement();
+                        writer.WriteStartElement(rootNode.Text);
+                    }
+                    firstField = false;
 
                     writer.WriteAttributeString(AeConstants.FieldId, node.FieldId);
                     writer.WriteAttributeString(AeConstants.ToolTipText, node.ToolTipText);
