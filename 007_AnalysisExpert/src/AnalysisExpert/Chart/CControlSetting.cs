@@ -177,7 +177,9 @@ namespace AnalysisExpert.Chart
 				xmlNode.AppendChild( doc.CreateCDataSection( str ) );
 			}
       
-			m_nodeSettings.AppendChild( xmlNode );
+			XmlNode oldNode = m_nodeSettings.SelectSingleNode( Resources.StringTable.GetString1230() + sPropertyName );
+			if ( oldNode != null ) { oldNode.ParentNode.ReplaceChild( xmlNode, oldNode ); }
+			else { m_nodeSettings.AppendChild( xmlNode ); }
 		}
 	}
 }
