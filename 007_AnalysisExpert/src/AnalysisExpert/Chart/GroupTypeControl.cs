@@ -232,8 +232,8 @@ namespace AnalysisExpert.Chart
 		{
 			get
 			{
-				// Index 5 is the pie-bar group; the plain pie group at index 4 returns false here.
-				return m_cbGroup.SelectedIndex == 5  ;
+				// Index 4 is the plain pie group and index 5 is the pie-bar group.
+				return m_cbGroup.SelectedIndex == 4 || m_cbGroup.SelectedIndex == 5  ;
 			}
 		}
 
