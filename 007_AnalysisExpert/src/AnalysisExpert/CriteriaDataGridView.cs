@@ -101,13 +101,9 @@ namespace AnalysisExpert
         protected override bool ProcessDialogKey(Keys key)
         {
             if (CurrentCell == null) return false;
-            // Backspace and keys pressed in any cell not typed as int keep the grid's normal
-            // handling.
-            if (key == Keys.Back || CurrentCell.ValueType != typeof(int)) return base.ProcessDialogKey(key);
-            // For int cells, any key code outside 48–57 (the D0–D9 keys) returns true, so the grid
-            // treats it as handled and does no dialog processing. Digit keys go to the base
-            // handling.
-            return ((int)key < 48 || (int)key > 57) || base.ProcessDialogKey(key);
+            // Every key, in int cells too, keeps the grid's normal handling, so navigation and
+            // commit keys keep working; typed values are checked when the grid parses them.
+            return base.ProcessDialogKey(key);
         }
         #endregion
         
@@ -118,9 +114,6 @@ namespace AnalysisExpert
         /// </summary>
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {
-            // Reads the cell to the left, so the failing cell needs a column before it and that
-            // cell needs a non-null value; otherwise this line throws.
-            string data = Rows[e.RowIndex].Cells[e.ColumnIndex - 1].Value.ToString();
             Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = e.Exception.Message;
         }
         #endregion
@@ -151,13 +144,11 @@ namespace AnalysisExpert
             return lComboBox;
         }
         /// <summary>
-        /// Typed as int so that ProcessDialogKey's digit filter and the grid's parsing apply to
-        /// this cell.
+        /// Typed as int so that the grid's parsing applies to this cell.
         /// </summary>
         public static DataGridViewTextBoxCell GetNumericCell() => new DataGridViewTextBoxCell {ValueType = typeof(int), Style = new DataGridViewCellStyle()};
         /// <summary>
-        /// Decimal cells are not covered by the int-only key filter, so any key reaches them and
-        /// parse failures end up in OnDataError.
+        /// Any key reaches decimal cells, and parse failures end up in OnDataError.
         /// </summary>
         public static DataGridViewTextBoxCell GetCurrencyCell() => new DataGridViewTextBoxCell {ValueType = typeof(decimal), Style = new DataGridViewCellStyle()};
         #endregion
