@@ -173,7 +173,7 @@ namespace AnalysisExpert
         }
 
         /// <summary>
-        /// A node that is not a FieldNode becomes null and makes the Initialize call throw.
+        /// A node that is not a FieldNode is ignored.
         /// </summary>
         public void OnAddCriteria(object sender, TreeViewEventArgs e)
         {
@@ -183,6 +183,11 @@ namespace AnalysisExpert
             }
 
             FieldNode node = e.Node as FieldNode;
+
+            if (node == null)
+            {
+                return;
+            }
 
             Logger.Log(Resources.AeCriteriaUserView_AddCriteria, LoggerEventTypes.Debug, 6007);
             var criteria = m_model.NewCriteria();
