@@ -14,7 +14,7 @@ namespace AnalysisExpert
     public class CriterialLookupCell : DataGridViewTextBoxCell
     {
         #region Member Variables
-        private static CriterialLookupCellEditingControl myControl;
+        private CriterialLookupCellEditingControl myControl;
         #endregion
         #region Constructors
         /// <summary>
