@@ -172,15 +172,18 @@ namespace AnalysisExpert
                         calendarState = DateCalendarStates.DualDateTime;
                     DataGridViewDualCalendarCell dualCell = new DataGridViewDualCalendarCell(criteria);
                     // Empty values are filled with the cell's default and written back into the
-                    // criteria, so showing the cell changes the criteria.
+                    // criteria, so showing the cell changes the criteria. In a date range each
+                    // value is one end, so it gets one date and time, not the two-date default.
+                    string defaultValue = calendarState == DateCalendarStates.DualDateTime
+                        ? DateTime.Now.ToZalterelDisplayDateTimeString() : dualCell.DefaultNewRowValue.ToString();
                     if (string.IsNullOrEmpty(criteria.CriteriaShowValue1))
-                        criteria.CriteriaShowValue1 = dualCell.DefaultNewRowValue.ToString();
+                        criteria.CriteriaShowValue1 = defaultValue;
 
                     string strValue = criteria.CriteriaShowValue1;
                     if (calendarState == DateCalendarStates.DualDateTime)
                     {
                         if (string.IsNullOrEmpty(criteria.CriteriaShowValue2))
-                            criteria.CriteriaShowValue2 = dualCell.DefaultNewRowValue.ToString();
+                            criteria.CriteriaShowValue2 = defaultValue;
                         strValue += StringTable.GetString41() + criteria.CriteriaShowValue2;
                     }
                     if (!string.IsNullOrEmpty(strValue))
