@@ -68,7 +68,8 @@ namespace AnalysisExpert
 				{
 					// Builds a chain from the ancestors' labels. For a root "A" and a child "B"
 					// the result is "[A.B]".
-					return AeParentNode.ToolTipTexts + "." + Text + "]";
+					string parentText = AeParentNode.ToolTipTexts;
+					return parentText.Substring(0, parentText.Length - 1) + "." + Text + "]";
 				}
 			}
 		}

@@ -51,8 +51,8 @@ namespace AnalysisExpert.Remove
         {
             entity.IsEntitySelected = Checked;
             if (Parent == null) return;
-            // Checking stops once the direct parent is already checked; unchecking always runs up
-            // to the root.
+            // Checking stops once the direct parent is already checked; unchecking stops at the
+            // first ancestor that still has a checked child.
             if (Checked) { if (Parent.Checked) return; AeParentNode.AutoCheckParentNodeRecursive(); } else { AeParentNode.AutoUnCheckParentNodeRecursive(); }
         }
         /// <summary>
