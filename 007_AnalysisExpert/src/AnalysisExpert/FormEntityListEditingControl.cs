@@ -84,6 +84,7 @@ namespace AnalysisExpert
                 return;
             }
             _entityDataGridViewBoolean = true;
+            ShowEntity();
         }
         
         #endregion
