@@ -140,9 +140,10 @@ namespace AnalysisExpert
 			// The index is read before removal. Removing drops the index by one for later nodes
 			// only, so position - 1 is still right, but it is -1 for the first node.
 			int position = node.Index - 1;
-			// Remove also clears Grouped, so a moved node ends up ungrouped.
+			// Remove also clears Grouped, so it is set again after reinsertion.
 			Remove(node);
 			Nodes.Insert(position, node);
+			(node as FieldNode).Grouped = true;
 			return node;
 		}
 		//----------------------------------------------------------------------
@@ -159,6 +160,7 @@ namespace AnalysisExpert
 			int position = node.Index + 1;
 			Remove(node);
 			Nodes.Insert(position, node);
+			(node as FieldNode).Grouped = true;
 			return node;
 		}
     }
