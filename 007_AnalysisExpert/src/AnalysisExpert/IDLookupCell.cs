@@ -31,7 +31,7 @@ namespace AnalysisExpert
         /// </summary>
         public override object DefaultNewRowValue
         {
-            // New rows start at Guid.Empty, which GetFormattedValue shows unchanged, not as a
+            // New rows start at Guid.Empty, which GetFormattedValue shows as its text, not as a
             // name.
             get { return Guid.Empty; }
         }
@@ -59,6 +59,16 @@ namespace AnalysisExpert
 				}
 			}
 		}
+
+        /// <summary>
+        /// Overrides DataGridViewCell.Clone().
+        /// </summary>
+        public override object Clone()
+        {
+            IDLookupCell clone = (IDLookupCell)base.Clone();
+            clone.SearchableEntityType = searchableEntityType;
+            return clone;
+        }
 
         /// <summary>
         /// Overrides DataGridViewCell.ValueType.
@@ -107,6 +117,7 @@ namespace AnalysisExpert
 			else if (value is Guid)
 			{
 				value2 = (Guid)value;
+				returnResult = value2.ToString();
 			}
 
 			if (Guid.Empty != value2)
