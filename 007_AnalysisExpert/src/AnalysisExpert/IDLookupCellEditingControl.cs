@@ -177,11 +177,12 @@ namespace AnalysisExpert
 							return;
 					}
 
+					// Cancel or an empty selection leaves valueChanged false so the grid keeps
+					// the old value.
+					valueChanged = false;
+
 					if (DialogResult.OK == dialog.ShowDialog())
 					{
-						// Cancel or an empty selection leaves valueChanged false so the grid keeps
-						// the old value.
-						valueChanged = false;
 
 						if (!string.IsNullOrEmpty(dialog.SelectID))
 						{
@@ -193,7 +194,7 @@ namespace AnalysisExpert
 					// EndEdit must run before the display-name swap, otherwise the name would be
 					// committed instead of the ID.
 					dataGridView.EndEdit();
-					isSearching = false;
+					isSearching = true;
 					Guid id;
 					if (Guid.TryParse(Text, out id))
 					{
