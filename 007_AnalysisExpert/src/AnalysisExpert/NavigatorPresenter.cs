@@ -172,6 +172,15 @@ namespace AnalysisExpert
         /// </summary>
         private void InitNavCallBack(IAsyncResult cookie)
         {
+            try
+            {
+                ((MethodInvoker)((System.Runtime.Remoting.Messaging.AsyncResult)cookie).AsyncDelegate).EndInvoke(cookie);
+            }
+            catch (Exception ex)
+            {
+                Logger.Log(AppConsts.ERROR_LOADING_QUERIES + Environment.NewLine + ex.ToString(), LoggerEventTypes.Error, 6039, null, null, DateTime.Now);
+                return;
+            }
             if (_view.AeNavigatorTree.InvokeRequired)
             {
                 _view.AeNavigatorTree.Invoke(new MethodInvoker(_privateRootNode.Expand));
