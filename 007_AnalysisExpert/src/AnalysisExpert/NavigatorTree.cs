@@ -55,6 +55,7 @@ namespace AnalysisExpert
             // 
             // NavigatorTree
             // 
+            this.Controls.Add(this.TreeView1);
             this.Name = "NavigatorTree";
             this.ResumeLayout(false);
         }
