@@ -185,8 +185,10 @@ namespace AnalysisExpert
         {
             DataSet dataSet = new DataSet("ALLQUERIES");
             // This does not AcceptChanges, so the same rows are sent again on the next Save. With
-            // no changes, a null table is added and Tables.Add throws.
+            // no changes, it returns false without calling the server.
             DataTable changes = queryTable.GetChanges();
+            if (changes == null)
+                return false;
             dataSet.Tables.Add(changes);
             return TaskRouter.SaveQuery(dataSet);
         }
