@@ -217,11 +217,12 @@ namespace AnalysisExpert
         }
 
         /// <summary>
-        /// Save is enabled only when the type, the category and the name are all non-empty.
+        /// Save is enabled only when the type and the name are non-empty, and, for an existing
+        /// header, the category as well.
         /// </summary>
         private void isValidData()
         {
-            if (String.IsNullOrEmpty(this._cmbQueryType.Text) || string.IsNullOrEmpty(_textQueryCategory.Text) || String.IsNullOrEmpty(this._txtQueryName.Text))
+            if (String.IsNullOrEmpty(this._cmbQueryType.Text) || (!_newQueryType && string.IsNullOrEmpty(_textQueryCategory.Text)) || String.IsNullOrEmpty(this._txtQueryName.Text))
             {
                 _btnSave.Enabled = false;
                 return;
