@@ -58,9 +58,10 @@ namespace AnalysisExpert
 
 				// Column 0 of table 0 being a Guid, together with one of the listed entity types,
 				// makes the comparison button visible. The same rule is repeated in
-				// resultGrid_AfterSelectChange. dsRecord is dereferenced here before the null
-				// check further down.
-				if (dsRecord.Tables[0].Columns[0].DataType.ToString() == "System.Guid")
+				// resultGrid_AfterSelectChange. The check is skipped when dsRecord is null or
+				// has no table or column.
+				if (dsRecord != null && dsRecord.Tables.Count > 0 && dsRecord.Tables[0].Columns.Count > 0
+					&& dsRecord.Tables[0].Columns[0].DataType.ToString() == "System.Guid")
 				{
 					if (strSelectedAEEntityID == AeStoreViewTableInfo.Investigator
 						|| strSelectedAEEntityID == AeStoreViewTableInfo.MainSysEntity
@@ -942,7 +943,7 @@ namespace AnalysisExpert
 					foreach (UltraGridRow rsltGrid in resultGrid.Rows)
 					{
 						if (rsltGrid.Band.Index == 0 && rsltGrid.Cells != null)
-							_dtMainEntityTable.Rows.Add(new object[] { rsltGrid.Cells[Zalterel.Data.LanguageLabelID.General_PrimaryKey].Value.ToString() });
+							_dtMainEntityTable.Rows.Add(new object[] { Convert.ToString(rsltGrid.Cells[Zalterel.Data.LanguageLabelID.General_PrimaryKey].Value) });
 					}
 					if (strSelectedMainSysEntityLabel_Value != Guid.Empty.ToString())
 					{
