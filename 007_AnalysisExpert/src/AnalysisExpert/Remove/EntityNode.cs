@@ -70,7 +70,7 @@ namespace AnalysisExpert.Remove
 
         private void UnCheckTreeAscendantNodes()            { foreach (EntityNode node in Nodes) { if (!node.Checked) continue; node.UnCheckTreeAscendantNodes(); node.TreeExternalNodeCheck(false); if (node.Parent != null) node.AutoUnCheckParentNodeRecursive(); } }
         private void AutoCheckParentNodeRecursive()         { if (Checked) return; this.TreeExternalNodeCheck(true);  if (Parent != null) AeParentNode.AutoCheckParentNodeRecursive(); }
-        private void AutoUnCheckParentNodeRecursive()       { this.TreeExternalNodeCheck(false); if (Parent != null) AeParentNode.AutoUnCheckParentNodeRecursive(); }
+        private void AutoUnCheckParentNodeRecursive()       { if (HasSubNodeChecked()) return; this.TreeExternalNodeCheck(false); if (Parent != null) AeParentNode.AutoUnCheckParentNodeRecursive(); }
         /// <summary>
         /// Leaves an already checked node alone, then makes sure every ancestor is checked too.
         /// </summary>
