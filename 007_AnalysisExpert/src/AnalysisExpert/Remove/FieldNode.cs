@@ -45,7 +45,7 @@ namespace AnalysisExpert.Remove
             topEntity = fieldNode.OwningEntity;
             Text = fieldNode.Text;
             ToolTipText = fieldNode.ToolTipText;
-            SetForEntity(entity.IsEntitySelected, entity.Searchable, entity.Groupable);
+            if (entity != null) SetForEntity(entity.IsEntitySelected, entity.Searchable, entity.Groupable);
         }
         public FieldNode(AeField aeField, EntityNode entityNode) : base(aeField, DesignerNodeType.Field, entityNode.IsRootGroup)
         {
@@ -151,8 +151,8 @@ namespace AnalysisExpert.Remove
         #endregion ---------------------------------
         #region IComparable<FieldNode> --------------------------
         /// <summary>
-        /// Equal only when entity, tooltip, relation and field id all match; otherwise the order
-        /// comes from FieldProcessOrder.
+        /// Equal when entity, tooltip, relation and field id all match; otherwise the order comes
+        /// from FieldProcessOrder, and fields with the same order compare equal.
         /// </summary>
         public int CompareTo(FieldNode other)
         {
@@ -163,7 +163,7 @@ namespace AnalysisExpert.Remove
                         if (FieldId == other.FieldId)
                             return 0;
             //excluded the matches next sort is for field order
-            if (this.FieldProcessOrder > other.FieldProcessOrder) return 1; else return -1;
+            return this.FieldProcessOrder.CompareTo(other.FieldProcessOrder);
         }
         #endregion --------------------------
 
