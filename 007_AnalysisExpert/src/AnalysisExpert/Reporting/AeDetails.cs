@@ -41,7 +41,8 @@ namespace AnalysisExpert.Reporting
         {
             InitializeComponent();
             _toolStateController = new ToolStateController(this);
-            designerView1 = new AeDesignerView(components);
+            if (designerView1 == null)
+                designerView1 = new AeDesignerView(components);
             SetupLabels();
             _presenter = new NavigatorPresenter(this, designerView1, new NavigatorModel());
         }
