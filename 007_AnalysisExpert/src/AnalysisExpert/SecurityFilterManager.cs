@@ -139,14 +139,17 @@ namespace AnalysisExpert
                 if (RemovedFieldIdStr != ResourceLookup.ZERO)
                 {
                     DataRow[] opDrArr = lookupCopy.Tables["op"].Select("grp_fd_id in (" + RemovedFieldIdStr + ")");
-                    bContinue = (opDrArr.Length > 0);
 
                     foreach (DataRow drOp in opDrArr)
                     {
-                        if (RemovedFieldIdStr == ResourceLookup.ZERO)
-                            RemovedFieldIdStr = "'" + drOp["id"].ToString() + "'";
-                        else
-                            RemovedFieldIdStr = RemovedFieldIdStr + "," + "'" + drOp["id"].ToString() + "'";
+                        if (!RemovedFieldIdStr.Contains("'" + drOp["id"].ToString() + "'"))
+                        {
+                            bContinue = true;
+                            if (RemovedFieldIdStr == ResourceLookup.ZERO)
+                                RemovedFieldIdStr = "'" + drOp["id"].ToString() + "'";
+                            else
+                                RemovedFieldIdStr = RemovedFieldIdStr + "," + "'" + drOp["id"].ToString() + "'";
+                        }
 
                         drOp["allow"] = false;
                     }
