@@ -139,10 +139,10 @@ namespace AnalysisExpert
 
         public TreeNode MoveUp(FieldNode node)
         {
-            // A null PrevNode (the first node) gives a null neighbour and throws on the
-            // OwningEntity check in the swap.
+            // A null PrevNode (the first node) gives a null neighbour, so no swap is made.
             FieldNode up = node.PrevNode as FieldNode;
-            SwitchSwitchDisplayOrder(node, up);
+            if (up != null)
+                SwitchSwitchDisplayOrder(node, up);
             RefreshNodes();
             return node;
         }
@@ -150,7 +150,8 @@ namespace AnalysisExpert
         public TreeNode MoveDown(FieldNode downNode)
         {
             FieldNode down = downNode.NextNode as FieldNode;
-            SwitchSwitchDisplayOrder(down, downNode);
+            if (down != null)
+                SwitchSwitchDisplayOrder(down, downNode);
             RefreshNodes();
             return downNode;
         }
