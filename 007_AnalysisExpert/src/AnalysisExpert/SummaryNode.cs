@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 using Zalterel.Common;
@@ -39,7 +40,11 @@ namespace AnalysisExpert
 
 		public override TreeNode Remove(ISelectable item)
 		{
-			(item as FieldNode).AggregateNode(false);
+			FieldNode field = item as FieldNode;
+			if (field != null)
+			{
+				field.AggregateNode(false);
+			}
 			return base.Remove(item);
 		}
 		//----------------------------------------------------------------------
@@ -208,7 +213,7 @@ namespace AnalysisExpert
 		public List<FieldNode> GetNoneRootFields()
 		{
 			List<FieldNode> tobeRemoved = new List<FieldNode>();
-			foreach (FieldNode item in list)
+			foreach (FieldNode item in list.OfType<FieldNode>())
 			{
 				if (!item.IsRootGroup || !item.IsAggregatable)
 				{
