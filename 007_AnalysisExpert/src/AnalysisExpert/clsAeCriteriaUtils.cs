@@ -338,9 +338,9 @@ namespace AnalysisExpert
             String strWorkgroupFilter,
             LOOKUPEDITORSHOWTYPE showType)
         {
-            // A null visibility table, or the filter value that means no filtering, leaves the
-            // table untouched.
-            if (strWorkgroupFilter == StringTable.eJ() || dtLookRollVisiblity == null)
+            // A null or column-less visibility table, or the filter value that means no filtering,
+            // leaves the table untouched.
+            if (strWorkgroupFilter == StringTable.eJ() || dtLookRollVisiblity == null || dtLookRollVisiblity.Columns.Count == 0)
             {
                 return;
             }
@@ -480,6 +480,7 @@ namespace AnalysisExpert
                     break;
             }
             DataHandle.Instance.SaveLookupsRollups(transferData);
+            lookupRollupTable.AcceptChanges();
 
             return true;
         }
@@ -507,7 +508,9 @@ namespace AnalysisExpert
         private void SaveClick(object sender, EventArgs e)
         {
             PrepareSave();
-            SaveChanges(lookupRollupTable.GetChanges());
+            DataTable changes = lookupRollupTable.GetChanges();
+            if (changes != null)
+                SaveChanges(changes);
         }
 
         private void OnSelectionChanged(object sender, EventArgs e)
