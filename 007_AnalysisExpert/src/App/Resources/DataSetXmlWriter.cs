@@ -52,6 +52,7 @@ namespace AppResources
 		private XmlTextWriter objXTexWriter;
 		private bool parentRec = false;
 		private bool CreateFlat = false;		
+		private int childRowOffset = 0;
 		#endregion
 
 		#region "Constructors"
@@ -631,7 +632,7 @@ namespace AppResources
 		}
 
 		/// <summary>
-		/// When parentRec is set, only the first table's columns are counted. Otherwise the count
+		/// When parentRec is set and the first table has no child relations, only the first table's columns are counted. Otherwise the count
 		/// is the sum over all tables, less one for each table whose column 0 is ParentIdColumnName
 		/// and one more when column 1 is ChildIdColumnName. For example, tables with 5 and 4
 		/// columns, where the second has both ID columns, give 5 + 4 - 2 = 7.
@@ -639,7 +640,7 @@ namespace AppResources
 		private int getColumnCount()
 		{
 			int ColCnt = 0;
-			if (parentRec) 
+			if (parentRec && dataSetOrg.Tables[0].ChildRelations.Count == 0) 
 			{
 				ColCnt = dataSetOrg.Tables[0].Columns.Count;
 			}
@@ -886,6 +887,7 @@ namespace AppResources
 									createRow(dRel.ChildTable, true, WrittenCols, ChildIndex);
 								}
 								createColumnRow(CreateFlat, ParentRow, ColCount, ChildRows[childNo], ChildColCount, WrittenCols, ChildIndex, out ChildNestedCount);
+								childRowOffset = WrittenCols;
 								writeChildRows(dRel.ChildTable, ChildRows[childNo]);
 							}
 						}
@@ -911,8 +913,8 @@ namespace AppResources
 		{
 			DataTable RepTable = MyTable;
 			int ColCount = RepTable.Columns.Count;
-			// This value is overwritten before use. The effective starting offset is ColCount,
-			// because NestedCount stays 0 here.
+			// This value is overwritten before use. The effective starting offset is the child's
+			// own offset plus ColCount, because NestedCount stays 0 here.
 			int WrittenCols = ColCount - 1;
 			int NestedCount = 0;
 			int ChildNestedCount = 0;
@@ -933,7 +935,7 @@ namespace AppResources
 			}
 			ParentRow = MyRow;
 			ChildIndex = 1;
-			WrittenCols = ColCount - NestedCount;
+			WrittenCols = childRowOffset + ColCount - NestedCount;
 			if (DRelArray != null)
 			{
 				for (int dRelNo = 0; dRelNo < DRelArray.Count; dRelNo++)
