@@ -300,11 +300,11 @@ namespace AppResources
 		{
 			DateTimePicker picker = sender as DateTimePicker;
 
+			EditingControlValueChanged = true;
+			EditingControlDataGridView.NotifyCurrentCellDirty(true);
+
 			if (picker != null)
 			{
-				EditingControlValueChanged = true;
-				EditingControlDataGridView.NotifyCurrentCellDirty(true);
-
 				// Names compare the pickers; the end date may never precede the start.
 				if (picker.Name == startDateTimePicker.Name)
 				{
@@ -385,6 +385,7 @@ namespace AppResources
 			this.numericUpDown.Size = new System.Drawing.Size(348, 20);
 			this.numericUpDown.TabIndex = 4;
 			this.numericUpDown.Visible = false;
+			this.numericUpDown.ValueChanged += new System.EventHandler(this.OnValueChanged);
 			// 
 			// DateCalendarEditingControl
 			// 
