@@ -25,8 +25,9 @@ namespace AppResources
         /// </summary>
         internal static string FormatValue(String b)
         {
-            // Same shape as FormatName but on the Label column; "North" gives "Label = 'North'".
-            return string.Format("{0} = '{1}'", "Label", b);
+            // Same shape as FormatName but on the Label column, with single quotes in the value doubled;
+            // "North" gives "Label = 'North'".
+            return string.Format("{0} = '{1}'", "Label", (b ?? string.Empty).Replace("'", "''"));
         }
 
         /// <summary>
