@@ -40,6 +40,7 @@ namespace AppResources
                             base.Series[ i ].Type = base.Series[ 0 ].Type;
                         }
                         base.Invalidate();
+                        m_caughtChartShrinkException = true;
                         MessageBox.Show( ex.Message );
                     }
                 }
