@@ -1629,10 +1629,10 @@ namespace Zalterel.Data
                     // client version is older than the server's.
                     if (!File.Exists(instanceDictionaryPath) || this.IsCurrentClientVersionHigher())
                     {
-                        // Delete all the files
+                        // Delete the old dictionary file
                         if (File.Exists(instanceDictionaryPath))
                         {
-                            Directory.Delete(SpellCheckDictionaryFolder, true);
+                            File.Delete(instanceDictionaryPath);
                         }
 
                         // Get the dicctionary from server and save it in MyDocuments
