@@ -26,6 +26,7 @@ namespace Zalterel.UI.Controls
         public pcLabelBoxHoriz()
         {
             InitializeComponent();
+            this.lblFieldValue.TextChanged += new EventHandler(this.textBoxControl1_TextChanged);
             // Transparent backgrounds need this style before BackColor can be set to Transparent.
             // Without it, setting BackColor throws.
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
