@@ -9,7 +9,7 @@ namespace SystemSettings
     /// <summary>
     /// The Administration view. Its tabs follow the children of the Administration node, so a tab index is a child
     /// index: Active Directory (ucWorkgroups), Access Rights (ucRoles), Users (ucUsers) and Sub Administrators (ucPrivacy,
-    /// whose profiles load for users who are not administrators).
+    /// whose profiles load for administrators).
     /// </summary>
     [DesignTimeVisible(false)]
     public class ucAdministration : TabbedNodeView
