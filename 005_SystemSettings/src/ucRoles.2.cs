@@ -415,22 +415,23 @@ namespace SystemSettings
         /// <summary>
         /// Keeps the dropdown in step with the checked list. Checking an item adds it, and the
         /// first item is selected if nothing is chosen yet. Unchecking removes it, and if it was
-        /// the chosen item the selection is first reset to the none marker. This acts on
-        /// SelectedItem, not on e.Index, so if nothing is selected the event is ignored.
+        /// the chosen item the selection is first reset to the none marker. This acts on the item
+        /// at e.Index, the one being changed, and ignores a null item.
         /// </summary>
         private void ChkListBxSystemRole_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             var currentCheckedListBx = (CheckedListBox)sender;
-            if (currentCheckedListBx.SelectedItem == null)
+            object changedItem = currentCheckedListBx.Items[e.Index];
+            if (changedItem == null)
             {
                 return;
             }
 
             if (e.NewValue == CheckState.Checked)
             {
-                if (DVh.IndexOf(currentCheckedListBx.SelectedItem.ToString()) < 0)
+                if (DVh.IndexOf(changedItem.ToString()) < 0)
                 {
-                    DVh.AddItem(currentCheckedListBx.SelectedItem.ToString());
+                    DVh.AddItem(changedItem.ToString());
                     if (DVh.SelectedValue == null && DVh.ItemCount > 0)
                     {
                         DVh.SelectedItemIndex = 0;
@@ -440,7 +441,7 @@ namespace SystemSettings
             }
             else
             {
-                string itemName = currentCheckedListBx.SelectedItem.ToString();
+                string itemName = changedItem.ToString();
 
                 if (DVh.IndexOf(itemName) >= 0)
                 {
@@ -448,7 +449,7 @@ namespace SystemSettings
                     {
                         DVh.SelectedText = pCONST_NONE;
                     }
-                    DVh.RemoveItem(currentCheckedListBx.SelectedItem.ToString());
+                    DVh.RemoveItem(changedItem.ToString());
 
                 }
             }
