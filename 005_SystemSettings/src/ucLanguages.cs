@@ -108,7 +108,11 @@ namespace SystemSettings
             //fetch the data
             DataTransfer drSystemSettings = DataHandle.Instance.GetSystemSettings(dataTransfer);
             if (!CommonUtils.DataTransferStatusCheck(drSystemSettings, CommonUtils.DataTransferTask.Get))
+            {
+                StatusBoxView.SetStatusMessage(StatusMessages.Ready);
+                Host.SetBusy = false;
                 return;
+            }
             // This replaces the whole data set on every load, so the status column added in
             // PopulateData never already exists on the new tables.
             m_DataSet = drSystemSettings.GetDataSet();
@@ -193,9 +197,13 @@ namespace SystemSettings
                 //save the settings
                 DataTransfer saveSettingsStatus = DataHandle.Instance.SaveSystemSettings(dataTransfer);
                 // On a failed save, the status check handles the reporting and the method returns
-                // early. The busy state is not cleared on this path.
+                // early with the busy state cleared.
                 if (!CommonUtils.DataTransferStatusCheck(saveSettingsStatus, CommonUtils.DataTransferTask.Save))
+                {
+                    StatusBoxView.SetStatusMessage(StatusMessages.SaveFailed);
+                    Host.SetBusy = false;
                     return;
+                }
                 // Commits the saved changes, so HasChanges on a later save reports only new edits.
                 m_DataSet.AcceptChanges();
                 //Show the success status message
