@@ -809,7 +809,8 @@ namespace SystemSettings
             public const string DropdownButtonKey = "DropdownButtonKey";
             public const string EmptyString = "";
             public const string EnUsversion = "EnUsversion";
-            public const string False = "False";
+            /// <summary>A false flag in lower case: compared with the lower-cased flag.</summary>
+            public const string False = "false";
             public const string FolderFoundsTheSelectedLanguagePkgtext = "FolderFoundsTheSelectedLanguagePkgtext";
             public const string GridFontName = "GridFontName";
             /// <summary>Read as an appearance value name (an *AsString property): the default one.</summary>
