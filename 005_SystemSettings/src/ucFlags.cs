@@ -155,6 +155,8 @@ namespace SystemSettings
 				{
 					// Returning here leaves _loaded unchanged, so a failed first load keeps Filter
 					// inactive.
+					Zalterel.Common.StatusBoxView.SetStatusMessage(Zalterel.Common.StatusMessages.Ready);
+					Zalterel.UI.App.Host.SetBusy = false;
 					return;
 				}
 
@@ -281,6 +283,8 @@ namespace SystemSettings
 
 					if (!Zalterel.Common.CommonUtils.DataTransferStatusCheck(Zalterel.Data.DataHandle.Instance.SaveSystemSettings(request), Zalterel.Common.CommonUtils.DataTransferTask.Save))
 					{
+						Zalterel.Common.StatusBoxView.SetStatusMessage(Zalterel.Common.StatusMessages.SaveFailed);
+						Zalterel.UI.App.Host.SetBusy = false;
 						return;
 					}
 
@@ -407,6 +411,8 @@ namespace SystemSettings
 					// stays pending in dsFlags.
 					if (!Zalterel.Common.CommonUtils.DataTransferStatusCheck(response, Zalterel.Common.CommonUtils.DataTransferTask.Save))
 					{
+						Zalterel.Common.StatusBoxView.SetStatusMessage(Zalterel.Common.StatusMessages.DeleteFailed);
+						Zalterel.UI.App.Host.SetBusy = false;
 						return;
 					}
 
