@@ -271,6 +271,8 @@ namespace SystemSettings
             DataTransfer response = DataHandle.Instance.GetSystemSettings(request);
             if (!CommonUtils.DataTransferStatusCheck(response, CommonUtils.DataTransferTask.Receive))
             {
+                StatusBoxView.SetStatusMessage(StatusMessages.Ready);
+                Zalterel.UI.App.Host.SetBusy = false;
                 return;
             }
             this.profilesData = response.GetDataSet();
@@ -312,6 +314,8 @@ namespace SystemSettings
                 request.Parameters.Add(uz.kH(), profileRow[uz.W()].ToString());
                 if (!CommonUtils.DataTransferStatusCheck(DataHandle.Instance.SaveSystemSettings(request), CommonUtils.DataTransferTask.Save))
                 {
+                    StatusBoxView.SetStatusMessage(StatusMessages.SaveFailed);
+                    Zalterel.UI.App.Host.SetBusy = false;
                     return;
                 }
                 // Once the server accepts the save, the local changes are marked accepted so the
