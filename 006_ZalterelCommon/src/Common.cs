@@ -493,6 +493,8 @@ namespace Zalterel.Common
 								fs.Write(chunk, 0, chunk.Length);
 
 								this.Offset += chunk.Length;
+								if (chunk.Length == 0)
+									break;
 
 							}
 							catch (Exception ex)
