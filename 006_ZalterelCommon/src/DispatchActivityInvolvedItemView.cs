@@ -155,7 +155,7 @@ namespace Zalterel.Common
                 daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.SlipNoIncidentDescField].Header.Tag = null;
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.FormCurTotalAmountFieldName))
                 daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.FormCurTotalAmountFieldName].CellAppearance.TextHAlignAsString = "Right";
-            if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.IncidentRefNoField))
+            if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.IncidentGroupAmountFieldName))
                 daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentGroupAmountFieldName].CellAppearance.TextHAlignAsString = "Right";
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.TxDateFieldName))
                 daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.TxDateFieldName].CellAppearance.TextHAlignAsString = "Center";
