@@ -77,9 +77,8 @@ namespace Zalterel.Common
         {
             this.ContextRow = contextRow;
             // The table handed in on the previous call is emptied before the new one replaces it.
-            // If a caller passes the same DataTable instance again, it is cleared here and then
-            // bound with no rows, so callers should pass a fresh table on each call.
-            if (this.dtInvItems != null)
+            // The same DataTable instance passed again is kept intact.
+            if (this.dtInvItems != null && !ReferenceEquals(this.dtInvItems, dtInvItems))
             {
                 this.dtInvItems.Clear();
             }
