@@ -91,8 +91,8 @@ namespace Zalterel.Common
 			}
 
 			// Clear empties the old table object itself, so any other holder of that reference
-			// also loses its rows.
-			if( _dtInvOrgs != null )
+			// also loses its rows. The same table passed again is kept intact.
+			if( _dtInvOrgs != null && !ReferenceEquals( _dtInvOrgs, dtInvOrgs ) )
 			{
 				_dtInvOrgs.Clear();
 			}
