@@ -33,10 +33,11 @@ namespace Zalterel.Common
         {
             ContextRow = contextRow;
             txtRequestText.Text = Constants.EmptyString;
-            if (_activityRequests != null)
+            if (_activityRequests != null && !ReferenceEquals(_activityRequests, activityRequests))
             {
                 // The table being replaced is cleared before the new one is taken, so rows from
-                // the previous context are not kept in the old reference.
+                // the previous context are not kept in the old reference. The same table passed
+                // again is kept intact.
                 _activityRequests.Clear();
             }
 
