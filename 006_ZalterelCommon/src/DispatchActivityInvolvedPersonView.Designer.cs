@@ -53,20 +53,21 @@ namespace Zalterel.Common
         {
             this.ContextRow = contextRow;
 
-            if (Attr_dtInvPers != null)
+            // A table passed again in the same DataSet is kept intact.
+            if (Attr_dtInvPers != null && !ReferenceEquals(Attr_dtInvPers, dsDetails.Tables[XMLColumns.IncMainInvNamesPersStolenProp]))
             {
                 Attr_dtInvPers.Clear();
             }
 
-            if (Aphoto_dtAttributes!=null)
+            if (Aphoto_dtAttributes!=null && !ReferenceEquals(Aphoto_dtAttributes, dsDetails.Tables[XMLColumns.IncInvPers_Photo]))
             {
                 Aphoto_dtAttributes.Clear();
             }
-            if (Acloth_dtClothing !=null)
+            if (Acloth_dtClothing !=null && !ReferenceEquals(Acloth_dtClothing, dsDetails.Tables[XMLColumns.IncInvPers_Clothing]))
             {
                 Acloth_dtClothing.Clear();
             }
-            if (Aperson_dtPerson !=null)
+            if (Aperson_dtPerson !=null && !ReferenceEquals(Aperson_dtPerson, dsDetails.Tables[XMLColumns.IncInvPers_Address]))
             {
                 Aperson_dtPerson.Clear();
             }
