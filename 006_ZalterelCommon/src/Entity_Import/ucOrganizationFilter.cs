@@ -150,7 +150,7 @@ namespace Zalterel.Common.Entity_Import {
         /// </summary>  
         private string GenerateWhere() {
             // Returns an empty string, never a partial clause, when the field, operand or value is
-            // unusable. The caller then gets only the joiner from ReturnWhere.
+            // unusable. ReturnWhere then returns empty too, with no joiner.
             StringBuilder sentence = new StringBuilder();
 
             if (cmbField.Text.Equals(_lblOrganizationName)) {
@@ -409,9 +409,11 @@ namespace Zalterel.Common.Entity_Import {
         /// </summary>  
         public string ReturnWhere() {
             StringBuilder sb = new StringBuilder();
-            sb.Append(GenerateWhere());
-            // The joiner is appended even when GenerateWhere returned empty. When neither choice
-            // is checked, nothing is appended, which marks this row as the final condition.
+            string where = GenerateWhere();
+            if (where.Length == 0) return string.Empty;
+            sb.Append(where);
+            // When neither choice is checked, nothing is appended, which marks this row as the
+            // final condition.
             if (rbtnStart.Checked)
                 sb.Append(baa.bbn.aiE());
             else if (rbtnEnd.Checked)
