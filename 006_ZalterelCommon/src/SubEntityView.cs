@@ -250,8 +250,9 @@ namespace Zalterel.Common
             }
 
             // Clear empties the previous table object itself, not just the grid's view of it, so
-            // any other holder of that same DataTable also sees it emptied.
-            if (_dtEntityData != null)
+            // any other holder of that same DataTable also sees it emptied. The same table passed
+            // again is kept intact.
+            if (_dtEntityData != null && !ReferenceEquals(_dtEntityData, data))
                 _dtEntityData.Clear();
 
             // keep the data
