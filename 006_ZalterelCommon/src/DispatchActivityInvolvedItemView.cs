@@ -96,14 +96,14 @@ namespace Zalterel.Common
             
             // A currency format is applied only when the column has none, so a format set by the
             // saved layout or by an earlier call is kept. The format is the user's currency
-            // symbol, a space, then the currency code. For example, a symbol "$" and code "USD"
-            // give "$ USD".
+            // symbol, the amount, then the currency code. For example, a symbol "$" and code
+            // "USD" give "$ 1,234.50 USD".
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.IncidentValueFieldName) && (daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentValueFieldName].Format == null))
-                daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentValueFieldName].Format = DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + " " + DataHandle.Instance.GetUserCurrencyCode;
+                daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentValueFieldName].Format = "'" + DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + "' #,##0.00 '" + DataHandle.Instance.GetUserCurrencyCode + "'";
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.IncidentGroupAmountFieldName) && (daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentGroupAmountFieldName].Format == null))
-                daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentGroupAmountFieldName].Format = DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + " " + DataHandle.Instance.GetUserCurrencyCode;
+                daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.IncidentGroupAmountFieldName].Format = "'" + DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + "' #,##0.00 '" + DataHandle.Instance.GetUserCurrencyCode + "'";
             if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(GridLayoutConstants.SubEntityView.FormCurTotalAmountFieldName) && (daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.FormCurTotalAmountFieldName].Format == null))
-                daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.FormCurTotalAmountFieldName].Format = DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + " " + DataHandle.Instance.GetUserCurrencyCode;
+                daGridCtrl.DisplayLayout.Bands[0].Columns[GridLayoutConstants.SubEntityView.FormCurTotalAmountFieldName].Format = "'" + DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + "' #,##0.00 '" + DataHandle.Instance.GetUserCurrencyCode + "'";
 
             // These identifier, version and grouping columns are kept in the data but hidden from
             // the user. Each column is hidden only if the current layout contains it.
