@@ -119,20 +119,20 @@ namespace Zalterel.Common
 
 			#region Format Columns
 			// A currency format is applied only when the column has no format yet, so a format set
-			// earlier is left alone. With symbol "$" and code "USD" the format string is "$ USD".
+			// earlier is left alone. With symbol "$" and code "USD" a value shows as "$ 1,234.50 USD".
 			if (daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_ESTIMATED_VALUE) && daGridCtrl.DisplayLayout.Bands[0].Columns[Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_ESTIMATED_VALUE].Format == null)
 			{
-				daGridCtrl.DisplayLayout.Bands[0].Columns[Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_ESTIMATED_VALUE].Format = DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + " " + DataHandle.Instance.GetUserCurrencyCode;
+				daGridCtrl.DisplayLayout.Bands[0].Columns[Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_ESTIMATED_VALUE].Format = "'" + DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + "' #,##0.00 '" + DataHandle.Instance.GetUserCurrencyCode + "'";
 			}
 
 			if (daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_RECOVERED_VALUE) && daGridCtrl.DisplayLayout.Bands[0].Columns[Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_RECOVERED_VALUE].Format == null)
 			{
-				daGridCtrl.DisplayLayout.Bands[0].Columns[Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_RECOVERED_VALUE].Format = DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + " " + DataHandle.Instance.GetUserCurrencyCode;
+				daGridCtrl.DisplayLayout.Bands[0].Columns[Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_RECOVERED_VALUE].Format = "'" + DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + "' #,##0.00 '" + DataHandle.Instance.GetUserCurrencyCode + "'";
 			}
 
 			if (daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(Occurrence_Vehicle_Details.VEHICLEDETAILS_VEHICLEVALUE) && daGridCtrl.DisplayLayout.Bands[0].Columns[Occurrence_Vehicle_Details.VEHICLEDETAILS_VEHICLEVALUE].Format == null)
 			{
-				daGridCtrl.DisplayLayout.Bands[0].Columns[Occurrence_Vehicle_Details.VEHICLEDETAILS_VEHICLEVALUE].Format = DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + " " + DataHandle.Instance.GetUserCurrencyCode;
+				daGridCtrl.DisplayLayout.Bands[0].Columns[Occurrence_Vehicle_Details.VEHICLEDETAILS_VEHICLEVALUE].Format = "'" + DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol + "' #,##0.00 '" + DataHandle.Instance.GetUserCurrencyCode + "'";
 			}
 
 			if (daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(Dispatch_ActivityInvolved_Vehicles.COLUMNNAME_VEHICLE_RECOVERED))
