@@ -59,14 +59,12 @@ namespace DataForms
             dtLossDamageInfo = lossDamageInfo;
             vehInvLinkID = invVehicleLinkID;
 
-            if (lossDamageInfo == null)
-                return;
-
             int numRecords = 0;
 
             // Deleted rows are skipped before the field is read, because reading a column of a
             // deleted DataRow throws. Link IDs are compared as strings, so Guid and string columns
             // both match.
+            if (lossDamageInfo != null)
             foreach (DataRow dr in dtLossDamageInfo.Rows)
             {
                 if (dr.RowState != DataRowState.Deleted && dr[Constants.VehInvLinkID].ToString() == invVehicleLinkID.ToString())
@@ -129,8 +127,8 @@ namespace DataForms
         /// </summary>
         public void CalculateNetLoss()
         {
-            double lossAmount = pccTotalLossAmt.FieldValue == DBNull.Value ? 0 : double.Parse(pccTotalLossAmt.FieldValue.ToString());
-            double recAmount = pccRecoveredAmount.FieldValue == DBNull.Value ? 0 : double.Parse(pccRecoveredAmount.FieldValue.ToString());
+            double lossAmount = pccTotalLossAmt.FieldValue == DBNull.Value || string.IsNullOrEmpty(pccTotalLossAmt.FieldValue.ToString()) ? 0 : double.Parse(pccTotalLossAmt.FieldValue.ToString());
+            double recAmount = pccRecoveredAmount.FieldValue == DBNull.Value || string.IsNullOrEmpty(pccRecoveredAmount.FieldValue.ToString()) ? 0 : double.Parse(pccRecoveredAmount.FieldValue.ToString());
      
             if (pccLossType.SelectedValue != null && pccLossType.SelectedValue.ToString().ToLower() != Constants.TOTALLOSS)
             {
@@ -360,6 +358,8 @@ namespace DataForms
 
         private void linkLbViewAsCons_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (dtLossDamageInfo == null)
+                return;
             DataView dv = dtLossDamageInfo.Copy().DefaultView;
             dv.RowFilter = Constants.VehInvLinkID + " = '" + vehInvLinkID.ToString() + "'";
         }
