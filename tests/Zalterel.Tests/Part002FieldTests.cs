@@ -96,6 +96,26 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>Validating a secure web address leaves the address as the user typed it.</summary>
+        [Fact]
+        public void SmartPanelValidationKeepsAnHttpsAddress()
+        {
+            using (var form = new Form())
+            {
+                var panel = new SmartPanel { Dock = DockStyle.Fill };
+                var web = new pcUrlBrowseBox { FieldLabel = "Web", IsUrl = true };
+                panel.Controls.Add(web);
+                form.Controls.Add(panel);
+                form.Show();
+                panel.ChangeMode(SmartPanel.Mode.New);
+                web.FieldText = "https://www.example.org/page";
+
+                Assert.Equal(string.Empty, panel.ValidateForRequiredField());
+                Assert.Equal("https://www.example.org/page", web.FieldText);
+                form.Close();
+            }
+        }
+
         [Fact]
         public void FieldControlsReadAndWriteTheirValueByColumnName()
         {

@@ -129,6 +129,22 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>A right-click on the list cancels the pick, so the caller gets Cancel.</summary>
+        [Fact]
+        public void TinyListDialogReportsCancelOnARightClick()
+        {
+            using (var list = new TinyListDialog())
+            {
+                list.SetList("Red,Green,Blue", "r,g,b");
+                Assert.Equal(DialogResult.Cancel, ShowDialogWith(list, () =>
+                {
+                    var box = Field<ListBox>(list, "listBox");
+                    box.SelectedIndex = 1;
+                    Raise(box, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+                }));
+            }
+        }
+
         [Fact]
         public void ControlContainerShowsTheViewItIsGiven()
         {

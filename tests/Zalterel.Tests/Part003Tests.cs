@@ -108,8 +108,8 @@ namespace Zalterel.Tests
             return timer;
         }
 
-        /// <summary>Answers the share dialog as a user would: Alan Smith picked from the user list, then OK.</summary>
-        private static Timer SharingWithAlan()
+        /// <summary>Answers the share dialog as a user would: Alan Smith picked from the user list, then OK (or the button named).</summary>
+        private static Timer SharingWithAlan(string close = "buttonOk")
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -125,10 +125,10 @@ namespace Zalterel.Tests
                         .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, alan.Index) });
                     users.Close();
                 }
-                else if (share != null && share.Enabled)
+                else if (share != null && share.Enabled && !Application.OpenForms.OfType<MessageBoxView>().Any(f => f.Visible))
                 {
                     // clicked after this tick, as the user list it opens is modal
-                    Button button = Field<Button>(share, share.ShareList.Count == 0 ? "buttonAdd" : "buttonOk");
+                    Button button = Field<Button>(share, share.ShareList.Count == 0 ? "buttonAdd" : close);
                     share.BeginInvoke(new Action(button.PerformClick));
                 }
             };
@@ -280,6 +280,26 @@ namespace Zalterel.Tests
             Assert.Equal(Zalterel.Data.ZalterelSecureService.ShareType.User, shared.TypeOfShare);
         }
 
+        /// <summary>A query share given up: a user picked in the share dialog, then Cancel and Yes to discarding it; no share is kept.</summary>
+        [Fact]
+        public void QueryShareCancelledInTheShareDialogIsNotKept()
+        {
+            string name = "Share not " + Guid.NewGuid().ToString("N");
+            Guid id = new Guid(SaveQuery(name));
+            Timer timer = SharingWithAlan("buttonCancel");
+            ARMain module;
+            using (ShowModule(out module))
+            using (timer)
+            using (ConfirmingYes())
+            {
+                var list = (ctrl_QueriesList)Field<Panel>(module, "body").Controls.OfType<UserControl>().Single();
+                QueryRows(list, name).Single().Activated = true;
+                timer.Start();
+                Field<ToolStripButton>(list, "ts_Share").PerformClick();
+            }
+            Assert.Empty(fixture.Server.Store.ShareList(id).ShareList);
+        }
+
         /// <summary>
         /// A custom report run to a CSV file through the report options' send-as-attachment choice: the server
         /// renders it with the records its query selects, the file is written to the report folder and handed to the
@@ -406,10 +426,12 @@ namespace Zalterel.Tests
         /// <summary>
         /// A custom report added on a designed query: the query picked in the report dialog, whose OK opens the
         /// designer on the query's first rows; the designer's save uploads the report, and the list shows it; the dialog
-        /// closes itself and the module's window is enabled again.
+        /// closes itself and the module's window is enabled again. Its category row picked beside it adds no query.
         /// </summary>
-        [Fact]
-        public void AddedCustomReportIsSavedWithItsQueryAndListed()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AddedCustomReportIsSavedWithItsQueryAndListed(bool withCategoryRow)
         {
             string query = "Reported " + Guid.NewGuid().ToString("N");
             string name = "Added " + Guid.NewGuid().ToString("N");
@@ -437,7 +459,9 @@ namespace Zalterel.Tests
                     // the fields are set without focusing them (a focused text box under Xvfb brings up the input method)
                     Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(manage, "reportNameTextEditor").Text = name;
                     Field<Infragistics.Win.UltraWinEditors.UltraTextEditor>(manage, "reportCategoryTextEditor").Text = "Monthly";
-                    AllRows(Field<UltraGrid>(manage, "queryItemsGrid").Rows).Single(r => r.Band.Key == "QueryCategory" && r.Cells["QueryName"].Value as string == query).Selected = true;
+                    UltraGridRow picked = AllRows(Field<UltraGrid>(manage, "queryItemsGrid").Rows).Single(r => r.Band.Key == "QueryCategory" && r.Cells["QueryName"].Value as string == query);
+                    picked.Selected = true;
+                    picked.ParentRow.Selected = withCategoryRow;
                     var ok = Field<Infragistics.Win.Misc.UltraButton>(manage, "okBtn");
                     failure = ok.Enabled ? null : "OK disabled";
                     // clicked after this tick: the windows it opens are modal, and Mono's timer does not tick inside its own handler

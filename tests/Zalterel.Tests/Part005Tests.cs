@@ -431,6 +431,36 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void StepAddedAfterEveryStepWasRemovedIsNumberedOne()
+        {
+            using (new Answerer(dialog =>
+            {
+                var step = dialog.Controls.Find("Step", true).OfType<Zalterel.UI.Controls.pcTextBox>().SingleOrDefault();
+                if (step != null)
+                    step.FieldText = "Call the fire brigade";
+                dialog.DialogResult = dialog is Zalterel.Common.MessageBoxView ? DialogResult.Yes : DialogResult.OK;
+            }))
+            using (SystemSettingsMain module = Open())
+            {
+                var sops = View<SOPConfigurationView>(module, "T_SOP_CONFIG");
+                var checklist = Field<SOPCheckListView>(sops, "sdSOPLinkView1");
+                Action addStep = () => typeof(Zalterel.Common.SubEntityView).GetMethod("NewLink_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(checklist, new object[] { null, null });
+                ClickTool(Field<ToolStripButton>(sops, "btnNew"));
+                Field<Zalterel.UI.Controls.pcTextBox>(sops, "txtTitle").FieldText = "Flood";
+                addStep();
+                ClickTool(Field<ToolStripButton>(sops, "btnSave"));
+                // the saved step removed, then a new one added
+                System.Data.DataTable steps = Field<System.Data.DataTable>(checklist, "_checkList");
+                steps.Rows.Cast<System.Data.DataRow>().Single().Delete();
+                addStep();
+                Assert.Equal(1, steps.Select().Single()[SOPCheckListViewKeyConstants.ColNo]);
+                // the SOP deleted again, so the list stays as the other tests find it
+                ClickTool(Field<ToolStripButton>(sops, "btnDelete"));
+            }
+        }
+
+        [Fact]
         public void VisualAlertsLoadTheirListsAndResponseTimes()
         {
             using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
@@ -466,6 +496,38 @@ namespace Zalterel.Tests
                 }
                 using (SystemSettingsMain module = Open())
                     Assert.Equal("Save record", saveLabel(module)[GridColumns.COLUMNDESCRIPTION]);
+            }
+        }
+
+        [Fact]
+        public void FormLabelTypedInTheActiveRowIsSavedByUpdate()
+        {
+            Func<SystemSettingsMain, ucFormLabels> screen = module => Field<ucFormLabels>(View<ucLanguage>(module, "m_Node_Language"), "ucFormLabels");
+            Func<ucFormLabels, Infragistics.Win.UltraWinGrid.UltraGridRow> year = labels => Field<Infragistics.Win.UltraWinGrid.UltraGrid>(labels, "grdLanguageLabels").Rows
+                .Single(r => (string)((System.Data.DataRowView)r.ListObject)[GridColumns.COLUMNKEYWORD] == "lblYear");
+            string file = System.IO.Path.Combine(fixture.Folder, "labels.xml");
+            string kept = System.IO.File.ReadAllText(file);
+            try
+            {
+                using (new Answerer(dialog => dialog.DialogResult = DialogResult.OK))
+                {
+                    using (SystemSettingsMain module = Open())
+                    {
+                        ucFormLabels labels = screen(module);
+                        Infragistics.Win.UltraWinGrid.UltraGridRow row = year(labels);
+                        Field<Infragistics.Win.UltraWinGrid.UltraGrid>(labels, "grdLanguageLabels").ActiveRow = row;
+                        // typed into the row, which the grid holds in edit until the row is left
+                        ((System.Data.DataRowView)row.ListObject).BeginEdit();
+                        row.Cells[GridColumns.COLUMNDESCRIPTION].Value = "Model year";
+                        Field<ToolStripButton>(labels, "btnUpdate").PerformClick();
+                    }
+                    using (SystemSettingsMain module = Open())
+                        Assert.Equal("Model year", ((System.Data.DataRowView)year(screen(module)).ListObject)[GridColumns.COLUMNDESCRIPTION]);
+                }
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(file, kept);
             }
         }
 

@@ -663,5 +663,139 @@ namespace Zalterel.Tests
                 SynchronizationContext.SetSynchronizationContext(context);
             }
         }
+
+        // Issue 43, group 4: the 006 mends of the Dispatch tabs and the attachment dialog.
+
+        [Fact]
+        public void DispatchOfficerResponsesTabReloadedWithItsTableKeepsTheRows()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var responses = new DataTable("Responses");
+            responses.Columns.Add("OfficerName", typeof(string));
+            responses.Columns.Add(Zalterel.Common.JS.CV.str_Notes, typeof(string));
+            responses.Rows.Add("Smith", "on scene");
+            responses.Rows.Add("Jones", "en route");
+            using (var form = new Form())
+            using (var tab = new DispatchOfficerResponses { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(tab);
+                form.Show();
+                tab.LoadData(responses, null, "TabResponses");
+                // the refresh of the activity's tabs hands the same table again
+                tab.LoadData(responses, null, "TabResponses");
+                Assert.Equal(2, responses.Rows.Count);
+                Assert.Equal(2, ((Infragistics.Win.UltraWinGrid.UltraGrid)typeof(SubEntityView).GetField("daGridCtrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tab)).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void AttachmentDialogClosesForANewRowWithoutARestrictedDownloadValue()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var attachments = new DataTable();
+            foreach (string column in new[] { FRAMEWORKFIELDNAME.ID, FRAMEWORKFIELDNAME.ATTACHMENTTYPEID, FRAMEWORKFIELDNAME.ATTACHMENTTYPENAME,
+                FRAMEWORKFIELDNAME.ATTACHMENTTEXT, FRAMEWORKFIELDNAME.ATTACHMENTREMARK, FRAMEWORKFIELDNAME.ORIGINALNAME, FRAMEWORKFIELDNAME.EXTENSION })
+                attachments.Columns.Add(column);
+            attachments.Columns.Add(FRAMEWORKFIELDNAME.RESTRICTEDDOWNLOAD, typeof(bool));
+            // a new attachment row, not yet added to its table: the dialog opens in add mode
+            DataRow row = attachments.NewRow();
+            var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            using (var dialog = new AttachmentTasks { DataSource = row })
+            using (WhileModal(() =>
+            {
+                // an unsaved-changes question, if any, is answered No
+                MessageBoxView box = Application.OpenForms.OfType<MessageBoxView>().FirstOrDefault(f => f.Visible);
+                if (box == null)
+                    return false;
+                box.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+                return true;
+            }))
+            {
+                dialog.Show();
+                typeof(AttachmentTasks).GetMethod("AttachmentTasks_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { dialog, closing });
+            }
+            Assert.False(closing.Cancel);
+        }
+
+        [Fact]
+        public void HeightWeightShowsAndGivesBackTheWeightLoaded()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            using (var weight = new UCHeightWeight { CurrentDisplayMode = UCHeightWeight.ControlMode.Weight })
+            {
+                weight.FieldValue = "72";
+                weight.SwitchMode(SmartPanel.Mode.View);
+                Assert.Equal("72", weight.FieldValue);
+            }
+        }
+
+        [Fact]
+        public void QueryCriteriaShowsOnlyTheLinesOfTheCriteriaLoadedLast()
+        {
+            var criteria = new DataTable();
+            foreach (System.Reflection.FieldInfo field in typeof(CriteriaTableFields).GetFields())
+                criteria.Columns.Add((string)field.GetValue(null));
+            var fields = criteria.Clone();
+            fields.Columns.Add(CriteriaSearchByEntity.fldColumnName);
+            DataRow field1 = fields.Rows.Add();
+            field1[CriteriaTableFields.fldFieldName] = "Last name";
+            field1[CriteriaTableFields.fldFieldType] = "String";
+            field1[CriteriaTableFields.fldFieldTypeUnderlying] = "String";
+            field1[CriteriaTableFields.fldAESearchEntityType] = string.Empty;
+            field1[CriteriaSearchByEntity.fldColumnName] = "LastName";
+            using (var form = new Form())
+            {
+                var view = new UCQueryCriteria { QueryCriteriaDataTable = criteria };
+                form.Controls.Add(view);
+                form.Show();
+                view.SetSearchByField(field1, field1);
+                Field<ComboBox>(view, "cboOperactors").SelectedItem = "=";
+                Field<UCEntitySearch>(view, "ueSearch").ValueDisplaying = "Smith";
+                Field<Button>(view, "btnNewCriteria").PerformClick();
+                view.GetChanges(out string formula, out string tree);
+                // the saved criteria of another report, with the same one line, are loaded next
+                view.Populate(criteria.Copy(), formula, tree);
+                Assert.Equal(new[] { "Last name" }, Field<DataGridView>(view, "grdCriteria").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
+            }
+        }
+
+        [Fact]
+        public void SettingsCloseOnOkWithoutAConfirmation()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            Zalterel.Utilities.ShortcutLibrary.SetCommandLibrary();
+            bool wasAccessible = Zalterel.Utilities.MiscUtils.IsGridsAccessible;
+            try
+            {
+                using (var form = new FormSettings())
+                {
+                    form.LoadShortcuts();
+                    form.IsGridsAccessible = wasAccessible;
+                    form.Show();
+                    Application.DoEvents();
+                    // OK sets the dialog's result, and the window then closes (a dialog closes at once)
+                    Field<Button>(form, "buttonOK").PerformClick();
+                    int asked = 0;
+                    using (Answer<MessageBoxView>(box =>
+                    {
+                        asked++;
+                        box.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+                    }))
+                    {
+                        form.Close();
+                    }
+                    Assert.Equal(0, asked);
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.False(form.Visible);
+                }
+            }
+            finally
+            {
+                File.Delete(Zalterel.Utilities.ShortcutLibrary.KeyBindingConfigPath);
+                Zalterel.Utilities.ShortcutLibrary.SetCommandLibrary();
+                Zalterel.Utilities.MiscUtils.IsGridsAccessible = wasAccessible;
+                Zalterel.Utilities.MiscUtils.SaveIsGridsAccessible();
+            }
+        }
     }
 }

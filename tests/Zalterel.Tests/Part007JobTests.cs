@@ -231,5 +231,92 @@ namespace Zalterel.Tests
             Assert.True(cache.Save());
             Assert.Equal("Renamed arrests", new Query(AeTaskFacade.GetSingleQuery(designed.QueryId.ToString()).Rows[0]).QueryName);
         }
+
+        /// <summary>
+        /// A group-by field moved up or down in the grouping order stays grouped, so the query saved after the move
+        /// still groups by it.
+        /// </summary>
+        [Fact]
+        public void GroupByFieldMovedInTheOrderStaysGrouped()
+        {
+            DataSet lookups = TaskRouter.SelectLookups();
+            var entity = new EntityNode(new Entity(lookups.Tables[AeStrings.GetString344()].Select(KeyFormatter.FormatName(Entity))[0]), true);
+            Func<string, FieldNode> field = column => new FieldNode(new Field(lookups.Tables[AeStrings.GetString346()].Rows.Cast<DataRow>()
+                .Single(r => (string)r[AeStrings.GetString341()] == Entity && (string)r[AeStrings.jI()] == column)), entity);
+            FieldNode number = field("Number"), count = field("Count");
+            var groupBy = new GroupByNode();
+            groupBy.Add(number);
+            groupBy.Add(count);
+
+            groupBy.MoveUp(count);
+            Assert.Equal(new[] { count, number }, groupBy.GetGroupFieldList());
+            Assert.True(number.Grouped && count.Grouped);
+            groupBy.MoveDown(count);
+            Assert.Equal(new[] { number, count }, groupBy.GetGroupFieldList());
+            Assert.True(number.Grouped && count.Grouped);
+        }
+
+        /// <summary>The header dialog of a new query (AeDesignerView.AddQuery, no header yet) saves with its given name and type.</summary>
+        [Fact]
+        public void NewQueryHeaderIsSaved()
+        {
+            var types = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(Entity, "AE" + Entity) };
+            using (var dialog = new QueryHeaderForm(types, null))
+            {
+                dialog.Show();
+                string name = ControlsOf<TextBox>(dialog).Single(t => t.Name == "_txtQueryName").Text;
+                ControlsOf<Button>(dialog).Single(b => b.Name == "_btnSave").PerformClick();
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                Assert.Equal(name, dialog.GetNewQuery().QueryName);
+                Assert.Equal(Entity, dialog.GetNewQuery().QueryTypeEntity);
+            }
+        }
+
+        /// <summary>
+        /// The designer's lookups (LookupManager.QueryDynamicLookup) for a user denied an entity that has a field grouped
+        /// under it: the entity is taken out, the grouped field is barred and the fields under it are removed.
+        /// </summary>
+        [Fact]
+        public void LookupsOfADeniedEntityAreFiltered()
+        {
+            DataTable security = DataHandle.Instance.GetEntityLevelSecurity();
+            DataRow denied = security.NewRow();
+            denied["gsec_entity"] = "Denied";
+            denied[AeStrings.GetNotAccessibleEntityFilter()] = true;
+            security.Rows.Add(denied);
+            try
+            {
+                var lookups = new DataSet();
+                DataTable op = Table("op", "id", typeof(string), "label", typeof(string), "ps_id", typeof(string), "grp_fd_id", typeof(string),
+                    "Type", typeof(int), "allow", typeof(bool), "has_access", typeof(int));
+                op.Rows.Add("1", "Denied", "", "", 1, true, 1);
+                op.Rows.Add("2", "Denied count", "", "1", 1, true, 1);
+                DataTable fd = Table("fd", "id", typeof(string), "grp_id", typeof(string), "allow", typeof(bool));
+                fd.Rows.Add("5", "2", true);
+                fd.Rows.Add("6", "9", true);
+                lookups.Tables.Add(op);
+                lookups.Tables.Add(fd);
+                var manager = new LookupManager(lookups, new SecurityFilterManager(new AeRulesProvider()));
+
+                var filtering = System.Threading.Tasks.Task.Run(() => manager.QueryDynamicLookup(null));
+                Assert.True(filtering.Wait(TimeSpan.FromSeconds(30)), "the security filter did not finish");
+                DataRow field = Assert.Single(filtering.Result.Tables["op"].Rows.Cast<DataRow>());
+                Assert.Equal("2", field["id"]);
+                Assert.False((bool)field["allow"]);
+                Assert.Equal(new object[] { "6" }, filtering.Result.Tables["fd"].Rows.Cast<DataRow>().Select(r => r["id"]));
+            }
+            finally
+            {
+                security.Rows.Remove(denied);
+            }
+        }
+
+        private static DataTable Table(string name, params object[] columns)
+        {
+            var table = new DataTable(name);
+            for (int i = 0; i < columns.Length; i += 2)
+                table.Columns.Add((string)columns[i], (Type)columns[i + 1]);
+            return table;
+        }
     }
 }

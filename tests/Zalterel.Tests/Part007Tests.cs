@@ -81,5 +81,69 @@ namespace Zalterel.Tests
                 Assert.Equal("100", editor.EditingControlFormattedValue);
             }
         }
+
+        private class KeyedCriteriaGrid : CriteriaDataGridView
+        {
+            public bool Press(System.Windows.Forms.Keys key) => ProcessDialogKey(key);
+        }
+
+        /// <summary>In the criteria grid, Tab in a whole-number value cell goes on to the next cell, as in any other cell.</summary>
+        [Fact]
+        public void TabLeavesAWholeNumberCriterionCell()
+        {
+            using (var form = new System.Windows.Forms.Form())
+            using (var grid = new KeyedCriteriaGrid { AllowUserToAddRows = false })
+            {
+                grid.Columns.Add("Value", "Value");
+                grid.Columns.Add("Next", "Next");
+                grid.Rows.Add();
+                grid.Rows[0].Cells[0] = CriteriaDataGridView.GetNumericCell();
+                grid.Rows[0].Cells[0].Value = 2;
+                form.Controls.Add(grid);
+                form.Show();
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+
+                grid.Press(System.Windows.Forms.Keys.Tab);
+                Assert.Equal(1, grid.CurrentCell.ColumnIndex);
+            }
+        }
+
+        /// <summary>A three-level result is exported with each level's rows to the right of the level above.</summary>
+        [Fact]
+        public void ExportPlacesGrandchildRowsAfterTheirParentRow()
+        {
+            var result = new DataSet("Result");
+            DataTable incidents = result.Tables.Add("Incidents");
+            incidents.Columns.Add("ID", typeof(int));
+            incidents.Columns.Add("Number", typeof(string));
+            DataTable persons = result.Tables.Add("Persons");
+            persons.Columns.Add("ID", typeof(int));
+            persons.Columns.Add("IncidentID", typeof(int));
+            persons.Columns.Add("Name", typeof(string));
+            DataTable vehicles = result.Tables.Add("Vehicles");
+            vehicles.Columns.Add("PersonID", typeof(int));
+            vehicles.Columns.Add("Plate", typeof(string));
+            result.Relations.Add(incidents.Columns["ID"], persons.Columns["IncidentID"]);
+            result.Relations.Add(persons.Columns["ID"], vehicles.Columns["PersonID"]);
+            incidents.Rows.Add(1, "I-1");
+            persons.Rows.Add(10, 1, "Ann");
+            vehicles.Rows.Add(10, "AB-123");
+            string path = Path.Combine(Path.GetTempPath(), "p007-" + Guid.NewGuid() + ".xml");
+            try
+            {
+                new DataSetXmlWriter(result, false, false).SaveFlattenedXml(path);
+
+                // the blank cells before a row's values: the person's start after the incident's 2 columns, the vehicle's after the person's 3
+                XElement worksheet = XDocument.Load(path).Root.Elements().Last();
+                Func<string, int> blanksBefore = value => worksheet.Descendants().Single(row => row.Elements().Any(cell => cell.HasElements && cell.Value == value))
+                    .Elements().TakeWhile(cell => !cell.HasElements).Count();
+                Assert.Equal(2, blanksBefore("Ann"));
+                Assert.Equal(5, blanksBefore("AB-123"));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }

@@ -309,6 +309,30 @@ namespace Zalterel.Tests
             Assert.Equal(BusinessConstants.ReturnCodeFail, missing.Parameters[BusinessConstants.ReturnCode]);
         }
 
+        /// <summary>
+        /// A log-on fetches the user's spelling dictionary again (no client version is recorded): the user's own
+        /// dictionary of added words, kept in the same folder, is still there afterwards.
+        /// </summary>
+        [Fact]
+        public void LogOnKeepsTheUsersOwnDictionary()
+        {
+            string own = Path.Combine(DataHandle.SpellCheckDictionaryFolder, ch.cm.Bw());
+            Directory.CreateDirectory(DataHandle.SpellCheckDictionaryFolder);
+            bool had = File.Exists(own);
+            if (!had)
+                File.WriteAllText(own, "Zalterel" + Environment.NewLine);
+            try
+            {
+                fixture.LogOnBehindTheLicenceCheck();
+                Assert.True(File.Exists(own));
+            }
+            finally
+            {
+                if (!had)
+                    File.Delete(own);
+            }
+        }
+
         [Fact]
         public void LogOffReturnsOk()
         {
