@@ -39,13 +39,6 @@ namespace Zalterel.Common
             // Clear the text box before data is loaded.
             txtSummary.Text = Strings.JS.str_EmptyString; // Clear
 
-            // Release the previously loaded table before the new one is assigned.
-            if (null != _dt)
-            {
-                // Drops the reference only; the rows belong to the caller and are left intact.
-                _dt = null;
-            }
-
             _dt = dtOfficerResponse;
             
             // If we go to the panel and it's already opened or we are switching back and forth.

@@ -45,13 +45,6 @@ namespace Zalterel.Common
 
             txtDisplay.Text = string.Empty;
 
-            if (m_OrganizationResponses != null)
-            {
-                // The previous table is released before the new one replaces it; its rows are left
-                // intact for the caller that owns it, and the same table may be passed again.
-                m_OrganizationResponses = null;
-            }
-
             m_OrganizationResponses = activityOrgResponses;
             if (!m_GridSetup)
             {

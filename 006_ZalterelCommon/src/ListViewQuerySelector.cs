@@ -378,6 +378,23 @@ namespace Zalterel.Common
         }
 
         /// <summary>
+        /// Starts the worker on the current query parameter. CancelAsync only requests
+        /// cancellation, so a running load is allowed to finish before RunWorkerAsync is called.
+        /// </summary>
+        private void RestartWorker()
+        {
+            if (_worker.IsBusy)
+            {
+                _worker.CancelAsync();
+            }
+            while (_worker.IsBusy)
+            {
+                Application.DoEvents();
+            }
+            _worker.RunWorkerAsync(this._queryParameter);
+        }
+
+        /// <summary>
         /// Resets the link label.
         /// </summary>
         /// <param name="clear">if set to <c>true</c> [clear].</param>
@@ -457,15 +474,7 @@ namespace Zalterel.Common
                 // AddQuery starts the worker directly, not through FetchData. That means the links
                 // are not disabled and the list is not marked busy for this load. A running load is
                 // cancelled and allowed to finish first, as for an empty query opened from the menu.
-                if (_worker.IsBusy)
-                {
-                    _worker.CancelAsync();
-                }
-                while (_worker.IsBusy)
-                {
-                    Application.DoEvents();
-                }
-                _worker.RunWorkerAsync(_queryParameter);
+                RestartWorker();
                 _QueryID = string.Empty;
                 AssignState(0);
                 _selectedView = 1;
@@ -937,17 +946,7 @@ namespace Zalterel.Common
                     // through FetchData.
                     if (_activeQueryFilterString.Length == 0)
                     {
-                        if (_worker.IsBusy)
-                        {
-                            _worker.CancelAsync();
-                        }
-                        // CancelAsync only requests cancellation, so the cancelled run is allowed
-                        // to finish before RunWorkerAsync is called.
-                        while (_worker.IsBusy)
-                        {
-                            Application.DoEvents();
-                        }
-                        _worker.RunWorkerAsync(this._queryParameter);
+                        RestartWorker();
                         AssignState(0);
                         this._selectedView = 1;
                     }

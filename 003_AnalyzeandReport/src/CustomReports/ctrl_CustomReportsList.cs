@@ -1316,9 +1316,7 @@ namespace Analyze_and_Report.CustomReports
                 // This switches on the type the toast was made for, kept as the last entry of
                 // toastData. The toastData indexes below assume the layout written by the matching
                 // case in BackgroundWorker_DoWork.
-                var toastExecutionType = toastData.Count > 0 && toastData[toastData.Count - 1] is ExecutionType
-                    ? (ExecutionType)toastData[toastData.Count - 1]
-                    : executionType;
+                var toastExecutionType = (ExecutionType)toastData[toastData.Count - 1];
                 switch (toastExecutionType)
                 {
                     case ExecutionType.PreviewReport:

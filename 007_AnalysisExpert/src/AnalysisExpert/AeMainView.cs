@@ -357,14 +357,21 @@ namespace AnalysisExpert
             }
             catch (Exception ex)
             {
-                // A query failure on the UI thread picks one of two localized messages depending
-                // on a marker in the exception text.
-                string msg = ex.Message.Contains(Resources.StringTable.mn())
-                            ? Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Resources.StringTable.NW(), Resources.StringTable.GetString6())
-                            : Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Resources.StringTable.Nw(), Resources.StringTable.GetString6());
-                Zalterel.Shared.Logger.Log(Resources.StringTable.NX() + msg + Environment.NewLine + Resources.StringTable.fF() + ex.ToString(), Zalterel.Shared.LoggerEventTypes.Exception, 6089, null, null, DateTime.Now);
-                Zalterel.Common.MessageBoxView.Show(msg, Resources.StringTable.GetString10(), WForms.MessageBoxButtons.OK, WForms.MessageBoxIcon.Hand, 400, 182, true);
+                ShowQueryError(ex);
             }
+        }
+
+        /// <summary>
+        /// A query failure picks one of two localized messages depending on a marker in the
+        /// exception text, logs it and shows it.
+        /// </summary>
+        private static void ShowQueryError(Exception ex)
+        {
+            string msg = ex.Message.Contains(Resources.StringTable.mn())
+                        ? Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Resources.StringTable.NW(), Resources.StringTable.GetString6())
+                        : Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Resources.StringTable.Nw(), Resources.StringTable.GetString6());
+            Zalterel.Shared.Logger.Log(Resources.StringTable.NX() + msg + Environment.NewLine + Resources.StringTable.fF() + ex.ToString(), Zalterel.Shared.LoggerEventTypes.Exception, 6089, null, null, DateTime.Now);
+            Zalterel.Common.MessageBoxView.Show(msg, Resources.StringTable.GetString10(), WForms.MessageBoxButtons.OK, WForms.MessageBoxIcon.Hand, 400, 182, true);
         }
 
         /// <summary>
@@ -391,13 +398,7 @@ namespace AnalysisExpert
             if (e.Cancelled || userCancelled)
                 Zalterel.Common.StatusBoxView.SetStatusMessage(Zalterel.Common.StatusMessages.QueryCancelled);
             else if (e.Error != null)
-            {
-                string msg = e.Error.Message.Contains(Resources.StringTable.mn())
-                            ? Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Resources.StringTable.NW(), Resources.StringTable.GetString6())
-                            : Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(Resources.StringTable.Nw(), Resources.StringTable.GetString6());
-                Zalterel.Shared.Logger.Log(Resources.StringTable.NX() + msg + Environment.NewLine + Resources.StringTable.fF() + e.Error.ToString(), Zalterel.Shared.LoggerEventTypes.Exception, 6089, null, null, DateTime.Now);
-                Zalterel.Common.MessageBoxView.Show(msg, Resources.StringTable.GetString10(), WForms.MessageBoxButtons.OK, WForms.MessageBoxIcon.Hand, 400, 182, true);
-            }
+                ShowQueryError(e.Error);
         }
 
         private void ExecuteBgDoWork(object sender, DoWorkEventArgs e)

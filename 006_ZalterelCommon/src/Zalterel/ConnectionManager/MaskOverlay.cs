@@ -104,11 +104,9 @@ namespace Zalterel.ConnectionManager
         {
             base.OnPaintBackground(e);
             
-            Graphics gr = e.Graphics;
+            using (LinearGradientBrush brush = new LinearGradientBrush(DisplayRectangle, Color.Transparent, Color.Black, 90))
             {
-                LinearGradientBrush brush = new LinearGradientBrush(DisplayRectangle, Color.Transparent, Color.Black, 90);
-                gr.FillRectangle(brush, DisplayRectangle);
-                brush.Dispose();
+                e.Graphics.FillRectangle(brush, DisplayRectangle);
             }
         }
 

@@ -52,7 +52,6 @@ namespace AppResources
 		private XmlTextWriter objXTexWriter;
 		private bool parentRec = false;
 		private bool CreateFlat = false;		
-		private int childRowOffset = 0;
 		#endregion
 
 		#region "Constructors"
@@ -887,8 +886,7 @@ namespace AppResources
 									createRow(dRel.ChildTable, true, WrittenCols, ChildIndex);
 								}
 								createColumnRow(CreateFlat, ParentRow, ColCount, ChildRows[childNo], ChildColCount, WrittenCols, ChildIndex, out ChildNestedCount);
-								childRowOffset = WrittenCols;
-								writeChildRows(dRel.ChildTable, ChildRows[childNo]);
+								writeChildRows(dRel.ChildTable, ChildRows[childNo], WrittenCols);
 							}
 						}
 						else
@@ -909,7 +907,7 @@ namespace AppResources
 		/// Writes one level below MyRow with the same offset logic as writeTableRows. Recursion
 		/// stops here, so grandchildren are not expanded.
 		/// </summary>
-		private void writeChildRows(DataTable MyTable, DataRow MyRow)
+		private void writeChildRows(DataTable MyTable, DataRow MyRow, int childRowOffset)
 		{
 			DataTable RepTable = MyTable;
 			int ColCount = RepTable.Columns.Count;
