@@ -214,6 +214,7 @@ namespace Zalterel.Data.Dispatch
         {
             // Set before tearing down so that pending reconnect work sees the close.
             closeRequested = true;
+            reconnectToken.Cancel();
             if (IsConnected)
             {
                 try
@@ -388,10 +389,7 @@ namespace Zalterel.Data.Dispatch
                                       where b["SubscriptionUserID"].ToString() != DataHandle.Instance.CurrentLoginInfo.CurrentUserPK
                                       select new DispatchLockedRecord(b["RecordID"].ToString(),
                     b["UserID"].ToString())).ToList();
-                    if (this.LocksUpdated != null)
-                    {
-                        LocksUpdated(this, new RealtimeCallBackArgs(new Command()));
-                    }
+                    BeginInvokeAction(() => LocksUpdated?.Invoke(this, new RealtimeCallBackArgs(new Command())));
                 }
 
                 if (reconnectTimer != null)
@@ -416,6 +414,7 @@ namespace Zalterel.Data.Dispatch
                 Logger.Log(ex, LoggerEventTypes.Error, 13002, Thread.CurrentThread.ManagedThreadId, Environment.MachineName, DateTime.Now, logMessage);
                 // Failures are logged and reported as events, not thrown, so the reconnect loop
                 // can keep trying.
+                serviceClient?.Abort();
                 BeginInvokeAction(OnConnectionFailed);
             }
 
