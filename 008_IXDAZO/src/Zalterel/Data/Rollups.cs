@@ -93,7 +93,7 @@ namespace Zalterel.Data
 
         public string GetParentRollupId(string childLocationRollupId)
         {
-            DataRow[] dataRows = this.hierarchyTable.Select(childLocationRollupId);
+            DataRow[] dataRows = this.hierarchyTable.AsEnumerable().Where(myRow => myRow[DataConstants._LOOKUP_DATA_ID_COLUMN].ToString() == childLocationRollupId).ToArray();
             if (dataRows.Length > 0)
             {
                 return dataRows[0][DataConstants._LOCATION_ROLLUP_PARENT_COLUMN].ToString();
