@@ -481,11 +481,10 @@ namespace Zalterel.Data
                 }
                 loginInfo.Tag = null;
                 loginInfo.Status = adj.U();
-                // By C# precedence, the assignment to loginInfo.BusinessID sits inside the false
-                // branch of the conditional. When the server sends an empty business, the host
-                // default is kept and copied into loginInfo. When it sends one, the host default
-                // is replaced and loginInfo.BusinessID is left unchanged.
-                App.Host.DefaultBusiness = !string.IsNullOrEmpty(responseDoc.SelectSingleNode(adj.EL())[adj.dk()].InnerText) ? responseDoc.SelectSingleNode(adj.EL())[adj.dk()].InnerText : loginInfo.BusinessID = App.Host.DefaultBusiness;
+                // When the server sends an empty business, the host default is kept. When it
+                // sends one, the host default is replaced. Either way the result is copied into
+                // loginInfo.BusinessID.
+                loginInfo.BusinessID = App.Host.DefaultBusiness = !string.IsNullOrEmpty(responseDoc.SelectSingleNode(adj.EL())[adj.dk()].InnerText) ? responseDoc.SelectSingleNode(adj.EL())[adj.dk()].InnerText : App.Host.DefaultBusiness;
                 loginInfo.DatabaseID = string.IsNullOrEmpty(responseDoc.SelectSingleNode(adj.EL())[adj.dL()].InnerText) ? App.Host.DefaultDatabase : responseDoc.SelectSingleNode(adj.EL())[adj.dL()].InnerText;
                 loginInfo.DefaultWorkgroup = responseDoc.SelectSingleNode(adj.EL())[adj.El()].InnerText;
                 loginInfo.CurrentUserLanguage = string.IsNullOrEmpty(responseDoc.SelectSingleNode(adj.EL())[adj.bT()].InnerText) ? App.Host.DefaultLanguage : responseDoc.SelectSingleNode(adj.EL())[adj.bT()].InnerText;
@@ -857,11 +856,10 @@ namespace Zalterel.Data
                 }
                 loginInfo.Tag = null;
                 loginInfo.Status = adj.U();
-                // By C# precedence, the assignment to loginInfo.BusinessID happens only when the
-                // server's business element is empty. In that case the current host default is
-                // kept and copied into loginInfo. Otherwise the host default takes the server
-                // value and loginInfo.BusinessID is not set.
-                App.Host.DefaultBusiness = !string.IsNullOrEmpty(responseDoc.SelectSingleNode(adj.EL())[adj.dk()].InnerText) ? responseDoc.SelectSingleNode(adj.EL())[adj.dk()].InnerText : loginInfo.BusinessID = App.Host.DefaultBusiness;
+                // When the server's business element is empty, the current host default is kept.
+                // Otherwise the host default takes the server value. Either way the result is
+                // copied into loginInfo.BusinessID.
+                loginInfo.BusinessID = App.Host.DefaultBusiness = !string.IsNullOrEmpty(responseDoc.SelectSingleNode(adj.EL())[adj.dk()].InnerText) ? responseDoc.SelectSingleNode(adj.EL())[adj.dk()].InnerText : App.Host.DefaultBusiness;
                 loginInfo.DatabaseID = string.IsNullOrEmpty(responseDoc.SelectSingleNode(adj.EL())[adj.dL()].InnerText) ? App.Host.DefaultDatabase : responseDoc.SelectSingleNode(adj.EL())[adj.dL()].InnerText;
                 loginInfo.DefaultWorkgroup = responseDoc.SelectSingleNode(adj.EL())[adj.El()].InnerText;
                 loginInfo.CurrentUserLanguage = string.IsNullOrEmpty(responseDoc.SelectSingleNode(adj.EL())[adj.bT()].InnerText) ? App.Host.DefaultLanguage : responseDoc.SelectSingleNode(adj.EL())[adj.bT()].InnerText;
@@ -1724,9 +1722,10 @@ namespace Zalterel.Data
         }
         public bool SetReportDatasource()
         {
-            // bool.Parse needs "True" or "False". A failed call returns an empty or null string,
-            // and parsing that throws.
-            return bool.Parse(this.POSecurityMethod(false, adj.dO(), null));
+            // The reply must be "True" or "False". A failed call returns an empty or null string,
+            // which is reported as false.
+            bool parsed;
+            return bool.TryParse(this.POSecurityMethod(false, adj.dO(), null), out parsed) && parsed;
         }
 
         [DesignTimeVisibleAttribute(false)]
