@@ -246,8 +246,8 @@ namespace ReportDataAccess
 			Rdl.FieldsType fields = new Rdl.FieldsType();
 			fields.Field = new Rdl.FieldType[fieldNames.Count];
 			for (int i = 0; i < fieldNames.Count; i++) {
-				if (fieldNames[i].Contains("AS")) {
-					fieldNames[i] = fieldNames[i].Remove(fieldNames[i].IndexOf("AS"));
+				if (fieldNames[i].Contains(" AS ")) {
+					fieldNames[i] = fieldNames[i].Remove(fieldNames[i].IndexOf(" AS ", StringComparison.Ordinal)).Trim();
 				}
 				if (fieldNames[i].Contains(".")) {
 					fieldNames[i] = fieldNames[i].Substring(fieldNames[i].IndexOf(".") + 1);
@@ -258,8 +258,8 @@ namespace ReportDataAccess
 		}
         private static Rdl.FieldType CreateField(string fieldName) {
 			Rdl.FieldType field = new Rdl.FieldType();
-			if (fieldName.Contains("AS")) {
-				fieldName = fieldName.Remove(fieldName.IndexOf("AS"));
+			if (fieldName.Contains(" AS ")) {
+				fieldName = fieldName.Remove(fieldName.IndexOf(" AS ", StringComparison.Ordinal)).Trim();
 			}
 			if (fieldName.Contains(".")) {
 				fieldName = fieldName.Substring(fieldName.IndexOf(".") + 1);
@@ -277,8 +277,8 @@ namespace ReportDataAccess
 		}
         private static Rdl.FieldType CreateFieldFromTemplate(string fieldName, Rdl.FieldType template) {
 			Rdl.FieldType fieldType = new Rdl.FieldType();
-			if (fieldName.Contains("AS")) {
-				fieldName = fieldName.Remove(fieldName.IndexOf("AS"));
+			if (fieldName.Contains(" AS ")) {
+				fieldName = fieldName.Remove(fieldName.IndexOf(" AS ", StringComparison.Ordinal)).Trim();
 			}
 			if (fieldName.Contains(".")) {
 				fieldName = fieldName.Substring(fieldName.IndexOf(".") + 1);
