@@ -13,7 +13,7 @@ namespace ReportSystem
         public static string AppendWorkgroupToWhereClaus(string strWhere, string strWorkgroups, string strAEMainEntity)
         {
             if (strWorkgroups == "ALL")
-                return (strWhere + " EntPKs is NULL");
+                return (strWhere + "<br> AND EntPKs is NULL");
             else if (strWorkgroups == "None")
                 return (strWhere);
             else
@@ -29,7 +29,7 @@ namespace ReportSystem
                         break;
                     case "Contact":
                         strfldName = "entity_key";
-                        strCriteria = "AND entity_cls_cd = 'contact'";
+                        strCriteria += " AND entity_cls_cd = 'contact'";
                         break;
                     default:
                         strCriteria = "";
@@ -95,10 +95,11 @@ namespace ReportSystem
                     return (strWhere);
                 }
                 string strAECriteria = "";
+                string strChildWhere;
                 string SafeFormular = AEUtils.FNConvertFormularToSafeString(strFormular);
                 foreach (DataRow drAEChild in dtAEField.Rows)
                 {
-                    strAECriteria = GENERATEJoinWhereCriteria(dtAERelation, drAEChild, out strWhere);
+                    strAECriteria = GENERATEJoinWhereCriteria(dtAERelation, drAEChild, out strChildWhere);
                     string SafetSymbol = AEUtils.FNConvertSymbolToSafeSymbol(drAEChild["symbol"].ToString());
                     SafeFormular = SafeFormular.Replace(SafetSymbol, "(" + strAECriteria + ")");
                 }
