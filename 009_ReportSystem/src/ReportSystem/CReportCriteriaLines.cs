@@ -52,7 +52,7 @@ namespace ReportSystem
 					{
 						if( strFormular.StartsWith( "{" ) == false )
 						{
-							strFormular = "{" + strFormular + "}";
+							strFormular = "{ " + strFormular + " }";
 						}
 				
 						string strNewFriendlyFormular = ReformatFormularString( strFormular );
@@ -65,6 +65,8 @@ namespace ReportSystem
 								crcLine.FieldNameDisplaying  + " " + crcLine.OpteratorDisplaying  + " " + crcLine.FieldValueDisplaying );							
 						}
 						
+						strFriendlyFormular = strFriendlyFormular.Replace( EntryFormat, "" ).Replace( ItemSeparater, "" );
+
 						strSQLFormular = strNewFriendlyFormular;
 
 						foreach ( CReportCriteriaLine crcLine in this )
@@ -73,6 +75,8 @@ namespace ReportSystem
 								crcLine.FieldNameUnderlying  + " " + 
 								FormatValueByFieldType( crcLine.OpteratorUnderlying,crcLine.FieldValueUnderlying ,crcLine.FieldTypeUnderlying ) );							
 						}
+
+						strSQLFormular = strSQLFormular.Replace( EntryFormat, "" ).Replace( ItemSeparater, "" );
 					}
 				}
 			}
@@ -133,7 +137,7 @@ namespace ReportSystem
 		private static string ReformatFormularString( string strNotFormatedFormular )
 		{
 			StringBuilder sbdFormular = new  StringBuilder( "" );
-			string[] arrToken = strNotFormatedFormular.Split( ' ' );
+			string[] arrToken = strNotFormatedFormular.Replace( "(", " ( " ).Replace( ")", " ) " ).Split( ' ' );
 
 			for(int i = 0; i < arrToken.Length ; i ++ )
 			{
