@@ -122,9 +122,8 @@ namespace ReportSystem
                     strFile = strFile.Replace(StringTable.GetString482(), StringTable.GetString102());
                     strFile = strFile.Replace(StringTable.GetString483(), StringTable.GetString102());
                     strFile = Path.Combine(tempDirectory, strFile);
-                    // File.OpenWrite in the completion handler does not truncate, so an older,
-                    // longer file at this path would keep stale trailing bytes. Deleting it first
-                    // prevents that.
+                    // Any older file at this path is deleted first, so a locked file is
+                    // reported before a render starts.
                     if (File.Exists(strFile))
                     {
                         try
@@ -151,11 +150,15 @@ namespace ReportSystem
 #pragma warning restore S1643 // Strings should not be concatenated using '+' in a loop
                         fileSaver.FileName = reportURL;
 
-                        // If the dialog is cancelled, strFile keeps its previous value, and the
-                        // check below decides whether a render still starts.
+                        // If the dialog is cancelled, strFile is cleared, so the check below
+                        // starts no render.
                         if (fileSaver.ShowDialog() == DialogResult.OK)
                         {
                             strFile = fileSaver.FileName;
+                        }
+                        else
+                        {
+                            strFile = StringTable.GetString102();
                         }
                     }
                 }
@@ -427,7 +430,7 @@ namespace ReportSystem
         private static void clientSide_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             formReportProcessing.Close();
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 StatusBoxView.SetStatusMessage(StatusMessages.OPERATIONINPROGRESS);
 
@@ -445,7 +448,7 @@ namespace ReportSystem
                 // The path is adjusted before writing, and the same adjusted path is the one shown
                 // to the user afterwards.
                 strFile = strFile.Replace(StringTable.GetString483(), StringTable.GetString310());
-                using (System.IO.FileStream stream = System.IO.File.OpenWrite(strFile))
+                using (System.IO.FileStream stream = System.IO.File.Create(strFile))
                 {
                     stream.Write(bytes, 0, bytes.Length);
                 }
