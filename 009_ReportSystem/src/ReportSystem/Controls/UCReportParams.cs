@@ -94,8 +94,8 @@ namespace ReportSystem.Controls
         {
             get
             {
-                // An empty parameter list always reports clean, even when _isDirty was set true by
-                // a caller, for example after a parameter was removed and the list emptied.
+                // An empty parameter list reports the stored flag alone, which stays true, for
+                // example, after the last parameter was removed.
                 if (this._paramsList.Count > 0)
                 {
                     // The OR is stored back into _isDirty, so once any parameter reports dirty the
@@ -106,7 +106,7 @@ namespace ReportSystem.Controls
                     return _isDirty;
                 }
                 else
-                    return false;
+                    return _isDirty;
             }
             set
             {
@@ -549,8 +549,8 @@ namespace ReportSystem.Controls
             ReportParameter par = sender as ReportParameter;
             if (par != null)
             {
-                // The parameter is removed and disposed but stays in _paramsList, so later loops
-                // over the list still reach it.
+                // The parameter is removed from the list and the panel, then disposed.
+                this._paramsList.Remove(par);
                 this.panelControl.Controls.Remove(par);
                 par.Dispose();
                 // Removing a parameter always counts as an unsaved change.
