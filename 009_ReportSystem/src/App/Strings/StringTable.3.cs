@@ -56,8 +56,6 @@ namespace AppStrings
             CachedStrings[938] = "Default";
             CachedStrings[939] = "Default";
             CachedStrings[947] = "Default";
-            // UCReportSections finds its code column by the name that its designer gives it
-            CachedStrings[1460] = CachedStrings[1480];
             CachedStrings[1468] = "GetString1468 = '";
             CachedStrings[1473] = "'GetString1473' = ''";
             CachedStrings[1474] = "'GetString1474' = ''";

@@ -30,7 +30,7 @@ namespace ReportSystem.Controls
         {
             InitializeComponent();
             // The code column is only shown in the debug mode named by this flag.
-            dataGridViewParameters.Columns[StringTable.GetString1460()].Visible = ReportSystemMain.ELLENDEBUGMODE;
+            dataGridViewParameters.Columns[StringTable.GetString1480()].Visible = ReportSystemMain.ELLENDEBUGMODE;
         }
 
         /// <summary>
@@ -126,9 +126,9 @@ namespace ReportSystem.Controls
                 {
                     // Each flag is prepended, so the joined strings keep grid order even though
                     // the loop runs backwards. For sub-rows A then B, B is read first and gives
-                    // sep+B, then A gives sep+A+sep+B.
-                    val = StringTable.GetString222() + ((bool)dgvr.Cells[2].Value ? StringTable.GetString229() : StringTable.GetString233()) + val;
-                    def = StringTable.GetString222() + ((bool)dgvr.Cells[3].Value ? StringTable.GetString229() : StringTable.GetString233()) + def;
+                    // B, then A gives A+sep+B.
+                    val = ((bool)dgvr.Cells[2].Value ? StringTable.GetString229() : StringTable.GetString233()) + (val == StringTable.GetString102() ? StringTable.GetString102() : StringTable.GetString222() + val);
+                    def = ((bool)dgvr.Cells[3].Value ? StringTable.GetString229() : StringTable.GetString233()) + (def == StringTable.GetString102() ? StringTable.GetString102() : StringTable.GetString222() + def);
                 }
             }
         }
