@@ -16,7 +16,7 @@ namespace ReportSystem
         private string _sFormat;
         private ArrayList _arrParams;
         /// <summary>
-        /// Holds the address last passed to Navigate; on close it is deleted as a file unless it
+        /// Holds the address last passed to Navigate other than from the address box; on close it is deleted as a file unless it
         /// still equals this initial value, so a form never navigated deletes nothing.
         /// </summary>
         private string _sTempFile = StringTable.GetString102();
@@ -61,7 +61,9 @@ namespace ReportSystem
         {
             if (e.KeyCode == Keys.Return)
             {
+                string sTempFile = _sTempFile;
                 Navigate(TXTbox_URL.Text);
+                _sTempFile = sTempFile;
             }
         }
 
@@ -72,7 +74,9 @@ namespace ReportSystem
         private void BTN_STOP_Click(
             object sender, EventArgs e)
         {
+            string sTempFile = _sTempFile;
             Navigate(TXTbox_URL.Text);
+            _sTempFile = sTempFile;
         }
 
         public void Navigate(string address)
