@@ -137,14 +137,13 @@ namespace ReportSystem
         /// </summary>
         private void BuildReportVisibility()
         {
+            bool ignoreTextChanged = _IgnoreTextChanged;
+            _IgnoreTextChanged = true;
             try
             {
                 string ReportID = this._dtReportGeneral.Rows[0]["ID"].ToString();
                 DataRow[] result = _dtReportVisibility.Select("ReportGeneralID = '" + ReportID + "' AND Role IS NULL");
-                if (result.Length != 0)
-                {
-                    chkAll.Checked = true;
-                }
+                chkAll.Checked = result.Length != 0;
 
                 result = _dtReportVisibility.Select("ReportGeneralID = '" + ReportID + "' AND Workgroup IS NOT NULL");
                 if (result.Length != 0)
@@ -170,6 +169,10 @@ namespace ReportSystem
             catch (Exception ex)
             {
                 Logger.Log("BuildReportVisibility::Error==>" + ex.ToString(), LoggerEventTypes.Error, 11016, null, null, DateTime.Now);
+            }
+            finally
+            {
+                _IgnoreTextChanged = ignoreTextChanged;
             }
         }
 
@@ -251,7 +254,8 @@ namespace ReportSystem
 
             // CategoryID and Category are written together so the row's name and id stay
             // consistent with the selected lookup item.
-            if (dr["CategoryID"].ToString() != cbxReportCategory.SelectedValue.ToString())
+            if (cbxReportCategory.SelectedValue != null &&
+                dr["CategoryID"].ToString() != cbxReportCategory.SelectedValue.ToString())
             {
                 dr["CategoryID"] = cbxReportCategory.SelectedValue;
                 dr["Category"] = cbxReportCategory.Text;
