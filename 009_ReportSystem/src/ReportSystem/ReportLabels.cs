@@ -137,9 +137,9 @@ namespace ReportSystem
 
 
         /// <summary>
-        /// Returns true only when no cell of row1 differs in text from any cell of row2. Each cell
-        /// is compared with every cell of the other row, not just its counterpart at the same
-        /// position. A null cell value throws.
+        /// Returns true only when no cell of row1 differs in text from its counterpart in row2. Each
+        /// cell is compared only with the cell of the other row at the same column position. A null
+        /// cell value throws.
         /// </summary>
         private static bool CompareRows(DataGridViewRow row1, DataGridViewRow row2)
         {
@@ -148,7 +148,7 @@ namespace ReportSystem
             {
                 foreach (DataGridViewCell cell2 in row2.Cells)
                 {
-                    if (cell1.Value.ToString() != cell2.Value.ToString())
+                    if (cell1.ColumnIndex == cell2.ColumnIndex && cell1.Value.ToString() != cell2.Value.ToString())
                     {
                         IsDiff = true;
                         break;
@@ -180,12 +180,16 @@ namespace ReportSystem
         /// </summary>
         public string ValidateData()
         {
-            foreach (DataGridViewRow uRow in this.dgvLabels.Rows)
+            for (int i = this.dgvLabels.Rows.Count - 1; i >= 0; i--)
             {
+                DataGridViewRow uRow = this.dgvLabels.Rows[i];
                 foreach (DataGridViewRow DefRow in this.dgvDefaultLabels.Rows)
                 {
                     if (CompareRows(uRow, DefRow))
+                    {
                         dgvLabels.Rows.Remove(uRow);
+                        break;
+                    }
                 }
             }
             return string.Empty;
