@@ -318,9 +318,11 @@ namespace ReportSystem {
                                 }
                                 // The filter is built from the language-code field plus the
                                 // current user's language. The first match supplies the display
-                                // text, so this expects at least one matching row.
-                                DataRow[] oneMonth = dtTemp.Select(DisplayLanguage.FieldLanguageCode + DataHandle.Instance.CurrentLoginInfo.CurrentUserLanguage.ToString());
-                                entityOutput.ValueDisplaying = oneMonth[0][DisplayLanguage.FieldDescription].ToString();
+                                // text; with no match the display text is left as it is.
+                                DataRow[] oneMonth = dtTemp != null ? dtTemp.Select(DisplayLanguage.FieldLanguageCode + DataHandle.Instance.CurrentLoginInfo.CurrentUserLanguage.ToString()) : new DataRow[0];
+                                if (oneMonth.Length > 0) {
+                                    entityOutput.ValueDisplaying = oneMonth[0][DisplayLanguage.FieldDescription].ToString();
+                                }
                                 entityOutput.ValueUnderlying = DataHandle.Instance.CurrentLoginInfo.CurrentUserLanguage.ToString();
                                 comboList.FieldValue = DataHandle.Instance.CurrentLoginInfo.CurrentUserLanguage.ToString();
                             }
