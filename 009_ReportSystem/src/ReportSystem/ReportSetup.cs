@@ -292,6 +292,7 @@ namespace ReportSystem
                     if (loginPermissionValue == CONSTSTRING.EMPTY_STRING)
                         loginPermissionValue = ENTITYPERMISSIONVALUE.OUTER;
                 }
+                XmlFilter = loginPermissionValue;
             }
             else
                 XmlFilter = ENTITYPERMISSIONVALUE.INNER;
