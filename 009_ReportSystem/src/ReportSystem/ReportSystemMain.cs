@@ -365,7 +365,7 @@ namespace ReportSystem
 
         public void GenerateReportFromClient(string entityGuid, ExecutableReportType entity, DataSet dsEntity)
         {
-            while(!_hasTempDir)
+            while(!_hasAttemptedDownload)
             {
                 Application.DoEvents();
             }
@@ -1217,6 +1217,7 @@ namespace ReportSystem
 				}
 				if(String.IsNullOrWhiteSpace(DataHandle.Instance.SetupInfo.ClientReportsUpdateUrl))
 				{
+					_hasAttemptedDownload = true;
 					return;
 				}
 				
@@ -1407,7 +1408,7 @@ namespace ReportSystem
 				}
 				lblNoData.Visible = false;
 				lblNoData.Text = StringTable.GetString102();
-				this.ShowReport(e.Node.Tag.ToString(), e.Node.Name);
+				this.ShowReport(e.Node.Name, e.Node.Text);
 			}
 		}
 
