@@ -163,6 +163,7 @@ namespace ReportSystem
                                 // the year preset, 14 Jan 2024 gives 15 Jan 2023.
                                 this.localTempDate = this.localTempDate.AddYears(-1);
                                 this.localTempDate = this.localTempDate.AddDays(1);
+                                this.bIgnoreEvent2 = true;
                                 this.ctrMinus.FieldValue = localTempDate;
                             }
                         }
@@ -170,12 +171,14 @@ namespace ReportSystem
                         {
                             this.localTempDate = this.localTempDate.AddMonths(-1);
                             this.localTempDate = this.localTempDate.AddDays(1);
+                            this.bIgnoreEvent2 = true;
                             this.ctrMinus.FieldValue = localTempDate;
                         }
                         else if (this.rbtMinus3Months.Checked)
                         {
                             this.localTempDate = this.localTempDate.AddMonths(-3);
                             this.localTempDate = this.localTempDate.AddDays(1);
+                            this.bIgnoreEvent2 = true;
                             this.ctrMinus.FieldValue = localTempDate;
                         }
                         // The second range is enabled only once the first range has a parsed end
