@@ -186,35 +186,35 @@ namespace Zalterel.ClientSideReporting
                     }
                     else if (reportSelected == StringTable.GetString160())
                     {
-                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString169() + _userLogin + StringTable.GetString170();
+                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString169() + EscapeSqlText(_userLogin) + StringTable.GetString170();
                     }
                     else if (reportSelected == StringTable.GetString161())
                     {
-                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString171() + _userLogin + StringTable.GetString170();
+                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString171() + EscapeSqlText(_userLogin) + StringTable.GetString170();
                     }
                     else if (reportSelected == StringTable.GetString162())
                     {
-                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString172() + _userLogin + StringTable.GetString170();
+                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString172() + EscapeSqlText(_userLogin) + StringTable.GetString170();
                     }
                     else if (reportSelected == StringTable.GetString163())
                     {
-                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString173() + _userLogin + StringTable.GetString170();
+                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString173() + EscapeSqlText(_userLogin) + StringTable.GetString170();
                     }
                     else if (reportSelected == StringTable.GetString164())
                     {
-                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString174() + _userLogin + StringTable.GetString170();
+                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString174() + EscapeSqlText(_userLogin) + StringTable.GetString170();
                     }
                     else if (reportSelected == StringTable.GetString165())
                     {
-                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString175() + _userLogin + StringTable.GetString170();
+                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString175() + EscapeSqlText(_userLogin) + StringTable.GetString170();
                     }
                     else if (reportSelected == StringTable.GetString166() || reportSelected == StringTable.GetString167())
                     {
-                        queryForDataset[i] = _lastSqlCommand = string.Format(StringTable.GetString176(), sqlparameter, _userLogin);
+                        queryForDataset[i] = _lastSqlCommand = string.Format(StringTable.GetString176(), sqlparameter, EscapeSqlText(_userLogin));
                     }
                     else
                     {
-                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString169() + _userLogin + StringTable.GetString170();
+                        queryForDataset[i] = _lastSqlCommand = StringTable.GetString168() + sqlparameter + StringTable.GetString169() + EscapeSqlText(_userLogin) + StringTable.GetString170();
                     }
                 }
             }
@@ -247,9 +247,15 @@ namespace Zalterel.ClientSideReporting
         // Builds the single value query for the selected fields and the passed value
         private string TranslateSingleParamProc(string command, string replaceValue)
         {
-            var selectCommand = StringTable.GetString168() + command + StringTable.GetString225() + StringTable.GetString226() + replaceValue + StringTable.GetString170();
+            var selectCommand = StringTable.GetString168() + command + StringTable.GetString225() + StringTable.GetString226() + EscapeSqlText(replaceValue) + StringTable.GetString170();
             _lastSqlCommand = selectCommand;
             return selectCommand;
+        }
+
+        // Doubles single quotes so the value stays inside its SQL text literal
+        private static string EscapeSqlText(string value)
+        {
+            return value == null ? value : value.Replace("'", "''");
         }
 
         #endregion ---------------------------------------------------------------------------------------------------------
@@ -924,7 +930,7 @@ namespace Zalterel.ClientSideReporting
                             }
                             if (fieldSuffix == StringTable.GetString214())
                             {
-                                expression = expression + StringTable.GetString219() + fieldPrefix + fieldName + fieldSuffix + StringTable.GetString220() + parameterValue + StringTable.GetString221() + fieldName + StringTable.GetString222();
+                                expression = expression + StringTable.GetString219() + fieldPrefix + fieldName + fieldSuffix + StringTable.GetString220() + EscapeSqlText(parameterValue) + StringTable.GetString221() + fieldName + StringTable.GetString222();
                             }
                             else
                             {
