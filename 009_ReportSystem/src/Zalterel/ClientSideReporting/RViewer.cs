@@ -1056,6 +1056,8 @@ namespace Zalterel.ClientSideReporting
             List<object> rectangleItems = new List<object>();
             List<object> listItems = new List<object>();
             List<object> targetListItems = new List<object>();
+            List<object> targetRectangleItems = new List<object>();
+            List<object> targetGroupListItems = new List<object>();
             List<Rdl.ItemsChoiceType18> targetListElementNames = new List<Rdl.ItemsChoiceType18>();
             Rdl.ListType newList = new Rdl.ListType();
             int rectangleCounter = 0;
@@ -1071,11 +1073,13 @@ namespace Zalterel.ClientSideReporting
                 {
                     Rdl.ListType list = (Rdl.ListType)item;
                     listItems = new List<object>(list.Items);
+                    listItemCounter = 0;
                     foreach (object listItem in listItems)
                     {
                         if (listItem.ToString() == StringTable.GetString360())
                         {
                             rectangleItems = new List<object>(((Rdl.ReportItemsType)listItem).Items);
+                            rectangleCounter = 0;
                             foreach (object innerItem in rectangleItems)
                             {
                                 if (innerItem.ToString() == StringTable.GetString183() && ((Rdl.RectangleType)innerItem).Name.ToLower().Contains(StringTable.GetString184()))
@@ -1086,6 +1090,8 @@ namespace Zalterel.ClientSideReporting
                                     targetIndex = itemIndex;
                                     listItemIndex = listItemCounter;
                                     rectangleIndex = rectangleCounter;
+                                    targetRectangleItems = rectangleItems;
+                                    targetGroupListItems = listItems;
                                 }
 
                                 rectangleCounter++;
@@ -1107,16 +1113,16 @@ namespace Zalterel.ClientSideReporting
 
             if (!rectangleInBody)
             {
-                Rdl.RectangleType rectangle = (Rdl.RectangleType)rectangleItems[rectangleIndex];
+                Rdl.RectangleType rectangle = (Rdl.RectangleType)targetRectangleItems[rectangleIndex];
                 List<object> rectangleContent = new List<object>(rectangle.Items);
                 rectangleContent.Add(udfItems);
                 rectangle.Items = rectangleContent.ToArray();
                 List<Rdl.ItemsChoiceType12> rectangleElements = new List<Rdl.ItemsChoiceType12>(rectangle.ItemsElementName);
                 rectangleElements.Add(Rdl.ItemsChoiceType12.ReportItems);
                 rectangle.ItemsElementName = rectangleElements.ToArray();
-                rectangleItems[rectangleIndex] = rectangle;
-                newListItems.Items = rectangleItems.ToArray();
-                listItems[listItemIndex] = newListItems;
+                targetRectangleItems[rectangleIndex] = rectangle;
+                newListItems.Items = targetRectangleItems.ToArray();
+                targetGroupListItems[listItemIndex] = newListItems;
                 newList.Name = listName;
                 newList.Items = targetListItems.ToArray();
                 newList.ItemsElementName = targetListElementNames.ToArray();
