@@ -69,8 +69,8 @@ namespace Dashboard
 
         private void ResetTimer(object sender, EventArgs e)
         {
-            // Rates of zero or below are ignored here. A running timer keeps its previous interval
-            // in that case.
+            // A rate of -1 stops the timer. Other rates of zero or below are ignored here, and a
+            // running timer keeps its previous interval in that case.
             if (Zalterel.UI.App.Host.DashboardRefreshRate > 0)
             {
                 if (RefreshTimer == null)
@@ -86,6 +86,10 @@ namespace Dashboard
                     // waiting a full interval.
                     OnTimerTick(null, null);
                 }
+            }
+            else if (Zalterel.UI.App.Host.DashboardRefreshRate == -1 && RefreshTimer != null)
+            {
+                RefreshTimer.Stop();
             }
         }
 
@@ -246,10 +250,10 @@ namespace Dashboard
             }
 
             Zalterel.UI.App.Host.UpdateDashboardTimer += ResetTimer;
-            // -1 means no refresh: any existing timer is stopped and no new one is created. The
-            // ResetTimer handler is subscribed before this check, so a later rate change can still
-            // start refreshing.
-            if (Zalterel.UI.App.Host.DashboardRefreshRate == -1)
+            // A rate of zero or below, such as -1, means no refresh: any existing timer is stopped
+            // and no new one is created. The ResetTimer handler is subscribed before this check,
+            // so a later rate change can still start refreshing.
+            if (Zalterel.UI.App.Host.DashboardRefreshRate <= 0)
             {
                 if (RefreshTimer != null)
                 {
@@ -257,8 +261,13 @@ namespace Dashboard
                 }
                 return;
             }
-            // Any rate other than -1 is used as the interval in milliseconds. A Windows Forms
-            // timer rejects intervals below 1. A new timer is created on every Loaded event.
+            // Any positive rate is used as the interval in milliseconds. A Windows Forms
+            // timer rejects intervals below 1. A new timer is created on every Loaded event,
+            // replacing any previous one.
+            if (RefreshTimer != null)
+            {
+                RefreshTimer.Dispose();
+            }
             RefreshTimer = new WF.Timer();
             RefreshTimer.Interval = Zalterel.UI.App.Host.DashboardRefreshRate;
             RefreshTimer.Start();
@@ -668,7 +677,7 @@ namespace Dashboard
                         // Select(...)[0] requires the returned data set to contain a row for this
                         // item. With no match the index throws.
                         subject = string.Format(StringTable.ResourceText434(), CommonUtils.ReturnEmailBody(
-                            sets.Tables[StringTable.ResourceText435()].Select(StringTable.ResourceText436() + activeRecord.Cells[StringTable.ResourceText24()].ToString() + StringTable.ResourceText418())[0],
+                            sets.Tables[StringTable.ResourceText435()].Select(StringTable.ResourceText436() + activeRecord.Cells[StringTable.ResourceText24()].Value.ToString() + StringTable.ResourceText418())[0],
                             this.labelsTaskGiven, EntityTypes.Deviations, DataHandle.Instance.GetLanguageLabelbyID(StringTable.ResourceText437(), StringTable.ResourceText1()), StringTable.ResourceText1(),
                             StringTable.ResourceText1(), StringTable.ResourceText1())
                             ,
@@ -678,7 +687,7 @@ namespace Dashboard
 
                         body = string.Format(StringTable.ResourceText439(),
                                              DataHandle.Instance.GetLanguageLabelbyID(StringTable.ResourceText427(), StringTable.ResourceText1()), DataHandle.Instance.GetLanguageLabelbyID(StringTable.ResourceText253(), StringTable.ResourceText1()),
-                                                activeRecord.Cells[StringTable.ResourceText174()].ToString());
+                                                activeRecord.Cells[StringTable.ResourceText174()].Value.ToString());
                     }
                     else if (taskCategory == StringTable.ResourceText433())
                     {
@@ -1049,7 +1058,7 @@ namespace Dashboard
                         }
                         else
                         {
-                            bIsActive = false;
+                            continue;
                         }
                     }
                     if (!(rec is GroupByRecord)) continue;
