@@ -1214,9 +1214,9 @@ namespace Dashboard
                         {
                             this.Section2DetailCheck.IsChecked = Convert.ToBoolean((int)dataTableChartConfiguration.Rows[1][3]);
                         }
-                        // Here SelectedValue is unboxed with a direct cast instead of
-                        // Convert.ToInt32. That cast needs a boxed int.
-                        if ((int)Section2ChartType.SelectedValue == 11)
+                        // SelectedValue is read with Convert.ToInt32, which also accepts a null
+                        // value when the saved type is not in the list.
+                        if (Convert.ToInt32(Section2ChartType.SelectedValue) == 11)
                         {
                             this.Section2YearCheck.IsChecked = null;
                         }
@@ -2026,7 +2026,7 @@ namespace Dashboard
                             Section1RollupB.id, Section1RollupB.Text,
                             Section1YearCombo.SelectedValue.ToString(),
                             Section1RollupA.id, Section1RollupA.Text,
-                            Section1SubCombo.SelectedValue.ToString(), Section1SubCombo.SelectedIndex });
+                            Convert.ToString(Section1SubCombo.SelectedValue), Section1SubCombo.SelectedIndex });
                 }
             }
             else
@@ -2118,7 +2118,7 @@ namespace Dashboard
                             Section2RollupB.id, Section2RollupB.Text,
                             Section2YearCombo.SelectedValue.ToString(),
                             Section2RollupA.id, Section2RollupA.Text,
-                            Section2SubCombo.SelectedValue.ToString(), Section2SubCombo.SelectedIndex });
+                            Convert.ToString(Section2SubCombo.SelectedValue), Section2SubCombo.SelectedIndex });
                 }
             }
             else
@@ -2213,7 +2213,7 @@ namespace Dashboard
                             Section3RollupB.id, Section3RollupB.Text,
                             Section3YearCombo.SelectedValue.ToString(),
                             Section3RollupA.id, Section3RollupA.Text,
-                            Section3SubCombo.SelectedValue.ToString(), Section3SubCombo.SelectedIndex });
+                            Convert.ToString(Section3SubCombo.SelectedValue), Section3SubCombo.SelectedIndex });
                 }
             }
             else
@@ -2305,7 +2305,7 @@ namespace Dashboard
                             Section4RollupB.id, Section4RollupB.Text,
                             Section4YearCombo.SelectedValue.ToString(),
                             Section4RollupA.id, Section4RollupA.Text,
-                            Section4SubCombo.SelectedValue.ToString(), Section4SubCombo.SelectedIndex });
+                            Convert.ToString(Section4SubCombo.SelectedValue), Section4SubCombo.SelectedIndex });
                 }
             }
             else
