@@ -26,11 +26,11 @@ namespace Dashboard.Converters
             byte red;
             color.R = red = 0;
             DateTime date;
-            // An unset, null or unparsable date yields black. values[1] is lower-cased before the
-            // comparison, so it must be non-null here.
+            // An unset, null or unparsable date yields black, and so does a null state. values[1]
+            // is lower-cased before the comparison.
             if ((values != null && values[0] != DependencyProperty.UnsetValue && values[0] != null &&
                  DateTime.TryParse(values[0].ToString(), out date)) && DateTime.Now > date &&
-                values[1].ToString().ToLower() == StringTable.ResourceText531())
+                values[1] != null && values[1].ToString().ToLower() == StringTable.ResourceText531())
             {
                 color.R = 255;
             }
