@@ -599,6 +599,7 @@ namespace Dashboard
     private void RenderChartFromQuery(int intChart, string strSelectedEntity, string strSelectedType, ChartType chartType, XamChart xcChart)
     {
       System.Data.DataTable data = FetchSecondaryTable(strSelectedEntity, strSelectedType);
+      if (data == null) { return; }
       if (strSelectedType == StringTable.ResourceText121())
       {
         BuildRowSeriesChartWithTotals(intChart, data, chartType, xcChart);
@@ -617,6 +618,7 @@ namespace Dashboard
     private void RenderChartFromDataSource(int intChart, string strSelectedEntity, string strSelectedType, ChartType chartType, XamChart xcChart)
     {
       System.Data.DataTable data = FetchTableByKey(strSelectedEntity, strSelectedType);
+      if (data == null) { return; }
       if (strSelectedType == StringTable.ResourceText127())
       {
         BuildChartSeries(intChart, data, chartType, xcChart);
@@ -630,6 +632,7 @@ namespace Dashboard
     private void RenderChartByMode(int intChart, string strSelectedEntity, string strSelectedType, ChartType chartType, XamChart xcChart)
     {
       System.Data.DataTable data = FetchTertiaryTable(strSelectedEntity, strSelectedType);
+      if (data == null) { return; }
       if (strSelectedType == StringTable.ResourceText121())
       {
         PopulateSummaryChartP(intChart, data, chartType, xcChart);
@@ -655,6 +658,7 @@ namespace Dashboard
     private void RenderChartWithParameters(int intChart, string strPeriod, string strEntityListType1, string strEntityListType2, string strQueryType, string strSelectedType, ChartType chartType, XamChart xcChart)
     {
       DataSet ds = FetchDataSetByFilters(strPeriod, strEntityListType1, strEntityListType2, strQueryType, strSelectedType);
+      if (ds == null) { return; }
       System.Data.DataTable data = ds.Tables[0];
       if (strSelectedType == StringTable.ResourceText85())
       {
