@@ -773,7 +773,10 @@ namespace Dashboard
                 // Setting Cancel makes RunWorkerCompleted see Cancelled, so the completion handler
                 // skips binding for this run.
                 if ( dataTransferReturn.Parameters[Constants.RETVAL].ToString() != Constants.RET_RECORD_FOUND )
+                {
                     e.Cancel = true;
+                    return;
+                }
 
                 System.Data.DataSet ds = dataTransferReturn.GetDataSet();
                 ds.AcceptChanges();
