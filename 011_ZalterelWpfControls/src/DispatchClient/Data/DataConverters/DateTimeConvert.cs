@@ -190,11 +190,11 @@ namespace DispatchClient.Data.DataConverters {
         }
         public void SetUTCTimeWithGMTTimeOffset(long? utctime, short? entityGMTTimeOffset, TimeZoneInfo userTimeZoneInfo)
         {
-            if (utctime.HasValue)
+            if (utctime.HasValue && utctime != -2144967296)
             {
                 DateTimeConvert convert = new DateTimeConvert();
-                // Goes through the epoch conversion, so the sentinel or an empty object leaves
-                // _utctime null and the next line throws.
+                // Goes through the epoch conversion; the sentinel is skipped above, so earlier
+                // state stays as it is.
                 convert.SetTime(utctime);
                 _utctime = convert.GetDateTime();
                 _entityGMTTimeOffset = entityGMTTimeOffset;
