@@ -269,6 +269,7 @@ namespace Zalterel.WpfControls.LightBox
                 else
                 {
                     this._queue.SetToItem(selectedRow);
+                    this._queue.Previous(1);
 
                     // With fewer than five rows, the selected row and the ones after it take the
                     // centre and the slots to its right, and the remaining slots get the default
