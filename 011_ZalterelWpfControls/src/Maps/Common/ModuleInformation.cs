@@ -116,7 +116,7 @@ namespace Zalterel.WpfControls.Maps.Common
         {
             double result = 0;
             string value = GetValue(keyVal, key);
-            if (string.IsNullOrEmpty(value) || !double.TryParse(value, out result))
+            if (string.IsNullOrEmpty(value) || !double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out result))
             {
                 result = 0;
             }
