@@ -66,6 +66,10 @@ namespace Zalterel.WpfControls.Maps.Converters
         {
             string classificationName = string.Empty;
             ToolTipInfo mapDataPoint = (ToolTipInfo)value;
+            if (mapDataPoint == null)
+            {
+                return classificationName;
+            }
             // Sets the wait cursor and never clears it here, so whatever shows the tooltip has to
             // reset Mouse.OverrideCursor.
             Mouse.OverrideCursor = Cursors.Wait;
