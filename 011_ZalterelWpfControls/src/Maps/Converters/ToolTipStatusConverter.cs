@@ -55,11 +55,15 @@ namespace Zalterel.WpfControls.Maps.Converters
             string statusName = string.Empty;
             ToolTipInfo mapDataPoint = (ToolTipInfo)value;
             Mouse.OverrideCursor = Cursors.Wait;
-            // Dispatch items are looked up in IncidentStatusDictionary, and GetDispatchStatus is
-            // not called from here.
-            if (mapDataPoint.Type == "Incidents" || mapDataPoint.Type == "Dispatch")
+            // Incident items are looked up in IncidentStatusDictionary, and Dispatch items in
+            // DispatchStatusDictionary.
+            if (mapDataPoint.Type == "Incidents")
             {
                 statusName = GetIncidentStatus(mapDataPoint.StatusID);
+            }
+            else if (mapDataPoint.Type == "Dispatch")
+            {
+                statusName = GetDispatchStatus(mapDataPoint.StatusID);
             }
             else
             {
