@@ -67,8 +67,8 @@ namespace Zalterel.WpfControls.Maps.Data
         }
 
         /// <summary>
-        /// Applies the same value to this node and all descendants. Checking adds the id again each
-        /// time, so duplicates can build up, while unchecking removes only one occurrence.
+        /// Applies the same value to this node and all descendants. Checking adds the id only when
+        /// it is not already present, and unchecking removes one occurrence.
         /// </summary>
         public void CheckAll(bool check)
         {
@@ -76,7 +76,10 @@ namespace Zalterel.WpfControls.Maps.Data
 
             if (IsChecked)
             {
-                _selectedChildren.Add(ID);
+                if (!_selectedChildren.Contains(ID))
+                {
+                    _selectedChildren.Add(ID);
+                }
             }
             else if (ID == Guid.Empty)
             {
