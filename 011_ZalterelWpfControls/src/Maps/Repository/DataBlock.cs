@@ -262,7 +262,7 @@ namespace Zalterel.WpfControls.Maps.Repository
                         
                         // totalPages is overwritten by every page call, so the loop follows the
                         // latest count the service reports. A page whose response is not
-                        // successful adds nothing, and the loop moves on to the next page.
+                        // successful ends the load quietly, with nothing raised or cached.
                         for (int i = 2; i <= totalPages; i++)
                         {
                             response = ModuleInformation.IntegrationServices.QueryIncidents(query, i, out queryReturns, out totalPages);
@@ -271,6 +271,8 @@ namespace Zalterel.WpfControls.Maps.Repository
                                 var currData = queryReturns.Select(x => (IGeoData)new IncidentGeoData(this.ConvertQueryReturnToIncident(x))).ToList();
                                 allData.AddRange(currData);
                             }
+                            else
+                                return;
 
                             if (token.IsCancellationRequested)
                                 token.ThrowIfCancellationRequested();
@@ -348,11 +350,12 @@ namespace Zalterel.WpfControls.Maps.Repository
                                 allData.AddRange(currData);
 
                                 // Unlike the other loaders, cancellation here is checked only
-                                // after a successful page, so a run of failed pages is not
-                                // interrupted by the token.
+                                // after a successful page.
                                 if (token.IsCancellationRequested)
                                     token.ThrowIfCancellationRequested();
                             }
+                            else
+                                return;
                         }
 
                         if (!token.IsCancellationRequested)
@@ -421,6 +424,8 @@ namespace Zalterel.WpfControls.Maps.Repository
                                 var currData = queryReturns.Select(x => (IGeoData)new DispatchInfo (this.ConvertQueryReturnToActivity(x))).ToList();
                                 allData.AddRange(currData);
                             }
+                            else
+                                return;
 
                             if (token.IsCancellationRequested)
                                 token.ThrowIfCancellationRequested();
