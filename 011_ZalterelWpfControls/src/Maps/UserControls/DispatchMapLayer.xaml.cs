@@ -392,9 +392,8 @@ namespace Zalterel.WpfControls.Maps.UserControls
     /// <returns></returns>
     private double Resolution(double latitude, int zoom)
     {
-      // Math.Cos takes radians; the latitude is passed in as given, with no conversion from
-      // degrees.
-      return Math.Abs((METERS_PER_PIXELS_CONSTANT * Math.Cos(latitude)) / (Math.Pow(2, zoom)));
+      // Math.Cos takes radians, so the latitude in degrees is converted first.
+      return Math.Abs((METERS_PER_PIXELS_CONSTANT * Math.Cos(latitude * Math.PI / 180)) / (Math.Pow(2, zoom)));
     }
 
     /// <summary>
@@ -405,9 +404,9 @@ namespace Zalterel.WpfControls.Maps.UserControls
     /// <returns></returns>
     private int CaclulateZoom(double resolution, double latitude)
     {
-      // Inverse of Resolution: the largest whole zoom whose resolution is not finer than the given
+      // Inverse of Resolution, with the latitude given in degrees: the largest whole zoom whose resolution is not finer than the given
       // one. Example at latitude 0: resolution 1222.99 gives log2(128) = 7.
-      return (int)Math.Floor(Math.Log(Math.Abs((METERS_PER_PIXELS_CONSTANT * Math.Cos(latitude)) / resolution), 2));
+      return (int)Math.Floor(Math.Log(Math.Abs((METERS_PER_PIXELS_CONSTANT * Math.Cos(latitude * Math.PI / 180)) / resolution), 2));
     }
 
     private void DispatchMapLayer_MouseDoubleClick(object sender, MouseButtonEventArgs e)
