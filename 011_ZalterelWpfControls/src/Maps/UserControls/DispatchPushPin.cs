@@ -58,21 +58,21 @@ namespace Zalterel.WpfControls.Maps.UserControls
     /// <summary>
     /// ID guid for the pushpin type.
     /// </summary>
-    public static DependencyProperty PinTypeProperty = DependencyProperty.Register("PinType", typeof(object), typeof(DispatchPushPin));
+    public static DependencyProperty PinTypeProperty = DependencyProperty.Register("PinType", typeof(Guid), typeof(DispatchPushPin));
     public Guid PinType
     {
-      get { return (Guid)GetValue(PinIDProperty); }
-      set  { SetValue(PinIDProperty, value); }
+      get { return (Guid)GetValue(PinTypeProperty); }
+      set  { SetValue(PinTypeProperty, value); }
     }
 
     /// <summary>
     /// ID guid for the pushpin.
     /// </summary>
-    public static DependencyProperty PinIDProperty = DependencyProperty.Register("PinID", typeof(Guid), typeof(DispatchPushPin));
+    public static DependencyProperty PinIDProperty = DependencyProperty.Register("PinID", typeof(object), typeof(DispatchPushPin));
     public object PinID
     {
-      get { return GetValue(PinTypeProperty); }
-      set { SetValue(PinTypeProperty, value); }
+      get { return GetValue(PinIDProperty); }
+      set { SetValue(PinIDProperty, value); }
     }
 
     /// <summary>
@@ -224,26 +224,28 @@ namespace Zalterel.WpfControls.Maps.UserControls
       SetIcon();
       int count = Pins.Count();
       Count = count > 99 ? "99+" : count.ToString();
-      // Bounds use only the first item, so after AddRange the min and max cover that one point and
-      // CluserWidth is 0 unless Add widens them.
-      if (data.GeoLatitude != null && data.GeoLatitude > MaxLatatude)
+      // Bounds widen to cover every item in the range.
+      foreach (IGeoData item in pins)
       {
-        MaxLatatude = (double)data.GeoLatitude;
-      }
+        if (item.GeoLatitude != null && item.GeoLatitude > MaxLatatude)
+        {
+          MaxLatatude = (double)item.GeoLatitude;
+        }
 
-      if (data.GeoLongitude != null && data.GeoLongitude > MaxLongitude)
-      {
-        MaxLongitude = (double)data.GeoLongitude;
-      }
+        if (item.GeoLongitude != null && item.GeoLongitude > MaxLongitude)
+        {
+          MaxLongitude = (double)item.GeoLongitude;
+        }
 
-      if (data.GeoLatitude != null && data.GeoLatitude < MinLatatude)
-      {
-        MinLatatude = (double)data.GeoLatitude;
-      }
+        if (item.GeoLatitude != null && item.GeoLatitude < MinLatatude)
+        {
+          MinLatatude = (double)item.GeoLatitude;
+        }
 
-      if (data.GeoLongitude != null && data.GeoLongitude < MinLongitude)
-      {
-        MinLongitude = (double)data.GeoLongitude;
+        if (item.GeoLongitude != null && item.GeoLongitude < MinLongitude)
+        {
+          MinLongitude = (double)item.GeoLongitude;
+        }
       }
 
 
@@ -402,9 +404,9 @@ namespace Zalterel.WpfControls.Maps.UserControls
     /// <returns></returns>
     private static double Resolution(double latitude, int zoom)
     {
-      // Same formula as DispatchMapLayer.Resolution; here too the latitude is passed to Math.Cos
-      // as given.
-      return Math.Abs((METERS_PER_PIXELS_CONSTANT * Math.Cos(latitude)) / (Math.Pow(2, zoom)));
+      // Same formula as DispatchMapLayer.Resolution, with the latitude converted to radians for
+      // Math.Cos.
+      return Math.Abs((METERS_PER_PIXELS_CONSTANT * Math.Cos(degrees2Radians(latitude))) / (Math.Pow(2, zoom)));
     }
   }
 }
