@@ -203,13 +203,13 @@ namespace DataForms.Activity
             DateTime start;
             DateTime end;
 
-            // The close date is parsed into start and the request date into end; both must parse
+            // The request date is parsed into start and the close date into end; both must parse
             // or the check is skipped. Returns true when the dates conflict, after showing the
             // warning, so true means invalid despite the method name.
-            if (DateTime.TryParse(this.pclosedate.FieldValue.ToString(), out start) && DateTime.TryParse(this.prequestdate.FieldValue.ToString(), out end))                
+            if (DateTime.TryParse(this.prequestdate.FieldValue.ToString(), out start) && DateTime.TryParse(this.pclosedate.FieldValue.ToString(), out end))                
             {
-                // Compare > 0 means close date is later than request date; equal dates pass.
-                // Example: close 2 March, request 1 March gives 1, so the warning shows.
+                // Compare > 0 means request date is later than close date; equal dates pass.
+                // Example: request 2 March, close 1 March gives 1, so the warning shows.
                 if (DateTime.Compare(start, end) > 0)
                 {
                     MessageBoxView.Show((DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.Startdate, Zalterel.UI.App.Language.ID)) + FormLabels.dependencyDateNotValid + DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.EndDate, Zalterel.UI.App.Language.ID), FormLabels.titleMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, 400, 182, true);
