@@ -446,7 +446,7 @@ namespace DataForms.Activity
             this.txtNotes.FieldPermissions = null;
             this.txtNotes.FieldText = LanguageLabelIDFW.StringIsEmpty;
             this.txtNotes.FieldValue = LanguageLabelIDFW.StringIsEmpty;
-            this.txtNotes.ForeColor = SystemColors.Control;
+            this.txtNotes.ForeColor = SystemColors.ControlText;
             this.txtNotes.IngonreSpellCheck = false;
             this.txtNotes.IsCaseSensitive = false;
             this.txtNotes.IsEmail = false;
