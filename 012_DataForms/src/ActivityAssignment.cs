@@ -366,7 +366,7 @@ namespace DataForms
             this.pc_Bb_NewOwner.AddButtonVisible = true;
             this.pc_Bb_NewOwner.BackColor = System.Drawing.Color.Transparent;
             this.pc_Bb_NewOwner.ClearButtonVisible = false;
-            this.pc_Bb_NewOwner.ColumnName = ColumnNames.TaskMasterAssignmentInfo.TaskDescription;
+            this.pc_Bb_NewOwner.ColumnName = ColumnNames.TaskMasterAssignmentInfo.OldOwnerName;
             this.pc_Bb_NewOwner.ColumnNameID = ColumnNames.TaskMasterAssignmentInfo.OldOwnerUserID;
             this.pc_Bb_NewOwner.ExcludeLocked = false;
             this.pc_Bb_NewOwner.FieldLabel = "New Owner";

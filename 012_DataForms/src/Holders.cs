@@ -452,6 +452,7 @@ namespace DataForms
             internal const string NewOwnerName = "NewOwnerName";
             internal const string NewOwnerUserID = "NewOwnerUserID";
             internal const string OldOwnerUserID = "OldOwnerUserID";
+            internal const string OldOwnerName = "OldOwnerName";
             internal const string Reason = "Reason";
             internal const string TaskDescription = "TaskDescription";
             internal const string UnAssignedDate = "UnAssignedDate";
