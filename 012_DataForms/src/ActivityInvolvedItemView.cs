@@ -106,7 +106,7 @@ namespace DataForms
             if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.CreateDate))
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[IncidentItems.CreateDate].Hidden = true;
 
-            if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.CategoryLabelID))
+            if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.CategoryOther))
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[IncidentItems.CategoryOther].Hidden = true;
 
             if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.CreditorLabel))
@@ -118,7 +118,7 @@ namespace DataForms
             if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.CreditorOther))
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[IncidentItems.CreditorOther].Hidden = true;
 
-            if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.Amount))
+            if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.TotalAmount))
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[IncidentItems.TotalAmount].Hidden = true;
 
             if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.TaxableAmount))
@@ -165,7 +165,7 @@ namespace DataForms
             if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.NetAmount))
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[IncidentItems.NetAmount].CellAppearance.TextHAlignAsString = HAlign.Right.ToString();
 
-            if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.Amount))
+            if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.TotalAmount))
                 this.daGridCtrl.DisplayLayout.Bands[0].Columns[IncidentItems.TotalAmount].CellAppearance.TextHAlignAsString = HAlign.Right.ToString();
 
             if(this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(IncidentItems.Active))
