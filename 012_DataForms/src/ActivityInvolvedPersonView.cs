@@ -234,10 +234,11 @@ namespace DataForms
                 }
             }
 
-            // The field is reformatted as a short date whenever it holds text. DateTime.Parse
-            // throws if that text is not a date.
-            if (this.pclInvolvedContactInfo.FieldText.Length > 0)
-                this.pclInvolvedContactInfo.FieldText = DateTime.Parse(this.pclInvolvedContactInfo.FieldText).ToShortDateString();
+            // The field is reformatted as a short date whenever it holds text that parses as a
+            // date. Other text is left as it is.
+            DateTime dtContactInfo;
+            if (this.pclInvolvedContactInfo.FieldText.Length > 0 && DateTime.TryParse(this.pclInvolvedContactInfo.FieldText, out dtContactInfo))
+                this.pclInvolvedContactInfo.FieldText = dtContactInfo.ToShortDateString();
         }
 
         protected override void OnRowSelected(DataRow dr)
@@ -310,8 +311,9 @@ namespace DataForms
             }
 
 
-            if (this.pclInvolvedContactInfo.FieldText.Length > 0)
-                this.pclInvolvedContactInfo.FieldText = DateTime.Parse(this.pclInvolvedContactInfo.FieldText).ToShortDateString();
+            DateTime dtContactInfo;
+            if (this.pclInvolvedContactInfo.FieldText.Length > 0 && DateTime.TryParse(this.pclInvolvedContactInfo.FieldText, out dtContactInfo))
+                this.pclInvolvedContactInfo.FieldText = dtContactInfo.ToShortDateString();
         }
 
         protected override void OnGridItemEdit(DataRow drEdit)
@@ -431,6 +433,23 @@ namespace DataForms
                 daGridCtrl.ActiveRow = daGridCtrl.Rows[daGridCtrl.Rows.Count - 1];
                 daGridCtrl.ActiveRow.Selected = true;
                 UpdateCalculatedStatus(daGridCtrl.ActiveRow);
+            }
+            else
+            {
+                if (this.dtIncidentInvolvedPerson != null)
+                {
+                    this.dtIncidentInvolvedPerson.RejectChanges();
+                }
+
+                if (this.dtInvolvedPerson != null)
+                {
+                    this.dtInvolvedPerson.RejectChanges();
+                }
+
+                if (this.dtIndirectActivityInvolvedPerson != null)
+                {
+                    this.dtIndirectActivityInvolvedPerson.RejectChanges();
+                }
             }
             base.OnGridItemAdd(dr);
         }
