@@ -363,8 +363,8 @@ namespace DataForms
             // cmbHairStyle
             // 
             this.cmbHairStyle.BackColor = System.Drawing.Color.Transparent;
-            this.cmbHairStyle.ColumnName = "S_HairLength";
-            this.cmbHairStyle.ColumnNameID = "L_S_HairLengthID";
+            this.cmbHairStyle.ColumnName = "S_HairStyle";
+            this.cmbHairStyle.ColumnNameID = "L_S_HairStyleID";
             this.cmbHairStyle.DataSource = null;
             this.cmbHairStyle.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbHairStyle.DropDownListWidth = 0;
