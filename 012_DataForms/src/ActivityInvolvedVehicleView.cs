@@ -46,8 +46,9 @@ namespace DataForms
         {
             ContextRow = ctxInfo;
             // The previous table's rows are emptied before the field is pointed at the new table,
-            // so rows from the last context stay out of anything still bound to that table.
-            if (_dtActivityInvolvedVehicles != null)
+            // so rows from the last context stay out of anything still bound to that table. The
+            // same table passed again is kept intact.
+            if (_dtActivityInvolvedVehicles != null && !ReferenceEquals(_dtActivityInvolvedVehicles, ActivityInvolvedVehicles))
             {
                 _dtActivityInvolvedVehicles.Clear();
             }
