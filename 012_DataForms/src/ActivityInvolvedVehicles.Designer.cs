@@ -388,7 +388,7 @@ namespace DataForms
             // pcNumVehicleYear
             // 
             this.pcNumVehicleYear.AccessibleDescription = "ClaimV5:Vehicle Year";
-            this.pcNumVehicleYear.ColumnName = "ClaimV5:Vehicle Year";
+            this.pcNumVehicleYear.ColumnName = "VehicleYear";
             this.pcNumVehicleYear.FieldLabel = "ClaimV5:Vehicle Year";
             this.pcNumVehicleYear.FieldPermissions = null;
             this.pcNumVehicleYear.FieldText = "0";
