@@ -226,7 +226,7 @@ namespace DataForms
             if (pcDriverOption.FieldValue != null && pcDriverOption.FieldValue.ToString().Length > 0)
             {
                 App.Host.SetBusy = true;
-                App.Host.ShowGeneralEntityDataForm(EntityTypes.Receipt, pcDriverOption.FieldValue.ToString());
+                App.Host.ShowGeneralEntityDataForm(EntityTypes.Person, pcDriverOption.FieldValue.ToString());
                 App.Host.SetBusy = false;
             }
         }
