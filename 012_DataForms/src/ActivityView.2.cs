@@ -512,8 +512,11 @@ namespace DataForms
             UpdateTitleBanner(ContextRow.Title1,ContextRow.Title2);
 
             SetTabHighlighter();
-            EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedDate] = System.DateTime.Now;
-            EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedBy] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
+            if (_recordSaveAction == RecordSaveActions.Create)
+            {
+                EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedDate] = System.DateTime.Now;
+                EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedBy] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
+            }
 
             // Tooltip to show created by and locked by
             ceF.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(cHo) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMV) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cHT) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMf) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedDate]);
