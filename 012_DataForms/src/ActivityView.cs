@@ -489,16 +489,15 @@ namespace DataForms
                     return false;
                 }
                 UpdateContextRow(new Guid(id));
-                // tab is made to end with "User", and then "User" is appended again when the
-                // overload is called. For example, "Notes" becomes "NotesUser", and the call
-                // receives "NotesUserUser".
+                // tab is made to end with "User" before the overload is called. For example,
+                // "Notes" becomes "NotesUser", and the call receives "NotesUser".
                 tab = tab.EndsWith("User") ? tab : tab + "User";
-                if (!string.IsNullOrEmpty(tab)) { RecordSelect(id, tab + "User", 0); }
+                if (!string.IsNullOrEmpty(tab)) { RecordSelect(id, tab, 0); }
             }
             else
             {
                 tab = tab.EndsWith("User") ? tab : tab + "User";
-                RecordSelect(id, tab + "User", 0);
+                RecordSelect(id, tab, 0);
             }
             return true;
         }
