@@ -89,9 +89,9 @@ namespace DataForms
 
             if (ShowLinks(link, SmartPanel.Mode.Full) == DialogResult.OK)
             {
-                // The ID list starts from the Language value, and each grid row then appends one
+                // The ID list starts empty, and each grid row then appends one
                 // formatted entry to it.
-                string entityIDsDescription = Language;
+                string entityIDsDescription = string.Empty;
                 
                 foreach (UltraGridRow row in daGridCtrl.Rows)
                 {
