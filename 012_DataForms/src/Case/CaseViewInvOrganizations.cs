@@ -218,7 +218,7 @@ namespace DataForms.Case
                 }
             }).GetDataSet();
             DataTable dt = ds?.Tables[DataSetName.InvOrganizationsView];
-            if (dt != null && dt.Rows.Count == 0)
+            if (dt == null || dt.Rows.Count == 0)
             {
                 if (DataHelper == null)
                     DataHelper = new DataFormHelper();
