@@ -323,7 +323,7 @@ namespace DataForms.Case
             }
 
             // GOTO uses the standard eventing so that it can behave as a standard action.
-            string[] rgs = { EntityNames.SR, dr[SystemFields.AssocXD].ToString() };
+            string[] rgs = { EntityNames.INCIDENT, dr[SystemFields.AssocXD].ToString() };
             InvokeMethodEventArgs e = new InvokeMethodEventArgs();
             e.TargetModule = SystemModule.DataForms;
             e.TargetMethodName = "ShowCaseRecord";
