@@ -206,10 +206,12 @@ namespace DataForms.Case
                     case LocalStaticTranslate.ClaimantColName:
                         col.Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(LocalStaticTranslate.claimantLbl, string.Empty);
                         break;
-                    // Every column not listed above is hidden, so a new column from the data
-                    // source stays invisible until a case is added here.
+                    // Every column not listed above, apart from the unbound impact column, is
+                    // hidden, so a new column from the data source stays invisible until a case is
+                    // added here.
                     default:
-                        col.Hidden = true;
+                        if (col.Key != LocalStaticTranslate.strColImpactDesc)
+                            col.Hidden = true;
                         break;
                 }
             }
@@ -256,7 +258,7 @@ namespace DataForms.Case
             string xNonZeroFieldName = string.Empty;
             string xZeroFieldName = string.Empty;
 
-            // Each loss type picks two fields that must both be empty. Losses and no-impact items
+            // Each loss type picks one field that must hold a value and one that must be empty. Losses and no-impact items
             // share the serious-injury field; recoveries and no-impact items share the recovery
             // field.
             switch (lossType)
@@ -275,12 +277,11 @@ namespace DataForms.Case
                     break;
             }
 
-            // A row counts only when it is not deleted and both named fields are DBNull; a value
-            // of zero is not null, so it excludes the row. For example, a row with a null paid
-            // total and a null serious-injury field counts as a loss. That same row also counts as
-            // a recovery if its recovery field is null, so one row can appear in more than one
-            // total.
-            return this.caseDataTable.Rows.Cast<DataRow>().Where(c => c.RowState != DataRowState.Deleted && c[xNonZeroFieldName] == DBNull.Value && c[xZeroFieldName] == DBNull.Value).Count();
+            // A row counts only when it is not deleted, the first named field is not DBNull and the
+            // second is DBNull; a value of zero is not null. For example, a row with a paid total
+            // and a null serious-injury field counts as a loss. One row can still appear in more
+            // than one total.
+            return this.caseDataTable.Rows.Cast<DataRow>().Where(c => c.RowState != DataRowState.Deleted && c[xNonZeroFieldName] != DBNull.Value && c[xZeroFieldName] == DBNull.Value).Count();
         }
 
         private int GetUnlinkedAccountingInteractionCount()
