@@ -242,7 +242,7 @@ namespace DataForms
                 // Sums the minutes column across all linked case rows.
                 assigntime = totalCaseLinks.Compute(CommonConstants.SUM_MINUTES, string.Empty);
             }
-            if (double.TryParse(assigntime.ToString(), out minutes))
+            if (double.TryParse(Convert.ToString(assigntime), out minutes))
             {
                 // Despite the variable name, the total is converted to days at 1440 minutes per
                 // day, for example 4320 minutes gives 3.
