@@ -79,7 +79,7 @@ namespace DataForms.Common
 
             this.pcBrowserBoxOffice.EnableAutoComplete(EntityTypes.Project);
             this.pcBrowserBoxContractor.EnableAutoComplete(EntityTypes.Contractor);
-            this.pcBrowserBoxEmployee.EnableAutoComplete(EntityTypes.Project);
+            this.pcBrowserBoxEmployee.EnableAutoComplete(EntityTypes.Employee);
 
             if (currentMode != Zalterel.UI.Controls.SmartPanel.Mode.Add)
             {
@@ -332,7 +332,7 @@ namespace DataForms.Common
             if (this.pcBrowserBoxEmployee.FieldValue != null && this.pcBrowserBoxEmployee.FieldValue.ToString().Length > 0)
             {
                 Zalterel.UI.App.Host.SetBusy = true;
-                Zalterel.UI.App.Host.ShowGeneralEntityDataForm(EntityTypes.Project, this.pcBrowserBoxEmployee.FieldValue.ToString());
+                Zalterel.UI.App.Host.ShowGeneralEntityDataForm(EntityTypes.Employee, this.pcBrowserBoxEmployee.FieldValue.ToString());
                 Zalterel.UI.App.Host.SetBusy = false;
             }
         }
