@@ -175,11 +175,13 @@ namespace DataForms.Common
         private void SelectedPerson(string Person, string ID)
         {
             // The ID is stored before the check, because ArePersonDiff reads the property.
+            string previousRecordID = SelectedRecordID;
             SelectedRecordID = ID;
             if (!ArePersonDiff())
             {
                 MessageBoxView.Show(string.Format(Config.SettingKeywords.Language_MergeSelf, DataHandle.Instance.GetLanguageLabelbyID(Config.SettingKeywords.FieldNameValues.PersonNameFieldName, Config.SettingKeywords.ERROR_Category), DataHandle.Instance.GetLanguageLabelbyID(Config.SettingKeywords.Language_MergePersons, Config.SettingKeywords.GeneralFormsLanguageCategory), Environment.NewLine), null, MessageBoxButtons.OK, MessageBoxIcon.Warning, 400, 182, true);
                 browserBox.FieldValue = browserBox.FieldText = Config.SettingKeywords.EM_Empty;
+                SelectedRecordID = previousRecordID;
                 return;
             }
 
@@ -254,11 +256,13 @@ namespace DataForms.Common
         /// </summary>
         private void AutoComplete_Person2(string Person, string ID)
         {
+            string previousDeletedRecord = DeletedRecord;
             DeletedRecord = ID;
             if (!ArePersonDiff())
             {
                 MessageBoxView.Show(string.Format(Config.SettingKeywords.Language_MergeSelf, DataHandle.Instance.GetLanguageLabelbyID(Config.SettingKeywords.FieldNameValues.PersonNameFieldName, Config.SettingKeywords.ERROR_Category), DataHandle.Instance.GetLanguageLabelbyID(Config.SettingKeywords.Language_MergePersons, Config.SettingKeywords.GeneralFormsLanguageCategory), Environment.NewLine), null, MessageBoxButtons.OK, MessageBoxIcon.Warning, 400, 182, true);
                 browserBox2.FieldValue = browserBox2.FieldText = Config.SettingKeywords.EM_Empty;
+                DeletedRecord = previousDeletedRecord;
                 return;
             }
 
@@ -335,8 +339,7 @@ namespace DataForms.Common
         /// <summary>
         /// For each person field, the checkbox is enabled only if the duplicate has a value. It is
         /// pre-ticked when the kept record's value is empty, so blanks on the kept record get
-        /// filled by default. This uses SelectedPersonTable, so the kept record must already be
-        /// loaded.
+        /// filled by default. When the kept record is not loaded yet, nothing is pre-ticked.
         /// </summary>
         private void EvaluateFieldForMerge(DataColumn dc)
         {
@@ -345,85 +348,94 @@ namespace DataForms.Common
             {
                 case Config.SettingKeywords.FirstName:
                     chkFirstName.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkFirstName.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkFirstName.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkFirstName.Checked = true;
                     break;
                 case Config.SettingKeywords.MiddleName:
                     chkMiddleName.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkMiddleName.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkMiddleName.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkMiddleName.Checked = true;
                     break;
                 case Config.SettingKeywords.LastName:
                     chkLastName.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkLastName.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkLastName.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkLastName.Checked = true;
                     break;
                 case Config.SettingKeywords.FieldNameValues.PersonDOBFieldName:
                     chkDOB.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkDOB.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkDOB.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkDOB.Checked = true;
                     break;
                 case Config.SettingKeywords.FieldNameValues.PersonGenderFieldName:
                     chkGender.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkGender.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkGender.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkGender.Checked = true;
                     break;
                 case Config.SettingKeywords.HomeNumber:
                     chkHomeNumber.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkHomeNumber.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkHomeNumber.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkHomeNumber.Checked = true;
                     break;
                 case Config.SettingKeywords.MobileNumber:
                     chkMobilePhoneNumber.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkMobilePhoneNumber.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkMobilePhoneNumber.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkMobilePhoneNumber.Checked = true;
                     break;
                 case Config.SettingKeywords.WorkNumber:
                     chkWorkNumber.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkWorkNumber.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkWorkNumber.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkWorkNumber.Checked = true;
                     break;
                 case Config.SettingKeywords.HomeEmail:
                     chkHomeEmail.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkHomeEmail.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkHomeEmail.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkHomeEmail.Checked = true;
                     break;
                 case Config.SettingKeywords.WorkEmail:
                     chkWorkEmail.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkWorkEmail.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkWorkEmail.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkWorkEmail.Checked = true;
                     break;
                 case Config.SettingKeywords.Notes:
                     chkNotes.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkNotes.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkNotes.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkNotes.Checked = true;
                     break;
                 case Config.SettingKeywords.FieldNameValues.PersonHeightFieldName:
                     chkHeight.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkHeight.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkHeight.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkHeight.Checked = true;
                     break;
                 case Config.SettingKeywords.FieldNameValues.PersonWeightFieldName:
                     chkWeight.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkWeight.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkWeight.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkWeight.Checked = true;
                     break;
                 case Config.SettingKeywords.IsActive:
                     chkIsActive.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkIsActive.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkIsActive.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkIsActive.Checked = true;
                     break;
                 case Config.SettingKeywords.FieldNameValues.PhotoBaseFieldName:
                     chkPhotos.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkPhotos.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkPhotos.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkPhotos.Checked = true;
                     break;
                 case Config.SettingKeywords.FieldNameValues.PersonEmailAddress:
                     chkEmailAddress.Enabled = !string.IsNullOrEmpty(DeletedPersonTable.Rows[0][dc].ToString());
-                    if (chkEmailAddress.Enabled && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][dc.ColumnName].ToString()))
+                    if (chkEmailAddress.Enabled && IsKeptValueEmpty(dc.ColumnName))
                         chkEmailAddress.Checked = true;
                     break;
             }
+        }
+
+        /// <summary>
+        /// True when the kept record is loaded and its value in the column is empty. Without a
+        /// loaded kept record this returns false, so nothing is pre-ticked.
+        /// </summary>
+        private bool IsKeptValueEmpty(string columnName)
+        {
+            return SelectedPersonTable != null && string.IsNullOrEmpty(SelectedPersonTable.Rows[0][columnName].ToString());
         }
 
         /// <summary>
@@ -478,7 +490,7 @@ namespace DataForms.Common
                         // gives true, while duplicate "x" with kept "y" gives false, and so does
                         // duplicate "" with any kept value.
                         bool selected = string.IsNullOrEmpty(Row[Column].ToString());
-                        selected = selected || !string.IsNullOrEmpty(SelectedPersonTable.Rows[0][Column.ColumnName].ToString());
+                        selected = selected || !IsKeptValueEmpty(Column.ColumnName);
                         dr.ItemArray = new object[] { Column.ColumnName, DataHandle.Instance.GetLanguageLabelbyID(string.Format(Config.SettingKeywords.TableFieldFormat, Config.SettingKeywords.TBL_Persons, Column.ColumnName), Config.SettingKeywords.EM_Empty), Row[string.Format(Config.SettingKeywords.TableFieldFormat, Config.SettingKeywords.TBL_Persons, Column.ColumnName)].ToString(), Row[Column].ToString(), Column.ColumnName, !selected };
                     }
                 }
@@ -502,7 +514,7 @@ namespace DataForms.Common
                     else
                     {
                         bool selected2 = string.IsNullOrEmpty(Row[Column].ToString());
-                        selected2 = selected2 || !string.IsNullOrEmpty(SelectedPersonTable.Rows[0][Column.ColumnName].ToString());
+                        selected2 = selected2 || !IsKeptValueEmpty(Column.ColumnName);
                         dr.ItemArray = new object[] { Column.ColumnName, DataHandle.Instance.GetLanguageLabelbyID(string.Format(Config.SettingKeywords.TableFieldFormat, Config.SettingKeywords.TBL_Persons, Column.ColumnName), Config.SettingKeywords.EM_Empty), Column.DataType == typeof(bool) ? boolString : Row[Column].ToString(), Config.SettingKeywords.EM_Empty, Config.SettingKeywords.EM_Empty, !selected2 };
                     }
                 } 
