@@ -397,12 +397,13 @@ namespace DataForms
                 }
             }
 
+            Host.SetBusy = false;
             return Child_Incident_Row;
         }
         /// <summary>
         /// Opens a selection viewer for the entity. On OK the list holds two entries, [row id, row
         /// text]; on cancel, or for an entity that is not handled, it is empty. CASE is not handled
-        /// here. This overload never clears the busy flag.
+        /// here. The busy flag is cleared after the dialog closes.
         /// </summary>
         private System.Collections.Generic.List<string> LoadFilterScreenResults(EntityTypes etEntity, bool blnAllowEdit, System.Windows.Forms.IWin32Window owner)
         {
@@ -471,6 +472,7 @@ namespace DataForms
                     }
                     break;
             }
+            Host.SetBusy = false;
             return lstSelectedRow;
         }
         #endregion
