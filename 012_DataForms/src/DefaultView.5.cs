@@ -68,14 +68,13 @@ namespace DataForms
                                 if (cEI.Items[aja.aka.MC()].Visible && cEI.Items[aja.aka.MC()].Enabled)
                                 {
                                     // The container is disabled while saving so that further input
-                                    // cannot start a second save. It is enabled again only on the
-                                    // path where no busy state is set.
-                                    cEA.Enabled = false;
+                                    // cannot start a second save, and enabled again after it.
                                     cdt = false;
                                     // When the host is already busy, the save is skipped entirely
                                     // and nothing is reported.
                                     if (!App.Host.SetBusy)
                                     {
+                                        cEA.Enabled = false;
                                         Cursor = Cursors.WaitCursor;
                                         StatusBoxView.SetStatusMessage(StatusMessages.Processing);
                                         StatusBoxView.SetStatusMessage(
@@ -360,11 +359,11 @@ namespace DataForms
                     return true;
                 }
                 // Unmapped keys are not consumed, so other controls still receive them.
-                return false;
+                return base.ProcessCmdKey(ref msg, keyData);
             }
             else
             {
-                return false;
+                return base.ProcessCmdKey(ref msg, keyData);
             }
         }
 
