@@ -622,6 +622,7 @@ namespace DataForms
             UltraTabsCollection.TabEnumerator enumer = daDetailTabControl.Tabs.GetEnumerator();
             bool visibilityType = (entityType == EntityTypes.Message ||
                                   entityType == EntityTypes.Measurement);
+            UltraTab desFixTab = null;
 
             while (enumer.MoveNext())
             {
@@ -667,7 +668,7 @@ namespace DataForms
                     case PortalConstants.TabKeyDesFix:
                         // The designated fixtures tab is removed, not hidden, so it will not come
                         // back when quick-add mode ends.
-                        daDetailTabControl.Tabs.Remove(enumer.Current);
+                        desFixTab = enumer.Current;
                         break;
                     case PortalConstants.TabKeyOptions:
                         // Options stays visible only for messages and measurements, and only if it
@@ -685,6 +686,10 @@ namespace DataForms
                         enumer.Current.Visible = false;
                         break;
                 }
+            }
+            if (desFixTab != null)
+            {
+                daDetailTabControl.Tabs.Remove(desFixTab);
             }
         }
 
