@@ -144,6 +144,10 @@ namespace DataForms
                             // clears the old rows while the new history loads.
                             this.Invoke((ThreadStart)delegate
                             {
+                                if (cancellationTokenSource.IsCancellationRequested)
+                                {
+                                    return;
+                                }
                                 this.headerButtonBar.Visible = contextRow.EntityView.AllowSubEnitytRecordEdit;
                                 this.Enabled = false;
                                 this.progBarSense.Visible = true;
@@ -192,6 +196,10 @@ namespace DataForms
                                     // the bind reads it.
                                     this.Invoke((ThreadStart)delegate
                                     {
+                                        if (cancellationTokenSource.IsCancellationRequested)
+                                        {
+                                            return;
+                                        }
                                         this.daGridCtrl.DataSource = dRecords.Tables[this.EntityHistoryTable];
                                         
                                         count = dRecords.Tables[this.EntityHistoryTable].Rows.Count;
@@ -247,6 +255,22 @@ namespace DataForms
                         {
                             Logger.Log(ex, LoggerEventTypes.Debug, 0, Thread.CurrentContext.ContextID, Environment.MachineName, DateTime.Now,
                                        AutopsyLanguageLabels.History_Load_alert1);
+                        }
+                        finally
+                        {
+                            // Unlock the panel and hide the bar whatever the outcome, unless a
+                            // newer load has taken over.
+                            if (!this.IsDisposed && this.IsHandleCreated)
+                            {
+                                this.BeginInvoke((ThreadStart)delegate
+                                {
+                                    if (!cancellationTokenSource.IsCancellationRequested)
+                                    {
+                                        this.Enabled = true;
+                                        this.progBarSense.Visible = false;
+                                    }
+                                });
+                            }
                         }
                        
                 
