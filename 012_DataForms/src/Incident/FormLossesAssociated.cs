@@ -628,7 +628,7 @@ namespace DataForms.Incident
                             // loss's amount.
                             if (drLoss.Table.TableName == Captions.LossesAssociated.Losses)
                             {
-                                if (item[Captions.LossesAssociated.LossIDActive] == drLoss[Captions.LossesAssociated.LossID])
+                                if (item[Captions.LossesAssociated.LossIDActive].ToString() == drLoss[Captions.LossesAssociated.LossID].ToString())
                                 {
                                     double costItem = Convert.ToDouble(drLoss[Captions.LossesAssociated.MonetaryLossTypeCost].ToString());
                                     double multifier = Convert.ToDouble(drLoss[Captions.LossesAssociated.MonetaryLossTypeMultiplier].ToString());
@@ -637,7 +637,7 @@ namespace DataForms.Incident
                             }
                             else if (drLoss.Table.TableName == Captions.LossesAssociated.Recoveries)
                             {
-                                if (item[Captions.LossesAssociated.LossIDActive] == drLoss[Captions.LossesAssociated.LossID])
+                                if (item[Captions.LossesAssociated.LossIDActive].ToString() == drLoss[Captions.LossesAssociated.LossID].ToString())
                                 {
                                     double costItem = Convert.ToDouble(drLoss[Captions.LossesAssociated.MonetaryRecoveryTypeCost].ToString());
                                     double multifier = Convert.ToDouble(drLoss[Captions.LossesAssociated.MonetaryTypeMultiplier].ToString());
@@ -646,7 +646,7 @@ namespace DataForms.Incident
                             }
                             else if (drLoss.Table.TableName == Captions.LossesAssociated.NoImpact)
                             {
-                                if (item[Captions.LossesAssociated.LossIDActive] == drLoss[Captions.LossesAssociated.LossID])
+                                if (item[Captions.LossesAssociated.LossIDActive].ToString() == drLoss[Captions.LossesAssociated.LossID].ToString())
                                 {
                                     double costItem = Convert.ToDouble(drLoss[Captions.LossesAssociated.MonetaryNoImpactCost].ToString());
                                     double multifier = Convert.ToDouble(drLoss[Captions.LossesAssociated.MonetaryNoImpactMultiplier].ToString());
@@ -910,6 +910,7 @@ namespace DataForms.Incident
                     DataRow dr = drLoss.Table.DataSet.Tables[Captions.LossesAssociated.LossMethod].NewRow();
                     dr[Captions.LossesAssociated.MethodType] = filterType;
                     dr[Captions.LossesAssociated.Cost] = GetCostValue(drLoss, columnMultiplier, columnCost);
+                    drLoss.Table.DataSet.Tables[Captions.LossesAssociated.LossMethod].Rows.Add(dr);
                 }
 
                 AddCost(setItem, drLoss, columnMultiplier, columnCost, isRemoved);
@@ -936,6 +937,7 @@ namespace DataForms.Incident
             DataRow dr = drLoss.Table.DataSet.Tables[Captions.LossesAssociated.LossMethod].NewRow();
             dr[Captions.LossesAssociated.MethodType] = Captions.LossesAssociated.G;
             dr[Captions.LossesAssociated.Cost] = GetCostValue(drLoss, columnMultiplier, columnCost);
+            drLoss.Table.DataSet.Tables[Captions.LossesAssociated.LossMethod].Rows.Add(dr);
         }
 
         /// <summary>
