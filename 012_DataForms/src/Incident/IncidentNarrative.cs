@@ -95,10 +95,10 @@ namespace DataForms.Incident
             if (!daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(UIFieldsConstant.LocalTimeInitial) && daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(UIFieldsConstant.NarrativeDate))
             {
                 daGridCtrl.DisplayLayout.Bands[0].Columns.Add(UIFieldsConstant.LocalTimeInitial);
-                // The grid formula adds the login's GMTOffset divided by 24 to the stored date,
-                // treating the offset as hours. An offset of -5 gives "[date]-5/24", five hours
-                // earlier.
-                daGridCtrl.DisplayLayout.Bands[0].Columns[UIFieldsConstant.LocalTimeInitial].Formula = "[" + UIFieldsConstant.NarrativeDate + "]" + DataHandle.Instance.CurrentLoginInfo.GMTOffset.ToString() + "/24";
+                // The grid formula adds the login's GMTOffset, in minutes, to the stored date as
+                // a part of a day (1440 minutes). An offset of -300 gives "[date]-300/1440", five
+                // hours earlier.
+                daGridCtrl.DisplayLayout.Bands[0].Columns[UIFieldsConstant.LocalTimeInitial].Formula = "[" + UIFieldsConstant.NarrativeDate + "]" + (DataHandle.Instance.CurrentLoginInfo.GMTOffset >= 0 ? "+" : "") + DataHandle.Instance.CurrentLoginInfo.GMTOffset.ToString() + "/1440";
                 daGridCtrl.DisplayLayout.Bands[0].Columns[UIFieldsConstant.NarrativeDate].Swap(daGridCtrl.DisplayLayout.Bands[0].Columns[UIFieldsConstant.LocalTimeInitial]);
                 daGridCtrl.DisplayLayout.Bands[0].Columns[UIFieldsConstant.LocalTimeInitial].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(DataLabelConstant.LOCAL_LANGUAGEID);
                 daGridCtrl.DisplayLayout.Bands[0].Columns[UIFieldsConstant.LocalTimeInitial].CellAppearance.TextHAlignAsString = "Right";
@@ -130,8 +130,8 @@ namespace DataForms.Incident
             drNew[UIFieldsConstant.WordFormat] = this.ContextRow.Title1;
             drNew[UIFieldsConstant.Sealed] = false;
             drNew["NarrativeAuthorNameLookupID"] = Guid.Empty;
-            // The new row is stamped with the current time shifted by -GMTOffset. The arithmetic
-            // here is in minutes, while the formula above divides the same offset by 24.
+            // The new row is stamped with the current time shifted by -GMTOffset minutes, the
+            // unit in which the formula above reads the same offset.
             drNew[UIFieldsConstant.NarrativeDate] = DateTime.Now.AddMinutes(DataHandle.Instance.CurrentLoginInfo.GMTOffset * -1);
 
             DialogResult result = ProcessNarrativeEditor(drNew);
