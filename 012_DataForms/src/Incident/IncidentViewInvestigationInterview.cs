@@ -275,7 +275,7 @@ namespace DataForms.Incident
             // Added or modified rows stay editable.
             if (dr.RowState == DataRowState.Unchanged)
             {
-                lnkEditSelectedLink.Visible = lnkRemoveSelectedLink.Visible = !(bool)dr[ResEntInvestigationInterview.cuIsLocked];
+                lnkEditSelectedLink.Visible = lnkRemoveSelectedLink.Visible = dr[ResEntInvestigationInterview.cuIsLocked] == DBNull.Value || !(bool)dr[ResEntInvestigationInterview.cuIsLocked];
             }
             else
             {
