@@ -66,7 +66,7 @@ namespace DataForms.Incident
             ContextRow = currentRow;
             // Rows of the previous table are cleared before the new one replaces it, so that table
             // is emptied even if another caller still holds it.
-            if (dtSource != null)
+            if (dtSource != null && dtSource != DataSource)
             {
                 dtSource.Clear();
             }
