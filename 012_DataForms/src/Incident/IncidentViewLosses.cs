@@ -42,6 +42,11 @@ namespace DataForms.Incident
       /// </summary>
       private IContainer components = null;
 
+      /// <summary>
+      /// Set while an edit moves an item away from the record it was linked to.
+      /// </summary>
+      private bool linkChanged = false;
+
       #endregion
 
       /// <summary>
@@ -797,6 +802,7 @@ namespace DataForms.Incident
       private void ProcessLinkedEntity(DataRow drRow, LossTypes lt, EntityTypes linkType, string linkedEntityID = "", string linkedEntityName = "", DataRow drLossGrid = null)
       {
          bool blnCreate = false;
+         string previousLinkId = drLossGrid == null ? string.Empty : drLossGrid[GridFields.CHILDLINKID].ToString().Trim();
          if (drLossGrid == null)
          {
             // With no grid row passed in (the add path), a new one is built here and added at the
@@ -833,6 +839,10 @@ namespace DataForms.Incident
             drLossGrid[GridFields.CHILDLINKNAME] = CommonFields.CONSTANT_INCIDENT;
          }
 
+         // An edit that moves the item away from a linked record takes its previous amount off that
+         // record instead of off the new one.
+         this.linkChanged = string.IsNullOrEmpty(previousLinkId) == false && (linkType == EntityTypes.Incident || string.Equals(previousLinkId, (linkedEntityID ?? string.Empty).Trim(), StringComparison.OrdinalIgnoreCase) == false);
+
          switch (lt)
          {
             case LossTypes.Losses:
@@ -846,6 +856,8 @@ namespace DataForms.Incident
 
                drLossGrid[GridFields.DESCRIPTION] = string.Format("Amount: {0} ({1})  (Exchange rate: {2})", this.CheckForValidObjectNumber(drRow, LossFields.PARENTAMOUNT) ? string.Format(RowLabels.CURRENCY, drRow[LossFields.PARENTAMOUNT].ToString(), RowLabels.CURRENCYFORMAT) : RowLabels.NULLSTRING, this.CheckForValidObjectNumber(drRow, LossFields.BASECURRENCYAMOUNT) ? string.Format(RowLabels.CURRENCY, drRow[LossFields.BASECURRENCYAMOUNT].ToString(), RowLabels.CURRENCYFORMAT) : RowLabels.NULLSTRING, this.CheckForValidObjectNumber(drRow, LossFields.BASECURRENCYEXCHANGERATE) ? drRow[LossFields.BASECURRENCYEXCHANGERATE].ToString() : RowLabels.NULLSTRING);
 
+               this.RemovePreviousLinkAmount(previousLinkId, lt, drRow, LossFields.AMOUNT, LossFields.EXCHANGERATE);
+
                if (string.IsNullOrEmpty(linkedEntityID) == false)
                {
                   // The linked entity's running amount is updated only when a link ID was given.
@@ -854,6 +866,8 @@ namespace DataForms.Incident
                break;
 
             case LossTypes.NoImpact:
+               this.RemovePreviousLinkAmount(previousLinkId, lt, drRow, NoImpactFields.AMOUNT, NoImpactFields.EXCHANGERATE);
+
                if (string.IsNullOrEmpty(linkedEntityID) == false)
                {
                   this.ProcessEntityGridLink(linkedEntityID, lt, drRow, NoImpactFields.AMOUNT, NoImpactFields.EXCHANGERATE, linkType, false);
@@ -870,6 +884,8 @@ namespace DataForms.Incident
                break;
 
             case LossTypes.Recoveries:
+               this.RemovePreviousLinkAmount(previousLinkId, lt, drRow, RecoveryFields.BASECURRENCYRECOVERYAMOUNT, RecoveryFields.RECOVERYEXCHANGERATE);
+
                if (string.IsNullOrEmpty(linkedEntityID) == false)
                {
                   this.ProcessEntityGridLink(linkedEntityID, lt, drRow, RecoveryFields.BASECURRENCYRECOVERYAMOUNT, RecoveryFields.RECOVERYEXCHANGERATE, linkType, false);
@@ -885,6 +901,8 @@ namespace DataForms.Incident
                
                break;
          }
+
+         this.linkChanged = false;
 
          if (blnCreate == true)
          {
@@ -959,7 +977,7 @@ namespace DataForms.Incident
                   // On edit, the item's previous contribution (original amount × original rate) is
                   // taken off before the new one is added. Example: stored 1000, originally 200 ×
                   // 1.5 = 300, now 250 × 1.5 = 375, result 1000 − 300 + 375 = 1075.
-                  if (drRow.HasVersion(DataRowVersion.Original) == true && this.CheckForValidOriginalVersion(drRow, linkIdColumn, linkValueColumn) == true)
+                  if (this.linkChanged == false && drRow.HasVersion(DataRowVersion.Original) == true && this.CheckForValidOriginalVersion(drRow, linkIdColumn, linkValueColumn) == true)
                   {
                      double.TryParse(drRow[linkIdColumn, DataRowVersion.Original].ToString(), out dbPAmount);
                      double.TryParse(drRow[linkValueColumn, DataRowVersion.Original].ToString(), out dbCRate);
@@ -1005,6 +1023,46 @@ namespace DataForms.Incident
                drRow.AcceptChanges();
                drRow.SetModified();
             }
+         }
+      }
+
+      /// <summary>
+      /// Takes the item's previous amount off the record it was linked to before an edit.
+      /// </summary>
+      /// <param name="previousLinkId">The previous link ID.</param>
+      /// <param name="lt">The lt.</param>
+      /// <param name="drRow">The finance row.</param>
+      /// <param name="linkIdColumn">The link id column.</param>
+      /// <param name="linkValueColumn">The link value column.</param>
+      private void RemovePreviousLinkAmount(string previousLinkId, LossTypes lt, DataRow drRow, string linkIdColumn, string linkValueColumn)
+      {
+         if (this.linkChanged == false || drRow.HasVersion(DataRowVersion.Original) == false || this.CheckForValidOriginalVersion(drRow, linkIdColumn, linkValueColumn) == false)
+         {
+            return;
+         }
+
+         string linkedEntityType = EntityFields.LINK_LOSS;
+         if (lt == LossTypes.Recoveries)
+         {
+            linkedEntityType = EntityFields.LINK_RECOVERY;
+         }
+         else if (lt == LossTypes.NoImpact)
+         {
+            string key = drRow[IncidentFields.FLD_LINKKEY].ToString().ToLower().Trim();
+            linkedEntityType = key == IncidentLossType.NOIMPACT ? EntityFields.LINK_NOIMPACT : key == IncidentLossType.RECOVERYNOIMPACT ? EntityFields.LINK_RECOVERYNOIMPACT : string.Empty;
+         }
+
+         DataRow drPrevious = this.dtEntity.DataSet.Tables[EntityFields.TBL_LINKEDENTITY].Rows.Cast<DataRow>().FirstOrDefault(r => r[EntityFields.IDCOLUMN].ToString().ToLower().Trim() == previousLinkId.ToLower() && r[EntityFields.FLD_ENTITYTYPE].ToString().ToLower().Trim() == linkedEntityType.Trim().ToLower());
+         double dbAmount = 0;
+         double dbPAmount = 0;
+         double dbCRate = 0;
+
+         if (drPrevious != null && double.TryParse(drPrevious[EntityFields.AMOUNT].ToString(), out dbAmount) == true)
+         {
+            double.TryParse(drRow[linkIdColumn, DataRowVersion.Original].ToString(), out dbPAmount);
+            double.TryParse(drRow[linkValueColumn, DataRowVersion.Original].ToString(), out dbCRate);
+
+            drPrevious[EntityFields.AMOUNT] = dbAmount - (dbPAmount * dbCRate);
          }
       }
 
