@@ -281,7 +281,7 @@ namespace DataForms.Incident
             if (dr["LOCKEDAFTERSEAL"] == DBNull.Value)
                 dr["LOCKEDAFTERSEAL"] = false;
             dr["LOCKEDAFTERSEAL"] = !(bool)dr["LOCKEDAFTERSEAL"];
-            if (lnkExtra1.Text == "MFI850")
+            if ((bool)dr["LOCKEDAFTERSEAL"])
             {
                 dr["NARRATIVESEALKEY"] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
                 dr["NARRATIVESEALDATE"] = DateTime.Now;
