@@ -423,7 +423,7 @@ namespace DataForms.Incident
         /// </param>
         private void SetTotalAmounts(double pcAmountPaidTotal, double pcAmountReservedTotal, double pcAmountRecoveredTotal, double pcAmountOutstandingTotal)
         {
-            this.phNetIncurredAmounts.FieldText = StringUtil.FormatCurrency(DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol, (pcAmountPaidTotal - pcAmountReservedTotal));
+            this.phNetIncurredAmounts.FieldText = StringUtil.FormatCurrency(DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol, (pcAmountReservedTotal - pcAmountRecoveredTotal));
             // All labels use the logged-on user's currency symbol. This replaces the unformatted
             // text set while reading the rows.
             this.lbTotalOutstandingA.FieldText = StringUtil.FormatCurrency(DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol, pcAmountOutstandingTotal);
