@@ -341,7 +341,7 @@ namespace DataForms.Incident
                 dataRow.Delete();
             }
             
-            if (clearLossSummaryinfo)
+            if (clearLossSummaryinfo && this.lossVehicleSummaryInfo != null)
             {
                 foreach (DataRow dr in this.lossVehicleSummaryInfo.Select(DBFields.linkVehicle_PK + " = '" + linkedVehicleID.ToString() + "'"))
                 {
@@ -389,11 +389,11 @@ namespace DataForms.Incident
                             break;
                         case Constants.Salvage:
                             pcLabelBoxPolicyExcess.FieldText = dataRow[DBFields.ClaimStaging.EstimatedCost].ToString();
-                            double.TryParse(pcLabelBoxPolicyExcess.FieldText, out totalRecovery);
+                            double.TryParse(pcLabelBoxPolicyExcess.FieldText, out totalLiability);
                             break;
                         case Constants.Recovery:
                             pcLabelBoxRecovery.FieldText = dataRow[DBFields.ClaimStaging.EstimatedCost].ToString();
-                            double.TryParse(pcLabelBoxRecovery.FieldText, out totalLiability);
+                            double.TryParse(pcLabelBoxRecovery.FieldText, out totalRecovery);
                             break;
                     }
                 }
