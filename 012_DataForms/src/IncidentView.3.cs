@@ -258,9 +258,9 @@ namespace DataForms
                         cRb.SelectRowByGuid(tokens[3]);
                     }
                 }
-                // This runs even when the Details tab does not exist, and it expects a fourth
-                // token that is a key in cqw.Tabs.
-                if (tokens[2].Equals(LanguageConstantLibrary.Details))
+                // This runs even when the Details tab does not exist; a fourth token, when given,
+                // must be a key in cqw.Tabs.
+                if (tokens[2].Equals(LanguageConstantLibrary.Details) && tokens.Length > 3)
                 {
                     cqw.Tabs[tokens[3]].Selected = true;
                 }
@@ -438,6 +438,9 @@ namespace DataForms
 
             DataTable data = EntityDetailsDataSet.Tables[TableName.AssignmentRecipients];
 
+            if (titleTableNew.Rows.Count == 0)
+                return;
+
             //set the title to the title banner
             cqj = titleTableNew.Rows[0];
 
@@ -466,8 +469,7 @@ namespace DataForms
             cRG.EntityRecordID = id;
             cRG.SetupFlagControl(EntityDetailsDataSet.Tables[TableName.Flag]);
 
-            // This check comes after cqj and Rows[0] have already been read above, so an empty
-            // table fails before it gets here.
+            // An empty table has already returned before cqj and Rows[0] were read above.
             if (titleTableNew.Rows.Count == 0)
                 return;
 
