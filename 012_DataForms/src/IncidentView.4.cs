@@ -281,7 +281,7 @@ namespace DataForms
             {
                 App.Host.SetBusy = true;
 
-                App.Host.ShowGeneralEntityDataForm(EntityTypes.Incident, pcBrowserBoxInvestigator.FieldValue.ToString());
+                App.Host.ShowGeneralEntityDataForm(EntityTypes.Persons, pcBrowserBoxInvestigator.FieldValue.ToString());
                 App.Host.SetBusy = false;
             }
         }
