@@ -54,7 +54,7 @@ namespace DataForms.Organization
 			if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(OrganizationViewEmailAddressData.curEmailType))
 			{ this.daGridCtrl.DisplayLayout.Bands[0].Columns[OrganizationViewEmailAddressData.curEmailType].PerformAutoResize(); }
 			if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(OrganizationViewEmailAddressData.curEmailAddress))
-			{ this.daGridCtrl.DisplayLayout.Bands[0].Columns[OrganizationViewEmailAddressData.curEmailAddress].Header.Appearance.ForeColor = this.daGridCtrl.DisplayLayout.Bands[0].Columns[OrganizationViewEmailAddressData.curIsPreferredHeadLCL].Header.Appearance.ForeColor;
+			{ this.daGridCtrl.DisplayLayout.Bands[0].Columns[OrganizationViewEmailAddressData.curEmailAddress].Header.Appearance.ForeColor = this.daGridCtrl.DisplayLayout.Bands[0].Columns[OrganizationViewEmailAddressData.curIsPreferred].Header.Appearance.ForeColor;
 			this.daGridCtrl.DisplayLayout.Bands[0].Columns[OrganizationViewEmailAddressData.curEmailAddress].PerformAutoResize(); }
 			if (this.daGridCtrl.DisplayLayout.Bands[0].Columns.Exists(OrganizationViewEmailAddressData.curRecNum))
 			{ this.daGridCtrl.DisplayLayout.Bands[0].Columns[OrganizationViewEmailAddressData.curRecNum].Hidden = true; }
