@@ -56,7 +56,7 @@ namespace DataForms.Organization
 						DataHelper.SetGridColvisibilityAndHeaderLabel(this.daGridCtrl, Schema.HR_Employee.TABLE_NAME);
 						break;
 					case EntityTypes.Customer:
-						SetupGrid(Schema.HR_Employee.TABLE_NAME);
+						SetupGrid(Schema.HR_Customer.TABLE_NAME);
 						DataHelper.SetGridColvisibilityAndHeaderLabel(this.daGridCtrl, Schema.HR_Customer.TABLE_NAME);
 						break;
 					case EntityTypes.RelatedOrganization:
@@ -215,12 +215,13 @@ namespace DataForms.Organization
 			// in LINK_ID.
 			if (drEdit[SupportDeskSchema.Link.RELATED_LINK_ID.FIELD_NAME].ToString() != ContextRow.ID.ToString())
 			{
+				Boolean wasUnchanged = drEdit.RowState == DataRowState.Unchanged;
 				if (!isOrganization)
 					drEdit[SupportDeskSchema.Link.RELATED_LINK_ID.FIELD_NAME] = ContextRow.ID;
 
-				// AcceptChanges commits every pending change on the row, including this
-				// reassignment, so the row no longer reads as modified before the dialog opens.
-				if (drEdit.RowState == DataRowState.Modified)
+				// AcceptChanges commits this reassignment only when the row had no other pending
+				// changes, so the reassignment alone does not make the row read as modified.
+				if (wasUnchanged && drEdit.RowState == DataRowState.Modified)
 					drEdit.AcceptChanges();
 			}
 
