@@ -505,8 +505,8 @@ namespace DataForms
 
                     this.daDetailTabControl.Tabs[tokens[2]].Selected = true;
 
-                    // An attachment link must have a fourth token holding the row guid to select.
-                    if (tokens[2].Equals(TabNames.Attachment))
+                    // An attachment link may have a fourth token holding the row guid to select.
+                    if (tokens[2].Equals(TabNames.Attachment) && tokens.Length > 3)
                     {
                         uaEntityViewBill.SelectRowByGuid(tokens[3]);
                     }
@@ -525,7 +525,7 @@ namespace DataForms
                 {
                     // The tab name gets the Tab_Type suffix when it does not end with it already.
                     tab = tab.EndsWith(AppTabNames.Tab_Type) == false ? tab + AppTabNames.Tab_Type : tab;
-                    RecordSelect(id, tab + AppTabNames.Tab_Type, 0);
+                    RecordSelect(id, tab, 0);
                 }
                 else
                 {
@@ -560,10 +560,10 @@ namespace DataForms
 
                     // An id that is not a Guid string throws here.
                     BindData(new Guid(id));
-                    tab = tab.EndsWith(AppTabNames.Tab_Type)== false ? tab + AppTabNames.Tab_Type : tab;
+                    tab = !String.IsNullOrEmpty(tab) && tab.EndsWith(AppTabNames.Tab_Type)== false ? tab + AppTabNames.Tab_Type : tab;
                     if (!String.IsNullOrEmpty(tab))
                     {
-                        RecordSelect(id, tab + AppTabNames.Tab_Type, 0);
+                        RecordSelect(id, tab, 0);
                     }
                 }
             }
