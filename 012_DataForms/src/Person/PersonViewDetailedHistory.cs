@@ -350,6 +350,18 @@ namespace DataForms.Person
                     catch (Exception ex)
                     {
                         Logger.Log(ex, LoggerEventTypes.Error, 0, Thread.CurrentContext.ContextID, Environment.MachineName, DateTime.Now, Constants.MethodName());
+                        if (!InnerCancelToken.IsCancellationRequested && this.IsHandleCreated)
+                        {
+                            this.BeginInvoke((ThreadStart)delegate
+                            {
+                                if (!InnerCancelToken.IsCancellationRequested)
+                                {
+                                    this.Enabled = true;
+                                    progBar.Visible = false;
+                                    StatusBoxView.SetStatusMessage(StatusMessages.Ready);
+                                }
+                            });
+                        }
                     }
                 }, InnerCancelToken.Token);
             }
@@ -766,7 +778,7 @@ namespace DataForms.Person
                 }
             }
 
-            return isprocessed;
+            return isprocessed || base.ProcessCmdKey(ref msg, keyData);
         }
 
         protected override void Dispose(bool disposing)
