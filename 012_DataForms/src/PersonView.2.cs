@@ -84,13 +84,13 @@ namespace DataForms
                     // Raise the tab selection event
                     if (!string.IsNullOrEmpty(tab))
                     {
-                        RecordSelect(id, tab + NavigationTabCaptions.Properties, 0);
+                        RecordSelect(id, tab, 0);
                     }
                 }
                 else
                 {
                     tab = tab.EndsWith(NavigationTabCaptions.Properties) ? tab : tab + NavigationTabCaptions.Properties;
-                    RecordSelect(id, tab + NavigationTabCaptions.Properties, 0);
+                    RecordSelect(id, tab, 0);
                 }
 
                 return true;
@@ -385,7 +385,10 @@ namespace DataForms
             personWorkgroupMappingDataTable = this.EntityDetailsDataSet.Tables[EntityDataTableNames.PersonWorkgroupMapping];
 
             // Bind
-            this.csm = personDataTable.Rows[0];
+            if (personDataTable.Rows.Count > 0)
+            {
+                this.csm = personDataTable.Rows[0];
+            }
 
             // Set the context row for the record
             this.SetContextRow(personId);
