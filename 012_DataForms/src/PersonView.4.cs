@@ -182,7 +182,7 @@ namespace DataForms
 		/// </summary>
 		private void MarkUsedTabs()
 		{
-			daDetailTabControl.Tabs[AppEnviroment.EntityAttachmentsTableName].Appearance.Image = Properties.Resources.diamond1;
+			daDetailTabControl.Tabs[AppEnviroment.EntityAttachmentsTabName].Appearance.Image = Properties.Resources.diamond1;
         }
     }
 }
