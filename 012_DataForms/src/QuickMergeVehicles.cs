@@ -820,7 +820,7 @@ namespace DataForms
                         }
                         else
                         {
-                            m_selectedVehicle.Rows[0][row[AttributeDefinitions.DriverLabelsFieldNameID].ToString()] = DBNull.Value;
+                            m_selectedVehicle.Rows[0][row[AttributeDefinitions.DriverLabelsFieldNameID].ToString()] = m_deletedVehicle.Rows[0][row[AttributeDefinitions.DriverLabelsFieldNameID].ToString()];
                         }
                     }
                     else
