@@ -67,7 +67,7 @@ namespace DataForms
                     this.cbAddressType.DataSource = Zalterel.Data.DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.ConstituentAddressType, true);
                     this.cbAddressType.DisplayMember = Zalterel.Common.LookupTableColumns.DESCRIPTION_FIELD;
                     this.cbAddressType.ValueMember = Zalterel.Common.LookupTableColumns.LOOKUPID_FIELD;
-                    this.cbAddressType.ColumnName = Zalterel.CorporateUtilities.ConstituentAddressTable.ConstituentAddressTableID.COLUMN_NAME;
+                    this.cbAddressType.ColumnName = Zalterel.CorporateUtilities.ConstituentAddressTable.ADDRESSTYPEID_FIELD;
                     this.cbAddressType.ColumnNameID = Zalterel.CorporateUtilities.ConstituentAddressTable.ADDRESSTYPEID_FIELD;
 
                     this.txtAddressLine1.ColumnName = "Address1";
