@@ -51,7 +51,8 @@ namespace DataForms
             this.cmb_IDType.ColumnName = "IDENT_TYPE";
             this.cmb_IDType.ColumnNameID = "IDENT_TYPE_ID";
 
-            this.txtIDDescription.ColumnName = "IDENT_NO";
+            this.txtIDDescription.ColumnName = "IDENT_NAME";
+            this.txtIDNumber.ColumnName = "IDENT_NO";
             this.txtIssuedPlace.ColumnName = "IDENT_AUTHORITY";
 
             this._formHelper = new Zalterel.Common.DataFormHelper("PERSON.IDENTIFICATIONS");
