@@ -280,7 +280,7 @@ namespace DataForms.Vehicle
                 {
                     drPerson[PublicDataDictionary.Links_link2Row.ToString()] = this.ContextRow.ID;
                 }
-				if (drPerson.RowState == DataRowState.Modified)
+				if (!isFromMe && drPerson.RowState == DataRowState.Modified)
 				{
 					drPerson.AcceptChanges();
 				}
