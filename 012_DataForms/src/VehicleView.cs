@@ -242,15 +242,15 @@ namespace DataForms
                 LoadRecordsData(new Guid(id));
                 // Ensures the tab key ends with the postfix before the select that opens the sub
                 // tab.
-                tab = tab.EndsWith(AppConstants.PostFix) ? tab : tab + AppConstants.PostFix;
+                tab = string.IsNullOrEmpty(tab) || tab.EndsWith(AppConstants.PostFix) ? tab : tab + AppConstants.PostFix;
 
                 if (!string.IsNullOrEmpty(tab))
-                    RecordSelect(id, tab + AppConstants.PostFix, 0);
+                    RecordSelect(id, tab, 0);
             }
             else//given primary  entityID(vehicle) and need to goto tab e(service reminder)
             {
                 tab = tab.EndsWith(AppConstants.PostFix) ? tab : tab + AppConstants.PostFix;
-                RecordSelect(id, tab + AppConstants.PostFix, 0);
+                RecordSelect(id, tab, 0);
             }
             return true;
         }
@@ -631,8 +631,8 @@ namespace DataForms
         /// </summary>
         internal bool CanSwitchToEditWithoutRefresh()
         {
-            // Returns true only when the reload fails. Every other path returns false, including
-            // after a successful refresh.
+            // Returns true only after a successful refresh. Every other path returns false,
+            // including when the reload fails.
             if (_recordSaveAction != RecordSaveActions.SaveEdit)
                 return false;
             //If row isnt selected, everything gets refreshed
@@ -648,13 +648,13 @@ namespace DataForms
             if (DataHelper.DataTransferLoad(ref EntityDetailsDataSet, _recordSaveAction, ContextRow.ID.ToString()) == DataTransferStatus.Error)
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
-                return true;
+                return false;
             }
             LoadRecordsData(ContextRow.ID);
             LowerGridsAreaVisibility();
             ucEntityAudit1.SetAuditInfo(_drVehicle, ContextRow.Title1);
             System.Windows.Forms.Cursor.Current = Cursors.Default;
-            return false;
+            return true;
         }
         #region Save Code
 
