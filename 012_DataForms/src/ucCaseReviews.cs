@@ -83,7 +83,7 @@ namespace DataForms
             if (pbReviewBy.FieldValue != null && pbReviewBy.FieldValue.ToString().Length > 0)
             {
                 App.Host.SetBusy = true;
-                App.Host.ShowGeneralEntityDataForm(EntityTypes.GenHistory, pbReviewBy.FieldValue.ToString());
+                App.Host.ShowGeneralEntityDataForm(EntityTypes.Employee, pbReviewBy.FieldValue.ToString());
                 App.Host.SetBusy = false;
             }
         }
