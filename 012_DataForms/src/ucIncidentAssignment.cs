@@ -131,11 +131,13 @@ namespace DataForms
             // person.
             bool ifCurrentUserIsTechUser = m_AssignmentGeneralRow[ApplicationAssistance.AssignPersonIDColumnName].ToString().Trim().ToLower() ==
                 Zalterel.Data.DataHandle.Instance.CurrentLoginInfo.CurrentUserPK.Trim().ToLower();
-            // Needs the completed column to hold "True" or "False", because bool.Parse throws on
-            // anything else. A result that differs from the value captured at load means the
+            // A completed column that does not parse counts as false, as in the setter. A result
+            // that differs from the value captured at load means the
             // completed flag changed, so the responsible person is mailed. Otherwise edits go to
             // the technician.
-            EmailTaskIsChanged = bool.Parse(m_AssignmentGeneralRow[ApplicationAssistance.TaskCompletedColumnName].ToString()) != m_responsibleEmpIsDirty ? true : false;
+            bool taskCompleted;
+            bool.TryParse(m_AssignmentGeneralRow[ApplicationAssistance.TaskCompletedColumnName].ToString(), out taskCompleted);
+            EmailTaskIsChanged = taskCompleted != m_responsibleEmpIsDirty ? true : false;
             if (!EmailTaskIsChanged && m_isDirty)
             {
                 if (!ifCurrentUserIsTechUser)
