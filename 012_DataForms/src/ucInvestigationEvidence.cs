@@ -60,19 +60,19 @@ namespace DataForms
         }
 
         /// <summary>
-        /// Only Investigation and Evidence create a form helper. For any other entity type
-        /// m_FormHelper stays null and no field-level permissions are applied.
+        /// Evidence gets the evidence form helper; every other entity type gets the investigation
+        /// one, as SetupGrid lays out the grid.
         /// </summary>
         public ucInvestigationEvidence(EntityTypes eEntity) : this()
         {
             m_eEntity = eEntity;
-            if (m_eEntity == EntityTypes.Investigation)
-            {
-                m_FormHelper = new DataFormHelper(aka.IK());
-            }
-            else if (m_eEntity == EntityTypes.Evidence)
+            if (m_eEntity == EntityTypes.Evidence)
             {
                 m_FormHelper = new DataFormHelper(aka.Ik());
+            }
+            else
+            {
+                m_FormHelper = new DataFormHelper(aka.IK());
             }
             if (m_FormHelper != null)
             {
