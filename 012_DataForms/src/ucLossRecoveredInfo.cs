@@ -152,9 +152,9 @@ namespace DataForms
             if (!pcRecoveredChk.FieldChecked)
                 ResetRecoveredFields();
 
-            dtLossDamageInfo.GetChanges();   
+            DataTable changes = dtLossDamageInfo.GetChanges();   
 
-            return dtLossDamageInfo;
+            return changes;
         }
 
         private void linkLbResetLossInfo_LinkClicked(object sender, EventArgs e)
@@ -194,7 +194,7 @@ namespace DataForms
                 return;
 
             if (!(pccLossStatus.SelectedValue.ToString().ToLower() == Constants.ACTIVE) && dtLossDamageInfo != null)
-                   dtLossDamageInfo.Select(Constants.VehInvLinkID + " = " + vehInvLinkID.ToString() + "  AND " + Constants.LossRecoveredStatus + " = 'ACTIVE'");
+                   dtLossDamageInfo.Select(Constants.VehInvLinkID + " = '" + vehInvLinkID.ToString() + "'  AND " + Constants.LossRecoveredStatus + " = 'ACTIVE'");
         }
 
         private void linkLbViewDamages_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
