@@ -293,7 +293,7 @@ namespace Zalterel.IntegrationService.IntegrationService
                 case "SystemWide":
                     serviceSubUrl = "/SystemWide";
                     break;
-                case "MediaService":
+                case "Media":
                     serviceSubUrl = "/MediaService";
                     break;
                 default:
