@@ -261,7 +261,7 @@ namespace Zalterel
                     , App.Host.ServiceUrl.ToString().ToLower()
                     , DataHandle.Instance.DatabaseID
                     , (string.IsNullOrEmpty(DataHandle.Instance.SetupInfo.MsReportServiceHostName.Replace(";", "")))
-                    ? "" : DataHandle.Instance.GetLanguageLabelbyID("System_Form_ReportService", "") + ": " + DataHandle.Instance.SetupInfo.MsReportServiceHostName.Remove(DataHandle.Instance.SetupInfo.MsReportServiceHostName.IndexOf(";")).ToLower());
+                    ? "" : DataHandle.Instance.GetLanguageLabelbyID("System_Form_ReportService", "") + ": " + DataHandle.Instance.SetupInfo.MsReportServiceHostName.Split(';')[0].ToLower());
                 tip.ToolTipImage = ToolTipImage.Info;
                 ultraToolTipManager1.ShowToolTip(HostStatusBar, true);
             }
