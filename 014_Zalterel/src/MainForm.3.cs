@@ -619,7 +619,7 @@ namespace Zalterel
         private bool ValidateURL(string URL)
         {
             Uri myUri;
-            return Uri.TryCreate(URL, UriKind.RelativeOrAbsolute, out myUri);
+            return Uri.TryCreate(URL, UriKind.Absolute, out myUri) && !myUri.IsFile;
         }
 
         public System.Data.DataView GetLangLabels(string entityName)
@@ -656,12 +656,12 @@ namespace Zalterel
         }
 
         /// <summary>
-        /// When the key is not present in FieldPrivs, this returns true. Otherwise it returns that
-        /// entry's Hidden flag.
+        /// When the key is not present in FieldPrivs, this returns true. Otherwise it returns the
+        /// inverse of that entry's Hidden flag.
         /// </summary>
         public bool CheckFieldVisibility(string permissionKey)
         {
-            return DataHandle.Instance.CurrentLoginInfo.FieldPrivs.ContainsKey(permissionKey) ? DataHandle.Instance.CurrentLoginInfo.FieldPrivs[permissionKey].Hidden : true; 
+            return DataHandle.Instance.CurrentLoginInfo.FieldPrivs.ContainsKey(permissionKey) ? !DataHandle.Instance.CurrentLoginInfo.FieldPrivs[permissionKey].Hidden : true; 
         }
 
         /// <summary>
