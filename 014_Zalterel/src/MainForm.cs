@@ -358,11 +358,10 @@ namespace Zalterel
                     {
                         _isConnectMessageShownOnce = false;
                         // DisableApp shows a modal mask and returns only after that mask closes,
-                        // so this flag is set after the user has left the mask.
+                        // so this flag is set before the mask opens.
+                        _isDisconnectMessageShownOnce = true;
                         DisableApp();
                         Application.DoEvents();
-
-                        _isDisconnectMessageShownOnce = true;
                     }
                 }
                 else if (e.CurrentServiceConnectionState == ServiceConnectionState.INVALID_CLIENT)
@@ -378,10 +377,9 @@ namespace Zalterel
                     if (!_isDisconnectMessageShownOnce)
                     {
                         _isConnectMessageShownOnce = false;
+                        _isDisconnectMessageShownOnce = true;
                         DisableApp();
                         Application.DoEvents();
-
-                        _isDisconnectMessageShownOnce = true;
                     }
                 }
                 else
@@ -438,6 +436,7 @@ namespace Zalterel
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 if (_connectionMonitor.IsServerUrlValid())
                 {
+                    _connectionMonitor.Start();
                     mask.Hide();
 
                     this.HostStatusBar.Panels["ConnStatus"].Text = DataHandle.Instance.GetLanguageLabelbyID("System_Menu_Connected", "");
