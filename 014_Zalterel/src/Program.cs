@@ -83,7 +83,7 @@ namespace Zalterel
             else if (Environment.OSVersion.Version.Major == 10)
             {
                 // Set legacy context to Unaware
-                SetProcessDpiAwarenessContext(DPI_AWARENESS_CONTEXT_UNAWARE);
+                SetProcessDpiAwareness(PROCESS_DPI_AWARENESS.PROCESS_DPI_UNAWARE);
             }
             else if (Environment.OSVersion.Version.Major == 6 && Environment.OSVersion.Version.Minor >= 3)
             {
