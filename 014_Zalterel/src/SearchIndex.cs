@@ -589,7 +589,7 @@ namespace Zalterel
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncOwnerHistory":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncPersonClothing":
@@ -686,8 +686,11 @@ namespace Zalterel
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCases":
-                    case "tblCaseItems":
                         entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        param = new string[] { entityName, id0, tab1 };
+                        break;
+                    case "tblCaseItems":
+                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseAssignments":
