@@ -248,9 +248,9 @@ namespace Gateway
 
             EntityList.PopulateList(records, idColumn, titleImage, titleTextColumn,
                 descriptionTextColumn, statusImageColumn, statusTextColumn);
-            // After a successful populate the panel is enabled whatever OnLogin decided. From here
-            // on SetToolbarStates is no longer gated.
-            pnlButtons.Enabled = true;
+            // After a successful populate the panel is enabled only for approvers or admins, as in
+            // OnLogin, so SetToolbarStates stays gated for other users.
+            pnlButtons.Enabled = DataHandle.Instance.CurrentLoginInfo.IsEReportingApprover || DataHandle.Instance.CurrentLoginInfo.IsEReportingAdmin;
             EntityList.BackColor = Color.Transparent;
         }   
 
@@ -471,7 +471,7 @@ namespace Gateway
                 // Only this branch raises the mode switch. It is raised before the derived
                 // ToolButtonClicked handler runs, so subscribers see Modify mode first.
                 arg.Mode = SmartPanel.Mode.Modify;
-                PSwitchMode(this, arg);
+                if (PSwitchMode != null) PSwitchMode(this, arg);
             }
             else if (commandkey == StringTable.Text15())
             {
