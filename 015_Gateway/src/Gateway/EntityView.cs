@@ -461,7 +461,7 @@ namespace Gateway
 								this.topCondition = filterContainer.TopCondition;
 
 								if (filterContainer.SearchClause.Trim().Length > 0)
-									this.searchCondition = (groupCondition + " AND " + filterContainer.SearchClause + ");");
+									this.searchCondition = (groupCondition + " AND " + filterContainer.SearchClause + ";");
 								else
 									this.searchCondition = groupCondition;
 								
