@@ -205,7 +205,7 @@ namespace Gateway
         {
             btnFilter.Enabled=btnWindowClose.Enabled = true;
             btnCancel.Enabled = false;
-            if (e.Result == null)
+            if (e.Error != null || e.Cancelled || e.Result == null)
             {
                 progSearchBusy.Active = progSearchBusy.Visible = false;
                 return;
