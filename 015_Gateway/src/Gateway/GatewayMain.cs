@@ -68,8 +68,6 @@ namespace Gateway
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            bool returnValue = false;
-
             // The check compares the text of the modifier flags, so it matches whenever Control is
             // held, including Ctrl+Shift or Ctrl+Alt.
             if (ModifierKeys.ToString().Contains(Keys.Control.ToString()) == true)
@@ -86,7 +84,7 @@ namespace Gateway
                 }
             }
 
-            return returnValue;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
         
         #region Event Handlers
