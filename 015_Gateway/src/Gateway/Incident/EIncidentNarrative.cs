@@ -401,11 +401,15 @@ namespace Gateway.Incident
             {
                 DataRow drOld;
                 DataRow drNew;
-                // Each source row becomes a new row with a fresh ROWID and the context's new ID as
-                // case ID. The row is added first and its values are copied afterwards.
+                // Each source row that is not deleted becomes a new row with a fresh ROWID and the
+                // context's new ID as case ID. The row is added first and its values are copied afterwards.
                 foreach (var dr in this.dtaGridNrr.Rows)
                 {
                     drOld = (DataRow)dr;
+                    if (drOld.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
 
                     // add narrative to the document narratives
                     drNew = dtNarrativeTable.NewRow();
