@@ -86,6 +86,9 @@ namespace Gateway.Incident
 
         public void AcceptOrg(ref DataTable dtInvOrganizationTable, ref DataTable dtInvOrgResponseTable)
         {
+            if (this._dfh == null)
+                this._dfh = new DataFormHelper(Unit.UnitName + "Incident");
+
             if (this.dtOrganizationList != null)
             {
                 foreach (DataRow _rowOrg in this.dtOrganizationList.Rows)
@@ -167,6 +170,9 @@ namespace Gateway.Incident
 
         public void AcceptVehicle(ref DataTable dtInvVehicleTable)
         {
+            if (this._dfh == null)
+                this._dfh = new DataFormHelper(Unit.UnitName + "Incident");
+
             if (this.dtVehicleList != null)
             {
                 foreach (DataRow _rowVehicle in this.dtVehicleList.Rows)
@@ -201,6 +207,9 @@ namespace Gateway.Incident
 
         public void AcceptItem(ref DataTable dtInvItemTable)
         {
+            if (this._dfh == null)
+                this._dfh = new DataFormHelper(Unit.UnitName + "Incident");
+
             if (this.dtItemList != null)
             {
                 foreach (DataRow _rowItem in this.dtItemList.Rows)
