@@ -116,6 +116,11 @@ namespace Gateway.Incident
                                                   @"(s): {0}",
                                                   daGridCtrl.Rows.VisibleRowCount);
             }
+            else if (_DtbLinkInvOrg != null)
+            {
+                foreach (var drLink in _DtbLinkInvOrg.Select(Constants.INVOLVEDORGUID + "='" + newRefGuid + "'", "", DataViewRowState.CurrentRows))
+                    drLink.RejectChanges();
+            }
             UpdateAttachment(row);
             base.OnGridItemAdd(row);
         }
@@ -139,7 +144,11 @@ namespace Gateway.Incident
                 else
                 {
                     if (drEdit.RowState != DataRowState.Detached && _DtbLinkInvOrg != null)
-                        _DtbLinkInvOrg.RejectChanges();
+                    {
+                        foreach (var drLink in _DtbLinkInvOrg.Select(Constants.INVOLVEDORGUID + "='" +
+                                 drEdit[Constants.UID]?.ToString() + "'", "", DataViewRowState.CurrentRows | DataViewRowState.Deleted))
+                            drLink.RejectChanges();
+                    }
                 }
             }
             IncidentMain.pendingAction = Constants.FILEATTACHMENT;
