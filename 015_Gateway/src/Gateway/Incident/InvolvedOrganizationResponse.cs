@@ -194,9 +194,9 @@ namespace Gateway.Incident
 
         private void HandleResponseTime()
         {
-            // Response time is on site minus arrived. The empty-string test runs before the null
-            // test, so a null FieldValue would throw here before the null check is reached.
-            if (pcdtArrivedTimeofAlarm.FieldValue.ToString().Length > 0 && pcdtOnSiteTimeofAlarm.FieldValue.ToString().Length > 0)
+            // Response time is on site minus arrived. A null FieldValue is treated as empty
+            // by the empty-string test.
+            if (Convert.ToString(pcdtArrivedTimeofAlarm.FieldValue).Length > 0 && Convert.ToString(pcdtOnSiteTimeofAlarm.FieldValue).Length > 0)
             {
                 // If both values are empty the text is cleared below. If only one is non-empty the
                 // label is left unchanged.
@@ -229,7 +229,7 @@ namespace Gateway.Incident
         {
             // Time on site is departed minus on site. It follows the same rules as
             // HandleResponseTime.
-            if (pcdtOnSiteTimeofAlarm.FieldValue.ToString().Length > 0 && pcdtDepartedTimeofAlarm.FieldValue.ToString().Length > 0)
+            if (Convert.ToString(pcdtOnSiteTimeofAlarm.FieldValue).Length > 0 && Convert.ToString(pcdtDepartedTimeofAlarm.FieldValue).Length > 0)
             {
                 if (pcdtOnSiteTimeofAlarm.FieldValue != null && pcdtDepartedTimeofAlarm.FieldValue != null)
                 {
