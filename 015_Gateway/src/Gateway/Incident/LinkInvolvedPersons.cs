@@ -181,12 +181,12 @@ namespace Gateway.Incident
                             break;
                         case SystemCoreStringLiterals.String_Key_ContactId:
 
-                            drColumn.ColumnName = "ContactIDTypeLDV";
+                            drColumn.ColumnName = SystemCoreStringLiterals.String_Key_LDV + drColumn.ColumnName;
 
                             break;
                         case SystemCoreStringLiterals.String_Key_ContactIDType:
 
-                            drColumn.ColumnName = "RaceLDV";
+                            drColumn.ColumnName = "ContactIDTypeLDV";
 
                             break;
                         case SystemCoreStringLiterals.String_Key_DateOfBirth:
@@ -201,7 +201,7 @@ namespace Gateway.Incident
                             break;
                         case SystemCoreStringLiterals.String_Key_Race:
 
-                            drColumn.ColumnName = "SuffixLDV";
+                            drColumn.ColumnName = "RaceLDV";
 
                             break;
                         default:
