@@ -268,7 +268,7 @@ namespace Gateway.Incident
             // Work group changes are collected after the field values have been stored.
             m_WorkGrpControl.GetChangesWG();
 
-            GatewayConfig.SecretKey = this.m_cbStatus_SmallScreen.FieldValue.ToString();
+            GatewayConfig.SecretKey = this.m_cbStatus_SmallScreen.FieldValue == null ? string.Empty : this.m_cbStatus_SmallScreen.FieldValue.ToString();
             // An empty selection becomes Guid.Empty. Any other value must parse as a Guid, or the
             // Guid constructor throws FormatException.
             GatewayConfig.TransactionId = m_RollupList_SmallScreen.FieldValue == null ? Guid.Empty : new Guid(m_RollupList_SmallScreen.FieldValue.ToString());
