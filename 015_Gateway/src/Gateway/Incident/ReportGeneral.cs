@@ -403,8 +403,8 @@ namespace Gateway.Incident
 		/// <param name="e">Default.</param>
 		private void grdReviews_DoubleClickCell(object sender, Infragistics.Win.UltraWinGrid.DoubleClickCellEventArgs e)
 		{
-			// Only cells under this header caption open the dialog on double-click.
-			if (e.Cell.Column.Header.Caption==StringTable.Text210())
+			// Only cells in this column open the dialog on double-click.
+			if (e.Cell.Column.Key==StringTable.Text210())
 			{
 				this.commentsDialogBox.Comment = e.Cell.Text;
 				commentsDialogBox.StartPosition=System.Windows.Forms.FormStartPosition.CenterParent;
@@ -555,9 +555,9 @@ namespace Gateway.Incident
 			GetFlagChanges();
 			if (OccurredDatesAreValid())
 			{
-				// If no review row or cell is active, the save counts as successful and no review
-				// is touched.
-				if (grdReviews == null || grdReviews.ActiveRow == null || grdReviews.ActiveCell == null)
+				// If no review row or comment cell is active, the save counts as successful and no
+				// review is touched.
+				if (grdReviews == null || grdReviews.ActiveRow == null || grdReviews.ActiveCell == null || grdReviews.ActiveCell.Column.Key != StringTable.Text210())
 				{
 					return true;
 				}
@@ -565,8 +565,8 @@ namespace Gateway.Incident
 				// Single quotes are doubled so that the review id stays a literal inside the
 				// DataTable.Select filter expression.
 				DataRow[] reviewRows = _dtAllIncidentReviews.Select(StringTable.Text435() + reviewID.Replace("'", "''") + StringTable.Text436());
-				// Only the first matching row is updated. The text comes from the active cell,
-				// whatever column it is in.
+				// Only the first matching row is updated. The text comes from the active comment
+				// cell.
 				reviewRows[0][StringTable.Text210()] = grdReviews.ActiveCell.Text;
 				// The review is stamped with the time and the person only when the comment is
 				// non-empty. Clearing a comment leaves the old stamp in place.
