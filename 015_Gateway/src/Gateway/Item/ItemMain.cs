@@ -75,8 +75,10 @@ namespace Gateway.Item
             // empty instead of the old value.
             ResetView();
 
-            // If the XML is malformed, Read throws partway through. The fields filled before the
-            // bad node keep their values.
+            // If the XML is empty or malformed, Read throws partway through. The view is then
+            // cleared again.
+            try
+            {
             using (StringReader stringReader = new StringReader(SelectedRow[ItemMember.Data].ToString()))
             {
                 XmlTextReader reader = new XmlTextReader(stringReader);
@@ -147,6 +149,11 @@ namespace Gateway.Item
                     XmlTree.PopulateTree(false, SelectedRow[ItemMember.Data].ToString());
                     XmlTree.ExpandAll();
                 }
+            }
+            }
+            catch (XmlException)
+            {
+                ResetView();
             }
         }
 
