@@ -212,7 +212,7 @@ namespace Gateway
             if (treeView1.Nodes[0].Nodes.Count == 0)
                 return;
             treeView1.SelectedNode = treeView1.Nodes[0].Nodes[0];
-            treeView1.Nodes[StringTable.Text306()].Expand();
+            _nWorkgroups.Expand();
         }
 
         #endregion Default select
@@ -556,7 +556,7 @@ namespace Gateway
 
             // Existing workgroup nodes are removed first, so every load rebuilds them from the
             // table.
-            treeView1.Nodes[StringTable.Text306()].Nodes.Clear();
+            _nWorkgroups.Nodes.Clear();
             string lastWorkId = string.Empty;
             string lastWorkName = string.Empty;
 
@@ -579,9 +579,9 @@ namespace Gateway
 
                     // The node key is the workgroup id. State children are created once per id,
                     // right after the workgroup node is added.
-                    if (!treeView1.Nodes[StringTable.Text306()].Nodes.ContainsKey(lastWorkId))
+                    if (!_nWorkgroups.Nodes.ContainsKey(lastWorkId))
                     {
-                        treeView1.Nodes[StringTable.Text306()].Nodes.Add(lastWorkId, lastWorkName, 10, 10);
+                        _nWorkgroups.Nodes.Add(lastWorkId, lastWorkName, 10, 10);
                         AddTreeChildren(lastWorkId);
                     }
                 }
@@ -596,44 +596,44 @@ namespace Gateway
                 switch ((EStates)stateId)
                 {
                     case EStates.New:
-                        if (treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text344() + lastWorkId))
-                            treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes[StringTable.Text344() + lastWorkId].Text = StringTable.Text345() + (++lstWorkgroups[lastWorkId].New).ToString() + StringTable.Text332();
+                        if (_nWorkgroups.Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text344() + lastWorkId))
+                            _nWorkgroups.Nodes[lastWorkId].Nodes[StringTable.Text344() + lastWorkId].Text = StringTable.Text345() + (++lstWorkgroups[lastWorkId].New).ToString() + StringTable.Text332();
                         break;
 
                     case EStates.Assigned:
-                        if (treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text346() + lastWorkId))
-                            treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes[StringTable.Text346() + lastWorkId].Text = StringTable.Text347() + (++lstWorkgroups[lastWorkId].Assigned).ToString() + StringTable.Text332();
+                        if (_nWorkgroups.Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text346() + lastWorkId))
+                            _nWorkgroups.Nodes[lastWorkId].Nodes[StringTable.Text346() + lastWorkId].Text = StringTable.Text347() + (++lstWorkgroups[lastWorkId].Assigned).ToString() + StringTable.Text332();
                         break;
 
                     case EStates.Accepted:
-                        if (treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text348() + lastWorkId))
-                            treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes[StringTable.Text348() + lastWorkId].Text = StringTable.Text349() + (++lstWorkgroups[lastWorkId].Accepted).ToString() + StringTable.Text332();
+                        if (_nWorkgroups.Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text348() + lastWorkId))
+                            _nWorkgroups.Nodes[lastWorkId].Nodes[StringTable.Text348() + lastWorkId].Text = StringTable.Text349() + (++lstWorkgroups[lastWorkId].Accepted).ToString() + StringTable.Text332();
                         break;
 
                     case EStates.Pending:
-                        if (treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text350() + lastWorkId))
-                            treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes[StringTable.Text350() + lastWorkId].Text = StringTable.Text351() + (++lstWorkgroups[lastWorkId].Pending).ToString() + StringTable.Text332();
+                        if (_nWorkgroups.Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text350() + lastWorkId))
+                            _nWorkgroups.Nodes[lastWorkId].Nodes[StringTable.Text350() + lastWorkId].Text = StringTable.Text351() + (++lstWorkgroups[lastWorkId].Pending).ToString() + StringTable.Text332();
                         break;
 
                     case EStates.Rejected:
-                        if (treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text352() + lastWorkId))
-                            treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes[StringTable.Text352() + lastWorkId].Text = StringTable.Text353() + (++lstWorkgroups[lastWorkId].Rejected).ToString() + StringTable.Text332();
+                        if (_nWorkgroups.Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text352() + lastWorkId))
+                            _nWorkgroups.Nodes[lastWorkId].Nodes[StringTable.Text352() + lastWorkId].Text = StringTable.Text353() + (++lstWorkgroups[lastWorkId].Rejected).ToString() + StringTable.Text332();
                         break;
 
                     case EStates.Available:
-                        if (treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text354() + lastWorkId))
-                            treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes[StringTable.Text354() + lastWorkId].Text = StringTable.Text355() + (++lstWorkgroups[lastWorkId].Available).ToString() + StringTable.Text332();
+                        if (_nWorkgroups.Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text354() + lastWorkId))
+                            _nWorkgroups.Nodes[lastWorkId].Nodes[StringTable.Text354() + lastWorkId].Text = StringTable.Text355() + (++lstWorkgroups[lastWorkId].Available).ToString() + StringTable.Text332();
                         break;
 
 
                     case EStates.Added:
-                        if (treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text356() + lastWorkId))
-                            treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes[StringTable.Text356() + lastWorkId].Text = StringTable.Text357() + (++lstWorkgroups[lastWorkId].Added).ToString() + StringTable.Text332();
+                        if (_nWorkgroups.Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text356() + lastWorkId))
+                            _nWorkgroups.Nodes[lastWorkId].Nodes[StringTable.Text356() + lastWorkId].Text = StringTable.Text357() + (++lstWorkgroups[lastWorkId].Added).ToString() + StringTable.Text332();
                         break;
 
                     case EStates.Deleted:
-                        if (treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text358() + lastWorkId))
-                            treeView1.Nodes[StringTable.Text306()].Nodes[lastWorkId].Nodes[StringTable.Text358() + lastWorkId].Text = StringTable.Text359() + (++lstWorkgroups[lastWorkId].Deleted).ToString() + StringTable.Text332();
+                        if (_nWorkgroups.Nodes[lastWorkId].Nodes.ContainsKey(StringTable.Text358() + lastWorkId))
+                            _nWorkgroups.Nodes[lastWorkId].Nodes[StringTable.Text358() + lastWorkId].Text = StringTable.Text359() + (++lstWorkgroups[lastWorkId].Deleted).ToString() + StringTable.Text332();
                         break;
                 }
             }
@@ -647,28 +647,28 @@ namespace Gateway
         private void AddTreeChildren(string workgroupName)
         {
             if (treeView1.Nodes[StringTable.Text308()].Nodes.ContainsKey(StringTable.Text237()))
-                treeView1.Nodes[StringTable.Text306()].Nodes[workgroupName].Nodes.Add(StringTable.Text344() + workgroupName, StringTable.Text360(), 0, 0).Tag = (StringTable.Text361() + workgroupName);
+                _nWorkgroups.Nodes[workgroupName].Nodes.Add(StringTable.Text344() + workgroupName, StringTable.Text360(), 0, 0).Tag = (StringTable.Text361() + workgroupName);
 
             if (treeView1.Nodes[StringTable.Text308()].Nodes.ContainsKey(StringTable.Text239()))
-                treeView1.Nodes[StringTable.Text306()].Nodes[workgroupName].Nodes.Add(StringTable.Text346() + workgroupName, StringTable.Text362(), 1, 1).Tag = (StringTable.Text363() + workgroupName);
+                _nWorkgroups.Nodes[workgroupName].Nodes.Add(StringTable.Text346() + workgroupName, StringTable.Text362(), 1, 1).Tag = (StringTable.Text363() + workgroupName);
 
             if (treeView1.Nodes[StringTable.Text308()].Nodes.ContainsKey(StringTable.Text241()))
-                treeView1.Nodes[StringTable.Text306()].Nodes[workgroupName].Nodes.Add(StringTable.Text348() + workgroupName, StringTable.Text364(), 2, 2).Tag = (StringTable.Text365() + workgroupName);
+                _nWorkgroups.Nodes[workgroupName].Nodes.Add(StringTable.Text348() + workgroupName, StringTable.Text364(), 2, 2).Tag = (StringTable.Text365() + workgroupName);
 
             if (treeView1.Nodes[StringTable.Text308()].Nodes.ContainsKey(StringTable.Text49()))
-                treeView1.Nodes[StringTable.Text306()].Nodes[workgroupName].Nodes.Add(StringTable.Text350() + workgroupName, StringTable.Text366(), 3, 3).Tag = (StringTable.Text367() + workgroupName);
+                _nWorkgroups.Nodes[workgroupName].Nodes.Add(StringTable.Text350() + workgroupName, StringTable.Text366(), 3, 3).Tag = (StringTable.Text367() + workgroupName);
 
             if (treeView1.Nodes[StringTable.Text308()].Nodes.ContainsKey(StringTable.Text244()))
-                treeView1.Nodes[StringTable.Text306()].Nodes[workgroupName].Nodes.Add(StringTable.Text352() + workgroupName, StringTable.Text368(), 4, 4).Tag = (StringTable.Text369() + workgroupName);
+                _nWorkgroups.Nodes[workgroupName].Nodes.Add(StringTable.Text352() + workgroupName, StringTable.Text368(), 4, 4).Tag = (StringTable.Text369() + workgroupName);
 
             if (treeView1.Nodes[StringTable.Text308()].Nodes.ContainsKey(StringTable.Text311()))
-                treeView1.Nodes[StringTable.Text306()].Nodes[workgroupName].Nodes.Add(StringTable.Text354() + workgroupName, StringTable.Text370(), 5, 5).Tag = (StringTable.Text371() + workgroupName);
+                _nWorkgroups.Nodes[workgroupName].Nodes.Add(StringTable.Text354() + workgroupName, StringTable.Text370(), 5, 5).Tag = (StringTable.Text371() + workgroupName);
 
             if (treeView1.Nodes[StringTable.Text308()].Nodes.ContainsKey(StringTable.Text312()))
-                treeView1.Nodes[StringTable.Text306()].Nodes[workgroupName].Nodes.Add(StringTable.Text356() + workgroupName, StringTable.Text372(), 6, 6).Tag = (StringTable.Text373() + workgroupName);
+                _nWorkgroups.Nodes[workgroupName].Nodes.Add(StringTable.Text356() + workgroupName, StringTable.Text372(), 6, 6).Tag = (StringTable.Text373() + workgroupName);
 
             if (treeView1.Nodes[StringTable.Text308()].Nodes.ContainsKey(StringTable.Text246()))
-                treeView1.Nodes[StringTable.Text306()].Nodes[workgroupName].Nodes.Add(StringTable.Text358() + workgroupName, StringTable.Text374(), 7, 7).Tag = (StringTable.Text375() + workgroupName);
+                _nWorkgroups.Nodes[workgroupName].Nodes.Add(StringTable.Text358() + workgroupName, StringTable.Text374(), 7, 7).Tag = (StringTable.Text375() + workgroupName);
         }
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
