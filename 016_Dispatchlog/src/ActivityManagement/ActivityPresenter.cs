@@ -191,13 +191,15 @@ namespace ActivityManagement
                     a.IsScheduled = DateTime.Now.CompareTo(DateTime.Parse(row[DispatchStrings.REPORTED_DATE_TIME].ToString())) <= 0;
 
                     // Each activity-workgroup row is passed to UpdateAllAssignedWorkgroups for its
-                    // own activity ID. Workgroup keeps the value of the last row in the table,
-                    // even if that row belongs to another activity.
+                    // own activity ID. Workgroup keeps the value of the last row that belongs to
+                    // this activity.
                     if (ds.Tables[DispatchStrings.ACTIVITY_WORKGROUPS].Rows.Count > 0)
                     {
                         foreach (var awRow in ds.Tables[DispatchStrings.ACTIVITY_WORKGROUPS].Rows.Cast<DataRow>())
                         {
-                            a.Workgroup = GetParentActivityWorkgroup(awRow[DispatchStrings.ACTIVITY_WORKGROUPS_ID].ToString(), awRow["ActivityID"].ToString());
+                            var workgroup = GetParentActivityWorkgroup(awRow[DispatchStrings.ACTIVITY_WORKGROUPS_ID].ToString(), awRow["ActivityID"].ToString());
+                            if (awRow["ActivityID"].ToString().ToLower() == id)
+                                a.Workgroup = workgroup;
                         }
                     }
                 }
@@ -319,8 +321,8 @@ namespace ActivityManagement
                     {
                         var activity = DispatchUtils.GetParentActivity(id, ActivityRegistry.Instance().GetActivities());
                         // If the registry holds no activity for the id, activity is null and
-                        // reading IsScheduled throws.
-                        if (DispatchUtils.IsCleared(DispatchUtils.GetParentActivityRow(id)) || activity.IsScheduled)
+                        // only the cleared check applies.
+                        if (DispatchUtils.IsCleared(DispatchUtils.GetParentActivityRow(id)) || (activity != null && activity.IsScheduled))
                         {
                             //Check to see if the activity record is closed in order to remove the activity from the activity presentor.
                             DispatchUtils.RemoveFromPresenter(id);
@@ -341,10 +343,8 @@ namespace ActivityManagement
                     Data.GetActivites().AcceptChanges();
                     RecalculateTimers(activity);
                     ActivityRegistry.Instance().GetActivities().Add(activity);
-                    // The break means only the first added row is mapped into the registry, and
-                    // AcceptChanges runs on the whole activity table before that row is
+                    // AcceptChanges runs on the whole activity table before each row is
                     // registered.
-                    break;
                 }
             }
 
