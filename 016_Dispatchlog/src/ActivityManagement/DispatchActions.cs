@@ -170,11 +170,11 @@ namespace ActivityManagement
 				{
 					if (drow[StringPool.PooledString206()].ToString() == ActivityStatus.Suspend || drow[StringPool.PooledString206()].ToString() == ActivityStatus.Hold)
 					{
-						drow.Delete();
 						drow[StringPool.PooledString405()] = DateTime.UtcNow;
 						drow[StringPool.PooledString158()] = DateTime.Now;
 						drow[StringPool.PooledString406()] = StringPool.PooledString121();
 						drow[StringPool.PooledString404()] = DateTime.Now.ToUniversalTime();
+						drow.Delete();
 					}
 					else
 					{
@@ -682,9 +682,9 @@ namespace ActivityManagement
 							drow[StringPool.PooledString404()] = DateTime.Now.ToUniversalTime();
 							if (Repository.DispatchUtils.IsUpdatePossible(drow, AssignedType.Officer))
 							{
-								Repository.DispatchUtils.GetPriorityStatus(Repository.DispatchUtils.GetAlternateStatus(drow), f.StatusID);
-								drowActivity[StringPool.PooledString400()] = activity.OfficerStatus = ActivityStatus.GetLabel(f.StatusID);
-								drowActivity[StringPool.PooledString401()] = activity.OfficerStatusID = f.StatusID;
+								string priorityStatus = Repository.DispatchUtils.GetPriorityStatus(Repository.DispatchUtils.GetAlternateStatus(drow), f.StatusID);
+								drowActivity[StringPool.PooledString400()] = activity.OfficerStatus = ActivityStatus.GetLabel(priorityStatus);
+								drowActivity[StringPool.PooledString401()] = activity.OfficerStatusID = priorityStatus;
 								if (Repository.DispatchUtils.IsRTAUpdatePossible(drow))
 								{
 									drowActivity[StringPool.PooledString158()] = DateTime.UtcNow;
@@ -2296,7 +2296,7 @@ namespace ActivityManagement
 			}
 
 			string notificationText = StringPool.PooledString1();
-			if (dsApp.Tables[StringPool.PooledString499()] != null && dsApp.Tables[StringPool.PooledString499()].Rows.Count > 0)
+			if (dsApp != null && dsApp.Tables[StringPool.PooledString499()] != null && dsApp.Tables[StringPool.PooledString499()].Rows.Count > 0)
 			{
 				notificationText = dsApp.Tables[StringPool.PooledString499()].Rows[0][StringPool.PooledString500()].ToString();
 			}
