@@ -212,7 +212,7 @@ namespace Dispatchlog
                 this.formHelper.GetDataFromControl(ref this.CallRow, this, dcol.ColumnName);
             }
 
-            this.dsMain.Tables[StringPool.PooledString0()].Rows[0]["ModifiedDate"] = DateTime.Now.ToUniversalTime();
+            this.CallRow["ModifiedDate"] = DateTime.Now.ToUniversalTime();
 
             if (this.isNewActivity)
             {
@@ -222,6 +222,11 @@ namespace Dispatchlog
                 this.CallRow[StringPool.PooledString402()] = ActivityStatus.GetLabel(ActivityStatus.Wait);
                 this.CallRow[StringPool.PooledString403()] = ActivityStatus.Wait;
                 this.CallRow[StringPool.PooledString524()] = DBNull.Value;
+
+                if (this.CallRow.RowState == DataRowState.Detached)
+                {
+                    this.dsMain.Tables[StringPool.PooledString0()].Rows.Add(this.CallRow);
+                }
             }
 
             this.SubmitRollupToDataRow();
@@ -409,7 +414,7 @@ namespace Dispatchlog
                 }
 
                 App.Host.SetBusy = true;
-                App.Host.ShowGeneralEntityDataForm(EntityTypes.Person, this.cuRollupPerson.FieldValue.ToString());
+                App.Host.ShowGeneralEntityDataForm(EntityTypes.Organization, this.cuRollupPerson.FieldValue.ToString());
                 App.Host.SetBusy = false;
             }
         }
