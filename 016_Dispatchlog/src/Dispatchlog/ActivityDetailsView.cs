@@ -138,7 +138,7 @@ namespace Dispatchlog
             dsDetailRecords.AcceptChanges();
             return true;
         }
-        public ActivityDetailsView(EntityTypes entityTypes, object contextRow)
+        public ActivityDetailsView(EntityTypes entityTypes, object contextRow) : this()
         {
             _entityType = entityTypes;
         }
