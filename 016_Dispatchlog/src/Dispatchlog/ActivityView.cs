@@ -396,10 +396,10 @@ namespace Dispatchlog
 
             try
             {
-                // Activities and rows are processed in parallel. Exceptions from either pass are
+                // Activities and rows are processed one at a time. Exceptions from either pass are
                 // only logged at debug level.
-                presenter.GetActivityList().AsParallel().ForAll(UpdateActivityTimer);
-                this.grdMain.Rows.AsParallel().ForAll(ApplyAlertImage);
+                presenter.GetActivityList().ToList().ForEach(UpdateActivityTimer);
+                this.grdMain.Rows.ToList().ForEach(ApplyAlertImage);
             }
             catch (Exception ex)
             {
@@ -629,7 +629,7 @@ namespace Dispatchlog
                 var editingRows = RealTimeDispatch.Instance.LockedRecords;
                 if (editingRows != null)
                 {
-                    System.Threading.Tasks.Parallel.ForEach(this.grdMain.Rows.OfType<UltraGridRow>().ToList(), row =>
+                    this.grdMain.Rows.OfType<UltraGridRow>().ToList().ForEach(row =>
                       {
                           // The colour is reset first so that a row which is no longer locked
                           // loses its highlight.
@@ -1181,6 +1181,9 @@ namespace Dispatchlog
                         bool onlySOPFound = ctrl.ConfugureForSOPOnly();
                         if (!onlySOPFound)
                         {
+                            this.HostExecMethod.Invoke(StringPool.PooledString82(), null);
+                            Host.SetBusy = false;
+                            this.grdMain.Enabled = true;
                             return;
                         }
 
@@ -1520,7 +1523,7 @@ namespace Dispatchlog
 
             try
             {
-                localRows.AsParallel().ForAll(UpdateRowTimerColor);
+                localRows.ToList().ForEach(UpdateRowTimerColor);
             }
             catch (Exception ex)
             {
@@ -1564,7 +1567,8 @@ namespace Dispatchlog
 
                 this.grdMain.ActiveRow = row;
 
-                this.grdMain.ActiveRow.Selected = true;
+                if (this.grdMain.ActiveRow != null)
+                    this.grdMain.ActiveRow.Selected = true;
             }
             return save;
         }
