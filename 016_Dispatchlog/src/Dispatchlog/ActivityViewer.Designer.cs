@@ -134,7 +134,7 @@ namespace Dispatchlog
             if (!this.bForceClose)
             {
                 base.OnClosing(e);
-                ActivityDetailsView editPanel = this.smartPanel1.Controls[0] as ActivityDetailsView;
+                ActivityDetailsView editPanel = this.smartPanel1.Controls.Count > 0 ? this.smartPanel1.Controls[0] as ActivityDetailsView : null;
                 if (editPanel != null)
                 {
                     if (editPanel.IsDirty())
@@ -161,6 +161,7 @@ namespace Dispatchlog
             if (e.Tool.Key == "Save")
             {
                 ActivityDetailsView editPanel = this.smartPanel1.Controls[0] as ActivityDetailsView;
+                if (editPanel == null) return;
                 bool bSave = false;
                 if (editPanel.SOPOnly || this.smartPanel1.IsDirty)
                 {
@@ -190,7 +191,7 @@ namespace Dispatchlog
             }
             else
             {
-                ActivityDetailsView editPanel = this.smartPanel1.Controls[0] as ActivityDetailsView;
+                ActivityDetailsView editPanel = this.smartPanel1.Controls.Count > 0 ? this.smartPanel1.Controls[0] as ActivityDetailsView : null;
                 if (editPanel != null && !editPanel.IsDirty())
                 {
                     this.bForceClose = true;
