@@ -166,9 +166,7 @@ namespace Dispatchlog
                         DispatchUtils.SelectFirstRow(activityView.GetHostingGrid());
 
                     // Only an activity whose date is now or earlier goes on to the SOP launch. The
-                    // timers are restarted only inside this block, so a cancelled add (null
-                    // result), a future-dated activity or a missing active row leaves both timers
-                    // stopped.
+                    // timers are restarted after this block, whatever the outcome of the add.
                     if (activityView.ActiveRow != null && result != null && DateTime.Compare(DateTime.Parse(activityView.ActiveRow.Cells[StringPool.PooledString28()].Value.ToString()), DateTime.Now) <= 0)
                     {
                         // The SOP opens only when the result has a first value, the second value
@@ -178,13 +176,13 @@ namespace Dispatchlog
                             && !((StateButtonTool)toolbarsManager.Tools[StringPool.PooledString12()]).Checked
                             && DispatchUtils.LaunchSOP(result.ReturnValue1, activityView.ActiveRow.Cells[StringPool.PooledString20()].Value.ToString()))
                             RefreshAfterChange(StringPool.PooledString1());
-
-                        refreshTimer.Start();
-                        // The officer timer restarts only when a reminder interval option is
-                        // selected. Every branch that stops the timer repeats this check.
-                        if (((StateButtonTool)toolbarsManager.Tools[StringPool.PooledString83()]).OptionSet.SelectedTool != null)
-                            officerRefreshTimer.Start();
                     }
+
+                    refreshTimer.Start();
+                    // The officer timer restarts only when a reminder interval option is
+                    // selected. Every branch that stops the timer repeats this check.
+                    if (((StateButtonTool)toolbarsManager.Tools[StringPool.PooledString83()]).OptionSet.SelectedTool != null)
+                        officerRefreshTimer.Start();
                 }
                 else if (key == StringPool.PooledString105())
                 {
@@ -593,9 +591,9 @@ namespace Dispatchlog
                     officerRefreshTimer.Stop();
                     actions.actionSucceeded = DispatchActions.ExecuteAction(ActionType.Location, actions.workgroupRow[StringPool.PooledString55()].ToString(), StringPool.PooledString1());
                     UltraGridRow workgroupGridRow = assignedView.GetHostingGrid().Rows.FirstOrDefault(actions.MatchesWorkgroupRow);
-                    // If the first match is filtered out, the alternate predicate is tried. Both
-                    // FirstOrDefault results are assumed to be non-null.
-                    workgroupGridRow = workgroupGridRow.IsFilteredOut ? assignedView.GetHostingGrid().Rows.FirstOrDefault(actions.MatchesWorkgroupRowAlt) : workgroupGridRow;
+                    // If the first match is filtered out, the alternate predicate is tried. A
+                    // missing first match is left as null.
+                    workgroupGridRow = workgroupGridRow != null && workgroupGridRow.IsFilteredOut ? assignedView.GetHostingGrid().Rows.FirstOrDefault(actions.MatchesWorkgroupRowAlt) : workgroupGridRow;
                     selectedResource = actions.workgroupRow[StringPool.PooledString55()].ToString();
                     if (((StateButtonTool)toolbarsManager.Tools[StringPool.PooledString83()]).OptionSet.SelectedTool != null)
                         officerRefreshTimer.Start();
