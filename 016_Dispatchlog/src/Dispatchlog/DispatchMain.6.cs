@@ -204,6 +204,7 @@ namespace Dispatchlog
     		Infragistics.Win.Appearance appearance59 = new Infragistics.Win.Appearance();
     		Infragistics.Win.Appearance appearance60 = new Infragistics.Win.Appearance();
     		Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool10 = new Infragistics.Win.UltraWinToolbars.StateButtonTool(StringPool.PooledString12(), StringPool.PooledString1());
+    		Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool11 = new Infragistics.Win.UltraWinToolbars.StateButtonTool(StringPool.PooledString12(), StringPool.PooledString1());
     		Infragistics.Win.Appearance appearance61 = new Infragistics.Win.Appearance();
     		Infragistics.Win.Appearance appearance62 = new Infragistics.Win.Appearance();
     		Infragistics.Win.Appearance appearance63 = new Infragistics.Win.Appearance();
@@ -684,7 +685,7 @@ namespace Dispatchlog
     		buttonTool15,
     		stateButtonTool1,
     		stateButtonTool2,
-    		stateButtonTool10});
+    		stateButtonTool11});
     		ribbonGroup4.Caption = StringPool.PooledString245();
     		buttonTool16.InstanceProps.MinimumSizeOnRibbon = Infragistics.Win.UltraWinToolbars.RibbonToolSize.Large;
     		buttonTool16.InstanceProps.PreferredSizeOnRibbon = Infragistics.Win.UltraWinToolbars.RibbonToolSize.Large;
@@ -1034,7 +1035,8 @@ namespace Dispatchlog
     		stateButtonTool7,
     		stateButtonTool8,
     		stateButtonTool9,
-    		buttonTool72});
+    		buttonTool72,
+    		stateButtonTool10});
     		toolbarsManager.ToolTipDisplayStyle = Infragistics.Win.UltraWinToolbars.ToolTipDisplayStyle.Standard;
     		toolbarsManager.UseOsThemes = Infragistics.Win.DefaultableBoolean.True;
     		toolbarsManager.AfterRibbonTabSelected += new Infragistics.Win.UltraWinToolbars.RibbonTabEventHandler(OnRibbonTabSelected);
