@@ -158,8 +158,8 @@ namespace Dispatchlog
                 LoadLayout();
 
                 // The pane or dock area is closed whether it was restored as a dock area or as a
-                // single control pane; its caption is still set on the next lines so it reads
-                // correctly if it is reopened.
+                // single control pane; when it exists as a control pane its caption is still set
+                // on the next lines so it reads correctly if it is reopened.
                 if (this.dockManager.DockAreas.Exists(StringPool.PooledString3()))
                     this.dockManager.DockAreas[StringPool.PooledString3()].Close();
                 else if (this.dockManager.ControlPanes.Exists(StringPool.PooledString3()))
@@ -167,7 +167,8 @@ namespace Dispatchlog
 
                 dockManager.UseDefaultContextMenus = false;
 
-                dockManager.ControlPanes[StringPool.PooledString3()].Text = DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString4(), StringPool.PooledString1());
+                if (dockManager.ControlPanes.Exists(StringPool.PooledString3()))
+                    dockManager.ControlPanes[StringPool.PooledString3()].Text = DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString4(), StringPool.PooledString1());
                 fieldTextPanel.OnKeyCtrlUpDn = new pcTextTimeStamp.KeyListenerCtrlUpDn(activityView.SelectAdjacentRow);
                 fieldTextPanel.ButtonText = DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString5(), StringPool.PooledString1());
                 dockManager.ControlPanes[StringPool.PooledString6()].Text = DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString7(), StringPool.PooledString1());
