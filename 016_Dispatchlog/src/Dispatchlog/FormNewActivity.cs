@@ -179,7 +179,8 @@ namespace Dispatchlog
 
                 if (_showAsNew && _activityRow != null)
                 {
-                    _activity = new Activity();
+                    if (_activity == null) _activity = new Activity();
+                    _activity.ID = _activityID.ToString();
 
                     foreach (DataColumn col in _ds.Tables[StringPool.PooledString0()].Columns)
                     {
@@ -194,8 +195,8 @@ namespace Dispatchlog
                 // activity must already be present in the shared data set.
                 DataRow actrow = _ds.Tables[StringPool.PooledString0()].Select(string.Format("ID='{0}'", _activity.ID))[0];
 
-                // Controls are filled from the activity row only when a visibility row exists;
-                // with no visibility row the form opens with empty fields.
+                // The visibility controls are filled only when a visibility row exists; the
+                // activity fields are always filled from the activity row.
                 if (rows.Count() > 0)
                 {
                     comboBoxWorkGroup.FieldText = rows[0][ColumnHelper.TableActivityVisibility.WorkgroupText].ToString();
@@ -215,12 +216,11 @@ namespace Dispatchlog
                     {
                         comboBoxActivityType.FieldText = DataHandle.Instance.GetLanguageLabelbyID("HA0EEF7F93F17550E", StringPool.PooledString1());
                     }
+                }
 
-
-                    foreach (DataColumn col in _ds.Tables[StringPool.PooledString0()].Columns)
-                    {
-                        _FormHelper.SetDataToControl(ref actrow, col.ColumnName, this);
-                    }
+                foreach (DataColumn col in _ds.Tables[StringPool.PooledString0()].Columns)
+                {
+                    _FormHelper.SetDataToControl(ref actrow, col.ColumnName, this);
                 }
             }
 
@@ -318,8 +318,6 @@ namespace Dispatchlog
             else
             {
                 _activityRow = _ds.Tables[StringPool.PooledString0()].Select(string.Format("ID='{0}'", _activity.ID))[0];
-                // The creation time is restamped in UTC even for an existing activity.
-                _activityRow[ColumnHelper.TableActivity.DateCreated] = DateTime.Now.ToUniversalTime();
             }
         }
 
@@ -483,7 +481,7 @@ namespace Dispatchlog
                 if (string.IsNullOrEmpty(browserBoxSite.FieldValue.ToString())) return;
 
                 App.Host.SetBusy = true;
-                App.Host.ShowGeneralEntityDataForm(EntityTypes.Personnel, browserBoxSite.FieldValue.ToString());
+                App.Host.ShowGeneralEntityDataForm(EntityTypes.SOP, browserBoxSite.FieldValue.ToString());
                                 App.Host.SetBusy = false;
             }
         }
