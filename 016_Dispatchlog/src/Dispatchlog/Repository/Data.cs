@@ -120,11 +120,10 @@ namespace Dispatchlog.Repository
                                         double row_utcOffset = Convert.ToDouble(row[StringPool.PooledString1162()].ToString());
                                         // Converts the local UTC offset and the row's offset into
                                         // a minute shift. Worked example: local offset -300 and
-                                        // row offset -360 give (300 - 360) * -1 = 60, so the time
-                                        // moves forward 60 minutes. Both offsets go through
-                                        // Math.Abs first, so the sign of each zone is dropped
-                                        // before subtracting.
-                                        double calc_offset = (Math.Abs(offset) - Math.Abs(row_utcOffset)) * -1;
+                                        // row offset -360 give -300 - (-360) = 60, so the time
+                                        // moves forward 60 minutes. The signed offsets are
+                                        // subtracted directly, so each zone keeps its sign.
+                                        double calc_offset = offset - row_utcOffset;
 
                                         // Rows whose offset already matches the local one keep
                                         // their time, so rows sent from the same zone are never
@@ -749,9 +748,8 @@ namespace Dispatchlog.Repository
                             }
 
                             retValue.ReturnValue1 = returnedDataTransfer.Parameters[(object)StringPool.PooledString20()].ToString();
-                            // The cached row gets kname, which is always empty here, not the value
-                            // returned by the server.
-                            DataSetStore.GetInstance().GetDataSet().Tables[StringPool.PooledString0()].Select(String.Format(StringPool.PooledString470(), recordID))[0][StringPool.PooledString20()] = kname;
+                            // The cached row gets the value returned by the server.
+                            DataSetStore.GetInstance().GetDataSet().Tables[StringPool.PooledString0()].Select(String.Format(StringPool.PooledString470(), recordID))[0][StringPool.PooledString20()] = retValue.ReturnValue1;
                         }
 
                         if (returnedDataTransfer.Parameters.Contains(StringPool.PooledString765()))
@@ -855,10 +853,9 @@ namespace Dispatchlog.Repository
                     }
                     else
                     {
-                        // Unlike the other save methods, this reads the error parameter without
-                        // checking that it exists, so a failure that lacks it throws
-                        // KeyNotFoundException.
-                        if (returnedDataTransfer2.Parameters[(object)StringPool.PooledString1175()].ToString().ToLower().Trim() == StringPool.PooledString1179())
+                        // The error parameter is read only when it exists; a failure that lacks
+                        // it still returns false and raises a refresh.
+                        if (returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString1175()) && returnedDataTransfer2.Parameters[(object)StringPool.PooledString1175()].ToString().ToLower().Trim() == StringPool.PooledString1179())
                         {
                             Zalterel.Shared.Logger.Log(StringPool.PooledString1187(), LoggerEventTypes.INFORMATION, 9117, null, System.Environment.MachineName, DateTime.Now);
                         }
