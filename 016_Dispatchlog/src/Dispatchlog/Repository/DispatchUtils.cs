@@ -96,6 +96,8 @@ namespace Dispatchlog.Repository
             // whole group. GetParentActivityRow returns null when the activity row is missing or
             // deleted.
             var parentActivity = GetParentActivityRow(previousChanges[0][DBFieldName.ActivityID].ToString().Trim().ToLower());
+            if (parentActivity == null)
+                return true;
             // If no other row already carries the activity's current status, then rowSource is the
             // only row holding it and may change freely.
             if (previousChanges.Where(x => x[DBFieldName.TimeStampStatus].ToString().ToLower().Trim() == parentActivity[latestStatusColumn].ToString().ToLower().Trim() &&
@@ -325,7 +327,7 @@ namespace Dispatchlog.Repository
                 return false;
             }
 
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -348,7 +350,7 @@ namespace Dispatchlog.Repository
             }
             
             var items = listOfStatus.Where(x => x.Key == currentStatus);
-            if (items != null)
+            if (!items.Any())
             {
                 return false;
             }
