@@ -1238,7 +1238,7 @@ namespace Dispatchlog.View
 
         /// <summary>
         /// This variant only re-applies the overdue red flag, using the same 30-second blink rule
-        /// as ElapsedTime. It changes no values. Rows are visited in parallel, and each row's
+        /// as ElapsedTime. It changes no values. Rows are visited one at a time, and each row's
         /// errors are logged and swallowed so that one bad row does not stop the others. A safety
         /// time of -1 means there is no timer. Here "Start Time" is cast directly to DateTime, not
         /// parsed from text.
@@ -1252,7 +1252,7 @@ namespace Dispatchlog.View
 
                 // Rows are independent, so visiting order does not matter. Nothing is rethrown
                 // from inside the loop.
-                rows.AsParallel().ForAll(row =>
+                rows.ToList().ForEach(row =>
                     {
                         try
                         {
