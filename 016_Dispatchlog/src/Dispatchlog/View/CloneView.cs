@@ -98,9 +98,9 @@ namespace Dispatchlog.View
                 // Replace the 0 with N/A in RANK column.
                 if (grid.DisplayLayout.Bands[0].Columns.Exists("RANK"))
                 {
-                    // This matches any RANK text that contains the character 0, not only a value
-                    // equal to 0. For example, both "0" and "20" are replaced by the label.
-                    if (e.Row.Cells["RANK"].Value.ToString().ToLower().Contains("0"))
+                    // This matches only RANK text equal to 0. For example, "0" is replaced by the
+                    // label, while "20" keeps its value.
+                    if (e.Row.Cells["RANK"].Value.ToString().ToLower() == "0")
                     {
                         e.Row.Cells["RANK"].Value = DataHandle.Instance.GetLanguageLabelbyID("BLC1635", LocaleId);
                         e.Row.Cells["RANK"].ToolTipText = DataHandle.Instance.GetLanguageLabelbyID("BLC1635", LocaleId);
