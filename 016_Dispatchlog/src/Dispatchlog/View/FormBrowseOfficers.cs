@@ -312,6 +312,7 @@ namespace Dispatchlog.View
                             return;
                         }
 
+                        this.InsertNewOfficer(ConstantStrings.Empty, ConstantStrings.Empty, ConstantStrings.Empty, row);
                         this._SelectedWorkgroups.Add(newOfficer);
                         this.workgroupsBeingAddedList.Items.Add(newOfficer);
                         row.Hidden = true;
