@@ -235,6 +235,7 @@ namespace Dispatchlog.View
 
         private void cmdFind_Click(object sender, EventArgs e)
         {
+            _page = 0;
             LoadData();
         }
 
@@ -396,9 +397,9 @@ namespace Dispatchlog.View
                 // The date sent is today's local midnight shifted by the selected day offset,
                 // converted to UTC and written in the invariant culture. For example, an offset of
                 // -7 on the 10th sends midnight of the 3rd in local time, expressed in UTC; with
-                // no selection the current instant is sent instead.
+                // no selection or the specially compared entry the current instant is sent instead.
                 dt.Parameters.Add(StringPool.PooledString1015(),
-                    cboDateRange.SelectedItemIndex == -1
+                    cboDateRange.SelectedItemIndex == -1 || cboDateRange.SelectedValue.ToString() == StringPool.PooledString1032()
                         ? DateTime.Now.ToUniversalTime().ToString(formatter)
                         : DateTime.Today
                             .AddDays(double.Parse(cboDateRange.SelectedValue.ToString()))
