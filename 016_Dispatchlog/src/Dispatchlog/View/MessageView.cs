@@ -88,10 +88,19 @@ namespace Dispatchlog.View
         internal void ShowTemporarily()
         {
             this.Visible = true;
-            // Blocks the calling thread for two seconds; if that is the UI thread, nothing
-            // repaints or responds meanwhile.
-            Thread.Sleep(2000);
-            this.Visible = false;
+            // Hides again after two seconds without blocking the calling thread.
+            System.Windows.Forms.Timer hideTimer = new System.Windows.Forms.Timer();
+            hideTimer.Interval = 2000;
+            hideTimer.Tick += (sender, e) =>
+            {
+                hideTimer.Stop();
+                hideTimer.Dispose();
+                if (!this.IsDisposed)
+                {
+                    this.Visible = false;
+                }
+            };
+            hideTimer.Start();
         }
 
         /// <summary>
