@@ -420,9 +420,8 @@ namespace Dispatchlog.View
 						OnDutyGrid.DisplayLayout.Bands[0].ColumnFilters[Constant.StatusCode].FilterConditions.Add(
 							FilterComparisionOperator.Equals, statusValueList.Key);
 					}
-					// The status conditions are OR-ed through ApplyDefaultGridFilter elsewhere,
-					// while here the operator is set on ActiveFlag instead.
-					OnDutyGrid.DisplayLayout.Bands[0].ColumnFilters[Constant.ActiveFlag].LogicalOperator = FilterLogicalOperator.Or;
+					// The status conditions are OR-ed here, as in ApplyDefaultGridFilter.
+					OnDutyGrid.DisplayLayout.Bands[0].ColumnFilters[Constant.StatusCode].LogicalOperator = FilterLogicalOperator.Or;
 					if (_chosenWorkgroups != null && _chosenWorkgroups.Count > 0)
 					{
 						_chosenWorkgroups.ForEach(s => OnDutyGrid.DisplayLayout.Bands[0].ColumnFilters[Constant.WorkGroup].FilterConditions.Add(
@@ -1123,17 +1122,19 @@ namespace Dispatchlog.View
 		{
 			try
 			{
-				// The row is compared with its own status code, so it always matches and the
-				// highlight is always applied.
-				if (row.Cells[Constant.StatusCode].Value.ToString().ToLower() == statusCode.ToLower())
+				// Only the given row is highlighted; every other row has its highlight reset.
+				foreach (var gridRow in OnDutyGrid.Rows)
 				{
-					row.Appearance.BackColor = Color.LightSteelBlue;
-					row.Appearance.FontData.Bold = DefaultableBoolean.True;
-				}
-				else
-				{
-					row.Appearance.ResetBackColor();
-					row.Appearance.ResetFontData();
+					if (gridRow == row)
+					{
+						gridRow.Appearance.BackColor = Color.LightSteelBlue;
+						gridRow.Appearance.FontData.Bold = DefaultableBoolean.True;
+					}
+					else
+					{
+						gridRow.Appearance.ResetBackColor();
+						gridRow.Appearance.ResetFontData();
+					}
 				}
 			}
 			catch (Exception e)
@@ -1245,10 +1246,9 @@ namespace Dispatchlog.View
 
 			try
 			{
-				// Runs on worker threads and touches grid cell appearances from outside the UI
-				// thread. Each row logs its own exception and carries on, so one bad row does not
-				// stop the others.
-				_onDuty.AsParallel().ForAll(row =>
+				// Runs on the calling thread and visits the rows one at a time. Each row logs its
+				// own exception and carries on, so one bad row does not stop the others.
+				_onDuty.ToList().ForEach(row =>
 				{
 					try
 					{
@@ -1261,10 +1261,9 @@ namespace Dispatchlog.View
 								if (row.Cells[Constant.LogDateTime].Value != null &&
 									int.TryParse(row.Cells[Constant.LogDateTime].Value.ToString(), out _alertDuration))
 								{
-									// A duration of -1 is skipped, but 0 and negative values still
-									// go on to the overdue check here. BindRealTimeAlert treats
-									// those differently.
-									if (_alertDuration != -1 && _dataRow[Constant.LogTimeField] != null)
+									// A duration of 0 or less means no alert and is skipped, as
+									// in BindRealTimeAlert.
+									if (_alertDuration > 0 && _dataRow[Constant.LogTimeField] != null)
 									{
 										// This is a direct cast, so the log time field must
 										// already hold a DateTime. UpdateVisual only recolours
