@@ -516,6 +516,7 @@ namespace Dashboard
          // No saved layout file, so defaults load from a single data set. Tables 0 to 3 feed the
          // four charts in order. All four tiles are opened and the combined tile is closed.
          DataSet dataSet = FetchDataSetByFilters(FirstChartState, FirstDrillKey, FirstDrillCaption, FirstDrillParameter, StringTable.ResourceText90());
+         if (dataSet == null) { return; }
          FirstChartType = ChartType.Column;
          DataTable chartTable = dataSet.Tables[0];
          PopulateChart(1, chartTable, FirstChartType, FirstChart);
