@@ -409,6 +409,7 @@ namespace Dashboard {
         }
 
         private void UpdateGauges(DataTable pt) {
+            if (pt == null) { return; }
             int missingCount = 0;
             this.FooterText.Visibility = Visibility.Hidden;
             // Column 1 feeds the first gauge, column 2 the second and column 0 the third. Row 0
