@@ -271,9 +271,9 @@ namespace Zalterel.WpfControls.Maps.Helpers
         {
             var ret = (double)0;
             var val = GetValue(keyVal, key);
-            // Parses with the current culture, so what ',' and '.' mean in the text depends on the
-            // machine's settings. Failure gives 0.
-            if (string.IsNullOrEmpty(val) || !double.TryParse(val, out ret))
+            // Parses with the invariant culture, so '.' is the decimal separator on every
+            // machine. Failure gives 0.
+            if (string.IsNullOrEmpty(val) || !double.TryParse(val, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out ret))
             {
                 ret = 0;
             }
