@@ -54,6 +54,10 @@ namespace Zalterel.WpfControls.Maps.Converters
         {
             string statusName = string.Empty;
             ToolTipInfo mapDataPoint = (ToolTipInfo)value;
+            if (mapDataPoint == null)
+            {
+                return statusName;
+            }
             Mouse.OverrideCursor = Cursors.Wait;
             // Incident items are looked up in IncidentStatusDictionary, and Dispatch items in
             // DispatchStatusDictionary.
