@@ -37,6 +37,10 @@ namespace Zalterel.WpfControls.Maps.Converters
         {
             string priorityName = string.Empty;
             ToolTipInfo mapDataPoint = (ToolTipInfo)value;
+            if (mapDataPoint == null)
+            {
+                return priorityName;
+            }
             Mouse.OverrideCursor = Cursors.Wait;
             // Only Activities and Dispatch show a priority. Other types get null instead of an
             // empty string, so the bound text is unset rather than blank.
