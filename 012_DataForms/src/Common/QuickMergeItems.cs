@@ -165,6 +165,7 @@ namespace DataForms.Common {
             }
         }
         private void entityid_record_selectedhandler(string val, string guid) {
+            string previousRecordID = SelectedRecordID;
             SelectedRecordID = guid; //hold the guid for later.
             // The same record cannot be chosen on both sides. The check passes while either id is
             // still empty.
@@ -172,6 +173,7 @@ namespace DataForms.Common {
                 MessageBoxView.Show(string.Format(Questions.CannotMergeRecordSame, DataHandle.Instance.GetLanguageLabelbyID(Labels.WindowTextEntity), string.Empty, Environment.NewLine), Titles.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 pBoxEntityID.FieldValue = pBoxEntityID.FieldText = string.Empty;
+                SelectedRecordID = previousRecordID;
                 return;
             }
             using (var ds = DataHandle.Instance.GetEntityTable(Entities.Entity, guid)) {
@@ -212,13 +214,15 @@ namespace DataForms.Common {
             }
         }
         private void pboxentityname_record_selectedhandler(string val, string guid) {
+            string previousDeletedRecord = DeletedRecord;
             DeletedRecord = guid;
             // DeletedRecord is set before the check, so the comparison sees the new pick. On a
-            // match the box is emptied, but the stored id keeps the rejected value.
+            // match the box is emptied and the stored id goes back to the loaded record.
             if (!VerifyDuplicates()) {
                 MessageBoxView.Show(string.Format(Questions.CannotMergeRecordSame, DataHandle.Instance.GetLanguageLabelbyID(Labels.WindowTextEntity), string.Empty, Environment.NewLine), Titles.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 pBoxEntityName.FieldValue =
                 pBoxEntityName.FieldText = string.Empty;
+                DeletedRecord = previousDeletedRecord;
                 return;
             }
             // The duplicate side is reset before loading, which also unticks and disables every
@@ -255,8 +259,7 @@ namespace DataForms.Common {
                         }
                     }
                     // Enables each field checkbox only if the duplicate has a value there, and
-                    // pre-ticks it when the kept record is empty. This needs
-                    // SelectedEntityDataTable to be loaded already.
+                    // pre-ticks it when the kept record is loaded and empty there.
                     DisablecheckboxIfDataColumnIsEmpty(dc);
                 }
             }
@@ -270,65 +273,71 @@ namespace DataForms.Common {
             switch (colName) {
                 case Fields.Photo:
                     cbPhoto.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbPhoto.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbPhoto.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbPhoto.Checked = true;
                     }
                     break;
                 case Fields.EntityName:
                     cbEntityName.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbEntityName.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbEntityName.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbEntityName.Checked = true;
                     }
                     break;
                 case Fields.Street1:
                     cbStreet1.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbStreet1.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbStreet1.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbStreet1.Checked = true;
                     }
                     break;
                 case Fields.CityId:
                     cbCity.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbCity.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbCity.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbCity.Checked = true;
                     }
                     break;
                 case Fields.Street2:
                     cbStreet2.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbStreet2.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbStreet2.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbStreet2.Checked = true;
                     }
                     break;
                 case Fields.Notes:
                     cbNotes.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbNotes.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbNotes.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbNotes.Checked = true;
                     }
                     break;
                 case Fields.StateId:
                     cbState.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbState.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbState.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbState.Checked = true;
                     }
                     break;
                 case Fields.IsActive:
                     cbActive.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbActive.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbActive.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbActive.Checked = true;
                     }
                     break;
                 case Fields.PostalCodeId:
                     cbPostalCode.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbPostalCode.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbPostalCode.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbPostalCode.Checked = true;
                     }
                     break;
                 case Fields.RankId:
                     cbRank.Enabled = !string.IsNullOrEmpty(DeletedEntityDataTable.Rows[0][dc].ToString());
-                    if (cbRank.Enabled && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString())) {
+                    if (cbRank.Enabled && IsKeptValueEmpty(dc.ColumnName)) {
                         cbRank.Checked = true;
                     }
                     break;
             }
+        }
+        /// <summary>
+        /// True when the kept record is loaded and its value in the column is empty.
+        /// </summary>
+        private bool IsKeptValueEmpty(string columnName) {
+            return SelectedEntityDataTable != null && string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][columnName].ToString());
         }
         private bool VerifyDuplicates() {
             if (string.IsNullOrEmpty(SelectedRecordID) || string.IsNullOrEmpty(DeletedRecord)) {
@@ -447,10 +456,10 @@ namespace DataForms.Common {
                 } else {
                     // A role row starts ticked only when the duplicate has a value and the kept
                     // record has none. Example: duplicate has a value and kept is empty, so it is
-                    // ticked. Both filled, or the duplicate empty, leaves it unticked. This reads
-                    // SelectedEntityDataTable, so the kept record must be loaded first.
+                    // ticked. Both filled, or the duplicate empty, leaves it unticked, and so does a
+                    // kept record not loaded yet.
                     var Disable = string.IsNullOrEmpty(dr[dc].ToString());
-                    Disable =  Disable || !string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString());
+                    Disable =  Disable || !IsKeptValueEmpty(dc.ColumnName);
                     newRow.ItemArray = new object[] {
                        dc.ColumnName, //data name for db field
                        DataHandle.Instance.GetLanguageLabelbyID(string.Format(Fields.EntityLabelFormater,Entities.Entity,dc.ColumnName)), //role name
@@ -479,7 +488,7 @@ namespace DataForms.Common {
                     // localized active/inactive text, but the test still uses the raw column
                     // value.
                     var Disable = string.IsNullOrEmpty(dr[dc].ToString());
-                    Disable = Disable || !string.IsNullOrEmpty(SelectedEntityDataTable.Rows[0][dc.ColumnName].ToString());
+                    Disable = Disable || !IsKeptValueEmpty(dc.ColumnName);
                      
                     newRow.ItemArray = new object[] {
                        dc.ColumnName, //data name for db field
