@@ -1148,6 +1148,7 @@ namespace DataForms.Incident
             drTotal[IncidentFields.FLD_TOTALTYPE] = totalType;
             drTotal[EntityFields.AMOUNT] = this.CalculateItemAmount(drRow, linkIdColumn, linkValueColumn);
             drTotal[IncidentFields.FLD_TOTALLABEL] = totalLabel;
+            drRow.Table.DataSet.Tables[IncidentFields.TBL_LOSSGRID].Rows.Add(drTotal);
          }
 
          this.ProcessGridLinkedEntity(grandTotalRows, drRow, linkIdColumn, linkValueColumn, reverseCostCalc);
@@ -1173,6 +1174,7 @@ namespace DataForms.Incident
             drLinkedEntity[IncidentFields.FLD_TOTALTYPE] = IncidentFields.TOTALTYPE_GRAND;
             drLinkedEntity[EntityFields.AMOUNT] = this.CalculateItemAmount(drAlreadyGrid, linkIdColumn, linkValueColumn);
             drLinkedEntity[IncidentFields.FLD_TOTALLABEL] = LabelLabels.LabOth_GrandTotal;
+            drAlreadyGrid.Table.DataSet.Tables[IncidentFields.TBL_LOSSGRID].Rows.Add(drLinkedEntity);
          }
       }
 
