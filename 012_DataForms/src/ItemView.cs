@@ -1635,22 +1635,20 @@ namespace DataForms
 
                 this.InitializeItemDataForm(new Guid(id));
 
-                // The tab name is given a "Lbl" suffix if it lacks one, and then another "Lbl" is
-                // added in the call below, so "Notes" is passed on as "NotesLblLbl".
-                tab = tab.EndsWith("Lbl") ? tab : tab + "Lbl";
+                // The tab name is given a "Lbl" suffix if it lacks one, so "Notes" is passed on as
+                // "NotesLbl".
+                tab = string.IsNullOrEmpty(tab) || tab.EndsWith("Lbl") ? tab : tab + "Lbl";
 
-                // After the suffix is added the name can never be empty, so this check always
-                // passes.
                 if (!string.IsNullOrEmpty(tab))
                 {
-                    this.RecordSelect(id, tab + "Lbl", 0);
+                    this.RecordSelect(id, tab, 0);
                 }
             }
             else
             {
                 tab = tab.EndsWith("Lbl") ? tab : tab + "Lbl";
 
-                this.RecordSelect(id, tab + "Lbl", 0);
+                this.RecordSelect(id, tab, 0);
             }
 
             return true;
