@@ -266,7 +266,7 @@ namespace DataForms.Person
                 if (!sameEntity)
                     drEdit[ENG.ucColumnRelatedEntityID] = ContextRow.ID;
 
-                if (drEdit.RowState == DataRowState.Modified)
+                if (!sameEntity && drEdit.RowState == DataRowState.Modified)
                     drEdit.AcceptChanges();
             }
 
