@@ -511,12 +511,12 @@ namespace DataForms.Common {
                 if (bool.Parse(row[Fields.ColChecked].ToString())) {
                     // Lookup rows are copied through ColPartner, the column name saved when the
                     // row was built. If the raw id in ColDataName is a GUID, the duplicate's value
-                    // is copied as a Guid. Otherwise the kept column is cleared to DBNull.
+                    // is copied as a Guid. Otherwise the duplicate's value is copied as it is.
                     if (!string.IsNullOrEmpty(row[Fields.ColPartner].ToString())) {
                         if (StringUtil.IsStringGuid(row[Fields.ColDataName].ToString())) {
                             SelectedEntityDataTable.Rows[0][row[Fields.ColPartner].ToString()] = new Guid(DeletedEntityDataTable.Rows[0][row[Fields.ColPartner].ToString()].ToString());
                         } else {
-                            SelectedEntityDataTable.Rows[0][row[Fields.ColPartner].ToString()] = DBNull.Value;
+                            SelectedEntityDataTable.Rows[0][row[Fields.ColPartner].ToString()] = DeletedEntityDataTable.Rows[0][row[Fields.ColPartner].ToString()];
                         }
                     } else {
                         // Plain rows copy the duplicate's column named in ColId unchanged.
