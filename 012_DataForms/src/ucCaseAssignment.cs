@@ -95,7 +95,7 @@ namespace DataForms
 		    {
 		        // Busy state wraps the call that opens the person's record.
 		        App.Host.SetBusy = true;
-		        App.Host.ShowGeneralEntityDataForm(EntityTypes.GenHistory, pbAssignTo.FieldValue.ToString());
+		        App.Host.ShowGeneralEntityDataForm(EntityTypes.Employee, pbAssignTo.FieldValue.ToString());
 		        App.Host.SetBusy = false;
 		    }
 		}
@@ -131,7 +131,7 @@ namespace DataForms
             if (pbAssignBy.FieldValue != null && pbAssignBy.FieldValue.ToString().Length > 0)
             {
                 App.Host.SetBusy = true;
-                App.Host.ShowGeneralEntityDataForm(EntityTypes.GenHistory, pbAssignBy.FieldValue.ToString());
+                App.Host.ShowGeneralEntityDataForm(EntityTypes.Employee, pbAssignBy.FieldValue.ToString());
                 App.Host.SetBusy = false;
             }
         }
