@@ -66,7 +66,7 @@ namespace DataForms
                     }
 
                     // Ensure that there is not tab selection for the new record
-                    tab = tab.EndsWith(NavigationTabCaptions.Properties) ? tab : tab + NavigationTabCaptions.Properties;
+                    tab = string.IsNullOrEmpty(tab) || tab.EndsWith(NavigationTabCaptions.Properties) ? tab : tab + NavigationTabCaptions.Properties;
 
                     // Post load, ensure that the record exists and dump it if it doesnt
                     if (!this.Contains(id))
