@@ -176,8 +176,7 @@ namespace Zalterel.Common
             {
                 this.ClearRecoveredSection();
             }
-            this.dtDamages.GetChanges();
-            return this.dtDamages;
+            return this.dtDamages.GetChanges();
         }
 
         /// <summary>
