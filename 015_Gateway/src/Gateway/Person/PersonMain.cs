@@ -141,7 +141,8 @@ namespace Gateway.Person {
 			ResetView();
 			// Read the chosen row's XML details column. ResetView runs first so that any field
 			// whose element is missing from this record shows empty instead of the previous
-			// record's value.
+			// record's value. Empty or malformed XML throws and the view is then cleared again.
+			try {
 			using(StringReader StrmXMLData = new StringReader(SelectedRow[StringTable.Text1194()].ToString())) {
 				System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(StrmXMLData);
 				// Leaving the resolver null means external DTDs and entities in the stored XML are
@@ -224,6 +225,9 @@ namespace Gateway.Person {
 				// its nodes, so nodes from the previous record do not pile up.
 				xmlControl1.PopulateTree(false, SelectedRow[StringTable.Text1194()].ToString());
 				xmlControl1.ExpandAll();
+			}
+			} catch(System.Xml.XmlException) {
+				ResetView();
 			}
 		}
 
