@@ -144,6 +144,8 @@ namespace Gateway
             // The selected row's XML column is read as text; every Text node is routed by the most
             // recent element name, so text under a nested or unlisted element is ignored, and an
             // element that repeats overwrites the field with its last value.
+            try
+            {
             using (System.IO.StringReader stringReader = new StringReader(this.SelectedRow[XM50.Ins_Information_Xml].ToString()))
             {
                 XmlTextReader reader = new XmlTextReader(stringReader);
@@ -212,11 +214,15 @@ namespace Gateway
                 }
             }
 
-            // The tree is built from the same XML string after the field pass; malformed XML makes
-            // the reader throw before this point, leaving the fields already set and the tree
-            // empty.
+            // The tree is built from the same XML string after the field pass; empty or malformed
+            // XML makes the reader throw before this point, and the view is then cleared again.
             TreeView.PopulateTree(false, this.SelectedRow[XM50.Ins_Information_Xml].ToString());
             TreeView.ExpandAll();
+            }
+            catch (XmlException)
+            {
+                ResetView();
+            }
         }
 
         protected override void ToolButtonClicked(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
