@@ -117,8 +117,10 @@ namespace Gateway
             // when the new XML lacks an element.
             ResetView();
 
-            // The stored XML is read once here and again below for the tree; a null cell would
-            // throw on ToString before any field is filled.
+            // The stored XML is read once here and again below for the tree; empty or malformed
+            // XML throws, and the view is then cleared again.
+            try
+            {
             using (StringReader reader = new StringReader(SelectedRow[Vehicle.VehXML].ToString()))
             {
                 XmlTextReader textReader = new XmlTextReader(reader);
@@ -206,6 +208,11 @@ namespace Gateway
             xmlControlVeh.PopulateTree(false, SelectedRow[Vehicle.VehXML].ToString());  // Pass in XML and use it to populate the tree
             // The tree is rebuilt on each selection; ResetView cleared the old nodes first.
             xmlControlVeh.ExpandAll();
+            }
+            catch (XmlException)
+            {
+                ResetView();
+            }
 
 
         }
