@@ -66,11 +66,11 @@ namespace DataForms
             this.ContextRow = contextRow;
 
             //  Clear our grids first before we Bin it.
-            if(this.dtActivityInvolvedItem != null)
+            if(this.dtActivityInvolvedItem != null && !ReferenceEquals(this.dtActivityInvolvedItem, dt))
                 this.dtActivityInvolvedItem.Clear();
 
             // Clearing the old table first empties whatever table the previous caller passed in,
-            // since that table is not copied here.
+            // since that table is not copied here. The same table passed again is kept intact.
             this.dtActivityInvolvedItem = dt;
 
             this.PopulateData(this.dtActivityInvolvedItem);
