@@ -46,14 +46,13 @@ namespace DataForms
 				base.ContextRow = contextRow;
 			}
 
-			if(this._dtCenter != null)
+			if(this._dtCenter != null && !ReferenceEquals(this._dtCenter, dataSource))
 			{
 				this._dtCenter.Clear();
 			}
 			
 			// The previous table is cleared before the reference is replaced, so whoever else
-			// holds that table sees it emptied; pass a fresh table here, not the one already
-			// shown.
+			// holds that table sees it emptied. The same table passed again is kept intact.
 			this._dtCenter = dataSource;
 
 			//Reset the text of preview box
