@@ -47,9 +47,9 @@ namespace DataForms
             ContextRow = contextRow;
             _ultraTextEditor1.Text = String.Empty;
 
-            // Clears the previous table before swapping references, so if the caller passes the
-            // same table again its rows are emptied before being populated.
-            if (_requestTable != null)
+            // Clears the previous table before swapping references. The same table passed again
+            // is kept intact.
+            if (_requestTable != null && !ReferenceEquals(_requestTable, requestTable))
                 _requestTable.Clear();
             
             _requestTable = requestTable;
