@@ -188,8 +188,9 @@ namespace DataForms.Activity
         {
             ContextRow = contextRow;
             ultraTextDetails.Text = "";
-            // The previous table is emptied before the reference is replaced.
-            if (_dtOfficerResponses != null)
+            // The previous table is emptied before the reference is replaced. The same table
+            // passed again is kept intact.
+            if (_dtOfficerResponses != null && !ReferenceEquals(_dtOfficerResponses, dtOfficerResponse))
             {
                 _dtOfficerResponses.Clear();
             }
