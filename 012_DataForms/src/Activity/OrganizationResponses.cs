@@ -45,9 +45,8 @@ namespace DataForms.Activity
             this.txtPreview.Text = string.Empty;
 
             // Clears the rows of the table from the previous load before the reference is
-            // replaced. This runs before the new table is assigned, so the new data is not
-            // touched.
-            if (_OrganizationResponses != null)
+            // replaced. The same table passed again is kept intact.
+            if (_OrganizationResponses != null && !ReferenceEquals(_OrganizationResponses, activityOrgResponses))
             {
                 _OrganizationResponses.Clear();
             }
