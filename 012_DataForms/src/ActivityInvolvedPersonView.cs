@@ -77,23 +77,23 @@ namespace DataForms
         {
             ContextRow = pContextRow;
             // The previous tables are emptied before the new set is bound, so old rows are not
-            // left visible in the grid.
-            if (this.dtActivityInvolvedPerson != null)
+            // left visible in the grid. A table passed again in the same DataSet is kept intact.
+            if (this.dtActivityInvolvedPerson != null && !ReferenceEquals(this.dtActivityInvolvedPerson, pDataSet.Tables[biz.ActivityInvolvedPersonModel.ACTIVITY_INVOLVED_PERSON]))
             {
                 this.dtActivityInvolvedPerson.Clear();
             }
 
-            if (this.dtIncidentInvolvedPerson != null)
+            if (this.dtIncidentInvolvedPerson != null && !ReferenceEquals(this.dtIncidentInvolvedPerson, pDataSet.Tables[biz.ActivityInvolvedPersonModel.INCIDENT_INVOLVED_PERSON]))
             {
                 this.dtIncidentInvolvedPerson.Clear();
             }
 
-            if (this.dtInvolvedPerson != null)
+            if (this.dtInvolvedPerson != null && !ReferenceEquals(this.dtInvolvedPerson, pDataSet.Tables[biz.ActivityInvolvedPersonModel.INCIDENT_INVOLVED_PERSON_INVP_ENTITIES]))
             {
                 this.dtInvolvedPerson.Clear();
             }
 
-            if (this.dtIndirectActivityInvolvedPerson != null)
+            if (this.dtIndirectActivityInvolvedPerson != null && !ReferenceEquals(this.dtIndirectActivityInvolvedPerson, pDataSet.Tables[biz.ActivityInvolvedPersonModel.INDIRECT_ACTIVITY_INVOLVED_PERSON]))
             {
                 this.dtIndirectActivityInvolvedPerson.Clear();
             }
