@@ -206,7 +206,7 @@ namespace DataForms.Case
             DataTable sourceTable = DataHandle.Instance.GetDataForm(dt).GetDataSet().Tables[EntityViewNames.TableInvVehicleView];
             // With no record, field permissions are applied again so the preview panel is left in
             // its permission-controlled state, and null is passed on.
-            if (sourceTable != null && sourceTable.Rows.Count == 0)
+            if (sourceTable == null || sourceTable.Rows.Count == 0)
             {
                 if (DataHelper == null) DataHelper = new DataFormHelper();
                 DataHelper.SetFieldLevelsPermissions(EntityViewNames.TableInvVehicleView, this.previewPanel);
