@@ -437,6 +437,21 @@ namespace Zalterel.Common
                 this.daGridCtrl.ActiveRow.Selected = true;
                 this.AdjustUnderlineColumn(this.daGridCtrl.ActiveRow);
             }
+            else
+            {
+                if (this.Aphoto_dtAttributes != null)
+                {
+                    this.Aphoto_dtAttributes.RejectChanges();
+                }
+                if (this.Acloth_dtClothing != null)
+                {
+                    this.Acloth_dtClothing.RejectChanges();
+                }
+                if (this.Aperson_dtPerson != null)
+                {
+                    this.Aperson_dtPerson.RejectChanges();
+                }
+            }
             base.OnGridItemAdd(dr);
         }
 
