@@ -1240,8 +1240,8 @@ namespace Dispatchlog.View
         /// This variant only re-applies the overdue red flag, using the same 30-second blink rule
         /// as ElapsedTime. It changes no values. Rows are visited one at a time, and each row's
         /// errors are logged and swallowed so that one bad row does not stop the others. A safety
-        /// time of -1 means there is no timer. Here "Start Time" is cast directly to DateTime, not
-        /// parsed from text.
+        /// time of 0 or less means there is no timer, as in ElapsedTime. Here "Start Time" is cast
+        /// directly to DateTime, not parsed from text.
         /// </summary>
         public void UpdateVisual()
         {
@@ -1266,7 +1266,7 @@ namespace Dispatchlog.View
                                     {
                                         if (int.TryParse(row.Cells["ID"].Value.ToString(), out safetyTime))
                                         {
-                                            if (safetyTime != -1)
+                                            if (safetyTime > 0)
                                             {
                                                 if (assignedRowListObject["Start Time"] != null && assignedRowListObject["Start Time"] != DBNull.Value)
                                                 {
