@@ -214,12 +214,14 @@ namespace DataForms
         /// </summary>
         private void BrowserSelectGuid(string vehicle, string guid)
         {
+            string previousGuid = m_currentGuid;
             m_currentGuid = guid;
             if (!AreRecordsDifferent())
             {
                 MessageBox.Show(string.Format(AttributeDefinitions.UnableToMerge, DataHandle.Instance.GetLanguageLabelbyID(AttributeDefinitions.CamsLabelsMergeSameRecord, AttributeDefinitions.EmptyText), Environment.NewLine), AttributeDefinitions.AppTitle,
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 pBoxSelectedRecord.FieldValue = pBoxSelectedRecord.FieldText = AttributeDefinitions.EmptyText;
+                m_currentGuid = previousGuid;
                 return;
             }
 
@@ -271,12 +273,14 @@ namespace DataForms
         /// </summary>
         private void BrowserSelectGuidDeleted(string context, string guid)
         {
+            string previousGuidDeleted = m_guidDeleted;
             m_guidDeleted = guid;
             if (!AreRecordsDifferent())
             {
                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(AttributeDefinitions.CamsLabelsMergeSameRecord, AttributeDefinitions.EmptyText), AttributeDefinitions.AppTitle, 
                     MessageBoxButtons.OK, MessageBoxIcon.Warning, 400, 182, true);
                 pBoxDeletedRecord.FieldValue = pBoxDeletedRecord.FieldText = AttributeDefinitions.EmptyText;
+                m_guidDeleted = previousGuidDeleted;
                 return;
             }
 
@@ -343,55 +347,63 @@ namespace DataForms
             {
                 case AttributeDefinitions.LinearHeight:
                     cBoxBobtail.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxBobtail.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxBobtail.Checked = true;
+                    if (cBoxBobtail.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxBobtail.Checked = true;
                     break;
                 case AttributeDefinitions.TrnstnProductCode:
                     cBoxTransition.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxTransition.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxTransition.Checked = true;
+                    if (cBoxTransition.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxTransition.Checked = true;
                     break;
                 case AttributeDefinitions.DriverAttributeAsset:
                     cBoxAsset.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxAsset.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxAsset.Checked = true;
+                    if (cBoxAsset.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxAsset.Checked = true;
                     break;
                 case AttributeDefinitions.DriverAttributeBocom:
                     cBoxBocom.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxBocom.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxBocom.Checked = true;
+                    if (cBoxBocom.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxBocom.Checked = true;
                     break;
                 case AttributeDefinitions.DriverAttributeCode:
                     cBoxCode.Enabled = !string.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxCode.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxCode.Checked = true;
+                    if (cBoxCode.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxCode.Checked = true;
                     break;
                 case AttributeDefinitions.EonFuncLatOrT1ElcTtQtyHigh:
                     cBoxEurope.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxEurope.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxEurope.Checked = true;
+                    if (cBoxEurope.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxEurope.Checked = true;
                     break;
                 case AttributeDefinitions.DriverAttributeLintel:
                     cBoxLintel.Enabled = !string.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxLintel.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxLintel.Checked = true;
+                    if (cBoxLintel.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxLintel.Checked = true;
                     break;
                 case AttributeDefinitions.EonIdLatOrT1BilngPersonasAsgnCountIeValue:
                     cBoxEuropeCodeID.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxEuropeCodeID.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxEuropeCodeID.Checked = true;
+                    if (cBoxEuropeCodeID.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxEuropeCodeID.Checked = true;
                     break;
                 case AttributeDefinitions.TrckCabWdthOrT2Beam1Over2Altitude:
                     cBoxCabHeight.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxCabHeight.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxCabHeight.Checked = true;
+                    if (cBoxCabHeight.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxCabHeight.Checked = true;
                     break;
                 case AttributeDefinitions.EonIdLatOrT1BilngPersonasAsgnCountIeValueIeValue:
                     cBoxOffHighway.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (cBoxOffHighway.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) cBoxOffHighway.Checked = true;
+                    if (cBoxOffHighway.Enabled && IsKeptValueEmpty(column.ColumnName)) cBoxOffHighway.Checked = true;
                     break;
                 case AttributeDefinitions.Body:
                     chkChangeVehicleNotes.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (chkChangeVehicleNotes.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) chkChangeVehicleNotes.Checked = true;
+                    if (chkChangeVehicleNotes.Enabled && IsKeptValueEmpty(column.ColumnName)) chkChangeVehicleNotes.Checked = true;
                     break;
                 case AttributeDefinitions.ImageMetric:
                     checkImage.Enabled = !String.IsNullOrEmpty(m_deletedVehicle.Rows[0][column].ToString());
-                    if (checkImage.Enabled && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString())) checkImage.Checked = true;
+                    if (checkImage.Enabled && IsKeptValueEmpty(column.ColumnName)) checkImage.Checked = true;
                     break;
             }
         }
 
+
+        /// <summary>
+        /// True when the kept vehicle is loaded and its value in the column is empty.
+        /// </summary>
+        private bool IsKeptValueEmpty(string columnName)
+        {
+            return m_selectedVehicle != null && string.IsNullOrEmpty(m_selectedVehicle.Rows[0][columnName].ToString());
+        }
 
         /// <summary>
         /// helper method to check that the selected and deleted guids are not the same
@@ -447,11 +459,11 @@ namespace DataForms
                 }
                 else
                 {
-                    // The flag ends up true when the duplicate's value is empty or the kept
-                    // vehicle already has one. The stored checkbox is its negation, so a row
+                    // The flag ends up true when the duplicate's value is empty, or the kept
+                    // vehicle already has one or is not loaded yet. The stored checkbox is its negation, so a row
                     // starts ticked only when it would fill a blank.
                     bool chkValue = string.IsNullOrEmpty(row[column].ToString());
-                    chkValue = chkValue || (!string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString()));
+                    chkValue = chkValue || !IsKeptValueEmpty(column.ColumnName);
                     rowGrid.ItemArray = new object[]
                     {
                         column.ColumnName,
@@ -490,7 +502,7 @@ namespace DataForms
                 else
                 {
                     bool chkValue = string.IsNullOrEmpty(row[column].ToString());
-                    chkValue = chkValue || (!string.IsNullOrEmpty(m_selectedVehicle.Rows[0][column.ColumnName].ToString()));
+                    chkValue = chkValue || !IsKeptValueEmpty(column.ColumnName);
                     rowGrid.ItemArray = new object[]
                     {
                         column.ColumnName,
