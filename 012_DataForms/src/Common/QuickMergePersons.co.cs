@@ -834,13 +834,12 @@ namespace DataForms.Common
                     if (!string.IsNullOrEmpty(dr[Config.SettingKeywords.ReferenceColumnName].ToString()))
                     {
                         // The hidden ToBeDeleted cell holds the raw lookup value. When that value
-                        // is a Guid, the duplicate's key is copied. When it is not, the reference
-                        // is cleared to DBNull, so ticking a row whose duplicate has no key
-                        // empties the kept record's reference.
+                        // is a Guid, the duplicate's key is copied as a Guid. When it is not, the
+                        // duplicate's value is copied as it is.
                         if (StringUtil.IsStringGuid(dr[Config.SettingKeywords.ToBeDeletedPropertyValue].ToString()))
                             SelectedPersonTable.Rows[0][dr[Config.SettingKeywords.ReferenceColumnName].ToString()] = new Guid(DeletedPersonTable.Rows[0][dr[Config.SettingKeywords.ReferenceColumnName].ToString()].ToString()) ;
                         else
-                            SelectedPersonTable.Rows[0][dr[Config.SettingKeywords.ReferenceColumnName].ToString()] = DBNull.Value;
+                            SelectedPersonTable.Rows[0][dr[Config.SettingKeywords.ReferenceColumnName].ToString()] = DeletedPersonTable.Rows[0][dr[Config.SettingKeywords.ReferenceColumnName].ToString()];
                     }
                     else
                         SelectedPersonTable.Rows[0][dr[Config.SettingKeywords.PropertyName].ToString()] = DeletedPersonTable.Rows[0][dr[Config.SettingKeywords.PropertyName].ToString()];
