@@ -139,8 +139,10 @@ namespace DataForms
                 == DataHandle.Instance.CurrentLoginInfo.CurrentUserPK.Trim().ToLower();
 
             // True only when AssignedActive differs from the value recorded when the row was
-            // loaded. bool.Parse requires the column to hold "True" or "False" text at this point.
-            newpersoniD = bool.Parse(_dataRow[ColumnNames.TaskMasterAssignmentInfo.AssignedActive].ToString()) == OldPersonId ? false : true;
+            // loaded. A value that does not parse counts as false, as in the setter.
+            bool assignedActive;
+            bool.TryParse(_dataRow[ColumnNames.TaskMasterAssignmentInfo.AssignedActive].ToString(), out assignedActive);
+            newpersoniD = assignedActive == OldPersonId ? false : true;
             // The flag is unchanged, so the mail goes to the previous owner. If that owner is the
             // current user, there is nobody else to notify and the button stays hidden.
             if (!newpersoniD && EmailRequired)
