@@ -490,8 +490,8 @@ namespace DataForms
                 }
                 UpdateContextRow(new Guid(id));
                 // tab is made to end with "User" before the overload is called. For example,
-                // "Notes" becomes "NotesUser", and the call receives "NotesUser".
-                tab = tab.EndsWith("User") ? tab : tab + "User";
+                // "Notes" becomes "NotesUser", and the call receives "NotesUser". No tab is left as it is.
+                tab = string.IsNullOrEmpty(tab) || tab.EndsWith("User") ? tab : tab + "User";
                 if (!string.IsNullOrEmpty(tab)) { RecordSelect(id, tab, 0); }
             }
             else
