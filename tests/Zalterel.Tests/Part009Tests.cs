@@ -334,5 +334,120 @@ namespace Zalterel.Tests
                 login.ReportPrivs.Remove(hidden);
             }
         }
+
+        /// <summary>
+        /// A site with no client report package to fetch: the record report a data form asks for goes on to the
+        /// sub-report choice at once, and leaves when it is cancelled.
+        /// </summary>
+        [Fact]
+        public void RecordReportGoesOnWhenNoReportPackageIsToBeFetched()
+        {
+            string package = Temp(RsStrings.GetString881()), folder = Temp(RsStrings.GetString271());
+            if (File.Exists(package))
+                File.Delete(package);
+            if (Directory.Exists(folder))
+                Directory.Delete(folder, true);
+            var setup = DataHandle.Instance.SetupInfo;
+            string was = setup.ClientReportsUpdateUrl;
+            setup.ClientReportsUpdateUrl = string.Empty;
+            var seen = new System.Collections.Generic.List<string>();
+            bool stuck = false;
+            DateTime until = DateTime.Now.AddSeconds(20);
+            ReportSystemMain module = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                // a report still waiting for the package by then would wait for ever: it is let go, and the test fails
+                if (!stuck && DateTime.Now > until)
+                {
+                    stuck = true;
+                    module.GetType().GetField("_hasTempDir", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(module, true);
+                }
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                {
+                    seen.Add(open.GetType().Name);
+                    open.BeginInvoke(new Action(open.Close));
+                }
+            };
+            try
+            {
+                using (module = new ReportSystemMain())
+                using (timer)
+                {
+                    timer.Start();
+                    var record = new DataSet();
+                    record.Tables.Add("Incident").Columns.Add("Number");
+                    module.GenerateReportFromClient(Guid.NewGuid().ToString(), Zalterel.Common.ExecutableReportType.INCIDENT, record);
+                }
+            }
+            finally
+            {
+                setup.ClientReportsUpdateUrl = was;
+            }
+            Assert.False(stuck);
+            Assert.Contains("SubReportVisibility", seen);
+        }
+
+        /// <summary>
+        /// Loading a report into the setup's general panel shows its visibility rows (an all-workgroups marker and a
+        /// workgroup) and changes none of them.
+        /// </summary>
+        [Fact]
+        public void LoadingAReportLeavesItsVisibilityRowsAsStored()
+        {
+            string reportId = Guid.NewGuid().ToString();
+            var general = new DataTable();
+            foreach (string column in new[] { "ID", "DisplayOrder", "ReportSubTitle", "Name", "Footer", "LevelList", "ReportTitle", "Category", "CategoryId", "DataSource" })
+                general.Columns.Add(column);
+            general.Columns.Add("IsDisplayed", typeof(bool));
+            DataRow report = general.Rows.Add(reportId, "1", string.Empty, "Audit", string.Empty, string.Empty, "Audit", string.Empty, string.Empty, string.Empty);
+            report["IsDisplayed"] = true;
+            var visibility = new DataTable();
+            visibility.Columns.Add("ID", typeof(Guid));
+            visibility.Columns.Add("ReportGeneralID");
+            visibility.Columns.Add("Role");
+            visibility.Columns.Add("Workgroup", typeof(Guid));
+            visibility.Columns.Add("IsNew", typeof(bool));
+            visibility.Rows.Add(Guid.NewGuid(), reportId, null, null, true);
+            visibility.Rows.Add(Guid.NewGuid(), reportId, "Investigator", new Guid(DataHandle.Instance.CurrentLoginInfo.DefaultWorkgroup), false);
+            general.AcceptChanges();
+            visibility.AcceptChanges();
+            using (var creator = new ReportCreator())
+            {
+                creator.LoadLookups();
+                creator.Populate(general, visibility);
+                CheckedListBox workgroups = Field<CheckedListBox>(creator, "chklistWorkgroup");
+                Assert.Equal(new[] { true }, Enumerable.Range(0, workgroups.Items.Count).Select(workgroups.GetItemChecked));
+            }
+            Assert.Null(visibility.GetChanges());
+        }
+
+        /// <summary>
+        /// The setup's label check before a save drops the report's labels that only repeat a default label, and
+        /// keeps the changed ones.
+        /// </summary>
+        [Fact]
+        public void LabelsThatRepeatADefaultAreNotKeptForTheReport()
+        {
+            var defaults = new DataTable();
+            var labels = new DataTable();
+            foreach (DataTable table in new[] { defaults, labels })
+                for (int i = 0; i < 9; i++)
+                    table.Columns.Add("Column" + i);
+            defaults.Rows.Add("Title", "Report title", "Text", "Header", "Title", "Title", "False", "False", "Incidents");
+            defaults.Rows.Add("Footer", "Report footer", "Text", "Footer", "Footer", "Footer", "False", "False", "Page");
+            labels.Rows.Add("Title~RPT1", "Report title", "Text", "Header", "Title", "Title", "False", "False", "Incidents");
+            labels.Rows.Add("Footer~RPT1", "Report footer", "Text", "Footer", "Footer", "Footer", "False", "False", "Sheet");
+            using (var panel = new ReportLabels())
+            {
+                panel.ReportID = "rpt1";
+                panel.DefaultLabelTable = defaults;
+                panel.ReportLabelTable = labels;
+                Assert.Equal(string.Empty, panel.ValidateData());
+                DataGridView grid = Field<DataGridView>(panel, "dgvLabels");
+                Assert.Equal(new[] { "Footer" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
+                Assert.Equal("Sheet", grid.Rows[0].Cells[8].Value);
+            }
+        }
     }
 }

@@ -113,6 +113,31 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void IncidentCoordinatesReadTheSameOnACommaDecimalMachine()
+        {
+            var month = new DateTime(2033, 7, 1);
+            QueryReturn row = Row("I-dot", month.AddDays(3), 45);
+            row.Properties["Latitude"] = "45.5";
+            host.Incidents.Add(row);
+            var block = new DataBlock(month, 2033);
+            List<IGeoData> received = null;
+            block.IncidentDataRecieved += (sender, data) => received = data.ToList();
+            var culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                block.GetIncidents(box, month, month.AddMonths(1).AddTicks(-1), CancellationToken.None);
+                Assert.Equal(45.5, received.Single().GeoLatitude);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                host.Incidents.Clear();
+                block.ClearCache(new List<GeoDataTypes> { GeoDataTypes.Incident });
+            }
+        }
+
+        [Fact]
         public void ClosedActivitiesAndOpenDispatchesComeAsTheirOwnMapRecords()
         {
             var month = new DateTime(2031, 6, 1);

@@ -359,5 +359,159 @@ namespace Zalterel.Tests
                 Assert.Equal(0, Field<Infragistics.Win.UltraWinGrid.UltraGrid>(quickFind, "gridResults").Rows.Count);
             }
         }
+
+        /// <summary>Runs the job with the user's rights on the entities that the screen's user boxes look up (as the log-on reads them from the server), then puts the rights back.</summary>
+        private static void WithRights(string[] entities, Action job)
+        {
+            var was = new System.Collections.Generic.Dictionary<string, UserEntityPrivs>();
+            foreach (string entity in entities)
+            {
+                UserEntityPrivs old;
+                was[entity] = DataHandle.Instance.CurrentLoginInfo.EntityPrivs.TryGetValue(entity, out old) ? old : null;
+                DataHandle.Instance.CurrentLoginInfo.EntityPrivs[entity] = new UserEntityPrivs(entity, true, true, false, true, true, true, true, true, true);
+            }
+            try
+            {
+                job();
+            }
+            finally
+            {
+                foreach (var entity in was)
+                {
+                    if (entity.Value == null)
+                        DataHandle.Instance.CurrentLoginInfo.EntityPrivs.Remove(entity.Key);
+                    else
+                        DataHandle.Instance.CurrentLoginInfo.EntityPrivs[entity.Key] = entity.Value;
+                }
+            }
+        }
+
+        /// <summary>The request dialog's date check (FormHost's CancelEvents on OK): a request closed the day after it was made passes; one closed before it was made is held with the warning.</summary>
+        [Fact]
+        public void RequestClosedAfterItWasMadePassesTheDateCheck()
+        {
+            string shown = null;
+            WithRights(new[] { "PersonAddresses", "Person" }, () =>
+            {
+                using (var form = new Form())
+                using (var request = new DataForms.Activity.NewOrganizationRequest())
+                using (var answer = new Timer { Interval = 100 })
+                {
+                    answer.Tick += (s, e) =>
+                    {
+                        MessageBoxView box = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<MessageBoxView>(Application.OpenForms), f => f.Visible);
+                        if (box == null)
+                            return;
+                        shown = Field<Label>(box, "lblMessage").Text;
+                        box.DialogResult = DialogResult.OK;
+                    };
+                    answer.Start();
+                    form.Controls.Add(request);
+                    form.Show();
+                    Field<pcDateTime>(request, "prequestdate").FieldValue = new DateTime(2024, 3, 1);
+                    Field<pcDateTime>(request, "pclosedate").FieldValue = new DateTime(2024, 3, 2);
+                    Assert.False(request.IsDatesValid());
+                    Assert.Null(shown);
+                    Field<pcDateTime>(request, "pclosedate").FieldValue = new DateTime(2024, 2, 28);
+                    Assert.True(request.IsDatesValid());
+                    Assert.NotNull(shown);
+                }
+            });
+        }
+
+        /// <summary>The activity's assignments tab: the user edits an assignment, picks the new owner and confirms; the task description stays as it was and the owner's name is kept beside its id.</summary>
+        [Fact]
+        public void AssignmentEditKeepsTheTaskDescription()
+        {
+            var assignments = new DataTable("Activity_Assignment");
+            foreach (string column in new[] { "TaskDescription", "OldOwnerUserID", "OldOwnerName", "NewOwnerUserID", "NewOwnerName" })
+                assignments.Columns.Add(column);
+            assignments.Columns.Add("AssignedActive", typeof(bool));
+            DataRow row = assignments.Rows.Add("Review the warehouse burglary report", "", "", Guid.NewGuid().ToString(), "Jane Doe", false);
+            assignments.AcceptChanges();
+            string owner = Guid.NewGuid().ToString();
+            WithRights(new[] { "ADUser" }, () =>
+            {
+                using (var form = new Form())
+                using (var view = new ActivityViewAssignments())
+                using (var confirm = new Timer { Interval = 100 })
+                {
+                    form.Controls.Add(view);
+                    form.Show();
+                    view.LoadData(assignments, new ContextRowInfo { ID = Guid.NewGuid() }, "Activity_Assignment");
+                    bool picked = false;
+                    confirm.Tick += (s, e) =>
+                    {
+                        FormHost host = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<FormHost>(Application.OpenForms), f => f.Visible);
+                        if (host == null)
+                            return;
+                        // a dialog still open after the confirmation is closed, so the test ends
+                        if (picked)
+                        {
+                            foreach (Form dialog in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<MessageBoxView>(Application.OpenForms)))
+                                dialog.DialogResult = DialogResult.OK;
+                            host.DialogResult = DialogResult.Cancel;
+                            return;
+                        }
+                        picked = true;
+                        // the user picks the new owner in the assignment's user box
+                        ActivityAssignment assignment = System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<ActivityAssignment>(host.SmartPanel1.Controls));
+                        pcBrowserBox picker = Field<pcBrowserBox>(assignment, "pc_Bb_NewOwner");
+                        picker.FieldValue = owner;
+                        picker.FieldText = "Ann Smith";
+                        picker.MakeDirty();
+                        Field<ToolStripButton>(host, "okButton").PerformClick();
+                    };
+                    confirm.Start();
+                    typeof(ActivityViewAssignments).GetMethod("OnGridItemEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { row });
+                }
+            });
+            Assert.Equal("Review the warehouse burglary report", row["TaskDescription"]);
+            Assert.Equal("Ann Smith", row["OldOwnerName"]);
+            Assert.Equal(owner, row["OldOwnerUserID"]);
+        }
+
+        /// <summary>The organization screen's e-mail tab (OrganizationView.BindContactInfo's BindingMethod) with a saved address: the grid lists it.</summary>
+        [Fact]
+        public void OrganizationEmailTabListsItsAddresses()
+        {
+            var addresses = new DataTable("OrganizationEMailAddresses");
+            foreach (string column in new[] { "curEmailAddress", "curEmailType", "curIsPreferred", "curRecNum", "curUniqueID" })
+                addresses.Columns.Add(column);
+            Guid organization = Guid.NewGuid();
+            addresses.Rows.Add("desk@example.org", "Work", "True", organization.ToString(), Guid.NewGuid().ToString());
+            addresses.AcceptChanges();
+            using (var form = new Form())
+            using (var tab = new DataForms.Organization.OrganizationViewEmailAddress { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(tab);
+                form.Show();
+                tab.BindingMethod(addresses, new ContextRowInfo { ID = organization });
+                Assert.Equal(1, Field<Infragistics.Win.UltraWinGrid.UltraGrid>(tab, "daGridCtrl").Rows.Count);
+            }
+        }
+
+        /// <summary>Another module's selection viewer (the edit-flag call of LoadFilterScreenResults), closed by the user: the host is no longer busy.</summary>
+        [Fact]
+        public void SelectionViewerLeavesTheHostIdleWhenClosed()
+        {
+            using (var form = new Form())
+            using (var module = new DataFormMain())
+            using (var close = new Timer { Interval = 100 })
+            {
+                form.Controls.Add(module.BodyRegion);
+                form.Show();
+                module.OnLogin(DataHandle.Instance.CurrentLoginInfo);
+                close.Tick += (s, e) =>
+                {
+                    foreach (RecordViewer viewer in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<RecordViewer>(Application.OpenForms)))
+                        if (viewer.Visible)
+                            viewer.DialogResult = DialogResult.Cancel;
+                };
+                close.Start();
+                module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "LoadFilterScreenResultsTargetMethodName", MethodArgs = new object[] { "Incidents", bool.TrueString } });
+                Assert.False(Zalterel.UI.App.Host.SetBusy);
+            }
+        }
     }
 }

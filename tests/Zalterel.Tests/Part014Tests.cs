@@ -132,6 +132,35 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>A quick find hit in a record's child table (a case's item, an incident's owner history) opens the record that holds it: the hit's ParentID.</summary>
+        [Fact]
+        public void QuickFindChildTableHitOpensItsOwningRecord()
+        {
+            foreach (var hit in new[] { Tuple.Create("tblCaseItems", "Cases"), Tuple.Create("tblIncOwnerHistory", "Incidents") })
+            {
+                Guid owner = Guid.NewGuid();
+                InvokeMethodEventArgs sent = null;
+                EventHandler<InvokeMethodEventArgs> mainForm = (s, e) => sent = e;
+                Host.OnInvokeMethod += mainForm;
+                try
+                {
+                    using (var quickFind = new SearchIndex("Main"))
+                    {
+                        quickFind.Show();
+                        UltraGrid grid = Field<UltraGrid>(quickFind, "gridResults");
+                        // the hit as the server's quick search sends it, bound as Search binds the found docs
+                        grid.DataSource = new List<Zalterel.Shared.QuickSearch.FoundDoc> { new Zalterel.Shared.QuickSearch.FoundDoc { ID = Guid.NewGuid(), ParentID = owner, TableName = hit.Item1, Description = "Wombat", Preview = "" } };
+                        typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                        Assert.Equal(new object[] { hit.Item2, owner.ToString(), "General" }, sent.MethodArgs);
+                    }
+                }
+                finally
+                {
+                    Host.OnInvokeMethod -= mainForm;
+                }
+            }
+        }
+
         [Fact]
         public void StartReadsTheSettingsAndItsLogOnRefusesTheWrongPasswordAndEndsAtNotLicensed()
         {

@@ -164,6 +164,23 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void SavedReportKeepsItsReviewComment()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                ShowStatus(incidents, StringTable.Text237());
+                string saved = IdOf(incidents, "ER-1001");
+                Open(incidents, "ER-1001");
+                Assert.Empty(Act(incidents, "btnSave_Click", null));
+                DataRow review = Stored(saved).Tables[StringTable.Text794()].Rows.Cast<DataRow>().Single();
+                Assert.Equal("Submitted by the reporter", review[StringTable.Text210()]);
+                Assert.Equal("Web reporter", review[StringTable.Text790()]);
+            }
+        }
+
+        [Fact]
         public void AssignedReportListsUnderAssignedInItsWorkgroup()
         {
             GatewayMain gateway;
@@ -279,6 +296,27 @@ namespace Zalterel.Tests
                     Application.DoEvents();
                     Assert.Contains(All(view), c => c.Text == group.Value);
                 }
+            }
+        }
+
+        [Fact]
+        public void SubmittedItemWithoutStoredDataOpensEmpty()
+        {
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                var explorer = All(form).OfType<Infragistics.Win.UltraWinExplorerBar.UltraExplorerBar>().Single();
+                typeof(GatewayMain).GetMethod("LoadGroup", Private).Invoke(gateway, new object[] { explorer.Groups[SystemModuleComponent.AESubModuleSVUItem] });
+                explorer.Groups[SystemModuleComponent.AESubModuleSVUItem].Selected = true;
+                Application.DoEvents();
+                EntityView view = All(form).OfType<EntityView>().Single(v => v.Visible && v.Parent.Visible);
+                ShowStatus(view, StringTable.Text237());
+                // a record submitted with no stored data
+                DataRow record = Listed(view).Single();
+                record[Gateway.Data.ItemMember.Data] = string.Empty;
+                view.EntityList.SelectRowByGuid(record["ID"].ToString());
+                Application.DoEvents();
+                Assert.DoesNotContain(All(view), c => c.Text == "Serial 42X");
             }
         }
 

@@ -144,6 +144,68 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void SavedActivityKeepsTheNumberTheServerGaveItInTheWindowsLog()
+        {
+            SeedLog(Guid.NewGuid().ToString(), "W1");
+            LogData.InitializeData();
+            string added = Guid.NewGuid().ToString();
+            AddActivity(LogData.GetActivites(), added, "A-2", "W1");
+            LogData.SaveActivities(added, true);
+            Assert.Equal("A-2", LogData.GetActivites().Rows.Find(added)[DispatchStrings.ACTIVITY_NUMBER]);
+        }
+
+        [Fact]
+        public void CancelledNewActivityLeavesTheWindowRefreshing()
+        {
+            SeedLog(Guid.NewGuid().ToString(), (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup"));
+            using (DispatchMain window = OpenWindow())
+            {
+                bool cancelled = false;
+                using (Answering(dialog =>
+                {
+                    // Once, and after this tick: the form's prompt to save the entered fields opens over it.
+                    if (dialog is FormNewActivity && !cancelled)
+                    {
+                        cancelled = true;
+                        dialog.BeginInvoke((Action)(() => ClickTool(dialog, "toolbarsManager", StringPool.PooledString742())));
+                    }
+                    else if (dialog is Zalterel.Common.MessageBoxView)
+                        dialog.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+                }))
+                    AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString103()));
+                Assert.True(Field<Timer>(window, "refreshTimer").Enabled);
+            }
+        }
+
+        [Fact]
+        public void AbandoningASuspendedAssignmentTakesItOffTheLog()
+        {
+            string activityId = Guid.NewGuid().ToString();
+            SeedLogWithOfficer(Dispatchlog.Repository.ActivityStatus.Suspend, activityId, activityId, "W1");
+            // The same officer's free row: the suspended assignment is not his only one.
+            DataSet log = SavedLog();
+            DataTable officers = log.Tables[StringPool.PooledString209()];
+            DataRow free = officers.NewRow();
+            free.ItemArray = officers.Rows[0].ItemArray;
+            free[StringPool.PooledString55()] = "officer-row-2";
+            free[DBFieldName.TimeStampStatus] = Dispatchlog.Repository.ActivityStatus.Available;
+            free[DBFieldName.ActivityID] = string.Empty;
+            officers.Rows.Add(free);
+            log.WriteXml(Path.Combine(fixture.Folder, "dispatchlog.xml"), XmlWriteMode.WriteSchema);
+            using (OpenWindow())
+            using (Answering(dialog =>
+            {
+                if (dialog is Zalterel.Common.MessageBoxView)
+                    dialog.Controls.Find("btnYes", true).OfType<Button>().Single().PerformClick();
+            }))
+            {
+                Assert.True(ActivityManagement.DispatchActions.ExecuteAction(ActionType.Abandon, OfficerRowId));
+                Assert.Null(Dispatchlog.Repository.DispatchUtils.GetEntityRow(OfficerRowId));
+                Assert.Equal(new[] { "officer-row-2" }, SavedLog().Tables[StringPool.PooledString209()].Rows.Cast<DataRow>().Select(r => (string)r[StringPool.PooledString55()]));
+            }
+        }
+
+        [Fact]
         public void DispatchWindowOpensWithItsOfficerPanesFilledFromTheLog()
         {
             SeedLog(Guid.NewGuid().ToString(), "W1");
