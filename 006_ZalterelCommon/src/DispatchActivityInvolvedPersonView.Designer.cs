@@ -385,19 +385,7 @@ namespace Zalterel.Common
                 {
                     if (drEdit.RowState != DataRowState.Detached)
                     {
-                        if (this.Aphoto_dtAttributes != null)
-                        {
-                            this.Aphoto_dtAttributes.RejectChanges();
-                        }
-                        if (this.Acloth_dtClothing != null)
-                        {
-                            this.Acloth_dtClothing.RejectChanges();
-                        }
-                        if (this.Aperson_dtPerson != null)
-                        {
-                            this.Aperson_dtPerson.RejectChanges();
-                        }
-
+                        this.RejectChildChanges();
                     }
                     else // drEdit is DetachedState
                     {
@@ -439,20 +427,26 @@ namespace Zalterel.Common
             }
             else
             {
-                if (this.Aphoto_dtAttributes != null)
-                {
-                    this.Aphoto_dtAttributes.RejectChanges();
-                }
-                if (this.Acloth_dtClothing != null)
-                {
-                    this.Acloth_dtClothing.RejectChanges();
-                }
-                if (this.Aperson_dtPerson != null)
-                {
-                    this.Aperson_dtPerson.RejectChanges();
-                }
+                this.RejectChildChanges();
             }
             base.OnGridItemAdd(dr);
+        }
+
+        /// <summary>Drops the unsaved changes of the child tables that the person dialog edits.</summary>
+        private void RejectChildChanges()
+        {
+            if (this.Aphoto_dtAttributes != null)
+            {
+                this.Aphoto_dtAttributes.RejectChanges();
+            }
+            if (this.Acloth_dtClothing != null)
+            {
+                this.Acloth_dtClothing.RejectChanges();
+            }
+            if (this.Aperson_dtPerson != null)
+            {
+                this.Aperson_dtPerson.RejectChanges();
+            }
         }
 
         protected override bool OnGridItemRemove(DataRow drRemove, bool error)

@@ -377,20 +377,7 @@ namespace DataForms
                 }
                 else if (drEdit.RowState != DataRowState.Detached)
                 {
-                    if (this.dtIncidentInvolvedPerson != null)
-                    {
-                        this.dtIncidentInvolvedPerson.RejectChanges();
-                    }
-                    
-                    if (this.dtInvolvedPerson != null)
-                    {
-                        this.dtInvolvedPerson.RejectChanges();
-                    }
-                    
-                    if (this.dtIndirectActivityInvolvedPerson != null)
-                    {
-                        this.dtIndirectActivityInvolvedPerson.RejectChanges();
-                    }
+                    this.RejectChildChanges();
                 }
 				
 				else
@@ -436,22 +423,28 @@ namespace DataForms
             }
             else
             {
-                if (this.dtIncidentInvolvedPerson != null)
-                {
-                    this.dtIncidentInvolvedPerson.RejectChanges();
-                }
-
-                if (this.dtInvolvedPerson != null)
-                {
-                    this.dtInvolvedPerson.RejectChanges();
-                }
-
-                if (this.dtIndirectActivityInvolvedPerson != null)
-                {
-                    this.dtIndirectActivityInvolvedPerson.RejectChanges();
-                }
+                this.RejectChildChanges();
             }
             base.OnGridItemAdd(dr);
+        }
+
+        /// <summary>Drops the unsaved changes of the child tables that the person dialog edits.</summary>
+        private void RejectChildChanges()
+        {
+            if (this.dtIncidentInvolvedPerson != null)
+            {
+                this.dtIncidentInvolvedPerson.RejectChanges();
+            }
+
+            if (this.dtInvolvedPerson != null)
+            {
+                this.dtInvolvedPerson.RejectChanges();
+            }
+
+            if (this.dtIndirectActivityInvolvedPerson != null)
+            {
+                this.dtIndirectActivityInvolvedPerson.RejectChanges();
+            }
         }
 
         protected override bool OnGridItemRemove(DataRow drRemove, bool error)
