@@ -664,7 +664,7 @@ namespace Zalterel.Tests
             }
         }
 
-        // Issue 43, group 4: the 006 mends of the Dispatch tabs and the attachment dialog.
+        // The Dispatch tabs and the attachment dialog.
 
         [Fact]
         public void DispatchOfficerResponsesTabReloadedWithItsTableKeepsTheRows()
