@@ -29,7 +29,7 @@ namespace Dundas.Charting.Wizard
         internal bool _showDashboard;
         internal Stream _singleChartDashboard;
         // Chart types the current step doesn't support, each between separators.
-        internal string awa = "";
+        internal string unsupportedChartTypes = "";
 
         private readonly Panel _stepPanel = new Panel { Dock = DockStyle.Fill };
         private readonly ComboBox _seriesCombo = new ComboBox { Dock = DockStyle.Top, DropDownStyle = ComboBoxStyle.DropDownList };
@@ -92,7 +92,7 @@ namespace Dundas.Charting.Wizard
         }
 
         // The series the step works on: the one picked in the series box.
-        internal ArrayList f()
+        internal ArrayList GetSelectedSeries()
         {
             ArrayList series = new ArrayList();
             if (_seriesCombo.SelectedItem != null)

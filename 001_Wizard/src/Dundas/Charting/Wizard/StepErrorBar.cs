@@ -540,15 +540,15 @@ namespace Dundas.Charting.Wizard
         {
 
             this.wizardForm = mainForm;
-            this.wizardForm.awa = Demeanor.StringEncryptor.a("");
+            this.wizardForm.unsupportedChartTypes = Demeanor.StringEncryptor.a("");
             this.chart = (Dundas.Charting.Wizard.WinControl.Chart)chart;
 
-            ArrayList selectedSeriesList = this.wizardForm.f();
+            ArrayList selectedSeriesList = this.wizardForm.GetSelectedSeries();
 
             // check if selected series is dissabled
             bool isSeriesEnabled = true;
             if (selectedSeriesList.Count <= 1 &&
-                this.wizardForm.awa.IndexOf(Demeanor.StringEncryptor.a("v") + ((Dundas.Charting.Wizard.WinControl.Series)selectedSeriesList[0]).ChartType.ToUpper() + Demeanor.StringEncryptor.a("v")) != -1)
+                this.wizardForm.unsupportedChartTypes.IndexOf(Demeanor.StringEncryptor.a("v") + ((Dundas.Charting.Wizard.WinControl.Series)selectedSeriesList[0]).ChartType.ToUpper() + Demeanor.StringEncryptor.a("v")) != -1)
             {
                 isSeriesEnabled = false;
             }
@@ -569,7 +569,7 @@ namespace Dundas.Charting.Wizard
         {
             this.updating = true;
 
-            Dundas.Charting.Wizard.WinControl.Series selectedSeries = (Dundas.Charting.Wizard.WinControl.Series)this.wizardForm.f()[0];
+            Dundas.Charting.Wizard.WinControl.Series selectedSeries = (Dundas.Charting.Wizard.WinControl.Series)this.wizardForm.GetSelectedSeries()[0];
 
             Dundas.Charting.Wizard.WinControl.Series errorBarSeries = this.GetErrorBarSeries(this.chart, selectedSeries, false);
             this.checkBoxEnable.Checked = errorBarSeries != null;
@@ -776,7 +776,7 @@ namespace Dundas.Charting.Wizard
         /// </summary>
         public void ReleaseChartControl()
         {
-            this.wizardForm.awa = Demeanor.StringEncryptor.a("");
+            this.wizardForm.unsupportedChartTypes = Demeanor.StringEncryptor.a("");
         }
 
         /// <summary>
@@ -886,7 +886,7 @@ namespace Dundas.Charting.Wizard
 
         private void checkBoxEnable_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+            foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
             {
                 Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, this.checkBoxEnable.Checked);
                 if (!this.checkBoxEnable.Checked)
@@ -902,7 +902,7 @@ namespace Dundas.Charting.Wizard
         {
             if (!this.updating)
             {
-                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                 {
                     Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                     if (erroBar != null)
@@ -920,7 +920,7 @@ namespace Dundas.Charting.Wizard
         {
             if (!this.updating)
             {
-                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                 {
                     Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                     if (erroBar != null)
@@ -938,7 +938,7 @@ namespace Dundas.Charting.Wizard
         {
             if (!this.updating)
             {
-                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                 {
                     Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                     if (erroBar != null)
@@ -956,7 +956,7 @@ namespace Dundas.Charting.Wizard
         {
             if (!this.updating)
             {
-                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                 {
                     Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                     if (erroBar != null)
@@ -974,7 +974,7 @@ namespace Dundas.Charting.Wizard
         {
             if (!this.updating)
             {
-                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                 {
                     Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                     if (erroBar != null)
@@ -992,7 +992,7 @@ namespace Dundas.Charting.Wizard
         {
             if (!this.updating)
             {
-                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                 {
                     Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                     if (erroBar != null)
@@ -1010,7 +1010,7 @@ namespace Dundas.Charting.Wizard
         {
             if (!this.updating)
             {
-                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                 {
                     Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                     if (erroBar != null)
@@ -1028,7 +1028,7 @@ namespace Dundas.Charting.Wizard
         {
             if (!this.updating)
             {
-                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                 {
                     Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                     if (erroBar != null)
@@ -1061,7 +1061,7 @@ namespace Dundas.Charting.Wizard
                     this.selectedColor = colorPicker.color;
 
                     // bind changes to all error bar series
-                    foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                    foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                     {
                         Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                         if (erroBar != null)
@@ -1260,7 +1260,7 @@ namespace Dundas.Charting.Wizard
                     // bind changes
                     if (!this.updating && this.wizardForm != null)
                     {
-                        foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.f())
+                        foreach (Dundas.Charting.Wizard.WinControl.Series series in this.wizardForm.GetSelectedSeries())
                         {
                             Dundas.Charting.Wizard.WinControl.Series erroBar = this.GetErrorBarSeries(this.chart, series, false);
                             if (erroBar != null)
