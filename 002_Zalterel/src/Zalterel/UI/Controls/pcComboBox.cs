@@ -766,7 +766,7 @@ namespace Zalterel.UI.Controls
         /// </summary>
         private string ValidateText()
         {
-            object bSI;
+            object selectedItem;
             try
             {
                 if (this.cmbValue.DataSource != null)
@@ -789,12 +789,12 @@ namespace Zalterel.UI.Controls
             }
             catch { }
 
-            bSI = null;
+            selectedItem = null;
 
             if (this.cmbValue.SelectedIndex >= 0)
-                bSI = this.cmbValue.Items.GetItem(this.cmbValue.SelectedIndex);
+                selectedItem = this.cmbValue.Items.GetItem(this.cmbValue.SelectedIndex);
 
-            if (bSI != null && !this.cmbValue.Items.Contains(bSI))
+            if (selectedItem != null && !this.cmbValue.Items.Contains(selectedItem))
                 this.cmbValue.Text = "";
 
             return "";
@@ -809,11 +809,11 @@ namespace Zalterel.UI.Controls
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Return || e.KeyCode == System.Windows.Forms.Keys.Tab)
             {
-                string dLC = this.ValidateText();
+                string matchedText = this.ValidateText();
 
-                if (!String.IsNullOrEmpty(dLC))
+                if (!String.IsNullOrEmpty(matchedText))
                 {
-                    this.cmbValue.SelectedIndex = this.cmbValue.FindStringExact(dLC);
+                    this.cmbValue.SelectedIndex = this.cmbValue.FindStringExact(matchedText);
                     this.cmbValue_TextChanged(sender, e);
                 }
             }
