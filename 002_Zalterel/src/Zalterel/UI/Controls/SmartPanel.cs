@@ -351,7 +351,7 @@ namespace Zalterel.UI.Controls
                                                     invalidFieldsDescription = invalidFieldsDescription +
                                                                                column.Header.Caption +
                                                                                ", ";
-                                                    // Jira 424
+                                                    // The row that first leaves this column empty becomes the grid's active, selected row.
                                                     grid.ActiveRow = row;
                                                     row.Selected = true;
                                                 }
@@ -426,14 +426,14 @@ namespace Zalterel.UI.Controls
                         invalidFieldsDescription = App.Host.GetLanguageLabelById(LabelValues.DATE_TIME_WRONG_FORMAT);
                         SelectFirstParentTab(c);
                     }
-                    // Jira 425
+                    // A URL box whose text is not a valid URL replaces any earlier text with the URL message.
 					pcUrlBrowseBox pcUrlBrowseBoxcontrol = pcControl as pcUrlBrowseBox;
 					if (pcUrlBrowseBoxcontrol != null && !pcUrlBrowseBoxcontrol.IsUrlValid())
 					{
 						invalidFieldsDescription = App.Host.GetLanguageLabelById(LabelValues.PLEASE_USE_VALID_URL);
 						SelectFirstParentTab(c);
 					}                   
-                    // Jira: 236
+                    // A required field that is not hidden must have a value.
                     if (pcControl.FieldPermissions != null && pcControl.FieldPermissions.IsRequired && !pcControl.FieldPermissions.IsHidden)
                     {
                         // Check boxes always have a value, so they are never treated as empty.
@@ -445,7 +445,7 @@ namespace Zalterel.UI.Controls
                                 invalidFieldsDescription = App.Host.GetLanguageLabelById(LabelValues.PHOTO_IS_EMPTY);
 							if (pcControl.FieldLabel == CollectionNameValues.LANGUAGE_FIELD_WITHOUT_TRANSLATION)
 								invalidFieldsDescription += App.Host.GetLanguageLabelById(LabelValues.LABELNAME_MISSING);
-							// Security without Translation issue fix. #490
+							// An empty COMMENT field is named by the no-value text instead of its label.
 							else if (pcControl.ColumnName == "COMMENT")
 								invalidFieldsDescription += App.Host.GetLanguageLabelById(LabelValues.NO_VALUE_HAS_BEEN_ENTERED);
                             else
