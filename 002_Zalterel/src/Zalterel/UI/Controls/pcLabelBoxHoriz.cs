@@ -21,7 +21,7 @@ namespace Zalterel.UI.Controls
         private Label lblFieldValue;
         private Label lblSeparator;
         private Label label1;
-        private ToolTip ttTT;
+        private ToolTip toolTip;
 
         public pcLabelBoxHoriz()
         {
@@ -39,7 +39,7 @@ namespace Zalterel.UI.Controls
             // The caption is trimmed and its tooltip set only once the handle exists. This lets
             // the tooltip show the full caption that AutoEllipsis may cut off.
             label1.Text = label1.Text.Trim();
-            ttTT.SetToolTip(this.label1, label1.Text);
+            toolTip.SetToolTip(this.label1, label1.Text);
         }
         public string FieldLabel
         {
@@ -161,7 +161,7 @@ namespace Zalterel.UI.Controls
             // Although it trims label1, this handler is wired to lblFieldValue.TextChanged. Each
             // change to the value refreshes the value's tooltip.
             label1.Text = label1.Text.Trim();
-            ttTT.SetToolTip(this.lblFieldValue, lblFieldValue.Text);
+            toolTip.SetToolTip(this.lblFieldValue, lblFieldValue.Text);
         }
 
         protected override void Dispose(bool disposing)
@@ -179,7 +179,7 @@ namespace Zalterel.UI.Controls
             this.lblFieldValue = new Label();
             this.lblSeparator = new Label();
             this.label1 = new Label();
-            this.ttTT = new ToolTip(this.components);
+            this.toolTip = new ToolTip(this.components);
             this.SuspendLayout();
             // 
             // lblFieldValue
