@@ -625,14 +625,14 @@ namespace Zalterel.UI.Controls
                         {
                             App.Host.ShowMessageBoxViewByLabelID("FolderDoes", "Folder", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
-                        catch (Exception esce)
+                        catch (Exception ex)
                         {
-                            if (esce.Message.Contains("format"))
+                            if (ex.Message.Contains("format"))
                             {
                                 App.Host.ShowMessageBoxViewByLabelID("InvalidFileSelection", "File", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             else
-                                throw esce;
+                                throw ex;
                         }
                         break;
                     }
