@@ -308,23 +308,23 @@ namespace Zalterel.UI.Controls
 			}
 		}
 
-		private void OnValueChanged(object c, EventArgs d)
+		private void OnValueChanged(object sender, EventArgs e)
 		{
 			if (this.ValueChanged != null)
 			{
-				this.ValueChanged(c, d);
+				this.ValueChanged(sender, e);
 			}
 		}
 
-		private void MaskedEdit_TextChanged(object c, EventArgs d)
+		private void MaskedEdit_TextChanged(object sender, EventArgs e)
 		{
 			if (this.DateChanged != null)
 			{
-				this.DateChanged(this.maskedEdit.Value, d);
+				this.DateChanged(this.maskedEdit.Value, e);
 			}
 			if (this.DateChangedWithSenderObject != null)
 			{
-				this.DateChangedWithSenderObject(this, d);
+				this.DateChangedWithSenderObject(this, e);
 			}
 			// Value is read as text here and in IsDirty, Validated, SwitchMode and the calendar
 			// button, so it is assumed to be non-null at these points; a cleared field goes
@@ -440,9 +440,9 @@ namespace Zalterel.UI.Controls
 			this.popupContainer.Close();
 		}
 
-		private void MaskedEdit_EditorButtonClick(object c, EditorButtonEventArgs d)
+		private void MaskedEdit_EditorButtonClick(object sender, EditorButtonEventArgs e)
 		{
-			if (d.Button.Key == UiStrings.aH())
+			if (e.Button.Key == UiStrings.aH())
 			{
 				this.monthCalendar.Visible = true;
 				// The calendar is set from the current value only when there is text; otherwise it
@@ -454,7 +454,7 @@ namespace Zalterel.UI.Controls
 				this.popupContainer.Show(this);
 				this.changed = true;
 			}
-			if (d.Button.Key == UiStrings.ah())
+			if (e.Button.Key == UiStrings.ah())
 			{
 				// Value is set to null before the text is cleared, so both the value and the
 				// displayed mask end up empty.
@@ -464,11 +464,11 @@ namespace Zalterel.UI.Controls
 			}
 		}
 
-		private void MaskedEdit_Leave(object c, EventArgs d)
+		private void MaskedEdit_Leave(object sender, EventArgs e)
 		{
 			if (this.FocusLost != null)
 			{
-				this.FocusLost(c, d);
+				this.FocusLost(sender, e);
 			}
 		}
 
@@ -482,12 +482,12 @@ namespace Zalterel.UI.Controls
 			this.changed = true;
 		}
 
-		private void MaskedEdit_EditorSpinButtonClick(object c, SpinButtonClickEventArgs d)
+		private void MaskedEdit_EditorSpinButtonClick(object sender, SpinButtonClickEventArgs e)
 		{
 			this.changed = true;
 		}
 
-		private void MaskedEdit_Validated(object c, EventArgs d)
+		private void MaskedEdit_Validated(object sender, EventArgs e)
 		{
 			this.IsMaskValidationFailed = false;
 			if (this.maskedEdit.Value.ToString() != this.originalValue)
@@ -508,7 +508,7 @@ namespace Zalterel.UI.Controls
 			}
 		}
 
-		private void MaskedEdit_MaskValidationError(object c, MaskValidationErrorEventArgs d)
+		private void MaskedEdit_MaskValidationError(object sender, MaskValidationErrorEventArgs e)
 		{
 			this.IsMaskValidationFailed = true;
 		}
