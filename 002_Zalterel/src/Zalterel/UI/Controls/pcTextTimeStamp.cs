@@ -455,7 +455,7 @@ namespace Zalterel.UI.Controls
                 {
                     for (int i = 0; i < this.theSpellCheckError.Suggestions.Count; i++)
                     {
-                        if (i >= 5) break;
+                        if (i >= MaxSuggestions) break;
 
                         ToolStripMenuItem item = new ToolStripMenuItem(this.theSpellCheckError.Suggestions[i], null, new System.EventHandler(spellTextMenuHandler));
                         item.Tag = true;
@@ -468,7 +468,7 @@ namespace Zalterel.UI.Controls
                 this.mnuAddDictionary.Click += new EventHandler(AddDictionaryHandler);
                 this.mnuIgnoreAll.Click += new EventHandler(IgnoreAllHandler);
 
-                int SuggestionsCount = this.theSpellCheckError.Suggestions.Count >= 5 ? 5 : this.theSpellCheckError.Suggestions.Count;
+                int SuggestionsCount = this.theSpellCheckError.Suggestions.Count >= MaxSuggestions ? MaxSuggestions : this.theSpellCheckError.Suggestions.Count;
 
                 this.contextMenu1.Items.Insert(this.theSpellCheckError.Suggestions.Count == 0 ? 1 : SuggestionsCount, this.mnuAddDictionary);
                 this.contextMenu1.Items.Insert(this.theSpellCheckError.Suggestions.Count == 0 ? 2 : SuggestionsCount + 1, this.mnuIgnoreAll);
