@@ -278,10 +278,10 @@ namespace Zalterel.UI.Controls
             // later relies on exactly three space-separated parts.
             if (nodeName == UiStrings.Gk())
             {
-                IEnumerator enum5 = tNode2.Attributes.GetEnumerator();
-                while (enum5.MoveNext())
+                IEnumerator rootAttributes = tNode2.Attributes.GetEnumerator();
+                while (rootAttributes.MoveNext())
                 {
-                    System.Xml.XmlAttribute atr = (System.Xml.XmlAttribute)enum5.Current;
+                    System.Xml.XmlAttribute atr = (System.Xml.XmlAttribute)rootAttributes.Current;
                     if (atr.Name != UiStrings.GL())
                         nodeName = nodeName + UiStrings.bM() + atr.Value;
                 }
@@ -300,10 +300,10 @@ namespace Zalterel.UI.Controls
                 {
                     if (xn.FirstChild.Name != UiStrings.GN() || xn.FirstChild.Name != UiStrings.Gn())
                     {
-                        IEnumerator enum4 = xn.ChildNodes.GetEnumerator();
-                        while (enum4.MoveNext())
+                        IEnumerator childNodes = xn.ChildNodes.GetEnumerator();
+                        while (childNodes.MoveNext())
                         {
-                            XmlNode xn2 = (XmlNode)enum4.Current;
+                            XmlNode xn2 = (XmlNode)childNodes.Current;
 
                             // tNode3 follows the current child. The GJ branch further down reads
                             // its parent and grandparent, so a GJ child must sit at least two
@@ -351,22 +351,22 @@ namespace Zalterel.UI.Controls
                                 // key/value pair from the GN child and its next sibling.
                                 if (xn2.FirstChild.Name != UiStrings.GN())
                                 {
-                                    IEnumerator enum3 = xn2.ChildNodes.GetEnumerator();
+                                    IEnumerator grandChildNodes = xn2.ChildNodes.GetEnumerator();
                                     if (xn2.Attributes.Count != 0)
                                     {
-                                        IEnumerator enum7 = xn2.Attributes.GetEnumerator();
-                                        while (enum7.MoveNext())
+                                        IEnumerator keyAttributes = xn2.Attributes.GetEnumerator();
+                                        while (keyAttributes.MoveNext())
                                         {
-                                            System.Xml.XmlAttribute keyAttr = (System.Xml.XmlAttribute)enum7.Current;
+                                            System.Xml.XmlAttribute keyAttr = (System.Xml.XmlAttribute)keyAttributes.Current;
                                             // A GO attribute replaces the computed path with its
                                             // own value for the entries below.
                                             if (keyAttr.Name == UiStrings.GO())
                                                 xPath = keyAttr.Value;
                                         }
                                     }
-                                    while (enum3.MoveNext())
+                                    while (grandChildNodes.MoveNext())
                                     {
-                                        System.Xml.XmlNode node3 = (System.Xml.XmlNode)enum3.Current;
+                                        System.Xml.XmlNode node3 = (System.Xml.XmlNode)grandChildNodes.Current;
                                         if (node3.HasChildNodes)
                                         {
                                             bool hasValue = false;
@@ -487,10 +487,10 @@ namespace Zalterel.UI.Controls
                                             }
                                             else
                                             {
-                                                IEnumerator enum6 = node3.ChildNodes.GetEnumerator();
-                                                while (enum6.MoveNext())
+                                                IEnumerator valueNodes = node3.ChildNodes.GetEnumerator();
+                                                while (valueNodes.MoveNext())
                                                 {
-                                                    System.Xml.XmlNode n2 = (System.Xml.XmlNode)enum6.Current;
+                                                    System.Xml.XmlNode n2 = (System.Xml.XmlNode)valueNodes.Current;
                                                     // Only leaf children (text, or empty elements) are
                                                     // read here. Nested elements at this depth are
                                                     // skipped, and GP children are left out.
@@ -728,16 +728,16 @@ namespace Zalterel.UI.Controls
             {
                 if (xn.HasChildNodes)
                 {
-                    IEnumerator enum4 = xn.ChildNodes.GetEnumerator();
-                    while (enum4.MoveNext())
+                    IEnumerator childNodes = xn.ChildNodes.GetEnumerator();
+                    while (childNodes.MoveNext())
                     {
-                        XmlNode xn1 = (XmlNode)enum4.Current;
+                        XmlNode xn1 = (XmlNode)childNodes.Current;
                         if (xn1.HasChildNodes)
                         {
-                            IEnumerator enum5 = xn1.ChildNodes.GetEnumerator();
-                            while (enum5.MoveNext())
+                            IEnumerator grandChildNodes = xn1.ChildNodes.GetEnumerator();
+                            while (grandChildNodes.MoveNext())
                             {
-                                XmlNode xn2 = (XmlNode)enum5.Current;
+                                XmlNode xn2 = (XmlNode)grandChildNodes.Current;
                                 // A child counts only when it has child nodes and non-empty text.
                                 // Each counted child adds a level (the root name), a parent/child
                                 // key and its text.
@@ -793,16 +793,16 @@ namespace Zalterel.UI.Controls
             {
                 if (xn.HasChildNodes)
                 {
-                    IEnumerator enum4 = xn.ChildNodes.GetEnumerator();
-                    while (enum4.MoveNext())
+                    IEnumerator childNodes = xn.ChildNodes.GetEnumerator();
+                    while (childNodes.MoveNext())
                     {
-                        XmlNode xn1 = (XmlNode)enum4.Current;
+                        XmlNode xn1 = (XmlNode)childNodes.Current;
                         if (xn1.HasChildNodes)
                         {
-                            IEnumerator enum5 = xn1.ChildNodes.GetEnumerator();
-                            while (enum5.MoveNext())
+                            IEnumerator grandChildNodes = xn1.ChildNodes.GetEnumerator();
+                            while (grandChildNodes.MoveNext())
                             {
-                                XmlNode xn2 = (XmlNode)enum5.Current;
+                                XmlNode xn2 = (XmlNode)grandChildNodes.Current;
                                 if (xn2.HasChildNodes && !string.IsNullOrEmpty(xn2.InnerText))
                                 {
                                     xmlLevel.Add(rootName);
