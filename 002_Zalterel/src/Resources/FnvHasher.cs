@@ -4,28 +4,28 @@ namespace Resources
     {
         internal static uint ComputeFnvHash(string str)
         {
-            uint num2;
+            uint result;
             if (str == null)
             {
                 // Null hashes to 0, which differs from the empty-string result.
                 return 0;
             }
-            uint num = 0x811c9dc5;
-            int num3 = 0;
+            uint hash = 0x811c9dc5;
+            int index = 0;
             while (true)
             {
-                if (num3 >= str.Length)
+                if (index >= str.Length)
                 {
-                    num2 = num;
+                    result = hash;
                     break;
                 }
-                char ch = str[num3];
+                char ch = str[index];
                 // FNV-1a over UTF-16 code units: XOR comes before the multiply, and uint
                 // arithmetic wraps modulo 2^32. An empty string returns the offset basis.
-                num = (ch ^ num) * 0x1000193;
-                num3++;
+                hash = (ch ^ hash) * 0x1000193;
+                index++;
             }
-            return num2;
+            return result;
         }
     }
 }
