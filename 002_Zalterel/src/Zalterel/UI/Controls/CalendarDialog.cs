@@ -61,7 +61,7 @@ namespace Zalterel.UI.Controls
       this.monthCalendar1 = new MonthCalendar();
       this.SuspendLayout();
       this.monthCalendar1.BackColor = System.Drawing.SystemColors.Window;
-      componentResourceManager.ApplyResources((object) this.monthCalendar1, UiStrings.dx());
+      componentResourceManager.ApplyResources(this.monthCalendar1, UiStrings.dx());
       this.monthCalendar1.ForeColor = System.Drawing.SystemColors.ControlText;
       this.monthCalendar1.Name = UiStrings.dx();
       this.monthCalendar1.ShowToday = false;
@@ -71,8 +71,8 @@ namespace Zalterel.UI.Controls
       this.monthCalendar1.MouseUp += new MouseEventHandler(this.CalendarDialog_MouseUp);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
       this.BackColor = System.Drawing.SystemColors.Window;
-      componentResourceManager.ApplyResources((object) this, UiStrings.dY());
-      this.Controls.Add((Control) this.monthCalendar1);
+      componentResourceManager.ApplyResources(this, UiStrings.dY());
+      this.Controls.Add(this.monthCalendar1);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
       this.MaximizeBox = false;
       this.MinimizeBox = false;

@@ -271,7 +271,7 @@ namespace Zalterel.UI.Controls
                 Font ofont = (Font)fc.ConvertFromInvariantString(fontInfo);
                 // The size is rounded to a whole number of points. If parsing fails, the error is
                 // shown and the ribbon boxes fall back to the defaults.
-                Font font = new Font((string)ofont.Name, (float)Math.Round(ofont.Size, 0), ofont.Style);
+                Font font = new Font(ofont.Name, (float)Math.Round(ofont.Size, 0), ofont.Style);
                 txControl.Font = font;
                 ((TextBoxTool)toolbarsManager.Tools[Localization.UiStrings.FontSize])
                     .Text = txControl.Font.Size.ToString();
