@@ -173,7 +173,7 @@ namespace Zalterel.Utilities
       lblSearch.Text = lblSearch2.Text = Properties.Resources.threeperiods;
       // The summary labels apply only to user searches, so they stay hidden for computers and
       // printers.
-      lblSearch.Visible = lblSearch2.Visible = (cboObjectType.SelectedIndex == 0);
+      lblSearch.Visible = lblSearch2.Visible = (cboObjectType.SelectedIndex == (int)QueryObjects.Users);
       //
       _adUsers.Nodes.Clear();
       _adComputers.Nodes.Clear();
@@ -188,11 +188,11 @@ namespace Zalterel.Utilities
 
       // The Contains checks stop a category node from being added twice when the root was not
       // cleared.
-      if (!_adRoot.Nodes.Contains(_adUsers) && cboObjectType.SelectedIndex == 0)
+      if (!_adRoot.Nodes.Contains(_adUsers) && cboObjectType.SelectedIndex == (int)QueryObjects.Users)
         _adRoot.Nodes.Add(_adUsers);
-      if (!_adRoot.Nodes.Contains(_adComputers) && cboObjectType.SelectedIndex == 1)
+      if (!_adRoot.Nodes.Contains(_adComputers) && cboObjectType.SelectedIndex == (int)QueryObjects.Computers)
         _adRoot.Nodes.Add(_adComputers);
-      if (!_adRoot.Nodes.Contains(_adPrinters) && cboObjectType.SelectedIndex == 2)
+      if (!_adRoot.Nodes.Contains(_adPrinters) && cboObjectType.SelectedIndex == (int)QueryObjects.Printers)
         _adRoot.Nodes.Add(_adPrinters);
 
       this.navADExplorer.ExpandAll();
