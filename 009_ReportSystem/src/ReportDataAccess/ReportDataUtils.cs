@@ -60,19 +60,19 @@ namespace ReportDataAccess
 		}
 		public static List<string> GetReportDataForItems(List<string> tableNames, string language) {
 			List<string> result = new List<string>();
-			foreach (string text in tableNames) {
+			foreach (string tableName in tableNames) {
 				DataTransfer transfer = new DataTransfer();
 				transfer.EncryptionKey = DataHandle.Instance.EncryptionKey;
 				using (DataTransfer dataTransfer = transfer) {
-					string text2 = string.Empty;
+					string tableParameter = string.Empty;
 					dataTransfer.TargetMethod = "GetTableSchema";
 					if (string.IsNullOrEmpty(language)) {
-						text2 = "tablename=" + text + "#language=" + DataHandle.Instance.CurrentLoginInfo.CurrentUserLanguage + "#";
+						tableParameter = "tablename=" + tableName + "#language=" + DataHandle.Instance.CurrentLoginInfo.CurrentUserLanguage + "#";
 					}
 					else {
-						text2 = "tablename=" + text + "#language=" + language + "#";
+						tableParameter = "tablename=" + tableName + "#language=" + language + "#";
 					}
-					dataTransfer.Parameters.Add("TableName", text2);
+					dataTransfer.Parameters.Add("TableName", tableParameter);
 					dataTransfer.Parameters.Add("ReportTable", "SchemaTable");
 					using (DataTransfer reportData = DataHandle.Instance.GetReportData(dataTransfer)) {
 						if (reportData.Parameters["TableFound"].ToString().ToLower() == "true") {
@@ -86,135 +86,135 @@ namespace ReportDataAccess
 			return result;
 		}
         public static string[] GetDataSetQueryTexts(Rdl.Report report, List<Rdl.ItemsChoiceType37> itemTypes, out string[] dataSetNames) {
-			List<string> list = new List<string>();
-			List<Rdl.DataSetType> list2 = null;
-			List<Rdl.QueryType> list3 = new List<Rdl.QueryType>();
+			List<string> queryTexts = new List<string>();
+			List<Rdl.DataSetType> dataSets = null;
+			List<Rdl.QueryType> queryTypes = new List<Rdl.QueryType>();
 			int dataSetsIndex = itemTypes.IndexOf(Rdl.ItemsChoiceType37.DataSets);
 			Rdl.DataSetsType dataSetsType = new Rdl.DataSetsType();
 			dataSetsType = (Rdl.DataSetsType)report.Items[dataSetsIndex];
-			list2 = new List<Rdl.DataSetType>(dataSetsType.DataSet.Length);
+			dataSets = new List<Rdl.DataSetType>(dataSetsType.DataSet.Length);
 			dataSetNames = new string[dataSetsType.DataSet.Length];
 			for (int i = 0; i < dataSetsType.DataSet.Length; i++) {
-				list2.Add(dataSetsType.DataSet[i]);
+				dataSets.Add(dataSetsType.DataSet[i]);
 				dataSetNames[i] = dataSetsType.DataSet[i].Name;
 			}
-			foreach (Rdl.DataSetType current in list2) {
-				if (current.Items[0].GetType().ToString().ToLower() == "rdl.querytype") {
-					list3.Add((Rdl.QueryType)current.Items[0]);
+			foreach (Rdl.DataSetType dataSet in dataSets) {
+				if (dataSet.Items[0].GetType().ToString().ToLower() == "rdl.querytype") {
+					queryTypes.Add((Rdl.QueryType)dataSet.Items[0]);
 				}
 				else {
-					list3.Add((Rdl.QueryType)current.Items[1]);
+					queryTypes.Add((Rdl.QueryType)dataSet.Items[1]);
 				}
 			}
-			foreach (Rdl.QueryType current2 in list3) {
-				list.Add(current2.Items[1].ToString());
+			foreach (Rdl.QueryType queryType in queryTypes) {
+				queryTexts.Add(queryType.Items[1].ToString());
 			}
-			return list.ToArray();
+			return queryTexts.ToArray();
 		}
 		public static Rdl.Report ApplyFieldsToReport(string whereClause, List<string> fieldNames, Rdl.Report report, ref List<KeyValuePair<string, string>> queries) {
-			List<string> list = new List<string>();
+			List<string> queryTexts = new List<string>();
 			List<Rdl.ItemsChoiceType37> itemTypes = new List<Rdl.ItemsChoiceType37>(report.ItemsElementName);
 			int dataSetsIndex = itemTypes.IndexOf(Rdl.ItemsChoiceType37.DataSets);
 			Rdl.DataSetsType dataSetsType = new Rdl.DataSetsType();
 			dataSetsType = (Rdl.DataSetsType)report.Items[dataSetsIndex];
-			int num = 0;
-			List<Rdl.DataSetType> list2 = new List<Rdl.DataSetType>(dataSetsType.DataSet.Length);
+			int resultIndex = 0;
+			List<Rdl.DataSetType> dataSets = new List<Rdl.DataSetType>(dataSetsType.DataSet.Length);
 			for (int i = 0; i < dataSetsType.DataSet.Length; i++) {
-				list2.Add(dataSetsType.DataSet[i]);
-				if (list2[i].Name.ToLower() == "result") {
-					num = i;
+				dataSets.Add(dataSetsType.DataSet[i]);
+				if (dataSets[i].Name.ToLower() == "result") {
+					resultIndex = i;
 				}
 			}
-			List<Rdl.QueryType> list3 = new List<Rdl.QueryType>();
-			List<Rdl.FieldsType> list4 = new List<Rdl.FieldsType>();
-			foreach (Rdl.DataSetType current in list2)
+			List<Rdl.QueryType> queryTypes = new List<Rdl.QueryType>();
+			List<Rdl.FieldsType> dataSetFields = new List<Rdl.FieldsType>();
+			foreach (Rdl.DataSetType dataSet in dataSets)
 			{
-				if (current.Items[0].GetType().ToString().ToLower() == "rdl.querytype")
+				if (dataSet.Items[0].GetType().ToString().ToLower() == "rdl.querytype")
 				{
-					list3.Add((Rdl.QueryType)current.Items[0]);
-					list4.Add((Rdl.FieldsType)current.Items[1]);
+					queryTypes.Add((Rdl.QueryType)dataSet.Items[0]);
+					dataSetFields.Add((Rdl.FieldsType)dataSet.Items[1]);
 				}
 				else
 				{
-					list3.Add((Rdl.QueryType)current.Items[1]);
-					list4.Add((Rdl.FieldsType)current.Items[0]);
+					queryTypes.Add((Rdl.QueryType)dataSet.Items[1]);
+					dataSetFields.Add((Rdl.FieldsType)dataSet.Items[0]);
 				}
 			}
-			foreach (Rdl.QueryType current2 in list3)
+			foreach (Rdl.QueryType query in queryTypes)
 			{
-				list.Add(current2.Items[1].ToString());
+				queryTexts.Add(query.Items[1].ToString());
 			}
 			if (whereClause.Length != 0)
 			{
-				list[num] = list[num].Insert(list[num].ToLower().LastIndexOf(")"), whereClause);
+				queryTexts[resultIndex] = queryTexts[resultIndex].Insert(queryTexts[resultIndex].ToLower().LastIndexOf(")"), whereClause);
 			}
-			for (int j = 0; j < list2.Count; j++)
+			for (int j = 0; j < dataSets.Count; j++)
 			{
-				queries.Add(new KeyValuePair<string, string>(list2[j].Name, list[j]));
+				queries.Add(new KeyValuePair<string, string>(dataSets[j].Name, queryTexts[j]));
 			}
-			List<Rdl.FieldType> list5 = new List<Rdl.FieldType>();
-			List<Rdl.FieldsType> list6 = new List<Rdl.FieldsType>();
+			List<Rdl.FieldType> resultFields = new List<Rdl.FieldType>();
+			List<Rdl.FieldsType> remainingFields = new List<Rdl.FieldsType>();
 			Rdl.FieldsType fieldsType = new Rdl.FieldsType();
-			int num2 = 0;
-			Rdl.FieldType fieldType = new Rdl.FieldType();
-			for (int k = 0; k < list4.Count; k++)
+			int keyFieldsIndex = 0;
+			Rdl.FieldType keyFieldTemplate = new Rdl.FieldType();
+			for (int k = 0; k < dataSetFields.Count; k++)
 			{
-				list6.Add(list4[k]);
-				foreach (Rdl.FieldType current3 in list4[k].Field)
+				remainingFields.Add(dataSetFields[k]);
+				foreach (Rdl.FieldType field in dataSetFields[k].Field)
 				{
-					if (current3.Name == "entity_key")
+					if (field.Name == "entity_key")
 					{
-						if (fieldType.Name == null)
+						if (keyFieldTemplate.Name == null)
 						{
-							fieldType.Items = current3.Items;
-							fieldType.ItemsElementName = current3.ItemsElementName;
+							keyFieldTemplate.Items = field.Items;
+							keyFieldTemplate.ItemsElementName = field.ItemsElementName;
 						}
-						num2 = k;
+						keyFieldsIndex = k;
 					}
 				}
 			}
-			foreach (Rdl.FieldType current4 in list4[num2].Field)
+			foreach (Rdl.FieldType existingField in dataSetFields[keyFieldsIndex].Field)
 			{
-				list5.Add(current4);
+				resultFields.Add(existingField);
 			}
-			foreach (string current5 in fieldNames)
+			foreach (string fieldName in fieldNames)
 			{
-				list5.Add(CreateFieldFromTemplate(current5, fieldType));
+				resultFields.Add(CreateFieldFromTemplate(fieldName, keyFieldTemplate));
 			}
-			list6.RemoveAt(num2);
-			fieldsType.Field = new Rdl.FieldType[list5.Count];
+			remainingFields.RemoveAt(keyFieldsIndex);
+			fieldsType.Field = new Rdl.FieldType[resultFields.Count];
 			for (int l = 0; l < fieldsType.Field.Length; l++)
 			{
-				fieldsType.Field[l] = list5[l];
+				fieldsType.Field[l] = resultFields[l];
 			}
-			list4.RemoveAt(num);
-			list4.Insert(num, fieldsType);
-			List<object> list7 = new List<object>();
-			List<Rdl.ItemsChoiceType2> list8 = new List<Rdl.ItemsChoiceType2>();
+			dataSetFields.RemoveAt(resultIndex);
+			dataSetFields.Insert(resultIndex, fieldsType);
+			List<object> queryItems = new List<object>();
+			List<Rdl.ItemsChoiceType2> queryItemNames = new List<Rdl.ItemsChoiceType2>();
 			Rdl.QueryType queryType = new Rdl.QueryType();
-			queryType = list3[num];
+			queryType = queryTypes[resultIndex];
 			for (int m = 0; m < queryType.Items.Length; m++)
 			{
-				list7.Add(queryType.Items[m]);
-				list8.Add(queryType.ItemsElementName[m]);
+				queryItems.Add(queryType.Items[m]);
+				queryItemNames.Add(queryType.ItemsElementName[m]);
 			}
-			list7[1] = list[num];
+			queryItems[1] = queryTexts[resultIndex];
 			queryType = new Rdl.QueryType();
-			queryType.Items = new object[list7.Count];
-			queryType.ItemsElementName = new Rdl.ItemsChoiceType2[list7.Count];
-			for (int n = 0; n < list7.Count; n++)
+			queryType.Items = new object[queryItems.Count];
+			queryType.ItemsElementName = new Rdl.ItemsChoiceType2[queryItems.Count];
+			for (int n = 0; n < queryItems.Count; n++)
 			{
-				queryType.Items[n] = list7[n];
-				queryType.ItemsElementName[n] = list8[n];
+				queryType.Items[n] = queryItems[n];
+				queryType.ItemsElementName[n] = queryItemNames[n];
 			}
-			list3.RemoveAt(num);
-			list3.Insert(num, queryType);
-			for (int num3 = 0; num3 < list3.Count; num3++)
+			queryTypes.RemoveAt(resultIndex);
+			queryTypes.Insert(resultIndex, queryType);
+			for (int index = 0; index < queryTypes.Count; index++)
 			{
-				list2[num3].Items[0] = list3[num3];
-				list2[num3].Items[1] = list4[num3];
+				dataSets[index].Items[0] = queryTypes[index];
+				dataSets[index].Items[1] = dataSetFields[index];
 			}
-			dataSetsType.DataSet = list2.ToArray();
+			dataSetsType.DataSet = dataSets.ToArray();
 			report.Items[dataSetsIndex] = dataSetsType;
 			return report;
 		}
