@@ -810,10 +810,10 @@ namespace Zalterel.ClientSideReporting
             }
             if (!_chosenReport.ToLower().Contains(StringTable.GetString179()))
             {
-                tableBuilder.A(removeListValues);
-                tableBuilder.A(StringTable.GetString177());
-                tableBuilder.a(_reportFieldValues);
-                return tableBuilder.C();
+                tableBuilder.SetFieldNames(removeListValues);
+                tableBuilder.SetDataSetName(StringTable.GetString177());
+                tableBuilder.SetLabels(_reportFieldValues);
+                return tableBuilder.CreateTable();
             }
             var reportItems = new ReportItemsType();
             var textBoxes = new List<TextboxType>(removeListValues.Count * 2);
@@ -827,8 +827,8 @@ namespace Zalterel.ClientSideReporting
                     rowOffset = i / 5 * 0.5;
                     columnOffset = 0d;
                 }
-                textBoxes.Add(tableBuilder.A(removeListValues[i], _reportFieldValues[i], rowOffset.ToString() + StringTable.GetString180(), columnOffset.ToString() + StringTable.GetString180(), false, StringTable.GetString177(), true, StringTable.GetString102()));
-                textBoxes.Add(tableBuilder.A(removeListValues[i], _reportFieldValues[i], (rowOffset + 0.45).ToString() + StringTable.GetString180(), columnOffset.ToString() + StringTable.GetString180(), true, StringTable.GetString177(), false, fieldFormats[i]));
+                textBoxes.Add(tableBuilder.CreateTextbox(removeListValues[i], _reportFieldValues[i], rowOffset.ToString() + StringTable.GetString180(), columnOffset.ToString() + StringTable.GetString180(), false, StringTable.GetString177(), true, StringTable.GetString102()));
+                textBoxes.Add(tableBuilder.CreateTextbox(removeListValues[i], _reportFieldValues[i], (rowOffset + 0.45).ToString() + StringTable.GetString180(), columnOffset.ToString() + StringTable.GetString180(), true, StringTable.GetString177(), false, fieldFormats[i]));
                 columnOffset += 1.75;
             }
             for (var i = 0; i < textBoxes.Count; i++)

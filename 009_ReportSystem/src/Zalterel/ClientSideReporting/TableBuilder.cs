@@ -6,8 +6,7 @@ namespace Zalterel.ClientSideReporting
     /// <summary>
     /// Builds the report items that the client-side reports add for the user's fields: a text box for
     /// a field's label or value at a given place, or a table of the fields (header row of labels,
-    /// detail row of values) over one data set. GenerateReport calls the short names A, a and C,
-    /// RViewer calls CreateTextbox.
+    /// detail row of values) over one data set.
     /// </summary>
     public class TableBuilder
     {
@@ -19,25 +18,25 @@ namespace Zalterel.ClientSideReporting
         private string _dataSetName = string.Empty;
 
         /// <summary>The fields of the table's columns.</summary>
-        public void A(List<string> fieldNames)
+        public void SetFieldNames(List<string> fieldNames)
         {
             _fieldNames = new List<string>(fieldNames);
         }
 
         /// <summary>The data set the table's rows come from.</summary>
-        public void A(string dataSetName)
+        public void SetDataSetName(string dataSetName)
         {
             _dataSetName = dataSetName;
         }
 
         /// <summary>The column headers, one a field.</summary>
-        public void a(List<string> labels)
+        public void SetLabels(List<string> labels)
         {
             _labels = new List<string>(labels);
         }
 
         /// <summary>The table of the fields, labels and data set given.</summary>
-        public TableType C()
+        public TableType CreateTable()
         {
             var columns = new TableColumnType[_fieldNames.Count];
             var headerCells = new TableCellType[_fieldNames.Count];
@@ -60,12 +59,6 @@ namespace Zalterel.ClientSideReporting
                 Header = new TableRowsHolderType { TableRows = new[] { new TableRowType { TableCells = headerCells, Height = Height } } },
                 Details = new TableRowsHolderType { TableRows = new[] { new TableRowType { TableCells = detailCells, Height = Height } } }
             };
-        }
-
-        /// <summary>The same as CreateTextbox with all eight arguments.</summary>
-        public TextboxType A(string fieldName, string label, string top, string left, bool canGrow, string dataSetName, bool isLabel, string textAlign)
-        {
-            return CreateTextbox(fieldName, label, top, left, canGrow, dataSetName, isLabel, textAlign);
         }
 
         /// <summary>
