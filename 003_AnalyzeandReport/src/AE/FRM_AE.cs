@@ -395,7 +395,7 @@ namespace Analyze_and_Report.AE
         /// </summary>
         private bool ShowUpdateParameters(QueryCacheManager queryCache, Guid queryId, int languageId = 0)
         {
-            bool flag = true;
+            bool accepted = true;
 
             DialogResult aeResult = _aeDesignerView.ShowQuery(_queryHeader, false, queryCache[queryId], queryCache, _distinctRowsOnly, languageId);
 
@@ -413,10 +413,10 @@ namespace Analyze_and_Report.AE
             }
             else
             {
-                flag = false;
+                accepted = false;
             }
 
-            return flag;
+            return accepted;
         }
 
         #endregion
