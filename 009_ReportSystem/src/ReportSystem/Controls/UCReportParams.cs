@@ -345,11 +345,11 @@ namespace ReportSystem.Controls
             #endregion
             if (this._useControl_PriceRange)
             {
-                double k = 0;
+                double priceRange = 0;
                 // Uses the current culture's number format, so the accepted decimal separator
                 // depends on the user's settings.
-                bool B = double.TryParse(Control_PriceRange.FieldValue.ToString(), out k);
-                if (!B)
+                bool isNumber = double.TryParse(Control_PriceRange.FieldValue.ToString(), out priceRange);
+                if (!isNumber)
                 {
                     // The message is the language label for the price range field, looked up by
                     // ID.
