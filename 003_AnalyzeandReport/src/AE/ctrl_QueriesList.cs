@@ -1485,21 +1485,21 @@ namespace Analyze_and_Report.AE
                 this.QueryList.Insert(0, new QueryType { IsShared = false, Type = DataHandle.Instance.GetLanguageLabelbyID(681, 1128) });
             }
 
-            int qC;
+            int categoryIndex;
             // Always works on QueryList[0], which assumes the private type is at index 0.
             if (this.QueryList[0].Categories.Exists(t => t.Category == query.QueryCategory))
             {
-                qC = this.QueryList[0].Categories.FindLastIndex(t => t.Category == query.QueryCategory);
+                categoryIndex = this.QueryList[0].Categories.FindLastIndex(t => t.Category == query.QueryCategory);
             }
             else
             {
                 // The new category's index is the count before Add. For example, with 3 categories
                 // it lands at index 3.
-                qC = this.QueryList[0].Categories.Count;
+                categoryIndex = this.QueryList[0].Categories.Count;
                 this.QueryList[0].Categories.Add(new QueryCategory { Category = query.QueryCategory });
             }
 
-            this.QueryList[0].Categories[qC].QueryDetails.Add(query);
+            this.QueryList[0].Categories[categoryIndex].QueryDetails.Add(query);
 
             this.ToggleInfoMessage();
             this.bindingSource_Queries.DataSource = this.QueryList;
