@@ -866,7 +866,7 @@ namespace SystemSettings
         }
     }
 
-    /// <summary>Read by ucRoles.3.cs; the message ids it casts to numbers are numbers.</summary>
+    /// <summary>Read by ucRoles.RoleEditing.cs; the message ids it casts to numbers are numbers.</summary>
     public static class Messages
     {
         public const string ACTIVE = "ACTIVE";
@@ -951,7 +951,7 @@ namespace SystemSettings
         public const string WARNING = "WARNING";
     }
 
-    /// <summary>Read by ucRoles.3.cs as a label group number.</summary>
+    /// <summary>Read by ucRoles.RoleEditing.cs as a label group number.</summary>
     public static class Languages
     {
         public const int Label = 16;

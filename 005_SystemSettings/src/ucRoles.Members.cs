@@ -20,8 +20,8 @@ namespace SystemSettings
     }
 
     /// <summary>
-    /// The role editor as its obfuscated designer (ucRoles.2.Designer.cs, method D) builds it, with the code that uses the
-    /// same control names (ucRoles.2.cs, ucRoles.3.cs, ucRoles.4.cs): the controls D creates, the state those files share,
+    /// The role editor as its obfuscated designer (ucRoles.Controls.Designer.cs, method D) builds it, with the code that uses the
+    /// same control names (ucRoles.RoleRights.cs, ucRoles.RoleEditing.cs, ucRoles.ListAndCheckBoxEvents.cs): the controls D creates, the state those files share,
     /// their constants (each its own name; the filters and paths shaped as the code uses them), the handlers D wires
     /// joined to the members that do their jobs, and what no file of this version holds: the constructor, the list and
     /// detail loads, the save, and the rights template.
