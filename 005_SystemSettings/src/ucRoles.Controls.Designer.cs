@@ -2,7 +2,7 @@ namespace SystemSettings
 {
     public partial class ucRoles
     {
-        private void D()
+        private void InitializeComponent()
         {
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();

@@ -20,16 +20,16 @@ namespace SystemSettings
     }
 
     /// <summary>
-    /// The role editor as its obfuscated designer (ucRoles.Controls.Designer.cs, method D) builds it, with the code that uses the
-    /// same control names (ucRoles.RoleRights.cs, ucRoles.RoleEditing.cs, ucRoles.ListAndCheckBoxEvents.cs): the controls D creates, the state those files share,
-    /// their constants (each its own name; the filters and paths shaped as the code uses them), the handlers D wires
+    /// The role editor as its obfuscated designer (ucRoles.Controls.Designer.cs, method InitializeComponent) builds it, with the code that uses the
+    /// same control names (ucRoles.RoleRights.cs, ucRoles.RoleEditing.cs, ucRoles.ListAndCheckBoxEvents.cs): the controls InitializeComponent creates, the state those files share,
+    /// their constants (each its own name; the filters and paths shaped as the code uses them), the handlers InitializeComponent wires
     /// joined to the members that do their jobs, and what no file of this version holds: the constructor, the list and
     /// detail loads, the save, and the rights template.
     /// </summary>
     [DesignTimeVisible(false)]
     public partial class ucRoles
     {
-        #region Controls that D creates
+        #region Controls that InitializeComponent creates
 
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl DuF;
         private System.Windows.Forms.Panel Dvw;
@@ -362,7 +362,7 @@ namespace SystemSettings
 
         public ucRoles()
         {
-            D();
+            InitializeComponent();
             DvJ.SetupPaneForViews(null, false);
             DvJ.ShowPageNavControls();
             DvJ.OnNextClicked += new EventHandler(tsbPageNext_Click);
@@ -544,7 +544,7 @@ namespace SystemSettings
 
         #endregion
 
-        #region The handlers D wires, joined to the members that do their jobs
+        #region The handlers InitializeComponent wires, joined to the members that do their jobs
 
         private void a(object sender, EventArgs e) { btnSave_Click(sender, e); }
         private void B(object sender, EventArgs e) { btnCreateNew_Click(sender, e); }
