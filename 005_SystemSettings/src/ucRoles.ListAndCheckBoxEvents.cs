@@ -63,32 +63,32 @@ namespace SystemSettings
         {
             // This guard stops the handler from rewriting rows while the flag is false, so
             // changing the checkbox then has no effect on the tables.
-            if (!DUx)
+            if (!roleDetailsLoaded)
                 return;
-            foreach (DataRow Row in DUT.Tables[strRolesResultSetTables].Rows)
+            foreach (DataRow Row in roleDetails.Tables[strRolesResultSetTables].Rows)
                 Row[strActive] = !(bool)DvH.FieldValue;
 
-            foreach (DataRow Row in DUT.Tables[strOperationscodesResult].Rows)
+            foreach (DataRow Row in roleDetails.Tables[strOperationscodesResult].Rows)
                 Row[strActive] = !(bool)DvH.FieldValue;
         }
 
         private void AllFunctions_CheckedChanged(object sender, EventArgs e)
         {
-            if (!DUx)
+            if (!roleDetailsLoaded)
                 return;
-            foreach (DataRow dr in DUT.Tables[strOperationsCodesResultSetTable].Rows)
+            foreach (DataRow dr in roleDetails.Tables[strOperationsCodesResultSetTable].Rows)
                 dr[strActive] = !(bool)Dvg.FieldValue;
 
             // The data source is set to null before it is assigned again, which makes the grid
             // rebind to the updated table instead of keeping its current binding.
             DVC.DataSource = null;
-            DVC.DataSource = DUT.Tables[strOperationsCodesResultSetTable];
+            DVC.DataSource = roleDetails.Tables[strOperationsCodesResultSetTable];
             // The CurrencyManager for the new source is fetched again because the previous one
             // belonged to the binding that was just replaced.
-            DUv = (CurrencyManager)BindingContext[DVC.DataSource];
+            operationsManager = (CurrencyManager)BindingContext[DVC.DataSource];
             // Rows[0] is touched only when the table has at least one row, so an empty table
             // leaves nothing active.
-            if (DUv.Count > 0)
+            if (operationsManager.Count > 0)
             {
                 DVC.Rows[0].Activate();
                 DVC.Rows[0].Selected = true;
@@ -233,11 +233,11 @@ namespace SystemSettings
             App.Host.SetBusy = true;
             // If no row matches the selected role ID, the array is empty and the built-in check is
             // skipped, which leaves all four buttons enabled.
-            DataRow[] drSelectedUser = DUs.Tables[strRolesResultSetTable].Select(strRolesID + DvJ.SelectedRow[strRoleIDColumnName]?.ToString() + strRowCollectionClosingBracket);
+            DataRow[] drSelectedUser = roleList.Tables[strRolesResultSetTable].Select(strRolesID + DvJ.SelectedRow[strRoleIDColumnName]?.ToString() + strRowCollectionClosingBracket);
             StatusBoxView.SetStatusMessage(StatusMessages.Loading);
-            Dub = sender.ToString();
-            DuB = strPrimaryKeyName;
-            BindData(Dub);
+            selectedRoleId = sender.ToString();
+            newRoleId = strPrimaryKeyName;
+            BindData(selectedRoleId);
             // All four buttons are enabled first, so a role that is not built-in starts with every
             // editing action available; the check below disables some of them again for built-in
             // roles.
@@ -254,9 +254,9 @@ namespace SystemSettings
             }
             // The mode is always set to View just before the check below, so the else branch never
             // runs here and Panel2 is always disabled after a row is selected.
-            DuA = SmartPanel.Mode.View;
+            transactionMode = SmartPanel.Mode.View;
             // Enable Disable pane 2 with the transaction mode.
-            if (DuA == SmartPanel.Mode.View)
+            if (transactionMode == SmartPanel.Mode.View)
             {
                 DuR.Panel2.Enabled = false;
             }
@@ -265,7 +265,7 @@ namespace SystemSettings
                 DuR.Panel2.Enabled = true;
             }
             // Calling Change Mode method to change the mode of the controls.
-            DuM.ChangeMode(DuA);
+            DuM.ChangeMode(transactionMode);
             Duo.Enabled = DuS.Enabled = false;
             // Set the status message.
             StatusBoxView.SetStatusMessage(StatusMessages.Ready);
@@ -285,13 +285,13 @@ namespace SystemSettings
             // other sender and the cached pane is cleared.
             if (sender.GetType() == typeof(MiddlePaneQuery))
             {
-                DUz = (MiddlePaneQuery)sender;
+                pageQuery = (MiddlePaneQuery)sender;
             }
             else
-                DUz = null;
+                pageQuery = null;
             // The counter is decremented with no lower bound, so clicking repeatedly can take it
             // below the first page; the page number itself is not reset here.
-            DUY = DUY - 1;
+            pageNumber = pageNumber - 1;
             LoadData();
         }
         /// <summary>
@@ -303,26 +303,26 @@ namespace SystemSettings
         {
             if (sender.GetType() == typeof(MiddlePaneQuery))
             {
-                DUz = (MiddlePaneQuery)sender;
+                pageQuery = (MiddlePaneQuery)sender;
                 // Unlike First and Next, this handler resyncs the counter from the pane's page
                 // number before decrementing; if the sender is not a MiddlePaneQuery, the page is
                 // reloaded unchanged.
-                DUY = (short)(DUz.PageNumber);
-                DUY = DUY - 1;
+                pageNumber = (short)(pageQuery.PageNumber);
+                pageNumber = pageNumber - 1;
             }
             else
-                DUz = null;
+                pageQuery = null;
             LoadData();
         }
         private new void tsbPageNext_Click(System.Object sender, System.EventArgs e)
         {
             if (sender.GetType() == typeof(MiddlePaneQuery))
             {
-                DUz = (MiddlePaneQuery)sender;
+                pageQuery = (MiddlePaneQuery)sender;
             }
             else
-                DUz = null;
-            DUY = DUY + 1;
+                pageQuery = null;
+            pageNumber = pageNumber + 1;
             LoadData();
         }
 
@@ -378,11 +378,11 @@ namespace SystemSettings
 
         protected override void Dispose(bool disposing)
         {
-            // Duc is disposed only during an explicit Dispose, not from the finalizer path, and
+            // components is disposed only during an explicit Dispose, not from the finalizer path, and
             // only when it is not null.
-            if (disposing && Duc != null)
+            if (disposing && components != null)
             {
-                Duc.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

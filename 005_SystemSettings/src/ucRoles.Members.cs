@@ -188,25 +188,25 @@ namespace SystemSettings
         #region State
 
         /// <summary>The selected role's details: its row, template frames, categories and operations.</summary>
-        private DataSet DUT = new DataSet();
+        private DataSet roleDetails = new DataSet();
         /// <summary>The role list.</summary>
-        private DataSet DUs = new DataSet();
+        private DataSet roleList = new DataSet();
         private CurrencyManager DUU;
-        private CurrencyManager DUv;
-        private bool DUw;
-        private bool DUX;
-        private bool DUx;
+        private CurrencyManager operationsManager;
+        private bool systemRoleLocked;
+        private bool adminRoleLocked;
+        private bool roleDetailsLoaded;
         /// <summary>The list page, counted from zero.</summary>
-        private int DUY;
-        private MiddlePaneQuery DUz;
-        private SmartPanel.Mode DuA = SmartPanel.Mode.View;
+        private int pageNumber;
+        private MiddlePaneQuery pageQuery;
+        private SmartPanel.Mode transactionMode = SmartPanel.Mode.View;
         /// <summary>The id of a role being created.</summary>
-        private string DuB = string.Empty;
+        private string newRoleId = string.Empty;
         /// <summary>The node row selected in the rights tree.</summary>
-        private DataRow Dua;
+        private DataRow selectedNodeRow;
         /// <summary>The id of the selected role.</summary>
-        private string Dub = string.Empty;
-        private IContainer Duc = null;
+        private string selectedRoleId = string.Empty;
+        private IContainer components = null;
 
         /// <summary>The role row's column that holds its rights XML.</summary>
         private const string RoleRightsColumn = "RoleRights";
@@ -340,7 +340,7 @@ namespace SystemSettings
         private const string strMiddleNameAlt = "strMiddleNameAlt";
         private const string strOperationscodesResult = "strOperationscodesResult";
         private const string strOperationsCodesResultSetTable = "strOperationsCodesResultSetTable";
-        /// <summary>Empty: a selected role is no new role (DisplayRoleGrid and SaveData take DuB only when it is set).</summary>
+        /// <summary>Empty: a selected role is no new role (DisplayRoleGrid and SaveData take newRoleId only when it is set).</summary>
         private const string strPrimaryKeyName = "";
         private const string strReadOnlyExtension = "strReadOnlyExtension";
         private const string strRoleIDColumnName = "strRoleIDColumnName";
@@ -377,27 +377,27 @@ namespace SystemSettings
         public void LoadData()
         {
             DataTransfer request = new DataTransfer { EncryptionKey = DataHandle.Instance.EncryptionKey, TargetMethod = strRolesResultSetTable };
-            if (DUz != null)
+            if (pageQuery != null)
             {
-                if (!string.IsNullOrEmpty(DUz.Query))
-                    request.Parameters.Add("Query", DUz.Query);
-                request.Parameters.Add("IsAscending", DUz.SortOrder.ToString());
+                if (!string.IsNullOrEmpty(pageQuery.Query))
+                    request.Parameters.Add("Query", pageQuery.Query);
+                request.Parameters.Add("IsAscending", pageQuery.SortOrder.ToString());
             }
             request.Parameters.Add("iMaxRecords", DataHandle.Instance.MaxListPaneRecords.ToString());
-            request.Parameters.Add("CurrentPage", DUY.ToString());
+            request.Parameters.Add("CurrentPage", pageNumber.ToString());
             DataTransfer reply = DataHandle.Instance.GetSystemSettings(request);
             if (!CommonUtils.DataTransferStatusCheck(reply, CommonUtils.DataTransferTask.Loading))
                 return;
-            DUs = reply.GetDataSet();
-            DUs.AcceptChanges();
-            DataTable roles = DUs.Tables[strRolesResultSetTable];
+            roleList = reply.GetDataSet();
+            roleList.AcceptChanges();
+            DataTable roles = roleList.Tables[strRolesResultSetTable];
             DVG.Items.Clear();
             foreach (DataRow role in roles.Rows)
                 DVG.Items.Add(role[pCONST_Role_Name].ToString());
             DvJ.PopulateList(roles, strRoleIDColumnName, Properties.Resources.SortIconUp, pCONST_Role_Name, pCONST_Role_Title, string.Empty, string.Empty);
-            DvJ.UpdateCurrentPageNumber = DUY;
-            if (!string.IsNullOrEmpty(Dub))
-                DvJ.SelectRowByGuid(Dub, true);
+            DvJ.UpdateCurrentPageNumber = pageNumber;
+            if (!string.IsNullOrEmpty(selectedRoleId))
+                DvJ.SelectRowByGuid(selectedRoleId, true);
         }
 
         /// <summary>
@@ -407,9 +407,9 @@ namespace SystemSettings
         public void SaveData()
         {
             ConvertToXml();
-            bool isNew = DuA == SmartPanel.Mode.New;
-            string roleId = isNew ? DuB : Dub;
-            DataTable roleTable = DUT.Tables[strRolesResultSetTables];
+            bool isNew = transactionMode == SmartPanel.Mode.New;
+            string roleId = isNew ? newRoleId : selectedRoleId;
+            DataTable roleTable = roleDetails.Tables[strRolesResultSetTables];
             DataRow role;
             if (roleTable.Rows.Count == 0)
             {
@@ -427,25 +427,25 @@ namespace SystemSettings
             role[pCONST_Role_Pagelevel] = DVg.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt16(DVg.SelectedValue);
             role[pCONST_Role_Roleslevel] = DVH.SelectedValue ?? DBNull.Value;
             role[RoleRightsColumn] = GetRoleRightsXML();
-            if (!DUT.HasChanges())
+            if (!roleDetails.HasChanges())
             {
                 StatusBoxView.SetStatusMessage(StatusMessages.NOTHINGTOSAVE);
                 return;
             }
-            DataTransfer request = new DataTransfer(DUT.GetChanges()) { EncryptionKey = DataHandle.Instance.EncryptionKey, TargetMethod = strRolesResultSetTables };
+            DataTransfer request = new DataTransfer(roleDetails.GetChanges()) { EncryptionKey = DataHandle.Instance.EncryptionKey, TargetMethod = strRolesResultSetTables };
             request.Parameters.Add(pCONST_ROLEID, roleId);
             DataTransfer reply = DataHandle.Instance.SaveSystemSettings(request);
             if (!CommonUtils.DataTransferStatusCheck(reply, CommonUtils.DataTransferTask.Saving))
                 return;
-            DUT.AcceptChanges();
+            roleDetails.AcceptChanges();
             if (isNew)
                 DvJ.AddNewRow(Properties.Resources.SortIconUp, roleId, DuQ.FieldText, Dup.FieldText, string.Empty);
             else
                 DvJ.UpdateSeletedRow(DuQ.FieldText, Dup.FieldText, string.Empty);
-            Dub = roleId;
-            DuB = string.Empty;
-            DuA = SmartPanel.Mode.View;
-            DuM.ChangeMode(DuA);
+            selectedRoleId = roleId;
+            newRoleId = string.Empty;
+            transactionMode = SmartPanel.Mode.View;
+            DuM.ChangeMode(transactionMode);
             Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = true;
             Duo.Enabled = DuS.Enabled = false;
             StatusBoxView.SetStatusMessage(StatusMessages.SAVED);
@@ -469,20 +469,20 @@ namespace SystemSettings
             DataTransfer reply = DataHandle.Instance.GetSystemSettings(request);
             if (!CommonUtils.DataTransferStatusCheck(reply, CommonUtils.DataTransferTask.Loading))
                 return;
-            DUT = reply.GetDataSet();
-            DUT.AcceptChanges();
-            DUx = false;
-            DataTable roleTable = DUT.Tables[strRolesResultSetTables];
+            roleDetails = reply.GetDataSet();
+            roleDetails.AcceptChanges();
+            roleDetailsLoaded = false;
+            DataTable roleTable = roleDetails.Tables[strRolesResultSetTables];
             DataRow role = roleTable.Rows.Count > 0 ? roleTable.Rows[0] : null;
             DuQ.FieldText = role == null ? string.Empty : role[pCONST_Role_Name].ToString();
             Dup.FieldText = role == null ? string.Empty : role[pCONST_Role_Title].ToString();
-            DisplayListView(DUT.Tables[pCONST_TemplateFrameTable].DefaultView, DUT.Tables[pCONST_TemplateFrameListTable].DefaultView);
-            DVC.DataSource = DUT.Tables[strOperationsCodesResultSetTable];
-            DUv = (CurrencyManager)BindingContext[DVC.DataSource];
-            DUU = DUv;
+            DisplayListView(roleDetails.Tables[pCONST_TemplateFrameTable].DefaultView, roleDetails.Tables[pCONST_TemplateFrameListTable].DefaultView);
+            DVC.DataSource = roleDetails.Tables[strOperationsCodesResultSetTable];
+            operationsManager = (CurrencyManager)BindingContext[DVC.DataSource];
+            DUU = operationsManager;
             if (role != null)
                 SetRoleRights(role.IsNull(RoleRightsColumn) ? CreateRoleRightsXML() : role[RoleRightsColumn].ToString(), role);
-            DUx = true;
+            roleDetailsLoaded = true;
         }
 
         private void GetSysteamSettingsUseFromGridRow(string roleId)
@@ -498,7 +498,7 @@ namespace SystemSettings
 
         private void ShowRoleDetails()
         {
-            BindData(Dub);
+            BindData(selectedRoleId);
         }
 
         /// <summary>The id of the role that the list selects after a removal.</summary>

@@ -31,15 +31,15 @@ namespace SystemSettings
         {
             Host.SetBusy = true;
 
-            if (DUv.Count > 0)
+            if (operationsManager.Count > 0)
             {
                 try
                 {
                     // Moving the active row to the last row and then back to the first pushes any
                     // cell still being edited in DVC into its row, so the required-field check
                     // below reads the committed values.
-                    DVC.Rows[DUv.Count - 1].Activate();
-                    DVC.Rows[DUv.Count - 1].Selected = true;
+                    DVC.Rows[operationsManager.Count - 1].Activate();
+                    DVC.Rows[operationsManager.Count - 1].Selected = true;
 
                     DVC.Rows[0].Activate();
                     DVC.Rows[0].Selected = true;
@@ -75,7 +75,7 @@ namespace SystemSettings
                     // The typed text has its spaces removed and becomes part of a filter on the
                     // first recordset. No matching row means the text is not a known activity, so
                     // the save is refused.
-                    if (DUs.Tables[Messages.TABLE_RECORDSET1].Select(Messages.COLUMN_ACTIVITY_ID + SelectedText + Messages.SPACE_STRING).Length == 0)
+                    if (roleList.Tables[Messages.TABLE_RECORDSET1].Select(Messages.COLUMN_ACTIVITY_ID + SelectedText + Messages.SPACE_STRING).Length == 0)
                     {
                         // Each failed check below overwrites Checkboxstatus, so only the message
                         // of the last failing check is shown. CheckboxValidation only turns true
@@ -137,11 +137,11 @@ namespace SystemSettings
             DuE.Tabs[0].Selected = true;
 
             // Generate new Globaloy unique ID
-            DuB = Guid.NewGuid().ToString();
+            newRoleId = Guid.NewGuid().ToString();
 
             // Details are loaded for the fresh key, so a new role starts from the settings tied to
             // an id that has no stored record yet.
-            GetSysteamSettingsUseFromGridRow(DuB);
+            GetSysteamSettingsUseFromGridRow(newRoleId);
 
             DVC.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.True;
             DVC.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
@@ -158,11 +158,11 @@ namespace SystemSettings
             Dvf.SelectedItemIndex = Dvf.ItemCount - 1;
 
             //Switch to Create new mode
-            DuA = Mode.New;
-            DuM.ChangeMode(DuA);
+            transactionMode = Mode.New;
+            DuM.ChangeMode(transactionMode);
 
-            // DuA was just set to New, so this always takes the else branch and enables Panel2.
-            if (DuA == Mode.Browse)
+            // transactionMode was just set to New, so this always takes the else branch and enables Panel2.
+            if (transactionMode == Mode.Browse)
             {
                 DuR.Panel2.Enabled = false;
             }
@@ -210,11 +210,11 @@ namespace SystemSettings
         /// </summary>
         private void btnCancel_Click(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // This drops every unsaved change in DUT and then reapplies the current mode. The form
+            // This drops every unsaved change in roleDetails and then reapplies the current mode. The form
             // stays in New or Edit and is not switched to Browse.
-            DUT.RejectChanges();
+            roleDetails.RejectChanges();
             Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = true;
-            DuM.ChangeMode(DuA);
+            DuM.ChangeMode(transactionMode);
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace SystemSettings
             try
             {
                 // No need to check selected is valid or not, adding this checking is to regards to double check over business logic.
-                if (Dub == string.Empty)
+                if (selectedRoleId == string.Empty)
                     return;
 
                 if (MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ROLE, (int)Languages.Label) + DuQ.FieldText.Trim() + Messages.ROLES_DELETE_THIS_ROLE, Messages.CONFIRM, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -241,7 +241,7 @@ namespace SystemSettings
 
                     dgsDataTransfer.Parameters.Add(Messages.EMPLOYEE_CODE, Messages.DEFAULT_EMPLOYEE_CODE);
 
-                    dgsDataTransfer.Parameters.Add(Messages.KEY_ID, Dub);
+                    dgsDataTransfer.Parameters.Add(Messages.KEY_ID, selectedRoleId);
 
                     DataTransfer _dgsDataTransferForSaveSystemSettings = DataHandle.Instance.SaveSystemSettings(dgsDataTransfer);
 
@@ -284,7 +284,7 @@ namespace SystemSettings
                     {
                         // Get next new selected row
 
-                        Dub = GetNewSelectedRow(Dub);
+                        selectedRoleId = GetNewSelectedRow(selectedRoleId);
                     }
 
                     StatusBoxView.SetStatusMessage(StatusMessages.DeleteSuccessful);
@@ -292,9 +292,9 @@ namespace SystemSettings
 
                     // If no next id was found, the key is read from whatever row is now selected,
                     // so FindRecord always gets a role id.
-                    if (string.IsNullOrEmpty(Dub))
-                        Dub = DvJ.SelectedRow[Messages.ROLE_ID].ToString();
-                    FindRecord(Dub);
+                    if (string.IsNullOrEmpty(selectedRoleId))
+                        selectedRoleId = DvJ.SelectedRow[Messages.ROLE_ID].ToString();
+                    FindRecord(selectedRoleId);
 
                     Host.SetBusy = false;
                 }
@@ -317,7 +317,7 @@ namespace SystemSettings
         /// </summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            if (Dub == string.Empty)
+            if (selectedRoleId == string.Empty)
                 return;
             Edit();
         }
@@ -327,9 +327,9 @@ namespace SystemSettings
 
             Duo.Enabled = DuS.Enabled = true;
 
-            DuA = Mode.Edit;
-            // DuA was just set to Edit, so Panel2 is always enabled here.
-            if (DuA == Mode.Browse)
+            transactionMode = Mode.Edit;
+            // transactionMode was just set to Edit, so Panel2 is always enabled here.
+            if (transactionMode == Mode.Browse)
             {
                 DuR.Panel2.Enabled = false;
             }
@@ -341,7 +341,7 @@ namespace SystemSettings
             DVC.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.True;
             DVC.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
 
-            DuM.ChangeMode(DuA);
+            DuM.ChangeMode(transactionMode);
 
             // A locked user-settings option keeps the read and write options disabled while
             // editing.
@@ -444,15 +444,15 @@ namespace SystemSettings
 
             // The stored settings and role details are reloaded first, so the screen shows saved
             // data before it returns to Browse mode.
-            GetSysteamSettingsUseFromGridRow(Dub);
-            RefreshRoleDetails(Dub);
+            GetSysteamSettingsUseFromGridRow(selectedRoleId);
+            RefreshRoleDetails(selectedRoleId);
 
             DuM.ChangeMode(Mode.Browse);
-            DuA = Mode.Browse;
+            transactionMode = Mode.Browse;
 
             Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = true;
 
-            if (DuA == Mode.Browse)
+            if (transactionMode == Mode.Browse)
             {
                 DuR.Panel2.Enabled = false;
             }
@@ -539,15 +539,15 @@ namespace SystemSettings
         /// </summary>
         private void chkLockUserSettings_CheckedChanged(object sender, EventArgs e)
         {
-            // While DUw is set, this handler does nothing.
-            if (DUw)
+            // While systemRoleLocked is set, this handler does nothing.
+            if (systemRoleLocked)
                 return;
 
             if (Duy.Checked)
             {
-                // When DUX is set, Dux and Duz are left untouched in both branches. Only DuY and
+                // When adminRoleLocked is set, Dux and Duz are left untouched in both branches. Only DuY and
                 // DuZ are reset.
-                if (!DUX)
+                if (!adminRoleLocked)
                 {
                     Duz.Enabled = Duz.Checked = Dux.Enabled = Dux.Checked = false;
                 }
@@ -557,7 +557,7 @@ namespace SystemSettings
                 return;
             }
 
-            if (!DUX)
+            if (!adminRoleLocked)
             {
                 Dux.Enabled = true;
                 Dux.Checked = false;
@@ -744,7 +744,7 @@ namespace SystemSettings
             DVC.DisplayLayout.Scrollbars = Infragistics.Win.UltraWinGrid.Scrollbars.Both;
             DVC.DisplayLayout.AutoFitStyle = AutoFitStyle.None;
 
-            // Only one row can be selected at a time, so the current position of DUv identifies
+            // Only one row can be selected at a time, so the current position of operationsManager identifies
             // the role whose details are loaded.
             e.Layout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.Single;
             e.Layout.Override.CellClickAction = CellClickAction.RowSelect;
@@ -757,13 +757,13 @@ namespace SystemSettings
         {
 
             // With no binding or no rows, the details grid keeps its previous contents.
-            if (DUv == null)
+            if (operationsManager == null)
                 return;
 
-            if (DUv.Count == 0)
+            if (operationsManager.Count == 0)
                 return;
 
-            DataRow drCurrent = ((DataRowView)DUv.Current).Row;
+            DataRow drCurrent = ((DataRowView)operationsManager.Current).Row;
 
             DataTransfer dgsDataTransfer = new DataTransfer();
             dgsDataTransfer.EncryptionKey = DataHandle.Instance.EncryptionKey;
@@ -772,14 +772,14 @@ namespace SystemSettings
             dgsDataTransfer.Parameters.Add(Messages.PARAM_ROLE_ID, drCurrent[Messages.ROLE_ID].ToString());
 
             // A key created by Create New takes priority over the selected record's key whenever
-            // DuB is not empty.
-            if (DuB.Length != 0)
+            // newRoleId is not empty.
+            if (newRoleId.Length != 0)
             {
-                dgsDataTransfer.Parameters.Add(Messages.KEY_ID, DuB);
+                dgsDataTransfer.Parameters.Add(Messages.KEY_ID, newRoleId);
             }
             else
             {
-                dgsDataTransfer.Parameters.Add(Messages.KEY_ID, Dub);
+                dgsDataTransfer.Parameters.Add(Messages.KEY_ID, selectedRoleId);
             }
 
             DataTransfer _dgsDataTransferForGetSystemSettings = DataHandle.Instance.GetSystemSettings(dgsDataTransfer);

@@ -43,7 +43,7 @@ namespace SystemSettings
                 throw new Exception(pCONST_invalidXMLformat);
             }
 
-            DataTable templateFrameList = DUT.Tables[pCONST_RoleListTable];
+            DataTable templateFrameList = roleDetails.Tables[pCONST_RoleListTable];
 
             DataRow[] filteredTemplateFrameList = null;
 
@@ -539,7 +539,7 @@ namespace SystemSettings
             // Pending edits are saved before the panel switches mode for a new role.
             SaveData();
             Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = true;
-            DuM.ChangeMode(DuA);
+            DuM.ChangeMode(transactionMode);
         }
 
         /// <summary>
@@ -560,7 +560,7 @@ namespace SystemSettings
         private void SysRolesTreeview_AfterSelect(object sender, TreeViewEventArgs e)
         {
             Dvr.Visible = false;
-            if (DuA == SmartPanel.Mode.View)
+            if (transactionMode == SmartPanel.Mode.View)
             {
                 DuR.Panel2.Enabled = false;
             }
@@ -571,7 +571,7 @@ namespace SystemSettings
                 DuX.Enabled = true;
             }
             var rowData = e.Node.Tag as DataRow;
-            Dua = rowData;
+            selectedNodeRow = rowData;
             if (rowData == null)
             {
                 return;
@@ -674,15 +674,15 @@ namespace SystemSettings
                 DuZ.Checked = (bool)rowData[pCONST_pUcorrelation_history];
                 DVA.Checked = (bool)rowData[pCONST_Pcusec_allow_view];
                 Duz.Enabled = !Dux.Checked;
-                DUw = false;
-                DUX = false;
+                systemRoleLocked = false;
+                adminRoleLocked = false;
                 DuP.Visible = false;
 
                 // A system role is forced to instant with no list or correlation history. An admin
                 // role only loses the list right. Either one shows the notice panel.
                 if ((bool)rowData[pCONST_isSystemRole])
                 {
-                    DUw = true;
+                    systemRoleLocked = true;
                     Duz.Enabled = Duz.Checked = Dux.Enabled = Dux.Checked = false;
                     Duy.Checked = true;
                     Duy.Enabled = false;
@@ -697,14 +697,14 @@ namespace SystemSettings
                     DuP.Visible = false;
                     if ((bool)rowData[pCONST_isAdminRole])
                     {
-                        DUX = true;
+                        adminRoleLocked = true;
                         Duz.Enabled = Duz.Checked = Dux.Enabled = Dux.Checked = false;
                         DuP.Visible = true;
                     }
                     else
                     {
                         Duz.Enabled = Dux.Checked;
-                        DUw = false;
+                        systemRoleLocked = false;
                         DuP.Visible = false;
                     }
                     DuZ.Enabled = DuY.Checked;
@@ -716,7 +716,7 @@ namespace SystemSettings
                 // ConvertToXml.
                 Dui.Tag = Duy.Checked.ToString() + Dux.Checked.ToString() + Duz.Checked.ToString() + DuY.Checked.ToString() + DuZ.Checked.ToString() + DVA.Checked.ToString();
                 // In add mode the role does not exist on the server yet, so no roles are fetched.
-                if (DuA != SmartPanel.Mode.Add)
+                if (transactionMode != SmartPanel.Mode.Add)
                 {
                     CheckRoles(rowData["roleCategoryID"].ToString(), rowData[pCONST_TemplateFrameTableName].ToString());
                 }
@@ -726,7 +726,7 @@ namespace SystemSettings
                 DuP.Visible = false;
             }
 
-            DuM.ChangeMode(DuA);
+            DuM.ChangeMode(transactionMode);
             // Instant access overrides the list settings, so both list checkboxes stay disabled
             // while it is on.
             if (Duy.Checked)
@@ -776,7 +776,7 @@ namespace SystemSettings
                 string checkedStr = DuV.Checked.ToString() + DuX.Checked.ToString() + Dut.Checked.ToString() + DuU.Checked.ToString() + Duw.Checked.ToString() + DuW.Checked.ToString() + Duv.Checked.ToString() + Dvy.Checked.ToString() + DvZ.Checked.ToString() + DvY.Checked.ToString();
                 if (string.Compare(Dus.Tag.ToString(), checkedStr, true) != 0)
                 {
-                    DataRow row = Dua;
+                    DataRow row = selectedNodeRow;
                     if (row == null)
                     {
                         return;
@@ -804,7 +804,7 @@ namespace SystemSettings
             uncheckStr = Duy.Checked.ToString() + Dux.Checked.ToString() + Duz.Checked.ToString() + DuY.Checked.ToString() + DuZ.Checked.ToString() + DVA.Checked.ToString();
             if (string.Compare(Dui.Tag.ToString(), uncheckStr, true) != 0)
             {
-                DataRow row = Dua;
+                DataRow row = selectedNodeRow;
                 if (row == null)
                 {
                     return;
@@ -830,13 +830,13 @@ namespace SystemSettings
             dataHandle.EncryptionKey=DataHandle.Instance.EncryptionKey;
             dataHandle.TargetMethod = "GetTemplateFrameUsers";
             dataHandle.Parameters.Add(pCONST_roleTableName, roleName);
-            if (DuB.Length != 0)
+            if (newRoleId.Length != 0)
             {
-                dataHandle.Parameters.Add(pCONST_ROLEID, DuB);
+                dataHandle.Parameters.Add(pCONST_ROLEID, newRoleId);
             }
             else
             {
-                dataHandle.Parameters.Add(pCONST_ROLEID, Dub);
+                dataHandle.Parameters.Add(pCONST_ROLEID, selectedRoleId);
             }
 
             DataTransfer result = DataHandle.Instance.GetSystemSettings(dataHandle);
@@ -862,7 +862,7 @@ namespace SystemSettings
             dataHandle.TargetMethod = "GetRoles";
             dataHandle.Parameters.Add(pCONST_roleTableName, roleName);
             dataHandle.Parameters.Add(pCONST_TemplateFrameListIDParam, templateFrameListID);
-            dataHandle.Parameters.Add(pCONST_ROLEID, Dub);
+            dataHandle.Parameters.Add(pCONST_ROLEID, selectedRoleId);
 
             DataTransfer result = DataHandle.Instance.GetSystemSettings(dataHandle);
             if (!CommonUtils.DataTransferStatusCheck(result, CommonUtils.DataTransferTask.Get))
