@@ -411,7 +411,7 @@ namespace SystemSettings
             this.DvH.Size = new System.Drawing.Size(294, 21);
             this.DvH.TabIndex = 64;
             this.DvH.Visible = false;
-            this.DvH.CheckedChanged += new System.EventHandler<System.EventArgs>(this.K);
+            this.DvH.CheckedChanged += new System.EventHandler<System.EventArgs>(this.ucRoles_CheckedChanged);
             // 
             // Dvg
             // 
@@ -432,7 +432,7 @@ namespace SystemSettings
             this.Dvg.SecondaryColumnName = null;
             this.Dvg.Size = new System.Drawing.Size(294, 21);
             this.Dvg.TabIndex = 65;
-            this.Dvg.CheckedChanged += new System.EventHandler<System.EventArgs>(this.k);
+            this.Dvg.CheckedChanged += new System.EventHandler<System.EventArgs>(this.AllFunctions_CheckedChanged);
             // 
             // Dvh
             // 
@@ -688,7 +688,7 @@ namespace SystemSettings
             this.DVG.Name = us.uz.nX();
             this.DVG.Size = new System.Drawing.Size(183, 154);
             this.DVG.TabIndex = 47;
-            this.DVG.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.A);
+            this.DVG.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.ChkListBxSystemRole_ItemCheck);
             // 
             // DVg
             // 
@@ -1053,7 +1053,7 @@ namespace SystemSettings
             this.Dvj.SecondaryColumnName = null;
             this.Dvj.Size = new System.Drawing.Size(263, 21);
             this.Dvj.TabIndex = 92;
-            this.Dvj.CheckedChanged += new System.EventHandler<System.EventArgs>(this.q);
+            this.Dvj.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcChkAllReInvoices_CheckedChanged);
             // 
             // Dve
             // 
@@ -1404,7 +1404,7 @@ namespace SystemSettings
             this.DvK.SecondaryColumnName = null;
             this.DvK.Size = new System.Drawing.Size(118, 18);
             this.DvK.TabIndex = 93;
-            this.DvK.CheckedChanged += new System.EventHandler<System.EventArgs>(this.Q);
+            this.DvK.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcChkAllFunctions_CheckedChanged);
             // 
             // DVR
             // 
@@ -1486,7 +1486,7 @@ namespace SystemSettings
             this.DVT.SecondaryColumnName = null;
             this.DVT.Size = new System.Drawing.Size(263, 18);
             this.DVT.TabIndex = 60;
-            this.DVT.Load += new System.EventHandler(this.p);
+            this.DVT.Load += new System.EventHandler(this.pcChkOptionReadOnly_CheckedChanged);
             // 
             // DVq
             // 
@@ -1627,7 +1627,7 @@ namespace SystemSettings
             this.DVN.SecondaryColumnName = null;
             this.DVN.Size = new System.Drawing.Size(116, 18);
             this.DVN.TabIndex = 1;
-            this.DVN.CheckedChanged += new System.EventHandler<System.EventArgs>(this.l);
+            this.DVN.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsDataPublic_CheckedChanged);
             // 
             // DVp
             // 
@@ -1648,7 +1648,7 @@ namespace SystemSettings
             this.DVp.SecondaryColumnName = null;
             this.DVp.Size = new System.Drawing.Size(100, 18);
             this.DVp.TabIndex = 36;
-            this.DVp.CheckedChanged += new System.EventHandler<System.EventArgs>(this.L);
+            this.DVp.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsDataPersonal_CheckedChanged);
             // 
             // Dvi
             // 
@@ -1891,7 +1891,7 @@ namespace SystemSettings
             this.DVj.SecondaryColumnName = null;
             this.DVj.Size = new System.Drawing.Size(118, 18);
             this.DVj.TabIndex = 35;
-            this.DVj.Load += new System.EventHandler(this.P);
+            this.DVj.Load += new System.EventHandler(this.pcChkOption_CheckedChanged);
             // 
             // DVl
             // 
@@ -1992,7 +1992,7 @@ namespace SystemSettings
             this.DVo.SecondaryColumnName = null;
             this.DVo.Size = new System.Drawing.Size(118, 18);
             this.DVo.TabIndex = 9;
-            this.DVo.CheckedChanged += new System.EventHandler<System.EventArgs>(this.m);
+            this.DVo.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsDataPublic_CheckedChanged_1);
             // 
             // DVP
             // 
@@ -2013,7 +2013,7 @@ namespace SystemSettings
             this.DVP.SecondaryColumnName = null;
             this.DVP.Size = new System.Drawing.Size(118, 18);
             this.DVP.TabIndex = 7;
-            this.DVP.CheckedChanged += new System.EventHandler<System.EventArgs>(this.M);
+            this.DVP.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsAllContactData_CheckedChanged);
             // 
             // Duf
             // 
@@ -2089,8 +2089,8 @@ namespace SystemSettings
             this.Dug.Name = us.uz.kX();
             this.Dug.Size = new System.Drawing.Size(296, 437);
             this.Dug.TabIndex = 0;
-            this.Dug.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler(this.A);
-            this.Dug.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.A);
+            this.Dug.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler(this.SysRolesTreeview_BeforeCollapse);
+            this.Dug.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.SysRolesTreeview_AfterSelect);
             // 
             // DuH
             // 
@@ -2163,7 +2163,7 @@ namespace SystemSettings
             this.DuX.TabIndex = 21;
             this.DuX.Text = us.uz.nr();
             this.DuX.UseVisualStyleBackColor = true;
-            this.DuX.Click += new System.EventHandler(this.J);
+            this.DuX.Click += new System.EventHandler(this.chkAccessRemoval_CheckedChanged);
             // 
             // Dvy
             // 
@@ -2183,7 +2183,7 @@ namespace SystemSettings
             this.DuV.TabIndex = 20;
             this.DuV.Text = us.uz.Ne();
             this.DuV.UseVisualStyleBackColor = true;
-            this.DuV.CheckedChanged += new System.EventHandler(this.D);
+            this.DuV.CheckedChanged += new System.EventHandler(this.chkAllowFormsAccess_CheckedChanged);
             // 
             // DuT
             // 
@@ -2200,7 +2200,7 @@ namespace SystemSettings
             this.DuT.Size = new System.Drawing.Size(288, 128);
             this.DuT.TabIndex = 12;
             this.DuT.Visible = false;
-            this.DuT.Paint += new System.Windows.Forms.PaintEventHandler(this.A);
+            this.DuT.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlRights_Paint);
             // 
             // Duv
             // 
@@ -2211,7 +2211,7 @@ namespace SystemSettings
             this.Duv.TabIndex = 21;
             this.Duv.Text = us.uz.oy();
             this.Duv.UseVisualStyleBackColor = true;
-            this.Duv.CheckedChanged += new System.EventHandler(this.i);
+            this.Duv.CheckedChanged += new System.EventHandler(this.chkRightsDependency_CheckedChanged);
             // 
             // DuW
             // 
@@ -2222,7 +2222,7 @@ namespace SystemSettings
             this.DuW.TabIndex = 20;
             this.DuW.Text = us.uz.oz();
             this.DuW.UseVisualStyleBackColor = true;
-            this.DuW.CheckedChanged += new System.EventHandler(this.i);
+            this.DuW.CheckedChanged += new System.EventHandler(this.chkRightsDependency_CheckedChanged);
             // 
             // Duw
             // 
@@ -2233,7 +2233,7 @@ namespace SystemSettings
             this.Duw.TabIndex = 19;
             this.Duw.Text = us.uz.Pa();
             this.Duw.UseVisualStyleBackColor = true;
-            this.Duw.CheckedChanged += new System.EventHandler(this.i);
+            this.Duw.CheckedChanged += new System.EventHandler(this.chkRightsDependency_CheckedChanged);
             // 
             // Duu
             // 
@@ -2245,8 +2245,8 @@ namespace SystemSettings
             this.Duu.TabStop = true;
             this.Duu.Text = us.uz.Pb();
             this.Duu.UseVisualStyleBackColor = true;
-            this.Duu.CheckedChanged += new System.EventHandler(this.H);
-            this.Duu.Click += new System.EventHandler(this.f);
+            this.Duu.CheckedChanged += new System.EventHandler(this.rbCustomRights_CheckedChanged);
+            this.Duu.Click += new System.EventHandler(this.rbCustomRights_Click);
             // 
             // DuU
             // 
@@ -2258,8 +2258,8 @@ namespace SystemSettings
             this.DuU.TabStop = true;
             this.DuU.Text = us.uz.Pc();
             this.DuU.UseVisualStyleBackColor = true;
-            this.DuU.CheckedChanged += new System.EventHandler(this.I);
-            this.DuU.Click += new System.EventHandler(this.g);
+            this.DuU.CheckedChanged += new System.EventHandler(this.rbDefaultRights_CheckedChanged);
+            this.DuU.Click += new System.EventHandler(this.rbDefaultRights_Click);
             // 
             // Dut
             // 
@@ -2271,8 +2271,8 @@ namespace SystemSettings
             this.Dut.TabStop = true;
             this.Dut.Text = us.uz.Pd();
             this.Dut.UseVisualStyleBackColor = true;
-            this.Dut.CheckedChanged += new System.EventHandler(this.h);
-            this.Dut.Click += new System.EventHandler(this.G);
+            this.Dut.CheckedChanged += new System.EventHandler(this.rbPresetRights_CheckedChanged);
+            this.Dut.Click += new System.EventHandler(this.rbPresetRights_Click);
             // 
             // DvZ
             // 
@@ -2333,7 +2333,7 @@ namespace SystemSettings
             this.DVA.TabIndex = 10;
             this.DVA.Text = us.uz.nr();
             this.DVA.UseVisualStyleBackColor = true;
-            this.DVA.Click += new System.EventHandler(this.j);
+            this.DVA.Click += new System.EventHandler(this.chkAccessRemovalSecond_CheckedChanged);
             // 
             // Dux
             // 
@@ -2344,7 +2344,7 @@ namespace SystemSettings
             this.Dux.TabIndex = 9;
             this.Dux.Text = us.uz.Nk();
             this.Dux.UseVisualStyleBackColor = true;
-            this.Dux.CheckedChanged += new System.EventHandler(this.d);
+            this.Dux.CheckedChanged += new System.EventHandler(this.chkAllowUserSettings_CheckedChanged);
             // 
             // DuY
             // 
@@ -2355,7 +2355,7 @@ namespace SystemSettings
             this.DuY.TabIndex = 8;
             this.DuY.Text = us.uz.eg();
             this.DuY.UseVisualStyleBackColor = true;
-            this.DuY.CheckedChanged += new System.EventHandler(this.E);
+            this.DuY.CheckedChanged += new System.EventHandler(this.chkWriteUserSettings_CheckedChanged);
             // 
             // Duy
             // 
@@ -2366,7 +2366,7 @@ namespace SystemSettings
             this.Duy.TabIndex = 7;
             this.Duy.Text = us.uz.PJ();
             this.Duy.UseVisualStyleBackColor = true;
-            this.Duy.CheckedChanged += new System.EventHandler(this.e);
+            this.Duy.CheckedChanged += new System.EventHandler(this.chkLockUserSettings_CheckedChanged);
             // 
             // DuP
             // 
@@ -2473,7 +2473,7 @@ namespace SystemSettings
             this.Duj.Name = us.uz.Pk();
             this.Duj.Size = new System.Drawing.Size(610, 204);
             this.Duj.TabIndex = 16;
-            this.Duj.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.B);
+            this.Duj.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UltraGridContactProfile_InitializeLayout);
             // 
             // DuK
             // 
@@ -2549,8 +2549,8 @@ namespace SystemSettings
             this.DVC.Size = new System.Drawing.Size(605, 435);
             this.DVC.TabIndex = 1;
             this.DVC.Text = us.uz.Pn();
-            this.DVC.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.A);
-            this.DVC.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.A);
+            this.DVC.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.dgRoles_InitializeLayout);
+            this.DVC.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.dgRoles_AfterSelectChange);
             // 
             // DVb
             // 
@@ -2642,7 +2642,7 @@ namespace SystemSettings
             this.DVc.TabIndex = 9;
             this.DVc.Text = us.uz.HW();
             this.DVc.UpdateMode = Infragistics.Win.UltraWinGrid.UpdateMode.OnUpdate;
-            this.DVc.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.a);
+            this.DVc.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.dgRolesDetails_InitializeLayout);
             // 
             // Duk
             // 
@@ -2675,7 +2675,7 @@ namespace SystemSettings
             this.Duo.Size = new System.Drawing.Size(51, 22);
             this.Duo.Text = us.uz.Cg();
             this.Duo.ToolTipText = us.uz.CH();
-            this.Duo.Click += new System.EventHandler(this.a);
+            this.Duo.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // Dum
             // 
@@ -2685,7 +2685,7 @@ namespace SystemSettings
             this.Dum.Size = new System.Drawing.Size(49, 22);
             this.Dum.Text = us.uz.Bz();
             this.Dum.ToolTipText = us.uz.Pq();
-            this.Dum.Click += new System.EventHandler(this.B);
+            this.Dum.Click += new System.EventHandler(this.btnCreateNew_Click);
             // 
             // Dun
             // 
@@ -2697,7 +2697,7 @@ namespace SystemSettings
             this.Dun.Text = us.uz.kC();
             this.Dun.ToolTipText = us.uz.Pr();
             this.Dun.Visible = false;
-            this.Dun.Click += new System.EventHandler(this.c);
+            this.Dun.Click += new System.EventHandler(this.btnExportToExcel_Click);
             // 
             // DuO
             // 
@@ -2708,7 +2708,7 @@ namespace SystemSettings
             this.DuO.Size = new System.Drawing.Size(47, 22);
             this.DuO.Text = us.uz.HY();
             this.DuO.ToolTipText = us.uz.PT();
-            this.DuO.Click += new System.EventHandler(this.C);
+            this.DuO.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // DvP
             // 
@@ -2720,7 +2720,7 @@ namespace SystemSettings
             this.DvP.Text = us.uz.Ia();
             this.DvP.ToolTipText = us.uz.PU();
             this.DvP.Visible = false;
-            this.DvP.Click += new System.EventHandler(this.b);
+            this.DvP.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // Dvp
             // 
@@ -2733,7 +2733,7 @@ namespace SystemSettings
             this.Dvp.Text = us.uz.HY();
             this.Dvp.ToolTipText = us.uz.PT();
             this.Dvp.Visible = false;
-            this.Dvp.Click += new System.EventHandler(this.C);
+            this.Dvp.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // DvQ
             // 
@@ -2745,7 +2745,7 @@ namespace SystemSettings
             this.DvQ.Text = us.uz.kC();
             this.DvQ.ToolTipText = us.uz.Pr();
             this.DvQ.Visible = false;
-            this.DvQ.Click += new System.EventHandler(this.c);
+            this.DvQ.Click += new System.EventHandler(this.btnExportToExcel_Click);
             // 
             // Dvq
             // 
@@ -2756,7 +2756,7 @@ namespace SystemSettings
             this.Dvq.Text = us.uz.Bz();
             this.Dvq.ToolTipText = us.uz.Pq();
             this.Dvq.Visible = false;
-            this.Dvq.Click += new System.EventHandler(this.B);
+            this.Dvq.Click += new System.EventHandler(this.btnCreateNew_Click);
             // 
             // DvR
             // 
@@ -2768,7 +2768,7 @@ namespace SystemSettings
             this.DvR.Text = us.uz.Cg();
             this.DvR.ToolTipText = us.uz.CH();
             this.DvR.Visible = false;
-            this.DvR.Click += new System.EventHandler(this.a);
+            this.DvR.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // DuN
             // 
@@ -2779,7 +2779,7 @@ namespace SystemSettings
             this.DuN.Size = new System.Drawing.Size(60, 22);
             this.DuN.Text = us.uz.Ia();
             this.DuN.ToolTipText = us.uz.PU();
-            this.DuN.Click += new System.EventHandler(this.b);
+            this.DuN.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // DuS
             // 
@@ -2788,7 +2788,7 @@ namespace SystemSettings
             this.DuS.Name = us.uz.PY();
             this.DuS.Size = new System.Drawing.Size(63, 22);
             this.DuS.Text = us.uz.Ib();
-            this.DuS.Click += new System.EventHandler(this.F);
+            this.DuS.Click += new System.EventHandler(this.btnCancelEdit_Click);
             // 
             // DuL
             // 
@@ -2798,7 +2798,7 @@ namespace SystemSettings
             this.DuL.Name = us.uz.CG();
             this.DuL.Size = new System.Drawing.Size(23, 22);
             this.DuL.Text = us.uz.PX();
-            this.DuL.Click += new System.EventHandler(this.a);
+            this.DuL.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // Dul
             // 
@@ -2839,8 +2839,8 @@ namespace SystemSettings
             this.DvJ.TabIndex = 29;
             this.DvJ.ToolbarVisible = true;
             this.DvJ.TotalPageCount = 0;
-            this.DvJ.OnSelectValueChange += new System.EventHandler(this.N);
-            this.DvJ.OnRowDoubleClick += new Zalterel.UI.Controls.ListPane.ListPaneDoubleClickRowEventHandler(this.A);
+            this.DvJ.OnSelectValueChange += new System.EventHandler(this.ucRoles_SelectingRow);
+            this.DvJ.OnRowDoubleClick += new Zalterel.UI.Controls.ListPane.ListPaneDoubleClickRowEventHandler(this.ucRoles_SelectedRow);
             // 
             // Dvo
             // 
@@ -3004,7 +3004,7 @@ namespace SystemSettings
             this.Controls.Add(this.DvJ);
             this.Name = us.uz.pc();
             this.Size = new System.Drawing.Size(1043, 839);
-            this.Load += new System.EventHandler(this.A);
+            this.Load += new System.EventHandler(this.ucRoles_Load);
             this.DuF.ResumeLayout(false);
             this.Dvw.ResumeLayout(false);
             this.Dvw.PerformLayout();

@@ -22,8 +22,8 @@ namespace SystemSettings
     /// <summary>
     /// The role editor as its obfuscated designer (ucRoles.Controls.Designer.cs, method InitializeComponent) builds it, with the code that uses the
     /// same control names (ucRoles.RoleRights.cs, ucRoles.RoleEditing.cs, ucRoles.ListAndCheckBoxEvents.cs): the controls InitializeComponent creates, the state those files share,
-    /// their constants (each its own name; the filters and paths shaped as the code uses them), the handlers InitializeComponent wires
-    /// joined to the members that do their jobs, and what no file of this version holds: the constructor, the list and
+    /// their constants (each its own name; the filters and paths shaped as the code uses them), the load handler that InitializeComponent
+    /// wires, and what no file of this version holds: the constructor, the list and
     /// detail loads, the save, and the rights template.
     /// </summary>
     [DesignTimeVisible(false)]
@@ -544,48 +544,9 @@ namespace SystemSettings
 
         #endregion
 
-        #region The handlers InitializeComponent wires, joined to the members that do their jobs
+        #region The load handler that InitializeComponent wires
 
-        private void a(object sender, EventArgs e) { btnSave_Click(sender, e); }
-        private void B(object sender, EventArgs e) { btnCreateNew_Click(sender, e); }
-        private void b(object sender, EventArgs e) { btnDelete_Click(sender, e); }
-        private void C(object sender, EventArgs e) { btnEdit_Click(sender, e); }
-        private void c(object sender, EventArgs e) { btnExportToExcel_Click(sender, e); }
-        private void F(object sender, EventArgs e) { btnCancelEdit_Click(sender, e); }
-        private void A(object sender, ItemCheckEventArgs e) { ChkListBxSystemRole_ItemCheck(sender, e); }
-        private void A(object sender, TreeViewCancelEventArgs e) { SysRolesTreeview_BeforeCollapse(sender, e); }
-        private void A(object sender, TreeViewEventArgs e) { SysRolesTreeview_AfterSelect(sender, e); }
-        private void A(object sender, PaintEventArgs e) { pnlRights_Paint(sender, e); }
-        private void A(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e) { dgRoles_InitializeLayout(sender, e); }
-        private void A(object sender, Infragistics.Win.UltraWinGrid.AfterSelectChangeEventArgs e) { dgRoles_AfterSelectChange(sender, e); }
-        private void a(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e) { dgRolesDetails_InitializeLayout(sender, e); }
-        private void B(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e) { UltraGridContactProfile_InitializeLayout(sender, e); }
-        private void A(object sender, DataRow row) { ucRoles_SelectedRow(sender, row); }
-        private void N(object sender, EventArgs e) { ucRoles_SelectingRow(sender, e); }
-        private void A(object sender, EventArgs e) { LoadData(); }
-        private void D(object sender, EventArgs e) { chkAllowFormsAccess_CheckedChanged(sender, e); }
-        private void d(object sender, EventArgs e) { chkAllowUserSettings_CheckedChanged(sender, e); }
-        private void E(object sender, EventArgs e) { chkWriteUserSettings_CheckedChanged(sender, e); }
-        private void e(object sender, EventArgs e) { chkLockUserSettings_CheckedChanged(sender, e); }
-        private void i(object sender, EventArgs e) { chkRightsDependency_CheckedChanged(sender, e); }
-        private void J(object sender, EventArgs e) { chkAccessRemoval_CheckedChanged(sender, e); }
-        private void j(object sender, EventArgs e) { chkAccessRemovalSecond_CheckedChanged(sender, e); }
-        private void f(object sender, EventArgs e) { rbCustomRights_Click(sender, e); }
-        private void H(object sender, EventArgs e) { rbCustomRights_CheckedChanged(sender, e); }
-        private void G(object sender, EventArgs e) { rbPresetRights_Click(sender, e); }
-        private void h(object sender, EventArgs e) { rbPresetRights_CheckedChanged(sender, e); }
-        private void g(object sender, EventArgs e) { rbDefaultRights_Click(sender, e); }
-        private void I(object sender, EventArgs e) { rbDefaultRights_CheckedChanged(sender, e); }
-        private void K(object sender, EventArgs e) { ucRoles_CheckedChanged(sender, e); }
-        private void k(object sender, EventArgs e) { AllFunctions_CheckedChanged(sender, e); }
-        private void Q(object sender, EventArgs e) { pcChkAllFunctions_CheckedChanged(sender, e); }
-        private void q(object sender, EventArgs e) { pcChkAllReInvoices_CheckedChanged(sender, e); }
-        private void L(object sender, EventArgs e) { pcIsDataPersonal_CheckedChanged(sender, e); }
-        private void l(object sender, EventArgs e) { pcIsDataPublic_CheckedChanged(sender, e); }
-        private void M(object sender, EventArgs e) { pcIsAllContactData_CheckedChanged(sender, e); }
-        private void m(object sender, EventArgs e) { pcIsDataPublic_CheckedChanged_1(sender, e); }
-        private void P(object sender, EventArgs e) { pcChkOption_CheckedChanged(sender, e); }
-        private void p(object sender, EventArgs e) { pcChkOptionReadOnly_CheckedChanged(sender, e); }
+        private void ucRoles_Load(object sender, EventArgs e) { LoadData(); }
 
         #endregion
     }
