@@ -48,10 +48,10 @@ namespace SystemSettings
             Infragistics.Win.UltraWinTabControl.UltraTab ultraTab4 = new Infragistics.Win.UltraWinTabControl.UltraTab();
             this.DuF = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.Dvw = new System.Windows.Forms.Panel();
-            this.Dup = new Zalterel.UI.Controls.pcTextBox();
+            this.txtRoleDescription = new Zalterel.UI.Controls.pcTextBox();
             this.Dvv = new Infragistics.Win.Misc.UltraLabel();
             this.DVD = new System.Windows.Forms.Label();
-            this.DuQ = new Zalterel.UI.Controls.pcTextBox();
+            this.txtRoleName = new Zalterel.UI.Controls.pcTextBox();
             this.DVd = new Zalterel.UI.Controls.pcCheckBox();
             this.Duq = new System.Windows.Forms.GroupBox();
             this.DvH = new Zalterel.UI.Controls.pcCheckBox();
@@ -67,7 +67,7 @@ namespace SystemSettings
             this.DVQ = new Zalterel.UI.Controls.pcCheckBox();
             this.DVF = new Zalterel.Common.UCCommonRollupList();
             this.DVf = new Zalterel.UI.Controls.pcComboBox();
-            this.DVG = new System.Windows.Forms.CheckedListBox();
+            this.ChkListBxSystemRole = new System.Windows.Forms.CheckedListBox();
             this.DVg = new Zalterel.UI.Controls.pcComboBox();
             this.DVH = new Zalterel.UI.Controls.pcComboBox();
             this.DVh = new Zalterel.UI.Controls.pcComboBox();
@@ -85,7 +85,7 @@ namespace SystemSettings
             this.Dvm = new Zalterel.UI.Controls.pcCheckBox();
             this.DvM = new Zalterel.UI.Controls.pcCheckBox();
             this.DvL = new Zalterel.UI.Controls.pcCheckBox();
-            this.Dvj = new Zalterel.UI.Controls.pcCheckBox();
+            this.pcChkAllReInvoices = new Zalterel.UI.Controls.pcCheckBox();
             this.Dve = new Zalterel.UI.Controls.pcCheckBox();
             this.DvI = new Zalterel.UI.Controls.pcCheckBox();
             this.DVX = new Zalterel.UI.Controls.pcCheckBox();
@@ -103,7 +103,7 @@ namespace SystemSettings
             this.Dvk = new Zalterel.UI.Controls.pcCheckBox();
             this.DVY = new Zalterel.UI.Controls.pcCheckBox();
             this.DVy = new Zalterel.UI.Controls.pcCheckBox();
-            this.DvK = new Zalterel.UI.Controls.pcCheckBox();
+            this.pcChkAllFunctions = new Zalterel.UI.Controls.pcCheckBox();
             this.DVR = new Zalterel.UI.Controls.pcCheckBox();
             this.DVr = new Zalterel.UI.Controls.pcCheckBox();
             this.DVS = new Zalterel.UI.Controls.pcCheckBox();
@@ -114,8 +114,8 @@ namespace SystemSettings
             this.DVL = new Zalterel.UI.Controls.pcCheckBox();
             this.DVk = new Zalterel.UI.Controls.pcCheckBox();
             this.DVM = new Zalterel.UI.Controls.pcCheckBox();
-            this.DVN = new Zalterel.UI.Controls.pcCheckBox();
-            this.DVp = new Zalterel.UI.Controls.pcCheckBox();
+            this.pcIsDataPublic = new Zalterel.UI.Controls.pcCheckBox();
+            this.pcIsDataPersonal = new Zalterel.UI.Controls.pcCheckBox();
             this.Dvi = new Zalterel.UI.Controls.pcCheckBox();
             this.DvF = new Zalterel.UI.Controls.pcCheckBox();
             this.DVZ = new System.Windows.Forms.GroupBox();
@@ -134,63 +134,63 @@ namespace SystemSettings
             this.DVn = new Zalterel.UI.Controls.pcCheckBox();
             this.DVO = new Zalterel.UI.Controls.pcCheckBox();
             this.DVo = new Zalterel.UI.Controls.pcCheckBox();
-            this.DVP = new Zalterel.UI.Controls.pcCheckBox();
+            this.pcIsAllContactData = new Zalterel.UI.Controls.pcCheckBox();
             this.Duf = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.Dur = new System.Windows.Forms.SplitContainer();
             this.DuR = new System.Windows.Forms.SplitContainer();
             this.DuG = new System.Windows.Forms.GroupBox();
-            this.Dug = new System.Windows.Forms.TreeView();
+            this.SysRolesTreeview = new System.Windows.Forms.TreeView();
             this.DuH = new System.Windows.Forms.Label();
             this.Dus = new System.Windows.Forms.GroupBox();
             this.DvY = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.Dvr = new Infragistics.Win.Misc.UltraLabel();
-            this.DuX = new System.Windows.Forms.CheckBox();
+            this.chkAccessRemoval = new System.Windows.Forms.CheckBox();
             this.Dvy = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
-            this.DuV = new System.Windows.Forms.CheckBox();
-            this.DuT = new System.Windows.Forms.Panel();
+            this.chkAllowFormsAccess = new System.Windows.Forms.CheckBox();
+            this.pnlRights = new System.Windows.Forms.Panel();
             this.Duv = new System.Windows.Forms.CheckBox();
             this.DuW = new System.Windows.Forms.CheckBox();
             this.Duw = new System.Windows.Forms.CheckBox();
-            this.Duu = new System.Windows.Forms.RadioButton();
-            this.DuU = new System.Windows.Forms.RadioButton();
-            this.Dut = new System.Windows.Forms.RadioButton();
+            this.rbCustomRights = new System.Windows.Forms.RadioButton();
+            this.rbDefaultRights = new System.Windows.Forms.RadioButton();
+            this.rbPresetRights = new System.Windows.Forms.RadioButton();
             this.DvZ = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.Dui = new System.Windows.Forms.GroupBox();
             this.DuZ = new System.Windows.Forms.CheckBox();
             this.Duz = new System.Windows.Forms.CheckBox();
-            this.DVA = new System.Windows.Forms.CheckBox();
-            this.Dux = new System.Windows.Forms.CheckBox();
-            this.DuY = new System.Windows.Forms.CheckBox();
-            this.Duy = new System.Windows.Forms.CheckBox();
-            this.DuP = new Infragistics.Win.Misc.UltraLabel();
+            this.chkAccessRemovalSecond = new System.Windows.Forms.CheckBox();
+            this.chkAllowUserSettings = new System.Windows.Forms.CheckBox();
+            this.chkWriteUserSettings = new System.Windows.Forms.CheckBox();
+            this.chkLockUserSettings = new System.Windows.Forms.CheckBox();
+            this.lblSystemRoleNotice = new Infragistics.Win.Misc.UltraLabel();
             this.DuI = new System.Windows.Forms.GroupBox();
-            this.Duj = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UltraGridContactProfile = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.DuK = new System.Windows.Forms.Label();
             this.Duh = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.DVa = new System.Windows.Forms.SplitContainer();
             this.DVB = new System.Windows.Forms.GroupBox();
-            this.DVC = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.dgRoles = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.DVb = new System.Windows.Forms.GroupBox();
-            this.DVc = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.dgRolesDetails = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.Duk = new System.Windows.Forms.ToolStrip();
-            this.Duo = new System.Windows.Forms.ToolStripButton();
-            this.Dum = new System.Windows.Forms.ToolStripButton();
-            this.Dun = new System.Windows.Forms.ToolStripButton();
-            this.DuO = new System.Windows.Forms.ToolStripButton();
+            this.btnSave = new System.Windows.Forms.ToolStripButton();
+            this.btnCreateNew = new System.Windows.Forms.ToolStripButton();
+            this.btnExportToExcel = new System.Windows.Forms.ToolStripButton();
+            this.btnEdit = new System.Windows.Forms.ToolStripButton();
             this.DvP = new System.Windows.Forms.ToolStripButton();
             this.Dvp = new System.Windows.Forms.ToolStripButton();
             this.DvQ = new System.Windows.Forms.ToolStripButton();
             this.Dvq = new System.Windows.Forms.ToolStripButton();
             this.DvR = new System.Windows.Forms.ToolStripButton();
-            this.DuN = new System.Windows.Forms.ToolStripButton();
-            this.DuS = new System.Windows.Forms.ToolStripButton();
+            this.btnDelete = new System.Windows.Forms.ToolStripButton();
+            this.btnCancelEdit = new System.Windows.Forms.ToolStripButton();
             this.DuL = new System.Windows.Forms.ToolStripButton();
             this.Dul = new System.Windows.Forms.ToolStripSeparator();
             this.DuD = new System.Windows.Forms.ToolStripButton();
             this.Dud = new System.Windows.Forms.ToolStripButton();
-            this.DvJ = new Zalterel.UI.Controls.ListPane();
+            this.rolesListPane = new Zalterel.UI.Controls.ListPane();
             this.Dvo = new Infragistics.Win.Misc.UltraLabel();
-            this.DuM = new Zalterel.UI.Controls.SmartPanel();
+            this.smartPanel = new Zalterel.UI.Controls.SmartPanel();
             this.DuE = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.Due = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.DuJ = new Zalterel.UI.Controls.pcCheckBox();
@@ -217,22 +217,22 @@ namespace SystemSettings
             this.Dus.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DvY)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Dvy)).BeginInit();
-            this.DuT.SuspendLayout();
+            this.pnlRights.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DvZ)).BeginInit();
             this.Dui.SuspendLayout();
             this.DuI.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.Duj)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UltraGridContactProfile)).BeginInit();
             this.Duh.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DVa)).BeginInit();
             this.DVa.Panel1.SuspendLayout();
             this.DVa.Panel2.SuspendLayout();
             this.DVa.SuspendLayout();
             this.DVB.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.DVC)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgRoles)).BeginInit();
             this.DVb.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.DVc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgRolesDetails)).BeginInit();
             this.Duk.SuspendLayout();
-            this.DuM.SuspendLayout();
+            this.smartPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DuE)).BeginInit();
             this.SuspendLayout();
             // 
@@ -248,10 +248,10 @@ namespace SystemSettings
             // 
             this.Dvw.AutoScroll = true;
             this.Dvw.AutoScrollMinSize = new System.Drawing.Size(600, 0);
-            this.Dvw.Controls.Add(this.Dup);
+            this.Dvw.Controls.Add(this.txtRoleDescription);
             this.Dvw.Controls.Add(this.Dvv);
             this.Dvw.Controls.Add(this.DVD);
-            this.Dvw.Controls.Add(this.DuQ);
+            this.Dvw.Controls.Add(this.txtRoleName);
             this.Dvw.Controls.Add(this.DVd);
             this.Dvw.Controls.Add(this.Duq);
             this.Dvw.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -260,37 +260,37 @@ namespace SystemSettings
             this.Dvw.Size = new System.Drawing.Size(611, 778);
             this.Dvw.TabIndex = 32;
             // 
-            // Dup
+            // txtRoleDescription
             // 
-            this.Dup.AutoScroll = true;
-            this.Dup.BorderStyleTextBox = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.Dup.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.Dup.ColumnName = null;
-            this.Dup.FieldLabel = us.uz.kG();
-            this.Dup.FieldPermissions = null;
-            this.Dup.FieldText = us.uz.B();
-            this.Dup.FieldValue = us.uz.B();
-            this.Dup.IngonreSpellCheck = false;
-            this.Dup.IsCaseSensitive = false;
-            this.Dup.IsEmail = false;
-            this.Dup.IsPassword = false;
-            this.Dup.IsRequiredField = false;
-            this.Dup.LabelForeColor = System.Drawing.Color.Black;
-            this.Dup.LabelTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Dup.LabelTextInOneLine = false;
-            this.Dup.LabelWidthRatio = 3;
-            this.Dup.Location = new System.Drawing.Point(33, 88);
-            this.Dup.MaxLength = 100;
-            this.Dup.Multiline = true;
-            this.Dup.Name = us.uz.nJ();
-            this.Dup.NullText = us.uz.B();
-            this.Dup.OverRideBackColor = System.Drawing.Color.Transparent;
-            this.Dup.ReadOnly = false;
-            this.Dup.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.Dup.SecondaryColumnName = null;
-            this.Dup.Size = new System.Drawing.Size(402, 155);
-            this.Dup.TabIndex = 22;
-            this.Dup.TitleBold = false;
+            this.txtRoleDescription.AutoScroll = true;
+            this.txtRoleDescription.BorderStyleTextBox = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.txtRoleDescription.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.txtRoleDescription.ColumnName = null;
+            this.txtRoleDescription.FieldLabel = us.uz.kG();
+            this.txtRoleDescription.FieldPermissions = null;
+            this.txtRoleDescription.FieldText = us.uz.B();
+            this.txtRoleDescription.FieldValue = us.uz.B();
+            this.txtRoleDescription.IngonreSpellCheck = false;
+            this.txtRoleDescription.IsCaseSensitive = false;
+            this.txtRoleDescription.IsEmail = false;
+            this.txtRoleDescription.IsPassword = false;
+            this.txtRoleDescription.IsRequiredField = false;
+            this.txtRoleDescription.LabelForeColor = System.Drawing.Color.Black;
+            this.txtRoleDescription.LabelTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtRoleDescription.LabelTextInOneLine = false;
+            this.txtRoleDescription.LabelWidthRatio = 3;
+            this.txtRoleDescription.Location = new System.Drawing.Point(33, 88);
+            this.txtRoleDescription.MaxLength = 100;
+            this.txtRoleDescription.Multiline = true;
+            this.txtRoleDescription.Name = us.uz.nJ();
+            this.txtRoleDescription.NullText = us.uz.B();
+            this.txtRoleDescription.OverRideBackColor = System.Drawing.Color.Transparent;
+            this.txtRoleDescription.ReadOnly = false;
+            this.txtRoleDescription.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtRoleDescription.SecondaryColumnName = null;
+            this.txtRoleDescription.Size = new System.Drawing.Size(402, 155);
+            this.txtRoleDescription.TabIndex = 22;
+            this.txtRoleDescription.TitleBold = false;
             // 
             // Dvv
             // 
@@ -326,37 +326,37 @@ namespace SystemSettings
             this.DVD.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.DVD.Visible = false;
             // 
-            // DuQ
+            // txtRoleName
             // 
-            this.DuQ.BackColor = System.Drawing.Color.Transparent;
-            this.DuQ.BorderStyleTextBox = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.DuQ.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
-            this.DuQ.ColumnName = null;
-            this.DuQ.FieldLabel = us.uz.nl();
-            this.DuQ.FieldPermissions = null;
-            this.DuQ.FieldText = us.uz.B();
-            this.DuQ.FieldValue = us.uz.B();
-            this.DuQ.IngonreSpellCheck = false;
-            this.DuQ.IsCaseSensitive = false;
-            this.DuQ.IsEmail = false;
-            this.DuQ.IsPassword = false;
-            this.DuQ.IsRequiredField = true;
-            this.DuQ.LabelForeColor = System.Drawing.Color.Red;
-            this.DuQ.LabelTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.DuQ.LabelTextInOneLine = false;
-            this.DuQ.LabelWidthRatio = 3;
-            this.DuQ.Location = new System.Drawing.Point(33, 34);
-            this.DuQ.MaxLength = 32767;
-            this.DuQ.Multiline = false;
-            this.DuQ.Name = us.uz.nM();
-            this.DuQ.NullText = us.uz.B();
-            this.DuQ.OverRideBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(225)))));
-            this.DuQ.ReadOnly = false;
-            this.DuQ.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.DuQ.SecondaryColumnName = null;
-            this.DuQ.Size = new System.Drawing.Size(196, 34);
-            this.DuQ.TabIndex = 21;
-            this.DuQ.TitleBold = false;
+            this.txtRoleName.BackColor = System.Drawing.Color.Transparent;
+            this.txtRoleName.BorderStyleTextBox = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.txtRoleName.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.txtRoleName.ColumnName = null;
+            this.txtRoleName.FieldLabel = us.uz.nl();
+            this.txtRoleName.FieldPermissions = null;
+            this.txtRoleName.FieldText = us.uz.B();
+            this.txtRoleName.FieldValue = us.uz.B();
+            this.txtRoleName.IngonreSpellCheck = false;
+            this.txtRoleName.IsCaseSensitive = false;
+            this.txtRoleName.IsEmail = false;
+            this.txtRoleName.IsPassword = false;
+            this.txtRoleName.IsRequiredField = true;
+            this.txtRoleName.LabelForeColor = System.Drawing.Color.Red;
+            this.txtRoleName.LabelTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.txtRoleName.LabelTextInOneLine = false;
+            this.txtRoleName.LabelWidthRatio = 3;
+            this.txtRoleName.Location = new System.Drawing.Point(33, 34);
+            this.txtRoleName.MaxLength = 32767;
+            this.txtRoleName.Multiline = false;
+            this.txtRoleName.Name = us.uz.nM();
+            this.txtRoleName.NullText = us.uz.B();
+            this.txtRoleName.OverRideBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(225)))));
+            this.txtRoleName.ReadOnly = false;
+            this.txtRoleName.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.txtRoleName.SecondaryColumnName = null;
+            this.txtRoleName.Size = new System.Drawing.Size(196, 34);
+            this.txtRoleName.TabIndex = 21;
+            this.txtRoleName.TitleBold = false;
             // 
             // DVd
             // 
@@ -467,7 +467,7 @@ namespace SystemSettings
             this.DVe.Controls.Add(this.DVQ);
             this.DVe.Controls.Add(this.DVF);
             this.DVe.Controls.Add(this.DVf);
-            this.DVe.Controls.Add(this.DVG);
+            this.DVe.Controls.Add(this.ChkListBxSystemRole);
             this.DVe.Controls.Add(this.DVg);
             this.DVe.Controls.Add(this.DVH);
             this.DVe.Controls.Add(this.DVh);
@@ -680,15 +680,15 @@ namespace SystemSettings
             this.DVf.TabIndex = 45;
             this.DVf.TabStop = false;
             // 
-            // DVG
+            // ChkListBxSystemRole
             // 
-            this.DVG.BackColor = System.Drawing.Color.White;
-            this.DVG.FormattingEnabled = true;
-            this.DVG.Location = new System.Drawing.Point(17, 25);
-            this.DVG.Name = us.uz.nX();
-            this.DVG.Size = new System.Drawing.Size(183, 154);
-            this.DVG.TabIndex = 47;
-            this.DVG.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.ChkListBxSystemRole_ItemCheck);
+            this.ChkListBxSystemRole.BackColor = System.Drawing.Color.White;
+            this.ChkListBxSystemRole.FormattingEnabled = true;
+            this.ChkListBxSystemRole.Location = new System.Drawing.Point(17, 25);
+            this.ChkListBxSystemRole.Name = us.uz.nX();
+            this.ChkListBxSystemRole.Size = new System.Drawing.Size(183, 154);
+            this.ChkListBxSystemRole.TabIndex = 47;
+            this.ChkListBxSystemRole.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.ChkListBxSystemRole_ItemCheck);
             // 
             // DVg
             // 
@@ -818,7 +818,7 @@ namespace SystemSettings
             this.DVJ.Controls.Add(this.Dvm);
             this.DVJ.Controls.Add(this.DvM);
             this.DVJ.Controls.Add(this.DvL);
-            this.DVJ.Controls.Add(this.Dvj);
+            this.DVJ.Controls.Add(this.pcChkAllReInvoices);
             this.DVJ.Controls.Add(this.Dve);
             this.DVJ.Controls.Add(this.DvI);
             this.DVJ.Controls.Add(this.DVX);
@@ -836,7 +836,7 @@ namespace SystemSettings
             this.DVJ.Controls.Add(this.Dvk);
             this.DVJ.Controls.Add(this.DVY);
             this.DVJ.Controls.Add(this.DVy);
-            this.DVJ.Controls.Add(this.DvK);
+            this.DVJ.Controls.Add(this.pcChkAllFunctions);
             this.DVJ.Controls.Add(this.DVR);
             this.DVJ.Controls.Add(this.DVr);
             this.DVJ.Controls.Add(this.DVS);
@@ -847,8 +847,8 @@ namespace SystemSettings
             this.DVJ.Controls.Add(this.DVL);
             this.DVJ.Controls.Add(this.DVk);
             this.DVJ.Controls.Add(this.DVM);
-            this.DVJ.Controls.Add(this.DVN);
-            this.DVJ.Controls.Add(this.DVp);
+            this.DVJ.Controls.Add(this.pcIsDataPublic);
+            this.DVJ.Controls.Add(this.pcIsDataPersonal);
             this.DVJ.Controls.Add(this.Dvi);
             this.DVJ.Controls.Add(this.DvF);
             this.DVJ.Controls.Add(this.DVZ);
@@ -859,7 +859,7 @@ namespace SystemSettings
             this.DVJ.Controls.Add(this.DVn);
             this.DVJ.Controls.Add(this.DVO);
             this.DVJ.Controls.Add(this.DVo);
-            this.DVJ.Controls.Add(this.DVP);
+            this.DVJ.Controls.Add(this.pcIsAllContactData);
             this.DVJ.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DVJ.Location = new System.Drawing.Point(0, 0);
             this.DVJ.Name = us.uz.OC();
@@ -1034,26 +1034,26 @@ namespace SystemSettings
             this.DvL.Size = new System.Drawing.Size(263, 21);
             this.DvL.TabIndex = 94;
             // 
-            // Dvj
+            // pcChkAllReInvoices
             // 
-            this.Dvj.AutoElipses = false;
-            this.Dvj.AutoSize = true;
-            this.Dvj.BackColor = System.Drawing.Color.Transparent;
-            this.Dvj.ColumnName = null;
-            this.Dvj.ColumnNameID = us.uz.B();
-            this.Dvj.FieldChecked = false;
-            this.Dvj.FieldLabel = us.uz.OJ();
-            this.Dvj.FieldPermissions = null;
-            this.Dvj.FieldText = us.uz.B();
-            this.Dvj.FieldValue = false;
-            this.Dvj.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Dvj.Location = new System.Drawing.Point(120, 461);
-            this.Dvj.Name = us.uz.Oj();
-            this.Dvj.ReadOnly = false;
-            this.Dvj.SecondaryColumnName = null;
-            this.Dvj.Size = new System.Drawing.Size(263, 21);
-            this.Dvj.TabIndex = 92;
-            this.Dvj.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcChkAllReInvoices_CheckedChanged);
+            this.pcChkAllReInvoices.AutoElipses = false;
+            this.pcChkAllReInvoices.AutoSize = true;
+            this.pcChkAllReInvoices.BackColor = System.Drawing.Color.Transparent;
+            this.pcChkAllReInvoices.ColumnName = null;
+            this.pcChkAllReInvoices.ColumnNameID = us.uz.B();
+            this.pcChkAllReInvoices.FieldChecked = false;
+            this.pcChkAllReInvoices.FieldLabel = us.uz.OJ();
+            this.pcChkAllReInvoices.FieldPermissions = null;
+            this.pcChkAllReInvoices.FieldText = us.uz.B();
+            this.pcChkAllReInvoices.FieldValue = false;
+            this.pcChkAllReInvoices.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.pcChkAllReInvoices.Location = new System.Drawing.Point(120, 461);
+            this.pcChkAllReInvoices.Name = us.uz.Oj();
+            this.pcChkAllReInvoices.ReadOnly = false;
+            this.pcChkAllReInvoices.SecondaryColumnName = null;
+            this.pcChkAllReInvoices.Size = new System.Drawing.Size(263, 21);
+            this.pcChkAllReInvoices.TabIndex = 92;
+            this.pcChkAllReInvoices.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcChkAllReInvoices_CheckedChanged);
             // 
             // Dve
             // 
@@ -1385,26 +1385,26 @@ namespace SystemSettings
             this.DVy.TabIndex = 75;
             this.DVy.Visible = false;
             // 
-            // DvK
+            // pcChkAllFunctions
             // 
-            this.DvK.AutoElipses = false;
-            this.DvK.AutoSize = true;
-            this.DvK.BackColor = System.Drawing.Color.Transparent;
-            this.DvK.ColumnName = null;
-            this.DvK.ColumnNameID = us.uz.B();
-            this.DvK.FieldChecked = false;
-            this.DvK.FieldLabel = us.uz.B();
-            this.DvK.FieldPermissions = null;
-            this.DvK.FieldText = us.uz.B();
-            this.DvK.FieldValue = false;
-            this.DvK.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.DvK.Location = new System.Drawing.Point(66, 462);
-            this.DvK.Name = us.uz.Ox();
-            this.DvK.ReadOnly = false;
-            this.DvK.SecondaryColumnName = null;
-            this.DvK.Size = new System.Drawing.Size(118, 18);
-            this.DvK.TabIndex = 93;
-            this.DvK.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcChkAllFunctions_CheckedChanged);
+            this.pcChkAllFunctions.AutoElipses = false;
+            this.pcChkAllFunctions.AutoSize = true;
+            this.pcChkAllFunctions.BackColor = System.Drawing.Color.Transparent;
+            this.pcChkAllFunctions.ColumnName = null;
+            this.pcChkAllFunctions.ColumnNameID = us.uz.B();
+            this.pcChkAllFunctions.FieldChecked = false;
+            this.pcChkAllFunctions.FieldLabel = us.uz.B();
+            this.pcChkAllFunctions.FieldPermissions = null;
+            this.pcChkAllFunctions.FieldText = us.uz.B();
+            this.pcChkAllFunctions.FieldValue = false;
+            this.pcChkAllFunctions.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.pcChkAllFunctions.Location = new System.Drawing.Point(66, 462);
+            this.pcChkAllFunctions.Name = us.uz.Ox();
+            this.pcChkAllFunctions.ReadOnly = false;
+            this.pcChkAllFunctions.SecondaryColumnName = null;
+            this.pcChkAllFunctions.Size = new System.Drawing.Size(118, 18);
+            this.pcChkAllFunctions.TabIndex = 93;
+            this.pcChkAllFunctions.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcChkAllFunctions_CheckedChanged);
             // 
             // DVR
             // 
@@ -1608,47 +1608,47 @@ namespace SystemSettings
             this.DVM.Size = new System.Drawing.Size(80, 18);
             this.DVM.TabIndex = 4;
             // 
-            // DVN
+            // pcIsDataPublic
             // 
-            this.DVN.AutoElipses = false;
-            this.DVN.AutoSize = true;
-            this.DVN.BackColor = System.Drawing.Color.Transparent;
-            this.DVN.ColumnName = null;
-            this.DVN.ColumnNameID = us.uz.B();
-            this.DVN.FieldChecked = false;
-            this.DVN.FieldLabel = us.uz.B();
-            this.DVN.FieldPermissions = null;
-            this.DVN.FieldText = us.uz.B();
-            this.DVN.FieldValue = false;
-            this.DVN.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.DVN.Location = new System.Drawing.Point(66, 63);
-            this.DVN.Name = us.uz.oG();
-            this.DVN.ReadOnly = false;
-            this.DVN.SecondaryColumnName = null;
-            this.DVN.Size = new System.Drawing.Size(116, 18);
-            this.DVN.TabIndex = 1;
-            this.DVN.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsDataPublic_CheckedChanged);
+            this.pcIsDataPublic.AutoElipses = false;
+            this.pcIsDataPublic.AutoSize = true;
+            this.pcIsDataPublic.BackColor = System.Drawing.Color.Transparent;
+            this.pcIsDataPublic.ColumnName = null;
+            this.pcIsDataPublic.ColumnNameID = us.uz.B();
+            this.pcIsDataPublic.FieldChecked = false;
+            this.pcIsDataPublic.FieldLabel = us.uz.B();
+            this.pcIsDataPublic.FieldPermissions = null;
+            this.pcIsDataPublic.FieldText = us.uz.B();
+            this.pcIsDataPublic.FieldValue = false;
+            this.pcIsDataPublic.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.pcIsDataPublic.Location = new System.Drawing.Point(66, 63);
+            this.pcIsDataPublic.Name = us.uz.oG();
+            this.pcIsDataPublic.ReadOnly = false;
+            this.pcIsDataPublic.SecondaryColumnName = null;
+            this.pcIsDataPublic.Size = new System.Drawing.Size(116, 18);
+            this.pcIsDataPublic.TabIndex = 1;
+            this.pcIsDataPublic.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsDataPublic_CheckedChanged);
             // 
-            // DVp
+            // pcIsDataPersonal
             // 
-            this.DVp.AutoElipses = false;
-            this.DVp.AutoSize = true;
-            this.DVp.BackColor = System.Drawing.Color.Transparent;
-            this.DVp.ColumnName = null;
-            this.DVp.ColumnNameID = us.uz.B();
-            this.DVp.FieldChecked = false;
-            this.DVp.FieldLabel = us.uz.B();
-            this.DVp.FieldPermissions = null;
-            this.DVp.FieldText = us.uz.B();
-            this.DVp.FieldValue = false;
-            this.DVp.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.DVp.Location = new System.Drawing.Point(66, 40);
-            this.DVp.Name = us.uz.og();
-            this.DVp.ReadOnly = false;
-            this.DVp.SecondaryColumnName = null;
-            this.DVp.Size = new System.Drawing.Size(100, 18);
-            this.DVp.TabIndex = 36;
-            this.DVp.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsDataPersonal_CheckedChanged);
+            this.pcIsDataPersonal.AutoElipses = false;
+            this.pcIsDataPersonal.AutoSize = true;
+            this.pcIsDataPersonal.BackColor = System.Drawing.Color.Transparent;
+            this.pcIsDataPersonal.ColumnName = null;
+            this.pcIsDataPersonal.ColumnNameID = us.uz.B();
+            this.pcIsDataPersonal.FieldChecked = false;
+            this.pcIsDataPersonal.FieldLabel = us.uz.B();
+            this.pcIsDataPersonal.FieldPermissions = null;
+            this.pcIsDataPersonal.FieldText = us.uz.B();
+            this.pcIsDataPersonal.FieldValue = false;
+            this.pcIsDataPersonal.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.pcIsDataPersonal.Location = new System.Drawing.Point(66, 40);
+            this.pcIsDataPersonal.Name = us.uz.og();
+            this.pcIsDataPersonal.ReadOnly = false;
+            this.pcIsDataPersonal.SecondaryColumnName = null;
+            this.pcIsDataPersonal.Size = new System.Drawing.Size(100, 18);
+            this.pcIsDataPersonal.TabIndex = 36;
+            this.pcIsDataPersonal.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsDataPersonal_CheckedChanged);
             // 
             // Dvi
             // 
@@ -1994,26 +1994,26 @@ namespace SystemSettings
             this.DVo.TabIndex = 9;
             this.DVo.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsDataPublic_CheckedChanged_1);
             // 
-            // DVP
+            // pcIsAllContactData
             // 
-            this.DVP.AutoElipses = false;
-            this.DVP.AutoSize = true;
-            this.DVP.BackColor = System.Drawing.Color.Transparent;
-            this.DVP.ColumnName = null;
-            this.DVP.ColumnNameID = us.uz.B();
-            this.DVP.FieldChecked = false;
-            this.DVP.FieldLabel = us.uz.B();
-            this.DVP.FieldPermissions = null;
-            this.DVP.FieldText = us.uz.B();
-            this.DVP.FieldValue = false;
-            this.DVP.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.DVP.Location = new System.Drawing.Point(66, 370);
-            this.DVP.Name = us.uz.oS();
-            this.DVP.ReadOnly = false;
-            this.DVP.SecondaryColumnName = null;
-            this.DVP.Size = new System.Drawing.Size(118, 18);
-            this.DVP.TabIndex = 7;
-            this.DVP.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsAllContactData_CheckedChanged);
+            this.pcIsAllContactData.AutoElipses = false;
+            this.pcIsAllContactData.AutoSize = true;
+            this.pcIsAllContactData.BackColor = System.Drawing.Color.Transparent;
+            this.pcIsAllContactData.ColumnName = null;
+            this.pcIsAllContactData.ColumnNameID = us.uz.B();
+            this.pcIsAllContactData.FieldChecked = false;
+            this.pcIsAllContactData.FieldLabel = us.uz.B();
+            this.pcIsAllContactData.FieldPermissions = null;
+            this.pcIsAllContactData.FieldText = us.uz.B();
+            this.pcIsAllContactData.FieldValue = false;
+            this.pcIsAllContactData.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.pcIsAllContactData.Location = new System.Drawing.Point(66, 370);
+            this.pcIsAllContactData.Name = us.uz.oS();
+            this.pcIsAllContactData.ReadOnly = false;
+            this.pcIsAllContactData.SecondaryColumnName = null;
+            this.pcIsAllContactData.Size = new System.Drawing.Size(118, 18);
+            this.pcIsAllContactData.TabIndex = 7;
+            this.pcIsAllContactData.CheckedChanged += new System.EventHandler<System.EventArgs>(this.pcIsAllContactData_CheckedChanged);
             // 
             // Duf
             // 
@@ -2069,7 +2069,7 @@ namespace SystemSettings
             // DuG
             // 
             this.DuG.BackColor = System.Drawing.Color.Transparent;
-            this.DuG.Controls.Add(this.Dug);
+            this.DuG.Controls.Add(this.SysRolesTreeview);
             this.DuG.Controls.Add(this.DuH);
             this.DuG.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DuG.Location = new System.Drawing.Point(0, 0);
@@ -2079,18 +2079,18 @@ namespace SystemSettings
             this.DuG.TabIndex = 12;
             this.DuG.TabStop = false;
             // 
-            // Dug
+            // SysRolesTreeview
             // 
-            this.Dug.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.Dug.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Dug.FullRowSelect = true;
-            this.Dug.HideSelection = false;
-            this.Dug.Location = new System.Drawing.Point(2, 30);
-            this.Dug.Name = us.uz.kX();
-            this.Dug.Size = new System.Drawing.Size(296, 437);
-            this.Dug.TabIndex = 0;
-            this.Dug.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler(this.SysRolesTreeview_BeforeCollapse);
-            this.Dug.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.SysRolesTreeview_AfterSelect);
+            this.SysRolesTreeview.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.SysRolesTreeview.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SysRolesTreeview.FullRowSelect = true;
+            this.SysRolesTreeview.HideSelection = false;
+            this.SysRolesTreeview.Location = new System.Drawing.Point(2, 30);
+            this.SysRolesTreeview.Name = us.uz.kX();
+            this.SysRolesTreeview.Size = new System.Drawing.Size(296, 437);
+            this.SysRolesTreeview.TabIndex = 0;
+            this.SysRolesTreeview.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler(this.SysRolesTreeview_BeforeCollapse);
+            this.SysRolesTreeview.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.SysRolesTreeview_AfterSelect);
             // 
             // DuH
             // 
@@ -2110,10 +2110,10 @@ namespace SystemSettings
             this.Dus.BackColor = System.Drawing.Color.Transparent;
             this.Dus.Controls.Add(this.DvY);
             this.Dus.Controls.Add(this.Dvr);
-            this.Dus.Controls.Add(this.DuX);
+            this.Dus.Controls.Add(this.chkAccessRemoval);
             this.Dus.Controls.Add(this.Dvy);
-            this.Dus.Controls.Add(this.DuV);
-            this.Dus.Controls.Add(this.DuT);
+            this.Dus.Controls.Add(this.chkAllowFormsAccess);
+            this.Dus.Controls.Add(this.pnlRights);
             this.Dus.Controls.Add(this.DvZ);
             this.Dus.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Dus.Location = new System.Drawing.Point(0, 0);
@@ -2154,16 +2154,16 @@ namespace SystemSettings
             this.Dvr.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             this.Dvr.Visible = false;
             // 
-            // DuX
+            // chkAccessRemoval
             // 
-            this.DuX.AutoEllipsis = true;
-            this.DuX.Location = new System.Drawing.Point(148, 70);
-            this.DuX.Name = us.uz.ov();
-            this.DuX.Size = new System.Drawing.Size(156, 17);
-            this.DuX.TabIndex = 21;
-            this.DuX.Text = us.uz.nr();
-            this.DuX.UseVisualStyleBackColor = true;
-            this.DuX.Click += new System.EventHandler(this.chkAccessRemoval_CheckedChanged);
+            this.chkAccessRemoval.AutoEllipsis = true;
+            this.chkAccessRemoval.Location = new System.Drawing.Point(148, 70);
+            this.chkAccessRemoval.Name = us.uz.ov();
+            this.chkAccessRemoval.Size = new System.Drawing.Size(156, 17);
+            this.chkAccessRemoval.TabIndex = 21;
+            this.chkAccessRemoval.Text = us.uz.nr();
+            this.chkAccessRemoval.UseVisualStyleBackColor = true;
+            this.chkAccessRemoval.Click += new System.EventHandler(this.chkAccessRemoval_CheckedChanged);
             // 
             // Dvy
             // 
@@ -2174,33 +2174,33 @@ namespace SystemSettings
             this.Dvy.Text = us.uz.ow();
             this.Dvy.Visible = false;
             // 
-            // DuV
+            // chkAllowFormsAccess
             // 
-            this.DuV.AutoEllipsis = true;
-            this.DuV.Location = new System.Drawing.Point(27, 70);
-            this.DuV.Name = us.uz.oX();
-            this.DuV.Size = new System.Drawing.Size(115, 17);
-            this.DuV.TabIndex = 20;
-            this.DuV.Text = us.uz.Ne();
-            this.DuV.UseVisualStyleBackColor = true;
-            this.DuV.CheckedChanged += new System.EventHandler(this.chkAllowFormsAccess_CheckedChanged);
+            this.chkAllowFormsAccess.AutoEllipsis = true;
+            this.chkAllowFormsAccess.Location = new System.Drawing.Point(27, 70);
+            this.chkAllowFormsAccess.Name = us.uz.oX();
+            this.chkAllowFormsAccess.Size = new System.Drawing.Size(115, 17);
+            this.chkAllowFormsAccess.TabIndex = 20;
+            this.chkAllowFormsAccess.Text = us.uz.Ne();
+            this.chkAllowFormsAccess.UseVisualStyleBackColor = true;
+            this.chkAllowFormsAccess.CheckedChanged += new System.EventHandler(this.chkAllowFormsAccess_CheckedChanged);
             // 
-            // DuT
+            // pnlRights
             // 
-            this.DuT.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.pnlRights.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.DuT.Controls.Add(this.Duv);
-            this.DuT.Controls.Add(this.DuW);
-            this.DuT.Controls.Add(this.Duw);
-            this.DuT.Controls.Add(this.Duu);
-            this.DuT.Controls.Add(this.DuU);
-            this.DuT.Controls.Add(this.Dut);
-            this.DuT.Location = new System.Drawing.Point(6, 106);
-            this.DuT.Name = us.uz.ox();
-            this.DuT.Size = new System.Drawing.Size(288, 128);
-            this.DuT.TabIndex = 12;
-            this.DuT.Visible = false;
-            this.DuT.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlRights_Paint);
+            this.pnlRights.Controls.Add(this.Duv);
+            this.pnlRights.Controls.Add(this.DuW);
+            this.pnlRights.Controls.Add(this.Duw);
+            this.pnlRights.Controls.Add(this.rbCustomRights);
+            this.pnlRights.Controls.Add(this.rbDefaultRights);
+            this.pnlRights.Controls.Add(this.rbPresetRights);
+            this.pnlRights.Location = new System.Drawing.Point(6, 106);
+            this.pnlRights.Name = us.uz.ox();
+            this.pnlRights.Size = new System.Drawing.Size(288, 128);
+            this.pnlRights.TabIndex = 12;
+            this.pnlRights.Visible = false;
+            this.pnlRights.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlRights_Paint);
             // 
             // Duv
             // 
@@ -2235,44 +2235,44 @@ namespace SystemSettings
             this.Duw.UseVisualStyleBackColor = true;
             this.Duw.CheckedChanged += new System.EventHandler(this.chkRightsDependency_CheckedChanged);
             // 
-            // Duu
+            // rbCustomRights
             // 
-            this.Duu.AutoEllipsis = true;
-            this.Duu.Location = new System.Drawing.Point(19, 55);
-            this.Duu.Name = us.uz.PB();
-            this.Duu.Size = new System.Drawing.Size(117, 17);
-            this.Duu.TabIndex = 18;
-            this.Duu.TabStop = true;
-            this.Duu.Text = us.uz.Pb();
-            this.Duu.UseVisualStyleBackColor = true;
-            this.Duu.CheckedChanged += new System.EventHandler(this.rbCustomRights_CheckedChanged);
-            this.Duu.Click += new System.EventHandler(this.rbCustomRights_Click);
+            this.rbCustomRights.AutoEllipsis = true;
+            this.rbCustomRights.Location = new System.Drawing.Point(19, 55);
+            this.rbCustomRights.Name = us.uz.PB();
+            this.rbCustomRights.Size = new System.Drawing.Size(117, 17);
+            this.rbCustomRights.TabIndex = 18;
+            this.rbCustomRights.TabStop = true;
+            this.rbCustomRights.Text = us.uz.Pb();
+            this.rbCustomRights.UseVisualStyleBackColor = true;
+            this.rbCustomRights.CheckedChanged += new System.EventHandler(this.rbCustomRights_CheckedChanged);
+            this.rbCustomRights.Click += new System.EventHandler(this.rbCustomRights_Click);
             // 
-            // DuU
+            // rbDefaultRights
             // 
-            this.DuU.AutoEllipsis = true;
-            this.DuU.Location = new System.Drawing.Point(19, 32);
-            this.DuU.Name = us.uz.PC();
-            this.DuU.Size = new System.Drawing.Size(196, 17);
-            this.DuU.TabIndex = 16;
-            this.DuU.TabStop = true;
-            this.DuU.Text = us.uz.Pc();
-            this.DuU.UseVisualStyleBackColor = true;
-            this.DuU.CheckedChanged += new System.EventHandler(this.rbDefaultRights_CheckedChanged);
-            this.DuU.Click += new System.EventHandler(this.rbDefaultRights_Click);
+            this.rbDefaultRights.AutoEllipsis = true;
+            this.rbDefaultRights.Location = new System.Drawing.Point(19, 32);
+            this.rbDefaultRights.Name = us.uz.PC();
+            this.rbDefaultRights.Size = new System.Drawing.Size(196, 17);
+            this.rbDefaultRights.TabIndex = 16;
+            this.rbDefaultRights.TabStop = true;
+            this.rbDefaultRights.Text = us.uz.Pc();
+            this.rbDefaultRights.UseVisualStyleBackColor = true;
+            this.rbDefaultRights.CheckedChanged += new System.EventHandler(this.rbDefaultRights_CheckedChanged);
+            this.rbDefaultRights.Click += new System.EventHandler(this.rbDefaultRights_Click);
             // 
-            // Dut
+            // rbPresetRights
             // 
-            this.Dut.AutoEllipsis = true;
-            this.Dut.Location = new System.Drawing.Point(19, 10);
-            this.Dut.Name = us.uz.PD();
-            this.Dut.Size = new System.Drawing.Size(196, 17);
-            this.Dut.TabIndex = 15;
-            this.Dut.TabStop = true;
-            this.Dut.Text = us.uz.Pd();
-            this.Dut.UseVisualStyleBackColor = true;
-            this.Dut.CheckedChanged += new System.EventHandler(this.rbPresetRights_CheckedChanged);
-            this.Dut.Click += new System.EventHandler(this.rbPresetRights_Click);
+            this.rbPresetRights.AutoEllipsis = true;
+            this.rbPresetRights.Location = new System.Drawing.Point(19, 10);
+            this.rbPresetRights.Name = us.uz.PD();
+            this.rbPresetRights.Size = new System.Drawing.Size(196, 17);
+            this.rbPresetRights.TabIndex = 15;
+            this.rbPresetRights.TabStop = true;
+            this.rbPresetRights.Text = us.uz.Pd();
+            this.rbPresetRights.UseVisualStyleBackColor = true;
+            this.rbPresetRights.CheckedChanged += new System.EventHandler(this.rbPresetRights_CheckedChanged);
+            this.rbPresetRights.Click += new System.EventHandler(this.rbPresetRights_Click);
             // 
             // DvZ
             // 
@@ -2291,11 +2291,11 @@ namespace SystemSettings
             this.Dui.BackColor = System.Drawing.Color.Transparent;
             this.Dui.Controls.Add(this.DuZ);
             this.Dui.Controls.Add(this.Duz);
-            this.Dui.Controls.Add(this.DVA);
-            this.Dui.Controls.Add(this.Dux);
-            this.Dui.Controls.Add(this.DuY);
-            this.Dui.Controls.Add(this.Duy);
-            this.Dui.Controls.Add(this.DuP);
+            this.Dui.Controls.Add(this.chkAccessRemovalSecond);
+            this.Dui.Controls.Add(this.chkAllowUserSettings);
+            this.Dui.Controls.Add(this.chkWriteUserSettings);
+            this.Dui.Controls.Add(this.chkLockUserSettings);
+            this.Dui.Controls.Add(this.lblSystemRoleNotice);
             this.Dui.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Dui.Location = new System.Drawing.Point(0, 0);
             this.Dui.Name = us.uz.PF();
@@ -2324,73 +2324,73 @@ namespace SystemSettings
             this.Duz.Text = us.uz.PH();
             this.Duz.UseVisualStyleBackColor = true;
             // 
-            // DVA
+            // chkAccessRemovalSecond
             // 
-            this.DVA.AutoEllipsis = true;
-            this.DVA.Location = new System.Drawing.Point(169, 74);
-            this.DVA.Name = us.uz.Ph();
-            this.DVA.Size = new System.Drawing.Size(244, 17);
-            this.DVA.TabIndex = 10;
-            this.DVA.Text = us.uz.nr();
-            this.DVA.UseVisualStyleBackColor = true;
-            this.DVA.Click += new System.EventHandler(this.chkAccessRemovalSecond_CheckedChanged);
+            this.chkAccessRemovalSecond.AutoEllipsis = true;
+            this.chkAccessRemovalSecond.Location = new System.Drawing.Point(169, 74);
+            this.chkAccessRemovalSecond.Name = us.uz.Ph();
+            this.chkAccessRemovalSecond.Size = new System.Drawing.Size(244, 17);
+            this.chkAccessRemovalSecond.TabIndex = 10;
+            this.chkAccessRemovalSecond.Text = us.uz.nr();
+            this.chkAccessRemovalSecond.UseVisualStyleBackColor = true;
+            this.chkAccessRemovalSecond.Click += new System.EventHandler(this.chkAccessRemovalSecond_CheckedChanged);
             // 
-            // Dux
+            // chkAllowUserSettings
             // 
-            this.Dux.AutoEllipsis = true;
-            this.Dux.Location = new System.Drawing.Point(25, 107);
-            this.Dux.Name = us.uz.PI();
-            this.Dux.Size = new System.Drawing.Size(138, 17);
-            this.Dux.TabIndex = 9;
-            this.Dux.Text = us.uz.Nk();
-            this.Dux.UseVisualStyleBackColor = true;
-            this.Dux.CheckedChanged += new System.EventHandler(this.chkAllowUserSettings_CheckedChanged);
+            this.chkAllowUserSettings.AutoEllipsis = true;
+            this.chkAllowUserSettings.Location = new System.Drawing.Point(25, 107);
+            this.chkAllowUserSettings.Name = us.uz.PI();
+            this.chkAllowUserSettings.Size = new System.Drawing.Size(138, 17);
+            this.chkAllowUserSettings.TabIndex = 9;
+            this.chkAllowUserSettings.Text = us.uz.Nk();
+            this.chkAllowUserSettings.UseVisualStyleBackColor = true;
+            this.chkAllowUserSettings.CheckedChanged += new System.EventHandler(this.chkAllowUserSettings_CheckedChanged);
             // 
-            // DuY
+            // chkWriteUserSettings
             // 
-            this.DuY.AutoEllipsis = true;
-            this.DuY.Location = new System.Drawing.Point(25, 140);
-            this.DuY.Name = us.uz.KY();
-            this.DuY.Size = new System.Drawing.Size(138, 17);
-            this.DuY.TabIndex = 8;
-            this.DuY.Text = us.uz.eg();
-            this.DuY.UseVisualStyleBackColor = true;
-            this.DuY.CheckedChanged += new System.EventHandler(this.chkWriteUserSettings_CheckedChanged);
+            this.chkWriteUserSettings.AutoEllipsis = true;
+            this.chkWriteUserSettings.Location = new System.Drawing.Point(25, 140);
+            this.chkWriteUserSettings.Name = us.uz.KY();
+            this.chkWriteUserSettings.Size = new System.Drawing.Size(138, 17);
+            this.chkWriteUserSettings.TabIndex = 8;
+            this.chkWriteUserSettings.Text = us.uz.eg();
+            this.chkWriteUserSettings.UseVisualStyleBackColor = true;
+            this.chkWriteUserSettings.CheckedChanged += new System.EventHandler(this.chkWriteUserSettings_CheckedChanged);
             // 
-            // Duy
+            // chkLockUserSettings
             // 
-            this.Duy.AutoEllipsis = true;
-            this.Duy.Location = new System.Drawing.Point(25, 74);
-            this.Duy.Name = us.uz.Pi();
-            this.Duy.Size = new System.Drawing.Size(138, 17);
-            this.Duy.TabIndex = 7;
-            this.Duy.Text = us.uz.PJ();
-            this.Duy.UseVisualStyleBackColor = true;
-            this.Duy.CheckedChanged += new System.EventHandler(this.chkLockUserSettings_CheckedChanged);
+            this.chkLockUserSettings.AutoEllipsis = true;
+            this.chkLockUserSettings.Location = new System.Drawing.Point(25, 74);
+            this.chkLockUserSettings.Name = us.uz.Pi();
+            this.chkLockUserSettings.Size = new System.Drawing.Size(138, 17);
+            this.chkLockUserSettings.TabIndex = 7;
+            this.chkLockUserSettings.Text = us.uz.PJ();
+            this.chkLockUserSettings.UseVisualStyleBackColor = true;
+            this.chkLockUserSettings.CheckedChanged += new System.EventHandler(this.chkLockUserSettings_CheckedChanged);
             // 
-            // DuP
+            // lblSystemRoleNotice
             // 
             appearance3.Image = global::a.aL.D();
             appearance3.ImageHAlign = Infragistics.Win.HAlign.Left;
             appearance3.ImageVAlign = Infragistics.Win.VAlign.Top;
             appearance3.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
             appearance3.TextVAlignAsString = us.uz.hW();
-            this.DuP.Appearance = appearance3;
-            this.DuP.BorderStyleInner = Infragistics.Win.UIElementBorderStyle.None;
-            this.DuP.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.None;
-            this.DuP.Font = new System.Drawing.Font(us.uz.ay(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.DuP.Location = new System.Drawing.Point(14, 20);
-            this.DuP.Name = us.uz.kU();
-            this.DuP.Padding = new System.Drawing.Size(4, 0);
-            this.DuP.Size = new System.Drawing.Size(557, 28);
-            this.DuP.TabIndex = 6;
-            this.DuP.Text = us.uz.Pj();
-            this.DuP.Visible = false;
+            this.lblSystemRoleNotice.Appearance = appearance3;
+            this.lblSystemRoleNotice.BorderStyleInner = Infragistics.Win.UIElementBorderStyle.None;
+            this.lblSystemRoleNotice.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.None;
+            this.lblSystemRoleNotice.Font = new System.Drawing.Font(us.uz.ay(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSystemRoleNotice.Location = new System.Drawing.Point(14, 20);
+            this.lblSystemRoleNotice.Name = us.uz.kU();
+            this.lblSystemRoleNotice.Padding = new System.Drawing.Size(4, 0);
+            this.lblSystemRoleNotice.Size = new System.Drawing.Size(557, 28);
+            this.lblSystemRoleNotice.TabIndex = 6;
+            this.lblSystemRoleNotice.Text = us.uz.Pj();
+            this.lblSystemRoleNotice.Visible = false;
             // 
             // DuI
             // 
             this.DuI.BackColor = System.Drawing.Color.Transparent;
-            this.DuI.Controls.Add(this.Duj);
+            this.DuI.Controls.Add(this.UltraGridContactProfile);
             this.DuI.Controls.Add(this.DuK);
             this.DuI.Dock = System.Windows.Forms.DockStyle.Top;
             this.DuI.Location = new System.Drawing.Point(0, 0);
@@ -2400,80 +2400,80 @@ namespace SystemSettings
             this.DuI.TabIndex = 17;
             this.DuI.TabStop = false;
             // 
-            // Duj
+            // UltraGridContactProfile
             // 
-            this.Duj.DisplayLayout.AddNewBox.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.UltraGridContactProfile.DisplayLayout.AddNewBox.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
             appearance4.BackColor = System.Drawing.Color.Transparent;
             appearance4.BackColor2 = System.Drawing.SystemColors.Window;
             appearance4.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
             appearance4.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.Duj.DisplayLayout.Appearance = appearance4;
-            this.Duj.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
-            this.Duj.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            this.Duj.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.UltraGridContactProfile.DisplayLayout.Appearance = appearance4;
+            this.UltraGridContactProfile.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            this.UltraGridContactProfile.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.UltraGridContactProfile.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
             appearance5.BackColor = System.Drawing.SystemColors.ActiveBorder;
             appearance5.BackColor2 = System.Drawing.SystemColors.ControlDark;
             appearance5.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
             appearance5.BorderColor = System.Drawing.SystemColors.Window;
-            this.Duj.DisplayLayout.GroupByBox.Appearance = appearance5;
+            this.UltraGridContactProfile.DisplayLayout.GroupByBox.Appearance = appearance5;
             appearance6.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.Duj.DisplayLayout.GroupByBox.BandLabelAppearance = appearance6;
-            this.Duj.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.Duj.DisplayLayout.GroupByBox.Hidden = true;
+            this.UltraGridContactProfile.DisplayLayout.GroupByBox.BandLabelAppearance = appearance6;
+            this.UltraGridContactProfile.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.UltraGridContactProfile.DisplayLayout.GroupByBox.Hidden = true;
             appearance7.BackColor = System.Drawing.SystemColors.ControlLightLight;
             appearance7.BackColor2 = System.Drawing.SystemColors.Control;
             appearance7.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
             appearance7.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.Duj.DisplayLayout.GroupByBox.PromptAppearance = appearance7;
-            this.Duj.DisplayLayout.MaxColScrollRegions = 1;
-            this.Duj.DisplayLayout.MaxRowScrollRegions = 1;
+            this.UltraGridContactProfile.DisplayLayout.GroupByBox.PromptAppearance = appearance7;
+            this.UltraGridContactProfile.DisplayLayout.MaxColScrollRegions = 1;
+            this.UltraGridContactProfile.DisplayLayout.MaxRowScrollRegions = 1;
             appearance8.BackColor = System.Drawing.SystemColors.Window;
             appearance8.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.Duj.DisplayLayout.Override.ActiveCellAppearance = appearance8;
+            this.UltraGridContactProfile.DisplayLayout.Override.ActiveCellAppearance = appearance8;
             appearance9.BackColor = System.Drawing.Color.LightSteelBlue;
             appearance9.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.Duj.DisplayLayout.Override.ActiveRowAppearance = appearance9;
-            this.Duj.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
-            this.Duj.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
-            this.Duj.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
-            this.Duj.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.Duj.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.UltraGridContactProfile.DisplayLayout.Override.ActiveRowAppearance = appearance9;
+            this.UltraGridContactProfile.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            this.UltraGridContactProfile.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+            this.UltraGridContactProfile.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
+            this.UltraGridContactProfile.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.UltraGridContactProfile.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance10.BackColor = System.Drawing.SystemColors.Window;
-            this.Duj.DisplayLayout.Override.CardAreaAppearance = appearance10;
+            this.UltraGridContactProfile.DisplayLayout.Override.CardAreaAppearance = appearance10;
             appearance11.BorderColor = System.Drawing.Color.Silver;
             appearance11.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.Duj.DisplayLayout.Override.CellAppearance = appearance11;
-            this.Duj.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.Duj.DisplayLayout.Override.CellPadding = 0;
+            this.UltraGridContactProfile.DisplayLayout.Override.CellAppearance = appearance11;
+            this.UltraGridContactProfile.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            this.UltraGridContactProfile.DisplayLayout.Override.CellPadding = 0;
             appearance12.BackColor = System.Drawing.SystemColors.Control;
             appearance12.BackColor2 = System.Drawing.SystemColors.ControlDark;
             appearance12.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
             appearance12.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
             appearance12.BorderColor = System.Drawing.SystemColors.Window;
-            this.Duj.DisplayLayout.Override.GroupByRowAppearance = appearance12;
+            this.UltraGridContactProfile.DisplayLayout.Override.GroupByRowAppearance = appearance12;
             appearance13.TextHAlignAsString = us.uz.ax();
             appearance13.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.Duj.DisplayLayout.Override.HeaderAppearance = appearance13;
-            this.Duj.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.UltraGridContactProfile.DisplayLayout.Override.HeaderAppearance = appearance13;
+            this.UltraGridContactProfile.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
             appearance14.BackColor = System.Drawing.SystemColors.Window;
             appearance14.BorderColor = System.Drawing.Color.Silver;
-            this.Duj.DisplayLayout.Override.RowAppearance = appearance14;
-            this.Duj.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            this.Duj.DisplayLayout.Override.RowSelectorWidth = 4;
-            this.Duj.DisplayLayout.Override.RowSpacingAfter = 1;
-            this.Duj.DisplayLayout.Override.RowSpacingBefore = 1;
+            this.UltraGridContactProfile.DisplayLayout.Override.RowAppearance = appearance14;
+            this.UltraGridContactProfile.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.UltraGridContactProfile.DisplayLayout.Override.RowSelectorWidth = 4;
+            this.UltraGridContactProfile.DisplayLayout.Override.RowSpacingAfter = 1;
+            this.UltraGridContactProfile.DisplayLayout.Override.RowSpacingBefore = 1;
             appearance15.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.Duj.DisplayLayout.Override.TemplateAddRowAppearance = appearance15;
-            this.Duj.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.Duj.DisplayLayout.ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle.SingleBand;
-            this.Duj.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            this.Duj.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Duj.Location = new System.Drawing.Point(3, 31);
-            this.Duj.Margin = new System.Windows.Forms.Padding(7, 13, 3, 3);
-            this.Duj.Name = us.uz.Pk();
-            this.Duj.Size = new System.Drawing.Size(610, 204);
-            this.Duj.TabIndex = 16;
-            this.Duj.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UltraGridContactProfile_InitializeLayout);
+            this.UltraGridContactProfile.DisplayLayout.Override.TemplateAddRowAppearance = appearance15;
+            this.UltraGridContactProfile.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.UltraGridContactProfile.DisplayLayout.ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle.SingleBand;
+            this.UltraGridContactProfile.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.UltraGridContactProfile.Dock = System.Windows.Forms.DockStyle.Top;
+            this.UltraGridContactProfile.Location = new System.Drawing.Point(3, 31);
+            this.UltraGridContactProfile.Margin = new System.Windows.Forms.Padding(7, 13, 3, 3);
+            this.UltraGridContactProfile.Name = us.uz.Pk();
+            this.UltraGridContactProfile.Size = new System.Drawing.Size(610, 204);
+            this.UltraGridContactProfile.TabIndex = 16;
+            this.UltraGridContactProfile.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UltraGridContactProfile_InitializeLayout);
             // 
             // DuK
             // 
@@ -2522,7 +2522,7 @@ namespace SystemSettings
             // 
             // DVB
             // 
-            this.DVB.Controls.Add(this.DVC);
+            this.DVB.Controls.Add(this.dgRoles);
             this.DVB.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DVB.Location = new System.Drawing.Point(0, 0);
             this.DVB.Name = us.uz.PM();
@@ -2531,30 +2531,30 @@ namespace SystemSettings
             this.DVB.TabStop = false;
             this.DVB.Text = us.uz.Pm();
             // 
-            // DVC
+            // dgRoles
             // 
             appearance16.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.DVC.DisplayLayout.Appearance = appearance16;
-            this.DVC.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            this.DVC.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            this.DVC.DisplayLayout.DefaultSelectedBackColor = System.Drawing.Color.Gainsboro;
-            this.DVC.DisplayLayout.DefaultSelectedForeColor = System.Drawing.Color.Black;
+            this.dgRoles.DisplayLayout.Appearance = appearance16;
+            this.dgRoles.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgRoles.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.dgRoles.DisplayLayout.DefaultSelectedBackColor = System.Drawing.Color.Gainsboro;
+            this.dgRoles.DisplayLayout.DefaultSelectedForeColor = System.Drawing.Color.Black;
             appearance17.BackColor = System.Drawing.Color.Gainsboro;
             appearance17.ForeColor = System.Drawing.Color.Black;
-            this.DVC.DisplayLayout.Override.ActiveRowAppearance = appearance17;
-            this.DVC.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsVista;
-            this.DVC.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.DVC.Location = new System.Drawing.Point(3, 16);
-            this.DVC.Name = us.uz.PN();
-            this.DVC.Size = new System.Drawing.Size(605, 435);
-            this.DVC.TabIndex = 1;
-            this.DVC.Text = us.uz.Pn();
-            this.DVC.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.dgRoles_InitializeLayout);
-            this.DVC.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.dgRoles_AfterSelectChange);
+            this.dgRoles.DisplayLayout.Override.ActiveRowAppearance = appearance17;
+            this.dgRoles.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsVista;
+            this.dgRoles.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgRoles.Location = new System.Drawing.Point(3, 16);
+            this.dgRoles.Name = us.uz.PN();
+            this.dgRoles.Size = new System.Drawing.Size(605, 435);
+            this.dgRoles.TabIndex = 1;
+            this.dgRoles.Text = us.uz.Pn();
+            this.dgRoles.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.dgRoles_InitializeLayout);
+            this.dgRoles.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.dgRoles_AfterSelectChange);
             // 
             // DVb
             // 
-            this.DVb.Controls.Add(this.DVc);
+            this.DVb.Controls.Add(this.dgRolesDetails);
             this.DVb.Dock = System.Windows.Forms.DockStyle.Fill;
             this.DVb.Location = new System.Drawing.Point(0, 0);
             this.DVb.Name = us.uz.PO();
@@ -2564,85 +2564,85 @@ namespace SystemSettings
             this.DVb.TabStop = false;
             this.DVb.Text = us.uz.PL();
             // 
-            // DVc
+            // dgRolesDetails
             // 
-            this.DVc.DisplayLayout.AddNewBox.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
-            this.DVc.DisplayLayout.AddNewBox.Prompt = us.uz.Fx();
+            this.dgRolesDetails.DisplayLayout.AddNewBox.ButtonStyle = Infragistics.Win.UIElementButtonStyle.FlatBorderless;
+            this.dgRolesDetails.DisplayLayout.AddNewBox.Prompt = us.uz.Fx();
             appearance18.BackColor = System.Drawing.Color.WhiteSmoke;
             appearance18.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.DVc.DisplayLayout.Appearance = appearance18;
-            this.DVc.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
-            this.DVc.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
-            this.DVc.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
-            this.DVc.DisplayLayout.DefaultSelectedBackColor = System.Drawing.Color.Gainsboro;
-            this.DVc.DisplayLayout.DefaultSelectedForeColor = System.Drawing.Color.Black;
+            this.dgRolesDetails.DisplayLayout.Appearance = appearance18;
+            this.dgRolesDetails.DisplayLayout.AutoFitStyle = Infragistics.Win.UltraWinGrid.AutoFitStyle.ResizeAllColumns;
+            this.dgRolesDetails.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.None;
+            this.dgRolesDetails.DisplayLayout.CaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.dgRolesDetails.DisplayLayout.DefaultSelectedBackColor = System.Drawing.Color.Gainsboro;
+            this.dgRolesDetails.DisplayLayout.DefaultSelectedForeColor = System.Drawing.Color.Black;
             appearance19.BackColor = System.Drawing.SystemColors.ActiveBorder;
             appearance19.BackColor2 = System.Drawing.SystemColors.ControlDark;
             appearance19.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
             appearance19.BorderColor = System.Drawing.SystemColors.Window;
-            this.DVc.DisplayLayout.GroupByBox.Appearance = appearance19;
+            this.dgRolesDetails.DisplayLayout.GroupByBox.Appearance = appearance19;
             appearance20.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.DVc.DisplayLayout.GroupByBox.BandLabelAppearance = appearance20;
-            this.DVc.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
-            this.DVc.DisplayLayout.GroupByBox.Hidden = true;
+            this.dgRolesDetails.DisplayLayout.GroupByBox.BandLabelAppearance = appearance20;
+            this.dgRolesDetails.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
+            this.dgRolesDetails.DisplayLayout.GroupByBox.Hidden = true;
             appearance21.BackColor = System.Drawing.SystemColors.ControlLightLight;
             appearance21.BackColor2 = System.Drawing.SystemColors.Control;
             appearance21.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
             appearance21.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.DVc.DisplayLayout.GroupByBox.PromptAppearance = appearance21;
-            this.DVc.DisplayLayout.MaxColScrollRegions = 1;
-            this.DVc.DisplayLayout.MaxRowScrollRegions = 1;
+            this.dgRolesDetails.DisplayLayout.GroupByBox.PromptAppearance = appearance21;
+            this.dgRolesDetails.DisplayLayout.MaxColScrollRegions = 1;
+            this.dgRolesDetails.DisplayLayout.MaxRowScrollRegions = 1;
             appearance22.BackColor = System.Drawing.Color.Gainsboro;
             appearance22.ForeColor = System.Drawing.Color.Black;
-            this.DVc.DisplayLayout.Override.ActiveCellAppearance = appearance22;
+            this.dgRolesDetails.DisplayLayout.Override.ActiveCellAppearance = appearance22;
             appearance23.BackColor = System.Drawing.Color.Gainsboro;
             appearance23.ForeColor = System.Drawing.Color.Black;
-            this.DVc.DisplayLayout.Override.ActiveRowAppearance = appearance23;
-            this.DVc.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
-            this.DVc.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
-            this.DVc.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
-            this.DVc.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
-            this.DVc.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.dgRolesDetails.DisplayLayout.Override.ActiveRowAppearance = appearance23;
+            this.dgRolesDetails.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
+            this.dgRolesDetails.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+            this.dgRolesDetails.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
+            this.dgRolesDetails.DisplayLayout.Override.BorderStyleCell = Infragistics.Win.UIElementBorderStyle.Dotted;
+            this.dgRolesDetails.DisplayLayout.Override.BorderStyleRow = Infragistics.Win.UIElementBorderStyle.Dotted;
             appearance24.BackColor = System.Drawing.SystemColors.Window;
-            this.DVc.DisplayLayout.Override.CardAreaAppearance = appearance24;
+            this.dgRolesDetails.DisplayLayout.Override.CardAreaAppearance = appearance24;
             appearance25.BorderColor = System.Drawing.Color.Silver;
             appearance25.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.DVc.DisplayLayout.Override.CellAppearance = appearance25;
-            this.DVc.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
-            this.DVc.DisplayLayout.Override.CellPadding = 0;
+            this.dgRolesDetails.DisplayLayout.Override.CellAppearance = appearance25;
+            this.dgRolesDetails.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
+            this.dgRolesDetails.DisplayLayout.Override.CellPadding = 0;
             appearance26.BackColor = System.Drawing.SystemColors.Control;
             appearance26.BackColor2 = System.Drawing.SystemColors.ControlDark;
             appearance26.BackGradientAlignment = Infragistics.Win.GradientAlignment.Element;
             appearance26.BackGradientStyle = Infragistics.Win.GradientStyle.Horizontal;
             appearance26.BorderColor = System.Drawing.SystemColors.Window;
-            this.DVc.DisplayLayout.Override.GroupByRowAppearance = appearance26;
+            this.dgRolesDetails.DisplayLayout.Override.GroupByRowAppearance = appearance26;
             appearance27.TextHAlignAsString = us.uz.ax();
             appearance27.TextTrimming = Infragistics.Win.TextTrimming.EllipsisCharacter;
-            this.DVc.DisplayLayout.Override.HeaderAppearance = appearance27;
-            this.DVc.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
-            this.DVc.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsVista;
+            this.dgRolesDetails.DisplayLayout.Override.HeaderAppearance = appearance27;
+            this.dgRolesDetails.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.dgRolesDetails.DisplayLayout.Override.HeaderStyle = Infragistics.Win.HeaderStyle.WindowsVista;
             appearance28.BackColor = System.Drawing.SystemColors.Window;
             appearance28.BorderColor = System.Drawing.Color.Silver;
-            this.DVc.DisplayLayout.Override.RowAppearance = appearance28;
-            this.DVc.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
-            this.DVc.DisplayLayout.Override.RowSelectorStyle = Infragistics.Win.HeaderStyle.WindowsVista;
-            this.DVc.DisplayLayout.Override.RowSelectorWidth = 4;
-            this.DVc.DisplayLayout.Override.RowSpacingAfter = 1;
-            this.DVc.DisplayLayout.Override.RowSpacingBefore = 1;
+            this.dgRolesDetails.DisplayLayout.Override.RowAppearance = appearance28;
+            this.dgRolesDetails.DisplayLayout.Override.RowSelectors = Infragistics.Win.DefaultableBoolean.False;
+            this.dgRolesDetails.DisplayLayout.Override.RowSelectorStyle = Infragistics.Win.HeaderStyle.WindowsVista;
+            this.dgRolesDetails.DisplayLayout.Override.RowSelectorWidth = 4;
+            this.dgRolesDetails.DisplayLayout.Override.RowSpacingAfter = 1;
+            this.dgRolesDetails.DisplayLayout.Override.RowSpacingBefore = 1;
             appearance29.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.DVc.DisplayLayout.Override.TemplateAddRowAppearance = appearance29;
-            this.DVc.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
-            this.DVc.DisplayLayout.ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle.SingleBand;
-            this.DVc.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            this.DVc.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.DVc.Location = new System.Drawing.Point(6, 19);
-            this.DVc.Margin = new System.Windows.Forms.Padding(7, 13, 3, 3);
-            this.DVc.Name = us.uz.Po();
-            this.DVc.Size = new System.Drawing.Size(599, 295);
-            this.DVc.TabIndex = 9;
-            this.DVc.Text = us.uz.HW();
-            this.DVc.UpdateMode = Infragistics.Win.UltraWinGrid.UpdateMode.OnUpdate;
-            this.DVc.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.dgRolesDetails_InitializeLayout);
+            this.dgRolesDetails.DisplayLayout.Override.TemplateAddRowAppearance = appearance29;
+            this.dgRolesDetails.DisplayLayout.ScrollBounds = Infragistics.Win.UltraWinGrid.ScrollBounds.ScrollToFill;
+            this.dgRolesDetails.DisplayLayout.ViewStyle = Infragistics.Win.UltraWinGrid.ViewStyle.SingleBand;
+            this.dgRolesDetails.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.dgRolesDetails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgRolesDetails.Location = new System.Drawing.Point(6, 19);
+            this.dgRolesDetails.Margin = new System.Windows.Forms.Padding(7, 13, 3, 3);
+            this.dgRolesDetails.Name = us.uz.Po();
+            this.dgRolesDetails.Size = new System.Drawing.Size(599, 295);
+            this.dgRolesDetails.TabIndex = 9;
+            this.dgRolesDetails.Text = us.uz.HW();
+            this.dgRolesDetails.UpdateMode = Infragistics.Win.UltraWinGrid.UpdateMode.OnUpdate;
+            this.dgRolesDetails.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.dgRolesDetails_InitializeLayout);
             // 
             // Duk
             // 
@@ -2650,65 +2650,65 @@ namespace SystemSettings
             this.Duk.BackgroundImage = global::a.aL.J();
             this.Duk.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.Duk.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Duo,
-            this.Dum,
-            this.Dun,
-            this.DuO,
+            this.btnSave,
+            this.btnCreateNew,
+            this.btnExportToExcel,
+            this.btnEdit,
             this.DvP,
             this.Dvp,
             this.DvQ,
             this.Dvq,
             this.DvR,
-            this.DuN,
-            this.DuS});
+            this.btnDelete,
+            this.btnCancelEdit});
             this.Duk.Location = new System.Drawing.Point(418, 0);
             this.Duk.Margin = new System.Windows.Forms.Padding(0, 0, 0, 7);
             this.Duk.Name = us.uz.PP();
             this.Duk.Size = new System.Drawing.Size(625, 25);
             this.Duk.TabIndex = 14;
             // 
-            // Duo
+            // btnSave
             // 
-            this.Duo.Image = ((System.Drawing.Image)(resources.GetObject(us.uz.Pp())));
-            this.Duo.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.Duo.Name = us.uz.PQ();
-            this.Duo.Size = new System.Drawing.Size(51, 22);
-            this.Duo.Text = us.uz.Cg();
-            this.Duo.ToolTipText = us.uz.CH();
-            this.Duo.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnSave.Image = ((System.Drawing.Image)(resources.GetObject(us.uz.Pp())));
+            this.btnSave.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnSave.Name = us.uz.PQ();
+            this.btnSave.Size = new System.Drawing.Size(51, 22);
+            this.btnSave.Text = us.uz.Cg();
+            this.btnSave.ToolTipText = us.uz.CH();
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
-            // Dum
+            // btnCreateNew
             // 
-            this.Dum.Image = global::a.aL.C();
-            this.Dum.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.Dum.Name = us.uz.hy();
-            this.Dum.Size = new System.Drawing.Size(49, 22);
-            this.Dum.Text = us.uz.Bz();
-            this.Dum.ToolTipText = us.uz.Pq();
-            this.Dum.Click += new System.EventHandler(this.btnCreateNew_Click);
+            this.btnCreateNew.Image = global::a.aL.C();
+            this.btnCreateNew.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnCreateNew.Name = us.uz.hy();
+            this.btnCreateNew.Size = new System.Drawing.Size(49, 22);
+            this.btnCreateNew.Text = us.uz.Bz();
+            this.btnCreateNew.ToolTipText = us.uz.Pq();
+            this.btnCreateNew.Click += new System.EventHandler(this.btnCreateNew_Click);
             // 
-            // Dun
+            // btnExportToExcel
             // 
-            this.Dun.Enabled = false;
-            this.Dun.Image = global::a.aL.G();
-            this.Dun.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.Dun.Name = us.uz.PR();
-            this.Dun.Size = new System.Drawing.Size(58, 22);
-            this.Dun.Text = us.uz.kC();
-            this.Dun.ToolTipText = us.uz.Pr();
-            this.Dun.Visible = false;
-            this.Dun.Click += new System.EventHandler(this.btnExportToExcel_Click);
+            this.btnExportToExcel.Enabled = false;
+            this.btnExportToExcel.Image = global::a.aL.G();
+            this.btnExportToExcel.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnExportToExcel.Name = us.uz.PR();
+            this.btnExportToExcel.Size = new System.Drawing.Size(58, 22);
+            this.btnExportToExcel.Text = us.uz.kC();
+            this.btnExportToExcel.ToolTipText = us.uz.Pr();
+            this.btnExportToExcel.Visible = false;
+            this.btnExportToExcel.Click += new System.EventHandler(this.btnExportToExcel_Click);
             // 
-            // DuO
+            // btnEdit
             // 
-            this.DuO.Enabled = false;
-            this.DuO.Image = ((System.Drawing.Image)(resources.GetObject(us.uz.PS())));
-            this.DuO.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.DuO.Name = us.uz.Ps();
-            this.DuO.Size = new System.Drawing.Size(47, 22);
-            this.DuO.Text = us.uz.HY();
-            this.DuO.ToolTipText = us.uz.PT();
-            this.DuO.Click += new System.EventHandler(this.btnEdit_Click);
+            this.btnEdit.Enabled = false;
+            this.btnEdit.Image = ((System.Drawing.Image)(resources.GetObject(us.uz.PS())));
+            this.btnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnEdit.Name = us.uz.Ps();
+            this.btnEdit.Size = new System.Drawing.Size(47, 22);
+            this.btnEdit.Text = us.uz.HY();
+            this.btnEdit.ToolTipText = us.uz.PT();
+            this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // DvP
             // 
@@ -2770,25 +2770,25 @@ namespace SystemSettings
             this.DvR.Visible = false;
             this.DvR.Click += new System.EventHandler(this.btnSave_Click);
             // 
-            // DuN
+            // btnDelete
             // 
-            this.DuN.Enabled = false;
-            this.DuN.Image = global::a.aL.g();
-            this.DuN.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.DuN.Name = us.uz.Px();
-            this.DuN.Size = new System.Drawing.Size(60, 22);
-            this.DuN.Text = us.uz.Ia();
-            this.DuN.ToolTipText = us.uz.PU();
-            this.DuN.Click += new System.EventHandler(this.btnDelete_Click);
+            this.btnDelete.Enabled = false;
+            this.btnDelete.Image = global::a.aL.g();
+            this.btnDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnDelete.Name = us.uz.Px();
+            this.btnDelete.Size = new System.Drawing.Size(60, 22);
+            this.btnDelete.Text = us.uz.Ia();
+            this.btnDelete.ToolTipText = us.uz.PU();
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
-            // DuS
+            // btnCancelEdit
             // 
-            this.DuS.Image = global::a.aL.P();
-            this.DuS.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.DuS.Name = us.uz.PY();
-            this.DuS.Size = new System.Drawing.Size(63, 22);
-            this.DuS.Text = us.uz.Ib();
-            this.DuS.Click += new System.EventHandler(this.btnCancelEdit_Click);
+            this.btnCancelEdit.Image = global::a.aL.P();
+            this.btnCancelEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.btnCancelEdit.Name = us.uz.PY();
+            this.btnCancelEdit.Size = new System.Drawing.Size(63, 22);
+            this.btnCancelEdit.Text = us.uz.Ib();
+            this.btnCancelEdit.Click += new System.EventHandler(this.btnCancelEdit_Click);
             // 
             // DuL
             // 
@@ -2822,25 +2822,25 @@ namespace SystemSettings
             this.Dud.Size = new System.Drawing.Size(23, 22);
             this.Dud.Text = us.uz.Py();
             // 
-            // DvJ
+            // rolesListPane
             // 
-            this.DvJ.AutoScroll = true;
-            this.DvJ.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.DvJ.BackColor = System.Drawing.Color.White;
-            this.DvJ.Cursor = System.Windows.Forms.Cursors.Default;
-            this.DvJ.Dock = System.Windows.Forms.DockStyle.Left;
-            this.DvJ.Entity = us.uz.B();
-            this.DvJ.IsBusy = false;
-            this.DvJ.Location = new System.Drawing.Point(0, 0);
-            this.DvJ.Margin = new System.Windows.Forms.Padding(4);
-            this.DvJ.Name = us.uz.PZ();
-            this.DvJ.SelectedRowIndex = -1;
-            this.DvJ.Size = new System.Drawing.Size(412, 839);
-            this.DvJ.TabIndex = 29;
-            this.DvJ.ToolbarVisible = true;
-            this.DvJ.TotalPageCount = 0;
-            this.DvJ.OnSelectValueChange += new System.EventHandler(this.ucRoles_SelectingRow);
-            this.DvJ.OnRowDoubleClick += new Zalterel.UI.Controls.ListPane.ListPaneDoubleClickRowEventHandler(this.ucRoles_SelectedRow);
+            this.rolesListPane.AutoScroll = true;
+            this.rolesListPane.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.rolesListPane.BackColor = System.Drawing.Color.White;
+            this.rolesListPane.Cursor = System.Windows.Forms.Cursors.Default;
+            this.rolesListPane.Dock = System.Windows.Forms.DockStyle.Left;
+            this.rolesListPane.Entity = us.uz.B();
+            this.rolesListPane.IsBusy = false;
+            this.rolesListPane.Location = new System.Drawing.Point(0, 0);
+            this.rolesListPane.Margin = new System.Windows.Forms.Padding(4);
+            this.rolesListPane.Name = us.uz.PZ();
+            this.rolesListPane.SelectedRowIndex = -1;
+            this.rolesListPane.Size = new System.Drawing.Size(412, 839);
+            this.rolesListPane.TabIndex = 29;
+            this.rolesListPane.ToolbarVisible = true;
+            this.rolesListPane.TotalPageCount = 0;
+            this.rolesListPane.OnSelectValueChange += new System.EventHandler(this.ucRoles_SelectingRow);
+            this.rolesListPane.OnRowDoubleClick += new Zalterel.UI.Controls.ListPane.ListPaneDoubleClickRowEventHandler(this.ucRoles_SelectedRow);
             // 
             // Dvo
             // 
@@ -2852,17 +2852,17 @@ namespace SystemSettings
             this.Dvo.Size = new System.Drawing.Size(625, 1);
             this.Dvo.TabIndex = 39;
             // 
-            // DuM
+            // smartPanel
             // 
-            this.DuM.AutoScroll = true;
-            this.DuM.Controls.Add(this.DuE);
-            this.DuM.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.DuM.IsDirty = false;
-            this.DuM.IsInViewOnly = false;
-            this.DuM.Location = new System.Drawing.Point(418, 26);
-            this.DuM.Name = us.uz.hP();
-            this.DuM.Size = new System.Drawing.Size(625, 813);
-            this.DuM.TabIndex = 15;
+            this.smartPanel.AutoScroll = true;
+            this.smartPanel.Controls.Add(this.DuE);
+            this.smartPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.smartPanel.IsDirty = false;
+            this.smartPanel.IsInViewOnly = false;
+            this.smartPanel.Location = new System.Drawing.Point(418, 26);
+            this.smartPanel.Name = us.uz.hP();
+            this.smartPanel.Size = new System.Drawing.Size(625, 813);
+            this.smartPanel.TabIndex = 15;
             // 
             // DuE
             // 
@@ -2997,11 +2997,11 @@ namespace SystemSettings
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.Controls.Add(this.DuM);
+            this.Controls.Add(this.smartPanel);
             this.Controls.Add(this.Dvo);
             this.Controls.Add(this.Duk);
             this.Controls.Add(this.DvW);
-            this.Controls.Add(this.DvJ);
+            this.Controls.Add(this.rolesListPane);
             this.Name = us.uz.pc();
             this.Size = new System.Drawing.Size(1043, 839);
             this.Load += new System.EventHandler(this.ucRoles_Load);
@@ -3031,24 +3031,24 @@ namespace SystemSettings
             this.Dus.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.DvY)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Dvy)).EndInit();
-            this.DuT.ResumeLayout(false);
+            this.pnlRights.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.DvZ)).EndInit();
             this.Dui.ResumeLayout(false);
             this.DuI.ResumeLayout(false);
             this.DuI.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.Duj)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UltraGridContactProfile)).EndInit();
             this.Duh.ResumeLayout(false);
             this.DVa.Panel1.ResumeLayout(false);
             this.DVa.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.DVa)).EndInit();
             this.DVa.ResumeLayout(false);
             this.DVB.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.DVC)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgRoles)).EndInit();
             this.DVb.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.DVc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgRolesDetails)).EndInit();
             this.Duk.ResumeLayout(false);
             this.Duk.PerformLayout();
-            this.DuM.ResumeLayout(false);
+            this.smartPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.DuE)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -19,8 +19,8 @@ namespace SystemSettings
         private void UltraGridContactProfile_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             UltraGridBand gridBand;
-            gridBand = Duj.DisplayLayout.Bands[0];
-            if (Duj.Text == "")
+            gridBand = UltraGridContactProfile.DisplayLayout.Bands[0];
+            if (UltraGridContactProfile.Text == "")
             {
                 gridBand.Columns[strFirstName].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(lblFirstName, intLanguageID); ;
                 gridBand.Columns[strMiddleName].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID(lblMiddleName, intLanguageID);
@@ -81,20 +81,20 @@ namespace SystemSettings
 
             // The data source is set to null before it is assigned again, which makes the grid
             // rebind to the updated table instead of keeping its current binding.
-            DVC.DataSource = null;
-            DVC.DataSource = roleDetails.Tables[strOperationsCodesResultSetTable];
+            dgRoles.DataSource = null;
+            dgRoles.DataSource = roleDetails.Tables[strOperationsCodesResultSetTable];
             // The CurrencyManager for the new source is fetched again because the previous one
             // belonged to the binding that was just replaced.
-            operationsManager = (CurrencyManager)BindingContext[DVC.DataSource];
+            operationsManager = (CurrencyManager)BindingContext[dgRoles.DataSource];
             // Rows[0] is touched only when the table has at least one row, so an empty table
             // leaves nothing active.
             if (operationsManager.Count > 0)
             {
-                DVC.Rows[0].Activate();
-                DVC.Rows[0].Selected = true;
+                dgRoles.Rows[0].Activate();
+                dgRoles.Rows[0].Selected = true;
             }
-            DVC.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.True;
-            DVC.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
+            dgRoles.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.True;
+            dgRoles.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
         }
         /// <summary>
         /// This function Sets/Changes the mode of controls in Contact Data Section 
@@ -104,9 +104,9 @@ namespace SystemSettings
         {
             // Personal and public data exclude each other: checking personal data clears public
             // data and locks the related checkbox.
-            if (DVp.FieldChecked) 
+            if (pcIsDataPersonal.FieldChecked) 
             {
-                DVN.FieldChecked = false;
+                pcIsDataPublic.FieldChecked = false;
                 DVS.FieldChecked = false;
                 DVS.Enabled = false;
             }
@@ -121,9 +121,9 @@ namespace SystemSettings
         {
             // This mirrors the personal-data handler: checking public data clears personal data
             // and locks its own related checkbox.
-            if (DVN.FieldChecked)
+            if (pcIsDataPublic.FieldChecked)
             {
-                DVp.FieldChecked = false;
+                pcIsDataPersonal.FieldChecked = false;
                 DVT.FieldChecked = false;
                 DVT.Enabled = false;
             }
@@ -199,7 +199,7 @@ namespace SystemSettings
         {
             // Public data depends on sensitive data, so clearing the sensitive checkbox also
             // clears public data.
-            if (!DVP.FieldChecked)
+            if (!pcIsAllContactData.FieldChecked)
             {
                 if (DVo.FieldChecked) DVo.FieldChecked = false;
             }
@@ -214,7 +214,7 @@ namespace SystemSettings
             // data is never checked without it.
             if (DVo.FieldChecked)
             {
-                DVP.FieldChecked = true;
+                pcIsAllContactData.FieldChecked = true;
             }
         }
         /// <summary>
@@ -233,7 +233,7 @@ namespace SystemSettings
             App.Host.SetBusy = true;
             // If no row matches the selected role ID, the array is empty and the built-in check is
             // skipped, which leaves all four buttons enabled.
-            DataRow[] drSelectedUser = roleList.Tables[strRolesResultSetTable].Select(strRolesID + DvJ.SelectedRow[strRoleIDColumnName]?.ToString() + strRowCollectionClosingBracket);
+            DataRow[] drSelectedUser = roleList.Tables[strRolesResultSetTable].Select(strRolesID + rolesListPane.SelectedRow[strRoleIDColumnName]?.ToString() + strRowCollectionClosingBracket);
             StatusBoxView.SetStatusMessage(StatusMessages.Loading);
             selectedRoleId = sender.ToString();
             newRoleId = strPrimaryKeyName;
@@ -241,7 +241,7 @@ namespace SystemSettings
             // All four buttons are enabled first, so a role that is not built-in starts with every
             // editing action available; the check below disables some of them again for built-in
             // roles.
-            DuO.Enabled = Dum.Enabled = Dun.Enabled = DuN.Enabled = true;
+            btnEdit.Enabled = btnCreateNew.Enabled = btnExportToExcel.Enabled = btnDelete.Enabled = true;
 
             if (drSelectedUser.Length > 0)
             {
@@ -249,8 +249,8 @@ namespace SystemSettings
                 // reserved strings; for such roles two of the editing buttons stay disabled and
                 // one field is cleared, so built-in roles cannot be edited.
                 bool blnDefault = drSelectedUser[0][strRolesTable].ToString() == strString1 || drSelectedUser[0][strRolesTable].ToString() == strString2;
-                DuO.Enabled = DuN.Enabled = !blnDefault;
-                if (blnDefault) Dup.FieldText = strEmptyString;
+                btnEdit.Enabled = btnDelete.Enabled = !blnDefault;
+                if (blnDefault) txtRoleDescription.FieldText = strEmptyString;
             }
             // The mode is always set to View just before the check below, so the else branch never
             // runs here and Panel2 is always disabled after a row is selected.
@@ -265,8 +265,8 @@ namespace SystemSettings
                 DuR.Panel2.Enabled = true;
             }
             // Calling Change Mode method to change the mode of the controls.
-            DuM.ChangeMode(transactionMode);
-            Duo.Enabled = DuS.Enabled = false;
+            smartPanel.ChangeMode(transactionMode);
+            btnSave.Enabled = btnCancelEdit.Enabled = false;
             // Set the status message.
             StatusBoxView.SetStatusMessage(StatusMessages.Ready);
             // The busy flag is cleared only on this path; an exception in BindData or ChangeMode
@@ -346,12 +346,12 @@ namespace SystemSettings
 
         /// <summary>
         /// When the all-functions box is cleared, its dependent box is cleared too. DvX stays
-        /// editable while either DvK or Dvj is checked, and is cleared and locked when both are
+        /// editable while either pcChkAllFunctions or pcChkAllReInvoices is checked, and is cleared and locked when both are
         /// off.
         /// </summary>
         private void SetFunctionCheckBoxModes()
         {
-            if (DvK.FieldChecked)
+            if (pcChkAllFunctions.FieldChecked)
             {
                 Dvx.SwitchMode(SmartPanel.Mode.Query);
                 DvX.SwitchMode(SmartPanel.Mode.Query);
@@ -364,12 +364,12 @@ namespace SystemSettings
             }
             // This check runs after the first branch and can override the Query mode set above, so
             // the order of these blocks decides DvX's final mode.
-            if (!DvK.FieldChecked && !Dvj.FieldChecked)
+            if (!pcChkAllFunctions.FieldChecked && !pcChkAllReInvoices.FieldChecked)
             {
                 DvX.FieldChecked = false;
                 DvX.SwitchMode(SmartPanel.Mode.View);
             }
-            if (Dvj.FieldChecked)
+            if (pcChkAllReInvoices.FieldChecked)
             {
                 DvX.SwitchMode(SmartPanel.Mode.Query);
             }

@@ -33,10 +33,10 @@ namespace SystemSettings
 
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl DuF;
         private System.Windows.Forms.Panel Dvw;
-        private Zalterel.UI.Controls.pcTextBox Dup;
+        private Zalterel.UI.Controls.pcTextBox txtRoleDescription;
         private Infragistics.Win.Misc.UltraLabel Dvv;
         private System.Windows.Forms.Label DVD;
-        private Zalterel.UI.Controls.pcTextBox DuQ;
+        private Zalterel.UI.Controls.pcTextBox txtRoleName;
         private Zalterel.UI.Controls.pcCheckBox DVd;
         private System.Windows.Forms.GroupBox Duq;
         private Zalterel.UI.Controls.pcCheckBox DvH;
@@ -52,7 +52,7 @@ namespace SystemSettings
         private Zalterel.UI.Controls.pcCheckBox DVQ;
         private Zalterel.Common.UCCommonRollupList DVF;
         private Zalterel.UI.Controls.pcComboBox DVf;
-        private System.Windows.Forms.CheckedListBox DVG;
+        private System.Windows.Forms.CheckedListBox ChkListBxSystemRole;
         private Zalterel.UI.Controls.pcComboBox DVg;
         private Zalterel.UI.Controls.pcComboBox DVH;
         private Zalterel.UI.Controls.pcComboBox DVh;
@@ -70,7 +70,7 @@ namespace SystemSettings
         private Zalterel.UI.Controls.pcCheckBox Dvm;
         private Zalterel.UI.Controls.pcCheckBox DvM;
         private Zalterel.UI.Controls.pcCheckBox DvL;
-        private Zalterel.UI.Controls.pcCheckBox Dvj;
+        private Zalterel.UI.Controls.pcCheckBox pcChkAllReInvoices;
         private Zalterel.UI.Controls.pcCheckBox Dve;
         private Zalterel.UI.Controls.pcCheckBox DvI;
         private Zalterel.UI.Controls.pcCheckBox DVX;
@@ -88,7 +88,7 @@ namespace SystemSettings
         private Zalterel.UI.Controls.pcCheckBox Dvk;
         private Zalterel.UI.Controls.pcCheckBox DVY;
         private Zalterel.UI.Controls.pcCheckBox DVy;
-        private Zalterel.UI.Controls.pcCheckBox DvK;
+        private Zalterel.UI.Controls.pcCheckBox pcChkAllFunctions;
         private Zalterel.UI.Controls.pcCheckBox DVR;
         private Zalterel.UI.Controls.pcCheckBox DVr;
         private Zalterel.UI.Controls.pcCheckBox DVS;
@@ -99,8 +99,8 @@ namespace SystemSettings
         private Zalterel.UI.Controls.pcCheckBox DVL;
         private Zalterel.UI.Controls.pcCheckBox DVk;
         private Zalterel.UI.Controls.pcCheckBox DVM;
-        private Zalterel.UI.Controls.pcCheckBox DVN;
-        private Zalterel.UI.Controls.pcCheckBox DVp;
+        private Zalterel.UI.Controls.pcCheckBox pcIsDataPublic;
+        private Zalterel.UI.Controls.pcCheckBox pcIsDataPersonal;
         private Zalterel.UI.Controls.pcCheckBox Dvi;
         private Zalterel.UI.Controls.pcCheckBox DvF;
         private System.Windows.Forms.GroupBox DVZ;
@@ -119,63 +119,63 @@ namespace SystemSettings
         private Zalterel.UI.Controls.pcCheckBox DVn;
         private Zalterel.UI.Controls.pcCheckBox DVO;
         private Zalterel.UI.Controls.pcCheckBox DVo;
-        private Zalterel.UI.Controls.pcCheckBox DVP;
+        private Zalterel.UI.Controls.pcCheckBox pcIsAllContactData;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl Duf;
         private System.Windows.Forms.SplitContainer Dur;
         private System.Windows.Forms.SplitContainer DuR;
         private System.Windows.Forms.GroupBox DuG;
-        private System.Windows.Forms.TreeView Dug;
+        private System.Windows.Forms.TreeView SysRolesTreeview;
         private System.Windows.Forms.Label DuH;
         private System.Windows.Forms.GroupBox Dus;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor DvY;
         private Infragistics.Win.Misc.UltraLabel Dvr;
-        private System.Windows.Forms.CheckBox DuX;
+        private System.Windows.Forms.CheckBox chkAccessRemoval;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor Dvy;
-        private System.Windows.Forms.CheckBox DuV;
-        private System.Windows.Forms.Panel DuT;
+        private System.Windows.Forms.CheckBox chkAllowFormsAccess;
+        private System.Windows.Forms.Panel pnlRights;
         private System.Windows.Forms.CheckBox Duv;
         private System.Windows.Forms.CheckBox DuW;
         private System.Windows.Forms.CheckBox Duw;
-        private System.Windows.Forms.RadioButton Duu;
-        private System.Windows.Forms.RadioButton DuU;
-        private System.Windows.Forms.RadioButton Dut;
+        private System.Windows.Forms.RadioButton rbCustomRights;
+        private System.Windows.Forms.RadioButton rbDefaultRights;
+        private System.Windows.Forms.RadioButton rbPresetRights;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor DvZ;
         private System.Windows.Forms.GroupBox Dui;
         private System.Windows.Forms.CheckBox DuZ;
         private System.Windows.Forms.CheckBox Duz;
-        private System.Windows.Forms.CheckBox DVA;
-        private System.Windows.Forms.CheckBox Dux;
-        private System.Windows.Forms.CheckBox DuY;
-        private System.Windows.Forms.CheckBox Duy;
-        private Infragistics.Win.Misc.UltraLabel DuP;
+        private System.Windows.Forms.CheckBox chkAccessRemovalSecond;
+        private System.Windows.Forms.CheckBox chkAllowUserSettings;
+        private System.Windows.Forms.CheckBox chkWriteUserSettings;
+        private System.Windows.Forms.CheckBox chkLockUserSettings;
+        private Infragistics.Win.Misc.UltraLabel lblSystemRoleNotice;
         private System.Windows.Forms.GroupBox DuI;
-        private Infragistics.Win.UltraWinGrid.UltraGrid Duj;
+        private Infragistics.Win.UltraWinGrid.UltraGrid UltraGridContactProfile;
         private System.Windows.Forms.Label DuK;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl Duh;
         private System.Windows.Forms.SplitContainer DVa;
         private System.Windows.Forms.GroupBox DVB;
-        private Infragistics.Win.UltraWinGrid.UltraGrid DVC;
+        private Infragistics.Win.UltraWinGrid.UltraGrid dgRoles;
         private System.Windows.Forms.GroupBox DVb;
-        private Infragistics.Win.UltraWinGrid.UltraGrid DVc;
+        private Infragistics.Win.UltraWinGrid.UltraGrid dgRolesDetails;
         private System.Windows.Forms.ToolStrip Duk;
-        private System.Windows.Forms.ToolStripButton Duo;
-        private System.Windows.Forms.ToolStripButton Dum;
-        private System.Windows.Forms.ToolStripButton Dun;
-        private System.Windows.Forms.ToolStripButton DuO;
+        private System.Windows.Forms.ToolStripButton btnSave;
+        private System.Windows.Forms.ToolStripButton btnCreateNew;
+        private System.Windows.Forms.ToolStripButton btnExportToExcel;
+        private System.Windows.Forms.ToolStripButton btnEdit;
         private System.Windows.Forms.ToolStripButton DvP;
         private System.Windows.Forms.ToolStripButton Dvp;
         private System.Windows.Forms.ToolStripButton DvQ;
         private System.Windows.Forms.ToolStripButton Dvq;
         private System.Windows.Forms.ToolStripButton DvR;
-        private System.Windows.Forms.ToolStripButton DuN;
-        private System.Windows.Forms.ToolStripButton DuS;
+        private System.Windows.Forms.ToolStripButton btnDelete;
+        private System.Windows.Forms.ToolStripButton btnCancelEdit;
         private System.Windows.Forms.ToolStripButton DuL;
         private System.Windows.Forms.ToolStripSeparator Dul;
         private System.Windows.Forms.ToolStripButton DuD;
         private System.Windows.Forms.ToolStripButton Dud;
-        private Zalterel.UI.Controls.ListPane DvJ;
+        private Zalterel.UI.Controls.ListPane rolesListPane;
         private Infragistics.Win.Misc.UltraLabel Dvo;
-        private Zalterel.UI.Controls.SmartPanel DuM;
+        private Zalterel.UI.Controls.SmartPanel smartPanel;
         private Infragistics.Win.UltraWinTabControl.UltraTabControl DuE;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage Due;
         private Zalterel.UI.Controls.pcCheckBox DuJ;
@@ -363,12 +363,12 @@ namespace SystemSettings
         public ucRoles()
         {
             InitializeComponent();
-            DvJ.SetupPaneForViews(null, false);
-            DvJ.ShowPageNavControls();
-            DvJ.OnNextClicked += new EventHandler(tsbPageNext_Click);
-            DvJ.OnPreviousClicked += new EventHandler(tsbPageFirst_Click);
-            DvJ.OnPageNavigation += new EventHandler(tsbPagePrevious_Click);
-            DvJ.IsAscending(false);
+            rolesListPane.SetupPaneForViews(null, false);
+            rolesListPane.ShowPageNavControls();
+            rolesListPane.OnNextClicked += new EventHandler(tsbPageNext_Click);
+            rolesListPane.OnPreviousClicked += new EventHandler(tsbPageFirst_Click);
+            rolesListPane.OnPageNavigation += new EventHandler(tsbPagePrevious_Click);
+            rolesListPane.IsAscending(false);
         }
 
         #region ICommon
@@ -391,13 +391,13 @@ namespace SystemSettings
             roleList = reply.GetDataSet();
             roleList.AcceptChanges();
             DataTable roles = roleList.Tables[strRolesResultSetTable];
-            DVG.Items.Clear();
+            ChkListBxSystemRole.Items.Clear();
             foreach (DataRow role in roles.Rows)
-                DVG.Items.Add(role[pCONST_Role_Name].ToString());
-            DvJ.PopulateList(roles, strRoleIDColumnName, Properties.Resources.SortIconUp, pCONST_Role_Name, pCONST_Role_Title, string.Empty, string.Empty);
-            DvJ.UpdateCurrentPageNumber = pageNumber;
+                ChkListBxSystemRole.Items.Add(role[pCONST_Role_Name].ToString());
+            rolesListPane.PopulateList(roles, strRoleIDColumnName, Properties.Resources.SortIconUp, pCONST_Role_Name, pCONST_Role_Title, string.Empty, string.Empty);
+            rolesListPane.UpdateCurrentPageNumber = pageNumber;
             if (!string.IsNullOrEmpty(selectedRoleId))
-                DvJ.SelectRowByGuid(selectedRoleId, true);
+                rolesListPane.SelectRowByGuid(selectedRoleId, true);
         }
 
         /// <summary>
@@ -421,8 +421,8 @@ namespace SystemSettings
             {
                 role = roleTable.Rows[0];
             }
-            role[pCONST_Role_Name] = DuQ.FieldText;
-            role[pCONST_Role_Title] = Dup.FieldText;
+            role[pCONST_Role_Name] = txtRoleName.FieldText;
+            role[pCONST_Role_Title] = txtRoleDescription.FieldText;
             role[pCONST_Role_RolesType] = DVf.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt16(DVf.SelectedValue);
             role[pCONST_Role_Pagelevel] = DVg.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt16(DVg.SelectedValue);
             role[pCONST_Role_Roleslevel] = DVH.SelectedValue ?? DBNull.Value;
@@ -439,15 +439,15 @@ namespace SystemSettings
                 return;
             roleDetails.AcceptChanges();
             if (isNew)
-                DvJ.AddNewRow(Properties.Resources.SortIconUp, roleId, DuQ.FieldText, Dup.FieldText, string.Empty);
+                rolesListPane.AddNewRow(Properties.Resources.SortIconUp, roleId, txtRoleName.FieldText, txtRoleDescription.FieldText, string.Empty);
             else
-                DvJ.UpdateSeletedRow(DuQ.FieldText, Dup.FieldText, string.Empty);
+                rolesListPane.UpdateSeletedRow(txtRoleName.FieldText, txtRoleDescription.FieldText, string.Empty);
             selectedRoleId = roleId;
             newRoleId = string.Empty;
             transactionMode = SmartPanel.Mode.View;
-            DuM.ChangeMode(transactionMode);
-            Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = true;
-            Duo.Enabled = DuS.Enabled = false;
+            smartPanel.ChangeMode(transactionMode);
+            btnCreateNew.Enabled = btnExportToExcel.Enabled = btnEdit.Enabled = btnDelete.Enabled = true;
+            btnSave.Enabled = btnCancelEdit.Enabled = false;
             StatusBoxView.SetStatusMessage(StatusMessages.SAVED);
         }
 
@@ -474,11 +474,11 @@ namespace SystemSettings
             roleDetailsLoaded = false;
             DataTable roleTable = roleDetails.Tables[strRolesResultSetTables];
             DataRow role = roleTable.Rows.Count > 0 ? roleTable.Rows[0] : null;
-            DuQ.FieldText = role == null ? string.Empty : role[pCONST_Role_Name].ToString();
-            Dup.FieldText = role == null ? string.Empty : role[pCONST_Role_Title].ToString();
+            txtRoleName.FieldText = role == null ? string.Empty : role[pCONST_Role_Name].ToString();
+            txtRoleDescription.FieldText = role == null ? string.Empty : role[pCONST_Role_Title].ToString();
             DisplayListView(roleDetails.Tables[pCONST_TemplateFrameTable].DefaultView, roleDetails.Tables[pCONST_TemplateFrameListTable].DefaultView);
-            DVC.DataSource = roleDetails.Tables[strOperationsCodesResultSetTable];
-            operationsManager = (CurrencyManager)BindingContext[DVC.DataSource];
+            dgRoles.DataSource = roleDetails.Tables[strOperationsCodesResultSetTable];
+            operationsManager = (CurrencyManager)BindingContext[dgRoles.DataSource];
             DUU = operationsManager;
             if (role != null)
                 SetRoleRights(role.IsNull(RoleRightsColumn) ? CreateRoleRightsXML() : role[RoleRightsColumn].ToString(), role);
@@ -504,13 +504,13 @@ namespace SystemSettings
         /// <summary>The id of the role that the list selects after a removal.</summary>
         private string GetNewSelectedRow(string removedRoleId)
         {
-            return DvJ.SelectedRow == null ? string.Empty : DvJ.SelectedRow[strRoleIDColumnName].ToString();
+            return rolesListPane.SelectedRow == null ? string.Empty : rolesListPane.SelectedRow[strRoleIDColumnName].ToString();
         }
 
         /// <summary>Selects the role in the list, which loads its details.</summary>
         private void FindRecord(string roleId)
         {
-            DvJ.SelectRowByGuid(roleId, true);
+            rolesListPane.SelectRowByGuid(roleId, true);
         }
 
         /// <summary>Brings the check boxes that depend on others in step after the rights are loaded.</summary>

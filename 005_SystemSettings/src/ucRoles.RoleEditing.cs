@@ -36,13 +36,13 @@ namespace SystemSettings
                 try
                 {
                     // Moving the active row to the last row and then back to the first pushes any
-                    // cell still being edited in DVC into its row, so the required-field check
+                    // cell still being edited in dgRoles into its row, so the required-field check
                     // below reads the committed values.
-                    DVC.Rows[operationsManager.Count - 1].Activate();
-                    DVC.Rows[operationsManager.Count - 1].Selected = true;
+                    dgRoles.Rows[operationsManager.Count - 1].Activate();
+                    dgRoles.Rows[operationsManager.Count - 1].Selected = true;
 
-                    DVC.Rows[0].Activate();
-                    DVC.Rows[0].Selected = true;
+                    dgRoles.Rows[0].Activate();
+                    dgRoles.Rows[0].Selected = true;
                 }
                 catch (Exception ex)
                 {
@@ -54,7 +54,7 @@ namespace SystemSettings
 
             // A non-empty result lists the missing fields. The save stops here and the busy flag
             // is cleared before returning.
-            var spvalidtemp = DuM.ValidateForRequiredField();
+            var spvalidtemp = smartPanel.ValidateForRequiredField();
 
             if (spvalidtemp.Length > 0)
             {
@@ -143,13 +143,13 @@ namespace SystemSettings
             // an id that has no stored record yet.
             GetSysteamSettingsUseFromGridRow(newRoleId);
 
-            DVC.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.True;
-            DVC.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
+            dgRoles.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.True;
+            dgRoles.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
 
             // Clear fields
 
-            DuQ.FieldText = string.Empty;
-            Dup.FieldText = string.Empty;
+            txtRoleName.FieldText = string.Empty;
+            txtRoleDescription.FieldText = string.Empty;
             Dvf.SelectedText = string.Empty;
             DVd.FieldChecked = false;
             DVD.Text = DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_YES, (int)Languages.Label);
@@ -159,7 +159,7 @@ namespace SystemSettings
 
             //Switch to Create new mode
             transactionMode = Mode.New;
-            DuM.ChangeMode(transactionMode);
+            smartPanel.ChangeMode(transactionMode);
 
             // transactionMode was just set to New, so this always takes the else branch and enables Panel2.
             if (transactionMode == Mode.Browse)
@@ -171,11 +171,11 @@ namespace SystemSettings
                 DuR.Panel2.Enabled = true;
             }
 
-            DuQ.Focus();
+            txtRoleName.Focus();
 
-            Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = false;
+            btnCreateNew.Enabled = btnExportToExcel.Enabled = btnEdit.Enabled = btnDelete.Enabled = false;
 
-            Duo.Enabled = DuS.Enabled = true;
+            btnSave.Enabled = btnCancelEdit.Enabled = true;
 
             // Setting Dvl to checked and then unchecked, with a repaint after each step, runs its
             // change handling both ways. It ends unchecked.
@@ -184,14 +184,14 @@ namespace SystemSettings
             Dvl.FieldChecked = false;
             this.Refresh();
 
-            // These are two separate tests, not if/else. When DvK is unchecked, Dvx is cleared and
+            // These are two separate tests, not if/else. When pcChkAllFunctions is unchecked, Dvx is cleared and
             // locked while DvX is checked and left in its current mode.
-            if (DvK.FieldChecked == true)
+            if (pcChkAllFunctions.FieldChecked == true)
             {
                 Dvx.SwitchMode(Mode.Edit);
                 DvX.SwitchMode(Mode.Edit);
             }
-            if (DvK.FieldChecked == false)
+            if (pcChkAllFunctions.FieldChecked == false)
             {
                 Dvx.FieldChecked = false;
                 DvX.FieldChecked = true;
@@ -213,8 +213,8 @@ namespace SystemSettings
             // This drops every unsaved change in roleDetails and then reapplies the current mode. The form
             // stays in New or Edit and is not switched to Browse.
             roleDetails.RejectChanges();
-            Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = true;
-            DuM.ChangeMode(transactionMode);
+            btnCreateNew.Enabled = btnExportToExcel.Enabled = btnEdit.Enabled = btnDelete.Enabled = true;
+            smartPanel.ChangeMode(transactionMode);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace SystemSettings
                 if (selectedRoleId == string.Empty)
                     return;
 
-                if (MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ROLE, (int)Languages.Label) + DuQ.FieldText.Trim() + Messages.ROLES_DELETE_THIS_ROLE, Messages.CONFIRM, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                if (MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ROLE, (int)Languages.Label) + txtRoleName.FieldText.Trim() + Messages.ROLES_DELETE_THIS_ROLE, Messages.CONFIRM, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     StatusBoxView.SetStatusMessage(StatusMessages.DeletingRecord);
 
@@ -273,12 +273,12 @@ namespace SystemSettings
 
                     // Once the row is removed, either the first row is selected or the next
                     // selection is worked out from the deleted id.
-                    DvJ.RemoveSelectedRow();
+                    rolesListPane.RemoveSelectedRow();
 
                     // Select from first - It will be dispatched to system settings grid view
-                    if (DvJ.SelectedRow == null)
+                    if (rolesListPane.SelectedRow == null)
                     {
-                        DvJ.SelectFirstRow();
+                        rolesListPane.SelectFirstRow();
                     }
                     else
                     {
@@ -293,7 +293,7 @@ namespace SystemSettings
                     // If no next id was found, the key is read from whatever row is now selected,
                     // so FindRecord always gets a role id.
                     if (string.IsNullOrEmpty(selectedRoleId))
-                        selectedRoleId = DvJ.SelectedRow[Messages.ROLE_ID].ToString();
+                        selectedRoleId = rolesListPane.SelectedRow[Messages.ROLE_ID].ToString();
                     FindRecord(selectedRoleId);
 
                     Host.SetBusy = false;
@@ -323,9 +323,9 @@ namespace SystemSettings
         }
         private void Edit()
         {
-            Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = false;
+            btnCreateNew.Enabled = btnExportToExcel.Enabled = btnEdit.Enabled = btnDelete.Enabled = false;
 
-            Duo.Enabled = DuS.Enabled = true;
+            btnSave.Enabled = btnCancelEdit.Enabled = true;
 
             transactionMode = Mode.Edit;
             // transactionMode was just set to Edit, so Panel2 is always enabled here.
@@ -338,20 +338,20 @@ namespace SystemSettings
                 DuR.Panel2.Enabled = true;
             }
 
-            DVC.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.True;
-            DVC.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
+            dgRoles.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.True;
+            dgRoles.DisplayLayout.Override.CellClickAction = CellClickAction.Edit;
 
-            DuM.ChangeMode(transactionMode);
+            smartPanel.ChangeMode(transactionMode);
 
             // A locked user-settings option keeps the read and write options disabled while
             // editing.
-            if (Duy.Checked)
+            if (chkLockUserSettings.Checked)
             {
-                Dux.Enabled = Duz.Enabled = false;
+                chkAllowUserSettings.Enabled = Duz.Enabled = false;
             }
 
             // Forms access can be changed only for the forms which support it
-            DataRow drSelected = Dug.SelectedNode.Tag as DataRow;
+            DataRow drSelected = SysRolesTreeview.SelectedNode.Tag as DataRow;
             if (drSelected.Table.Columns.Contains(Messages.COLUMN_FORM_ID))
             {
                 string strFormCode = drSelected[Messages.COLUMN_FORM_CODE].ToString().ToUpper();
@@ -364,28 +364,28 @@ namespace SystemSettings
                     strFormCode == Messages.FORM_CODE_13 || strFormCode == Messages.FORM_CODE_14 ||
                     strFormCode == Messages.FORM_CODE_15)
                 {
-                    DuV.Enabled = DuX.Enabled = true;
-                    // Dvr is shown only while DuV is disabled, so it is always hidden for these
+                    chkAllowFormsAccess.Enabled = chkAccessRemoval.Enabled = true;
+                    // Dvr is shown only while chkAllowFormsAccess is disabled, so it is always hidden for these
                     // forms.
-                    Dvr.Visible = !DuV.Enabled;
+                    Dvr.Visible = !chkAllowFormsAccess.Enabled;
                 }
             }
 
-            // The first two tests set the modes from DvK alone. The last block overrides them, so
-            // the final mode of both Dvx and DvX depends on DvK or Dvj being checked.
-            if (DvK.FieldChecked == true)
+            // The first two tests set the modes from pcChkAllFunctions alone. The last block overrides them, so
+            // the final mode of both Dvx and DvX depends on pcChkAllFunctions or pcChkAllReInvoices being checked.
+            if (pcChkAllFunctions.FieldChecked == true)
             {
                 Dvx.SwitchMode(Mode.Edit);
                 DvX.SwitchMode(Mode.Edit);
             }
 
-            if (DvK.FieldChecked == false)
+            if (pcChkAllFunctions.FieldChecked == false)
             {
                 Dvx.FieldChecked = false;
                 Dvx.SwitchMode(Mode.Browse);
             }
 
-            if (DvK.FieldChecked == true || Dvj.FieldChecked == true)
+            if (pcChkAllFunctions.FieldChecked == true || pcChkAllReInvoices.FieldChecked == true)
             {
                 DvX.SwitchMode(Mode.Edit);
                 Dvx.SwitchMode(Mode.Edit);
@@ -396,7 +396,7 @@ namespace SystemSettings
                 Dvx.SwitchMode(Mode.Browse);
             }
 
-            DuQ.Focus();
+            txtRoleName.Focus();
         }
 
         /// <summary>
@@ -447,10 +447,10 @@ namespace SystemSettings
             GetSysteamSettingsUseFromGridRow(selectedRoleId);
             RefreshRoleDetails(selectedRoleId);
 
-            DuM.ChangeMode(Mode.Browse);
+            smartPanel.ChangeMode(Mode.Browse);
             transactionMode = Mode.Browse;
 
-            Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = true;
+            btnCreateNew.Enabled = btnExportToExcel.Enabled = btnEdit.Enabled = btnDelete.Enabled = true;
 
             if (transactionMode == Mode.Browse)
             {
@@ -461,12 +461,12 @@ namespace SystemSettings
                 DuR.Panel2.Enabled = true;
             }
 
-            // This puts DVC back to read-only row selection, reversing what Edit and Create New
+            // This puts dgRoles back to read-only row selection, reversing what Edit and Create New
             // switched on.
-            DVC.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.False;
-            DVC.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
+            dgRoles.DisplayLayout.Bands[0].Override.AllowUpdate = DefaultableBoolean.False;
+            dgRoles.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
 
-            Duo.Enabled = DuS.Enabled = false;
+            btnSave.Enabled = btnCancelEdit.Enabled = false;
         }
 
         #endregion Private events
@@ -476,12 +476,12 @@ namespace SystemSettings
         /// </summary>
         private void chkAllowFormsAccess_CheckedChanged(object sender, EventArgs e)
         {
-            DuT.Enabled = DuV.Checked;
-            // DvZ always follows DuV. When access is turned off, both dependent options are
+            pnlRights.Enabled = chkAllowFormsAccess.Checked;
+            // DvZ always follows chkAllowFormsAccess. When access is turned off, both dependent options are
             // cleared as well as disabled.
-            DvZ.Checked = DuV.Checked;
+            DvZ.Checked = chkAllowFormsAccess.Checked;
 
-            if (DuV.Checked == true)
+            if (chkAllowFormsAccess.Checked == true)
             {
                 DvY.Enabled = Dvy.Enabled = true;
             }
@@ -498,7 +498,7 @@ namespace SystemSettings
         /// </summary>
         private void chkAllowUserSettings_CheckedChanged(object sender, EventArgs e)
         {
-            if (Dux.Checked == true)
+            if (chkAllowUserSettings.Checked == true)
             {
                 // Turning the read option on also checks the dependent option. Turning it off
                 // clears and disables it.
@@ -519,10 +519,10 @@ namespace SystemSettings
         {
             // While the lock option is checked, the delete option is left as the lock handler set
             // it.
-            if (Duy.Checked)
+            if (chkLockUserSettings.Checked)
                 return;
 
-            if (DuY.Checked == true)
+            if (chkWriteUserSettings.Checked == true)
             {
                 DuZ.Enabled = true;
                 DuZ.Checked = true;
@@ -543,15 +543,15 @@ namespace SystemSettings
             if (systemRoleLocked)
                 return;
 
-            if (Duy.Checked)
+            if (chkLockUserSettings.Checked)
             {
-                // When adminRoleLocked is set, Dux and Duz are left untouched in both branches. Only DuY and
+                // When adminRoleLocked is set, chkAllowUserSettings and Duz are left untouched in both branches. Only chkWriteUserSettings and
                 // DuZ are reset.
                 if (!adminRoleLocked)
                 {
-                    Duz.Enabled = Duz.Checked = Dux.Enabled = Dux.Checked = false;
+                    Duz.Enabled = Duz.Checked = chkAllowUserSettings.Enabled = chkAllowUserSettings.Checked = false;
                 }
-                DuY.Enabled = true;
+                chkWriteUserSettings.Enabled = true;
                 DuZ.Checked = false;
                 DuZ.Enabled = false;
                 return;
@@ -559,12 +559,12 @@ namespace SystemSettings
 
             if (!adminRoleLocked)
             {
-                Dux.Enabled = true;
-                Dux.Checked = false;
+                chkAllowUserSettings.Enabled = true;
+                chkAllowUserSettings.Checked = false;
                 Duz.Enabled = false;
                 Duz.Checked = false;
             }
-            DuY.Enabled = true;
+            chkWriteUserSettings.Enabled = true;
             DuZ.Enabled = false;
             DuZ.Checked = false;
         }
@@ -574,8 +574,8 @@ namespace SystemSettings
         /// </summary>
         private void rbCustomRights_Click(object sender, EventArgs e)
         {
-            Dut.Checked = false;
-            DuU.Checked = false;
+            rbPresetRights.Checked = false;
+            rbDefaultRights.Checked = false;
             Duw.Enabled = DuW.Enabled = Duv.Enabled = true;
         }
 
@@ -584,8 +584,8 @@ namespace SystemSettings
         /// </summary>
         private void rbPresetRights_Click(object sender, EventArgs e)
         {
-            Duu.Checked = false;
-            DuU.Checked = false;
+            rbCustomRights.Checked = false;
+            rbDefaultRights.Checked = false;
             Duw.Checked = DuW.Checked = Duv.Checked = false;
         }
 
@@ -594,8 +594,8 @@ namespace SystemSettings
         /// </summary>
         private void rbDefaultRights_Click(object sender, EventArgs e)
         {
-            Dut.Checked = false;
-            Duu.Checked = false;
+            rbPresetRights.Checked = false;
+            rbCustomRights.Checked = false;
             Duw.Checked = DuW.Checked = Duv.Checked = false;
         }
 
@@ -606,9 +606,9 @@ namespace SystemSettings
         {
             // Custom rights must have at least one right selected, so Duw is checked when none of
             // the three is.
-            if (Duu.Checked)
+            if (rbCustomRights.Checked)
             {
-                Dut.Checked = DuU.Checked = false;
+                rbPresetRights.Checked = rbDefaultRights.Checked = false;
                 Duw.Enabled = DuW.Enabled = Duv.Enabled = true;
                 if (!Duw.Checked && !DuW.Checked && !Duv.Checked)
                 {
@@ -628,9 +628,9 @@ namespace SystemSettings
         /// </summary>
         private void rbPresetRights_CheckedChanged(object sender, EventArgs e)
         {
-            if (Dut.Checked)
+            if (rbPresetRights.Checked)
             {
-                DuU.Checked = Duu.Checked = false;
+                rbDefaultRights.Checked = rbCustomRights.Checked = false;
                 Duw.Checked = DuW.Checked = Duv.Checked = false;
                 Duw.Enabled = DuW.Enabled = Duv.Enabled = false;
             }
@@ -641,9 +641,9 @@ namespace SystemSettings
         /// </summary>
         private void rbDefaultRights_CheckedChanged(object sender, EventArgs e)
         {
-            if (DuU.Checked)
+            if (rbDefaultRights.Checked)
             {
-                Dut.Checked = Duu.Checked = false;
+                rbPresetRights.Checked = rbCustomRights.Checked = false;
                 Duw.Checked = DuW.Checked = Duv.Checked = false;
                 Duw.Enabled = DuW.Enabled = Duv.Enabled = false;
             }
@@ -664,7 +664,7 @@ namespace SystemSettings
             {
                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_RIGHTS_DEPENDENCY, (int)Languages.Label), Messages.CONFIRM, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DuW.Checked = true;
-                Duu.Checked = true;
+                rbCustomRights.Checked = true;
             }
         }
 
@@ -673,15 +673,15 @@ namespace SystemSettings
         /// </summary>
         private void chkAccessRemoval_CheckedChanged(object sender, EventArgs e)
         {
-            if (!DuX.Checked)
+            if (!chkAccessRemoval.Checked)
             {
-                // The count is the number of rows bound to Duj. With zero rows no question is
+                // The count is the number of rows bound to UltraGridContactProfile. With zero rows no question is
                 // asked. Answering No checks the box again, and that change passes the first test
                 // without prompting again.
-                int iCount = ((DataTable)Duj.DataSource).Rows.Count;
+                int iCount = ((DataTable)UltraGridContactProfile.DataSource).Rows.Count;
                 if (iCount > 0 && MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ASSIGNED_COUNT_PREFIX, (int)Languages.Label) + Messages.SPACE + iCount.ToString() + Messages.SPACE + DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ASSIGNED_COUNT_SUFFIX, (int)Languages.Label), Messages.CONFIRMATION, MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
                 {
-                    DuX.Checked = true;
+                    chkAccessRemoval.Checked = true;
                 }
             }
         }
@@ -691,13 +691,13 @@ namespace SystemSettings
         /// </summary>
         private void chkAccessRemovalSecond_CheckedChanged(object sender, EventArgs e)
         {
-            if (!DVA.Checked)
+            if (!chkAccessRemovalSecond.Checked)
             {
-                // This is the same rule as above, applied to DVA.
-                int iCount = ((DataTable)Duj.DataSource).Rows.Count;
+                // This is the same rule as above, applied to chkAccessRemovalSecond.
+                int iCount = ((DataTable)UltraGridContactProfile.DataSource).Rows.Count;
                 if (iCount > 0 && MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ASSIGNED_COUNT_PREFIX, (int)Languages.Label) + Messages.SPACE + iCount.ToString() + Messages.SPACE + DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_ASSIGNED_COUNT_SUFFIX, (int)Languages.Label), Messages.CONFIRMATION, MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
                 {
-                    DVA.Checked = true;
+                    chkAccessRemovalSecond.Checked = true;
                 }
             }
         }
@@ -716,7 +716,7 @@ namespace SystemSettings
         /// </summary>
         private void dgRoles_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            Infragistics.Win.UltraWinGrid.UltraGridBand dgbRoles = DVC.DisplayLayout.Bands[0];
+            Infragistics.Win.UltraWinGrid.UltraGridBand dgbRoles = dgRoles.DisplayLayout.Bands[0];
 
             dgbRoles.Columns[Messages.ROLE_ID].Hidden = true;
 
@@ -741,8 +741,8 @@ namespace SystemSettings
             dgbRoles.Override.AllowAddNew = AllowAddNew.No;
             dgbRoles.Override.AllowUpdate = DefaultableBoolean.False;
 
-            DVC.DisplayLayout.Scrollbars = Infragistics.Win.UltraWinGrid.Scrollbars.Both;
-            DVC.DisplayLayout.AutoFitStyle = AutoFitStyle.None;
+            dgRoles.DisplayLayout.Scrollbars = Infragistics.Win.UltraWinGrid.Scrollbars.Both;
+            dgRoles.DisplayLayout.AutoFitStyle = AutoFitStyle.None;
 
             // Only one row can be selected at a time, so the current position of operationsManager identifies
             // the role whose details are loaded.
@@ -783,17 +783,17 @@ namespace SystemSettings
             }
 
             DataTransfer _dgsDataTransferForGetSystemSettings = DataHandle.Instance.GetSystemSettings(dgsDataTransfer);
-            // When the status check fails, DVc keeps its old data source.
+            // When the status check fails, dgRolesDetails keeps its old data source.
             if (!CommonUtils.DataTransferStatusCheck(_dgsDataTransferForGetSystemSettings, CommonUtils.DataTransferTask.List))
                 return;
 
             DataTable dt = _dgsDataTransferForGetSystemSettings.GetDataSet().Tables[Messages.TABLE_RECORDSET2];
-            DVc.DataSource = dt;
+            dgRolesDetails.DataSource = dt;
         }
 
         private void dgRolesDetails_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
-            Infragistics.Win.UltraWinGrid.UltraGridBand dgbRights = DVc.DisplayLayout.Bands[0];
+            Infragistics.Win.UltraWinGrid.UltraGridBand dgbRights = dgRolesDetails.DisplayLayout.Bands[0];
 
             dgbRights.Columns[Messages.COLUMN_ROLE_RIGHTS_DESCRIPTION].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_RIGHTSDESCRIPTION, (int)Languages.Label);
             dgbRights.Columns[Messages.USER_DEFINED_ROLES_IS_ACTIVE].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_ROLES_RIGHTS_ACTIVE, (int)Languages.Label);

@@ -56,19 +56,19 @@ namespace SystemSettings
 
             // Every item is unchecked first, so only the names found in the role list table end up
             // checked.
-            for (int i = 0; i < DVG.Items.Count; i++)
+            for (int i = 0; i < ChkListBxSystemRole.Items.Count; i++)
             {
-                DVG.SetItemChecked(i, false);
+                ChkListBxSystemRole.SetItemChecked(i, false);
             }
 
             // A row whose role name is not in the list is skipped, because IndexOf returns -1.
             foreach (DataRow drow in templateFrameList.Rows)
             {
-                int itemIndex = DVG.Items.IndexOf(drow[pCONST_strRoleName].ToString());
+                int itemIndex = ChkListBxSystemRole.Items.IndexOf(drow[pCONST_strRoleName].ToString());
 
                 if (itemIndex >= 0)
                 {
-                    DVG.SetItemChecked(itemIndex, true);
+                    ChkListBxSystemRole.SetItemChecked(itemIndex, true);
                 }
             }
 
@@ -76,7 +76,7 @@ namespace SystemSettings
             // that is checked twice from being added twice.
             DVh.ClearItems();
 
-            foreach (string item in DVG.CheckedItems)
+            foreach (string item in ChkListBxSystemRole.CheckedItems)
             {
                 if (DVh.IndexOf(item) < 0)
                 {
@@ -461,7 +461,7 @@ namespace SystemSettings
         /// </summary>
         private void DisplayListView(DataView roleTable, DataView rolesCategoryTable)
         {
-            Dug.Nodes.Clear();
+            SysRolesTreeview.Nodes.Clear();
             string pCONST_TemplateFrameroleCategoryID = string.Empty;
             TreeNode cattNode = null;
             foreach (DataRowView drvparentrole in roleTable)
@@ -469,7 +469,7 @@ namespace SystemSettings
                 if (drvparentrole[pCONST_roleCategoryParentID].ToString() == string.Empty)
                 {
                     pCONST_TemplateFrameroleCategoryID = drvparentrole["roleCategoryID"].ToString();
-                    cattNode = Dug.Nodes.Add(drvparentrole["roleCatName"].ToString());
+                    cattNode = SysRolesTreeview.Nodes.Add(drvparentrole["roleCatName"].ToString());
                     cattNode.Tag = drvparentrole.Row;
                     DisplayCategoryTemplatestreealign(pCONST_TemplateFrameroleCategoryID, cattNode, roleTable, rolesCategoryTable);
                 }
@@ -538,8 +538,8 @@ namespace SystemSettings
         {
             // Pending edits are saved before the panel switches mode for a new role.
             SaveData();
-            Dum.Enabled = Dun.Enabled = DuO.Enabled = DuN.Enabled = true;
-            DuM.ChangeMode(transactionMode);
+            btnCreateNew.Enabled = btnExportToExcel.Enabled = btnEdit.Enabled = btnDelete.Enabled = true;
+            smartPanel.ChangeMode(transactionMode);
         }
 
         /// <summary>
@@ -567,8 +567,8 @@ namespace SystemSettings
             else
             {
                 DuR.Panel2.Enabled = true;
-                DuV.Enabled = true;
-                DuX.Enabled = true;
+                chkAllowFormsAccess.Enabled = true;
+                chkAccessRemoval.Enabled = true;
             }
             var rowData = e.Node.Tag as DataRow;
             selectedNodeRow = rowData;
@@ -578,8 +578,8 @@ namespace SystemSettings
             }
 
             Duw.Enabled = DuW.Enabled = Duv.Enabled = false;
-            Dvy.Visible = DvZ.Visible = DvY.Visible = DuT.Visible = false;
-            DuX.Visible = true;
+            Dvy.Visible = DvZ.Visible = DvY.Visible = pnlRights.Visible = false;
+            chkAccessRemoval.Visible = true;
 
             if (rowData.Table.TableName == pCONST_TemplateFrameTable)
             {
@@ -594,10 +594,10 @@ namespace SystemSettings
                     || rowData[pCONST_roleTableName].ToString().ToUpper() == pCONST_RCAMAILMERGE || rowData[pCONST_roleTableName].ToString().ToUpper() == pCONST_RCAAUDITLOGTABS
                     || rowData[pCONST_roleTableName].ToString().ToUpper() == pCONST_RCAADMINTOOLS)
                 {
-                    DuX.Enabled = false;
+                    chkAccessRemoval.Enabled = false;
                     Dui.Visible = false;
                     Dus.Visible = true;
-                    DuT.Visible = false;
+                    pnlRights.Visible = false;
                     DisplayRoleGrid(rowData["roleCategoryID"].ToString());
                 }
 
@@ -615,26 +615,26 @@ namespace SystemSettings
 
                 if (rowData[pCONST_roleTableName].ToString().ToUpper() == pCONST_RCABUSINESSACT)
                 {
-                    DuX.Enabled = true;
-                    DuV.Enabled = true;
+                    chkAccessRemoval.Enabled = true;
+                    chkAllowFormsAccess.Enabled = true;
                     Dui.Visible = false;
                     Dus.Visible = true;
-                    DuT.Visible = false;
+                    pnlRights.Visible = false;
                     DisplayRoleGrid(rowData["roleCategoryID"].ToString());
                 }
 
                 if (rowData[pCONST_isLegacyName] != DBNull.Value && rowData[pCONST_isLegacyName].ToString().ToUpper() == pCONST_RCACOMPLAIANCEROOT)
                 {
-                    DuT.Visible = true;
+                    pnlRights.Visible = true;
                 }
                 else
                 {
-                    DuT.Visible = false;
+                    pnlRights.Visible = false;
                 }
 
-                DuV.Checked = (bool)rowData[pCONST_Pcusec_allow_auditlog];
-                Dut.Checked = (bool)rowData[pCONST_Pcxwebmodify];
-                DuU.Checked = (bool)rowData[pCONST_Pxwebmodify];
+                chkAllowFormsAccess.Checked = (bool)rowData[pCONST_Pcusec_allow_auditlog];
+                rbPresetRights.Checked = (bool)rowData[pCONST_Pcxwebmodify];
+                rbDefaultRights.Checked = (bool)rowData[pCONST_Pxwebmodify];
                 Duw.Checked = (bool)rowData[pCONST_Pfilter];
                 DuW.Checked = (bool)rowData[pCONST_Pfiltermodify];
                 Duv.Checked = (bool)rowData[pCONST_Ponpage];
@@ -645,76 +645,76 @@ namespace SystemSettings
                 // already on, and the master checkbox is then ticked too.
                 if (Duw.Checked || DuW.Checked || Duv.Checked)
                 {
-                    Duu.Checked = true;
+                    rbCustomRights.Checked = true;
                     Duw.Enabled = DuW.Enabled = Duv.Enabled = true;
                 }
 
-                DuX.Checked = (bool)rowData[pCONST_Pcusec_allow_view];
+                chkAccessRemoval.Checked = (bool)rowData[pCONST_Pcusec_allow_view];
                 Dus.Visible = true;
                 Dui.Visible = false;
                 // Takes a snapshot of the checkbox states. ConvertToXml compares against it and
                 // writes back to the row only if something changed. The order of the values must
                 // match the order used in ConvertToXml.
-                Dus.Tag = DuV.Checked.ToString() + DuX.Checked.ToString() + Dut.Checked.ToString() + DuU.Checked.ToString() + Duw.Checked.ToString() + DuW.Checked.ToString() + Duv.Checked.ToString() + Dvy.Checked.ToString() + DvZ.Checked.ToString() + DvY.Checked.ToString();
+                Dus.Tag = chkAllowFormsAccess.Checked.ToString() + chkAccessRemoval.Checked.ToString() + rbPresetRights.Checked.ToString() + rbDefaultRights.Checked.ToString() + Duw.Checked.ToString() + DuW.Checked.ToString() + Duv.Checked.ToString() + Dvy.Checked.ToString() + DvZ.Checked.ToString() + DvY.Checked.ToString();
                 DisplayRoleGrid(rowData["roleCategoryID"].ToString());
             }
 
             if (rowData.Table.TableName == pCONST_TemplateFrameListTable)
             {
-                DuT.Visible = true;
-                DuX.Visible = false;
-                DVA.Visible = true;
-                Dux.Enabled = true;
-                Duy.Enabled = true;
+                pnlRights.Visible = true;
+                chkAccessRemoval.Visible = false;
+                chkAccessRemovalSecond.Visible = true;
+                chkAllowUserSettings.Enabled = true;
+                chkLockUserSettings.Enabled = true;
                 DuZ.Enabled = true;
-                Duy.Checked = (bool)rowData[pCONST_Pinstant];
-                Dux.Checked = (bool)rowData[pCONST_Plist];
+                chkLockUserSettings.Checked = (bool)rowData[pCONST_Pinstant];
+                chkAllowUserSettings.Checked = (bool)rowData[pCONST_Plist];
                 Duz.Checked = (bool)rowData[pCONST_PuDLGView];
-                DuY.Checked = (bool)rowData[pCONST_PuDailyLog];
+                chkWriteUserSettings.Checked = (bool)rowData[pCONST_PuDailyLog];
                 DuZ.Checked = (bool)rowData[pCONST_pUcorrelation_history];
-                DVA.Checked = (bool)rowData[pCONST_Pcusec_allow_view];
-                Duz.Enabled = !Dux.Checked;
+                chkAccessRemovalSecond.Checked = (bool)rowData[pCONST_Pcusec_allow_view];
+                Duz.Enabled = !chkAllowUserSettings.Checked;
                 systemRoleLocked = false;
                 adminRoleLocked = false;
-                DuP.Visible = false;
+                lblSystemRoleNotice.Visible = false;
 
                 // A system role is forced to instant with no list or correlation history. An admin
                 // role only loses the list right. Either one shows the notice panel.
                 if ((bool)rowData[pCONST_isSystemRole])
                 {
                     systemRoleLocked = true;
-                    Duz.Enabled = Duz.Checked = Dux.Enabled = Dux.Checked = false;
-                    Duy.Checked = true;
-                    Duy.Enabled = false;
+                    Duz.Enabled = Duz.Checked = chkAllowUserSettings.Enabled = chkAllowUserSettings.Checked = false;
+                    chkLockUserSettings.Checked = true;
+                    chkLockUserSettings.Enabled = false;
                     DVd.Enabled = true;
                     DuZ.Checked = false;
                     DuZ.Enabled = false;
-                    DuP.Visible = true;
+                    lblSystemRoleNotice.Visible = true;
                 }
                 else
                 {
-                    DuZ.Enabled = Duy.Enabled = Dux.Enabled = true;
-                    DuP.Visible = false;
+                    DuZ.Enabled = chkLockUserSettings.Enabled = chkAllowUserSettings.Enabled = true;
+                    lblSystemRoleNotice.Visible = false;
                     if ((bool)rowData[pCONST_isAdminRole])
                     {
                         adminRoleLocked = true;
-                        Duz.Enabled = Duz.Checked = Dux.Enabled = Dux.Checked = false;
-                        DuP.Visible = true;
+                        Duz.Enabled = Duz.Checked = chkAllowUserSettings.Enabled = chkAllowUserSettings.Checked = false;
+                        lblSystemRoleNotice.Visible = true;
                     }
                     else
                     {
-                        Duz.Enabled = Dux.Checked;
+                        Duz.Enabled = chkAllowUserSettings.Checked;
                         systemRoleLocked = false;
-                        DuP.Visible = false;
+                        lblSystemRoleNotice.Visible = false;
                     }
-                    DuZ.Enabled = DuY.Checked;
+                    DuZ.Enabled = chkWriteUserSettings.Checked;
                 }
 
                 Dui.Visible = true;
                 Dus.Visible = false;
                 // Snapshot for the access checkboxes, in the same order as the string built in
                 // ConvertToXml.
-                Dui.Tag = Duy.Checked.ToString() + Dux.Checked.ToString() + Duz.Checked.ToString() + DuY.Checked.ToString() + DuZ.Checked.ToString() + DVA.Checked.ToString();
+                Dui.Tag = chkLockUserSettings.Checked.ToString() + chkAllowUserSettings.Checked.ToString() + Duz.Checked.ToString() + chkWriteUserSettings.Checked.ToString() + DuZ.Checked.ToString() + chkAccessRemovalSecond.Checked.ToString();
                 // In add mode the role does not exist on the server yet, so no roles are fetched.
                 if (transactionMode != SmartPanel.Mode.Add)
                 {
@@ -723,15 +723,15 @@ namespace SystemSettings
             }
             else
             {
-                DuP.Visible = false;
+                lblSystemRoleNotice.Visible = false;
             }
 
-            DuM.ChangeMode(transactionMode);
+            smartPanel.ChangeMode(transactionMode);
             // Instant access overrides the list settings, so both list checkboxes stay disabled
             // while it is on.
-            if (Duy.Checked)
+            if (chkLockUserSettings.Checked)
             {
-                Dux.Enabled = Duz.Enabled = false;
+                chkAllowUserSettings.Enabled = Duz.Enabled = false;
             }
 
             if (rowData.Table.Columns.Contains(pCONST_roleCategoryParentID))
@@ -745,21 +745,21 @@ namespace SystemSettings
                     || rowData[pCONST_roleTableName].ToString().ToUpper() == pCONST_RCAMAILMERGE || rowData[pCONST_roleTableName].ToString().ToUpper() == pCONST_RCAAUDITLOGTABS
                     || rowData[pCONST_roleTableName].ToString().ToUpper() == pCONST_RCAADMINTOOLS)
                 {
-                    DuV.Enabled = DuX.Enabled = false;
-                    Dvr.Visible = !DuV.Enabled;
+                    chkAllowFormsAccess.Enabled = chkAccessRemoval.Enabled = false;
+                    Dvr.Visible = !chkAllowFormsAccess.Enabled;
                 }
             }
 
             if (rowData.Table.Columns.Contains("roleCategoryID") && rowData["roleCategoryID"].ToString().ToUpper() == pCONST_RCAAUDITLOGROOT)
             {
-                DuV.Enabled = DuX.Enabled = false;
+                chkAllowFormsAccess.Enabled = chkAccessRemoval.Enabled = false;
             }
 
             // The compliance root is checked last, so it enables both checkboxes again even if an
             // earlier rule disabled them.
             if (rowData.Table.Columns.Contains("roleCategoryID") && rowData["roleCategoryID"].ToString().ToUpper() == pCONST_RCACOMPLAIANCEROOT)
             {
-                DuV.Enabled = DuX.Enabled = true;
+                chkAllowFormsAccess.Enabled = chkAccessRemoval.Enabled = true;
             }
         }
 
@@ -773,7 +773,7 @@ namespace SystemSettings
             string uncheckStr;
             if (Dus.Tag != null)
             {
-                string checkedStr = DuV.Checked.ToString() + DuX.Checked.ToString() + Dut.Checked.ToString() + DuU.Checked.ToString() + Duw.Checked.ToString() + DuW.Checked.ToString() + Duv.Checked.ToString() + Dvy.Checked.ToString() + DvZ.Checked.ToString() + DvY.Checked.ToString();
+                string checkedStr = chkAllowFormsAccess.Checked.ToString() + chkAccessRemoval.Checked.ToString() + rbPresetRights.Checked.ToString() + rbDefaultRights.Checked.ToString() + Duw.Checked.ToString() + DuW.Checked.ToString() + Duv.Checked.ToString() + Dvy.Checked.ToString() + DvZ.Checked.ToString() + DvY.Checked.ToString();
                 if (string.Compare(Dus.Tag.ToString(), checkedStr, true) != 0)
                 {
                     DataRow row = selectedNodeRow;
@@ -781,10 +781,10 @@ namespace SystemSettings
                     {
                         return;
                     }
-                    row[pCONST_Pcusec_allow_auditlog] = DuV.Checked;
-                    row[pCONST_Pcusec_allow_view] = DuX.Checked;
-                    row[pCONST_Pcxwebmodify] = Dut.Checked;
-                    row[pCONST_Pxwebmodify] = DuU.Checked;
+                    row[pCONST_Pcusec_allow_auditlog] = chkAllowFormsAccess.Checked;
+                    row[pCONST_Pcusec_allow_view] = chkAccessRemoval.Checked;
+                    row[pCONST_Pcxwebmodify] = rbPresetRights.Checked;
+                    row[pCONST_Pxwebmodify] = rbDefaultRights.Checked;
                     row[pCONST_Pfilter] = Duw.Checked;
                     row[pCONST_Pfiltermodify] = DuW.Checked;
                     row[pCONST_Ponpage] = Duv.Checked;
@@ -801,7 +801,7 @@ namespace SystemSettings
                 return;
             }
 
-            uncheckStr = Duy.Checked.ToString() + Dux.Checked.ToString() + Duz.Checked.ToString() + DuY.Checked.ToString() + DuZ.Checked.ToString() + DVA.Checked.ToString();
+            uncheckStr = chkLockUserSettings.Checked.ToString() + chkAllowUserSettings.Checked.ToString() + Duz.Checked.ToString() + chkWriteUserSettings.Checked.ToString() + DuZ.Checked.ToString() + chkAccessRemovalSecond.Checked.ToString();
             if (string.Compare(Dui.Tag.ToString(), uncheckStr, true) != 0)
             {
                 DataRow row = selectedNodeRow;
@@ -809,12 +809,12 @@ namespace SystemSettings
                 {
                     return;
                 }
-                row[pCONST_Pinstant] = Duy.Checked;
-                row[pCONST_Plist] = Dux.Checked;
+                row[pCONST_Pinstant] = chkLockUserSettings.Checked;
+                row[pCONST_Plist] = chkAllowUserSettings.Checked;
                 row[pCONST_PuDLGView] = Duz.Checked;
-                row[pCONST_PuDailyLog] = DuY.Checked;
+                row[pCONST_PuDailyLog] = chkWriteUserSettings.Checked;
                 row[pCONST_pUcorrelation_history] = DuZ.Checked;
-                row[pCONST_Pcusec_allow_view] = DVA.Checked;
+                row[pCONST_Pcusec_allow_view] = chkAccessRemovalSecond.Checked;
                 Dui.Tag = uncheckStr;
             }
         }
@@ -847,8 +847,8 @@ namespace SystemSettings
 
             DataTable templateFrames = result.GetDataSet().Tables[pCONST_TemplateFrameUsersTable];
 
-            Duj.Text = pCONST_templateFrameGridHeading;
-            Duj.DataSource = templateFrames;
+            UltraGridContactProfile.Text = pCONST_templateFrameGridHeading;
+            UltraGridContactProfile.DataSource = templateFrames;
         }
 
         /// <summary>
@@ -871,8 +871,8 @@ namespace SystemSettings
             }
 
             DataTable roleTable = result.GetDataSet().Tables[pCONST_RolesTable];
-            Duj.Text = pCONST_roleGridHeading;
-            Duj.DataSource = roleTable;
+            UltraGridContactProfile.Text = pCONST_roleGridHeading;
+            UltraGridContactProfile.DataSource = roleTable;
         }
         #endregion
 

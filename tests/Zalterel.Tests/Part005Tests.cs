@@ -574,7 +574,7 @@ namespace Zalterel.Tests
                     var administration = View<ucAdministration>(module, "m_Node_Administration");
                     UltraTree tree = module.Controls.OfType<UltraTree>().Single();
                     tree.ActiveNode = tree.Nodes["m_Node_Administration"].Nodes["T_ACCESS_RIGHTS"];
-                    var roles = Field<Zalterel.UI.Controls.ListPane>(Field<ucRoles>(administration, "ucRoles"), "DvJ");
+                    var roles = Field<Zalterel.UI.Controls.ListPane>(Field<ucRoles>(administration, "ucRoles"), "rolesListPane");
                     Assert.Equal(new object[] { "Investigator", "Supervisor" }, roles.DataSource.Rows.Cast<System.Data.DataRow>().Select(r => r["pCONST_Role_Name"]));
                 }
             }
@@ -591,10 +591,10 @@ namespace Zalterel.Tests
             UltraTree menu = module.Controls.OfType<UltraTree>().Single();
             menu.ActiveNode = menu.Nodes["m_Node_Administration"].Nodes["T_ACCESS_RIGHTS"];
             ucRoles roles = Field<ucRoles>(administration, "ucRoles");
-            var list = Field<Zalterel.UI.Controls.ListPane>(roles, "DvJ");
+            var list = Field<Zalterel.UI.Controls.ListPane>(roles, "rolesListPane");
             list.SelectRowByGuid((string)list.DataSource.Select("pCONST_Role_Name = 'Supervisor'").Single()["strRoleIDColumnName"], true);
             roles.SelectTabIndex = 3;
-            TreeView rights = Field<TreeView>(roles, "Dug");
+            TreeView rights = Field<TreeView>(roles, "SysRolesTreeview");
             rights.SelectedNode = rights.Nodes.Cast<TreeNode>().Single(n => n.Text == "Incident");
             return roles;
         }
@@ -613,20 +613,20 @@ namespace Zalterel.Tests
                     using (SystemSettingsMain module = Open())
                     {
                         ucRoles roles = Supervisor(module);
-                        CheckBox auditLog = Field<CheckBox>(roles, "DuV");
+                        CheckBox auditLog = Field<CheckBox>(roles, "chkAllowFormsAccess");
                         Assert.True(auditLog.Checked);
-                        Field<ToolStripButton>(roles, "DuO").PerformClick();
+                        Field<ToolStripButton>(roles, "btnEdit").PerformClick();
                         auditLog.Checked = false;
                         // the save refuses a role with no default role chosen unless this box is ticked
                         Field<Zalterel.UI.Controls.pcCheckBox>(roles, "DvE").FieldChecked = true;
-                        Field<ToolStripButton>(roles, "Duo").PerformClick();
+                        Field<ToolStripButton>(roles, "btnSave").PerformClick();
                     }
                     using (SystemSettingsMain module = Open())
                     {
                         ucRoles roles = Supervisor(module);
-                        Assert.Equal("Supervisor", Field<Zalterel.UI.Controls.pcTextBox>(roles, "DuQ").FieldText);
-                        Assert.False(Field<CheckBox>(roles, "DuV").Checked);
-                        Assert.True(Field<CheckBox>(roles, "DuX").Checked);
+                        Assert.Equal("Supervisor", Field<Zalterel.UI.Controls.pcTextBox>(roles, "txtRoleName").FieldText);
+                        Assert.False(Field<CheckBox>(roles, "chkAllowFormsAccess").Checked);
+                        Assert.True(Field<CheckBox>(roles, "chkAccessRemoval").Checked);
                     }
                 }
             }
