@@ -225,8 +225,8 @@ namespace SystemSettings
 
         public void LoadData()
         {
-            DataTransfer d = new DataTransfer();
-            d.EncryptionKey = DataHandle.Instance.EncryptionKey;
+            DataTransfer request = new DataTransfer();
+            request.EncryptionKey = DataHandle.Instance.EncryptionKey;
 
             if (this.PreviousCriteria != null)
             {
@@ -238,39 +238,39 @@ namespace SystemSettings
                     {
                         this.PreviousCriteria.Query = this.PreviousCriteria.Query.Replace("Officers.Name", string.Empty);
                     }
-                    d.Parameters.Add("MPQuery", this.PreviousCriteria.Query);
+                    request.Parameters.Add("MPQuery", this.PreviousCriteria.Query);
                 }
                 // This assigns SortOrder to itself; only the parameter line below sends it.
                 this.PreviousCriteria.SortOrder = this.PreviousCriteria.SortOrder;
-                d.Parameters.Add("MPSortOrder", this.PreviousCriteria.SortOrder.ToString());
+                request.Parameters.Add("MPSortOrder", this.PreviousCriteria.SortOrder.ToString());
             }
 
-            d.Parameters.Add("PageNumber", this.CurrentPageNumber.ToString());
-            d.Parameters.Add("MaxRecords", DataHandle.Instance.MaxListPaneRecords.ToString());
-            d.TargetMethod = "GetOfficersList";
+            request.Parameters.Add("PageNumber", this.CurrentPageNumber.ToString());
+            request.Parameters.Add("MaxRecords", DataHandle.Instance.MaxListPaneRecords.ToString());
+            request.TargetMethod = "GetOfficersList";
 
-            DataTransfer m = DataHandle.Instance.GetSystemSettings(d);
+            DataTransfer response = DataHandle.Instance.GetSystemSettings(request);
             // When the requested page lies past the end, the request is repeated with MaxRecords
             // set to "0". The user is told there are no records for the list only if that retry
             // succeeds; if the retry fails, the list is left unchanged.
-            if (m.Parameters[DataTransferKeys.ExStatus].ToString() != ExceptionStatus.Success && m.Parameters[DataTransferKeys.ExMessage].ToString().Contains(DatabaseErrors.MaxPageError))
+            if (response.Parameters[DataTransferKeys.ExStatus].ToString() != ExceptionStatus.Success && response.Parameters[DataTransferKeys.ExMessage].ToString().Contains(DatabaseErrors.MaxPageError))
             {
                 // PageNumber and MaxRecords were both added earlier in this method, so the
                 // ContainsKey checks only guard the retry against a changed request.
-                if (!d.Parameters.ContainsKey("PageNumber"))
+                if (!request.Parameters.ContainsKey("PageNumber"))
                 {
-                    d.Parameters.Add("PageNumber", this.CurrentPageNumber.ToString());
+                    request.Parameters.Add("PageNumber", this.CurrentPageNumber.ToString());
                 }
-                if (!d.Parameters.ContainsKey("MaxRecords"))
+                if (!request.Parameters.ContainsKey("MaxRecords"))
                 {
-                    d.Parameters.Add("MaxRecords", "0");
+                    request.Parameters.Add("MaxRecords", "0");
                 }
                 else
                 {
-                    d.Parameters["MaxRecords"] = "0";
+                    request.Parameters["MaxRecords"] = "0";
                 }
-                m = DataHandle.Instance.GetSystemSettings(d);
-                if (m.Parameters[DataTransferKeys.ExStatus].ToString() == ExceptionStatus.Success)
+                response = DataHandle.Instance.GetSystemSettings(request);
+                if (response.Parameters[DataTransferKeys.ExStatus].ToString() == ExceptionStatus.Success)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.NoRecordForList, string.Empty), "SYSTEM", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, 400, 182);
                 }
@@ -281,20 +281,20 @@ namespace SystemSettings
             }
             // This returns before the list, the paging state or the selection is touched when the
             // status check fails.
-            if (!CommonUtils.DataTransferStatusCheck(m, CommonUtils.DataTransferTask.GetData)) return;
-            if (m.Parameters.ContainsKey("TotalPageNumber"))
+            if (!CommonUtils.DataTransferStatusCheck(response, CommonUtils.DataTransferTask.GetData)) return;
+            if (response.Parameters.ContainsKey("TotalPageNumber"))
             {
                 // int.Parse throws if the server sends a page count that is not a whole number;
                 // the value is used as-is otherwise.
-                TotalPageCount = int.Parse(m.Parameters["TotalPageNumber"].ToString());
+                TotalPageCount = int.Parse(response.Parameters["TotalPageNumber"].ToString());
             }
 
-            dsListAll = m.GetDataSet();
+            dsListAll = response.GetDataSet();
             dsListAll.AcceptChanges();
 
-            if (m.Parameters.ContainsKey("MPSortOrder"))
+            if (response.Parameters.ContainsKey("MPSortOrder"))
             {
-                this.ListPane.IsAscending(System.Convert.ToBoolean(m.Parameters["MPSortOrder"].ToString()));
+                this.ListPane.IsAscending(System.Convert.ToBoolean(response.Parameters["MPSortOrder"].ToString()));
             }
 
             DataTable dt = dsListAll.Tables["GetOfficersList"];
@@ -365,15 +365,15 @@ namespace SystemSettings
         /// </summary>
         private void LoadDataForRow(string ID)
         {
-            DataTransfer d = new DataTransfer();
-            d.EncryptionKey = DataHandle.Instance.EncryptionKey;
+            DataTransfer request = new DataTransfer();
+            request.EncryptionKey = DataHandle.Instance.EncryptionKey;
 
-            d.TargetMethod = "GetOfficerForm";
-            d.Parameters.Add("OfficerID", ID);
+            request.TargetMethod = "GetOfficerForm";
+            request.Parameters.Add("OfficerID", ID);
 
-            DataTransfer m = DataHandle.Instance.GetSystemSettings(d);
-            if (!CommonUtils.DataTransferStatusCheck(m, CommonUtils.DataTransferTask.GetData)) return;
-            dsEntity = m.GetDataSet();
+            DataTransfer response = DataHandle.Instance.GetSystemSettings(request);
+            if (!CommonUtils.DataTransferStatusCheck(response, CommonUtils.DataTransferTask.GetData)) return;
+            dsEntity = response.GetDataSet();
             dsEntity.AcceptChanges();
             DataTable drOfficer = dsEntity.Tables["Officers"];
 
@@ -606,34 +606,34 @@ namespace SystemSettings
                     return;
                 }
 
-                DataTransfer d = new DataTransfer(dsEntity);
+                DataTransfer request = new DataTransfer(dsEntity);
                 // Saving uses the same target method name as loading; the UpdateStatus parameter
                 // tells the server which action to apply.
-                d.TargetMethod = "GetOfficerForm";
-                d.Parameters.Add("UpdateStatus", currentupdatestatus);
-                d.Parameters.Add("OfficerGuid", IDFieldValue);
+                request.TargetMethod = "GetOfficerForm";
+                request.Parameters.Add("UpdateStatus", currentupdatestatus);
+                request.Parameters.Add("OfficerGuid", IDFieldValue);
 
-                DataTransfer m = DataHandle.Instance.SaveSystemSettings(d);
+                DataTransfer response = DataHandle.Instance.SaveSystemSettings(request);
                 DataTable dt = dsEntity.Tables["Officers"];
 
                 // The duplicate-key check lowercases the message first, but the
                 // reference-constraint check compares it with its original casing.
-                if (m.Parameters[DataTransferKeys.ExStatus].ToString() == ExceptionStatus.Error)
+                if (response.Parameters[DataTransferKeys.ExStatus].ToString() == ExceptionStatus.Error)
                 {
-                    if (m.Parameters[DataTransferKeys.ExMessage].ToString().ToLower().Contains(DatabaseErrors.DuplicateKey))
+                    if (response.Parameters[DataTransferKeys.ExMessage].ToString().ToLower().Contains(DatabaseErrors.DuplicateKey))
                     {
                         MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.UnableToSave, string.Empty) + " " + DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.DuplicateRecord, string.Empty), "SYSTEM", MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182);
                         StatusBoxView.SetStatusMessage(StatusMessages.RecordSaveFailed);
                         return;
                     }
-                    if (m.Parameters[DataTransferKeys.ExMessage].ToString().Contains(DatabaseErrors.ReferenceConstraint))
+                    if (response.Parameters[DataTransferKeys.ExMessage].ToString().Contains(DatabaseErrors.ReferenceConstraint))
                     {
                         MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.RecordInUse, string.Empty), "SYSTEM", MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182);
                         StatusBoxView.SetStatusMessage(StatusMessages.RecordCannotSave);
                         this.Cursor = Cursors.Default;
                         return;
                     }
-                    MessageBoxView.Show(m.Parameters[DataTransferKeys.ExMessage].ToString(), "SYSTEM", MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182);
+                    MessageBoxView.Show(response.Parameters[DataTransferKeys.ExMessage].ToString(), "SYSTEM", MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182);
                     StatusBoxView.SetStatusMessage(StatusMessages.RecordSaveFailed);
                     return;
                 }
@@ -694,15 +694,15 @@ namespace SystemSettings
             DataRow row;
             if (dsEntity == null || currentupdatestatus == ToolbarBtnKeys.New)
             {
-                DataTransfer d = new DataTransfer();
-                d.EncryptionKey = DataHandle.Instance.EncryptionKey;
-                d.TargetMethod = "GetOfficerForm";
-                d.Parameters.Add("OfficerID", Guid.NewGuid().ToString());
+                DataTransfer request = new DataTransfer();
+                request.EncryptionKey = DataHandle.Instance.EncryptionKey;
+                request.TargetMethod = "GetOfficerForm";
+                request.Parameters.Add("OfficerID", Guid.NewGuid().ToString());
 
-                DataTransfer m = DataHandle.Instance.GetSystemSettings(d);
-                if (!CommonUtils.DataTransferStatusCheck(m, CommonUtils.DataTransferTask.GetData)) return;
+                DataTransfer response = DataHandle.Instance.GetSystemSettings(request);
+                if (!CommonUtils.DataTransferStatusCheck(response, CommonUtils.DataTransferTask.GetData)) return;
 
-                dsEntity = m.GetDataSet();
+                dsEntity = response.GetDataSet();
                 // These columns are set to DBNull so that a field left blank is saved as null
                 // instead of keeping a template default.
                 dsEntity.Tables["Officers"].Rows[0]["RollupAbove_ID"] = DBNull.Value;
