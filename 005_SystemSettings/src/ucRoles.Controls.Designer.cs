@@ -66,11 +66,11 @@ namespace SystemSettings
             this.DvE = new Zalterel.UI.Controls.pcCheckBox();
             this.DVQ = new Zalterel.UI.Controls.pcCheckBox();
             this.DVF = new Zalterel.Common.UCCommonRollupList();
-            this.DVf = new Zalterel.UI.Controls.pcComboBox();
+            this.cmbAccessLevel = new Zalterel.UI.Controls.pcComboBox();
             this.ChkListBxSystemRole = new System.Windows.Forms.CheckedListBox();
-            this.DVg = new Zalterel.UI.Controls.pcComboBox();
-            this.DVH = new Zalterel.UI.Controls.pcComboBox();
-            this.DVh = new Zalterel.UI.Controls.pcComboBox();
+            this.cmbPageLevel = new Zalterel.UI.Controls.pcComboBox();
+            this.cmbRolesLevel = new Zalterel.UI.Controls.pcComboBox();
+            this.cmbSystemRole = new Zalterel.UI.Controls.pcComboBox();
             this.DVI = new System.Windows.Forms.Label();
             this.DVi = new System.Windows.Forms.Label();
             this.DVE = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
@@ -191,7 +191,7 @@ namespace SystemSettings
             this.rolesListPane = new Zalterel.UI.Controls.ListPane();
             this.Dvo = new Infragistics.Win.Misc.UltraLabel();
             this.smartPanel = new Zalterel.UI.Controls.SmartPanel();
-            this.DuE = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
+            this.tabRoles = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.Due = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.DuJ = new Zalterel.UI.Controls.pcCheckBox();
             this.DvW = new Infragistics.Win.Misc.UltraSplitter();
@@ -233,7 +233,7 @@ namespace SystemSettings
             ((System.ComponentModel.ISupportInitialize)(this.dgRolesDetails)).BeginInit();
             this.Duk.SuspendLayout();
             this.smartPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.DuE)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabRoles)).BeginInit();
             this.SuspendLayout();
             // 
             // DuF
@@ -466,11 +466,11 @@ namespace SystemSettings
             this.DVe.Controls.Add(this.DvE);
             this.DVe.Controls.Add(this.DVQ);
             this.DVe.Controls.Add(this.DVF);
-            this.DVe.Controls.Add(this.DVf);
+            this.DVe.Controls.Add(this.cmbAccessLevel);
             this.DVe.Controls.Add(this.ChkListBxSystemRole);
-            this.DVe.Controls.Add(this.DVg);
-            this.DVe.Controls.Add(this.DVH);
-            this.DVe.Controls.Add(this.DVh);
+            this.DVe.Controls.Add(this.cmbPageLevel);
+            this.DVe.Controls.Add(this.cmbRolesLevel);
+            this.DVe.Controls.Add(this.cmbSystemRole);
             this.DVe.Controls.Add(this.DVI);
             this.DVe.Controls.Add(this.DVi);
             this.DVe.Location = new System.Drawing.Point(-10000, -10000);
@@ -652,33 +652,33 @@ namespace SystemSettings
             this.DVF.TabIndex = 49;
             this.DVF.TabStop = false;
             // 
-            // DVf
+            // cmbAccessLevel
             // 
-            this.DVf.ColumnName = null;
-            this.DVf.ColumnNameID = us.uz.B();
-            this.DVf.DataSource = null;
-            this.DVf.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DVf.DropDownListWidth = 0;
-            this.DVf.FieldLabel = us.uz.nW();
-            this.DVf.FieldPermissions = null;
-            this.DVf.FieldText = us.uz.B();
-            this.DVf.FieldValue = null;
-            this.DVf.ForeColor = System.Drawing.Color.Black;
-            this.DVf.IsRequiredField = false;
-            this.DVf.LabelForeColor = System.Drawing.Color.Black;
-            this.DVf.Location = new System.Drawing.Point(249, 230);
-            this.DVf.MaximumSize = new System.Drawing.Size(173, 39);
-            this.DVf.MaxLength = 0;
-            this.DVf.MinimumSize = new System.Drawing.Size(173, 39);
-            this.DVf.Name = us.uz.nw();
-            this.DVf.ReadOnly = false;
-            this.DVf.SecondaryColumnName = null;
-            this.DVf.SelectedItemIndex = -1;
-            this.DVf.SelectedText = us.uz.B();
-            this.DVf.SelectedValue = null;
-            this.DVf.Size = new System.Drawing.Size(173, 39);
-            this.DVf.TabIndex = 45;
-            this.DVf.TabStop = false;
+            this.cmbAccessLevel.ColumnName = null;
+            this.cmbAccessLevel.ColumnNameID = us.uz.B();
+            this.cmbAccessLevel.DataSource = null;
+            this.cmbAccessLevel.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAccessLevel.DropDownListWidth = 0;
+            this.cmbAccessLevel.FieldLabel = us.uz.nW();
+            this.cmbAccessLevel.FieldPermissions = null;
+            this.cmbAccessLevel.FieldText = us.uz.B();
+            this.cmbAccessLevel.FieldValue = null;
+            this.cmbAccessLevel.ForeColor = System.Drawing.Color.Black;
+            this.cmbAccessLevel.IsRequiredField = false;
+            this.cmbAccessLevel.LabelForeColor = System.Drawing.Color.Black;
+            this.cmbAccessLevel.Location = new System.Drawing.Point(249, 230);
+            this.cmbAccessLevel.MaximumSize = new System.Drawing.Size(173, 39);
+            this.cmbAccessLevel.MaxLength = 0;
+            this.cmbAccessLevel.MinimumSize = new System.Drawing.Size(173, 39);
+            this.cmbAccessLevel.Name = us.uz.nw();
+            this.cmbAccessLevel.ReadOnly = false;
+            this.cmbAccessLevel.SecondaryColumnName = null;
+            this.cmbAccessLevel.SelectedItemIndex = -1;
+            this.cmbAccessLevel.SelectedText = us.uz.B();
+            this.cmbAccessLevel.SelectedValue = null;
+            this.cmbAccessLevel.Size = new System.Drawing.Size(173, 39);
+            this.cmbAccessLevel.TabIndex = 45;
+            this.cmbAccessLevel.TabStop = false;
             // 
             // ChkListBxSystemRole
             // 
@@ -690,89 +690,89 @@ namespace SystemSettings
             this.ChkListBxSystemRole.TabIndex = 47;
             this.ChkListBxSystemRole.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.ChkListBxSystemRole_ItemCheck);
             // 
-            // DVg
+            // cmbPageLevel
             // 
-            this.DVg.ColumnName = null;
-            this.DVg.ColumnNameID = us.uz.B();
-            this.DVg.DataSource = null;
-            this.DVg.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.DVg.DropDownListWidth = 0;
-            this.DVg.FieldLabel = us.uz.nx();
-            this.DVg.FieldPermissions = null;
-            this.DVg.FieldText = us.uz.B();
-            this.DVg.FieldValue = null;
-            this.DVg.ForeColor = System.Drawing.Color.Black;
-            this.DVg.IsRequiredField = false;
-            this.DVg.LabelForeColor = System.Drawing.Color.Black;
-            this.DVg.Location = new System.Drawing.Point(15, 293);
-            this.DVg.MaximumSize = new System.Drawing.Size(173, 39);
-            this.DVg.MaxLength = 0;
-            this.DVg.MinimumSize = new System.Drawing.Size(173, 39);
-            this.DVg.Name = us.uz.nY();
-            this.DVg.ReadOnly = false;
-            this.DVg.SecondaryColumnName = null;
-            this.DVg.SelectedItemIndex = -1;
-            this.DVg.SelectedText = us.uz.B();
-            this.DVg.SelectedValue = null;
-            this.DVg.Size = new System.Drawing.Size(173, 39);
-            this.DVg.TabIndex = 56;
-            this.DVg.TabStop = false;
+            this.cmbPageLevel.ColumnName = null;
+            this.cmbPageLevel.ColumnNameID = us.uz.B();
+            this.cmbPageLevel.DataSource = null;
+            this.cmbPageLevel.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cmbPageLevel.DropDownListWidth = 0;
+            this.cmbPageLevel.FieldLabel = us.uz.nx();
+            this.cmbPageLevel.FieldPermissions = null;
+            this.cmbPageLevel.FieldText = us.uz.B();
+            this.cmbPageLevel.FieldValue = null;
+            this.cmbPageLevel.ForeColor = System.Drawing.Color.Black;
+            this.cmbPageLevel.IsRequiredField = false;
+            this.cmbPageLevel.LabelForeColor = System.Drawing.Color.Black;
+            this.cmbPageLevel.Location = new System.Drawing.Point(15, 293);
+            this.cmbPageLevel.MaximumSize = new System.Drawing.Size(173, 39);
+            this.cmbPageLevel.MaxLength = 0;
+            this.cmbPageLevel.MinimumSize = new System.Drawing.Size(173, 39);
+            this.cmbPageLevel.Name = us.uz.nY();
+            this.cmbPageLevel.ReadOnly = false;
+            this.cmbPageLevel.SecondaryColumnName = null;
+            this.cmbPageLevel.SelectedItemIndex = -1;
+            this.cmbPageLevel.SelectedText = us.uz.B();
+            this.cmbPageLevel.SelectedValue = null;
+            this.cmbPageLevel.Size = new System.Drawing.Size(173, 39);
+            this.cmbPageLevel.TabIndex = 56;
+            this.cmbPageLevel.TabStop = false;
             // 
-            // DVH
+            // cmbRolesLevel
             // 
-            this.DVH.ColumnName = null;
-            this.DVH.ColumnNameID = us.uz.B();
-            this.DVH.DataSource = null;
-            this.DVH.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DVH.DropDownListWidth = 0;
-            this.DVH.FieldLabel = us.uz.ny();
-            this.DVH.FieldPermissions = null;
-            this.DVH.FieldText = us.uz.B();
-            this.DVH.FieldValue = null;
-            this.DVH.ForeColor = System.Drawing.Color.Black;
-            this.DVH.IsRequiredField = false;
-            this.DVH.LabelForeColor = System.Drawing.Color.Black;
-            this.DVH.Location = new System.Drawing.Point(249, 293);
-            this.DVH.MaximumSize = new System.Drawing.Size(173, 39);
-            this.DVH.MaxLength = 0;
-            this.DVH.MinimumSize = new System.Drawing.Size(173, 39);
-            this.DVH.Name = us.uz.nZ();
-            this.DVH.ReadOnly = false;
-            this.DVH.SecondaryColumnName = null;
-            this.DVH.SelectedItemIndex = -1;
-            this.DVH.SelectedText = us.uz.B();
-            this.DVH.SelectedValue = null;
-            this.DVH.Size = new System.Drawing.Size(173, 39);
-            this.DVH.TabIndex = 52;
-            this.DVH.TabStop = false;
+            this.cmbRolesLevel.ColumnName = null;
+            this.cmbRolesLevel.ColumnNameID = us.uz.B();
+            this.cmbRolesLevel.DataSource = null;
+            this.cmbRolesLevel.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRolesLevel.DropDownListWidth = 0;
+            this.cmbRolesLevel.FieldLabel = us.uz.ny();
+            this.cmbRolesLevel.FieldPermissions = null;
+            this.cmbRolesLevel.FieldText = us.uz.B();
+            this.cmbRolesLevel.FieldValue = null;
+            this.cmbRolesLevel.ForeColor = System.Drawing.Color.Black;
+            this.cmbRolesLevel.IsRequiredField = false;
+            this.cmbRolesLevel.LabelForeColor = System.Drawing.Color.Black;
+            this.cmbRolesLevel.Location = new System.Drawing.Point(249, 293);
+            this.cmbRolesLevel.MaximumSize = new System.Drawing.Size(173, 39);
+            this.cmbRolesLevel.MaxLength = 0;
+            this.cmbRolesLevel.MinimumSize = new System.Drawing.Size(173, 39);
+            this.cmbRolesLevel.Name = us.uz.nZ();
+            this.cmbRolesLevel.ReadOnly = false;
+            this.cmbRolesLevel.SecondaryColumnName = null;
+            this.cmbRolesLevel.SelectedItemIndex = -1;
+            this.cmbRolesLevel.SelectedText = us.uz.B();
+            this.cmbRolesLevel.SelectedValue = null;
+            this.cmbRolesLevel.Size = new System.Drawing.Size(173, 39);
+            this.cmbRolesLevel.TabIndex = 52;
+            this.cmbRolesLevel.TabStop = false;
             // 
-            // DVh
+            // cmbSystemRole
             // 
-            this.DVh.ColumnName = null;
-            this.DVh.ColumnNameID = us.uz.B();
-            this.DVh.DataSource = null;
-            this.DVh.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.DVh.DropDownListWidth = 0;
-            this.DVh.FieldLabel = us.uz.KW();
-            this.DVh.FieldPermissions = null;
-            this.DVh.FieldText = us.uz.B();
-            this.DVh.FieldValue = null;
-            this.DVh.ForeColor = System.Drawing.Color.Black;
-            this.DVh.IsRequiredField = false;
-            this.DVh.LabelForeColor = System.Drawing.Color.Black;
-            this.DVh.Location = new System.Drawing.Point(17, 230);
-            this.DVh.MaximumSize = new System.Drawing.Size(173, 39);
-            this.DVh.MaxLength = 0;
-            this.DVh.MinimumSize = new System.Drawing.Size(173, 39);
-            this.DVh.Name = us.uz.nz();
-            this.DVh.ReadOnly = false;
-            this.DVh.SecondaryColumnName = null;
-            this.DVh.SelectedItemIndex = -1;
-            this.DVh.SelectedText = us.uz.B();
-            this.DVh.SelectedValue = null;
-            this.DVh.Size = new System.Drawing.Size(173, 39);
-            this.DVh.TabIndex = 51;
-            this.DVh.TabStop = false;
+            this.cmbSystemRole.ColumnName = null;
+            this.cmbSystemRole.ColumnNameID = us.uz.B();
+            this.cmbSystemRole.DataSource = null;
+            this.cmbSystemRole.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbSystemRole.DropDownListWidth = 0;
+            this.cmbSystemRole.FieldLabel = us.uz.KW();
+            this.cmbSystemRole.FieldPermissions = null;
+            this.cmbSystemRole.FieldText = us.uz.B();
+            this.cmbSystemRole.FieldValue = null;
+            this.cmbSystemRole.ForeColor = System.Drawing.Color.Black;
+            this.cmbSystemRole.IsRequiredField = false;
+            this.cmbSystemRole.LabelForeColor = System.Drawing.Color.Black;
+            this.cmbSystemRole.Location = new System.Drawing.Point(17, 230);
+            this.cmbSystemRole.MaximumSize = new System.Drawing.Size(173, 39);
+            this.cmbSystemRole.MaxLength = 0;
+            this.cmbSystemRole.MinimumSize = new System.Drawing.Size(173, 39);
+            this.cmbSystemRole.Name = us.uz.nz();
+            this.cmbSystemRole.ReadOnly = false;
+            this.cmbSystemRole.SecondaryColumnName = null;
+            this.cmbSystemRole.SelectedItemIndex = -1;
+            this.cmbSystemRole.SelectedText = us.uz.B();
+            this.cmbSystemRole.SelectedValue = null;
+            this.cmbSystemRole.Size = new System.Drawing.Size(173, 39);
+            this.cmbSystemRole.TabIndex = 51;
+            this.cmbSystemRole.TabStop = false;
             // 
             // DVI
             // 
@@ -2855,7 +2855,7 @@ namespace SystemSettings
             // smartPanel
             // 
             this.smartPanel.AutoScroll = true;
-            this.smartPanel.Controls.Add(this.DuE);
+            this.smartPanel.Controls.Add(this.tabRoles);
             this.smartPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.smartPanel.IsDirty = false;
             this.smartPanel.IsInViewOnly = false;
@@ -2864,43 +2864,43 @@ namespace SystemSettings
             this.smartPanel.Size = new System.Drawing.Size(625, 813);
             this.smartPanel.TabIndex = 15;
             // 
-            // DuE
+            // tabRoles
             // 
             appearance31.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             appearance31.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             appearance31.BorderColor = System.Drawing.Color.Silver;
-            this.DuE.ActiveTabAppearance = appearance31;
+            this.tabRoles.ActiveTabAppearance = appearance31;
             appearance32.BackColor = System.Drawing.Color.Transparent;
             appearance32.BackColor2 = System.Drawing.Color.Transparent;
             appearance32.BorderColor = System.Drawing.Color.Silver;
-            this.DuE.Appearance = appearance32;
-            this.DuE.BackColorInternal = System.Drawing.Color.White;
+            this.tabRoles.Appearance = appearance32;
+            this.tabRoles.BackColorInternal = System.Drawing.Color.White;
             appearance33.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
             appearance33.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(250)))), ((int)(((byte)(250)))), ((int)(((byte)(250)))));
             appearance33.BorderColor = System.Drawing.Color.Silver;
-            this.DuE.ClientAreaAppearance = appearance33;
-            this.DuE.Controls.Add(this.Due);
-            this.DuE.Controls.Add(this.DuF);
-            this.DuE.Controls.Add(this.Duf);
-            this.DuE.Controls.Add(this.Duh);
-            this.DuE.Controls.Add(this.DVe);
-            this.DuE.Controls.Add(this.DVE);
-            this.DuE.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabRoles.ClientAreaAppearance = appearance33;
+            this.tabRoles.Controls.Add(this.Due);
+            this.tabRoles.Controls.Add(this.DuF);
+            this.tabRoles.Controls.Add(this.Duf);
+            this.tabRoles.Controls.Add(this.Duh);
+            this.tabRoles.Controls.Add(this.DVe);
+            this.tabRoles.Controls.Add(this.DVE);
+            this.tabRoles.Dock = System.Windows.Forms.DockStyle.Fill;
             appearance34.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
-            this.DuE.HotTrackAppearance = appearance34;
-            this.DuE.Location = new System.Drawing.Point(0, 0);
-            this.DuE.Margin = new System.Windows.Forms.Padding(0, 10, 0, 7);
-            this.DuE.Name = us.uz.Pz();
+            this.tabRoles.HotTrackAppearance = appearance34;
+            this.tabRoles.Location = new System.Drawing.Point(0, 0);
+            this.tabRoles.Margin = new System.Windows.Forms.Padding(0, 10, 0, 7);
+            this.tabRoles.Name = us.uz.Pz();
             appearance35.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
-            this.DuE.SelectedTabAppearance = appearance35;
-            this.DuE.SharedControlsPage = this.Due;
-            this.DuE.Size = new System.Drawing.Size(625, 813);
-            this.DuE.Style = Infragistics.Win.UltraWinTabControl.UltraTabControlStyle.VisualStudio2005;
+            this.tabRoles.SelectedTabAppearance = appearance35;
+            this.tabRoles.SharedControlsPage = this.Due;
+            this.tabRoles.Size = new System.Drawing.Size(625, 813);
+            this.tabRoles.Style = Infragistics.Win.UltraWinTabControl.UltraTabControlStyle.VisualStudio2005;
             appearance36.BackColor = System.Drawing.Color.Transparent;
             appearance36.BackColor2 = System.Drawing.Color.Transparent;
             appearance36.BorderColor = System.Drawing.Color.Silver;
-            this.DuE.TabHeaderAreaAppearance = appearance36;
-            this.DuE.TabIndex = 10;
+            this.tabRoles.TabHeaderAreaAppearance = appearance36;
+            this.tabRoles.TabIndex = 10;
             ultraTab6.TabPage = this.DuF;
             ultraTab6.Text = us.uz.DA();
             ultraTab1.TabPage = this.DVe;
@@ -2911,13 +2911,13 @@ namespace SystemSettings
             ultraTab3.Text = us.uz.Le();
             ultraTab4.TabPage = this.Duh;
             ultraTab4.Text = us.uz.LF();
-            this.DuE.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
+            this.tabRoles.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
             ultraTab6,
             ultraTab1,
             ultraTab2,
             ultraTab3,
             ultraTab4});
-            this.DuE.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
+            this.tabRoles.UseOsThemes = Infragistics.Win.DefaultableBoolean.False;
             // 
             // Due
             // 
@@ -3049,7 +3049,7 @@ namespace SystemSettings
             this.Duk.ResumeLayout(false);
             this.Duk.PerformLayout();
             this.smartPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.DuE)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabRoles)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

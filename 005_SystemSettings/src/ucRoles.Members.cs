@@ -51,11 +51,11 @@ namespace SystemSettings
         private Zalterel.UI.Controls.pcCheckBox DvE;
         private Zalterel.UI.Controls.pcCheckBox DVQ;
         private Zalterel.Common.UCCommonRollupList DVF;
-        private Zalterel.UI.Controls.pcComboBox DVf;
+        private Zalterel.UI.Controls.pcComboBox cmbAccessLevel;
         private System.Windows.Forms.CheckedListBox ChkListBxSystemRole;
-        private Zalterel.UI.Controls.pcComboBox DVg;
-        private Zalterel.UI.Controls.pcComboBox DVH;
-        private Zalterel.UI.Controls.pcComboBox DVh;
+        private Zalterel.UI.Controls.pcComboBox cmbPageLevel;
+        private Zalterel.UI.Controls.pcComboBox cmbRolesLevel;
+        private Zalterel.UI.Controls.pcComboBox cmbSystemRole;
         private System.Windows.Forms.Label DVI;
         private System.Windows.Forms.Label DVi;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl DVE;
@@ -176,7 +176,7 @@ namespace SystemSettings
         private Zalterel.UI.Controls.ListPane rolesListPane;
         private Infragistics.Win.Misc.UltraLabel Dvo;
         private Zalterel.UI.Controls.SmartPanel smartPanel;
-        private Infragistics.Win.UltraWinTabControl.UltraTabControl DuE;
+        private Infragistics.Win.UltraWinTabControl.UltraTabControl tabRoles;
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage Due;
         private Zalterel.UI.Controls.pcCheckBox DuJ;
         private Infragistics.Win.Misc.UltraSplitter DvW;
@@ -244,7 +244,7 @@ namespace SystemSettings
         private const string pCONST_MalaysiaPage = "pCONST_MalaysiaPage";
         private const string pCONST_MODULE_DOCUMENTS = "pCONST_MODULE_DOCUMENTS";
         private const string pCONST_NONE = "pCONST_NONE";
-        /// <summary>Shaped: the value column of the access levels that DVf lists (DataHandle.GetAccessLevels).</summary>
+        /// <summary>Shaped: the value column of the access levels that cmbAccessLevel lists (DataHandle.GetAccessLevels).</summary>
         private const string pCONST_None = Zalterel.Data.Data.BusinessConstants.ID;
         private const string pCONST_Pagelevel = "pCONST_Pagelevel";
         private const string pCONST_PageTemplateFrameParameterName = "pCONST_PageTemplateFrameParameterName";
@@ -297,7 +297,7 @@ namespace SystemSettings
         private const string pCONST_Role_Pagelevel = "pCONST_Role_Pagelevel";
         private const string pCONST_Role_Roleslevel = "pCONST_Role_Roleslevel";
         private const string pCONST_Role_RolesType = "pCONST_Role_RolesType";
-        /// <summary>Shaped: the role's description, also the text column of the access levels that DVf lists.</summary>
+        /// <summary>Shaped: the role's description, also the text column of the access levels that cmbAccessLevel lists.</summary>
         private const string pCONST_Role_Title = Zalterel.Data.Data.LookupsConstants.ModelDescriptionGlobalFieldName;
         private const string pCONST_roleCategoryParentID = "pCONST_roleCategoryParentID";
         private const string pCONST_roleGridHeading = "pCONST_roleGridHeading";
@@ -423,9 +423,9 @@ namespace SystemSettings
             }
             role[pCONST_Role_Name] = txtRoleName.FieldText;
             role[pCONST_Role_Title] = txtRoleDescription.FieldText;
-            role[pCONST_Role_RolesType] = DVf.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt16(DVf.SelectedValue);
-            role[pCONST_Role_Pagelevel] = DVg.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt16(DVg.SelectedValue);
-            role[pCONST_Role_Roleslevel] = DVH.SelectedValue ?? DBNull.Value;
+            role[pCONST_Role_RolesType] = cmbAccessLevel.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt16(cmbAccessLevel.SelectedValue);
+            role[pCONST_Role_Pagelevel] = cmbPageLevel.SelectedValue == null ? (object)DBNull.Value : Convert.ToInt16(cmbPageLevel.SelectedValue);
+            role[pCONST_Role_Roleslevel] = cmbRolesLevel.SelectedValue ?? DBNull.Value;
             role[RoleRightsColumn] = GetRoleRightsXML();
             if (!roleDetails.HasChanges())
             {
@@ -453,8 +453,8 @@ namespace SystemSettings
 
         public int SelectTabIndex
         {
-            get { return DuE.SelectedTab.Index; }
-            set { DuE.Tabs[value].Selected = true; }
+            get { return tabRoles.SelectedTab.Index; }
+            set { tabRoles.Tabs[value].Selected = true; }
         }
 
         #endregion

@@ -69,9 +69,9 @@ namespace SystemSettings
 
             if (!DvE.FieldChecked)
             {
-                if (DVh.SelectedValue == null)
+                if (cmbSystemRole.SelectedValue == null)
                 {
-                    string SelectedText = DVh.FieldText.Replace(Messages.SPACE_STRING, Messages.EMPTY_STRING).Replace("'", "''");
+                    string SelectedText = cmbSystemRole.FieldText.Replace(Messages.SPACE_STRING, Messages.EMPTY_STRING).Replace("'", "''");
                     // The typed text has its spaces removed and becomes part of a filter on the
                     // first recordset. No matching row means the text is not a known activity, so
                     // the save is refused.
@@ -87,7 +87,7 @@ namespace SystemSettings
             }
             if (!Dvd.FieldChecked)
             {
-                if (DVf.SelectedValue.ToString() == Messages.KEY_OPEN0)
+                if (cmbAccessLevel.SelectedValue.ToString() == Messages.KEY_OPEN0)
                 {
                     Checkboxstatus = Messages.ROLES_STATUS_SELECT_ALLOW_DESELLECT_YES;
                     CheckboxValidation = true;
@@ -97,7 +97,7 @@ namespace SystemSettings
             {
                 // This compares the shown text with the localized "all" label, so it matches only
                 // in the current UI language.
-                if (DVg.FieldText == DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_FORMSMANAGER_ALL, (int)Languages.Label))
+                if (cmbPageLevel.FieldText == DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_FORMSMANAGER_ALL, (int)Languages.Label))
                 {
                     Checkboxstatus = Messages.ROLES_ACCESS_ALLOW_DESELLECT_YES;
                     CheckboxValidation = true;
@@ -105,7 +105,7 @@ namespace SystemSettings
             }
             if (!Dvc.FieldChecked)
             {
-                if (DVH.FieldText == DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_FORMSMANAGER_ALL, (int)Languages.Label))
+                if (cmbRolesLevel.FieldText == DataHandle.Instance.GetLanguageLabelbyID((int)Messages.ID_FORMSMANAGER_ALL, (int)Languages.Label))
                 {
                     Checkboxstatus = Messages.ROLES_MACHINES_ALLOW_DESELLECT_YES;
                     CheckboxValidation = true;
@@ -134,7 +134,7 @@ namespace SystemSettings
 
             Host.SetBusy = true;
 
-            DuE.Tabs[0].Selected = true;
+            tabRoles.Tabs[0].Selected = true;
 
             // Generate new Globaloy unique ID
             newRoleId = Guid.NewGuid().ToString();

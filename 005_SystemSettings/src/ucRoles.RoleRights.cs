@@ -74,27 +74,27 @@ namespace SystemSettings
 
             // Rebuilds the dropdown from the checked items only. The IndexOf check keeps a name
             // that is checked twice from being added twice.
-            DVh.ClearItems();
+            cmbSystemRole.ClearItems();
 
             foreach (string item in ChkListBxSystemRole.CheckedItems)
             {
-                if (DVh.IndexOf(item) < 0)
+                if (cmbSystemRole.IndexOf(item) < 0)
                 {
-                    DVh.AddItem(item);
+                    cmbSystemRole.AddItem(item);
                 }
             }
 
             // Only the first row that matches the filter is used, even if several rows match.
             if (filteredTemplateFrameList != null && filteredTemplateFrameList.Length > 0)
             {
-                DVh.FieldText = filteredTemplateFrameList[0][pCONST_strRoleName].ToString();
+                cmbSystemRole.FieldText = filteredTemplateFrameList[0][pCONST_strRoleName].ToString();
             }
             // Setting the data source to null before setting it again makes the control rebind,
             // even when GetAccessLevels returns the same object.
-            DVf.DataSource = null;
-            DVf.DataSource = DataHandle.Instance.GetAccessLevels;
-            DVf.DisplayMember = pCONST_Role_Title;
-            DVf.ValueMember = pCONST_None;
+            cmbAccessLevel.DataSource = null;
+            cmbAccessLevel.DataSource = DataHandle.Instance.GetAccessLevels;
+            cmbAccessLevel.DisplayMember = pCONST_Role_Title;
+            cmbAccessLevel.ValueMember = pCONST_None;
 
             DVF.FieldValue = Row[pCONST_Role_Guid];
             DVF.FieldText = Row[pCONST_Role_Name].ToString();
@@ -104,31 +104,31 @@ namespace SystemSettings
             // column has to hold Int16 or the cast throws.
             if (Row[pCONST_Role_RolesType] == DBNull.Value)
             {
-                DVf.SelectedValue = 0;
+                cmbAccessLevel.SelectedValue = 0;
             }
             else
             {
-                DVf.SelectedValue = (short)Row[pCONST_Role_RolesType];
+                cmbAccessLevel.SelectedValue = (short)Row[pCONST_Role_RolesType];
             }
             // DBNull clears both the selection and the shown text. Clearing only the value could
             // leave the old text on screen.
             if (Row[pCONST_Role_Pagelevel] == DBNull.Value)
             {
-                DVg.SelectedValue = null;
-                DVg.FieldText = string.Empty;
+                cmbPageLevel.SelectedValue = null;
+                cmbPageLevel.FieldText = string.Empty;
             }
             else
             {
-                DVg.SelectedValue = (short)Row[pCONST_Role_Pagelevel];
+                cmbPageLevel.SelectedValue = (short)Row[pCONST_Role_Pagelevel];
             }
             if (Row[pCONST_Role_Roleslevel] == DBNull.Value)
             {
-                DVH.SelectedValue = null;
-                DVH.FieldText = string.Empty;
+                cmbRolesLevel.SelectedValue = null;
+                cmbRolesLevel.FieldText = string.Empty;
             }
             else
             {
-                DVH.SelectedValue = Row[pCONST_Role_Roleslevel];
+                cmbRolesLevel.SelectedValue = Row[pCONST_Role_Roleslevel];
             }
             if (Row[pCONST_MalaysiaPage] == DBNull.Value)
             {
@@ -209,35 +209,35 @@ namespace SystemSettings
             XmlNode pageLevel = CreateXmlNode(roleRights, pCONST_Pagelevel);
             // The none text or a selected value of "1" saves an empty page level, so value 1 is
             // stored the same way as no level. SelectedValue is read without a null check.
-            if (DVf.FieldText == pCONST_NONE || DVf.SelectedValue.ToString() == "1")
+            if (cmbAccessLevel.FieldText == pCONST_NONE || cmbAccessLevel.SelectedValue.ToString() == "1")
             {
                 pageLevel.InnerText = string.Empty;
             }
             else
             {
 
-                pageLevel.InnerText = DVf.SelectedValue.ToString();
+                pageLevel.InnerText = cmbAccessLevel.SelectedValue.ToString();
             }
 
             XmlNode roleslevel = CreateXmlNode(roleRights, pCONST_Roleslevel);
             // The level nodes are left empty when nothing is chosen, instead of storing the text
             // of the none marker.
-            if (DVH.FieldText == pCONST_NONE || DVH.FieldValue == null)
+            if (cmbRolesLevel.FieldText == pCONST_NONE || cmbRolesLevel.FieldValue == null)
             {
                 roleslevel.InnerText = string.Empty;
             }
             else
             {
-                roleslevel.InnerText = DVH.SelectedValue.ToString();
+                roleslevel.InnerText = cmbRolesLevel.SelectedValue.ToString();
             }
             XmlNode roleRightsPglvl = CreateXmlNode(roleRights, pCONST_PageTemplateLevel);
-            if (DVg.FieldText == pCONST_NONE || DVg.FieldValue == null)
+            if (cmbPageLevel.FieldText == pCONST_NONE || cmbPageLevel.FieldValue == null)
             {
                 roleRightsPglvl.InnerText = string.Empty;
             }
             else
             {
-                roleRightsPglvl.InnerText = DVg.SelectedValue.ToString();
+                roleRightsPglvl.InnerText = cmbPageLevel.SelectedValue.ToString();
             }
 
             // This list must match the one in SetRoleRights. A right that is only loaded would
@@ -429,12 +429,12 @@ namespace SystemSettings
 
             if (e.NewValue == CheckState.Checked)
             {
-                if (DVh.IndexOf(changedItem.ToString()) < 0)
+                if (cmbSystemRole.IndexOf(changedItem.ToString()) < 0)
                 {
-                    DVh.AddItem(changedItem.ToString());
-                    if (DVh.SelectedValue == null && DVh.ItemCount > 0)
+                    cmbSystemRole.AddItem(changedItem.ToString());
+                    if (cmbSystemRole.SelectedValue == null && cmbSystemRole.ItemCount > 0)
                     {
-                        DVh.SelectedItemIndex = 0;
+                        cmbSystemRole.SelectedItemIndex = 0;
                     }
 
                 }
@@ -443,13 +443,13 @@ namespace SystemSettings
             {
                 string itemName = changedItem.ToString();
 
-                if (DVh.IndexOf(itemName) >= 0)
+                if (cmbSystemRole.IndexOf(itemName) >= 0)
                 {
-                    if (DVh.FieldText == itemName)
+                    if (cmbSystemRole.FieldText == itemName)
                     {
-                        DVh.SelectedText = pCONST_NONE;
+                        cmbSystemRole.SelectedText = pCONST_NONE;
                     }
-                    DVh.RemoveItem(changedItem.ToString());
+                    cmbSystemRole.RemoveItem(changedItem.ToString());
 
                 }
             }
