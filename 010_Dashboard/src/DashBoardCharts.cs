@@ -113,8 +113,8 @@ namespace Dashboard
       private bool isLoaded;
 
       [CompilerGenerated]
-      internal void SetLayoutHandler(ChartToggleHandler p) {
-         layoutHandler = p;
+      internal void SetLayoutHandler(ChartToggleHandler handler) {
+         layoutHandler = handler;
       }
 
       [CompilerGenerated]
@@ -123,8 +123,8 @@ namespace Dashboard
       }
 
       [CompilerGenerated]
-      internal void SetSelectionHandler(ChartFocusHandler p) {
-         selectionHandler = p;
+      internal void SetSelectionHandler(ChartFocusHandler handler) {
+         selectionHandler = handler;
       }
 
       [CompilerGenerated]
@@ -138,8 +138,8 @@ namespace Dashboard
       }
 
       [CompilerGenerated]
-      internal void SetTileClosedHandler(ChartReloadHandler p) {
-         tileClosedHandler = p;
+      internal void SetTileClosedHandler(ChartReloadHandler handler) {
+         tileClosedHandler = handler;
       }
 
       [CompilerGenerated]
@@ -148,8 +148,8 @@ namespace Dashboard
       }
 
       [CompilerGenerated]
-      internal void SetTileOpenedHandler(ChartRefreshHandler p) {
-         tileOpenedHandler = p;
+      internal void SetTileOpenedHandler(ChartRefreshHandler handler) {
+         tileOpenedHandler = handler;
       }
 
       [CompilerGenerated]
@@ -158,8 +158,8 @@ namespace Dashboard
       }
 
       [CompilerGenerated]
-      internal void SetRefreshHandler(ChartVisibleQuery p) {
-         refreshHandler = p;
+      internal void SetRefreshHandler(ChartVisibleQuery handler) {
+         refreshHandler = handler;
       }
 
       /// <summary>
@@ -251,7 +251,7 @@ namespace Dashboard
       /// Labels are applied once the view has loaded, because the named elements must exist. In
       /// design mode this step is skipped.
       /// </summary>
-      private void OnViewLoaded(object p, RoutedEventArgs q)
+      private void OnViewLoaded(object sender, RoutedEventArgs e)
       {
          try {
             if (!Zalterel.Utilities.MiscUtils.IsInDesignMode) {
@@ -366,10 +366,10 @@ namespace Dashboard
       /// Adds to openTileCount and does not reset it. Callers must zero the count first, or counts
       /// from repeated loads pile up. Column 1 must hold a boxed bool, or the cast throws.
       /// </summary>
-      private void CountOpenTiles(DataTable p)
+      private void CountOpenTiles(DataTable settingsTable)
       {
-         for (int i = 0; i < p.Rows.Count; i++) {
-            if ((bool)p.Rows[i][1]) {
+         for (int i = 0; i < settingsTable.Rows.Count; i++) {
+            if ((bool)settingsTable.Rows[i][1]) {
                openTileCount++;
             }
          }
