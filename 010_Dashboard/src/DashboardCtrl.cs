@@ -49,7 +49,7 @@ namespace Dashboard
         internal delegate void RefreshHandler();
         private DashboardCtrl.RefreshHandler ShowInstructorView;
         internal delegate void ClearHandler();
-        private DashboardCtrl.ClearHandler Rw;
+        private DashboardCtrl.ClearHandler clearCallback;
         private delegate void DataTableHandler(DataTable DS);
 
         internal void SetReloadCallback(DashboardCtrl.ReloadHandler handler)
@@ -64,7 +64,7 @@ namespace Dashboard
 
         internal void SetClearCallback(DashboardCtrl.ClearHandler handler)
         {
-            Rw = handler;
+            clearCallback = handler;
         }
 
         #endregion
@@ -104,7 +104,7 @@ namespace Dashboard
             DashCharts.SetSelectionHandler(new DashBoardCharts.ChartFocusHandler(FocusChartsPane));
             DashCharts.SetTileClosedHandler(new DashBoardCharts.ChartReloadHandler(addAssignments));
             DashCharts.SetTileOpenedHandler(new DashBoardCharts.ChartRefreshHandler(showAssignment));
-            WPFAssignment.SetRefreshAction(new WPFAssignmentsPane.RefreshAction(row1));
+            WPFAssignment.SetRefreshAction(new WPFAssignmentsPane.RefreshAction(invokeClearCallback));
             WPFAssignment.SetDataTableAction(new WPFAssignmentsPane.DataTableAction(RefreshTaskList));
             DashCharts.SetRefreshHandler(new DashBoardCharts.ChartVisibleQuery(IsChartsVisible));
             ChartHost.BackColor = Color.LightSteelBlue;
@@ -117,11 +117,11 @@ namespace Dashboard
             WPFAssignment.BindAssignments(dtBinder);
         }
 
-        private void row1()
+        private void invokeClearCallback()
         {
-            if (Rw != null)
+            if (clearCallback != null)
             {
-                this.Rw();
+                this.clearCallback();
             }
         }
 
