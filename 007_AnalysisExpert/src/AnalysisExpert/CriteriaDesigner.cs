@@ -683,13 +683,13 @@ namespace AnalysisExpert
             }
         }
 
-        private void formulaTextBox_KeyPress(object arg0, KeyPressEventArgs arg1)
+        private void formulaTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Letters are upper-cased as they are typed so that "and" and "or" match the
             // upper-case keywords the tokenizer recognises. Every key press marks the presenter as
             // dirty, even keys that do not change the text.
-            if (char.IsLetter(arg1.KeyChar))
-                arg1.KeyChar = char.ToUpper(arg1.KeyChar);
+            if (char.IsLetter(e.KeyChar))
+                e.KeyChar = char.ToUpper(e.KeyChar);
 
             presenter.SetDirty(true);
         }

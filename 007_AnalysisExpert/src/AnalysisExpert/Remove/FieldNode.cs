@@ -62,14 +62,14 @@ namespace AnalysisExpert.Remove
         /// Arguments in order: checked, searchable, groupable; all three image keys are set so the
         /// icon does not change on selection.
         /// </summary>
-        private void SetForEntity(bool a, bool b, bool c)
+        private void SetForEntity(bool isChecked, bool searchable, bool groupable)
         {
-            Checked = a;
+            Checked = isChecked;
             // Reads ToolTipTexts, so topEntity and Text must be assigned before this is called.
             toolTipId = ToolTipTexts;
-            if (b & c) SetImageForNode(this, StringTable.GetString1166());
-            else if (b) SetImageForNode(this, StringTable.GetString1167());
-            else if (c) SetImageForNode(this, StringTable.GetString1165());
+            if (searchable & groupable) SetImageForNode(this, StringTable.GetString1166());
+            else if (searchable) SetImageForNode(this, StringTable.GetString1167());
+            else if (groupable) SetImageForNode(this, StringTable.GetString1165());
             else SetImageForNode(this, StringTable.GetString1470());
         }
 
