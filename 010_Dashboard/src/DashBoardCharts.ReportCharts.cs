@@ -39,7 +39,7 @@ namespace Dashboard
 					dataPoint.Label = GetMonthName((int)dtTable.Rows[iRptCntr][0]);
 					// The tooltip reads as the month label, a localized separator, then the count,
 					// e.g. label + separator + 12.
-					dataPoint.ToolTip = (object)(dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value);
+					dataPoint.ToolTip = dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value;
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
 				}
@@ -177,7 +177,7 @@ namespace Dashboard
 					// unbox throw.
 					dataPoint.Value = (double)(int)dtTable.Rows[iRptCntr][1];
 					dataPoint.Label = GetMonthName((int)dtTable.Rows[iRptCntr][0]);
-					dataPoint.ToolTip = (object)(dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value);
+					dataPoint.ToolTip = dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value;
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
 				}
@@ -297,7 +297,7 @@ namespace Dashboard
 				{
 					dataPoint.Value = (double)(int)dtTable.Rows[iRptCntr][1];
 					dataPoint.Label = GetMonthName((int)dtTable.Rows[iRptCntr][0]);
-					dataPoint.ToolTip = (object)(dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value);
+					dataPoint.ToolTip = dataPoint.Label + AppText.StringTable.ResourceText148() + dataPoint.Value;
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
 				}
@@ -412,14 +412,14 @@ namespace Dashboard
 					if (dtTable.Rows[iRptCntr][0].ToString().Contains(AppText.StringTable.ResourceText152()))
 					{
 						dataPoint.Label = otherLabel;
-						dataPoint.ToolTip = (object)(otherLabel + AppText.StringTable.ResourceText148() + dataPoint.Value);
+						dataPoint.ToolTip = otherLabel + AppText.StringTable.ResourceText148() + dataPoint.Value;
 					}
 					else
 					{
 						// Column 0 is used through ToString, so any stored type works as a label,
 						// and DBNull gives an empty label.
 						dataPoint.Label = dtTable.Rows[iRptCntr][0].ToString();
-						dataPoint.ToolTip = (object)(dtTable.Rows[iRptCntr][0].ToString() + AppText.StringTable.ResourceText148() + dataPoint.Value);
+						dataPoint.ToolTip = dtTable.Rows[iRptCntr][0].ToString() + AppText.StringTable.ResourceText148() + dataPoint.Value;
 					}
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
@@ -504,12 +504,12 @@ namespace Dashboard
 					if (dtTable.Rows[iRptCntr][0].ToString().Contains(AppText.StringTable.ResourceText152()))
 					{
 						dataPoint.Label = otherLabel;
-						dataPoint.ToolTip = (object)(otherLabel + AppText.StringTable.ResourceText148() + dataPoint.Value);
+						dataPoint.ToolTip = otherLabel + AppText.StringTable.ResourceText148() + dataPoint.Value;
 					}
 					else
 					{
 						dataPoint.Label = dtTable.Rows[iRptCntr][0].ToString();
-						dataPoint.ToolTip = (object)(dtTable.Rows[iRptCntr][0].ToString() + AppText.StringTable.ResourceText148() + dataPoint.Value);
+						dataPoint.ToolTip = dtTable.Rows[iRptCntr][0].ToString() + AppText.StringTable.ResourceText148() + dataPoint.Value;
 					}
 					series.DataPoints.Add(dataPoint);
 					dataPoint = new Infragistics.Windows.Chart.DataPoint();
