@@ -309,7 +309,7 @@ namespace AnalysisExpert
             {
                 gridView.Rows.Add(row);
                 gridView.UnselectAllCell();
-                row.Cells[3].Selected = true;
+                row.Cells[AeCriteriaDataGridRow.CriteriaOperatorColumn].Selected = true;
                 gridView.ScrollToLastRow();
             }
             catch (Exception ex)
@@ -593,7 +593,7 @@ namespace AnalysisExpert
                                 data.TargetMethod = ModuleNames.PickListMethod;
                                 data.Parameters.Add(ParameterName.ReqFormID, ModuleNames.PickListMethod);
                             }
-                            string lookupType = gridView.Rows[e.RowIndex].Cells[4].Tag as string;
+                            string lookupType = gridView.Rows[e.RowIndex].Cells[AeCriteriaDataGridRow.CriteriaValueColumn].Tag as string;
                             if (!string.IsNullOrEmpty(lookupType) && lookupType.Contains(ModuleNames.GridList))
                             {
                                 methodType = "GridList";
@@ -650,7 +650,7 @@ namespace AnalysisExpert
                             if (row.OperatorValue != AeLanguageLabel.LBL_PICK_LIST
                                 && row.DisplayValue == StringTable.GetString6())
                             {
-                                row.Cells[4].Value = ParameterValue.NoCounts;
+                                row.Cells[AeCriteriaDataGridRow.CriteriaValueColumn].Value = ParameterValue.NoCounts;
                             }
                         }
                     }
@@ -675,9 +675,9 @@ namespace AnalysisExpert
             {
                 if (row.DbFieldType == ModuleNames.Picture || row.DbFieldType == ModuleNames.Table || row.DbFieldType == ModuleNames.File)
                 {
-                    if (e.ColumnIndex == 4)
+                    if (e.ColumnIndex == AeCriteriaDataGridRow.CriteriaValueColumn)
                     {
-                        row.Cells[3].Value = AeLanguageLabel.LBL_PICK_LIST;
+                        row.Cells[AeCriteriaDataGridRow.CriteriaOperatorColumn].Value = AeLanguageLabel.LBL_PICK_LIST;
                     }
                 }
             }
@@ -775,10 +775,10 @@ namespace AnalysisExpert
             {
                 // Rows that arrive with a fixed-value operator get a read-only value cell. That
                 // fires CellStateChanged, which puts the "any" label in the cell.
-                if (dataGridView.Rows[e.RowIndex].Cells[3] is DataGridViewComboBoxCell)
+                if (dataGridView.Rows[e.RowIndex].Cells[AeCriteriaDataGridRow.CriteriaOperatorColumn] is DataGridViewComboBoxCell)
                 {
-                    string operatorValue = ((DataGridViewComboBoxCell)dataGridView.Rows[e.RowIndex].Cells[3]).Value.ToString();
-                    dataGridView.Rows[e.RowIndex].Cells[4].ReadOnly = (operatorValue == AeLanguageLabel.LBL_PICK_LIST
+                    string operatorValue = ((DataGridViewComboBoxCell)dataGridView.Rows[e.RowIndex].Cells[AeCriteriaDataGridRow.CriteriaOperatorColumn]).Value.ToString();
+                    dataGridView.Rows[e.RowIndex].Cells[AeCriteriaDataGridRow.CriteriaValueColumn].ReadOnly = (operatorValue == AeLanguageLabel.LBL_PICK_LIST
                                                                       || operatorValue == AeLanguageLabel.LBL_IS_EQUAL_TO
                                                                       || operatorValue == AeLanguageLabel.LBL_GREATER_THAN
                                                                       || operatorValue == AeLanguageLabel.LBL_GREATER_THAN_EQUAL_TO
@@ -791,9 +791,9 @@ namespace AnalysisExpert
             if (currentRow.DbFieldType == ModuleNames.Picture || currentRow.DbFieldType == ModuleNames.Table || currentRow.DbFieldType == ModuleNames.File)
             {
                 if (currentRow.OperatorValue == AeLanguageLabel.LBL_PICK_LIST
-                    && currentRow.Cells[4].Value == (object)StringTable.GetString6())
+                    && currentRow.Cells[AeCriteriaDataGridRow.CriteriaValueColumn].Value == (object)StringTable.GetString6())
                 {
-                    currentRow.Cells[4].Value = ParameterValue.NoCounts;
+                    currentRow.Cells[AeCriteriaDataGridRow.CriteriaValueColumn].Value = ParameterValue.NoCounts;
                 }
             }
         }

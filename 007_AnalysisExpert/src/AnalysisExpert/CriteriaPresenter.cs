@@ -207,9 +207,9 @@ namespace AnalysisExpert
 
             // For a combo value cell, the first item is picked so that the new row never starts
             // without a value.
-            if (row.Cells.Count == 5 && row.Cells[4].EditType == typeof(DataGridViewComboBoxEditingControl))
+            if (row.Cells.Count == 5 && row.Cells[AeCriteriaDataGridRow.CriteriaValueColumn].EditType == typeof(DataGridViewComboBoxEditingControl))
             {
-                var cbCell = (DataGridViewComboBoxCell)row.Cells[4];
+                var cbCell = (DataGridViewComboBoxCell)row.Cells[AeCriteriaDataGridRow.CriteriaValueColumn];
                 cbCell.ValueType = typeof(string);
                 cbCell.Value = cbCell.Items[0];
             }
@@ -336,7 +336,7 @@ namespace AnalysisExpert
                 if (e.Row.DbFieldType == Criteria.DateFieldType)
                 {
                      // Control the DateTime picker enable state
-                    (e.Row.Cells[4] as DataGridViewDualCalendarCell).SetDateCalenderState(e.Row.OperatorValue);
+                    (e.Row.Cells[AeCriteriaDataGridRow.CriteriaValueColumn] as DataGridViewDualCalendarCell).SetDateCalenderState(e.Row.OperatorValue);
 
                 }
                 else
@@ -344,17 +344,17 @@ namespace AnalysisExpert
                     //Control the  Textbox 
                     if (e.Row.DbFieldType == Criteria.TinyIntFieldType)
                     {
-                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
+                        e.Row.Cells[AeCriteriaDataGridRow.CriteriaValueColumn].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
                     }
                     else if (e.Row.DbFieldType == Criteria.TextFieldType)
                     {
-                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
+                        e.Row.Cells[AeCriteriaDataGridRow.CriteriaValueColumn].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
                     }
                     else if (e.Row.DbFieldType == Criteria.IntFieldType
                              || e.Row.DbFieldType == Criteria.SmallIntFieldType
                              || e.Row.DbFieldType == Criteria.BigIntFieldType)
                     {
-                        e.Row.Cells[4].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
+                        e.Row.Cells[AeCriteriaDataGridRow.CriteriaValueColumn].ReadOnly = ((e.Row.OperatorValue == CriteriaOperator.IsEmpty));
                     }
                 
                 }
