@@ -597,7 +597,7 @@ namespace AnalysisExpert
             // A double-click (WM_LBUTTONDBLCLK) is passed on as a plain left button down
             // (WM_LBUTTONDOWN), so a fast double click on a checkbox is handled as a second click
             // and toggles it again.
-            if (m.Msg == (int)0x203)
+            if (m.Msg == 0x203)
                 m.Msg = 0x201;
             base.WndProc(ref m);
         }

@@ -42,7 +42,7 @@ namespace AnalysisExpert
             // filtering.
             using (var origLookups = new DataSet())
             {
-                var newLookups = (DataSet)lookupDataSet.Copy();
+                var newLookups = lookupDataSet.Copy();
 
                 if (!String.IsNullOrEmpty(selection))
                 {
