@@ -45,21 +45,21 @@ namespace Dashboard
         /// checks for null first, so a callback that was never set is skipped.
         /// </summary>
         internal delegate void ReloadHandler();
-        private DashboardCtrl.ReloadHandler addTask;
+        private DashboardCtrl.ReloadHandler reloadCallback;
         internal delegate void RefreshHandler();
-        private DashboardCtrl.RefreshHandler ShowInstructorView;
+        private DashboardCtrl.RefreshHandler refreshCallback;
         internal delegate void ClearHandler();
         private DashboardCtrl.ClearHandler clearCallback;
         private delegate void DataTableHandler(DataTable DS);
 
         internal void SetReloadCallback(DashboardCtrl.ReloadHandler handler)
         {
-            addTask = handler;
+            reloadCallback = handler;
         }
 
         internal void SetRefreshCallback(DashboardCtrl.RefreshHandler handler)
         {
-            ShowInstructorView = handler;
+            refreshCallback = handler;
         }
 
         internal void SetClearCallback(DashboardCtrl.ClearHandler handler)
@@ -127,17 +127,17 @@ namespace Dashboard
 
         private void addAssignments()
         {
-            if (addTask != null)
+            if (reloadCallback != null)
             {
-                this.addTask();
+                this.reloadCallback();
             }
         }
 
         private void showAssignment()
         {
-            if (ShowInstructorView != null)
+            if (refreshCallback != null)
             {
-                this.ShowInstructorView();
+                this.refreshCallback();
             }
         }
 
