@@ -28,14 +28,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// the finished call's results are dropped without notice.
         /// </summary>
         private void OnQueryActivityOperationCompleted(object state) {
-            if ((this.CJX != null)) {
+            if ((this.queryActivityCompleted != null)) {
                 // The state posted by ClientBase.InvokeAsync is always its
                 // InvokeAsyncCompletedEventArgs, so this cast holds for every call routed through
                 // QueryActivityAsync.
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied over unchanged. When Error is
                 // set, Results do not come from a completed End call.
-                this.CJX(this, new QueryActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityCompleted(this, new QueryActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -127,11 +127,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// any Error, is discarded.
         /// </summary>
         private void OnQueryActivity2OperationCompleted(object state) {
-            if ((this.CJx != null)) {
+            if ((this.queryActivity2Completed != null)) {
                 // ClientBase posts its own InvokeAsyncCompletedEventArgs as state, so this cast
                 // matches what InvokeAsync supplies.
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJx(this, new QueryActivity2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivity2Completed(this, new QueryActivity2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// outcome.
         /// </summary>
         private void OnQueryActivityForSitesOperationCompleted(object state) {
-            if ((this.CJY != null)) {
+            if ((this.queryActivityForSitesCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJY(this, new QueryActivityForSitesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityForSitesCompleted(this, new QueryActivityForSitesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// its Response is lost.
         /// </summary>
         private void OnDeleteActivityOperationCompleted(object state) {
-            if ((this.CJy != null)) {
+            if ((this.deleteActivityCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJy(this, new DeleteActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityCompleted(this, new DeleteActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnAppendActivityNoteOperationCompleted(object state) {
-            if ((this.CJZ != null)) {
+            if ((this.appendActivityNoteCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJZ(this, new AppendActivityNoteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.appendActivityNoteCompleted(this, new AppendActivityNoteCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// the caller.
         /// </summary>
         private void OnCreateActivityAttachmentOperationCompleted(object state) {
-            if ((this.CJz != null)) {
+            if ((this.createActivityAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJz(this, new CreateActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityAttachmentCompleted(this, new CreateActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// carried.
         /// </summary>
         private void OnChunkActivityAttachmentOperationCompleted(object state) {
-            if ((this.CjA != null)) {
+            if ((this.chunkActivityAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjA(this, new ChunkActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.chunkActivityAttachmentCompleted(this, new ChunkActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Delivered on the captured context. Without a handler the delete outcome is not observed.
         /// </summary>
         private void OnDeleteActivityAttachmentOperationCompleted(object state) {
-            if ((this.Cja != null)) {
+            if ((this.deleteActivityAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cja(this, new DeleteActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityAttachmentCompleted(this, new DeleteActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -670,9 +670,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// reads apart.
         /// </summary>
         private void OnReadActivityAttachmentChunkOperationCompleted(object state) {
-            if ((this.CjB != null)) {
+            if ((this.readActivityAttachmentChunkCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjB(this, new ReadActivityAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityAttachmentChunkCompleted(this, new ReadActivityAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -747,9 +747,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Raised on the captured context. Nothing is delivered without a handler.
         /// </summary>
         private void OnReadActivityAttachmentOperationCompleted(object state) {
-            if ((this.Cjb != null)) {
+            if ((this.readActivityAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjb(this, new ReadActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityAttachmentCompleted(this, new ReadActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -817,9 +817,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// observed.
         /// </summary>
         private void OnUpdateActivityAttachmentOperationCompleted(object state) {
-            if ((this.CjC != null)) {
+            if ((this.updateActivityAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjC(this, new UpdateActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityAttachmentCompleted(this, new UpdateActivityAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -889,9 +889,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Delivered on the captured context.
         /// </summary>
         private void OnListActivityAttachmentsOperationCompleted(object state) {
-            if ((this.Cjc != null)) {
+            if ((this.listActivityAttachmentsCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjc(this, new ListActivityAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.listActivityAttachmentsCompleted(this, new ListActivityAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

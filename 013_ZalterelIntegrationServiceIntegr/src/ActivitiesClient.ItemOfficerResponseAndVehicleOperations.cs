@@ -84,12 +84,12 @@ namespace Zalterel.IntegrationService.IntegrationService
 		{
 			// With no subscriber the outcome is dropped, including any Error. A caller using the
 			// Async form without a handler never learns whether the call failed.
-			if (this.Cjj != null)
+			if (this.queryActivityItemCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
 				// Error and Cancelled are forwarded unchanged. When Error is set, handlers check
 				// it before reading results, because the values may not be filled in.
-				this.Cjj(this, new QueryActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.queryActivityItemCompleted(this, new QueryActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -184,10 +184,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		/// </summary>
 		private void OnDeleteActivityItemCompleted(object state)
 		{
-			if (this.CjK != null)
+			if (this.deleteActivityItemCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.CjK(this, new DeleteActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.deleteActivityItemCompleted(this, new DeleteActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -272,10 +272,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnCreateActivityOfficerResponseCompleted(object state)
 		{
-			if (this.Cjk != null)
+			if (this.createActivityOfficerResponseCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.Cjk(this, new CreateActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.createActivityOfficerResponseCompleted(this, new CreateActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -358,10 +358,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadActivityOfficerResponseCompleted(object state)
 		{
-			if (this.CjL != null)
+			if (this.readActivityOfficerResponseCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.CjL(this, new ReadActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.readActivityOfficerResponseCompleted(this, new ReadActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -436,10 +436,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnUpdateActivityOfficerResponseCompleted(object state)
 		{
-			if (this.Cjl != null)
+			if (this.updateActivityOfficerResponseCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.Cjl(this, new UpdateActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.updateActivityOfficerResponseCompleted(this, new UpdateActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -520,10 +520,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryActivityOfficerResponseCompleted(object state)
 		{
-			if (this.CjM != null)
+			if (this.queryActivityOfficerResponseCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.CjM(this, new QueryActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.queryActivityOfficerResponseCompleted(this, new QueryActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -596,10 +596,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnDeleteActivityOfficerResponseCompleted(object state)
 		{
-			if (this.Cjm != null)
+			if (this.deleteActivityOfficerResponseCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.Cjm(this, new DeleteActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.deleteActivityOfficerResponseCompleted(this, new DeleteActivityOfficerResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -676,10 +676,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnCreateActivityVehicleCompleted(object state)
 		{
-			if (this.CjN != null)
+			if (this.createActivityVehicleCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.CjN(this, new CreateActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.createActivityVehicleCompleted(this, new CreateActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -756,10 +756,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadActivityVehicleCompleted(object state)
 		{
-			if (this.Cjn != null)
+			if (this.readActivityVehicleCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.Cjn(this, new ReadActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.readActivityVehicleCompleted(this, new ReadActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -830,10 +830,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnUpdateActivityVehicleCompleted(object state)
 		{
-			if (this.CjO != null)
+			if (this.updateActivityVehicleCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.CjO(this, new UpdateActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.updateActivityVehicleCompleted(this, new UpdateActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -913,10 +913,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryActivityVehicleCompleted(object state)
 		{
-			if (this.Cjo != null)
+			if (this.queryActivityVehicleCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.Cjo(this, new QueryActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.queryActivityVehicleCompleted(this, new QueryActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -992,10 +992,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		/// </summary>
 		private void OnDeleteActivityVehicleCompleted(object state)
 		{
-			if (this.CjP != null)
+			if (this.deleteActivityVehicleCompleted != null)
 			{
 				ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = (ClientBase<Activities>.InvokeAsyncCompletedEventArgs)state;
-				this.CjP(this, new DeleteActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.deleteActivityVehicleCompleted(this, new DeleteActivityVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 

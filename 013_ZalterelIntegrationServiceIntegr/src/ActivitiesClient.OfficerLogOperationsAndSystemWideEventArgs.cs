@@ -16,9 +16,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadOfficerLogCompleted(object state) {
-            if ((this.CKg != null)) {
+            if ((this.readOfficerLogCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKg(this, new ReadOfficerLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readOfficerLogCompleted(this, new ReadOfficerLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -27,18 +27,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void ReadOfficerLogAsync(System.Guid theOfficerLogID, string securityContext, object userState) {
-            if ((this.CJs == null)) {
-                this.CJs = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadOfficerLog);
+            if ((this.onBeginReadOfficerLogDelegate == null)) {
+                this.onBeginReadOfficerLogDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadOfficerLog);
             }
-            if ((this.CJT == null)) {
-                this.CJT = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadOfficerLog);
+            if ((this.onEndReadOfficerLogDelegate == null)) {
+                this.onEndReadOfficerLogDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadOfficerLog);
             }
-            if ((this.CJt == null)) {
-                this.CJt = new System.Threading.SendOrPostCallback(this.OnReadOfficerLogCompleted);
+            if ((this.onReadOfficerLogCompletedDelegate == null)) {
+                this.onReadOfficerLogCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadOfficerLogCompleted);
             }
-            this.InvokeAsync(this.CJs, new object[] {
+            this.InvokeAsync(this.onBeginReadOfficerLogDelegate, new object[] {
                         theOfficerLogID,
-                        securityContext}, this.CJT, this.CJt, userState);
+                        securityContext}, this.onEndReadOfficerLogDelegate, this.onReadOfficerLogCompletedDelegate, userState);
         }
 
         public Response QueryOfficerLog(out Zalterel.IntegrationService.IntegrationService.QueryReturn[] officerLogs, out int numberOfPages, Zalterel.IntegrationService.IntegrationService.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext) {
@@ -73,9 +73,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryOfficerLogCompleted(object state) {
-            if ((this.CKH != null)) {
+            if ((this.queryOfficerLogCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKH(this, new QueryOfficerLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryOfficerLogCompleted(this, new QueryOfficerLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -84,19 +84,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void QueryOfficerLogAsync(Zalterel.IntegrationService.IntegrationService.OfficerLogQuery theOfficerLogQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.CJU == null)) {
-                this.CJU = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginQueryOfficerLog);
+            if ((this.onBeginQueryOfficerLogDelegate == null)) {
+                this.onBeginQueryOfficerLogDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginQueryOfficerLog);
             }
-            if ((this.CJu == null)) {
-                this.CJu = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndQueryOfficerLog);
+            if ((this.onEndQueryOfficerLogDelegate == null)) {
+                this.onEndQueryOfficerLogDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndQueryOfficerLog);
             }
-            if ((this.CJV == null)) {
-                this.CJV = new System.Threading.SendOrPostCallback(this.OnQueryOfficerLogCompleted);
+            if ((this.onQueryOfficerLogCompletedDelegate == null)) {
+                this.onQueryOfficerLogCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryOfficerLogCompleted);
             }
-            this.InvokeAsync(this.CJU, new object[] {
+            this.InvokeAsync(this.onBeginQueryOfficerLogDelegate, new object[] {
                         theOfficerLogQuery,
                         pageNumber,
-                        securityContext}, this.CJu, this.CJV, userState);
+                        securityContext}, this.onEndQueryOfficerLogDelegate, this.onQueryOfficerLogCompletedDelegate, userState);
         }
     }
 

@@ -49,9 +49,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnCreateActOrganizationCompleted(object state) {
             // With no subscriber, the result is dropped, and so is any error from the call.
-            if ((this.Cjp != null)) {
+            if ((this.createActOrganizationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cjp(this, new CreateActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActOrganizationCompleted(this, new CreateActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadActOrganizationCompleted(object state) {
-            if ((this.CjQ != null)) {
+            if ((this.readActOrganizationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CjQ(this, new ReadActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActOrganizationCompleted(this, new ReadActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateActOrganizationCompleted(object state) {
-            if ((this.Cjq != null)) {
+            if ((this.updateActOrganizationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cjq(this, new UpdateActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActOrganizationCompleted(this, new UpdateActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -247,9 +247,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryActOrganizationCompleted(object state) {
-            if ((this.CjR != null)) {
+            if ((this.queryActOrganizationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CjR(this, new QueryActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActOrganizationCompleted(this, new QueryActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteActOrganizationCompleted(object state) {
-            if ((this.Cjr != null)) {
+            if ((this.deleteActOrganizationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cjr(this, new DeleteActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActOrganizationCompleted(this, new DeleteActOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateActivityOrganizationRequestCompleted(object state) {
-            if ((this.CjS != null)) {
+            if ((this.createActivityOrganizationRequestCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CjS(this, new CreateActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityOrganizationRequestCompleted(this, new CreateActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadActivityOrganizationRequestCompleted(object state) {
-            if ((this.Cjs != null)) {
+            if ((this.readActivityOrganizationRequestCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cjs(this, new ReadActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityOrganizationRequestCompleted(this, new ReadActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateActivityOrganizationRequestCompleted(object state) {
-            if ((this.CjT != null)) {
+            if ((this.updateActivityOrganizationRequestCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CjT(this, new UpdateActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityOrganizationRequestCompleted(this, new UpdateActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryActivityOrganizationRequestCompleted(object state) {
-            if ((this.Cjt != null)) {
+            if ((this.queryActivityOrganizationRequestCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cjt(this, new QueryActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityOrganizationRequestCompleted(this, new QueryActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -613,9 +613,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteActivityOrganizationRequestCompleted(object state) {
-            if ((this.CjU != null)) {
+            if ((this.deleteActivityOrganizationRequestCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CjU(this, new DeleteActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityOrganizationRequestCompleted(this, new DeleteActivityOrganizationRequestCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -679,9 +679,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateActivityOrganizationResponseCompleted(object state) {
-            if ((this.Cju != null)) {
+            if ((this.createActivityOrganizationResponseCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cju(this, new CreateActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityOrganizationResponseCompleted(this, new CreateActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

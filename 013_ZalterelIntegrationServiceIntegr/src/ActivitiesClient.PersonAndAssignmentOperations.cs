@@ -7,14 +7,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// handler is attached, the results and any error are dropped without notice.
         /// </summary>
         private void OnCreateActivityPersonCompleted(object state) {
-            if ((this.CjD != null)) {
+            if ((this.createActivityPersonCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase. Its
                 // Results array is the one returned by OnEndCreateActivityPerson, and its Error
                 // holds any fault thrown by the End call.
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
                 // The typed event args read from Results by position, so they rely on the order
                 // that the matching OnEnd method builds.
-                this.CjD(this, new CreateActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityPersonCompleted(this, new CreateActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -99,9 +99,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityPersonCompleted(object state) {
-            if ((this.Cjd != null)) {
+            if ((this.readActivityPersonCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjd(this, new ReadActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityPersonCompleted(this, new ReadActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -166,9 +166,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityPersonCompleted(object state) {
-            if ((this.CjE != null)) {
+            if ((this.updateActivityPersonCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjE(this, new UpdateActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityPersonCompleted(this, new UpdateActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -239,9 +239,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryActivityPersonCompleted(object state) {
-            if ((this.Cje != null)) {
+            if ((this.queryActivityPersonCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cje(this, new QueryActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityPersonCompleted(this, new QueryActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -302,9 +302,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteActivityPersonCompleted(object state) {
-            if ((this.CjF != null)) {
+            if ((this.deleteActivityPersonCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjF(this, new DeleteActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityPersonCompleted(this, new DeleteActivityPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -370,9 +370,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateActivityAssignmentCompleted(object state) {
-            if ((this.Cjf != null)) {
+            if ((this.createActivityAssignmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjf(this, new CreateActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityAssignmentCompleted(this, new CreateActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -434,9 +434,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityAssignmentCompleted(object state) {
-            if ((this.CjG != null)) {
+            if ((this.readActivityAssignmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjG(this, new ReadActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityAssignmentCompleted(this, new ReadActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -486,9 +486,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityAssignmentCompleted(object state) {
-            if ((this.Cjg != null)) {
+            if ((this.updateActivityAssignmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjg(this, new UpdateActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityAssignmentCompleted(this, new UpdateActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -555,9 +555,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryActivityAssignmentCompleted(object state) {
-            if ((this.CjH != null)) {
+            if ((this.queryActivityAssignmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjH(this, new QueryActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityAssignmentCompleted(this, new QueryActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -614,9 +614,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteActivityAssignmentCompleted(object state) {
-            if ((this.Cjh != null)) {
+            if ((this.deleteActivityAssignmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjh(this, new DeleteActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityAssignmentCompleted(this, new DeleteActivityAssignmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -682,9 +682,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateActivityItemCompleted(object state) {
-            if ((this.CjI != null)) {
+            if ((this.createActivityItemCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjI(this, new CreateActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityItemCompleted(this, new CreateActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -748,9 +748,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityItemCompleted(object state) {
-            if ((this.Cji != null)) {
+            if ((this.readActivityItemCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cji(this, new ReadActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityItemCompleted(this, new ReadActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -811,9 +811,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityItemCompleted(object state) {
-            if ((this.CjJ != null)) {
+            if ((this.updateActivityItemCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjJ(this, new UpdateActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityItemCompleted(this, new UpdateActivityItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

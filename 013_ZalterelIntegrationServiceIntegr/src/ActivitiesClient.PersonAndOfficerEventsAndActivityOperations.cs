@@ -4,16 +4,16 @@ namespace Zalterel.IntegrationService.IntegrationService {
     public partial class ActivitiesClient : System.ServiceModel.ClientBase<Activities>, Activities {
 
         /// <summary>
-        /// Add and remove replace the backing field CKA with a new combined delegate through a
+        /// Add and remove replace the backing field deleteActivityPersonClothingCompleted with a new combined delegate through a
         /// compare-and-swap loop, so concurrent subscribers never lose each other's handlers
         /// without taking a lock. Delegates are immutable, so Combine and Remove always build a new
         /// list and never change the one other threads may be reading.
         /// </summary>
         public event System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> DeleteActivityPersonClothingCompleted {
             add {
-                System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> inValue = this.CKA;
+                System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> inValue = this.deleteActivityPersonClothingCompleted;
                 System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> comparand;
-                // If another thread changed CKA after it was read, CompareExchange returns that
+                // If another thread changed deleteActivityPersonClothingCompleted after it was read, CompareExchange returns that
                 // newer value instead of comparand. The loop then retries against it. It exits
                 // only when the swap lands on the exact list this pass combined from.
                 do {
@@ -21,358 +21,358 @@ namespace Zalterel.IntegrationService.IntegrationService {
                     // Combine with a null value returns comparand unchanged, so adding null does
                     // nothing and the swap still succeeds.
                     System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> newValue = ((System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKA, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteActivityPersonClothingCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             // Remove drops the last matching occurrence of value. If value was never added, the
             // list comes back unchanged and the loop ends after one pass.
             remove {
-                System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> inValue = this.CKA;
+                System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> inValue = this.deleteActivityPersonClothingCompleted;
                 System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
-                    // When the last handler is removed, Delegate.Remove yields null, so CKA
+                    // When the last handler is removed, Delegate.Remove yields null, so deleteActivityPersonClothingCompleted
                     // returns to the empty state that the completion methods test for.
                     System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> newValue = ((System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKA, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteActivityPersonClothingCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
         
         /// <summary>
         /// Same lock-free compare-and-swap pattern as DeleteActivityPersonClothingCompleted, here
-        /// over CKa. Each event must keep its own backing field, or handlers of one operation would
+        /// over createActivityPersonInjuryCompleted. Each event must keep its own backing field, or handlers of one operation would
         /// fire for another.
         /// </summary>
         public event System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> CreateActivityPersonInjuryCompleted {
             add {
-                System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> inValue = this.CKa;
+                System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> inValue = this.createActivityPersonInjuryCompleted;
                 System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKa, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> inValue = this.CKa;
+                System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> inValue = this.createActivityPersonInjuryCompleted;
                 System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKa, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKB.
+        /// Same compare-and-swap accessor pattern, here over readActivityPersonInjuryCompleted.
         /// </summary>
         public event System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> ReadActivityPersonInjuryCompleted {
             add {
-                System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> inValue = this.CKB;
+                System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> inValue = this.readActivityPersonInjuryCompleted;
                 System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKB, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> inValue = this.CKB;
+                System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> inValue = this.readActivityPersonInjuryCompleted;
                 System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKB, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKb.
+        /// Same compare-and-swap accessor pattern, here over updateActivityPersonInjuryCompleted.
         /// </summary>
         public event System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> UpdateActivityPersonInjuryCompleted {
             add {
-                System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> inValue = this.CKb;
+                System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> inValue = this.updateActivityPersonInjuryCompleted;
                 System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKb, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> inValue = this.CKb;
+                System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> inValue = this.updateActivityPersonInjuryCompleted;
                 System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKb, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKC.
+        /// Same compare-and-swap accessor pattern, here over queryActivityPersonInjuryCompleted.
         /// </summary>
         public event System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> QueryActivityPersonInjuryCompleted {
             add {
-                System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> inValue = this.CKC;
+                System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> inValue = this.queryActivityPersonInjuryCompleted;
                 System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKC, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> inValue = this.CKC;
+                System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> inValue = this.queryActivityPersonInjuryCompleted;
                 System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKC, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
 
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKc.
+        /// Same compare-and-swap accessor pattern, here over deleteActivityPersonInjuryCompleted.
         /// </summary>
         public event System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> DeleteActivityPersonInjuryCompleted {
             add {
-                System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> inValue = this.CKc;
+                System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> inValue = this.deleteActivityPersonInjuryCompleted;
                 System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKc, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> inValue = this.CKc;
+                System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> inValue = this.deleteActivityPersonInjuryCompleted;
                 System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> newValue = ((System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKc, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteActivityPersonInjuryCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
 
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKD.
+        /// Same compare-and-swap accessor pattern, here over createActivityPersonFlagCompleted.
         /// </summary>
         public event System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> CreateActivityPersonFlagCompleted {
             add {
-                System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> inValue = this.CKD;
+                System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> inValue = this.createActivityPersonFlagCompleted;
                 System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<CreateActivityPersonFlagCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKD, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> inValue = this.CKD;
+                System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> inValue = this.createActivityPersonFlagCompleted;
                 System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<CreateActivityPersonFlagCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKD, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
 
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKd.
+        /// Same compare-and-swap accessor pattern, here over readActivityPersonFlagCompleted.
         /// </summary>
         public event System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> ReadActivityPersonFlagCompleted {
             add {
-                System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> inValue = this.CKd;
+                System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> inValue = this.readActivityPersonFlagCompleted;
                 System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<ReadActivityPersonFlagCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKd, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> inValue = this.CKd;
+                System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> inValue = this.readActivityPersonFlagCompleted;
                 System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<ReadActivityPersonFlagCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKd, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
 
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKE.
+        /// Same compare-and-swap accessor pattern, here over updateActivityPersonFlagCompleted.
         /// </summary>
         public event System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> UpdateActivityPersonFlagCompleted {
             add {
-                System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> inValue = this.CKE;
+                System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> inValue = this.updateActivityPersonFlagCompleted;
                 System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKE, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> inValue = this.CKE;
+                System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> inValue = this.updateActivityPersonFlagCompleted;
                 System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKE, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
 
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKe.
+        /// Same compare-and-swap accessor pattern, here over queryActivityPersonFlagCompleted.
         /// </summary>
         public event System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> QueryActivityPersonFlagCompleted {
             add {
-                System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> inValue = this.CKe;
+                System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> inValue = this.queryActivityPersonFlagCompleted;
                 System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<QueryActivityPersonFlagCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKe, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> inValue = this.CKe;
+                System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> inValue = this.queryActivityPersonFlagCompleted;
                 System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<QueryActivityPersonFlagCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKe, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
 
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKF.
+        /// Same compare-and-swap accessor pattern, here over deleteActivityPersonFlagCompleted.
         /// </summary>
         public event System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> DeleteActivityPersonFlagCompleted {
             add {
-                System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> inValue = this.CKF;
+                System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> inValue = this.deleteActivityPersonFlagCompleted;
                 System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKF, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> inValue = this.CKF;
+                System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> inValue = this.deleteActivityPersonFlagCompleted;
                 System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> newValue = ((System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKF, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteActivityPersonFlagCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
 
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKf.
+        /// Same compare-and-swap accessor pattern, here over readOfficerCompleted.
         /// </summary>
         public event System.EventHandler<ReadOfficerCompletedEventArgs> ReadOfficerCompleted {
             add {
-                System.EventHandler<ReadOfficerCompletedEventArgs> inValue = this.CKf;
+                System.EventHandler<ReadOfficerCompletedEventArgs> inValue = this.readOfficerCompleted;
                 System.EventHandler<ReadOfficerCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadOfficerCompletedEventArgs> newValue = ((System.EventHandler<ReadOfficerCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKf, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readOfficerCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<ReadOfficerCompletedEventArgs> inValue = this.CKf;
+                System.EventHandler<ReadOfficerCompletedEventArgs> inValue = this.readOfficerCompleted;
                 System.EventHandler<ReadOfficerCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadOfficerCompletedEventArgs> newValue = ((System.EventHandler<ReadOfficerCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKf, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readOfficerCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKG.
+        /// Same compare-and-swap accessor pattern, here over queryOfficerCompleted.
         /// </summary>
         public event System.EventHandler<QueryOfficerCompletedEventArgs> QueryOfficerCompleted {
             add {
-                System.EventHandler<QueryOfficerCompletedEventArgs> inValue = this.CKG;
+                System.EventHandler<QueryOfficerCompletedEventArgs> inValue = this.queryOfficerCompleted;
                 System.EventHandler<QueryOfficerCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryOfficerCompletedEventArgs> newValue = ((System.EventHandler<QueryOfficerCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKG, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryOfficerCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<QueryOfficerCompletedEventArgs> inValue = this.CKG;
+                System.EventHandler<QueryOfficerCompletedEventArgs> inValue = this.queryOfficerCompleted;
                 System.EventHandler<QueryOfficerCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryOfficerCompletedEventArgs> newValue = ((System.EventHandler<QueryOfficerCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKG, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryOfficerCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKg.
+        /// Same compare-and-swap accessor pattern, here over readOfficerLogCompleted.
         /// </summary>
         public event System.EventHandler<ReadOfficerLogCompletedEventArgs> ReadOfficerLogCompleted {
             add {
-                System.EventHandler<ReadOfficerLogCompletedEventArgs> inValue = this.CKg;
+                System.EventHandler<ReadOfficerLogCompletedEventArgs> inValue = this.readOfficerLogCompleted;
                 System.EventHandler<ReadOfficerLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadOfficerLogCompletedEventArgs> newValue = ((System.EventHandler<ReadOfficerLogCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKg, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readOfficerLogCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<ReadOfficerLogCompletedEventArgs> inValue = this.CKg;
+                System.EventHandler<ReadOfficerLogCompletedEventArgs> inValue = this.readOfficerLogCompleted;
                 System.EventHandler<ReadOfficerLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadOfficerLogCompletedEventArgs> newValue = ((System.EventHandler<ReadOfficerLogCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKg, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readOfficerLogCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap accessor pattern, here over CKH.
+        /// Same compare-and-swap accessor pattern, here over queryOfficerLogCompleted.
         /// </summary>
         public event System.EventHandler<QueryOfficerLogCompletedEventArgs> QueryOfficerLogCompleted {
             add {
-                System.EventHandler<QueryOfficerLogCompletedEventArgs> inValue = this.CKH;
+                System.EventHandler<QueryOfficerLogCompletedEventArgs> inValue = this.queryOfficerLogCompleted;
                 System.EventHandler<QueryOfficerLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryOfficerLogCompletedEventArgs> newValue = ((System.EventHandler<QueryOfficerLogCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKH, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryOfficerLogCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
             remove {
-                System.EventHandler<QueryOfficerLogCompletedEventArgs> inValue = this.CKH;
+                System.EventHandler<QueryOfficerLogCompletedEventArgs> inValue = this.queryOfficerLogCompleted;
                 System.EventHandler<QueryOfficerLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryOfficerLogCompletedEventArgs> newValue = ((System.EventHandler<QueryOfficerLogCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CKH, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryOfficerLogCompleted, newValue, comparand);
                 } while ((inValue != comparand));
             }
         }
@@ -451,21 +451,21 @@ namespace Zalterel.IntegrationService.IntegrationService {
         public void CreateActivityAsync(Activity theActivity, string securityContext, object userState) {
             // The begin, end and completion delegates are built once on first use and then reused
             // for every later call on this client.
-            if ((this.CHl == null)) {
-                this.CHl = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivity);
+            if ((this.onBeginCreateActivityDelegate == null)) {
+                this.onBeginCreateActivityDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivity);
             }
-            if ((this.CHM == null)) {
-                this.CHM = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivity);
+            if ((this.onEndCreateActivityDelegate == null)) {
+                this.onEndCreateActivityDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivity);
             }
-            if ((this.CHm == null)) {
-                this.CHm = new System.Threading.SendOrPostCallback(this.OnCreateActivityCompleted);
+            if ((this.onCreateActivityCompletedDelegate == null)) {
+                this.onCreateActivityCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateActivityCompleted);
             }
             // The order of the object array must match the indices read in OnBeginCreateActivity.
             // userState travels through to the completion event untouched, so callers can tell
             // concurrent calls apart.
-            base.InvokeAsync(this.CHl, new object[] {
+            base.InvokeAsync(this.onBeginCreateActivityDelegate, new object[] {
                         theActivity,
-                        securityContext}, this.CHM, this.CHm, userState);
+                        securityContext}, this.onEndCreateActivityDelegate, this.onCreateActivityCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -519,10 +519,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Marshalled onto the captured synchronization context by InvokeAsync.
         /// </summary>
         private void OnReadActivityCompleted(object state) {
-            // With no subscriber on CJW, the result is discarded.
-            if ((this.CJW != null)) {
+            // With no subscriber on readActivityCompleted, the result is discarded.
+            if ((this.readActivityCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJW(this, new ReadActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityCompleted(this, new ReadActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -539,20 +539,20 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public void ReadActivityAsync(System.Guid activityID, string securityContext, object userState) {
             // The three delegates are created lazily once and cached for later calls.
-            if ((this.CHN == null)) {
-                this.CHN = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadActivity);
+            if ((this.onBeginReadActivityDelegate == null)) {
+                this.onBeginReadActivityDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadActivity);
             }
-            if ((this.CHn == null)) {
-                this.CHn = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadActivity);
+            if ((this.onEndReadActivityDelegate == null)) {
+                this.onEndReadActivityDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadActivity);
             }
-            if ((this.CHO == null)) {
-                this.CHO = new System.Threading.SendOrPostCallback(this.OnReadActivityCompleted);
+            if ((this.onReadActivityCompletedDelegate == null)) {
+                this.onReadActivityCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadActivityCompleted);
             }
             // The order of the object array must stay in step with the indices in
             // OnBeginReadActivity.
-            base.InvokeAsync(this.CHN, new object[] {
+            base.InvokeAsync(this.onBeginReadActivityDelegate, new object[] {
                         activityID,
-                        securityContext}, this.CHn, this.CHO, userState);
+                        securityContext}, this.onEndReadActivityDelegate, this.onReadActivityCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -598,13 +598,13 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         /// <summary>
-        /// Runs on the captured synchronization context. The result is dropped when CJw has no
+        /// Runs on the captured synchronization context. The result is dropped when updateActivityCompleted has no
         /// subscriber.
         /// </summary>
         private void OnUpdateActivityCompleted(object state) {
-            if ((this.CJw != null)) {
+            if ((this.updateActivityCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CJw(this, new UpdateActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityCompleted(this, new UpdateActivityCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -620,19 +620,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// methods.
         /// </summary>
         public void UpdateActivityAsync(Activity theActivity, string securityContext, object userState) {
-            if ((this.CHo == null)) {
-                this.CHo = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginUpdateActivity);
+            if ((this.onBeginUpdateActivityDelegate == null)) {
+                this.onBeginUpdateActivityDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginUpdateActivity);
             }
-            if ((this.CHP == null)) {
-                this.CHP = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndUpdateActivity);
+            if ((this.onEndUpdateActivityDelegate == null)) {
+                this.onEndUpdateActivityDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndUpdateActivity);
             }
-            if ((this.CHp == null)) {
-                this.CHp = new System.Threading.SendOrPostCallback(this.OnUpdateActivityCompleted);
+            if ((this.onUpdateActivityCompletedDelegate == null)) {
+                this.onUpdateActivityCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateActivityCompleted);
             }
             // The order of the object array must match OnBeginUpdateActivity.
-            base.InvokeAsync(this.CHo, new object[] {
+            base.InvokeAsync(this.onBeginUpdateActivityDelegate, new object[] {
                         theActivity,
-                        securityContext}, this.CHP, this.CHp, userState);
+                        securityContext}, this.onEndUpdateActivityDelegate, this.onUpdateActivityCompletedDelegate, userState);
         }
         
         /// <summary>

@@ -51,9 +51,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityPersonInjuryOperationCompleted(object state) {
-            if ((this.CKB != null)) {
+            if ((this.readActivityPersonInjuryCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKB(this, new ReadActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityPersonInjuryCompleted(this, new ReadActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -103,9 +103,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityPersonInjuryOperationCompleted(object state) {
-            if ((this.CKb != null)) {
+            if ((this.updateActivityPersonInjuryCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKb(this, new UpdateActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityPersonInjuryCompleted(this, new UpdateActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -160,9 +160,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryActivityPersonInjuryOperationCompleted(object state) {
-            if ((this.CKC != null)) {
+            if ((this.queryActivityPersonInjuryCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKC(this, new QueryActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityPersonInjuryCompleted(this, new QueryActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -213,9 +213,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteActivityPersonInjuryOperationCompleted(object state) {
-            if ((this.CKc != null)) {
+            if ((this.deleteActivityPersonInjuryCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKc(this, new DeleteActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityPersonInjuryCompleted(this, new DeleteActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -267,9 +267,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateActivityPersonFlagOperationCompleted(object state) {
-            if ((this.CKD != null)) {
+            if ((this.createActivityPersonFlagCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKD(this, new CreateActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityPersonFlagCompleted(this, new CreateActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -321,9 +321,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadActivityPersonFlagOperationCompleted(object state) {
-            if ((this.CKd != null)) {
+            if ((this.readActivityPersonFlagCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKd(this, new ReadActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityPersonFlagCompleted(this, new ReadActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -373,9 +373,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateActivityPersonFlagOperationCompleted(object state) {
-            if ((this.CKE != null)) {
+            if ((this.updateActivityPersonFlagCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKE(this, new UpdateActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityPersonFlagCompleted(this, new UpdateActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -430,9 +430,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryActivityPersonFlagOperationCompleted(object state) {
-            if ((this.CKe != null)) {
+            if ((this.queryActivityPersonFlagCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKe(this, new QueryActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityPersonFlagCompleted(this, new QueryActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -483,9 +483,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteActivityPersonFlagOperationCompleted(object state) {
-            if ((this.CKF != null)) {
+            if ((this.deleteActivityPersonFlagCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKF(this, new DeleteActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityPersonFlagCompleted(this, new DeleteActivityPersonFlagCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -537,9 +537,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadOfficerOperationCompleted(object state) {
-            if ((this.CKf != null)) {
+            if ((this.readOfficerCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKf(this, new ReadOfficerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readOfficerCompleted(this, new ReadOfficerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -594,9 +594,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryOfficerOperationCompleted(object state) {
-            if ((this.CKG != null)) {
+            if ((this.queryOfficerCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKG(this, new QueryOfficerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryOfficerCompleted(this, new QueryOfficerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -26,11 +26,11 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// discarded.
         /// </summary>
         private void OnReadActivityOrganizationResponseCompleted(object state) {
-            if ((this.CjV != null)) {
+            if ((this.readActivityOrganizationResponseCompleted != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that ClientBase passes to the
                 // completion callback, so this cast relies on that contract.
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjV(this, new ReadActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityOrganizationResponseCompleted(this, new ReadActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -106,9 +106,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnUpdateActivityOrganizationResponseCompleted(object state) {
-            if ((this.Cjv != null)) {
+            if ((this.updateActivityOrganizationResponseCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjv(this, new UpdateActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityOrganizationResponseCompleted(this, new UpdateActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -197,12 +197,12 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// any error.
         /// </summary>
         private void OnQueryActivityOrganizationResponseCompleted(object state) {
-            if ((this.CjW != null)) {
+            if ((this.queryActivityOrganizationResponseCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
                 // The args object is given the raw results array together with the error and
                 // cancellation flags. When an error is set, the results array may not be filled
                 // in, so handlers should check Error before they read the results.
-                this.CjW(this, new QueryActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityOrganizationResponseCompleted(this, new QueryActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnDeleteActivityOrganizationResponseCompleted(object state) {
-            if ((this.Cjw != null)) {
+            if ((this.deleteActivityOrganizationResponseCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjw(this, new DeleteActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityOrganizationResponseCompleted(this, new DeleteActivityOrganizationResponseCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateActivitySOPNotificationCompleted(object state) {
-            if ((this.CjX != null)) {
+            if ((this.createActivitySOPNotificationCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjX(this, new CreateActivitySOPNotificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivitySOPNotificationCompleted(this, new CreateActivitySOPNotificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateActivitySOPCheckListCompleted(object state) {
-            if ((this.Cjx != null)) {
+            if ((this.createActivitySOPCheckListCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjx(this, new CreateActivitySOPCheckListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivitySOPCheckListCompleted(this, new CreateActivitySOPCheckListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateActivityPersonClothingCompleted(object state) {
-            if ((this.CjY != null)) {
+            if ((this.createActivityPersonClothingCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjY(this, new CreateActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityPersonClothingCompleted(this, new CreateActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnReadActivityPersonClothingCompleted(object state) {
-            if ((this.Cjy != null)) {
+            if ((this.readActivityPersonClothingCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjy(this, new ReadActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readActivityPersonClothingCompleted(this, new ReadActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -593,9 +593,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnUpdateActivityPersonClothingCompleted(object state) {
-            if ((this.CjZ != null)) {
+            if ((this.updateActivityPersonClothingCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CjZ(this, new UpdateActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateActivityPersonClothingCompleted(this, new UpdateActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -665,9 +665,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnQueryActivityPersonClothingCompleted(object state) {
-            if ((this.Cjz != null)) {
+            if ((this.queryActivityPersonClothingCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cjz(this, new QueryActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryActivityPersonClothingCompleted(this, new QueryActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -728,9 +728,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnDeleteActivityPersonClothingCompleted(object state) {
-            if ((this.CKA != null)) {
+            if ((this.deleteActivityPersonClothingCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKA(this, new DeleteActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteActivityPersonClothingCompleted(this, new DeleteActivityPersonClothingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -796,9 +796,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// OnEndCreateActivityPersonInjury.
         /// </summary>
         private void OnCreateActivityPersonInjuryCompleted(object state) {
-            if ((this.CKa != null)) {
+            if ((this.createActivityPersonInjuryCompleted != null)) {
                 System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Activities>.InvokeAsyncCompletedEventArgs)(state));
-                this.CKa(this, new CreateActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createActivityPersonInjuryCompleted(this, new CreateActivityPersonInjuryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

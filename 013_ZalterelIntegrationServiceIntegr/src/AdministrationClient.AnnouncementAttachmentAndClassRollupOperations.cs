@@ -73,9 +73,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// notice.
         /// </summary>
         private void OnReadAnnouncementAttachmentChunkCompleted(object state) {
-            if ((this.Cgb != null)) {
+            if ((this.readAnnouncementAttachmentChunkCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgb(this, new ReadAnnouncementAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readAnnouncementAttachmentChunkCompleted(this, new ReadAnnouncementAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber attached, the completed result is discarded.
         /// </summary>
         private void OnReadAnnouncementAttachmentCompleted(object state) {
-            if ((this.CgC != null)) {
+            if ((this.readAnnouncementAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgC(this, new ReadAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readAnnouncementAttachmentCompleted(this, new ReadAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OnUpdateAnnouncementAttachmentCompleted(object state) {
-            if ((this.Cgc != null)) {
+            if ((this.updateAnnouncementAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgc(this, new UpdateAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateAnnouncementAttachmentCompleted(this, new UpdateAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// This is a no-op when no handler is subscribed.
         /// </summary>
         private void OnListAnnouncementAttachmentsCompleted(object state) {
-            if ((this.CgD != null)) {
+            if ((this.listAnnouncementAttachmentsCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgD(this, new ListAnnouncementAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.listAnnouncementAttachmentsCompleted(this, new ListAnnouncementAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is dropped when no handler is attached.
         /// </summary>
         private void OnCreateClassRollupCompleted(object state) {
-            if ((this.Cgd != null)) {
+            if ((this.createClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgd(this, new CreateClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createClassRollupCompleted(this, new CreateClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber, the result is not delivered anywhere.
         /// </summary>
         private void OnReadClassRollupCompleted(object state) {
-            if ((this.CgE != null)) {
+            if ((this.readClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgE(this, new ReadClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readClassRollupCompleted(this, new ReadClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OnUpdateClassRollupCompleted(object state) {
-            if ((this.Cge != null)) {
+            if ((this.updateClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cge(this, new UpdateClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateClassRollupCompleted(this, new UpdateClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -607,9 +607,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is dropped without notice when nobody subscribes.
         /// </summary>
         private void OnDeleteClassRollupCompleted(object state) {
-            if ((this.CgF != null)) {
+            if ((this.deleteClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgF(this, new DeleteClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteClassRollupCompleted(this, new DeleteClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -691,9 +691,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OnQueryClassRollupCompleted(object state) {
-            if ((this.Cgf != null)) {
+            if ((this.queryClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgf(this, new QueryClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryClassRollupCompleted(this, new QueryClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -764,9 +764,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is dropped when no handler is attached.
         /// </summary>
         private void OnCreateSiteRollupCompleted(object state) {
-            if ((this.CgG != null)) {
+            if ((this.createSiteRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgG(this, new CreateSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createSiteRollupCompleted(this, new CreateSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -835,9 +835,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// With no subscriber, the result is not delivered anywhere.
         /// </summary>
         private void OnReadSiteRollupCompleted(object state) {
-            if ((this.Cgg != null)) {
+            if ((this.readSiteRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgg(this, new ReadSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readSiteRollupCompleted(this, new ReadSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -905,9 +905,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OnUpdateSiteRollupCompleted(object state) {
-            if ((this.CgH != null)) {
+            if ((this.updateSiteRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgH(this, new UpdateSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateSiteRollupCompleted(this, new UpdateSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

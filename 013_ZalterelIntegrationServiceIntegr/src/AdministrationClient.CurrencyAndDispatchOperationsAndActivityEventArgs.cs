@@ -2,9 +2,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
     public partial class AdministrationClient : System.ServiceModel.ClientBase<Administration>, Administration {
         
         private void OnReadOfficerAdminCompleted(object state) {
-            if ((this.CHf != null)) {
+            if ((this.readOfficerAdminCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHf(this, new ReadOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readOfficerAdminCompleted(this, new ReadOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -59,9 +59,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateOfficerAdminCompleted(object state) {
-            if ((this.CHG != null)) {
+            if ((this.updateOfficerAdminCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHG(this, new UpdateOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateOfficerAdminCompleted(this, new UpdateOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryOfficerAdminCompleted(object state) {
-            if ((this.CHg != null)) {
+            if ((this.queryOfficerAdminCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHg(this, new QueryOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryOfficerAdminCompleted(this, new QueryOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateCurrencyCompleted(object state) {
-            if ((this.CHH != null)) {
+            if ((this.createCurrencyCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHH(this, new CreateCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createCurrencyCompleted(this, new CreateCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadCurrencyCompleted(object state) {
-            if ((this.CHh != null)) {
+            if ((this.readCurrencyCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHh(this, new ReadCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readCurrencyCompleted(this, new ReadCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateCurrencyCompleted(object state) {
-            if ((this.CHI != null)) {
+            if ((this.updateCurrencyCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHI(this, new UpdateCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateCurrencyCompleted(this, new UpdateCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteCurrencyCompleted(object state) {
-            if ((this.CHi != null)) {
+            if ((this.deleteCurrencyCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHi(this, new DeleteCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteCurrencyCompleted(this, new DeleteCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryCurrencyCompleted(object state) {
-            if ((this.CHJ != null)) {
+            if ((this.queryCurrencyCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHJ(this, new QueryCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryCurrencyCompleted(this, new QueryCurrencyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnGetOperationalZonesCompleted(object state) {
-            if ((this.CHj != null)) {
+            if ((this.getOperationalZonesCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHj(this, new GetOperationalZonesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getOperationalZonesCompleted(this, new GetOperationalZonesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

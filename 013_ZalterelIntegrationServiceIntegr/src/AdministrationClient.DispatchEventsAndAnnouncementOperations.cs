@@ -46,9 +46,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnAdminAuthenticateCompleted(object state) {
-            if ((this.CGw != null)) {
+            if ((this.adminAuthenticateCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CGw(this, new AdminAuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.adminAuthenticateCompleted(this, new AdminAuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateAnnouncementCompleted(object state) {
-            if ((this.CGX != null)) {
+            if ((this.createAnnouncementCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CGX(this, new CreateAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createAnnouncementCompleted(this, new CreateAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnReadAnnouncementCompleted(object state) {
-            if ((this.CGx != null)) {
+            if ((this.readAnnouncementCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CGx(this, new ReadAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readAnnouncementCompleted(this, new ReadAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnUpdateAnnouncementCompleted(object state) {
-            if ((this.CGY != null)) {
+            if ((this.updateAnnouncementCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CGY(this, new UpdateAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateAnnouncementCompleted(this, new UpdateAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnDeleteAnnouncementCompleted(object state) {
-            if ((this.CGy != null)) {
+            if ((this.deleteAnnouncementCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CGy(this, new DeleteAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteAnnouncementCompleted(this, new DeleteAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnQueryAnnouncementCompleted(object state) {
-            if ((this.CGZ != null)) {
+            if ((this.queryAnnouncementCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CGZ(this, new QueryAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryAnnouncementCompleted(this, new QueryAnnouncementCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnCreateAnnouncementAttachmentCompleted(object state) {
-            if ((this.CGz != null)) {
+            if ((this.createAnnouncementAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CGz(this, new CreateAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createAnnouncementAttachmentCompleted(this, new CreateAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnChunkAnnouncementAttachmentCompleted(object state) {
-            if ((this.CgA != null)) {
+            if ((this.chunkAnnouncementAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgA(this, new ChunkAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.chunkAnnouncementAttachmentCompleted(this, new ChunkAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -492,9 +492,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnDeleteAnnouncementAttachmentCompleted(object state) {
-            if ((this.Cga != null)) {
+            if ((this.deleteAnnouncementAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cga(this, new DeleteAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteAnnouncementAttachmentCompleted(this, new DeleteAnnouncementAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace Zalterel.IntegrationService.IntegrationService
         }
         
         private void OnGetAnnouncementAttachmentHashCompleted(object state) {
-            if ((this.CgB != null)) {
+            if ((this.getAnnouncementAttachmentHashCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgB(this, new GetAnnouncementAttachmentHashCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAnnouncementAttachmentHashCompleted(this, new GetAnnouncementAttachmentHashCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -21,9 +21,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateItemClassRollupCompleted(object state) {
-            if ((this.Cgn != null)) {
+            if ((this.createItemClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgn(this, new CreateItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createItemClassRollupCompleted(this, new CreateItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -32,18 +32,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void CreateItemClassRollupAsync(AdminRollUp theItemClass, string securityContext, object userState) {
-            if ((this.CFc == null)) {
-                this.CFc = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateItemClassRollup);
+            if ((this.onBeginCreateItemClassRollupDelegate == null)) {
+                this.onBeginCreateItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateItemClassRollup);
             }
-            if ((this.CFD == null)) {
-                this.CFD = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateItemClassRollup);
+            if ((this.onEndCreateItemClassRollupDelegate == null)) {
+                this.onEndCreateItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateItemClassRollup);
             }
-            if ((this.CFd == null)) {
-                this.CFd = new System.Threading.SendOrPostCallback(this.OnCreateItemClassRollupCompleted);
+            if ((this.onCreateItemClassRollupCompletedDelegate == null)) {
+                this.onCreateItemClassRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateItemClassRollupCompleted);
             }
-            base.InvokeAsync(this.CFc, new object[] {
+            base.InvokeAsync(this.onBeginCreateItemClassRollupDelegate, new object[] {
                         theItemClass,
-                        securityContext}, this.CFD, this.CFd, userState);
+                        securityContext}, this.onEndCreateItemClassRollupDelegate, this.onCreateItemClassRollupCompletedDelegate, userState);
         }
         
         public Response ReadItemClassRollup(out AdminRollUp theItemClass, System.Guid theItemClassID, string securityContext) {
@@ -75,9 +75,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadItemClassRollupCompleted(object state) {
-            if ((this.CgO != null)) {
+            if ((this.readItemClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgO(this, new ReadItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readItemClassRollupCompleted(this, new ReadItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -86,18 +86,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void ReadItemClassRollupAsync(System.Guid theItemClassID, string securityContext, object userState) {
-            if ((this.CFE == null)) {
-                this.CFE = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadItemClassRollup);
+            if ((this.onBeginReadItemClassRollupDelegate == null)) {
+                this.onBeginReadItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadItemClassRollup);
             }
-            if ((this.CFe == null)) {
-                this.CFe = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadItemClassRollup);
+            if ((this.onEndReadItemClassRollupDelegate == null)) {
+                this.onEndReadItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadItemClassRollup);
             }
-            if ((this.CFF == null)) {
-                this.CFF = new System.Threading.SendOrPostCallback(this.OnReadItemClassRollupCompleted);
+            if ((this.onReadItemClassRollupCompletedDelegate == null)) {
+                this.onReadItemClassRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadItemClassRollupCompleted);
             }
-            base.InvokeAsync(this.CFE, new object[] {
+            base.InvokeAsync(this.onBeginReadItemClassRollupDelegate, new object[] {
                         theItemClassID,
-                        securityContext}, this.CFe, this.CFF, userState);
+                        securityContext}, this.onEndReadItemClassRollupDelegate, this.onReadItemClassRollupCompletedDelegate, userState);
         }
         
         public Response UpdateItemClassRollup(AdminRollUp theItemClass, string securityContext) {
@@ -127,9 +127,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateItemClassRollupCompleted(object state) {
-            if ((this.Cgo != null)) {
+            if ((this.updateItemClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgo(this, new UpdateItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateItemClassRollupCompleted(this, new UpdateItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -138,18 +138,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void UpdateItemClassRollupAsync(AdminRollUp theItemClass, string securityContext, object userState) {
-            if ((this.CFf == null)) {
-                this.CFf = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateItemClassRollup);
+            if ((this.onBeginUpdateItemClassRollupDelegate == null)) {
+                this.onBeginUpdateItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateItemClassRollup);
             }
-            if ((this.CFG == null)) {
-                this.CFG = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateItemClassRollup);
+            if ((this.onEndUpdateItemClassRollupDelegate == null)) {
+                this.onEndUpdateItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateItemClassRollup);
             }
-            if ((this.CFg == null)) {
-                this.CFg = new System.Threading.SendOrPostCallback(this.OnUpdateItemClassRollupCompleted);
+            if ((this.onUpdateItemClassRollupCompletedDelegate == null)) {
+                this.onUpdateItemClassRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateItemClassRollupCompleted);
             }
-            base.InvokeAsync(this.CFf, new object[] {
+            base.InvokeAsync(this.onBeginUpdateItemClassRollupDelegate, new object[] {
                         theItemClass,
-                        securityContext}, this.CFG, this.CFg, userState);
+                        securityContext}, this.onEndUpdateItemClassRollupDelegate, this.onUpdateItemClassRollupCompletedDelegate, userState);
         }
         
         public Response DeleteItemClassRollup(System.Guid theItemClassID, string securityContext) {
@@ -179,9 +179,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteItemClassRollupCompleted(object state) {
-            if ((this.CgP != null)) {
+            if ((this.deleteItemClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgP(this, new DeleteItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteItemClassRollupCompleted(this, new DeleteItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -190,18 +190,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void DeleteItemClassRollupAsync(System.Guid theItemClassID, string securityContext, object userState) {
-            if ((this.CFH == null)) {
-                this.CFH = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteItemClassRollup);
+            if ((this.onBeginDeleteItemClassRollupDelegate == null)) {
+                this.onBeginDeleteItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteItemClassRollup);
             }
-            if ((this.CFh == null)) {
-                this.CFh = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteItemClassRollup);
+            if ((this.onEndDeleteItemClassRollupDelegate == null)) {
+                this.onEndDeleteItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteItemClassRollup);
             }
-            if ((this.CFI == null)) {
-                this.CFI = new System.Threading.SendOrPostCallback(this.OnDeleteItemClassRollupCompleted);
+            if ((this.onDeleteItemClassRollupCompletedDelegate == null)) {
+                this.onDeleteItemClassRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteItemClassRollupCompleted);
             }
-            base.InvokeAsync(this.CFH, new object[] {
+            base.InvokeAsync(this.onBeginDeleteItemClassRollupDelegate, new object[] {
                         theItemClassID,
-                        securityContext}, this.CFh, this.CFI, userState);
+                        securityContext}, this.onEndDeleteItemClassRollupDelegate, this.onDeleteItemClassRollupCompletedDelegate, userState);
         }
         
         public Response QueryItemClassRollup(out QueryReturn[] ItemClasses, out int numberOfPages, AdminRollUpQuery theItemClassQuery, int pageNumber, string securityContext) {
@@ -236,9 +236,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryItemClassRollupCompleted(object state) {
-            if ((this.Cgp != null)) {
+            if ((this.queryItemClassRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgp(this, new QueryItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryItemClassRollupCompleted(this, new QueryItemClassRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -247,19 +247,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void QueryItemClassRollupAsync(AdminRollUpQuery theItemClassQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.CFi == null)) {
-                this.CFi = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryItemClassRollup);
+            if ((this.onBeginQueryItemClassRollupDelegate == null)) {
+                this.onBeginQueryItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryItemClassRollup);
             }
-            if ((this.CFJ == null)) {
-                this.CFJ = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryItemClassRollup);
+            if ((this.onEndQueryItemClassRollupDelegate == null)) {
+                this.onEndQueryItemClassRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryItemClassRollup);
             }
-            if ((this.CFj == null)) {
-                this.CFj = new System.Threading.SendOrPostCallback(this.OnQueryItemClassRollupCompleted);
+            if ((this.onQueryItemClassRollupCompletedDelegate == null)) {
+                this.onQueryItemClassRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryItemClassRollupCompleted);
             }
-            base.InvokeAsync(this.CFi, new object[] {
+            base.InvokeAsync(this.onBeginQueryItemClassRollupDelegate, new object[] {
                         theItemClassQuery,
                         pageNumber,
-                        securityContext}, this.CFJ, this.CFj, userState);
+                        securityContext}, this.onEndQueryItemClassRollupDelegate, this.onQueryItemClassRollupCompletedDelegate, userState);
         }
         
         public Response CreateItemMakeModelRollup(out System.Nullable<System.Guid> theItemMakeModelID, AdminRollUp theItemMakeModel, string securityContext) {
@@ -291,9 +291,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateItemMakeModelRollupCompleted(object state) {
-            if ((this.CgQ != null)) {
+            if ((this.createItemMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgQ(this, new CreateItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createItemMakeModelRollupCompleted(this, new CreateItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -302,18 +302,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void CreateItemMakeModelRollupAsync(AdminRollUp theItemMakeModel, string securityContext, object userState) {
-            if ((this.CFK == null)) {
-                this.CFK = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateItemMakeModelRollup);
+            if ((this.onBeginCreateItemMakeModelRollupDelegate == null)) {
+                this.onBeginCreateItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateItemMakeModelRollup);
             }
-            if ((this.CFk == null)) {
-                this.CFk = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateItemMakeModelRollup);
+            if ((this.onEndCreateItemMakeModelRollupDelegate == null)) {
+                this.onEndCreateItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateItemMakeModelRollup);
             }
-            if ((this.CFL == null)) {
-                this.CFL = new System.Threading.SendOrPostCallback(this.OnCreateItemMakeModelRollupCompleted);
+            if ((this.onCreateItemMakeModelRollupCompletedDelegate == null)) {
+                this.onCreateItemMakeModelRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateItemMakeModelRollupCompleted);
             }
-            base.InvokeAsync(this.CFK, new object[] {
+            base.InvokeAsync(this.onBeginCreateItemMakeModelRollupDelegate, new object[] {
                         theItemMakeModel,
-                        securityContext}, this.CFk, this.CFL, userState);
+                        securityContext}, this.onEndCreateItemMakeModelRollupDelegate, this.onCreateItemMakeModelRollupCompletedDelegate, userState);
         }
         
         public Response ReadItemMakeModelRollup(out AdminRollUp theItemMakeModel, System.Guid theItemMakeModelID, string securityContext) {
@@ -345,9 +345,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadItemMakeModelRollupCompleted(object state) {
-            if ((this.Cgq != null)) {
+            if ((this.readItemMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgq(this, new ReadItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readItemMakeModelRollupCompleted(this, new ReadItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -356,18 +356,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void ReadItemMakeModelRollupAsync(System.Guid theItemMakeModelID, string securityContext, object userState) {
-            if ((this.CFl == null)) {
-                this.CFl = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadItemMakeModelRollup);
+            if ((this.onBeginReadItemMakeModelRollupDelegate == null)) {
+                this.onBeginReadItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadItemMakeModelRollup);
             }
-            if ((this.CFM == null)) {
-                this.CFM = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadItemMakeModelRollup);
+            if ((this.onEndReadItemMakeModelRollupDelegate == null)) {
+                this.onEndReadItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadItemMakeModelRollup);
             }
-            if ((this.CFm == null)) {
-                this.CFm = new System.Threading.SendOrPostCallback(this.OnReadItemMakeModelRollupCompleted);
+            if ((this.onReadItemMakeModelRollupCompletedDelegate == null)) {
+                this.onReadItemMakeModelRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadItemMakeModelRollupCompleted);
             }
-            base.InvokeAsync(this.CFl, new object[] {
+            base.InvokeAsync(this.onBeginReadItemMakeModelRollupDelegate, new object[] {
                         theItemMakeModelID,
-                        securityContext}, this.CFM, this.CFm, userState);
+                        securityContext}, this.onEndReadItemMakeModelRollupDelegate, this.onReadItemMakeModelRollupCompletedDelegate, userState);
         }
         
         public Response UpdateItemMakeModelRollup(AdminRollUp theItemMakeModel, string securityContext) {
@@ -397,9 +397,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateItemMakeModelRollupCompleted(object state) {
-            if ((this.CgR != null)) {
+            if ((this.updateItemMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgR(this, new UpdateItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateItemMakeModelRollupCompleted(this, new UpdateItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -408,18 +408,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void UpdateItemMakeModelRollupAsync(AdminRollUp theItemMakeModel, string securityContext, object userState) {
-            if ((this.CFN == null)) {
-                this.CFN = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateItemMakeModelRollup);
+            if ((this.onBeginUpdateItemMakeModelRollupDelegate == null)) {
+                this.onBeginUpdateItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateItemMakeModelRollup);
             }
-            if ((this.CFn == null)) {
-                this.CFn = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateItemMakeModelRollup);
+            if ((this.onEndUpdateItemMakeModelRollupDelegate == null)) {
+                this.onEndUpdateItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateItemMakeModelRollup);
             }
-            if ((this.CFO == null)) {
-                this.CFO = new System.Threading.SendOrPostCallback(this.OnUpdateItemMakeModelRollupCompleted);
+            if ((this.onUpdateItemMakeModelRollupCompletedDelegate == null)) {
+                this.onUpdateItemMakeModelRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateItemMakeModelRollupCompleted);
             }
-            base.InvokeAsync(this.CFN, new object[] {
+            base.InvokeAsync(this.onBeginUpdateItemMakeModelRollupDelegate, new object[] {
                         theItemMakeModel,
-                        securityContext}, this.CFn, this.CFO, userState);
+                        securityContext}, this.onEndUpdateItemMakeModelRollupDelegate, this.onUpdateItemMakeModelRollupCompletedDelegate, userState);
         }
         
         public Response DeleteItemMakeModelRollup(System.Guid theItemMakeModelID, string securityContext) {
@@ -449,9 +449,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteItemMakeModelRollupCompleted(object state) {
-            if ((this.Cgr != null)) {
+            if ((this.deleteItemMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgr(this, new DeleteItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteItemMakeModelRollupCompleted(this, new DeleteItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -460,18 +460,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void DeleteItemMakeModelRollupAsync(System.Guid theItemMakeModelID, string securityContext, object userState) {
-            if ((this.CFo == null)) {
-                this.CFo = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteItemMakeModelRollup);
+            if ((this.onBeginDeleteItemMakeModelRollupDelegate == null)) {
+                this.onBeginDeleteItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteItemMakeModelRollup);
             }
-            if ((this.CFP == null)) {
-                this.CFP = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteItemMakeModelRollup);
+            if ((this.onEndDeleteItemMakeModelRollupDelegate == null)) {
+                this.onEndDeleteItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteItemMakeModelRollup);
             }
-            if ((this.CFp == null)) {
-                this.CFp = new System.Threading.SendOrPostCallback(this.OnDeleteItemMakeModelRollupCompleted);
+            if ((this.onDeleteItemMakeModelRollupCompletedDelegate == null)) {
+                this.onDeleteItemMakeModelRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteItemMakeModelRollupCompleted);
             }
-            base.InvokeAsync(this.CFo, new object[] {
+            base.InvokeAsync(this.onBeginDeleteItemMakeModelRollupDelegate, new object[] {
                         theItemMakeModelID,
-                        securityContext}, this.CFP, this.CFp, userState);
+                        securityContext}, this.onEndDeleteItemMakeModelRollupDelegate, this.onDeleteItemMakeModelRollupCompletedDelegate, userState);
         }
         
         public Response QueryItemMakeModelRollup(out QueryReturn[] ItemMakeModeles, out int numberOfPages, AdminRollUpQuery theItemMakeModelQuery, int pageNumber, string securityContext) {
@@ -506,9 +506,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryItemMakeModelRollupCompleted(object state) {
-            if ((this.CgS != null)) {
+            if ((this.queryItemMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgS(this, new QueryItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryItemMakeModelRollupCompleted(this, new QueryItemMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -517,19 +517,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void QueryItemMakeModelRollupAsync(AdminRollUpQuery theItemMakeModelQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.CFQ == null)) {
-                this.CFQ = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryItemMakeModelRollup);
+            if ((this.onBeginQueryItemMakeModelRollupDelegate == null)) {
+                this.onBeginQueryItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryItemMakeModelRollup);
             }
-            if ((this.CFq == null)) {
-                this.CFq = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryItemMakeModelRollup);
+            if ((this.onEndQueryItemMakeModelRollupDelegate == null)) {
+                this.onEndQueryItemMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryItemMakeModelRollup);
             }
-            if ((this.CFR == null)) {
-                this.CFR = new System.Threading.SendOrPostCallback(this.OnQueryItemMakeModelRollupCompleted);
+            if ((this.onQueryItemMakeModelRollupCompletedDelegate == null)) {
+                this.onQueryItemMakeModelRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryItemMakeModelRollupCompleted);
             }
-            base.InvokeAsync(this.CFQ, new object[] {
+            base.InvokeAsync(this.onBeginQueryItemMakeModelRollupDelegate, new object[] {
                         theItemMakeModelQuery,
                         pageNumber,
-                        securityContext}, this.CFq, this.CFR, userState);
+                        securityContext}, this.onEndQueryItemMakeModelRollupDelegate, this.onQueryItemMakeModelRollupCompletedDelegate, userState);
         }
         
         public Response CreateVehicleMakeModelRollup(out System.Nullable<System.Guid> theVehicleMakeModelID, AdminRollUp theVehicleMakeModel, string securityContext) {
@@ -561,9 +561,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateVehicleMakeModelRollupCompleted(object state) {
-            if ((this.Cgs != null)) {
+            if ((this.createVehicleMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgs(this, new CreateVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createVehicleMakeModelRollupCompleted(this, new CreateVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -572,18 +572,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void CreateVehicleMakeModelRollupAsync(AdminRollUp theVehicleMakeModel, string securityContext, object userState) {
-            if ((this.CFr == null)) {
-                this.CFr = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateVehicleMakeModelRollup);
+            if ((this.onBeginCreateVehicleMakeModelRollupDelegate == null)) {
+                this.onBeginCreateVehicleMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateVehicleMakeModelRollup);
             }
-            if ((this.CFS == null)) {
-                this.CFS = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateVehicleMakeModelRollup);
+            if ((this.onEndCreateVehicleMakeModelRollupDelegate == null)) {
+                this.onEndCreateVehicleMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateVehicleMakeModelRollup);
             }
-            if ((this.CFs == null)) {
-                this.CFs = new System.Threading.SendOrPostCallback(this.OnCreateVehicleMakeModelRollupCompleted);
+            if ((this.onCreateVehicleMakeModelRollupCompletedDelegate == null)) {
+                this.onCreateVehicleMakeModelRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateVehicleMakeModelRollupCompleted);
             }
-            base.InvokeAsync(this.CFr, new object[] {
+            base.InvokeAsync(this.onBeginCreateVehicleMakeModelRollupDelegate, new object[] {
                         theVehicleMakeModel,
-                        securityContext}, this.CFS, this.CFs, userState);
+                        securityContext}, this.onEndCreateVehicleMakeModelRollupDelegate, this.onCreateVehicleMakeModelRollupCompletedDelegate, userState);
         }
         
         public Response ReadVehicleMakeModelRollup(out AdminRollUp theVehicleMakeModel, System.Guid theVehicleMakeModelID, string securityContext) {
@@ -615,9 +615,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadVehicleMakeModelRollupCompleted(object state) {
-            if ((this.CgT != null)) {
+            if ((this.readVehicleMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgT(this, new ReadVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readVehicleMakeModelRollupCompleted(this, new ReadVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -626,18 +626,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void ReadVehicleMakeModelRollupAsync(System.Guid theVehicleMakeModelID, string securityContext, object userState) {
-            if ((this.CFT == null)) {
-                this.CFT = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadVehicleMakeModelRollup);
+            if ((this.onBeginReadVehicleMakeModelRollupDelegate == null)) {
+                this.onBeginReadVehicleMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadVehicleMakeModelRollup);
             }
-            if ((this.CFt == null)) {
-                this.CFt = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadVehicleMakeModelRollup);
+            if ((this.onEndReadVehicleMakeModelRollupDelegate == null)) {
+                this.onEndReadVehicleMakeModelRollupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadVehicleMakeModelRollup);
             }
-            if ((this.CFU == null)) {
-                this.CFU = new System.Threading.SendOrPostCallback(this.OnReadVehicleMakeModelRollupCompleted);
+            if ((this.onReadVehicleMakeModelRollupCompletedDelegate == null)) {
+                this.onReadVehicleMakeModelRollupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadVehicleMakeModelRollupCompleted);
             }
-            base.InvokeAsync(this.CFT, new object[] {
+            base.InvokeAsync(this.onBeginReadVehicleMakeModelRollupDelegate, new object[] {
                         theVehicleMakeModelID,
-                        securityContext}, this.CFt, this.CFU, userState);
+                        securityContext}, this.onEndReadVehicleMakeModelRollupDelegate, this.onReadVehicleMakeModelRollupCompletedDelegate, userState);
         }
     }
 }

@@ -44,14 +44,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // If no handler is attached, the completion is simply dropped, including any error in
             // e.Error. Callers that use the Async form must subscribe before calling or they never
             // see failures.
-            if ((this.Cgt != null)) {
+            if ((this.updateVehicleMakeModelRollupCompleted != null)) {
                 // ClientBase.InvokeAsync always passes an InvokeAsyncCompletedEventArgs as the
                 // state of this callback, so the cast does not fail for calls started through
                 // UpdateVehicleMakeModelRollupAsync.
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
                 // Results, Error, Cancelled and UserState are copied through unchanged. When Error
                 // is set, the Results are not usable.
-                this.Cgt(this, new UpdateVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateVehicleMakeModelRollupCompleted(this, new UpdateVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -117,9 +117,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteVehicleMakeModelRollupCompleted(object state) {
-            if ((this.CgU != null)) {
+            if ((this.deleteVehicleMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgU(this, new DeleteVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteVehicleMakeModelRollupCompleted(this, new DeleteVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -200,9 +200,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnQueryVehicleMakeModelRollupCompleted(object state) {
             // As with the other completion callbacks, nothing is raised when no handler is
             // attached, so errors from an unobserved query are lost.
-            if ((this.Cgu != null)) {
+            if ((this.queryVehicleMakeModelRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgu(this, new QueryVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryVehicleMakeModelRollupCompleted(this, new QueryVehicleMakeModelRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -273,9 +273,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateLookUpValueCompleted(object state) {
-            if ((this.CgV != null)) {
+            if ((this.createLookUpValueCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgV(this, new CreateLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createLookUpValueCompleted(this, new CreateLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -334,9 +334,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadLookUpValueCompleted(object state) {
-            if ((this.Cgv != null)) {
+            if ((this.readLookUpValueCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgv(this, new ReadLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readLookUpValueCompleted(this, new ReadLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -389,9 +389,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateLookUpValueCompleted(object state) {
-            if ((this.CgW != null)) {
+            if ((this.updateLookUpValueCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgW(this, new UpdateLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateLookUpValueCompleted(this, new UpdateLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -446,9 +446,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteLookUpValueCompleted(object state) {
-            if ((this.Cgw != null)) {
+            if ((this.deleteLookUpValueCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgw(this, new DeleteLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteLookUpValueCompleted(this, new DeleteLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -513,9 +513,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryLookUpValueCompleted(object state) {
-            if ((this.CgX != null)) {
+            if ((this.queryLookUpValueCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgX(this, new QueryLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryLookUpValueCompleted(this, new QueryLookUpValueCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -579,9 +579,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateWorkgroupCompleted(object state) {
-            if ((this.Cgx != null)) {
+            if ((this.createWorkgroupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgx(this, new CreateWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createWorkgroupCompleted(this, new CreateWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -640,9 +640,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadWorkgroupCompleted(object state) {
-            if ((this.CgY != null)) {
+            if ((this.readWorkgroupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgY(this, new ReadWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readWorkgroupCompleted(this, new ReadWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -695,9 +695,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateWorkgroupCompleted(object state) {
-            if ((this.Cgy != null)) {
+            if ((this.updateWorkgroupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgy(this, new UpdateWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateWorkgroupCompleted(this, new UpdateWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -752,9 +752,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteWorkgroupCompleted(object state) {
-            if ((this.CgZ != null)) {
+            if ((this.deleteWorkgroupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgZ(this, new DeleteWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteWorkgroupCompleted(this, new DeleteWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -5,10 +5,10 @@ namespace Zalterel.IntegrationService.IntegrationService
     public partial class AdministrationClient : System.ServiceModel.ClientBase<Administration>, Administration
     {
         /// <summary>
-        /// Each event adds to and removes from its own delegate field, and the names of paired
-        /// fields differ only by letter case (CgQ and Cgq, CgR and Cgr, and so on). If a name's
-        /// case changes by mistake, handlers end up on another operation's completion list. The
-        /// compiler accepts this because both fields exist.
+        /// Each event adds to and removes from its own delegate field, named after the event
+        /// (createItemMakeModelRollupCompleted for CreateItemMakeModelRollupCompleted, and so on). If an
+        /// accessor names another event's field, handlers end up on another operation's completion
+        /// list. The compiler accepts this because both fields exist.
         /// </summary>
         public event System.EventHandler<CreateItemMakeModelRollupCompletedEventArgs> CreateItemMakeModelRollupCompleted
         {
@@ -19,52 +19,52 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 // Adding a null handler leaves the list unchanged. Adding the same handler twice
                 // makes it run twice for each completion.
-                CgQ += value;
+                createItemMakeModelRollupCompleted += value;
             }
 
             // This removes the last matching occurrence of the handler. Removing a handler that
             // was never added does nothing and throws no error.
-            remove { CgQ -= value; }
+            remove { createItemMakeModelRollupCompleted -= value; }
         }
 
         public event System.EventHandler<ReadItemMakeModelRollupCompletedEventArgs> ReadItemMakeModelRollupCompleted
         {
             add
             {
-                Cgq += value;
+                readItemMakeModelRollupCompleted += value;
             }
 
-            remove { Cgq -= value; }
+            remove { readItemMakeModelRollupCompleted -= value; }
         }
 
         public event System.EventHandler<UpdateItemMakeModelRollupCompletedEventArgs> UpdateItemMakeModelRollupCompleted
         {
             add
             {
-                CgR += value;
+                updateItemMakeModelRollupCompleted += value;
             }
 
-            remove { CgR -= value; }
+            remove { updateItemMakeModelRollupCompleted -= value; }
         }
 
         public event System.EventHandler<DeleteItemMakeModelRollupCompletedEventArgs> DeleteItemMakeModelRollupCompleted
         {
             add
             {
-                Cgr += value;
+                deleteItemMakeModelRollupCompleted += value;
             }
 
-            remove { Cgr -= value; }
+            remove { deleteItemMakeModelRollupCompleted -= value; }
         }
 
         public event System.EventHandler<QueryItemMakeModelRollupCompletedEventArgs> QueryItemMakeModelRollupCompleted
         {
             add
             {
-                CgS += value;
+                queryItemMakeModelRollupCompleted += value;
             }
 
-            remove { CgS -= value; }
+            remove { queryItemMakeModelRollupCompleted -= value; }
         }
         
 
@@ -76,49 +76,49 @@ namespace Zalterel.IntegrationService.IntegrationService
         {
             add
             {
-                Cgs += value;
+                createVehicleMakeModelRollupCompleted += value;
             }
 
-            remove { Cgs -= value; }
+            remove { createVehicleMakeModelRollupCompleted -= value; }
         }
 
         public event System.EventHandler<ReadVehicleMakeModelRollupCompletedEventArgs> ReadVehicleMakeModelRollupCompleted
         {
             add
             {
-                CgT += value;
+                readVehicleMakeModelRollupCompleted += value;
             }
 
-            remove { CgT -= value; }
+            remove { readVehicleMakeModelRollupCompleted -= value; }
         }
 
         public event System.EventHandler<UpdateVehicleMakeModelRollupCompletedEventArgs> UpdateVehicleMakeModelRollupCompleted
         {
             add
             {
-                Cgt += value;
+                updateVehicleMakeModelRollupCompleted += value;
             }
 
-            remove { Cgt -= value; }
+            remove { updateVehicleMakeModelRollupCompleted -= value; }
         }
 
         public event System.EventHandler<DeleteVehicleMakeModelRollupCompletedEventArgs> DeleteVehicleMakeModelRollupCompleted
         {
             add
             {
-                CgU += value;
+                deleteVehicleMakeModelRollupCompleted += value;
             }
-            remove { CgU -= value; }
+            remove { deleteVehicleMakeModelRollupCompleted -= value; }
         }
 
         public event System.EventHandler<QueryVehicleMakeModelRollupCompletedEventArgs> QueryVehicleMakeModelRollupCompleted
         {
             add
             {
-                Cgu += value;
+                queryVehicleMakeModelRollupCompleted += value;
             }
 
-            remove { Cgu -= value; }
+            remove { queryVehicleMakeModelRollupCompleted -= value; }
         }
         
         /// <summary>
@@ -129,89 +129,89 @@ namespace Zalterel.IntegrationService.IntegrationService
         {
             add
             {
-                CgV += value;
+                createLookUpValueCompleted += value;
             }
 
-            remove { CgV -= value; }
+            remove { createLookUpValueCompleted -= value; }
         }
 
         public event System.EventHandler<ReadLookUpValueCompletedEventArgs> ReadLookUpValueCompleted
         {
             add
             {
-                Cgv += value;
+                readLookUpValueCompleted += value;
             }
-            remove { Cgv -= value; }
+            remove { readLookUpValueCompleted -= value; }
         }
 
         public event System.EventHandler<UpdateLookUpValueCompletedEventArgs> UpdateLookUpValueCompleted
         {
             add
             {
-                CgW += value;
+                updateLookUpValueCompleted += value;
             }
 
-            remove { CgW -= value; }
+            remove { updateLookUpValueCompleted -= value; }
         }
 
         public event System.EventHandler<DeleteLookUpValueCompletedEventArgs> DeleteLookUpValueCompleted
         {
             add
             {
-                Cgw += value;
+                deleteLookUpValueCompleted += value;
             }
 
-            remove { Cgw -= value; }
+            remove { deleteLookUpValueCompleted -= value; }
         }
 
         public event System.EventHandler<QueryLookUpValueCompletedEventArgs> QueryLookUpValueCompleted
         {
             add
             {
-                CgX += value;
+                queryLookUpValueCompleted += value;
             }
 
-            remove { CgX -= value; }
+            remove { queryLookUpValueCompleted -= value; }
         }
 
         public event System.EventHandler<CreateWorkgroupCompletedEventArgs> CreateWorkgroupCompleted
         {
             add
             {
-                Cgx += value;
+                createWorkgroupCompleted += value;
             }
 
-            remove { Cgx -= value; }
+            remove { createWorkgroupCompleted -= value; }
         }
 
         public event System.EventHandler<ReadWorkgroupCompletedEventArgs> ReadWorkgroupCompleted
         {
             add
             {
-                CgY += value;
+                readWorkgroupCompleted += value;
             }
 
-            remove { CgY -= value; }
+            remove { readWorkgroupCompleted -= value; }
         }
 
         public event System.EventHandler<UpdateWorkgroupCompletedEventArgs> UpdateWorkgroupCompleted
         {
             add
             {
-                Cgy += value;
+                updateWorkgroupCompleted += value;
             }
 
-            remove { Cgy -= value; }
+            remove { updateWorkgroupCompleted -= value; }
         }
 
         public event System.EventHandler<DeleteWorkgroupCompletedEventArgs> DeleteWorkgroupCompleted
         {
             add
             {
-                CgZ += value;
+                deleteWorkgroupCompleted += value;
             }
 
-            remove { CgZ -= value; }
+            remove { deleteWorkgroupCompleted -= value; }
         }
     }
 }

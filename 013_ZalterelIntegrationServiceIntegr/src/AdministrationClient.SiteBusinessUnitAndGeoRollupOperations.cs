@@ -32,9 +32,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnDeleteSiteRollupCompleted(object state) {
             // With no subscribers the result is dropped, and so is any Error from the call. An
             // asynchronous failure is seen only by someone handling this event.
-            if ((this.Cgh != null)) {
+            if ((this.deleteSiteRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgh(this, new DeleteSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteSiteRollupCompleted(this, new DeleteSiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQuerySiteRollupCompleted(object state) {
-            if ((this.CgI != null)) {
+            if ((this.querySiteRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgI(this, new QuerySiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.querySiteRollupCompleted(this, new QuerySiteRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// in it are not meaningful.
         /// </summary>
         private void OnCreateBusinessUnitRollupCompleted(object state) {
-            if ((this.Cgi != null)) {
+            if ((this.createBusinessUnitRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgi(this, new CreateBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createBusinessUnitRollupCompleted(this, new CreateBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -257,9 +257,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadBusinessUnitRollupCompleted(object state) {
-            if ((this.CgJ != null)) {
+            if ((this.readBusinessUnitRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgJ(this, new ReadBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readBusinessUnitRollupCompleted(this, new ReadBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateBusinessUnitRollupCompleted(object state) {
-            if ((this.Cgj != null)) {
+            if ((this.updateBusinessUnitRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgj(this, new UpdateBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateBusinessUnitRollupCompleted(this, new UpdateBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteBusinessUnitRollupCompleted(object state) {
-            if ((this.CgK != null)) {
+            if ((this.deleteBusinessUnitRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgK(this, new DeleteBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteBusinessUnitRollupCompleted(this, new DeleteBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryBusinessUnitRollupCompleted(object state) {
-            if ((this.Cgk != null)) {
+            if ((this.queryBusinessUnitRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgk(this, new QueryBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryBusinessUnitRollupCompleted(this, new QueryBusinessUnitRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateGeoRollupCompleted(object state) {
-            if ((this.CgL != null)) {
+            if ((this.createGeoRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgL(this, new CreateGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createGeoRollupCompleted(this, new CreateGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadGeoRollupCompleted(object state) {
-            if ((this.Cgl != null)) {
+            if ((this.readGeoRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgl(this, new ReadGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readGeoRollupCompleted(this, new ReadGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -610,9 +610,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateGeoRollupCompleted(object state) {
-            if ((this.CgM != null)) {
+            if ((this.updateGeoRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgM(this, new UpdateGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateGeoRollupCompleted(this, new UpdateGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -662,9 +662,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteGeoRollupCompleted(object state) {
-            if ((this.Cgm != null)) {
+            if ((this.deleteGeoRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cgm(this, new DeleteGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteGeoRollupCompleted(this, new DeleteGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -726,9 +726,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryGeoRollupCompleted(object state) {
-            if ((this.CgN != null)) {
+            if ((this.queryGeoRollupCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CgN(this, new QueryGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryGeoRollupCompleted(this, new QueryGeoRollupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

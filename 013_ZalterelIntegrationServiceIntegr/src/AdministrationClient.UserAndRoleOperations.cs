@@ -85,14 +85,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnQueryWorkgroupCompleted(object state) {
             // With no subscriber the results, including any error, are dropped without notice;
             // subscribe before calling QueryWorkgroupAsync or the outcome is lost.
-            if ((this.Cgz != null)) {
+            if ((this.queryWorkgroupCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs that ClientBase builds
                 // from the array OnEndQueryWorkgroup returned, or from the exception thrown while
                 // ending the call.
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is passed through unchanged, so the event args see the array in the
                 // order OnEndQueryWorkgroup built it: pages, then page count, then Response.
-                this.Cgz(this, new QueryWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryWorkgroupCompleted(this, new QueryWorkgroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// no handler is attached.
         /// </summary>
         private void OnCreateUserCompleted(object state) {
-            if ((this.CHA != null)) {
+            if ((this.createUserCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHA(this, new CreateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createUserCompleted(this, new CreateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Drops the result when nobody subscribes to ReadUserCompleted.
         /// </summary>
         private void OnReadUserCompleted(object state) {
-            if ((this.CHa != null)) {
+            if ((this.readUserCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHa(this, new ReadUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readUserCompleted(this, new ReadUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Runs on the captured context. An end-call exception reaches the handler as e.Error.
         /// </summary>
         private void OnUpdateUserCompleted(object state) {
-            if ((this.CHB != null)) {
+            if ((this.updateUserCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHB(this, new UpdateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateUserCompleted(this, new UpdateUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -381,9 +381,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// No handler means the outcome of the delete is never seen by the caller.
         /// </summary>
         private void OnDeleteUserCompleted(object state) {
-            if ((this.CHb != null)) {
+            if ((this.deleteUserCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHb(this, new DeleteUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteUserCompleted(this, new DeleteUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Posted to the captured context. A missing subscriber drops the page and any error.
         /// </summary>
         private void OnQueryUserCompleted(object state) {
-            if ((this.CHC != null)) {
+            if ((this.queryUserCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHC(this, new QueryUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryUserCompleted(this, new QueryUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -523,9 +523,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Nothing is reported when CreateRoleCompleted has no handler.
         /// </summary>
         private void OnCreateRoleCompleted(object state) {
-            if ((this.CHc != null)) {
+            if ((this.createRoleCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHc(this, new CreateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createRoleCompleted(this, new CreateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -593,9 +593,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Runs on the captured context. It does nothing without a subscriber.
         /// </summary>
         private void OnReadRoleCompleted(object state) {
-            if ((this.CHD != null)) {
+            if ((this.readRoleCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHD(this, new ReadRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readRoleCompleted(this, new ReadRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -657,9 +657,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Posted to the captured context. Errors from EndUpdateRole arrive as e.Error.
         /// </summary>
         private void OnUpdateRoleCompleted(object state) {
-            if ((this.CHd != null)) {
+            if ((this.updateRoleCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHd(this, new UpdateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateRoleCompleted(this, new UpdateRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -721,9 +721,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Without a handler the delete outcome goes unseen.
         /// </summary>
         private void OnDeleteRoleCompleted(object state) {
-            if ((this.CHE != null)) {
+            if ((this.deleteRoleCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHE(this, new DeleteRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteRoleCompleted(this, new DeleteRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -793,9 +793,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// A missing subscriber drops the page and any error.
         /// </summary>
         private void OnQueryRoleCompleted(object state) {
-            if ((this.CHe != null)) {
+            if ((this.queryRoleCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHe(this, new QueryRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryRoleCompleted(this, new QueryRoleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -864,9 +864,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Posted to the captured context. It does nothing without a subscriber.
         /// </summary>
         private void OnCreateOfficerAdminCompleted(object state) {
-            if ((this.CHF != null)) {
+            if ((this.createOfficerAdminCompleted != null)) {
                 System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Administration>.InvokeAsyncCompletedEventArgs)(state));
-                this.CHF(this, new CreateOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createOfficerAdminCompleted(this, new CreateOfficerAdminCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

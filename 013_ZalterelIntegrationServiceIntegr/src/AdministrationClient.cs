@@ -13,40 +13,40 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // Delegate += and -= build a new combined delegate and assign it back, which is not
             // atomic; concurrent subscribe and unsubscribe from different threads can lose a
             // handler.
-            add { this.CGw += value; }
+            add { this.adminAuthenticateCompleted += value; }
             // Removing a handler that was never added leaves the field unchanged, and removing the
             // last one sets it to null, so any code raising this event must check for null first.
-            remove { this.CGw -= value; }
+            remove { this.adminAuthenticateCompleted -= value; }
         }
         
         public event System.EventHandler<CreateAnnouncementCompletedEventArgs> CreateAnnouncementCompleted {
-            add { this.CGX += value; }
-            remove { this.CGX -= value; }
+            add { this.createAnnouncementCompleted += value; }
+            remove { this.createAnnouncementCompleted -= value; }
         }
         
         public event System.EventHandler<ReadAnnouncementCompletedEventArgs> ReadAnnouncementCompleted {
-            add { this.CGx += value; }
-            remove { this.CGx -= value; }
+            add { this.readAnnouncementCompleted += value; }
+            remove { this.readAnnouncementCompleted -= value; }
         }
         
         public event System.EventHandler<UpdateAnnouncementCompletedEventArgs> UpdateAnnouncementCompleted {
-            add { this.CGY += value; }
-            remove { this.CGY -= value; }
+            add { this.updateAnnouncementCompleted += value; }
+            remove { this.updateAnnouncementCompleted -= value; }
         }
         
         public event System.EventHandler<DeleteAnnouncementCompletedEventArgs> DeleteAnnouncementCompleted {
-            add { this.CGy += value; }
-            remove { this.CGy -= value; }
+            add { this.deleteAnnouncementCompleted += value; }
+            remove { this.deleteAnnouncementCompleted -= value; }
         }
         
         public event System.EventHandler<QueryAnnouncementCompletedEventArgs> QueryAnnouncementCompleted {
-            add { this.CGZ += value; }
-            remove { this.CGZ -= value; }
+            add { this.queryAnnouncementCompleted += value; }
+            remove { this.queryAnnouncementCompleted -= value; }
         }
         
         public event System.EventHandler<CreateAnnouncementAttachmentCompletedEventArgs> CreateAnnouncementAttachmentCompleted {
-            add { this.CGz += value; }
-            remove { this.CGz -= value; }
+            add { this.createAnnouncementAttachmentCompleted += value; }
+            remove { this.createAnnouncementAttachmentCompleted -= value; }
         }
         
         /// <summary>
@@ -54,13 +54,13 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// per file; callers assembling a file must track their own progress across completions.
         /// </summary>
         public event System.EventHandler<ChunkAnnouncementAttachmentCompletedEventArgs> ChunkAnnouncementAttachmentCompleted {
-            add { this.CgA += value; }
-            remove { this.CgA -= value; }
+            add { this.chunkAnnouncementAttachmentCompleted += value; }
+            remove { this.chunkAnnouncementAttachmentCompleted -= value; }
         }
         
         public event System.EventHandler<DeleteAnnouncementAttachmentCompletedEventArgs> DeleteAnnouncementAttachmentCompleted {
-            add { this.Cga += value; }
-            remove { this.Cga -= value; }
+            add { this.deleteAnnouncementAttachmentCompleted += value; }
+            remove { this.deleteAnnouncementAttachmentCompleted -= value; }
         }
         
         /// <summary>
@@ -68,48 +68,48 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// data is up to the subscriber.
         /// </summary>
         public event System.EventHandler<GetAnnouncementAttachmentHashCompletedEventArgs> GetAnnouncementAttachmentHashCompleted {
-            add { this.CgB += value; }
-            remove { this.CgB -= value; }
+            add { this.getAnnouncementAttachmentHashCompleted += value; }
+            remove { this.getAnnouncementAttachmentHashCompleted -= value; }
         }
         
         public event System.EventHandler<ReadAnnouncementAttachmentChunkCompletedEventArgs> ReadAnnouncementAttachmentChunkCompleted {
-            add { this.Cgb += value; }
-            remove { this.Cgb -= value; }
+            add { this.readAnnouncementAttachmentChunkCompleted += value; }
+            remove { this.readAnnouncementAttachmentChunkCompleted -= value; }
         }
         
         public event System.EventHandler<ReadAnnouncementAttachmentCompletedEventArgs> ReadAnnouncementAttachmentCompleted {
-            add { this.CgC += value; }
-            remove { this.CgC -= value; }
+            add { this.readAnnouncementAttachmentCompleted += value; }
+            remove { this.readAnnouncementAttachmentCompleted -= value; }
         }
         
         public event System.EventHandler<UpdateAnnouncementAttachmentCompletedEventArgs> UpdateAnnouncementAttachmentCompleted {
-            add { this.Cgc += value; }
-            remove { this.Cgc -= value; }
+            add { this.updateAnnouncementAttachmentCompleted += value; }
+            remove { this.updateAnnouncementAttachmentCompleted -= value; }
         }
         
         public event System.EventHandler<ListAnnouncementAttachmentsCompletedEventArgs> ListAnnouncementAttachmentsCompleted {
-            add { this.CgD += value; }
-            remove { this.CgD -= value; }
+            add { this.listAnnouncementAttachmentsCompleted += value; }
+            remove { this.listAnnouncementAttachmentsCompleted -= value; }
         }
         
         public event System.EventHandler<CreateClassRollupCompletedEventArgs> CreateClassRollupCompleted {
-            add { this.Cgd += value; }
-            remove { this.Cgd -= value; }
+            add { this.createClassRollupCompleted += value; }
+            remove { this.createClassRollupCompleted -= value; }
         }
         
         public event System.EventHandler<ReadClassRollupCompletedEventArgs> ReadClassRollupCompleted {
-            add { this.CgE += value; }
-            remove { this.CgE -= value; }
+            add { this.readClassRollupCompleted += value; }
+            remove { this.readClassRollupCompleted -= value; }
         }
         
         public event System.EventHandler<UpdateClassRollupCompletedEventArgs> UpdateClassRollupCompleted {
-            add { this.Cge += value; }
-            remove { this.Cge -= value; }
+            add { this.updateClassRollupCompleted += value; }
+            remove { this.updateClassRollupCompleted -= value; }
         }
         
         public event System.EventHandler<DeleteClassRollupCompletedEventArgs> DeleteClassRollupCompleted {
-            add { this.CgF += value; }
-            remove { this.CgF -= value; }
+            add { this.deleteClassRollupCompleted += value; }
+            remove { this.deleteClassRollupCompleted -= value; }
         }
         
         /// <summary>
@@ -117,8 +117,8 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// same field, or unsubscribing silently fails.
         /// </summary>
         public event System.EventHandler<QueryClassRollupCompletedEventArgs> QueryClassRollupCompleted {
-            add { this.Cgf += value; }
-            remove { this.Cgf -= value; }
+            add { this.queryClassRollupCompleted += value; }
+            remove { this.queryClassRollupCompleted -= value; }
         }
     }
 }

@@ -8,136 +8,158 @@ namespace Zalterel.IntegrationService.IntegrationService {
     public partial class IntegrationServiceClient {
         
         private BeginOperationDelegate BeginGetActivityChartByDispositionOperationDelegate,
-            BeginGetActivityChartByMonthOperationDelegate, BeginGetActivityChartByNumberOfDaysOpenOperationDelegate,
-            BeginGetCaseChartByNumberOfDaysOpenOperationDelegate, BeginGetDashBoardChartByBusinessUnitOperationDelegate,
-            BeginGetDashBoardChartByClassOperationDelegate, BeginGetDashBoardChartByDispositionOperationDelegate,
-            BeginGetDashBoardChartByMonthOperationDelegate, BeginGetDashBoardChartByNumberOfDaysOpenOperationDelegate,
+            BeginGetActivityChartByMonthOperationDelegate,
+            BeginGetActivityChartByNumberOfDaysOpenOperationDelegate,
+            BeginGetCaseChartByNumberOfDaysOpenOperationDelegate,
+            BeginGetDashBoardChartByBusinessUnitOperationDelegate,
+            BeginGetDashBoardChartByClassOperationDelegate,
+            BeginGetDashBoardChartByDispositionOperationDelegate,
+            BeginGetDashBoardChartByMonthOperationDelegate,
+            BeginGetDashBoardChartByNumberOfDaysOpenOperationDelegate,
             BeginGetDashBoardChartByOrgOperationDelegate, BeginGetDashBoardChartBySiteOperationDelegate,
-            GetBusinessUnitRollupOperationCompleted, GetClassRollupOperationCompleted, GetGeoRollupOperationCompleted,
-            GetGeoRollupsOperationCompleted, GetItemClassRollupOperationCompleted,
-            GetItemMakeModelRollupOperationCompleted, GetLookupOperationCompleted, GetLookupTypesOperationCompleted,
-            GetLookupsOperationCompleted, GetOrgRollupOperationCompleted, GetSiteRollupOperationCompleted,
+            GetBusinessUnitRollupOperationCompleted, GetClassRollupOperationCompleted,
+            GetGeoRollupOperationCompleted, GetGeoRollupsOperationCompleted,
+            GetItemClassRollupOperationCompleted, GetItemMakeModelRollupOperationCompleted,
+            GetLookupOperationCompleted, GetLookupTypesOperationCompleted, GetLookupsOperationCompleted,
+            GetOrgRollupOperationCompleted, GetSiteRollupOperationCompleted,
             GetUserDefinedFieldListOperationCompleted, GetVehicleMakeModelRollupOperationCompleted,
             beginCreateIncidentOrganizationDelegate, beginCreateIncidentOrganizationRequestDelegate,
             beginCreateIncidentPersonFlagDelegate, beginDeleteIncidentOrganizationDelegate,
             beginDeleteIncidentPersonFlagDelegate, beginQueryIncidentOrganizationDelegate,
             beginQueryIncidentPersonFlagDelegate, beginReadIncidentOrganizationDelegate,
             beginReadIncidentPersonFlagDelegate, beginUpdateIncidentOrganizationDelegate,
-            beginUpdateIncidentPersonFlagDelegate, bmR, bmU, bmX, bmp, bms, bmv, onBeginAuthenticateDelegate,
+            beginUpdateIncidentPersonFlagDelegate, onBeginCreateOrganizationLBDelegate,
+            onBeginReadVehicleLBDelegate, onBeginUpdateVehicleLBDelegate, onBeginReadOrganizationLBDelegate,
+            onBeginUpdateOrganizationLBDelegate, onBeginCreateVehicleLBDelegate, onBeginAuthenticateDelegate,
             onBeginChunkIncidentAttachmentDelegate, onBeginChunkItemAttachmentDelegate,
             onBeginChunkOrganizationAttachmentDelegate, onBeginChunkPersonAttachmentDelegate,
-            onBeginChunkVehicleAttachmentDelegate, onBeginCreateCaseDelegate, onBeginCreateCaseInvestigatorDelegate,
-            onBeginCreateCaseLinkDelegate, onBeginCreateIncidentAssignmentDelegate,
-            onBeginCreateIncidentAttachmentDelegate, onBeginCreateIncidentDelegate, onBeginCreateIncidentFlagDelegate,
-            onBeginCreateIncidentInvestigationEvidenceLogDelegate, onBeginCreateIncidentInvestigationInterviewDelegate,
-            onBeginCreateIncidentInvestigationLogDelegate, onBeginCreateIncidentInvestigationSummaryDelegate,
-            onBeginCreateIncidentInvestigatorDelegate, onBeginCreateIncidentItemDelegate,
-            onBeginCreateIncidentItemLBDelegate, onBeginCreateIncidentLB, onBeginCreateIncidentLinkDelegate,
-            onBeginCreateIncidentLossDelegate, onBeginCreateIncidentNarrativeDelegate,
-            onBeginCreateIncidentNoImpactDelegate, onBeginCreateIncidentOrganizationLBDelegate,
-            onBeginCreateIncidentOrganizationRespDelegate, onBeginCreateIncidentPersonClothingDelegate,
-            onBeginCreateIncidentPersonDelegate, onBeginCreateIncidentPersonInjuryDelegate,
-            onBeginCreateIncidentPersonLBDelegate, onBeginCreateIncidentRecoveriesDelegate,
-            onBeginCreateIncidentReviewDelegate, onBeginCreateIncidentToCaseLinkDelegate,
-            onBeginCreateIncidentVehicleDelegate, onBeginCreateIncidentVehicleLBDelegate,
-            onBeginCreateIncidentVisibilityDelegate, onBeginCreateItemAttachmentDelegate, onBeginCreateItemDelegate,
-            onBeginCreateItemLBDelegate, onBeginCreateItemLoss, onBeginCreateItemNoImpactDelegate,
-            onBeginCreateItemRecoveriesDelegate, onBeginCreateOrganizationAddressDelegate,
-            onBeginCreateOrganizationAttachmentDelegate, onBeginCreateOrganizationDelegate,
-            onBeginCreateOrganizationEmailAddressDelegate, onBeginCreateOrganizationLinkDelegate,
-            onBeginCreateOrganizationLoss, onBeginCreateOrganizationNoImpactDelegate,
-            onBeginCreateOrganizationPhoneDelegate, onBeginCreateOrganizationRecoveriesDelegate,
-            onBeginCreateOrganizationToVehicleLinkDelegate, onBeginCreatePersonAddressDelegate,
-            onBeginCreatePersonAttachmentDelegate, onBeginCreatePersonDelegate, onBeginCreatePersonEmailAddressDelegate,
-            onBeginCreatePersonFeature, onBeginCreatePersonFlagsDelegate, onBeginCreatePersonIdentification,
-            onBeginCreatePersonLBDelegate, onBeginCreatePersonLinkDelegate, onBeginCreatePersonLossDelegate,
-            onBeginCreatePersonNoImpactDelegate, onBeginCreatePersonPhoneDelegate, onBeginCreatePersonRecoveriesDelegate,
-            onBeginCreatePersonToOrganizationLinkDelegate, onBeginCreatePersonToVehicleLinkDelegate,
-            onBeginCreatePersonTrespassDelegate, onBeginCreateVehicleAttachmentDelegate, onBeginCreateVehicleDelegate,
-            onBeginCreateVehicleLinkDelegate, onBeginCreateVehicleLossDelegate, onBeginCreateVehicleNoImpactDelegate,
-            onBeginCreateVehicleRecoveriesDelegate, onBeginDeleteCaseDelegate, onBeginDeleteCaseInvestigatorDelegate,
-            onBeginDeleteCaseLinkDelegate, onBeginDeleteIncidentAssignmentDelegate,
-            onBeginDeleteIncidentAttachmentDelegate, onBeginDeleteIncidentDelegate, onBeginDeleteIncidentFlagDelegate,
-            onBeginDeleteIncidentInvestigationEvidenceLogDelegate, onBeginDeleteIncidentInvestigationInterviewDelegate,
-            onBeginDeleteIncidentInvestigationLogDelegate, onBeginDeleteIncidentInvestigationSummaryDelegate,
-            onBeginDeleteIncidentInvestigatorDelegate, onBeginDeleteIncidentItemDelegate,
-            onBeginDeleteIncidentLinkDelegate, onBeginDeleteIncidentLossDelegate, onBeginDeleteIncidentNarrativeDelegate,
+            onBeginChunkVehicleAttachmentDelegate, onBeginCreateCaseDelegate,
+            onBeginCreateCaseInvestigatorDelegate, onBeginCreateCaseLinkDelegate,
+            onBeginCreateIncidentAssignmentDelegate, onBeginCreateIncidentAttachmentDelegate,
+            onBeginCreateIncidentDelegate, onBeginCreateIncidentFlagDelegate,
+            onBeginCreateIncidentInvestigationEvidenceLogDelegate,
+            onBeginCreateIncidentInvestigationInterviewDelegate, onBeginCreateIncidentInvestigationLogDelegate,
+            onBeginCreateIncidentInvestigationSummaryDelegate, onBeginCreateIncidentInvestigatorDelegate,
+            onBeginCreateIncidentItemDelegate, onBeginCreateIncidentItemLBDelegate, onBeginCreateIncidentLB,
+            onBeginCreateIncidentLinkDelegate, onBeginCreateIncidentLossDelegate,
+            onBeginCreateIncidentNarrativeDelegate, onBeginCreateIncidentNoImpactDelegate,
+            onBeginCreateIncidentOrganizationLBDelegate, onBeginCreateIncidentOrganizationRespDelegate,
+            onBeginCreateIncidentPersonClothingDelegate, onBeginCreateIncidentPersonDelegate,
+            onBeginCreateIncidentPersonInjuryDelegate, onBeginCreateIncidentPersonLBDelegate,
+            onBeginCreateIncidentRecoveriesDelegate, onBeginCreateIncidentReviewDelegate,
+            onBeginCreateIncidentToCaseLinkDelegate, onBeginCreateIncidentVehicleDelegate,
+            onBeginCreateIncidentVehicleLBDelegate, onBeginCreateIncidentVisibilityDelegate,
+            onBeginCreateItemAttachmentDelegate, onBeginCreateItemDelegate, onBeginCreateItemLBDelegate,
+            onBeginCreateItemLoss, onBeginCreateItemNoImpactDelegate, onBeginCreateItemRecoveriesDelegate,
+            onBeginCreateOrganizationAddressDelegate, onBeginCreateOrganizationAttachmentDelegate,
+            onBeginCreateOrganizationDelegate, onBeginCreateOrganizationEmailAddressDelegate,
+            onBeginCreateOrganizationLinkDelegate, onBeginCreateOrganizationLoss,
+            onBeginCreateOrganizationNoImpactDelegate, onBeginCreateOrganizationPhoneDelegate,
+            onBeginCreateOrganizationRecoveriesDelegate, onBeginCreateOrganizationToVehicleLinkDelegate,
+            onBeginCreatePersonAddressDelegate, onBeginCreatePersonAttachmentDelegate,
+            onBeginCreatePersonDelegate, onBeginCreatePersonEmailAddressDelegate, onBeginCreatePersonFeature,
+            onBeginCreatePersonFlagsDelegate, onBeginCreatePersonIdentification, onBeginCreatePersonLBDelegate,
+            onBeginCreatePersonLinkDelegate, onBeginCreatePersonLossDelegate,
+            onBeginCreatePersonNoImpactDelegate, onBeginCreatePersonPhoneDelegate,
+            onBeginCreatePersonRecoveriesDelegate, onBeginCreatePersonToOrganizationLinkDelegate,
+            onBeginCreatePersonToVehicleLinkDelegate, onBeginCreatePersonTrespassDelegate,
+            onBeginCreateVehicleAttachmentDelegate, onBeginCreateVehicleDelegate,
+            onBeginCreateVehicleLinkDelegate, onBeginCreateVehicleLossDelegate,
+            onBeginCreateVehicleNoImpactDelegate, onBeginCreateVehicleRecoveriesDelegate,
+            onBeginDeleteCaseDelegate, onBeginDeleteCaseInvestigatorDelegate, onBeginDeleteCaseLinkDelegate,
+            onBeginDeleteIncidentAssignmentDelegate, onBeginDeleteIncidentAttachmentDelegate,
+            onBeginDeleteIncidentDelegate, onBeginDeleteIncidentFlagDelegate,
+            onBeginDeleteIncidentInvestigationEvidenceLogDelegate,
+            onBeginDeleteIncidentInvestigationInterviewDelegate, onBeginDeleteIncidentInvestigationLogDelegate,
+            onBeginDeleteIncidentInvestigationSummaryDelegate, onBeginDeleteIncidentInvestigatorDelegate,
+            onBeginDeleteIncidentItemDelegate, onBeginDeleteIncidentLinkDelegate,
+            onBeginDeleteIncidentLossDelegate, onBeginDeleteIncidentNarrativeDelegate,
             onBeginDeleteIncidentNoImpactDelegate, onBeginDeleteIncidentOrganizationRequestDelegate,
             onBeginDeleteIncidentOrganizationRespDelegate, onBeginDeleteIncidentPersonClothingDelegate,
             onBeginDeleteIncidentPersonDelegate, onBeginDeleteIncidentPersonInjuryDelegate,
             onBeginDeleteIncidentRecoveriesDelegate, onBeginDeleteIncidentReviewDelegate,
             onBeginDeleteIncidentToCaseLinkDelegate, onBeginDeleteIncidentVehicleDelegate,
-            onBeginDeleteIncidentVisibilityDelegate, onBeginDeleteItemAttachmentDelegate, onBeginDeleteItemDelegate,
-            onBeginDeleteItemLoss, onBeginDeleteItemNoImpactDelegate, onBeginDeleteItemRecoveriesDelegate,
-            onBeginDeleteOrganization, onBeginDeleteOrganizationAddressDelegate,
-            onBeginDeleteOrganizationAttachmentDelegate, onBeginDeleteOrganizationEmailAddressDelegate,
-            onBeginDeleteOrganizationLinkDelegate, onBeginDeleteOrganizationLossDelegate,
-            onBeginDeleteOrganizationNoImpactDelegate, onBeginDeleteOrganizationPhoneDelegate,
-            onBeginDeleteOrganizationRecoveriesDelegate, onBeginDeleteOrganizationToVehicleLinkDelegate,
-            onBeginDeletePersonAddressDelegate, onBeginDeletePersonAttachmentDelegate, onBeginDeletePersonDelegate,
+            onBeginDeleteIncidentVisibilityDelegate, onBeginDeleteItemAttachmentDelegate,
+            onBeginDeleteItemDelegate, onBeginDeleteItemLoss, onBeginDeleteItemNoImpactDelegate,
+            onBeginDeleteItemRecoveriesDelegate, onBeginDeleteOrganization,
+            onBeginDeleteOrganizationAddressDelegate, onBeginDeleteOrganizationAttachmentDelegate,
+            onBeginDeleteOrganizationEmailAddressDelegate, onBeginDeleteOrganizationLinkDelegate,
+            onBeginDeleteOrganizationLossDelegate, onBeginDeleteOrganizationNoImpactDelegate,
+            onBeginDeleteOrganizationPhoneDelegate, onBeginDeleteOrganizationRecoveriesDelegate,
+            onBeginDeleteOrganizationToVehicleLinkDelegate, onBeginDeletePersonAddressDelegate,
+            onBeginDeletePersonAttachmentDelegate, onBeginDeletePersonDelegate,
             onBeginDeletePersonEmailAddress, onBeginDeletePersonFeature, onBeginDeletePersonFlagsDelegate,
-            onBeginDeletePersonIdentification, onBeginDeletePersonLinkDelegate, onBeginDeletePersonLossDelegate,
-            onBeginDeletePersonNoImpactDelegate, onBeginDeletePersonPhoneDelegate, onBeginDeletePersonRecoveriesDelegate,
+            onBeginDeletePersonIdentification, onBeginDeletePersonLinkDelegate,
+            onBeginDeletePersonLossDelegate, onBeginDeletePersonNoImpactDelegate,
+            onBeginDeletePersonPhoneDelegate, onBeginDeletePersonRecoveriesDelegate,
             onBeginDeletePersonToOrganizationLinkDelegate, onBeginDeletePersonToVehicleLinkDelegate,
-            onBeginDeletePersonTrespassDelegate, onBeginDeleteVehicleAttachmentDelegate, onBeginDeleteVehicleDelegate,
-            onBeginDeleteVehicleLinkDelegate, onBeginDeleteVehicleLossDelegate, onBeginDeleteVehicleNoImpactDelegate,
-            onBeginDeleteVehicleRecoveriesDelegate, onBeginGetAllFieldsDelegate, onBeginGetAllRequiredFieldsDelegate,
+            onBeginDeletePersonTrespassDelegate, onBeginDeleteVehicleAttachmentDelegate,
+            onBeginDeleteVehicleDelegate, onBeginDeleteVehicleLinkDelegate, onBeginDeleteVehicleLossDelegate,
+            onBeginDeleteVehicleNoImpactDelegate, onBeginDeleteVehicleRecoveriesDelegate,
+            onBeginGetAllFieldsDelegate, onBeginGetAllRequiredFieldsDelegate,
             onBeginGetAllWorkGroupNamesDelegate, onBeginGetAssignmentsByDispositionDelegate,
             onBeginGetAssignmentsByTypeDelegate, onBeginGetBusinessUnitRollupsAllDelegate,
             onBeginGetBusinessUnitRollupsDelegate, onBeginGetCaseChartByDispositionDelegate,
-            onBeginGetCaseChartByMonthDelegate, onBeginGetClassRollupsAllDelegate, onBeginGetClassRollupsDelegate,
-            onBeginGetCustomImage, onBeginGetEntityLastModifiedDate, onBeginGetGeoRollupsAll,
-            onBeginGetIncidentAttachmentHashDelegate, onBeginGetIncidentFlagListLB, onBeginGetIncidentFlagsDelegate,
-            onBeginGetIncidentsBySavedQueryDelegate, onBeginGetInvestigationChartByMonthDelegate,
+            onBeginGetCaseChartByMonthDelegate, onBeginGetClassRollupsAllDelegate,
+            onBeginGetClassRollupsDelegate, onBeginGetCustomImage, onBeginGetEntityLastModifiedDate,
+            onBeginGetGeoRollupsAll, onBeginGetIncidentAttachmentHashDelegate, onBeginGetIncidentFlagListLB,
+            onBeginGetIncidentFlagsDelegate, onBeginGetIncidentsBySavedQueryDelegate,
+            onBeginGetInvestigationChartByMonthDelegate,
             onBeginGetInvestigationChartByNumberOfDaysOpenDelegate, onBeginGetItemAttachmentHashDelegate,
-            onBeginGetItemClassRollupsAllDelegate, onBeginGetItemClassRollupsDelegate, onBeginGetItemHistoryDelegate,
-            onBeginGetItemMakeModelRollupsAllDelegate, onBeginGetItemMakeModelRollupsDelegate,
-            onBeginGetLabelsAllDelegate, onBeginGetLabelsDelegate, onBeginGetLanguageNameLB, onBeginGetLookupsAllDelegate,
-            onBeginGetLossChartByMonthDelegate, onBeginGetOrgRollupsAllDelegate, onBeginGetOrgRollupsDelegate,
-            onBeginGetOrganizationHistoryDelegate, onBeginGetPersonAttachmentHashDelegate, onBeginGetPersonFlagListLB,
-            onBeginGetPersonFlagsDelegate, onBeginGetPersonHistoryDelegate, onBeginGetSavedQueriesDelegate,
-            onBeginGetServerLocalTime, onBeginGetSiteRollupsAll, onBeginGetSiteRollupsDelegate,
-            onBeginGetUserDetailsDelegate, onBeginGetVehicleAttachmentHashDelegate, onBeginGetVehicleHistoryDelegate,
+            onBeginGetItemClassRollupsAllDelegate, onBeginGetItemClassRollupsDelegate,
+            onBeginGetItemHistoryDelegate, onBeginGetItemMakeModelRollupsAllDelegate,
+            onBeginGetItemMakeModelRollupsDelegate, onBeginGetLabelsAllDelegate, onBeginGetLabelsDelegate,
+            onBeginGetLanguageNameLB, onBeginGetLookupsAllDelegate, onBeginGetLossChartByMonthDelegate,
+            onBeginGetOrgRollupsAllDelegate, onBeginGetOrgRollupsDelegate,
+            onBeginGetOrganizationHistoryDelegate, onBeginGetPersonAttachmentHashDelegate,
+            onBeginGetPersonFlagListLB, onBeginGetPersonFlagsDelegate, onBeginGetPersonHistoryDelegate,
+            onBeginGetSavedQueriesDelegate, onBeginGetServerLocalTime, onBeginGetSiteRollupsAll,
+            onBeginGetSiteRollupsDelegate, onBeginGetUserDetailsDelegate,
+            onBeginGetVehicleAttachmentHashDelegate, onBeginGetVehicleHistoryDelegate,
             onBeginGetVehicleMakeModelRollupsAllDelegate, onBeginGetVehicleMakeModelRollupsDelegate,
-            onBeginGetWorkgroupsDelegate, onBeginListIncidentAttachmentsDelegate, onBeginListItemAttachmentsDelegate,
-            onBeginListOrganizationAttachmentsDelegate, onBeginListPersonAttachmentsDelegate,
-            onBeginListVehicleAttachmentsDelegate, onBeginLockIncidentLBDelegate, onBeginLogoffDelegate,
-            onBeginQueryCase2Delegate, onBeginQueryCaseDelegate, onBeginQueryCaseInvestigatorDelegate,
-            onBeginQueryCaseLinkDelegate, onBeginQueryIncident2Delegate, onBeginQueryIncidentAssignmentDelegate,
-            onBeginQueryIncidentDelegate, onBeginQueryIncidentFlagDelegate, onBeginQueryIncidentForSitesDelegate,
-            onBeginQueryIncidentInvestigationEvidenceLogDelegate,
+            onBeginGetWorkgroupsDelegate, onBeginListIncidentAttachmentsDelegate,
+            onBeginListItemAttachmentsDelegate, onBeginListOrganizationAttachmentsDelegate,
+            onBeginListPersonAttachmentsDelegate, onBeginListVehicleAttachmentsDelegate,
+            onBeginLockIncidentLBDelegate, onBeginLogoffDelegate, onBeginQueryCase2Delegate,
+            onBeginQueryCaseDelegate, onBeginQueryCaseInvestigatorDelegate, onBeginQueryCaseLinkDelegate,
+            onBeginQueryIncident2Delegate, onBeginQueryIncidentAssignmentDelegate,
+            onBeginQueryIncidentDelegate, onBeginQueryIncidentFlagDelegate,
+            onBeginQueryIncidentForSitesDelegate, onBeginQueryIncidentInvestigationEvidenceLogDelegate,
             onBeginQueryIncidentInvestigationEvidenceLogStatusDelegate,
             onBeginQueryIncidentInvestigationInterviewDelegate, onBeginQueryIncidentInvestigationLogDelegate,
             onBeginQueryIncidentInvestigationSummaryDelegate, onBeginQueryIncidentInvestigatorDelegate,
-            onBeginQueryIncidentItemDelegate, onBeginQueryIncidentLinkDelegate, onBeginQueryIncidentLossDelegate,
-            onBeginQueryIncidentNarrativeDelegate, onBeginQueryIncidentNoImpactDelegate,
-            onBeginQueryIncidentOrganizationRequestDelegate, onBeginQueryIncidentOrganizationRespDelegate,
-            onBeginQueryIncidentPersonClothingDelegate, onBeginQueryIncidentPersonDelegate,
-            onBeginQueryIncidentPersonInjuryDelegate, onBeginQueryIncidentRecoveriesDelegate,
-            onBeginQueryIncidentReviewDelegate, onBeginQueryIncidentToCaseLinkDelegate,
-            onBeginQueryIncidentVehicleDelegate, onBeginQueryItem2Delegate, onBeginQueryItemDelegate,
-            onBeginQueryItemLoss, onBeginQueryItemNoImpactDelegate, onBeginQueryItemRecoveriesDelegate,
-            onBeginQueryOrganization, onBeginQueryOrganization2, onBeginQueryOrganizationAddressDelegate,
+            onBeginQueryIncidentItemDelegate, onBeginQueryIncidentLinkDelegate,
+            onBeginQueryIncidentLossDelegate, onBeginQueryIncidentNarrativeDelegate,
+            onBeginQueryIncidentNoImpactDelegate, onBeginQueryIncidentOrganizationRequestDelegate,
+            onBeginQueryIncidentOrganizationRespDelegate, onBeginQueryIncidentPersonClothingDelegate,
+            onBeginQueryIncidentPersonDelegate, onBeginQueryIncidentPersonInjuryDelegate,
+            onBeginQueryIncidentRecoveriesDelegate, onBeginQueryIncidentReviewDelegate,
+            onBeginQueryIncidentToCaseLinkDelegate, onBeginQueryIncidentVehicleDelegate,
+            onBeginQueryItem2Delegate, onBeginQueryItemDelegate, onBeginQueryItemLoss,
+            onBeginQueryItemNoImpactDelegate, onBeginQueryItemRecoveriesDelegate, onBeginQueryOrganization,
+            onBeginQueryOrganization2, onBeginQueryOrganizationAddressDelegate,
             onBeginQueryOrganizationEmailAddressDelegate, onBeginQueryOrganizationLinkDelegate,
             onBeginQueryOrganizationLossDelegate, onBeginQueryOrganizationNoImpactDelegate,
             onBeginQueryOrganizationPhoneDelegate, onBeginQueryOrganizationRecoveriesDelegate,
-            onBeginQueryOrganizationToVehicleLinkDelegate, onBeginQueryPerson2Delegate, onBeginQueryPersonAddressDelegate,
-            onBeginQueryPersonDelegate, onBeginQueryPersonEmailAddress, onBeginQueryPersonFeature,
-            onBeginQueryPersonFlagsDelegate, onBeginQueryPersonIdentification, onBeginQueryPersonLinkDelegate,
-            onBeginQueryPersonLossDelegate, onBeginQueryPersonNoImpactDelegate, onBeginQueryPersonPhoneDelegate,
-            onBeginQueryPersonRecoveriesDelegate, onBeginQueryPersonToOrganizationLinkDelegate,
-            onBeginQueryPersonToVehicleLinkDelegate, onBeginQueryPersonTrespassDelegate, onBeginQueryVehicle2Delegate,
-            onBeginQueryVehicleDelegate, onBeginQueryVehicleLinkDelegate, onBeginQueryVehicleLossDelegate,
-            onBeginQueryVehicleNoImpactDelegate, onBeginQueryVehicleRecoveriesDelegate, onBeginReadCaseDelegate,
-            onBeginReadCaseInvestigatorDelegate, onBeginReadCaseLinkDelegate, onBeginReadIncidentAssignmentDelegate,
-            onBeginReadIncidentAttachmentChunkDelegate, onBeginReadIncidentAttachmentDelegate,
-            onBeginReadIncidentDelegate, onBeginReadIncidentFlagDelegate,
-            onBeginReadIncidentInvestigationEvidenceLogDelegate,
-            onBeginReadIncidentInvestigationEvidenceLogStatusDelegate, onBeginReadIncidentInvestigationInterviewDelegate,
-            onBeginReadIncidentInvestigationLBDelegate, onBeginReadIncidentInvestigationLogDelegate,
-            onBeginReadIncidentInvestigationSummaryDelegate, onBeginReadIncidentInvestigatorDelegate,
-            onBeginReadIncidentItemDelegate, onBeginReadIncidentItemLBDelegate, onBeginReadIncidentLB,
-            onBeginReadIncidentLinkDelegate, onBeginReadIncidentLossDelegate, onBeginReadIncidentNarrativeDelegate,
+            onBeginQueryOrganizationToVehicleLinkDelegate, onBeginQueryPerson2Delegate,
+            onBeginQueryPersonAddressDelegate, onBeginQueryPersonDelegate, onBeginQueryPersonEmailAddress,
+            onBeginQueryPersonFeature, onBeginQueryPersonFlagsDelegate, onBeginQueryPersonIdentification,
+            onBeginQueryPersonLinkDelegate, onBeginQueryPersonLossDelegate, onBeginQueryPersonNoImpactDelegate,
+            onBeginQueryPersonPhoneDelegate, onBeginQueryPersonRecoveriesDelegate,
+            onBeginQueryPersonToOrganizationLinkDelegate, onBeginQueryPersonToVehicleLinkDelegate,
+            onBeginQueryPersonTrespassDelegate, onBeginQueryVehicle2Delegate, onBeginQueryVehicleDelegate,
+            onBeginQueryVehicleLinkDelegate, onBeginQueryVehicleLossDelegate,
+            onBeginQueryVehicleNoImpactDelegate, onBeginQueryVehicleRecoveriesDelegate,
+            onBeginReadCaseDelegate, onBeginReadCaseInvestigatorDelegate, onBeginReadCaseLinkDelegate,
+            onBeginReadIncidentAssignmentDelegate, onBeginReadIncidentAttachmentChunkDelegate,
+            onBeginReadIncidentAttachmentDelegate, onBeginReadIncidentDelegate,
+            onBeginReadIncidentFlagDelegate, onBeginReadIncidentInvestigationEvidenceLogDelegate,
+            onBeginReadIncidentInvestigationEvidenceLogStatusDelegate,
+            onBeginReadIncidentInvestigationInterviewDelegate, onBeginReadIncidentInvestigationLBDelegate,
+            onBeginReadIncidentInvestigationLogDelegate, onBeginReadIncidentInvestigationSummaryDelegate,
+            onBeginReadIncidentInvestigatorDelegate, onBeginReadIncidentItemDelegate,
+            onBeginReadIncidentItemLBDelegate, onBeginReadIncidentLB, onBeginReadIncidentLinkDelegate,
+            onBeginReadIncidentLossDelegate, onBeginReadIncidentNarrativeDelegate,
             onBeginReadIncidentNoImpactDelegate, onBeginReadIncidentOrganizationLBDelegate,
             onBeginReadIncidentOrganizationRequestDelegate, onBeginReadIncidentOrganizationRespDelegate,
             onBeginReadIncidentPersonClothingDelegate, onBeginReadIncidentPersonDelegate,
@@ -145,29 +167,33 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onBeginReadIncidentRecoveriesDelegate, onBeginReadIncidentReviewDelegate,
             onBeginReadIncidentToCaseLinkDelegate, onBeginReadIncidentVehicleDelegate,
             onBeginReadIncidentVehicleLBDelegate, onBeginReadItemAttachmentChunkDelegate,
-            onBeginReadItemAttachmentDelegate, onBeginReadItemDelegate, onBeginReadItemLBDelegate, onBeginReadItemLoss,
-            onBeginReadItemNoImpactDelegate, onBeginReadItemRecoveriesDelegate, onBeginReadOrganization,
-            onBeginReadOrganizationAddressDelegate, onBeginReadOrganizationAttachmentChunkDelegate,
-            onBeginReadOrganizationAttachmentDelegate, onBeginReadOrganizationEmailAddressDelegate,
-            onBeginReadOrganizationLinkDelegate, onBeginReadOrganizationLoss, onBeginReadOrganizationNoImpactDelegate,
+            onBeginReadItemAttachmentDelegate, onBeginReadItemDelegate, onBeginReadItemLBDelegate,
+            onBeginReadItemLoss, onBeginReadItemNoImpactDelegate, onBeginReadItemRecoveriesDelegate,
+            onBeginReadOrganization, onBeginReadOrganizationAddressDelegate,
+            onBeginReadOrganizationAttachmentChunkDelegate, onBeginReadOrganizationAttachmentDelegate,
+            onBeginReadOrganizationEmailAddressDelegate, onBeginReadOrganizationLinkDelegate,
+            onBeginReadOrganizationLoss, onBeginReadOrganizationNoImpactDelegate,
             onBeginReadOrganizationPhoneDelegate, onBeginReadOrganizationRecoveriesDelegate,
             onBeginReadOrganizationToVehicleLinkDelegate, onBeginReadPersonAddressDelegate,
-            onBeginReadPersonAttachmentChunkDelegate, onBeginReadPersonAttachmentDelegate, onBeginReadPersonDelegate,
-            onBeginReadPersonEmailAddressDelegate, onBeginReadPersonFeature, onBeginReadPersonFlagsDelegate,
-            onBeginReadPersonIdentification, onBeginReadPersonLBDelegate, onBeginReadPersonLinkDelegate,
-            onBeginReadPersonLossDelegate, onBeginReadPersonNoImpactDelegate, onBeginReadPersonPhoneDelegate,
-            onBeginReadPersonRecoveriesDelegate, onBeginReadPersonToOrganizationLinkDelegate,
-            onBeginReadPersonToVehicleLinkDelegate, onBeginReadPersonTrespassDelegate,
-            onBeginReadVehicleAttachmentChunkDelegate, onBeginReadVehicleAttachmentDelegate, onBeginReadVehicleDelegate,
-            onBeginReadVehicleLinkDelegate, onBeginReadVehicleLossDelegate, onBeginReadVehicleNoImpactDelegate,
-            onBeginReadVehicleRecoveriesDelegate, onBeginReadVisibitiesByIncidentIDDelegate, onBeginUpdateCaseDelegate,
-            onBeginUpdateCaseInvestigatorDelegate, onBeginUpdateCaseLinkDelegate, onBeginUpdateIncidentAssignmentDelegate,
-            onBeginUpdateIncidentAttachmentDelegate, onBeginUpdateIncidentDelegate, onBeginUpdateIncidentFlagDelegate,
-            onBeginUpdateIncidentInvestigationEvidenceLogDelegate, onBeginUpdateIncidentInvestigationInterviewDelegate,
-            onBeginUpdateIncidentInvestigationLBDelegate, onBeginUpdateIncidentInvestigationLogDelegate,
-            onBeginUpdateIncidentInvestigationSummaryDelegate, onBeginUpdateIncidentInvestigatorDelegate,
-            onBeginUpdateIncidentItemDelegate, onBeginUpdateIncidentItemLBDelegate, onBeginUpdateIncidentLB,
-            onBeginUpdateIncidentLinkDelegate, onBeginUpdateIncidentLossDelegate, onBeginUpdateIncidentNarrativeDelegate,
+            onBeginReadPersonAttachmentChunkDelegate, onBeginReadPersonAttachmentDelegate,
+            onBeginReadPersonDelegate, onBeginReadPersonEmailAddressDelegate, onBeginReadPersonFeature,
+            onBeginReadPersonFlagsDelegate, onBeginReadPersonIdentification, onBeginReadPersonLBDelegate,
+            onBeginReadPersonLinkDelegate, onBeginReadPersonLossDelegate, onBeginReadPersonNoImpactDelegate,
+            onBeginReadPersonPhoneDelegate, onBeginReadPersonRecoveriesDelegate,
+            onBeginReadPersonToOrganizationLinkDelegate, onBeginReadPersonToVehicleLinkDelegate,
+            onBeginReadPersonTrespassDelegate, onBeginReadVehicleAttachmentChunkDelegate,
+            onBeginReadVehicleAttachmentDelegate, onBeginReadVehicleDelegate, onBeginReadVehicleLinkDelegate,
+            onBeginReadVehicleLossDelegate, onBeginReadVehicleNoImpactDelegate,
+            onBeginReadVehicleRecoveriesDelegate, onBeginReadVisibitiesByIncidentIDDelegate,
+            onBeginUpdateCaseDelegate, onBeginUpdateCaseInvestigatorDelegate, onBeginUpdateCaseLinkDelegate,
+            onBeginUpdateIncidentAssignmentDelegate, onBeginUpdateIncidentAttachmentDelegate,
+            onBeginUpdateIncidentDelegate, onBeginUpdateIncidentFlagDelegate,
+            onBeginUpdateIncidentInvestigationEvidenceLogDelegate,
+            onBeginUpdateIncidentInvestigationInterviewDelegate, onBeginUpdateIncidentInvestigationLBDelegate,
+            onBeginUpdateIncidentInvestigationLogDelegate, onBeginUpdateIncidentInvestigationSummaryDelegate,
+            onBeginUpdateIncidentInvestigatorDelegate, onBeginUpdateIncidentItemDelegate,
+            onBeginUpdateIncidentItemLBDelegate, onBeginUpdateIncidentLB, onBeginUpdateIncidentLinkDelegate,
+            onBeginUpdateIncidentLossDelegate, onBeginUpdateIncidentNarrativeDelegate,
             onBeginUpdateIncidentNarrativeLBDelegate, onBeginUpdateIncidentNoImpactDelegate,
             onBeginUpdateIncidentOrganizationLBDelegate, onBeginUpdateIncidentOrganizationRequestDelegate,
             onBeginUpdateIncidentOrganizationRespDelegate, onBeginUpdateIncidentPersonClothingDelegate,
@@ -175,42 +201,52 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onBeginUpdateIncidentPersonLBDelegate, onBeginUpdateIncidentRecoveriesDelegate,
             onBeginUpdateIncidentReviewDelegate, onBeginUpdateIncidentToCaseLinkDelegate,
             onBeginUpdateIncidentVehicleDelegate, onBeginUpdateIncidentVehicleLBDelegate,
-            onBeginUpdateIncidentVisibilityDelegate, onBeginUpdateItemAttachmentDelegate, onBeginUpdateItemDelegate,
-            onBeginUpdateItemLBDelegate, onBeginUpdateItemLoss, onBeginUpdateItemNoImpactDelegate,
-            onBeginUpdateItemRecoveriesDelegate, onBeginUpdateOrganization, onBeginUpdateOrganizationAddressDelegate,
-            onBeginUpdateOrganizationAttachmentDelegate, onBeginUpdateOrganizationEmailAddressDelegate,
-            onBeginUpdateOrganizationLinkDelegate, onBeginUpdateOrganizationLoss,
-            onBeginUpdateOrganizationNoImpactDelegate, onBeginUpdateOrganizationPhoneDelegate,
-            onBeginUpdateOrganizationRecoveriesDelegate, onBeginUpdateOrganizationToVehicleLinkDelegate,
-            onBeginUpdatePersonAddressDelegate, onBeginUpdatePersonAttachmentDelegate, onBeginUpdatePersonDelegate,
-            onBeginUpdatePersonEmailAddressDelegate, onBeginUpdatePersonFeature, onBeginUpdatePersonFlagsDelegate,
-            onBeginUpdatePersonIdentification, onBeginUpdatePersonLBDelegate, onBeginUpdatePersonLinkDelegate,
-            onBeginUpdatePersonLossDelegate, onBeginUpdatePersonNoImpactDelegate, onBeginUpdatePersonPhoneDelegate,
+            onBeginUpdateIncidentVisibilityDelegate, onBeginUpdateItemAttachmentDelegate,
+            onBeginUpdateItemDelegate, onBeginUpdateItemLBDelegate, onBeginUpdateItemLoss,
+            onBeginUpdateItemNoImpactDelegate, onBeginUpdateItemRecoveriesDelegate, onBeginUpdateOrganization,
+            onBeginUpdateOrganizationAddressDelegate, onBeginUpdateOrganizationAttachmentDelegate,
+            onBeginUpdateOrganizationEmailAddressDelegate, onBeginUpdateOrganizationLinkDelegate,
+            onBeginUpdateOrganizationLoss, onBeginUpdateOrganizationNoImpactDelegate,
+            onBeginUpdateOrganizationPhoneDelegate, onBeginUpdateOrganizationRecoveriesDelegate,
+            onBeginUpdateOrganizationToVehicleLinkDelegate, onBeginUpdatePersonAddressDelegate,
+            onBeginUpdatePersonAttachmentDelegate, onBeginUpdatePersonDelegate,
+            onBeginUpdatePersonEmailAddressDelegate, onBeginUpdatePersonFeature,
+            onBeginUpdatePersonFlagsDelegate, onBeginUpdatePersonIdentification, onBeginUpdatePersonLBDelegate,
+            onBeginUpdatePersonLinkDelegate, onBeginUpdatePersonLossDelegate,
+            onBeginUpdatePersonNoImpactDelegate, onBeginUpdatePersonPhoneDelegate,
             onBeginUpdatePersonRecoveriesDelegate, onBeginUpdatePersonToOrganizationLinkDelegate,
             onBeginUpdatePersonToVehicleLinkDelegate, onBeginUpdatePersonTrespassDelegate,
-            onBeginUpdateVehicleAttachmentDelegate, onBeginUpdateVehicleDelegate, onBeginUpdateVehicleLinkDelegate,
-            onBeginUpdateVehicleLossDelegate, onBeginUpdateVehicleNoImpactDelegate,
-            onBeginUpdateVehicleRecoveriesDelegate, onBeginUploadAttachmentChunkDataLB;
+            onBeginUpdateVehicleAttachmentDelegate, onBeginUpdateVehicleDelegate,
+            onBeginUpdateVehicleLinkDelegate, onBeginUpdateVehicleLossDelegate,
+            onBeginUpdateVehicleNoImpactDelegate, onBeginUpdateVehicleRecoveriesDelegate,
+            onBeginUploadAttachmentChunkDataLB;
         
         private EndOperationDelegate EndGetActivityChartByDispositionOperationDelegate,
-            EndGetActivityChartByMonthOperationDelegate, EndGetActivityChartByNumberOfDaysOpenOperationDelegate,
-            EndGetCaseChartByNumberOfDaysOpenOperationDelegate, EndGetDashBoardChartByBusinessUnitOperationDelegate,
-            EndGetDashBoardChartByClassOperationDelegate, EndGetDashBoardChartByDispositionOperationDelegate,
-            EndGetDashBoardChartByMonthOperationDelegate, EndGetDashBoardChartByNumberOfDaysOpenOperationDelegate,
-            EndGetDashBoardChartByOrgOperationDelegate, EndGetDashBoardChartBySiteOperationDelegate, bmQ, bmT, bmW, bmr,
-            bmu, bmx, endCreateIncidentOrganizationDelegate, endCreateIncidentOrganizationRequestDelegate,
+            EndGetActivityChartByMonthOperationDelegate,
+            EndGetActivityChartByNumberOfDaysOpenOperationDelegate,
+            EndGetCaseChartByNumberOfDaysOpenOperationDelegate,
+            EndGetDashBoardChartByBusinessUnitOperationDelegate, EndGetDashBoardChartByClassOperationDelegate,
+            EndGetDashBoardChartByDispositionOperationDelegate, EndGetDashBoardChartByMonthOperationDelegate,
+            EndGetDashBoardChartByNumberOfDaysOpenOperationDelegate,
+            EndGetDashBoardChartByOrgOperationDelegate, EndGetDashBoardChartBySiteOperationDelegate,
+            onEndReadOrganizationLBDelegate, onEndUpdateOrganizationLBDelegate, onEndCreateVehicleLBDelegate,
+            onEndCreateOrganizationLBDelegate, onEndReadVehicleLBDelegate, onEndUpdateVehicleLBDelegate,
+            endCreateIncidentOrganizationDelegate, endCreateIncidentOrganizationRequestDelegate,
             endCreateIncidentPersonFlagDelegate, endDeleteIncidentOrganizationDelegate,
-            endDeleteIncidentPersonFlagDelegate, endQueryIncidentOrganizationDelegate, endQueryIncidentPersonFlagDelegate,
-            endReadIncidentOrganizationDelegate, endReadIncidentPersonFlagDelegate, endUpdateIncidentOrganizationDelegate,
-            endUpdateIncidentPersonFlagDelegate, onEndAuthenticateDelegate, onEndChunkIncidentAttachmentDelegate,
-            onEndChunkItemAttachmentDelegate, onEndChunkOrganizationAttachmentDelegate,
-            onEndChunkPersonAttachmentDelegate, onEndChunkVehicleAttachmentDelegate, onEndCreateCaseDelegate,
-            onEndCreateCaseInvestigatorDelegate, onEndCreateCaseLinkDelegate, onEndCreateIncidentAssignmentDelegate,
-            onEndCreateIncidentAttachmentDelegate, onEndCreateIncidentDelegate, onEndCreateIncidentFlagDelegate,
-            onEndCreateIncidentInvestigationEvidenceLogDelegate, onEndCreateIncidentInvestigationInterviewDelegate,
-            onEndCreateIncidentInvestigationLogDelegate, onEndCreateIncidentInvestigationSummaryDelegate,
-            onEndCreateIncidentInvestigatorDelegate, onEndCreateIncidentItemDelegate, onEndCreateIncidentItemLBDelegate,
-            onEndCreateIncidentLB, onEndCreateIncidentLinkDelegate, onEndCreateIncidentLossDelegate,
+            endDeleteIncidentPersonFlagDelegate, endQueryIncidentOrganizationDelegate,
+            endQueryIncidentPersonFlagDelegate, endReadIncidentOrganizationDelegate,
+            endReadIncidentPersonFlagDelegate, endUpdateIncidentOrganizationDelegate,
+            endUpdateIncidentPersonFlagDelegate, onEndAuthenticateDelegate,
+            onEndChunkIncidentAttachmentDelegate, onEndChunkItemAttachmentDelegate,
+            onEndChunkOrganizationAttachmentDelegate, onEndChunkPersonAttachmentDelegate,
+            onEndChunkVehicleAttachmentDelegate, onEndCreateCaseDelegate, onEndCreateCaseInvestigatorDelegate,
+            onEndCreateCaseLinkDelegate, onEndCreateIncidentAssignmentDelegate,
+            onEndCreateIncidentAttachmentDelegate, onEndCreateIncidentDelegate,
+            onEndCreateIncidentFlagDelegate, onEndCreateIncidentInvestigationEvidenceLogDelegate,
+            onEndCreateIncidentInvestigationInterviewDelegate, onEndCreateIncidentInvestigationLogDelegate,
+            onEndCreateIncidentInvestigationSummaryDelegate, onEndCreateIncidentInvestigatorDelegate,
+            onEndCreateIncidentItemDelegate, onEndCreateIncidentItemLBDelegate, onEndCreateIncidentLB,
+            onEndCreateIncidentLinkDelegate, onEndCreateIncidentLossDelegate,
             onEndCreateIncidentNarrativeDelegate, onEndCreateIncidentNoImpactDelegate,
             onEndCreateIncidentOrganizationLBDelegate, onEndCreateIncidentOrganizationRespDelegate,
             onEndCreateIncidentPersonClothingDelegate, onEndCreateIncidentPersonDelegate,
@@ -218,10 +254,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onEndCreateIncidentRecoveriesDelegate, onEndCreateIncidentReviewDelegate,
             onEndCreateIncidentToCaseLinkDelegate, onEndCreateIncidentVehicleDelegate,
             onEndCreateIncidentVehicleLBDelegate, onEndCreateIncidentVisibilityDelegate,
-            onEndCreateItemAttachmentDelegate, onEndCreateItemDelegate, onEndCreateItemLBDelegate, onEndCreateItemLoss,
-            onEndCreateItemNoImpactDelegate, onEndCreateItemRecoveriesDelegate, onEndCreateOrganizationAddressDelegate,
-            onEndCreateOrganizationAttachmentDelegate, onEndCreateOrganizationDelegate,
-            onEndCreateOrganizationEmailAddressDelegate, onEndCreateOrganizationLinkDelegate, onEndCreateOrganizationLoss,
+            onEndCreateItemAttachmentDelegate, onEndCreateItemDelegate, onEndCreateItemLBDelegate,
+            onEndCreateItemLoss, onEndCreateItemNoImpactDelegate, onEndCreateItemRecoveriesDelegate,
+            onEndCreateOrganizationAddressDelegate, onEndCreateOrganizationAttachmentDelegate,
+            onEndCreateOrganizationDelegate, onEndCreateOrganizationEmailAddressDelegate,
+            onEndCreateOrganizationLinkDelegate, onEndCreateOrganizationLoss,
             onEndCreateOrganizationNoImpactDelegate, onEndCreateOrganizationPhoneDelegate,
             onEndCreateOrganizationRecoveriesDelegate, onEndCreateOrganizationToVehicleLinkDelegate,
             onEndCreatePersonAddressDelegate, onEndCreatePersonAttachmentDelegate, onEndCreatePersonDelegate,
@@ -231,9 +268,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onEndCreatePersonRecoveriesDelegate, onEndCreatePersonToOrganizationLinkDelegate,
             onEndCreatePersonToVehicleLinkDelegate, onEndCreatePersonTrespassDelegate,
             onEndCreateVehicleAttachmentDelegate, onEndCreateVehicleDelegate, onEndCreateVehicleLinkDelegate,
-            onEndCreateVehicleLossDelegate, onEndCreateVehicleNoImpactDelegate, onEndCreateVehicleRecoveriesDelegate,
-            onEndDeleteCaseDelegate, onEndDeleteCaseInvestigatorDelegate, onEndDeleteCaseLinkDelegate,
-            onEndDeleteIncidentAssignmentDelegate, onEndDeleteIncidentAttachmentDelegate, onEndDeleteIncidentDelegate,
+            onEndCreateVehicleLossDelegate, onEndCreateVehicleNoImpactDelegate,
+            onEndCreateVehicleRecoveriesDelegate, onEndDeleteCaseDelegate, onEndDeleteCaseInvestigatorDelegate,
+            onEndDeleteCaseLinkDelegate, onEndDeleteIncidentAssignmentDelegate,
+            onEndDeleteIncidentAttachmentDelegate, onEndDeleteIncidentDelegate,
             onEndDeleteIncidentFlagDelegate, onEndDeleteIncidentInvestigationEvidenceLogDelegate,
             onEndDeleteIncidentInvestigationInterviewDelegate, onEndDeleteIncidentInvestigationLogDelegate,
             onEndDeleteIncidentInvestigationSummaryDelegate, onEndDeleteIncidentInvestigatorDelegate,
@@ -242,10 +280,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onEndDeleteIncidentOrganizationRequestDelegate, onEndDeleteIncidentOrganizationRespDelegate,
             onEndDeleteIncidentPersonClothingDelegate, onEndDeleteIncidentPersonDelegate,
             onEndDeleteIncidentPersonInjuryDelegate, onEndDeleteIncidentRecoveriesDelegate,
-            onEndDeleteIncidentReviewDelegate, onEndDeleteIncidentToCaseLinkDelegate, onEndDeleteIncidentVehicleDelegate,
-            onEndDeleteIncidentVisibilityDelegate, onEndDeleteItemAttachmentDelegate, onEndDeleteItemDelegate,
-            onEndDeleteItemLoss, onEndDeleteItemNoImpactDelegate, onEndDeleteItemRecoveriesDelegate,
-            onEndDeleteOrganization, onEndDeleteOrganizationAddressDelegate, onEndDeleteOrganizationAttachmentDelegate,
+            onEndDeleteIncidentReviewDelegate, onEndDeleteIncidentToCaseLinkDelegate,
+            onEndDeleteIncidentVehicleDelegate, onEndDeleteIncidentVisibilityDelegate,
+            onEndDeleteItemAttachmentDelegate, onEndDeleteItemDelegate, onEndDeleteItemLoss,
+            onEndDeleteItemNoImpactDelegate, onEndDeleteItemRecoveriesDelegate, onEndDeleteOrganization,
+            onEndDeleteOrganizationAddressDelegate, onEndDeleteOrganizationAttachmentDelegate,
             onEndDeleteOrganizationEmailAddressDelegate, onEndDeleteOrganizationLinkDelegate,
             onEndDeleteOrganizationLossDelegate, onEndDeleteOrganizationNoImpactDelegate,
             onEndDeleteOrganizationPhoneDelegate, onEndDeleteOrganizationRecoveriesDelegate,
@@ -255,35 +294,41 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onEndDeletePersonLinkDelegate, onEndDeletePersonLossDelegate, onEndDeletePersonNoImpactDelegate,
             onEndDeletePersonPhoneDelegate, onEndDeletePersonRecoveriesDelegate,
             onEndDeletePersonToOrganizationLinkDelegate, onEndDeletePersonToVehicleLinkDelegate,
-            onEndDeletePersonTrespassDelegate, onEndDeleteVehicleAttachmentDelegate, onEndDeleteVehicleDelegate,
-            onEndDeleteVehicleLinkDelegate, onEndDeleteVehicleLossDelegate, onEndDeleteVehicleNoImpactDelegate,
-            onEndDeleteVehicleRecoveriesDelegate, onEndGetAllFieldsDelegate, onEndGetAllRequiredFieldsDelegate,
-            onEndGetAllWorkGroupNamesDelegate, onEndGetAssignmentsByDispositionDelegate,
-            onEndGetAssignmentsByTypeDelegate, onEndGetBusinessUnitRollupAsync, onEndGetBusinessUnitRollupsAllDelegate,
-            onEndGetBusinessUnitRollupsDelegate, onEndGetCaseChartByDispositionDelegate, onEndGetCaseChartByMonthDelegate,
-            onEndGetClassRollupAsync, onEndGetClassRollupsAllDelegate, onEndGetClassRollupsDelegate, onEndGetCustomImage,
-            onEndGetEntityLastModifiedDate, onEndGetGeoRollupAsync, onEndGetGeoRollupsAll, onEndGetGeoRollupsAsync,
+            onEndDeletePersonTrespassDelegate, onEndDeleteVehicleAttachmentDelegate,
+            onEndDeleteVehicleDelegate, onEndDeleteVehicleLinkDelegate, onEndDeleteVehicleLossDelegate,
+            onEndDeleteVehicleNoImpactDelegate, onEndDeleteVehicleRecoveriesDelegate,
+            onEndGetAllFieldsDelegate, onEndGetAllRequiredFieldsDelegate, onEndGetAllWorkGroupNamesDelegate,
+            onEndGetAssignmentsByDispositionDelegate, onEndGetAssignmentsByTypeDelegate,
+            onEndGetBusinessUnitRollupAsync, onEndGetBusinessUnitRollupsAllDelegate,
+            onEndGetBusinessUnitRollupsDelegate, onEndGetCaseChartByDispositionDelegate,
+            onEndGetCaseChartByMonthDelegate, onEndGetClassRollupAsync, onEndGetClassRollupsAllDelegate,
+            onEndGetClassRollupsDelegate, onEndGetCustomImage, onEndGetEntityLastModifiedDate,
+            onEndGetGeoRollupAsync, onEndGetGeoRollupsAll, onEndGetGeoRollupsAsync,
             onEndGetIncidentAttachmentHashDelegate, onEndGetIncidentFlagListLB, onEndGetIncidentFlagsDelegate,
             onEndGetIncidentsBySavedQueryDelegate, onEndGetInvestigationChartByMonthDelegate,
             onEndGetInvestigationChartByNumberOfDaysOpenDelegate, onEndGetItemAttachmentHashDelegate,
-            onEndGetItemClassRollupAsync, onEndGetItemClassRollupsAllDelegate, onEndGetItemClassRollupsDelegate,
-            onEndGetItemHistoryDelegate, onEndGetItemMakeModelRollupAsync, onEndGetItemMakeModelRollupsAllDelegate,
-            onEndGetItemMakeModelRollupsDelegate, onEndGetLabelsAllDelegate, onEndGetLabelsDelegate,
-            onEndGetLanguageNameLB, onEndGetLookupAsync, onEndGetLookupTypesAsync, onEndGetLookupsAllDelegate,
-            onEndGetLookupsAsync, onEndGetLossChartByMonthDelegate, onEndGetOrgRollupAsync, onEndGetOrgRollupsAllDelegate,
-            onEndGetOrgRollupsDelegate, onEndGetOrganizationHistoryDelegate, onEndGetPersonAttachmentHashDelegate,
-            onEndGetPersonFlagListLB, onEndGetPersonFlagsDelegate, onEndGetPersonHistoryDelegate,
-            onEndGetSavedQueriesDelegate, onEndGetServerLocalTime, onEndGetSiteRollupAsync, onEndGetSiteRollupsAll,
-            onEndGetSiteRollupsDelegate, onEndGetUserDefinedFieldListAsync, onEndGetUserDetailsDelegate,
-            onEndGetVehicleAttachmentHashDelegate, onEndGetVehicleHistoryDelegate, onEndGetVehicleMakeModelRollupAsync,
-            onEndGetVehicleMakeModelRollupsAllDelegate, onEndGetVehicleMakeModelRollupsDelegate,
-            onEndGetWorkgroupsDelegate, onEndListIncidentAttachmentsDelegate, onEndListItemAttachmentsDelegate,
+            onEndGetItemClassRollupAsync, onEndGetItemClassRollupsAllDelegate,
+            onEndGetItemClassRollupsDelegate, onEndGetItemHistoryDelegate, onEndGetItemMakeModelRollupAsync,
+            onEndGetItemMakeModelRollupsAllDelegate, onEndGetItemMakeModelRollupsDelegate,
+            onEndGetLabelsAllDelegate, onEndGetLabelsDelegate, onEndGetLanguageNameLB, onEndGetLookupAsync,
+            onEndGetLookupTypesAsync, onEndGetLookupsAllDelegate, onEndGetLookupsAsync,
+            onEndGetLossChartByMonthDelegate, onEndGetOrgRollupAsync, onEndGetOrgRollupsAllDelegate,
+            onEndGetOrgRollupsDelegate, onEndGetOrganizationHistoryDelegate,
+            onEndGetPersonAttachmentHashDelegate, onEndGetPersonFlagListLB, onEndGetPersonFlagsDelegate,
+            onEndGetPersonHistoryDelegate, onEndGetSavedQueriesDelegate, onEndGetServerLocalTime,
+            onEndGetSiteRollupAsync, onEndGetSiteRollupsAll, onEndGetSiteRollupsDelegate,
+            onEndGetUserDefinedFieldListAsync, onEndGetUserDetailsDelegate,
+            onEndGetVehicleAttachmentHashDelegate, onEndGetVehicleHistoryDelegate,
+            onEndGetVehicleMakeModelRollupAsync, onEndGetVehicleMakeModelRollupsAllDelegate,
+            onEndGetVehicleMakeModelRollupsDelegate, onEndGetWorkgroupsDelegate,
+            onEndListIncidentAttachmentsDelegate, onEndListItemAttachmentsDelegate,
             onEndListOrganizationAttachmentsDelegate, onEndListPersonAttachmentsDelegate,
             onEndListVehicleAttachmentsDelegate, onEndLockIncidentLBDelegate, onEndLogoffDelegate,
             onEndQueryCase2Delegate, onEndQueryCaseDelegate, onEndQueryCaseInvestigatorDelegate,
             onEndQueryCaseLinkDelegate, onEndQueryIncident2Delegate, onEndQueryIncidentAssignmentDelegate,
             onEndQueryIncidentDelegate, onEndQueryIncidentFlagDelegate, onEndQueryIncidentForSitesDelegate,
-            onEndQueryIncidentInvestigationEvidenceLogDelegate, onEndQueryIncidentInvestigationEvidenceLogStatusDelegate,
+            onEndQueryIncidentInvestigationEvidenceLogDelegate,
+            onEndQueryIncidentInvestigationEvidenceLogStatusDelegate,
             onEndQueryIncidentInvestigationInterviewDelegate, onEndQueryIncidentInvestigationLogDelegate,
             onEndQueryIncidentInvestigationSummaryDelegate, onEndQueryIncidentInvestigatorDelegate,
             onEndQueryIncidentItemDelegate, onEndQueryIncidentLinkDelegate, onEndQueryIncidentLossDelegate,
@@ -291,68 +336,77 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onEndQueryIncidentOrganizationRequestDelegate, onEndQueryIncidentOrganizationRespDelegate,
             onEndQueryIncidentPersonClothingDelegate, onEndQueryIncidentPersonDelegate,
             onEndQueryIncidentPersonInjuryDelegate, onEndQueryIncidentRecoveriesDelegate,
-            onEndQueryIncidentReviewDelegate, onEndQueryIncidentToCaseLinkDelegate, onEndQueryIncidentVehicleDelegate,
-            onEndQueryItem2Delegate, onEndQueryItemDelegate, onEndQueryItemLoss, onEndQueryItemNoImpactDelegate,
-            onEndQueryItemRecoveriesDelegate, onEndQueryOrganization, onEndQueryOrganization2,
-            onEndQueryOrganizationAddressDelegate, onEndQueryOrganizationEmailAddressDelegate,
-            onEndQueryOrganizationLinkDelegate, onEndQueryOrganizationLossDelegate,
-            onEndQueryOrganizationNoImpactDelegate, onEndQueryOrganizationPhoneDelegate,
-            onEndQueryOrganizationRecoveriesDelegate, onEndQueryOrganizationToVehicleLinkDelegate,
-            onEndQueryPerson2Delegate, onEndQueryPersonAddressDelegate, onEndQueryPersonDelegate,
-            onEndQueryPersonEmailAddress, onEndQueryPersonFeature, onEndQueryPersonFlagsDelegate,
-            onEndQueryPersonIdentification, onEndQueryPersonLinkDelegate, onEndQueryPersonLossDelegate,
-            onEndQueryPersonNoImpactDelegate, onEndQueryPersonPhoneDelegate, onEndQueryPersonRecoveriesDelegate,
+            onEndQueryIncidentReviewDelegate, onEndQueryIncidentToCaseLinkDelegate,
+            onEndQueryIncidentVehicleDelegate, onEndQueryItem2Delegate, onEndQueryItemDelegate,
+            onEndQueryItemLoss, onEndQueryItemNoImpactDelegate, onEndQueryItemRecoveriesDelegate,
+            onEndQueryOrganization, onEndQueryOrganization2, onEndQueryOrganizationAddressDelegate,
+            onEndQueryOrganizationEmailAddressDelegate, onEndQueryOrganizationLinkDelegate,
+            onEndQueryOrganizationLossDelegate, onEndQueryOrganizationNoImpactDelegate,
+            onEndQueryOrganizationPhoneDelegate, onEndQueryOrganizationRecoveriesDelegate,
+            onEndQueryOrganizationToVehicleLinkDelegate, onEndQueryPerson2Delegate,
+            onEndQueryPersonAddressDelegate, onEndQueryPersonDelegate, onEndQueryPersonEmailAddress,
+            onEndQueryPersonFeature, onEndQueryPersonFlagsDelegate, onEndQueryPersonIdentification,
+            onEndQueryPersonLinkDelegate, onEndQueryPersonLossDelegate, onEndQueryPersonNoImpactDelegate,
+            onEndQueryPersonPhoneDelegate, onEndQueryPersonRecoveriesDelegate,
             onEndQueryPersonToOrganizationLinkDelegate, onEndQueryPersonToVehicleLinkDelegate,
             onEndQueryPersonTrespassDelegate, onEndQueryVehicle2Delegate, onEndQueryVehicleDelegate,
             onEndQueryVehicleLinkDelegate, onEndQueryVehicleLossDelegate, onEndQueryVehicleNoImpactDelegate,
             onEndQueryVehicleRecoveriesDelegate, onEndReadCaseDelegate, onEndReadCaseInvestigatorDelegate,
-            onEndReadCaseLinkDelegate, onEndReadIncidentAssignmentDelegate, onEndReadIncidentAttachmentChunkDelegate,
-            onEndReadIncidentAttachmentDelegate, onEndReadIncidentDelegate, onEndReadIncidentFlagDelegate,
-            onEndReadIncidentInvestigationEvidenceLogDelegate, onEndReadIncidentInvestigationEvidenceLogStatusDelegate,
+            onEndReadCaseLinkDelegate, onEndReadIncidentAssignmentDelegate,
+            onEndReadIncidentAttachmentChunkDelegate, onEndReadIncidentAttachmentDelegate,
+            onEndReadIncidentDelegate, onEndReadIncidentFlagDelegate,
+            onEndReadIncidentInvestigationEvidenceLogDelegate,
+            onEndReadIncidentInvestigationEvidenceLogStatusDelegate,
             onEndReadIncidentInvestigationInterviewDelegate, onEndReadIncidentInvestigationLBDelegate,
             onEndReadIncidentInvestigationLogDelegate, onEndReadIncidentInvestigationSummaryDelegate,
-            onEndReadIncidentInvestigatorDelegate, onEndReadIncidentItemDelegate, onEndReadIncidentItemLBDelegate,
-            onEndReadIncidentLB, onEndReadIncidentLinkDelegate, onEndReadIncidentLossDelegate,
-            onEndReadIncidentNarrativeDelegate, onEndReadIncidentNoImpactDelegate,
-            onEndReadIncidentOrganizationLBDelegate, onEndReadIncidentOrganizationRequestDelegate,
-            onEndReadIncidentOrganizationRespDelegate, onEndReadIncidentPersonClothingDelegate,
-            onEndReadIncidentPersonDelegate, onEndReadIncidentPersonInjuryDelegate, onEndReadIncidentPersonLBDelegate,
-            onEndReadIncidentRecoveriesDelegate, onEndReadIncidentReviewDelegate, onEndReadIncidentToCaseLinkDelegate,
-            onEndReadIncidentVehicleDelegate, onEndReadIncidentVehicleLBDelegate, onEndReadItemAttachmentChunkDelegate,
+            onEndReadIncidentInvestigatorDelegate, onEndReadIncidentItemDelegate,
+            onEndReadIncidentItemLBDelegate, onEndReadIncidentLB, onEndReadIncidentLinkDelegate,
+            onEndReadIncidentLossDelegate, onEndReadIncidentNarrativeDelegate,
+            onEndReadIncidentNoImpactDelegate, onEndReadIncidentOrganizationLBDelegate,
+            onEndReadIncidentOrganizationRequestDelegate, onEndReadIncidentOrganizationRespDelegate,
+            onEndReadIncidentPersonClothingDelegate, onEndReadIncidentPersonDelegate,
+            onEndReadIncidentPersonInjuryDelegate, onEndReadIncidentPersonLBDelegate,
+            onEndReadIncidentRecoveriesDelegate, onEndReadIncidentReviewDelegate,
+            onEndReadIncidentToCaseLinkDelegate, onEndReadIncidentVehicleDelegate,
+            onEndReadIncidentVehicleLBDelegate, onEndReadItemAttachmentChunkDelegate,
             onEndReadItemAttachmentDelegate, onEndReadItemDelegate, onEndReadItemLBDelegate, onEndReadItemLoss,
             onEndReadItemNoImpactDelegate, onEndReadItemRecoveriesDelegate, onEndReadOrganization,
             onEndReadOrganizationAddressDelegate, onEndReadOrganizationAttachmentChunkDelegate,
             onEndReadOrganizationAttachmentDelegate, onEndReadOrganizationEmailAddressDelegate,
-            onEndReadOrganizationLinkDelegate, onEndReadOrganizationLoss, onEndReadOrganizationNoImpactDelegate,
-            onEndReadOrganizationPhoneDelegate, onEndReadOrganizationRecoveriesDelegate,
-            onEndReadOrganizationToVehicleLinkDelegate, onEndReadPersonAddressDelegate,
-            onEndReadPersonAttachmentChunkDelegate, onEndReadPersonAttachmentDelegate, onEndReadPersonDelegate,
-            onEndReadPersonEmailAddressDelegate, onEndReadPersonFeature, onEndReadPersonFlagsDelegate,
-            onEndReadPersonIdentification, onEndReadPersonLBDelegate, onEndReadPersonLinkDelegate,
-            onEndReadPersonLossDelegate, onEndReadPersonNoImpactDelegate, onEndReadPersonPhoneDelegate,
-            onEndReadPersonRecoveriesDelegate, onEndReadPersonToOrganizationLinkDelegate,
-            onEndReadPersonToVehicleLinkDelegate, onEndReadPersonTrespassDelegate,
-            onEndReadVehicleAttachmentChunkDelegate, onEndReadVehicleAttachmentDelegate, onEndReadVehicleDelegate,
-            onEndReadVehicleLinkDelegate, onEndReadVehicleLossDelegate, onEndReadVehicleNoImpactDelegate,
-            onEndReadVehicleRecoveriesDelegate, onEndReadVisibitiesByIncidentIDDelegate, onEndUpdateCaseDelegate,
-            onEndUpdateCaseInvestigatorDelegate, onEndUpdateCaseLinkDelegate, onEndUpdateIncidentAssignmentDelegate,
-            onEndUpdateIncidentAttachmentDelegate, onEndUpdateIncidentDelegate, onEndUpdateIncidentFlagDelegate,
-            onEndUpdateIncidentInvestigationEvidenceLogDelegate, onEndUpdateIncidentInvestigationInterviewDelegate,
-            onEndUpdateIncidentInvestigationLBDelegate, onEndUpdateIncidentInvestigationLogDelegate,
-            onEndUpdateIncidentInvestigationSummaryDelegate, onEndUpdateIncidentInvestigatorDelegate,
-            onEndUpdateIncidentItemDelegate, onEndUpdateIncidentItemLBDelegate, onEndUpdateIncidentLB,
-            onEndUpdateIncidentLinkDelegate, onEndUpdateIncidentLossDelegate, onEndUpdateIncidentNarrativeDelegate,
+            onEndReadOrganizationLinkDelegate, onEndReadOrganizationLoss,
+            onEndReadOrganizationNoImpactDelegate, onEndReadOrganizationPhoneDelegate,
+            onEndReadOrganizationRecoveriesDelegate, onEndReadOrganizationToVehicleLinkDelegate,
+            onEndReadPersonAddressDelegate, onEndReadPersonAttachmentChunkDelegate,
+            onEndReadPersonAttachmentDelegate, onEndReadPersonDelegate, onEndReadPersonEmailAddressDelegate,
+            onEndReadPersonFeature, onEndReadPersonFlagsDelegate, onEndReadPersonIdentification,
+            onEndReadPersonLBDelegate, onEndReadPersonLinkDelegate, onEndReadPersonLossDelegate,
+            onEndReadPersonNoImpactDelegate, onEndReadPersonPhoneDelegate, onEndReadPersonRecoveriesDelegate,
+            onEndReadPersonToOrganizationLinkDelegate, onEndReadPersonToVehicleLinkDelegate,
+            onEndReadPersonTrespassDelegate, onEndReadVehicleAttachmentChunkDelegate,
+            onEndReadVehicleAttachmentDelegate, onEndReadVehicleDelegate, onEndReadVehicleLinkDelegate,
+            onEndReadVehicleLossDelegate, onEndReadVehicleNoImpactDelegate, onEndReadVehicleRecoveriesDelegate,
+            onEndReadVisibitiesByIncidentIDDelegate, onEndUpdateCaseDelegate,
+            onEndUpdateCaseInvestigatorDelegate, onEndUpdateCaseLinkDelegate,
+            onEndUpdateIncidentAssignmentDelegate, onEndUpdateIncidentAttachmentDelegate,
+            onEndUpdateIncidentDelegate, onEndUpdateIncidentFlagDelegate,
+            onEndUpdateIncidentInvestigationEvidenceLogDelegate,
+            onEndUpdateIncidentInvestigationInterviewDelegate, onEndUpdateIncidentInvestigationLBDelegate,
+            onEndUpdateIncidentInvestigationLogDelegate, onEndUpdateIncidentInvestigationSummaryDelegate,
+            onEndUpdateIncidentInvestigatorDelegate, onEndUpdateIncidentItemDelegate,
+            onEndUpdateIncidentItemLBDelegate, onEndUpdateIncidentLB, onEndUpdateIncidentLinkDelegate,
+            onEndUpdateIncidentLossDelegate, onEndUpdateIncidentNarrativeDelegate,
             onEndUpdateIncidentNarrativeLBDelegate, onEndUpdateIncidentNoImpactDelegate,
             onEndUpdateIncidentOrganizationLBDelegate, onEndUpdateIncidentOrganizationRequestDelegate,
             onEndUpdateIncidentOrganizationRespDelegate, onEndUpdateIncidentPersonClothingDelegate,
             onEndUpdateIncidentPersonDelegate, onEndUpdateIncidentPersonInjuryDelegate,
-            onEndUpdateIncidentPersonLBDelegate, onEndUpdateIncidentRecoveriesDelegate, onEndUpdateIncidentReviewDelegate,
-            onEndUpdateIncidentToCaseLinkDelegate, onEndUpdateIncidentVehicleDelegate,
-            onEndUpdateIncidentVehicleLBDelegate, onEndUpdateIncidentVisibilityDelegate,
-            onEndUpdateItemAttachmentDelegate, onEndUpdateItemDelegate, onEndUpdateItemLBDelegate, onEndUpdateItemLoss,
-            onEndUpdateItemNoImpactDelegate, onEndUpdateItemRecoveriesDelegate, onEndUpdateOrganization,
-            onEndUpdateOrganizationAddressDelegate, onEndUpdateOrganizationAttachmentDelegate,
-            onEndUpdateOrganizationEmailAddressDelegate, onEndUpdateOrganizationLinkDelegate, onEndUpdateOrganizationLoss,
+            onEndUpdateIncidentPersonLBDelegate, onEndUpdateIncidentRecoveriesDelegate,
+            onEndUpdateIncidentReviewDelegate, onEndUpdateIncidentToCaseLinkDelegate,
+            onEndUpdateIncidentVehicleDelegate, onEndUpdateIncidentVehicleLBDelegate,
+            onEndUpdateIncidentVisibilityDelegate, onEndUpdateItemAttachmentDelegate, onEndUpdateItemDelegate,
+            onEndUpdateItemLBDelegate, onEndUpdateItemLoss, onEndUpdateItemNoImpactDelegate,
+            onEndUpdateItemRecoveriesDelegate, onEndUpdateOrganization, onEndUpdateOrganizationAddressDelegate,
+            onEndUpdateOrganizationAttachmentDelegate, onEndUpdateOrganizationEmailAddressDelegate,
+            onEndUpdateOrganizationLinkDelegate, onEndUpdateOrganizationLoss,
             onEndUpdateOrganizationNoImpactDelegate, onEndUpdateOrganizationPhoneDelegate,
             onEndUpdateOrganizationRecoveriesDelegate, onEndUpdateOrganizationToVehicleLinkDelegate,
             onEndUpdatePersonAddressDelegate, onEndUpdatePersonAttachmentDelegate, onEndUpdatePersonDelegate,
@@ -362,152 +416,174 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onEndUpdatePersonRecoveriesDelegate, onEndUpdatePersonToOrganizationLinkDelegate,
             onEndUpdatePersonToVehicleLinkDelegate, onEndUpdatePersonTrespassDelegate,
             onEndUpdateVehicleAttachmentDelegate, onEndUpdateVehicleDelegate, onEndUpdateVehicleLinkDelegate,
-            onEndUpdateVehicleLossDelegate, onEndUpdateVehicleNoImpactDelegate, onEndUpdateVehicleRecoveriesDelegate,
-            onEndUploadAttachmentChunkDataLB;
+            onEndUpdateVehicleLossDelegate, onEndUpdateVehicleNoImpactDelegate,
+            onEndUpdateVehicleRecoveriesDelegate, onEndUploadAttachmentChunkDataLB;
         
         private System.Threading.SendOrPostCallback CreateIncidentAssignmentOperationCompleted,
             CreateIncidentReviewOperationCompleted, DeleteIncidentAssignmentOperationCompleted,
             DeleteIncidentAttachmentOperationCompleted, GetIncidentAttachmentHashOperationCompleted,
             ListIncidentAttachmentsOperationCompleted, OnGetActivityChartByDispositionCompletedDelegate,
             OnGetActivityChartByMonthCompletedDelegate, OnGetActivityChartByNumberOfDaysOpenCompletedDelegate,
-            OnGetCaseChartByNumberOfDaysOpenCompletedDelegate, OnGetDashBoardChartByBusinessUnitCompletedDelegate,
-            OnGetDashBoardChartByClassCompletedDelegate, OnGetDashBoardChartByDispositionCompletedDelegate,
-            OnGetDashBoardChartByMonthCompletedDelegate, OnGetDashBoardChartByNumberOfDaysOpenCompletedDelegate,
-            OnGetDashBoardChartByOrgCompletedDelegate, OnGetDashBoardChartBySiteCompletedDelegate,
-            QueryIncidentAssignmentOperationCompleted, ReadIncidentAssignmentOperationCompleted,
-            ReadIncidentAttachmentChunkOperationCompleted, ReadIncidentAttachmentOperationCompleted,
-            UpdateIncidentAssignmentOperationCompleted, UpdateIncidentAttachmentOperationCompleted, bmS, bmV, bmY, bmq,
-            bmt, bmw, onAuthenticateCompletedDelegate, onChunkIncidentAttachmentCompletedDelegate,
-            onChunkItemAttachmentCompletedDelegate, onChunkOrganizationAttachmentCompletedDelegate,
-            onChunkPersonAttachmentCompletedDelegate, onChunkVehicleAttachmentCompletedDelegate,
-            onCreateCaseCompletedDelegate, onCreateCaseInvestigatorCompletedDelegate, onCreateCaseLinkCompletedDelegate,
+            OnGetCaseChartByNumberOfDaysOpenCompletedDelegate,
+            OnGetDashBoardChartByBusinessUnitCompletedDelegate, OnGetDashBoardChartByClassCompletedDelegate,
+            OnGetDashBoardChartByDispositionCompletedDelegate, OnGetDashBoardChartByMonthCompletedDelegate,
+            OnGetDashBoardChartByNumberOfDaysOpenCompletedDelegate, OnGetDashBoardChartByOrgCompletedDelegate,
+            OnGetDashBoardChartBySiteCompletedDelegate, QueryIncidentAssignmentOperationCompleted,
+            ReadIncidentAssignmentOperationCompleted, ReadIncidentAttachmentChunkOperationCompleted,
+            ReadIncidentAttachmentOperationCompleted, UpdateIncidentAssignmentOperationCompleted,
+            UpdateIncidentAttachmentOperationCompleted, onCreateOrganizationLBCompletedDelegate,
+            onReadVehicleLBCompletedDelegate, onUpdateVehicleLBCompletedDelegate,
+            onReadOrganizationLBCompletedDelegate, onUpdateOrganizationLBCompletedDelegate,
+            onCreateVehicleLBCompletedDelegate, onAuthenticateCompletedDelegate,
+            onChunkIncidentAttachmentCompletedDelegate, onChunkItemAttachmentCompletedDelegate,
+            onChunkOrganizationAttachmentCompletedDelegate, onChunkPersonAttachmentCompletedDelegate,
+            onChunkVehicleAttachmentCompletedDelegate, onCreateCaseCompletedDelegate,
+            onCreateCaseInvestigatorCompletedDelegate, onCreateCaseLinkCompletedDelegate,
             onCreateIncidentAttachmentCompletedDelegate, onCreateIncidentCompletedDelegate,
             onCreateIncidentFlagCompletedDelegate, onCreateIncidentInvestigationEvidenceLogCompletedDelegate,
-            onCreateIncidentInvestigationInterviewCompletedDelegate, onCreateIncidentInvestigationLogCompletedDelegate,
-            onCreateIncidentInvestigationSummaryCompletedDelegate, onCreateIncidentInvestigatorCompletedDelegate,
-            onCreateIncidentItemCompletedDelegate, onCreateIncidentItemLBCompletedDelegate, onCreateIncidentLBCompleted,
+            onCreateIncidentInvestigationInterviewCompletedDelegate,
+            onCreateIncidentInvestigationLogCompletedDelegate,
+            onCreateIncidentInvestigationSummaryCompletedDelegate,
+            onCreateIncidentInvestigatorCompletedDelegate, onCreateIncidentItemCompletedDelegate,
+            onCreateIncidentItemLBCompletedDelegate, onCreateIncidentLBCompleted,
             onCreateIncidentLinkCompletedDelegate, onCreateIncidentLossCompletedDelegate,
             onCreateIncidentNarrativeCompletedDelegate, onCreateIncidentNoImpactCompletedDelegate,
             onCreateIncidentOrganizationCompletedDelegate, onCreateIncidentOrganizationLBCompletedDelegate,
-            onCreateIncidentOrganizationRequestCompletedDelegate, onCreateIncidentOrganizationRespCompletedDelegate,
-            onCreateIncidentPersonClothingCompletedDelegate, onCreateIncidentPersonCompletedDelegate,
-            onCreateIncidentPersonFlagCompletedDelegate, onCreateIncidentPersonInjuryCompletedDelegate,
-            onCreateIncidentPersonLBCompletedDelegate, onCreateIncidentRecoveriesCompletedDelegate,
-            onCreateIncidentToCaseLinkCompletedDelegate, onCreateIncidentVehicleCompletedDelegate,
-            onCreateIncidentVehicleLBCompletedDelegate, onCreateIncidentVisibilityCompletedDelegate,
-            onCreateItemAttachmentCompletedDelegate, onCreateItemCompletedDelegate, onCreateItemLBCompletedDelegate,
-            onCreateItemLossCompleted, onCreateItemNoImpactCompletedDelegate, onCreateItemRecoveriesCompletedDelegate,
+            onCreateIncidentOrganizationRequestCompletedDelegate,
+            onCreateIncidentOrganizationRespCompletedDelegate, onCreateIncidentPersonClothingCompletedDelegate,
+            onCreateIncidentPersonCompletedDelegate, onCreateIncidentPersonFlagCompletedDelegate,
+            onCreateIncidentPersonInjuryCompletedDelegate, onCreateIncidentPersonLBCompletedDelegate,
+            onCreateIncidentRecoveriesCompletedDelegate, onCreateIncidentToCaseLinkCompletedDelegate,
+            onCreateIncidentVehicleCompletedDelegate, onCreateIncidentVehicleLBCompletedDelegate,
+            onCreateIncidentVisibilityCompletedDelegate, onCreateItemAttachmentCompletedDelegate,
+            onCreateItemCompletedDelegate, onCreateItemLBCompletedDelegate, onCreateItemLossCompleted,
+            onCreateItemNoImpactCompletedDelegate, onCreateItemRecoveriesCompletedDelegate,
             onCreateOrganizationAddressCompletedDelegate, onCreateOrganizationAttachmentCompletedDelegate,
             onCreateOrganizationCompletedDelegate, onCreateOrganizationEmailAddressCompletedDelegate,
             onCreateOrganizationLinkCompletedDelegate, onCreateOrganizationLossCompleted,
             onCreateOrganizationNoImpactCompletedDelegate, onCreateOrganizationPhoneCompletedDelegate,
-            onCreateOrganizationRecoveriesCompletedDelegate, onCreateOrganizationToVehicleLinkCompletedDelegate,
-            onCreatePersonAddressCompletedDelegate, onCreatePersonAttachmentCompletedDelegate,
-            onCreatePersonCompletedDelegate, onCreatePersonEmailAddressCompletedDelegate, onCreatePersonFeatureCompleted,
+            onCreateOrganizationRecoveriesCompletedDelegate,
+            onCreateOrganizationToVehicleLinkCompletedDelegate, onCreatePersonAddressCompletedDelegate,
+            onCreatePersonAttachmentCompletedDelegate, onCreatePersonCompletedDelegate,
+            onCreatePersonEmailAddressCompletedDelegate, onCreatePersonFeatureCompleted,
             onCreatePersonFlagsCompletedDelegate, onCreatePersonIdentificationCompleted,
-            onCreatePersonLBCompletedDelegate, onCreatePersonLinkCompletedDelegate, onCreatePersonLossCompletedDelegate,
-            onCreatePersonNoImpactCompletedDelegate, onCreatePersonPhoneCompletedDelegate,
-            onCreatePersonRecoveriesCompletedDelegate, onCreatePersonToOrganizationLinkCompletedDelegate,
-            onCreatePersonToVehicleLinkCompletedDelegate, onCreatePersonTrespassCompletedDelegate,
-            onCreateVehicleAttachmentCompletedDelegate, onCreateVehicleCompletedDelegate,
-            onCreateVehicleLinkCompletedDelegate, onCreateVehicleLossCompletedDelegate,
-            onCreateVehicleNoImpactCompletedDelegate, onCreateVehicleRecoveriesCompletedDelegate,
-            onDeleteCaseCompletedDelegate, onDeleteCaseInvestigatorCompletedDelegate, onDeleteCaseLinkCompletedDelegate,
+            onCreatePersonLBCompletedDelegate, onCreatePersonLinkCompletedDelegate,
+            onCreatePersonLossCompletedDelegate, onCreatePersonNoImpactCompletedDelegate,
+            onCreatePersonPhoneCompletedDelegate, onCreatePersonRecoveriesCompletedDelegate,
+            onCreatePersonToOrganizationLinkCompletedDelegate, onCreatePersonToVehicleLinkCompletedDelegate,
+            onCreatePersonTrespassCompletedDelegate, onCreateVehicleAttachmentCompletedDelegate,
+            onCreateVehicleCompletedDelegate, onCreateVehicleLinkCompletedDelegate,
+            onCreateVehicleLossCompletedDelegate, onCreateVehicleNoImpactCompletedDelegate,
+            onCreateVehicleRecoveriesCompletedDelegate, onDeleteCaseCompletedDelegate,
+            onDeleteCaseInvestigatorCompletedDelegate, onDeleteCaseLinkCompletedDelegate,
             onDeleteIncidentCompletedDelegate, onDeleteIncidentFlagCompletedDelegate,
             onDeleteIncidentInvestigationEvidenceLogCompletedDelegate,
-            onDeleteIncidentInvestigationInterviewCompletedDelegate, onDeleteIncidentInvestigationLogCompletedDelegate,
-            onDeleteIncidentInvestigationSummaryCompletedDelegate, onDeleteIncidentInvestigatorCompletedDelegate,
-            onDeleteIncidentItemCompletedDelegate, onDeleteIncidentLinkCompletedDelegate,
-            onDeleteIncidentLossCompletedDelegate, onDeleteIncidentNarrativeCompletedDelegate,
-            onDeleteIncidentNoImpactCompletedDelegate, onDeleteIncidentOrganizationCompletedDelegate,
-            onDeleteIncidentOrganizationRequestCompletedDelegate, onDeleteIncidentOrganizationRespCompletedDelegate,
-            onDeleteIncidentPersonClothingCompletedDelegate, onDeleteIncidentPersonCompletedDelegate,
-            onDeleteIncidentPersonFlagCompletedDelegate, onDeleteIncidentPersonInjuryCompletedDelegate,
-            onDeleteIncidentRecoveriesCompletedDelegate, onDeleteIncidentReviewCompletedDelegate,
-            onDeleteIncidentToCaseLinkCompletedDelegate, onDeleteIncidentVehicleCompletedDelegate,
-            onDeleteIncidentVisibilityCompletedDelegate, onDeleteItemAttachmentCompletedDelegate,
-            onDeleteItemCompletedDelegate, onDeleteItemLossCompleted, onDeleteItemNoImpactCompletedDelegate,
-            onDeleteItemRecoveriesCompletedDelegate, onDeleteOrganizationAddressCompletedDelegate,
-            onDeleteOrganizationAttachmentCompletedDelegate, onDeleteOrganizationCompleted,
-            onDeleteOrganizationEmailAddressCompletedDelegate, onDeleteOrganizationLinkCompletedDelegate,
-            onDeleteOrganizationLossCompletedDelegate, onDeleteOrganizationNoImpactCompletedDelegate,
-            onDeleteOrganizationPhoneCompletedDelegate, onDeleteOrganizationRecoveriesCompletedDelegate,
+            onDeleteIncidentInvestigationInterviewCompletedDelegate,
+            onDeleteIncidentInvestigationLogCompletedDelegate,
+            onDeleteIncidentInvestigationSummaryCompletedDelegate,
+            onDeleteIncidentInvestigatorCompletedDelegate, onDeleteIncidentItemCompletedDelegate,
+            onDeleteIncidentLinkCompletedDelegate, onDeleteIncidentLossCompletedDelegate,
+            onDeleteIncidentNarrativeCompletedDelegate, onDeleteIncidentNoImpactCompletedDelegate,
+            onDeleteIncidentOrganizationCompletedDelegate,
+            onDeleteIncidentOrganizationRequestCompletedDelegate,
+            onDeleteIncidentOrganizationRespCompletedDelegate, onDeleteIncidentPersonClothingCompletedDelegate,
+            onDeleteIncidentPersonCompletedDelegate, onDeleteIncidentPersonFlagCompletedDelegate,
+            onDeleteIncidentPersonInjuryCompletedDelegate, onDeleteIncidentRecoveriesCompletedDelegate,
+            onDeleteIncidentReviewCompletedDelegate, onDeleteIncidentToCaseLinkCompletedDelegate,
+            onDeleteIncidentVehicleCompletedDelegate, onDeleteIncidentVisibilityCompletedDelegate,
+            onDeleteItemAttachmentCompletedDelegate, onDeleteItemCompletedDelegate, onDeleteItemLossCompleted,
+            onDeleteItemNoImpactCompletedDelegate, onDeleteItemRecoveriesCompletedDelegate,
+            onDeleteOrganizationAddressCompletedDelegate, onDeleteOrganizationAttachmentCompletedDelegate,
+            onDeleteOrganizationCompleted, onDeleteOrganizationEmailAddressCompletedDelegate,
+            onDeleteOrganizationLinkCompletedDelegate, onDeleteOrganizationLossCompletedDelegate,
+            onDeleteOrganizationNoImpactCompletedDelegate, onDeleteOrganizationPhoneCompletedDelegate,
+            onDeleteOrganizationRecoveriesCompletedDelegate,
             onDeleteOrganizationToVehicleLinkCompletedDelegate, onDeletePersonAddressCompletedDelegate,
             onDeletePersonAttachmentCompletedDelegate, onDeletePersonCompletedDelegate,
-            onDeletePersonEmailAddressCompleted, onDeletePersonFeatureCompleted, onDeletePersonFlagsCompletedDelegate,
-            onDeletePersonIdentificationCompleted, onDeletePersonLinkCompletedDelegate,
-            onDeletePersonLossCompletedDelegate, onDeletePersonNoImpactCompletedDelegate,
-            onDeletePersonPhoneCompletedDelegate, onDeletePersonRecoveriesCompletedDelegate,
-            onDeletePersonToOrganizationLinkCompletedDelegate, onDeletePersonToVehicleLinkCompletedDelegate,
-            onDeletePersonTrespassCompletedDelegate, onDeleteVehicleAttachmentCompletedDelegate,
-            onDeleteVehicleCompletedDelegate, onDeleteVehicleLinkCompletedDelegate, onDeleteVehicleLossCompletedDelegate,
+            onDeletePersonEmailAddressCompleted, onDeletePersonFeatureCompleted,
+            onDeletePersonFlagsCompletedDelegate, onDeletePersonIdentificationCompleted,
+            onDeletePersonLinkCompletedDelegate, onDeletePersonLossCompletedDelegate,
+            onDeletePersonNoImpactCompletedDelegate, onDeletePersonPhoneCompletedDelegate,
+            onDeletePersonRecoveriesCompletedDelegate, onDeletePersonToOrganizationLinkCompletedDelegate,
+            onDeletePersonToVehicleLinkCompletedDelegate, onDeletePersonTrespassCompletedDelegate,
+            onDeleteVehicleAttachmentCompletedDelegate, onDeleteVehicleCompletedDelegate,
+            onDeleteVehicleLinkCompletedDelegate, onDeleteVehicleLossCompletedDelegate,
             onDeleteVehicleNoImpactCompletedDelegate, onDeleteVehicleRecoveriesCompletedDelegate,
             onGetAllFieldsCompletedDelegate, onGetAllRequiredFieldsCompletedDelegate,
             onGetAllWorkGroupNamesCompletedDelegate, onGetAssignmentsByDispositionCompletedDelegate,
             onGetAssignmentsByTypeCompletedDelegate, onGetBusinessUnitRollupCompletedDelegate,
             onGetBusinessUnitRollupsAllCompletedDelegate, onGetBusinessUnitRollupsCompletedDelegate,
             onGetCaseChartByDispositionCompletedDelegate, onGetCaseChartByMonthCompletedDelegate,
-            onGetClassRollupCompletedDelegate, onGetClassRollupsAllCompletedDelegate, onGetClassRollupsCompletedDelegate,
-            onGetCustomImageCompleted, onGetEntityLastModifiedDateCompleted, onGetGeoRollupCompletedDelegate,
-            onGetGeoRollupsAllCompleted, onGetGeoRollupsCompletedDelegate, onGetIncidentFlagListLBCompleted,
+            onGetClassRollupCompletedDelegate, onGetClassRollupsAllCompletedDelegate,
+            onGetClassRollupsCompletedDelegate, onGetCustomImageCompleted,
+            onGetEntityLastModifiedDateCompleted, onGetGeoRollupCompletedDelegate, onGetGeoRollupsAllCompleted,
+            onGetGeoRollupsCompletedDelegate, onGetIncidentFlagListLBCompleted,
             onGetIncidentFlagsCompletedDelegate, onGetIncidentsBySavedQueryCompletedDelegate,
-            onGetInvestigationChartByMonthCompletedDelegate, onGetInvestigationChartByNumberOfDaysOpenCompletedDelegate,
+            onGetInvestigationChartByMonthCompletedDelegate,
+            onGetInvestigationChartByNumberOfDaysOpenCompletedDelegate,
             onGetItemAttachmentHashCompletedDelegate, onGetItemClassRollupCompletedDelegate,
             onGetItemClassRollupsAllCompletedDelegate, onGetItemClassRollupsCompletedDelegate,
             onGetItemHistoryCompletedDelegate, onGetItemMakeModelRollupCompletedDelegate,
             onGetItemMakeModelRollupsAllCompletedDelegate, onGetItemMakeModelRollupsCompletedDelegate,
             onGetLabelsAllCompletedDelegate, onGetLabelsCompletedDelegate, onGetLanguageNameLBCompleted,
             onGetLookupCompletedDelegate, onGetLookupTypesCompletedDelegate, onGetLookupsAllCompletedDelegate,
-            onGetLookupsCompletedDelegate, onGetLossChartByMonthCompletedDelegate, onGetOrgRollupCompletedDelegate,
-            onGetOrgRollupsAllCompletedDelegate, onGetOrgRollupsCompletedDelegate,
-            onGetOrganizationHistoryCompletedDelegate, onGetPersonAttachmentHashCompletedDelegate,
-            onGetPersonFlagListLBCompleted, onGetPersonFlagsCompletedDelegate, onGetPersonHistoryCompletedDelegate,
-            onGetSavedQueriesCompletedDelegate, onGetServerLocalTimeCompleted, onGetSiteRollupCompletedDelegate,
-            onGetSiteRollupsAllCompleted, onGetSiteRollupsCompletedDelegate, onGetUserDefinedFieldListCompletedDelegate,
-            onGetUserDetailsCompletedDelegate, onGetVehicleAttachmentHashCompletedDelegate,
-            onGetVehicleHistoryCompletedDelegate, onGetVehicleMakeModelRollupCompletedDelegate,
-            onGetVehicleMakeModelRollupsAllCompletedDelegate, onGetVehicleMakeModelRollupsCompletedDelegate,
-            onGetWorkgroupsCompletedDelegate, onListItemAttachmentsCompletedDelegate,
-            onListOrganizationAttachmentsCompletedDelegate, onListPersonAttachmentsCompletedDelegate,
-            onListVehicleAttachmentsCompletedDelegate, onLockIncidentLBCompletedDelegate, onLogoffCompletedDelegate,
-            onQueryCase2CompletedDelegate, onQueryCaseCompletedDelegate, onQueryCaseInvestigatorCompletedDelegate,
-            onQueryCaseLinkCompletedDelegate, onQueryIncident2CompletedDelegate, onQueryIncidentCompletedDelegate,
-            onQueryIncidentFlagCompletedDelegate, onQueryIncidentForSitesCompletedDelegate,
-            onQueryIncidentInvestigationEvidenceLogCompletedDelegate,
+            onGetLookupsCompletedDelegate, onGetLossChartByMonthCompletedDelegate,
+            onGetOrgRollupCompletedDelegate, onGetOrgRollupsAllCompletedDelegate,
+            onGetOrgRollupsCompletedDelegate, onGetOrganizationHistoryCompletedDelegate,
+            onGetPersonAttachmentHashCompletedDelegate, onGetPersonFlagListLBCompleted,
+            onGetPersonFlagsCompletedDelegate, onGetPersonHistoryCompletedDelegate,
+            onGetSavedQueriesCompletedDelegate, onGetServerLocalTimeCompleted,
+            onGetSiteRollupCompletedDelegate, onGetSiteRollupsAllCompleted, onGetSiteRollupsCompletedDelegate,
+            onGetUserDefinedFieldListCompletedDelegate, onGetUserDetailsCompletedDelegate,
+            onGetVehicleAttachmentHashCompletedDelegate, onGetVehicleHistoryCompletedDelegate,
+            onGetVehicleMakeModelRollupCompletedDelegate, onGetVehicleMakeModelRollupsAllCompletedDelegate,
+            onGetVehicleMakeModelRollupsCompletedDelegate, onGetWorkgroupsCompletedDelegate,
+            onListItemAttachmentsCompletedDelegate, onListOrganizationAttachmentsCompletedDelegate,
+            onListPersonAttachmentsCompletedDelegate, onListVehicleAttachmentsCompletedDelegate,
+            onLockIncidentLBCompletedDelegate, onLogoffCompletedDelegate, onQueryCase2CompletedDelegate,
+            onQueryCaseCompletedDelegate, onQueryCaseInvestigatorCompletedDelegate,
+            onQueryCaseLinkCompletedDelegate, onQueryIncident2CompletedDelegate,
+            onQueryIncidentCompletedDelegate, onQueryIncidentFlagCompletedDelegate,
+            onQueryIncidentForSitesCompletedDelegate, onQueryIncidentInvestigationEvidenceLogCompletedDelegate,
             onQueryIncidentInvestigationEvidenceLogStatusCompletedDelegate,
-            onQueryIncidentInvestigationInterviewCompletedDelegate, onQueryIncidentInvestigationLogCompletedDelegate,
+            onQueryIncidentInvestigationInterviewCompletedDelegate,
+            onQueryIncidentInvestigationLogCompletedDelegate,
             onQueryIncidentInvestigationSummaryCompletedDelegate, onQueryIncidentInvestigatorCompletedDelegate,
             onQueryIncidentItemCompletedDelegate, onQueryIncidentLinkCompletedDelegate,
             onQueryIncidentLossCompletedDelegate, onQueryIncidentNarrativeCompletedDelegate,
             onQueryIncidentNoImpactCompletedDelegate, onQueryIncidentOrganizationCompletedDelegate,
-            onQueryIncidentOrganizationRequestCompletedDelegate, onQueryIncidentOrganizationRespCompletedDelegate,
-            onQueryIncidentPersonClothingCompletedDelegate, onQueryIncidentPersonCompletedDelegate,
-            onQueryIncidentPersonFlagCompletedDelegate, onQueryIncidentPersonInjuryCompletedDelegate,
-            onQueryIncidentRecoveriesCompletedDelegate, onQueryIncidentReviewCompletedDelegate,
-            onQueryIncidentToCaseLinkCompletedDelegate, onQueryIncidentVehicleCompletedDelegate,
-            onQueryItem2CompletedDelegate, onQueryItemCompletedDelegate, onQueryItemLossCompleted,
-            onQueryItemNoImpactCompletedDelegate, onQueryItemRecoveriesCompletedDelegate, onQueryOrganization2Completed,
+            onQueryIncidentOrganizationRequestCompletedDelegate,
+            onQueryIncidentOrganizationRespCompletedDelegate, onQueryIncidentPersonClothingCompletedDelegate,
+            onQueryIncidentPersonCompletedDelegate, onQueryIncidentPersonFlagCompletedDelegate,
+            onQueryIncidentPersonInjuryCompletedDelegate, onQueryIncidentRecoveriesCompletedDelegate,
+            onQueryIncidentReviewCompletedDelegate, onQueryIncidentToCaseLinkCompletedDelegate,
+            onQueryIncidentVehicleCompletedDelegate, onQueryItem2CompletedDelegate,
+            onQueryItemCompletedDelegate, onQueryItemLossCompleted, onQueryItemNoImpactCompletedDelegate,
+            onQueryItemRecoveriesCompletedDelegate, onQueryOrganization2Completed,
             onQueryOrganizationAddressCompletedDelegate, onQueryOrganizationCompleted,
             onQueryOrganizationEmailAddressCompletedDelegate, onQueryOrganizationLinkCompletedDelegate,
             onQueryOrganizationLossCompletedDelegate, onQueryOrganizationNoImpactCompletedDelegate,
             onQueryOrganizationPhoneCompletedDelegate, onQueryOrganizationRecoveriesCompletedDelegate,
             onQueryOrganizationToVehicleLinkCompletedDelegate, onQueryPerson2CompletedDelegate,
-            onQueryPersonAddressCompletedDelegate, onQueryPersonCompletedDelegate, onQueryPersonEmailAddressCompleted,
-            onQueryPersonFeatureCompleted, onQueryPersonFlagsCompletedDelegate, onQueryPersonIdentificationCompleted,
+            onQueryPersonAddressCompletedDelegate, onQueryPersonCompletedDelegate,
+            onQueryPersonEmailAddressCompleted, onQueryPersonFeatureCompleted,
+            onQueryPersonFlagsCompletedDelegate, onQueryPersonIdentificationCompleted,
             onQueryPersonLinkCompletedDelegate, onQueryPersonLossCompletedDelegate,
             onQueryPersonNoImpactCompletedDelegate, onQueryPersonPhoneCompletedDelegate,
             onQueryPersonRecoveriesCompletedDelegate, onQueryPersonToOrganizationLinkCompletedDelegate,
             onQueryPersonToVehicleLinkCompletedDelegate, onQueryPersonTrespassCompletedDelegate,
-            onQueryVehicle2CompletedDelegate, onQueryVehicleCompletedDelegate, onQueryVehicleLinkCompletedDelegate,
-            onQueryVehicleLossCompletedDelegate, onQueryVehicleNoImpactCompletedDelegate,
-            onQueryVehicleRecoveriesCompletedDelegate, onReadCaseCompletedDelegate,
-            onReadCaseInvestigatorCompletedDelegate, onReadCaseLinkCompletedDelegate, onReadIncidentCompletedDelegate,
+            onQueryVehicle2CompletedDelegate, onQueryVehicleCompletedDelegate,
+            onQueryVehicleLinkCompletedDelegate, onQueryVehicleLossCompletedDelegate,
+            onQueryVehicleNoImpactCompletedDelegate, onQueryVehicleRecoveriesCompletedDelegate,
+            onReadCaseCompletedDelegate, onReadCaseInvestigatorCompletedDelegate,
+            onReadCaseLinkCompletedDelegate, onReadIncidentCompletedDelegate,
             onReadIncidentFlagCompletedDelegate, onReadIncidentInvestigationEvidenceLogCompletedDelegate,
             onReadIncidentInvestigationEvidenceLogStatusCompletedDelegate,
-            onReadIncidentInvestigationInterviewCompletedDelegate, onReadIncidentInvestigationLBCompletedDelegate,
-            onReadIncidentInvestigationLogCompletedDelegate, onReadIncidentInvestigationSummaryCompletedDelegate,
-            onReadIncidentInvestigatorCompletedDelegate, onReadIncidentItemCompletedDelegate,
-            onReadIncidentItemLBCompletedDelegate, onReadIncidentLBCompleted, onReadIncidentLinkCompletedDelegate,
+            onReadIncidentInvestigationInterviewCompletedDelegate,
+            onReadIncidentInvestigationLBCompletedDelegate, onReadIncidentInvestigationLogCompletedDelegate,
+            onReadIncidentInvestigationSummaryCompletedDelegate, onReadIncidentInvestigatorCompletedDelegate,
+            onReadIncidentItemCompletedDelegate, onReadIncidentItemLBCompletedDelegate,
+            onReadIncidentLBCompleted, onReadIncidentLinkCompletedDelegate,
             onReadIncidentLossCompletedDelegate, onReadIncidentNarrativeCompletedDelegate,
             onReadIncidentNoImpactCompletedDelegate, onReadIncidentOrganizationCompletedDelegate,
             onReadIncidentOrganizationLBCompletedDelegate, onReadIncidentOrganizationRequestCompletedDelegate,
@@ -518,382 +594,389 @@ namespace Zalterel.IntegrationService.IntegrationService {
             onReadIncidentToCaseLinkCompletedDelegate, onReadIncidentVehicleCompletedDelegate,
             onReadIncidentVehicleLBCompletedDelegate, onReadItemAttachmentChunkCompletedDelegate,
             onReadItemAttachmentCompletedDelegate, onReadItemCompletedDelegate, onReadItemLBCompletedDelegate,
-            onReadItemLossCompleted, onReadItemNoImpactCompletedDelegate, onReadItemRecoveriesCompletedDelegate,
-            onReadOrganizationAddressCompletedDelegate, onReadOrganizationAttachmentChunkCompletedDelegate,
-            onReadOrganizationAttachmentCompletedDelegate, onReadOrganizationCompleted,
-            onReadOrganizationEmailAddressCompletedDelegate, onReadOrganizationLinkCompletedDelegate,
-            onReadOrganizationLossCompleted, onReadOrganizationNoImpactCompletedDelegate,
-            onReadOrganizationPhoneCompletedDelegate, onReadOrganizationRecoveriesCompletedDelegate,
-            onReadOrganizationToVehicleLinkCompletedDelegate, onReadPersonAddressCompletedDelegate,
-            onReadPersonAttachmentChunkCompletedDelegate, onReadPersonAttachmentCompletedDelegate,
-            onReadPersonCompletedDelegate, onReadPersonEmailAddressCompletedDelegate, onReadPersonFeatureCompleted,
-            onReadPersonFlagsCompletedDelegate, onReadPersonIdentificationCompleted, onReadPersonLBCompletedDelegate,
-            onReadPersonLinkCompletedDelegate, onReadPersonLossCompletedDelegate, onReadPersonNoImpactCompletedDelegate,
+            onReadItemLossCompleted, onReadItemNoImpactCompletedDelegate,
+            onReadItemRecoveriesCompletedDelegate, onReadOrganizationAddressCompletedDelegate,
+            onReadOrganizationAttachmentChunkCompletedDelegate, onReadOrganizationAttachmentCompletedDelegate,
+            onReadOrganizationCompleted, onReadOrganizationEmailAddressCompletedDelegate,
+            onReadOrganizationLinkCompletedDelegate, onReadOrganizationLossCompleted,
+            onReadOrganizationNoImpactCompletedDelegate, onReadOrganizationPhoneCompletedDelegate,
+            onReadOrganizationRecoveriesCompletedDelegate, onReadOrganizationToVehicleLinkCompletedDelegate,
+            onReadPersonAddressCompletedDelegate, onReadPersonAttachmentChunkCompletedDelegate,
+            onReadPersonAttachmentCompletedDelegate, onReadPersonCompletedDelegate,
+            onReadPersonEmailAddressCompletedDelegate, onReadPersonFeatureCompleted,
+            onReadPersonFlagsCompletedDelegate, onReadPersonIdentificationCompleted,
+            onReadPersonLBCompletedDelegate, onReadPersonLinkCompletedDelegate,
+            onReadPersonLossCompletedDelegate, onReadPersonNoImpactCompletedDelegate,
             onReadPersonPhoneCompletedDelegate, onReadPersonRecoveriesCompletedDelegate,
             onReadPersonToOrganizationLinkCompletedDelegate, onReadPersonToVehicleLinkCompletedDelegate,
             onReadPersonTrespassCompletedDelegate, onReadVehicleAttachmentChunkCompletedDelegate,
-            onReadVehicleAttachmentCompletedDelegate, onReadVehicleCompletedDelegate, onReadVehicleLinkCompletedDelegate,
-            onReadVehicleLossCompletedDelegate, onReadVehicleNoImpactCompletedDelegate,
-            onReadVehicleRecoveriesCompletedDelegate, onReadVisibitiesByIncidentIDCompletedDelegate,
-            onUpdateCaseCompletedDelegate, onUpdateCaseInvestigatorCompletedDelegate, onUpdateCaseLinkCompletedDelegate,
+            onReadVehicleAttachmentCompletedDelegate, onReadVehicleCompletedDelegate,
+            onReadVehicleLinkCompletedDelegate, onReadVehicleLossCompletedDelegate,
+            onReadVehicleNoImpactCompletedDelegate, onReadVehicleRecoveriesCompletedDelegate,
+            onReadVisibitiesByIncidentIDCompletedDelegate, onUpdateCaseCompletedDelegate,
+            onUpdateCaseInvestigatorCompletedDelegate, onUpdateCaseLinkCompletedDelegate,
             onUpdateIncidentCompletedDelegate, onUpdateIncidentFlagCompletedDelegate,
             onUpdateIncidentInvestigationEvidenceLogCompletedDelegate,
-            onUpdateIncidentInvestigationInterviewCompletedDelegate, onUpdateIncidentInvestigationLBCompletedDelegate,
-            onUpdateIncidentInvestigationLogCompletedDelegate, onUpdateIncidentInvestigationSummaryCompletedDelegate,
+            onUpdateIncidentInvestigationInterviewCompletedDelegate,
+            onUpdateIncidentInvestigationLBCompletedDelegate,
+            onUpdateIncidentInvestigationLogCompletedDelegate,
+            onUpdateIncidentInvestigationSummaryCompletedDelegate,
             onUpdateIncidentInvestigatorCompletedDelegate, onUpdateIncidentItemCompletedDelegate,
-            onUpdateIncidentItemLBCompletedDelegate, onUpdateIncidentLBCompleted, onUpdateIncidentLinkCompletedDelegate,
-            onUpdateIncidentLossCompletedDelegate, onUpdateIncidentNarrativeCompletedDelegate,
-            onUpdateIncidentNarrativeLBCompletedDelegate, onUpdateIncidentNoImpactCompletedDelegate,
-            onUpdateIncidentOrganizationCompletedDelegate, onUpdateIncidentOrganizationLBCompletedDelegate,
-            onUpdateIncidentOrganizationRequestCompletedDelegate, onUpdateIncidentOrganizationRespCompletedDelegate,
-            onUpdateIncidentPersonClothingCompletedDelegate, onUpdateIncidentPersonCompletedDelegate,
-            onUpdateIncidentPersonFlagCompletedDelegate, onUpdateIncidentPersonInjuryCompletedDelegate,
-            onUpdateIncidentPersonLBCompletedDelegate, onUpdateIncidentRecoveriesCompletedDelegate,
-            onUpdateIncidentReviewCompletedDelegate, onUpdateIncidentToCaseLinkCompletedDelegate,
-            onUpdateIncidentVehicleCompletedDelegate, onUpdateIncidentVehicleLBCompletedDelegate,
-            onUpdateIncidentVisibilityCompletedDelegate, onUpdateItemAttachmentCompletedDelegate,
-            onUpdateItemCompletedDelegate, onUpdateItemLBCompletedDelegate, onUpdateItemLossCompleted,
-            onUpdateItemNoImpactCompletedDelegate, onUpdateItemRecoveriesCompletedDelegate,
-            onUpdateOrganizationAddressCompletedDelegate, onUpdateOrganizationAttachmentCompletedDelegate,
-            onUpdateOrganizationCompleted, onUpdateOrganizationEmailAddressCompletedDelegate,
-            onUpdateOrganizationLinkCompletedDelegate, onUpdateOrganizationLossCompleted,
-            onUpdateOrganizationNoImpactCompletedDelegate, onUpdateOrganizationPhoneCompletedDelegate,
-            onUpdateOrganizationRecoveriesCompletedDelegate, onUpdateOrganizationToVehicleLinkCompletedDelegate,
-            onUpdatePersonAddressCompletedDelegate, onUpdatePersonAttachmentCompletedDelegate,
-            onUpdatePersonCompletedDelegate, onUpdatePersonEmailAddressCompletedDelegate, onUpdatePersonFeatureCompleted,
+            onUpdateIncidentItemLBCompletedDelegate, onUpdateIncidentLBCompleted,
+            onUpdateIncidentLinkCompletedDelegate, onUpdateIncidentLossCompletedDelegate,
+            onUpdateIncidentNarrativeCompletedDelegate, onUpdateIncidentNarrativeLBCompletedDelegate,
+            onUpdateIncidentNoImpactCompletedDelegate, onUpdateIncidentOrganizationCompletedDelegate,
+            onUpdateIncidentOrganizationLBCompletedDelegate,
+            onUpdateIncidentOrganizationRequestCompletedDelegate,
+            onUpdateIncidentOrganizationRespCompletedDelegate, onUpdateIncidentPersonClothingCompletedDelegate,
+            onUpdateIncidentPersonCompletedDelegate, onUpdateIncidentPersonFlagCompletedDelegate,
+            onUpdateIncidentPersonInjuryCompletedDelegate, onUpdateIncidentPersonLBCompletedDelegate,
+            onUpdateIncidentRecoveriesCompletedDelegate, onUpdateIncidentReviewCompletedDelegate,
+            onUpdateIncidentToCaseLinkCompletedDelegate, onUpdateIncidentVehicleCompletedDelegate,
+            onUpdateIncidentVehicleLBCompletedDelegate, onUpdateIncidentVisibilityCompletedDelegate,
+            onUpdateItemAttachmentCompletedDelegate, onUpdateItemCompletedDelegate,
+            onUpdateItemLBCompletedDelegate, onUpdateItemLossCompleted, onUpdateItemNoImpactCompletedDelegate,
+            onUpdateItemRecoveriesCompletedDelegate, onUpdateOrganizationAddressCompletedDelegate,
+            onUpdateOrganizationAttachmentCompletedDelegate, onUpdateOrganizationCompleted,
+            onUpdateOrganizationEmailAddressCompletedDelegate, onUpdateOrganizationLinkCompletedDelegate,
+            onUpdateOrganizationLossCompleted, onUpdateOrganizationNoImpactCompletedDelegate,
+            onUpdateOrganizationPhoneCompletedDelegate, onUpdateOrganizationRecoveriesCompletedDelegate,
+            onUpdateOrganizationToVehicleLinkCompletedDelegate, onUpdatePersonAddressCompletedDelegate,
+            onUpdatePersonAttachmentCompletedDelegate, onUpdatePersonCompletedDelegate,
+            onUpdatePersonEmailAddressCompletedDelegate, onUpdatePersonFeatureCompleted,
             onUpdatePersonFlagsCompletedDelegate, onUpdatePersonIdentificationCompleted,
-            onUpdatePersonLBCompletedDelegate, onUpdatePersonLinkCompletedDelegate, onUpdatePersonLossCompletedDelegate,
-            onUpdatePersonNoImpactCompletedDelegate, onUpdatePersonPhoneCompletedDelegate,
-            onUpdatePersonRecoveriesCompletedDelegate, onUpdatePersonToOrganizationLinkCompletedDelegate,
-            onUpdatePersonToVehicleLinkCompletedDelegate, onUpdatePersonTrespassCompletedDelegate,
-            onUpdateVehicleAttachmentCompletedDelegate, onUpdateVehicleCompletedDelegate,
-            onUpdateVehicleLinkCompletedDelegate, onUpdateVehicleLossCompletedDelegate,
-            onUpdateVehicleNoImpactCompletedDelegate, onUpdateVehicleRecoveriesCompletedDelegate,
-            onUploadAttachmentChunkDataLBCompleted;
+            onUpdatePersonLBCompletedDelegate, onUpdatePersonLinkCompletedDelegate,
+            onUpdatePersonLossCompletedDelegate, onUpdatePersonNoImpactCompletedDelegate,
+            onUpdatePersonPhoneCompletedDelegate, onUpdatePersonRecoveriesCompletedDelegate,
+            onUpdatePersonToOrganizationLinkCompletedDelegate, onUpdatePersonToVehicleLinkCompletedDelegate,
+            onUpdatePersonTrespassCompletedDelegate, onUpdateVehicleAttachmentCompletedDelegate,
+            onUpdateVehicleCompletedDelegate, onUpdateVehicleLinkCompletedDelegate,
+            onUpdateVehicleLossCompletedDelegate, onUpdateVehicleNoImpactCompletedDelegate,
+            onUpdateVehicleRecoveriesCompletedDelegate, onUploadAttachmentChunkDataLBCompleted;
         
-        private System.EventHandler<ChunkItemAttachmentCompletedEventArgs> Cco;
+        private System.EventHandler<ChunkItemAttachmentCompletedEventArgs> chunkItemAttachmentCompleted;
         
-        private System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> Cch;
+        private System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> chunkOrganizationAttachmentCompleted;
         
-        private System.EventHandler<ChunkPersonAttachmentCompletedEventArgs> Cdz;
+        private System.EventHandler<ChunkPersonAttachmentCompletedEventArgs> chunkPersonAttachmentCompleted;
         
-        private System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> CCF;
+        private System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> createIncidentInvestigationInterviewCompleted;
         
-        private System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> CCc;
+        private System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> createIncidentInvestigationLogCompleted;
         
-        private System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> CCA;
+        private System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> createIncidentInvestigationSummaryCompleted;
         
-        private System.EventHandler<CreateIncidentItemLBCompletedEventArgs> Cak;
+        private System.EventHandler<CreateIncidentItemLBCompletedEventArgs> createIncidentItemLBCompleted;
         
-        private System.EventHandler<CreateIncidentOrganizationLBCompletedEventArgs> CaJ;
+        private System.EventHandler<CreateIncidentOrganizationLBCompletedEventArgs> createIncidentOrganizationLBCompleted;
         
-        private System.EventHandler<CreateIncidentRecoveriesCompletedEventArgs> CBf;
+        private System.EventHandler<CreateIncidentRecoveriesCompletedEventArgs> createIncidentRecoveriesCompleted;
         
-        private System.EventHandler<CreateIncidentVehicleCompletedEventArgs> Cbx;
+        private System.EventHandler<CreateIncidentVehicleCompletedEventArgs> createIncidentVehicleCompleted;
         
-        private System.EventHandler<CreateIncidentVehicleLBCompletedEventArgs> Cah;
+        private System.EventHandler<CreateIncidentVehicleLBCompletedEventArgs> createIncidentVehicleLBCompleted;
         
-        private System.EventHandler<CreateItemAttachmentCompletedEventArgs> CcO;
+        private System.EventHandler<CreateItemAttachmentCompletedEventArgs> createItemAttachmentCompleted;
         
-        private System.EventHandler<CreateItemCompletedEventArgs> Cck;
+        private System.EventHandler<CreateItemCompletedEventArgs> createItemCompleted;
         
-        private System.EventHandler<CreateItemLBCompletedEventArgs> CaN;
+        private System.EventHandler<CreateItemLBCompletedEventArgs> createItemLBCompleted;
         
-        private System.EventHandler<CreateOrganizationAddressCompletedEventArgs> CCz;
+        private System.EventHandler<CreateOrganizationAddressCompletedEventArgs> createOrganizationAddressCompleted;
         
-        private System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> CcH;
+        private System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> createOrganizationAttachmentCompleted;
         
-        private System.EventHandler<CreateOrganizationCompletedEventArgs> CED;
+        private System.EventHandler<CreateOrganizationCompletedEventArgs> createOrganizationCompleted;
         
-        private System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> Cce;
+        private System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> createOrganizationEmailAddressCompleted;
         
-        private System.EventHandler<CreateOrganizationLinkCompletedEventArgs> CAD;
+        private System.EventHandler<CreateOrganizationLinkCompletedEventArgs> createOrganizationLinkCompleted;
         
-        private System.EventHandler<CreateOrganizationNoImpactCompletedEventArgs> CBa;
+        private System.EventHandler<CreateOrganizationNoImpactCompletedEventArgs> createOrganizationNoImpactCompleted;
         
-        private System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> CcC;
+        private System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> createOrganizationPhoneCompleted;
         
-        private System.EventHandler<CreatePersonAddressCompletedEventArgs> CdK;
+        private System.EventHandler<CreatePersonAddressCompletedEventArgs> createPersonAddressCompleted;
         
-        private System.EventHandler<CreatePersonAttachmentCompletedEventArgs> CdZ;
+        private System.EventHandler<CreatePersonAttachmentCompletedEventArgs> createPersonAttachmentCompleted;
         
-        private System.EventHandler<CreatePersonEmailAddressCompletedEventArgs> Cdm;
+        private System.EventHandler<CreatePersonEmailAddressCompletedEventArgs> createPersonEmailAddressCompleted;
         
-        private System.EventHandler<CreatePersonFeatureCompletedEventArgs> CdP;
+        private System.EventHandler<CreatePersonFeatureCompletedEventArgs> createPersonFeatureCompleted;
         
-        private System.EventHandler<CreatePersonFlagsCompletedEventArgs> Cdw;
+        private System.EventHandler<CreatePersonFlagsCompletedEventArgs> createPersonFlagsCompleted;
         
-        private System.EventHandler<CreatePersonIdentificationCompletedEventArgs> Cdr;
+        private System.EventHandler<CreatePersonIdentificationCompletedEventArgs> createPersonIdentificationCompleted;
         
-        private System.EventHandler<CreatePersonLBCompletedEventArgs> Cao;
+        private System.EventHandler<CreatePersonLBCompletedEventArgs> createPersonLBCompleted;
         
-        private System.EventHandler<CreatePersonPhoneCompletedEventArgs> Cdh;
+        private System.EventHandler<CreatePersonPhoneCompletedEventArgs> createPersonPhoneCompleted;
         
-        private System.EventHandler<CreatePersonRecoveriesCompletedEventArgs> CBI;
+        private System.EventHandler<CreatePersonRecoveriesCompletedEventArgs> createPersonRecoveriesCompleted;
         
-        private System.EventHandler<CreatePersonTrespassCompletedEventArgs> CdU;
+        private System.EventHandler<CreatePersonTrespassCompletedEventArgs> createPersonTrespassCompleted;
         
-        private System.EventHandler<CreateVehicleLinkCompletedEventArgs> CAa;
+        private System.EventHandler<CreateVehicleLinkCompletedEventArgs> createVehicleLinkCompleted;
         
-        private System.EventHandler<CreateVehicleLossCompletedEventArgs> Caq;
+        private System.EventHandler<CreateVehicleLossCompletedEventArgs> createVehicleLossCompleted;
         
-        private System.EventHandler<CreateVehicleNoImpactCompletedEventArgs> CBD;
+        private System.EventHandler<CreateVehicleNoImpactCompletedEventArgs> createVehicleNoImpactCompleted;
         
-        private System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> CCe;
+        private System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> deleteIncidentInvestigationLogCompleted;
         
-        private System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> CCC;
+        private System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> deleteIncidentInvestigationSummaryCompleted;
         
-        private System.EventHandler<DeleteIncidentItemCompletedEventArgs> CbX;
+        private System.EventHandler<DeleteIncidentItemCompletedEventArgs> deleteIncidentItemCompleted;
         
-        private System.EventHandler<DeleteIncidentRecoveriesCompletedEventArgs> CBH;
+        private System.EventHandler<DeleteIncidentRecoveriesCompletedEventArgs> deleteIncidentRecoveriesCompleted;
         
-        private System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> Cbz;
+        private System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> deleteIncidentVehicleCompleted;
         
-        private System.EventHandler<DeleteItemAttachmentCompletedEventArgs> CcP;
+        private System.EventHandler<DeleteItemAttachmentCompletedEventArgs> deleteItemAttachmentCompleted;
         
-        private System.EventHandler<DeleteItemCompletedEventArgs> CcM;
+        private System.EventHandler<DeleteItemCompletedEventArgs> deleteItemCompleted;
         
-        private System.EventHandler<DeleteOrganizationAddressCompletedEventArgs> CcB;
+        private System.EventHandler<DeleteOrganizationAddressCompletedEventArgs> deleteOrganizationAddressCompleted;
         
-        private System.EventHandler<DeleteOrganizationAttachmentCompletedEventArgs> CcI;
+        private System.EventHandler<DeleteOrganizationAttachmentCompletedEventArgs> deleteOrganizationAttachmentCompleted;
         
-        private System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> CcG;
+        private System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> deleteOrganizationEmailAddressCompleted;
         
-        private System.EventHandler<DeleteOrganizationLinkCompletedEventArgs> CAe;
+        private System.EventHandler<DeleteOrganizationLinkCompletedEventArgs> deleteOrganizationLinkCompleted;
         
-        private System.EventHandler<DeleteOrganizationLossCompletedEventArgs> Cap;
+        private System.EventHandler<DeleteOrganizationLossCompletedEventArgs> deleteOrganizationLossCompleted;
         
-        private System.EventHandler<DeleteOrganizationNoImpactCompletedEventArgs> CBC;
+        private System.EventHandler<DeleteOrganizationNoImpactCompletedEventArgs> deleteOrganizationNoImpactCompleted;
         
-        private System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs> Ccd;
+        private System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs> deleteOrganizationPhoneCompleted;
         
-        private System.EventHandler<DeletePersonAddressCompletedEventArgs> Cdl;
+        private System.EventHandler<DeletePersonAddressCompletedEventArgs> deletePersonAddressCompleted;
         
-        private System.EventHandler<DeletePersonAttachmentCompletedEventArgs> CEA;
+        private System.EventHandler<DeletePersonAttachmentCompletedEventArgs> deletePersonAttachmentCompleted;
         
-        private System.EventHandler<DeletePersonCompletedEventArgs> Cdf;
+        private System.EventHandler<DeletePersonCompletedEventArgs> deletePersonCompleted;
         
-        private System.EventHandler<DeletePersonEmailAddressCompletedEventArgs> CdO;
+        private System.EventHandler<DeletePersonEmailAddressCompletedEventArgs> deletePersonEmailAddressCompleted;
         
-        private System.EventHandler<DeletePersonFeatureCompletedEventArgs> Cdq;
+        private System.EventHandler<DeletePersonFeatureCompletedEventArgs> deletePersonFeatureCompleted;
         
-        private System.EventHandler<DeletePersonFlagsCompletedEventArgs> CdY;
+        private System.EventHandler<DeletePersonFlagsCompletedEventArgs> deletePersonFlagsCompleted;
         
-        private System.EventHandler<DeletePersonIdentificationCompletedEventArgs> CdT;
+        private System.EventHandler<DeletePersonIdentificationCompletedEventArgs> deletePersonIdentificationCompleted;
         
-        private System.EventHandler<DeletePersonLinkCompletedEventArgs> bzz;
+        private System.EventHandler<DeletePersonLinkCompletedEventArgs> deletePersonLinkCompleted;
         
-        private System.EventHandler<DeletePersonPhoneCompletedEventArgs> CdJ;
+        private System.EventHandler<DeletePersonPhoneCompletedEventArgs> deletePersonPhoneCompleted;
         
-        private System.EventHandler<DeletePersonRecoveriesCompletedEventArgs> CBj;
+        private System.EventHandler<DeletePersonRecoveriesCompletedEventArgs> deletePersonRecoveriesCompleted;
         
-        private System.EventHandler<DeletePersonTrespassCompletedEventArgs> Cdv;
+        private System.EventHandler<DeletePersonTrespassCompletedEventArgs> deletePersonTrespassCompleted;
         
-        private System.EventHandler<DeleteVehicleLinkCompletedEventArgs> CAC;
+        private System.EventHandler<DeleteVehicleLinkCompletedEventArgs> deleteVehicleLinkCompleted;
         
-        private System.EventHandler<DeleteVehicleNoImpactCompletedEventArgs> CBe;
+        private System.EventHandler<DeleteVehicleNoImpactCompletedEventArgs> deleteVehicleNoImpactCompleted;
         
-        private System.EventHandler<GetAssignmentsByDispositionCompletedEventArgs> bzw;
+        private System.EventHandler<GetAssignmentsByDispositionCompletedEventArgs> getAssignmentsByDispositionCompleted;
         
-        private System.EventHandler<GetAssignmentsByTypeCompletedEventArgs> bzX;
+        private System.EventHandler<GetAssignmentsByTypeCompletedEventArgs> getAssignmentsByTypeCompleted;
         
-        private System.EventHandler<GetCaseChartByDispositionCompletedEventArgs> bzW;
+        private System.EventHandler<GetCaseChartByDispositionCompletedEventArgs> getCaseChartByDispositionCompleted;
         
-        private System.EventHandler<GetInvestigationChartByMonthCompletedEventArgs> bzY;
+        private System.EventHandler<GetInvestigationChartByMonthCompletedEventArgs> getInvestigationChartByMonthCompleted;
         
-        private System.EventHandler<GetInvestigationChartByNumberOfDaysOpenCompletedEventArgs> bzx;
+        private System.EventHandler<GetInvestigationChartByNumberOfDaysOpenCompletedEventArgs> getInvestigationChartByNumberOfDaysOpenCompleted;
         
-        private System.EventHandler<GetItemAttachmentHashCompletedEventArgs> Ccp;
+        private System.EventHandler<GetItemAttachmentHashCompletedEventArgs> getItemAttachmentHashCompleted;
         
-        private System.EventHandler<GetItemHistoryCompletedEventArgs> Ccn;
+        private System.EventHandler<GetItemHistoryCompletedEventArgs> getItemHistoryCompleted;
         
-        private System.EventHandler<GetLossChartByMonthCompletedEventArgs> bzy;
+        private System.EventHandler<GetLossChartByMonthCompletedEventArgs> getLossChartByMonthCompleted;
         
-        private System.EventHandler<GetOrganizationHistoryCompletedEventArgs> CCZ;
+        private System.EventHandler<GetOrganizationHistoryCompletedEventArgs> getOrganizationHistoryCompleted;
         
-        private System.EventHandler<GetPersonAttachmentHashCompletedEventArgs> CEa;
+        private System.EventHandler<GetPersonAttachmentHashCompletedEventArgs> getPersonAttachmentHashCompleted;
         
-        private System.EventHandler<GetPersonHistoryCompletedEventArgs> CdH;
+        private System.EventHandler<GetPersonHistoryCompletedEventArgs> getPersonHistoryCompleted;
         
-        private System.EventHandler<ListItemAttachmentsCompletedEventArgs> Ccr;
+        private System.EventHandler<ListItemAttachmentsCompletedEventArgs> listItemAttachmentsCompleted;
         
-        private System.EventHandler<ListOrganizationAttachmentsCompletedEventArgs> Cci;
+        private System.EventHandler<ListOrganizationAttachmentsCompletedEventArgs> listOrganizationAttachmentsCompleted;
         
-        private System.EventHandler<ListPersonAttachmentsCompletedEventArgs> CEc;
+        private System.EventHandler<ListPersonAttachmentsCompletedEventArgs> listPersonAttachmentsCompleted;
         
-        private System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> CCE;
+        private System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> queryIncidentInvestigationLogCompleted;
         
-        private System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> CCb;
+        private System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> queryIncidentInvestigationSummaryCompleted;
         
-        private System.EventHandler<QueryIncidentItemCompletedEventArgs> Cbw;
+        private System.EventHandler<QueryIncidentItemCompletedEventArgs> queryIncidentItemCompleted;
         
-        private System.EventHandler<QueryIncidentRecoveriesCompletedEventArgs> CBh;
+        private System.EventHandler<QueryIncidentRecoveriesCompletedEventArgs> queryIncidentRecoveriesCompleted;
         
-        private System.EventHandler<QueryIncidentVehicleCompletedEventArgs> CbZ;
+        private System.EventHandler<QueryIncidentVehicleCompletedEventArgs> queryIncidentVehicleCompleted;
         
-        private System.EventHandler<QueryItem2CompletedEventArgs> CcN;
+        private System.EventHandler<QueryItem2CompletedEventArgs> queryItem2Completed;
         
-        private System.EventHandler<QueryItemCompletedEventArgs> Ccm;
+        private System.EventHandler<QueryItemCompletedEventArgs> queryItemCompleted;
         
-        private System.EventHandler<QueryOrganization2CompletedEventArgs> CCy;
+        private System.EventHandler<QueryOrganization2CompletedEventArgs> queryOrganization2Completed;
         
-        private System.EventHandler<QueryOrganizationAddressCompletedEventArgs> Ccb;
+        private System.EventHandler<QueryOrganizationAddressCompletedEventArgs> queryOrganizationAddressCompleted;
         
-        private System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> Ccg;
+        private System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> queryOrganizationEmailAddressCompleted;
         
-        private System.EventHandler<QueryOrganizationLinkCompletedEventArgs> CAF;
+        private System.EventHandler<QueryOrganizationLinkCompletedEventArgs> queryOrganizationLinkCompleted;
         
-        private System.EventHandler<QueryOrganizationLossCompletedEventArgs> CaQ;
+        private System.EventHandler<QueryOrganizationLossCompletedEventArgs> queryOrganizationLossCompleted;
         
-        private System.EventHandler<QueryOrganizationNoImpactCompletedEventArgs> CBc;
+        private System.EventHandler<QueryOrganizationNoImpactCompletedEventArgs> queryOrganizationNoImpactCompleted;
         
-        private System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> CcE;
+        private System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> queryOrganizationPhoneCompleted;
         
-        private System.EventHandler<QueryPerson2CompletedEventArgs> Cdg;
+        private System.EventHandler<QueryPerson2CompletedEventArgs> queryPerson2Completed;
         
-        private System.EventHandler<QueryPersonAddressCompletedEventArgs> CdM;
+        private System.EventHandler<QueryPersonAddressCompletedEventArgs> queryPersonAddressCompleted;
         
-        private System.EventHandler<QueryPersonCompletedEventArgs> CdG;
+        private System.EventHandler<QueryPersonCompletedEventArgs> queryPersonCompleted;
         
-        private System.EventHandler<QueryPersonEmailAddressCompletedEventArgs> Cdo;
+        private System.EventHandler<QueryPersonEmailAddressCompletedEventArgs> queryPersonEmailAddressCompleted;
         
-        private System.EventHandler<QueryPersonFeatureCompletedEventArgs> CdR;
+        private System.EventHandler<QueryPersonFeatureCompletedEventArgs> queryPersonFeatureCompleted;
         
-        private System.EventHandler<QueryPersonFlagsCompletedEventArgs> Cdy;
+        private System.EventHandler<QueryPersonFlagsCompletedEventArgs> queryPersonFlagsCompleted;
         
-        private System.EventHandler<QueryPersonIdentificationCompletedEventArgs> Cdt;
+        private System.EventHandler<QueryPersonIdentificationCompletedEventArgs> queryPersonIdentificationCompleted;
         
-        private System.EventHandler<QueryPersonLinkCompletedEventArgs> CAA;
+        private System.EventHandler<QueryPersonLinkCompletedEventArgs> queryPersonLinkCompleted;
         
-        private System.EventHandler<QueryPersonPhoneCompletedEventArgs> Cdj;
+        private System.EventHandler<QueryPersonPhoneCompletedEventArgs> queryPersonPhoneCompleted;
         
-        private System.EventHandler<QueryPersonTrespassCompletedEventArgs> CdW;
+        private System.EventHandler<QueryPersonTrespassCompletedEventArgs> queryPersonTrespassCompleted;
         
-        private System.EventHandler<QueryVehicleLinkCompletedEventArgs> CAc;
+        private System.EventHandler<QueryVehicleLinkCompletedEventArgs> queryVehicleLinkCompleted;
         
-        private System.EventHandler<QueryVehicleNoImpactCompletedEventArgs> CBF;
+        private System.EventHandler<QueryVehicleNoImpactCompletedEventArgs> queryVehicleNoImpactCompleted;
         
-        private System.EventHandler<ReadIncidentInvestigationLBCompletedEventArgs> Cal;
+        private System.EventHandler<ReadIncidentInvestigationLBCompletedEventArgs> readIncidentInvestigationLBCompleted;
         
-        private System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> CCD;
+        private System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> readIncidentInvestigationLogCompleted;
         
-        private System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> CCa;
+        private System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> readIncidentInvestigationSummaryCompleted;
         
-        private System.EventHandler<ReadIncidentItemLBCompletedEventArgs> CaK;
+        private System.EventHandler<ReadIncidentItemLBCompletedEventArgs> readIncidentItemLBCompleted;
         
-        private System.EventHandler<ReadIncidentOrganizationLBCompletedEventArgs> Cai;
+        private System.EventHandler<ReadIncidentOrganizationLBCompletedEventArgs> readIncidentOrganizationLBCompleted;
         
-        private System.EventHandler<ReadIncidentRecoveriesCompletedEventArgs> CBG;
+        private System.EventHandler<ReadIncidentRecoveriesCompletedEventArgs> readIncidentRecoveriesCompleted;
         
-        private System.EventHandler<ReadIncidentVehicleCompletedEventArgs> CbY;
+        private System.EventHandler<ReadIncidentVehicleCompletedEventArgs> readIncidentVehicleCompleted;
         
-        private System.EventHandler<ReadItemAttachmentChunkCompletedEventArgs> CcQ;
+        private System.EventHandler<ReadItemAttachmentChunkCompletedEventArgs> readItemAttachmentChunkCompleted;
         
-        private System.EventHandler<ReadItemAttachmentCompletedEventArgs> Ccq;
+        private System.EventHandler<ReadItemAttachmentCompletedEventArgs> readItemAttachmentCompleted;
         
-        private System.EventHandler<ReadItemCompletedEventArgs> CcL;
+        private System.EventHandler<ReadItemCompletedEventArgs> readItemCompleted;
         
-        private System.EventHandler<ReadItemLBCompletedEventArgs> Cam;
+        private System.EventHandler<ReadItemLBCompletedEventArgs> readItemLBCompleted;
         
-        private System.EventHandler<ReadOrganizationAddressCompletedEventArgs> CcA;
+        private System.EventHandler<ReadOrganizationAddressCompletedEventArgs> readOrganizationAddressCompleted;
         
-        private System.EventHandler<ReadOrganizationAttachmentChunkCompletedEventArgs> CcJ;
+        private System.EventHandler<ReadOrganizationAttachmentChunkCompletedEventArgs> readOrganizationAttachmentChunkCompleted;
         
-        private System.EventHandler<ReadOrganizationAttachmentCompletedEventArgs> Ccj;
+        private System.EventHandler<ReadOrganizationAttachmentCompletedEventArgs> readOrganizationAttachmentCompleted;
         
-        private System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> CcF;
+        private System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> readOrganizationEmailAddressCompleted;
         
-        private System.EventHandler<ReadOrganizationLinkCompletedEventArgs> CAd;
+        private System.EventHandler<ReadOrganizationLinkCompletedEventArgs> readOrganizationLinkCompleted;
         
-        private System.EventHandler<ReadOrganizationNoImpactCompletedEventArgs> CBB;
+        private System.EventHandler<ReadOrganizationNoImpactCompletedEventArgs> readOrganizationNoImpactCompleted;
         
-        private System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> Ccc;
+        private System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> readOrganizationPhoneCompleted;
         
-        private System.EventHandler<ReadPersonAddressCompletedEventArgs> Cdk;
+        private System.EventHandler<ReadPersonAddressCompletedEventArgs> readPersonAddressCompleted;
         
-        private System.EventHandler<ReadPersonAttachmentChunkCompletedEventArgs> CEB;
+        private System.EventHandler<ReadPersonAttachmentChunkCompletedEventArgs> readPersonAttachmentChunkCompleted;
         
-        private System.EventHandler<ReadPersonAttachmentCompletedEventArgs> CEb;
+        private System.EventHandler<ReadPersonAttachmentCompletedEventArgs> readPersonAttachmentCompleted;
         
-        private System.EventHandler<ReadPersonEmailAddressCompletedEventArgs> CdN;
+        private System.EventHandler<ReadPersonEmailAddressCompletedEventArgs> readPersonEmailAddressCompleted;
         
-        private System.EventHandler<ReadPersonFeatureCompletedEventArgs> Cdp;
+        private System.EventHandler<ReadPersonFeatureCompletedEventArgs> readPersonFeatureCompleted;
         
-        private System.EventHandler<ReadPersonFlagsCompletedEventArgs> CdX;
+        private System.EventHandler<ReadPersonFlagsCompletedEventArgs> readPersonFlagsCompleted;
         
-        private System.EventHandler<ReadPersonIdentificationCompletedEventArgs> CdS;
+        private System.EventHandler<ReadPersonIdentificationCompletedEventArgs> readPersonIdentificationCompleted;
         
-        private System.EventHandler<ReadPersonLBCompletedEventArgs> CaO;
+        private System.EventHandler<ReadPersonLBCompletedEventArgs> readPersonLBCompleted;
         
-        private System.EventHandler<ReadPersonPhoneCompletedEventArgs> CdI;
+        private System.EventHandler<ReadPersonPhoneCompletedEventArgs> readPersonPhoneCompleted;
         
-        private System.EventHandler<ReadPersonRecoveriesCompletedEventArgs> CBi;
+        private System.EventHandler<ReadPersonRecoveriesCompletedEventArgs> readPersonRecoveriesCompleted;
         
-        private System.EventHandler<ReadPersonTrespassCompletedEventArgs> Cdu;
+        private System.EventHandler<ReadPersonTrespassCompletedEventArgs> readPersonTrespassCompleted;
         
-        private System.EventHandler<ReadVehicleLinkCompletedEventArgs> CAB;
+        private System.EventHandler<ReadVehicleLinkCompletedEventArgs> readVehicleLinkCompleted;
         
-        private System.EventHandler<ReadVehicleNoImpactCompletedEventArgs> CBd;
+        private System.EventHandler<ReadVehicleNoImpactCompletedEventArgs> readVehicleNoImpactCompleted;
         
-        private System.EventHandler<UpdateIncidentInvestigationLBCompletedEventArgs> CaM;
+        private System.EventHandler<UpdateIncidentInvestigationLBCompletedEventArgs> updateIncidentInvestigationLBCompleted;
         
-        private System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> CCd;
+        private System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> updateIncidentInvestigationLogCompleted;
         
-        private System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> CCB;
+        private System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> updateIncidentInvestigationSummaryCompleted;
         
-        private System.EventHandler<UpdateIncidentItemLBCompletedEventArgs> CaL;
+        private System.EventHandler<UpdateIncidentItemLBCompletedEventArgs> updateIncidentItemLBCompleted;
         
-        private System.EventHandler<UpdateIncidentOrganizationLBCompletedEventArgs> Caj;
+        private System.EventHandler<UpdateIncidentOrganizationLBCompletedEventArgs> updateIncidentOrganizationLBCompleted;
         
-        private System.EventHandler<UpdateIncidentRecoveriesCompletedEventArgs> CBg;
+        private System.EventHandler<UpdateIncidentRecoveriesCompletedEventArgs> updateIncidentRecoveriesCompleted;
         
-        private System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> Cby;
+        private System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> updateIncidentVehicleCompleted;
         
-        private System.EventHandler<UpdateIncidentVehicleLBCompletedEventArgs> CaI;
+        private System.EventHandler<UpdateIncidentVehicleLBCompletedEventArgs> updateIncidentVehicleLBCompleted;
         
-        private System.EventHandler<UpdateItemAttachmentCompletedEventArgs> CcR;
+        private System.EventHandler<UpdateItemAttachmentCompletedEventArgs> updateItemAttachmentCompleted;
         
-        private System.EventHandler<UpdateItemCompletedEventArgs> Ccl;
+        private System.EventHandler<UpdateItemCompletedEventArgs> updateItemCompleted;
         
-        private System.EventHandler<UpdateItemLBCompletedEventArgs> Can;
+        private System.EventHandler<UpdateItemLBCompletedEventArgs> updateItemLBCompleted;
         
-        private System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> Cca;
+        private System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> updateOrganizationAddressCompleted;
         
-        private System.EventHandler<UpdateOrganizationAttachmentCompletedEventArgs> CcK;
+        private System.EventHandler<UpdateOrganizationAttachmentCompletedEventArgs> updateOrganizationAttachmentCompleted;
         
-        private System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> Ccf;
+        private System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> updateOrganizationEmailAddressCompleted;
         
-        private System.EventHandler<UpdateOrganizationLinkCompletedEventArgs> CAE;
+        private System.EventHandler<UpdateOrganizationLinkCompletedEventArgs> updateOrganizationLinkCompleted;
         
-        private System.EventHandler<UpdateOrganizationNoImpactCompletedEventArgs> CBb;
+        private System.EventHandler<UpdateOrganizationNoImpactCompletedEventArgs> updateOrganizationNoImpactCompleted;
         
-        private System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> CcD;
+        private System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> updateOrganizationPhoneCompleted;
         
-        private System.EventHandler<UpdatePersonAddressCompletedEventArgs> CdL;
+        private System.EventHandler<UpdatePersonAddressCompletedEventArgs> updatePersonAddressCompleted;
         
-        private System.EventHandler<UpdatePersonAttachmentCompletedEventArgs> CEC;
+        private System.EventHandler<UpdatePersonAttachmentCompletedEventArgs> updatePersonAttachmentCompleted;
         
-        private System.EventHandler<UpdatePersonEmailAddressCompletedEventArgs> Cdn;
+        private System.EventHandler<UpdatePersonEmailAddressCompletedEventArgs> updatePersonEmailAddressCompleted;
         
-        private System.EventHandler<UpdatePersonFeatureCompletedEventArgs> CdQ;
+        private System.EventHandler<UpdatePersonFeatureCompletedEventArgs> updatePersonFeatureCompleted;
         
-        private System.EventHandler<UpdatePersonFlagsCompletedEventArgs> Cdx;
+        private System.EventHandler<UpdatePersonFlagsCompletedEventArgs> updatePersonFlagsCompleted;
         
-        private System.EventHandler<UpdatePersonIdentificationCompletedEventArgs> Cds;
+        private System.EventHandler<UpdatePersonIdentificationCompletedEventArgs> updatePersonIdentificationCompleted;
         
-        private System.EventHandler<UpdatePersonLBCompletedEventArgs> CaP;
+        private System.EventHandler<UpdatePersonLBCompletedEventArgs> updatePersonLBCompleted;
         
-        private System.EventHandler<UpdatePersonLinkCompletedEventArgs> bzZ;
+        private System.EventHandler<UpdatePersonLinkCompletedEventArgs> updatePersonLinkCompleted;
         
-        private System.EventHandler<UpdatePersonPhoneCompletedEventArgs> Cdi;
+        private System.EventHandler<UpdatePersonPhoneCompletedEventArgs> updatePersonPhoneCompleted;
         
-        private System.EventHandler<UpdatePersonRecoveriesCompletedEventArgs> CBJ;
+        private System.EventHandler<UpdatePersonRecoveriesCompletedEventArgs> updatePersonRecoveriesCompleted;
         
-        private System.EventHandler<UpdatePersonTrespassCompletedEventArgs> CdV;
+        private System.EventHandler<UpdatePersonTrespassCompletedEventArgs> updatePersonTrespassCompleted;
         
-        private System.EventHandler<UpdateVehicleLinkCompletedEventArgs> CAb;
+        private System.EventHandler<UpdateVehicleLinkCompletedEventArgs> updateVehicleLinkCompleted;
         
-        private System.EventHandler<UpdateVehicleNoImpactCompletedEventArgs> CBE;
+        private System.EventHandler<UpdateVehicleNoImpactCompletedEventArgs> updateVehicleNoImpactCompleted;
     }
     
     /// <summary>
@@ -903,172 +986,25 @@ namespace Zalterel.IntegrationService.IntegrationService {
     /// </summary>
     public partial class ActivitiesClient {
         
-        private BeginOperationDelegate CHN, CHl, CHo, CJU, CJs, onBeginCreateActivityAssignment,
-            onBeginCreateActivityItem, onBeginCreateActivityPerson, onBeginDeleteActivityAssignment,
-            onBeginDeleteActivityPerson, onBeginQueryActivityAssignment, onBeginQueryActivityPerson,
-            onBeginReadActivityAssignment, onBeginReadActivityItem, onBeginReadActivityPerson,
-            onBeginUpdateActivityAssignment, onBeginUpdateActivityItem, onBeginUpdateActivityPerson;
+        private BeginOperationDelegate onBeginCreateActivityAssignment, onBeginCreateActivityItem,
+            onBeginCreateActivityPerson, onBeginDeleteActivityAssignment, onBeginDeleteActivityPerson,
+            onBeginQueryActivityAssignment, onBeginQueryActivityPerson, onBeginReadActivityAssignment,
+            onBeginReadActivityItem, onBeginReadActivityPerson, onBeginUpdateActivityAssignment,
+            onBeginUpdateActivityItem, onBeginUpdateActivityPerson;
+        
+        private EndOperationDelegate onEndCreateActivityAssignment, onEndCreateActivityItem, onEndCreateActivityPerson,
+            onEndDeleteActivityAssignment, onEndDeleteActivityPerson, onEndQueryActivityAssignment,
+            onEndQueryActivityPerson, onEndReadActivityAssignment, onEndReadActivityItem,
+            onEndReadActivityPerson, onEndUpdateActivityAssignment, onEndUpdateActivityItem,
+            onEndUpdateActivityPerson;
+        
+        private System.Threading.SendOrPostCallback onCreateActivityAssignmentCompleted, onCreateActivityItemCompleted,
+            onCreateActivityPersonCompleted, onDeleteActivityAssignmentCompleted,
+            onDeleteActivityPersonCompleted, onQueryActivityAssignmentCompleted,
+            onQueryActivityPersonCompleted, onReadActivityAssignmentCompleted, onReadActivityItemCompleted,
+            onReadActivityPersonCompleted, onUpdateActivityAssignmentCompleted, onUpdateActivityItemCompleted,
+            onUpdateActivityPersonCompleted;
         
-        private EndOperationDelegate CHM, CHP, CHn, CJT, CJu, onEndCreateActivityAssignment, onEndCreateActivityItem,
-            onEndCreateActivityPerson, onEndDeleteActivityAssignment, onEndDeleteActivityPerson,
-            onEndQueryActivityAssignment, onEndQueryActivityPerson, onEndReadActivityAssignment, onEndReadActivityItem,
-            onEndReadActivityPerson, onEndUpdateActivityAssignment, onEndUpdateActivityItem, onEndUpdateActivityPerson;
-        
-        private System.Threading.SendOrPostCallback CHO, CHm, CHp, CJV, CJt, onCreateActivityAssignmentCompleted,
-            onCreateActivityItemCompleted, onCreateActivityPersonCompleted, onDeleteActivityAssignmentCompleted,
-            onDeleteActivityPersonCompleted, onQueryActivityAssignmentCompleted, onQueryActivityPersonCompleted,
-            onReadActivityAssignmentCompleted, onReadActivityItemCompleted, onReadActivityPersonCompleted,
-            onUpdateActivityAssignmentCompleted, onUpdateActivityItemCompleted, onUpdateActivityPersonCompleted;
-        
-        private System.EventHandler<AppendActivityNoteCompletedEventArgs> CJZ;
-        
-        private System.EventHandler<ChunkActivityAttachmentCompletedEventArgs> CjA;
-        
-        private System.EventHandler<CreateActOrganizationCompletedEventArgs> Cjp;
-        
-        private System.EventHandler<CreateActivityAssignmentCompletedEventArgs> Cjf;
-        
-        private System.EventHandler<CreateActivityAttachmentCompletedEventArgs> CJz;
-        
-        private System.EventHandler<CreateActivityItemCompletedEventArgs> CjI;
-        
-        private System.EventHandler<CreateActivityOfficerResponseCompletedEventArgs> Cjk;
-        
-        private System.EventHandler<CreateActivityOrganizationRequestCompletedEventArgs> CjS;
-        
-        private System.EventHandler<CreateActivityOrganizationResponseCompletedEventArgs> Cju;
-        
-        private System.EventHandler<CreateActivityPersonClothingCompletedEventArgs> CjY;
-        
-        private System.EventHandler<CreateActivityPersonCompletedEventArgs> CjD;
-        
-        private System.EventHandler<CreateActivityPersonFlagCompletedEventArgs> CKD;
-        
-        private System.EventHandler<CreateActivityPersonInjuryCompletedEventArgs> CKa;
-        
-        private System.EventHandler<CreateActivitySOPCheckListCompletedEventArgs> Cjx;
-        
-        private System.EventHandler<CreateActivitySOPNotificationCompletedEventArgs> CjX;
-        
-        private System.EventHandler<CreateActivityVehicleCompletedEventArgs> CjN;
-        
-        private System.EventHandler<DeleteActOrganizationCompletedEventArgs> Cjr;
-        
-        private System.EventHandler<DeleteActivityAssignmentCompletedEventArgs> Cjh;
-        
-        private System.EventHandler<DeleteActivityAttachmentCompletedEventArgs> Cja;
-        
-        private System.EventHandler<DeleteActivityCompletedEventArgs> CJy;
-        
-        private System.EventHandler<DeleteActivityItemCompletedEventArgs> CjK;
-        
-        private System.EventHandler<DeleteActivityOfficerResponseCompletedEventArgs> Cjm;
-        
-        private System.EventHandler<DeleteActivityOrganizationRequestCompletedEventArgs> CjU;
-        
-        private System.EventHandler<DeleteActivityOrganizationResponseCompletedEventArgs> Cjw;
-        
-        private System.EventHandler<DeleteActivityPersonClothingCompletedEventArgs> CKA;
-        
-        private System.EventHandler<DeleteActivityPersonCompletedEventArgs> CjF;
-        
-        private System.EventHandler<DeleteActivityPersonFlagCompletedEventArgs> CKF;
-        
-        private System.EventHandler<DeleteActivityPersonInjuryCompletedEventArgs> CKc;
-        
-        private System.EventHandler<DeleteActivityVehicleCompletedEventArgs> CjP;
-        
-        private System.EventHandler<ListActivityAttachmentsCompletedEventArgs> Cjc;
-        
-        private System.EventHandler<QueryActOrganizationCompletedEventArgs> CjR;
-        
-        private System.EventHandler<QueryActivity2CompletedEventArgs> CJx;
-        
-        private System.EventHandler<QueryActivityAssignmentCompletedEventArgs> CjH;
-        
-        private System.EventHandler<QueryActivityCompletedEventArgs> CJX;
-        
-        private System.EventHandler<QueryActivityForSitesCompletedEventArgs> CJY;
-        
-        private System.EventHandler<QueryActivityItemCompletedEventArgs> Cjj;
-        
-        private System.EventHandler<QueryActivityOfficerResponseCompletedEventArgs> CjM;
-        
-        private System.EventHandler<QueryActivityOrganizationRequestCompletedEventArgs> Cjt;
-        
-        private System.EventHandler<QueryActivityOrganizationResponseCompletedEventArgs> CjW;
-        
-        private System.EventHandler<QueryActivityPersonClothingCompletedEventArgs> Cjz;
-        
-        private System.EventHandler<QueryActivityPersonCompletedEventArgs> Cje;
-        
-        private System.EventHandler<QueryActivityPersonFlagCompletedEventArgs> CKe;
-        
-        private System.EventHandler<QueryActivityPersonInjuryCompletedEventArgs> CKC;
-        
-        private System.EventHandler<QueryActivityVehicleCompletedEventArgs> Cjo;
-        
-        private System.EventHandler<QueryOfficerCompletedEventArgs> CKG;
-        
-        private System.EventHandler<QueryOfficerLogCompletedEventArgs> CKH;
-        
-        private System.EventHandler<ReadActOrganizationCompletedEventArgs> CjQ;
-        
-        private System.EventHandler<ReadActivityAssignmentCompletedEventArgs> CjG;
-        
-        private System.EventHandler<ReadActivityAttachmentChunkCompletedEventArgs> CjB;
-        
-        private System.EventHandler<ReadActivityAttachmentCompletedEventArgs> Cjb;
-        
-        private System.EventHandler<ReadActivityCompletedEventArgs> CJW;
-        
-        private System.EventHandler<ReadActivityItemCompletedEventArgs> Cji;
-        
-        private System.EventHandler<ReadActivityOfficerResponseCompletedEventArgs> CjL;
-        
-        private System.EventHandler<ReadActivityOrganizationRequestCompletedEventArgs> Cjs;
-        
-        private System.EventHandler<ReadActivityOrganizationResponseCompletedEventArgs> CjV;
-        
-        private System.EventHandler<ReadActivityPersonClothingCompletedEventArgs> Cjy;
-        
-        private System.EventHandler<ReadActivityPersonCompletedEventArgs> Cjd;
-        
-        private System.EventHandler<ReadActivityPersonFlagCompletedEventArgs> CKd;
-        
-        private System.EventHandler<ReadActivityPersonInjuryCompletedEventArgs> CKB;
-        
-        private System.EventHandler<ReadActivityVehicleCompletedEventArgs> Cjn;
-        
-        private System.EventHandler<ReadOfficerCompletedEventArgs> CKf;
-        
-        private System.EventHandler<ReadOfficerLogCompletedEventArgs> CKg;
-        
-        private System.EventHandler<UpdateActOrganizationCompletedEventArgs> Cjq;
-        
-        private System.EventHandler<UpdateActivityAssignmentCompletedEventArgs> Cjg;
-        
-        private System.EventHandler<UpdateActivityAttachmentCompletedEventArgs> CjC;
-        
-        private System.EventHandler<UpdateActivityCompletedEventArgs> CJw;
-        
-        private System.EventHandler<UpdateActivityItemCompletedEventArgs> CjJ;
-        
-        private System.EventHandler<UpdateActivityOfficerResponseCompletedEventArgs> Cjl;
-        
-        private System.EventHandler<UpdateActivityOrganizationRequestCompletedEventArgs> CjT;
-        
-        private System.EventHandler<UpdateActivityOrganizationResponseCompletedEventArgs> Cjv;
-        
-        private System.EventHandler<UpdateActivityPersonClothingCompletedEventArgs> CjZ;
-        
-        private System.EventHandler<UpdateActivityPersonCompletedEventArgs> CjE;
-        
-        private System.EventHandler<UpdateActivityPersonFlagCompletedEventArgs> CKE;
-        
-        private System.EventHandler<UpdateActivityPersonInjuryCompletedEventArgs> CKb;
-        
-        private System.EventHandler<UpdateActivityVehicleCompletedEventArgs> CjO;
     }
     
     /// <summary>
@@ -1078,186 +1014,29 @@ namespace Zalterel.IntegrationService.IntegrationService {
     /// </summary>
     public partial class AdministrationClient {
         
-        private BeginOperationDelegate CFE, CFH, CFK, CFN, CFQ, CFT, CFc, CFf, CFi, CFl, CFo, CFr,
-            onBeginCreateCurrency, onBeginCreateOfficerAdmin, onBeginCreateRole, onBeginCreateUser, onBeginDeleteCurrency,
-            onBeginDeleteRole, onBeginDeleteUser, onBeginDeleteWorkgroup, onBeginGetDispatchTemplates, onBeginGetOfficers,
+        private BeginOperationDelegate onBeginCreateCurrency, onBeginCreateOfficerAdmin, onBeginCreateRole,
+            onBeginCreateUser, onBeginDeleteCurrency, onBeginDeleteRole, onBeginDeleteUser,
+            onBeginDeleteWorkgroup, onBeginGetDispatchTemplates, onBeginGetOfficers,
             onBeginGetOperationalZones, onBeginGetWorkZones, onBeginQueryCurrency, onBeginQueryOfficerAdmin,
-            onBeginQueryRole, onBeginQueryUser, onBeginQueryWorkgroup, onBeginReadCurrency, onBeginReadOfficerAdmin,
-            onBeginReadRole, onBeginReadUser, onBeginUpdateCurrency, onBeginUpdateOfficerAdmin, onBeginUpdateRole,
-            onBeginUpdateUser;
+            onBeginQueryRole, onBeginQueryUser, onBeginQueryWorkgroup, onBeginReadCurrency,
+            onBeginReadOfficerAdmin, onBeginReadRole, onBeginReadUser, onBeginUpdateCurrency,
+            onBeginUpdateOfficerAdmin, onBeginUpdateRole, onBeginUpdateUser;
         
-        private EndOperationDelegate CFD, CFG, CFJ, CFM, CFP, CFS, CFe, CFh, CFk, CFn, CFq, CFt, onEndCreateCurrency,
-            onEndCreateOfficerAdmin, onEndCreateRole, onEndCreateUser, onEndDeleteCurrency, onEndDeleteRole,
-            onEndDeleteUser, onEndDeleteWorkgroup, onEndGetDispatchTemplates, onEndGetOfficers, onEndGetOperationalZones,
-            onEndGetWorkZones, onEndQueryCurrency, onEndQueryOfficerAdmin, onEndQueryRole, onEndQueryUser,
-            onEndQueryWorkgroup, onEndReadCurrency, onEndReadOfficerAdmin, onEndReadRole, onEndReadUser,
-            onEndUpdateCurrency, onEndUpdateOfficerAdmin, onEndUpdateRole, onEndUpdateUser;
+        private EndOperationDelegate onEndCreateCurrency, onEndCreateOfficerAdmin, onEndCreateRole, onEndCreateUser,
+            onEndDeleteCurrency, onEndDeleteRole, onEndDeleteUser, onEndDeleteWorkgroup,
+            onEndGetDispatchTemplates, onEndGetOfficers, onEndGetOperationalZones, onEndGetWorkZones,
+            onEndQueryCurrency, onEndQueryOfficerAdmin, onEndQueryRole, onEndQueryUser, onEndQueryWorkgroup,
+            onEndReadCurrency, onEndReadOfficerAdmin, onEndReadRole, onEndReadUser, onEndUpdateCurrency,
+            onEndUpdateOfficerAdmin, onEndUpdateRole, onEndUpdateUser;
         
-        private System.Threading.SendOrPostCallback CFF, CFI, CFL, CFO, CFR, CFU, CFd, CFg, CFj, CFm, CFp, CFs,
-            onCreateCurrencyCompleted, onCreateOfficerAdminCompleted, onCreateRoleCompleted, onCreateUserCompleted,
-            onDeleteCurrencyCompleted, onDeleteRoleCompleted, onDeleteUserCompleted, onDeleteWorkgroupCompleted,
-            onGetDispatchTemplatesCompleted, onGetOfficersCompleted, onGetOperationalZonesCompleted,
-            onGetWorkZonesCompleted, onQueryCurrencyCompleted, onQueryOfficerAdminCompleted, onQueryRoleCompleted,
-            onQueryUserCompleted, onQueryWorkgroupCompleted, onReadCurrencyCompleted, onReadOfficerAdminCompleted,
+        private System.Threading.SendOrPostCallback onCreateCurrencyCompleted, onCreateOfficerAdminCompleted,
+            onCreateRoleCompleted, onCreateUserCompleted, onDeleteCurrencyCompleted, onDeleteRoleCompleted,
+            onDeleteUserCompleted, onDeleteWorkgroupCompleted, onGetDispatchTemplatesCompleted,
+            onGetOfficersCompleted, onGetOperationalZonesCompleted, onGetWorkZonesCompleted,
+            onQueryCurrencyCompleted, onQueryOfficerAdminCompleted, onQueryRoleCompleted, onQueryUserCompleted,
+            onQueryWorkgroupCompleted, onReadCurrencyCompleted, onReadOfficerAdminCompleted,
             onReadRoleCompleted, onReadUserCompleted, onUpdateCurrencyCompleted, onUpdateOfficerAdminCompleted,
             onUpdateRoleCompleted, onUpdateUserCompleted;
         
-        private System.EventHandler<AdminAuthenticateCompletedEventArgs> CGw;
-        
-        private System.EventHandler<ChunkAnnouncementAttachmentCompletedEventArgs> CgA;
-        
-        private System.EventHandler<CreateAnnouncementAttachmentCompletedEventArgs> CGz;
-        
-        private System.EventHandler<CreateAnnouncementCompletedEventArgs> CGX;
-        
-        private System.EventHandler<CreateBusinessUnitRollupCompletedEventArgs> Cgi;
-        
-        private System.EventHandler<CreateClassRollupCompletedEventArgs> Cgd;
-        
-        private System.EventHandler<CreateCurrencyCompletedEventArgs> CHH;
-        
-        private System.EventHandler<CreateGeoRollupCompletedEventArgs> CgL;
-        
-        private System.EventHandler<CreateItemClassRollupCompletedEventArgs> Cgn;
-        
-        private System.EventHandler<CreateItemMakeModelRollupCompletedEventArgs> CgQ;
-        
-        private System.EventHandler<CreateLookUpValueCompletedEventArgs> CgV;
-        
-        private System.EventHandler<CreateOfficerAdminCompletedEventArgs> CHF;
-        
-        private System.EventHandler<CreateRoleCompletedEventArgs> CHc;
-        
-        private System.EventHandler<CreateSiteRollupCompletedEventArgs> CgG;
-        
-        private System.EventHandler<CreateUserCompletedEventArgs> CHA;
-        
-        private System.EventHandler<CreateVehicleMakeModelRollupCompletedEventArgs> Cgs;
-        
-        private System.EventHandler<CreateWorkgroupCompletedEventArgs> Cgx;
-        
-        private System.EventHandler<DeleteAnnouncementAttachmentCompletedEventArgs> Cga;
-        
-        private System.EventHandler<DeleteAnnouncementCompletedEventArgs> CGy;
-        
-        private System.EventHandler<DeleteBusinessUnitRollupCompletedEventArgs> CgK;
-        
-        private System.EventHandler<DeleteClassRollupCompletedEventArgs> CgF;
-        
-        private System.EventHandler<DeleteCurrencyCompletedEventArgs> CHi;
-        
-        private System.EventHandler<DeleteGeoRollupCompletedEventArgs> Cgm;
-        
-        private System.EventHandler<DeleteItemClassRollupCompletedEventArgs> CgP;
-        
-        private System.EventHandler<DeleteItemMakeModelRollupCompletedEventArgs> Cgr;
-        
-        private System.EventHandler<DeleteLookUpValueCompletedEventArgs> Cgw;
-        
-        private System.EventHandler<DeleteRoleCompletedEventArgs> CHE;
-        
-        private System.EventHandler<DeleteSiteRollupCompletedEventArgs> Cgh;
-        
-        private System.EventHandler<DeleteUserCompletedEventArgs> CHb;
-        
-        private System.EventHandler<DeleteVehicleMakeModelRollupCompletedEventArgs> CgU;
-        
-        private System.EventHandler<DeleteWorkgroupCompletedEventArgs> CgZ;
-        
-        private System.EventHandler<GetAnnouncementAttachmentHashCompletedEventArgs> CgB;
-        
-        private System.EventHandler<GetOperationalZonesCompletedEventArgs> CHj;
-        
-        private System.EventHandler<ListAnnouncementAttachmentsCompletedEventArgs> CgD;
-        
-        private System.EventHandler<QueryAnnouncementCompletedEventArgs> CGZ;
-        
-        private System.EventHandler<QueryBusinessUnitRollupCompletedEventArgs> Cgk;
-        
-        private System.EventHandler<QueryClassRollupCompletedEventArgs> Cgf;
-        
-        private System.EventHandler<QueryCurrencyCompletedEventArgs> CHJ;
-        
-        private System.EventHandler<QueryGeoRollupCompletedEventArgs> CgN;
-        
-        private System.EventHandler<QueryItemClassRollupCompletedEventArgs> Cgp;
-        
-        private System.EventHandler<QueryItemMakeModelRollupCompletedEventArgs> CgS;
-        
-        private System.EventHandler<QueryLookUpValueCompletedEventArgs> CgX;
-        
-        private System.EventHandler<QueryOfficerAdminCompletedEventArgs> CHg;
-        
-        private System.EventHandler<QueryRoleCompletedEventArgs> CHe;
-        
-        private System.EventHandler<QuerySiteRollupCompletedEventArgs> CgI;
-        
-        private System.EventHandler<QueryUserCompletedEventArgs> CHC;
-        
-        private System.EventHandler<QueryVehicleMakeModelRollupCompletedEventArgs> Cgu;
-        
-        private System.EventHandler<QueryWorkgroupCompletedEventArgs> Cgz;
-        
-        private System.EventHandler<ReadAnnouncementAttachmentChunkCompletedEventArgs> Cgb;
-        
-        private System.EventHandler<ReadAnnouncementAttachmentCompletedEventArgs> CgC;
-        
-        private System.EventHandler<ReadAnnouncementCompletedEventArgs> CGx;
-        
-        private System.EventHandler<ReadBusinessUnitRollupCompletedEventArgs> CgJ;
-        
-        private System.EventHandler<ReadClassRollupCompletedEventArgs> CgE;
-        
-        private System.EventHandler<ReadCurrencyCompletedEventArgs> CHh;
-        
-        private System.EventHandler<ReadGeoRollupCompletedEventArgs> Cgl;
-        
-        private System.EventHandler<ReadItemClassRollupCompletedEventArgs> CgO;
-        
-        private System.EventHandler<ReadItemMakeModelRollupCompletedEventArgs> Cgq;
-        
-        private System.EventHandler<ReadLookUpValueCompletedEventArgs> Cgv;
-        
-        private System.EventHandler<ReadOfficerAdminCompletedEventArgs> CHf;
-        
-        private System.EventHandler<ReadRoleCompletedEventArgs> CHD;
-        
-        private System.EventHandler<ReadSiteRollupCompletedEventArgs> Cgg;
-        
-        private System.EventHandler<ReadUserCompletedEventArgs> CHa;
-        
-        private System.EventHandler<ReadVehicleMakeModelRollupCompletedEventArgs> CgT;
-        
-        private System.EventHandler<ReadWorkgroupCompletedEventArgs> CgY;
-        
-        private System.EventHandler<UpdateAnnouncementAttachmentCompletedEventArgs> Cgc;
-        
-        private System.EventHandler<UpdateAnnouncementCompletedEventArgs> CGY;
-        
-        private System.EventHandler<UpdateBusinessUnitRollupCompletedEventArgs> Cgj;
-        
-        private System.EventHandler<UpdateClassRollupCompletedEventArgs> Cge;
-        
-        private System.EventHandler<UpdateCurrencyCompletedEventArgs> CHI;
-        
-        private System.EventHandler<UpdateGeoRollupCompletedEventArgs> CgM;
-        
-        private System.EventHandler<UpdateItemClassRollupCompletedEventArgs> Cgo;
-        
-        private System.EventHandler<UpdateItemMakeModelRollupCompletedEventArgs> CgR;
-        
-        private System.EventHandler<UpdateLookUpValueCompletedEventArgs> CgW;
-        
-        private System.EventHandler<UpdateOfficerAdminCompletedEventArgs> CHG;
-        
-        private System.EventHandler<UpdateRoleCompletedEventArgs> CHd;
-        
-        private System.EventHandler<UpdateSiteRollupCompletedEventArgs> CgH;
-        
-        private System.EventHandler<UpdateUserCompletedEventArgs> CHB;
-        
-        private System.EventHandler<UpdateVehicleMakeModelRollupCompletedEventArgs> Cgt;
-        
-        private System.EventHandler<UpdateWorkgroupCompletedEventArgs> Cgy;
     }
 }

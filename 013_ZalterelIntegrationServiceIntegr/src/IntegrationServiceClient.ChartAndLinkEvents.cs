@@ -45,98 +45,98 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// helpers, so subscriptions from several threads are safe to interleave.
         /// </summary>
         public event System.EventHandler<GetCaseChartByDispositionCompletedEventArgs> GetCaseChartByDispositionCompleted {
-            add { CombineHandler(ref bzW, value); }
-            remove { RemoveHandler(ref bzW, value); }
+            add { CombineHandler(ref getCaseChartByDispositionCompleted, value); }
+            remove { RemoveHandler(ref getCaseChartByDispositionCompleted, value); }
         }
 
         public event System.EventHandler<GetAssignmentsByDispositionCompletedEventArgs> GetAssignmentsByDispositionCompleted {
-            add { CombineHandler(ref bzw, value); }
-            remove { RemoveHandler(ref bzw, value); }
+            add { CombineHandler(ref getAssignmentsByDispositionCompleted, value); }
+            remove { RemoveHandler(ref getAssignmentsByDispositionCompleted, value); }
         }
 
         public event System.EventHandler<GetAssignmentsByTypeCompletedEventArgs> GetAssignmentsByTypeCompleted {
-            add { CombineHandler(ref bzX, value); }
-            remove { RemoveHandler(ref bzX, value); }
+            add { CombineHandler(ref getAssignmentsByTypeCompleted, value); }
+            remove { RemoveHandler(ref getAssignmentsByTypeCompleted, value); }
         }
 
         public event System.EventHandler<GetInvestigationChartByNumberOfDaysOpenCompletedEventArgs> GetInvestigationChartByNumberOfDaysOpenCompleted {
-            add { CombineHandler(ref bzx, value); }
-            remove { RemoveHandler(ref bzx, value); }
+            add { CombineHandler(ref getInvestigationChartByNumberOfDaysOpenCompleted, value); }
+            remove { RemoveHandler(ref getInvestigationChartByNumberOfDaysOpenCompleted, value); }
         }
 
         public event System.EventHandler<GetInvestigationChartByMonthCompletedEventArgs> GetInvestigationChartByMonthCompleted {
-            add { CombineHandler(ref bzY, value); }
-            remove { RemoveHandler(ref bzY, value); }
+            add { CombineHandler(ref getInvestigationChartByMonthCompleted, value); }
+            remove { RemoveHandler(ref getInvestigationChartByMonthCompleted, value); }
         }
 
         public event System.EventHandler<GetLossChartByMonthCompletedEventArgs> GetLossChartByMonthCompleted {
-            add { CombineHandler(ref bzy, value); }
-            remove { RemoveHandler(ref bzy, value); }
+            add { CombineHandler(ref getLossChartByMonthCompleted, value); }
+            remove { RemoveHandler(ref getLossChartByMonthCompleted, value); }
         }
 
         public event System.EventHandler<UpdatePersonLinkCompletedEventArgs> UpdatePersonLinkCompleted {
-            add { CombineHandler(ref bzZ, value); }
-            remove { RemoveHandler(ref bzZ, value); }
+            add { CombineHandler(ref updatePersonLinkCompleted, value); }
+            remove { RemoveHandler(ref updatePersonLinkCompleted, value); }
         }
 
         public event System.EventHandler<DeletePersonLinkCompletedEventArgs> DeletePersonLinkCompleted {
-            add { CombineHandler(ref bzz, value); }
-            remove { RemoveHandler(ref bzz, value); }
+            add { CombineHandler(ref deletePersonLinkCompleted, value); }
+            remove { RemoveHandler(ref deletePersonLinkCompleted, value); }
         }
 
         public event System.EventHandler<QueryPersonLinkCompletedEventArgs> QueryPersonLinkCompleted {
-            add { CombineHandler(ref CAA, value); }
-            remove { RemoveHandler(ref CAA, value); }
+            add { CombineHandler(ref queryPersonLinkCompleted, value); }
+            remove { RemoveHandler(ref queryPersonLinkCompleted, value); }
         }
 
         public event System.EventHandler<CreateVehicleLinkCompletedEventArgs> CreateVehicleLinkCompleted {
-            add { CombineHandler(ref CAa, value); }
-            remove { RemoveHandler(ref CAa, value); }
+            add { CombineHandler(ref createVehicleLinkCompleted, value); }
+            remove { RemoveHandler(ref createVehicleLinkCompleted, value); }
         }
 
         public event System.EventHandler<ReadVehicleLinkCompletedEventArgs> ReadVehicleLinkCompleted {
-            add { CombineHandler(ref CAB, value); }
-            remove { RemoveHandler(ref CAB, value); }
+            add { CombineHandler(ref readVehicleLinkCompleted, value); }
+            remove { RemoveHandler(ref readVehicleLinkCompleted, value); }
         }
 
         public event System.EventHandler<UpdateVehicleLinkCompletedEventArgs> UpdateVehicleLinkCompleted {
-            add { CombineHandler(ref CAb, value); }
-            remove { RemoveHandler(ref CAb, value); }
+            add { CombineHandler(ref updateVehicleLinkCompleted, value); }
+            remove { RemoveHandler(ref updateVehicleLinkCompleted, value); }
         }
 
         public event System.EventHandler<DeleteVehicleLinkCompletedEventArgs> DeleteVehicleLinkCompleted {
-            add { CombineHandler(ref CAC, value); }
-            remove { RemoveHandler(ref CAC, value); }
+            add { CombineHandler(ref deleteVehicleLinkCompleted, value); }
+            remove { RemoveHandler(ref deleteVehicleLinkCompleted, value); }
         }
 
         public event System.EventHandler<QueryVehicleLinkCompletedEventArgs> QueryVehicleLinkCompleted {
-            add { CombineHandler(ref CAc, value); }
-            remove { RemoveHandler(ref CAc, value); }
+            add { CombineHandler(ref queryVehicleLinkCompleted, value); }
+            remove { RemoveHandler(ref queryVehicleLinkCompleted, value); }
         }
 
         public event System.EventHandler<CreateOrganizationLinkCompletedEventArgs> CreateOrganizationLinkCompleted {
-            add { CombineHandler(ref CAD, value); }
-            remove { RemoveHandler(ref CAD, value); }
+            add { CombineHandler(ref createOrganizationLinkCompleted, value); }
+            remove { RemoveHandler(ref createOrganizationLinkCompleted, value); }
         }
 
         public event System.EventHandler<ReadOrganizationLinkCompletedEventArgs> ReadOrganizationLinkCompleted {
-            add { CombineHandler(ref CAd, value); }
-            remove { RemoveHandler(ref CAd, value); }
+            add { CombineHandler(ref readOrganizationLinkCompleted, value); }
+            remove { RemoveHandler(ref readOrganizationLinkCompleted, value); }
         }
 
         public event System.EventHandler<UpdateOrganizationLinkCompletedEventArgs> UpdateOrganizationLinkCompleted {
-            add { CombineHandler(ref CAE, value); }
-            remove { RemoveHandler(ref CAE, value); }
+            add { CombineHandler(ref updateOrganizationLinkCompleted, value); }
+            remove { RemoveHandler(ref updateOrganizationLinkCompleted, value); }
         }
 
         public event System.EventHandler<DeleteOrganizationLinkCompletedEventArgs> DeleteOrganizationLinkCompleted {
-            add { CombineHandler(ref CAe, value); }
-            remove { RemoveHandler(ref CAe, value); }
+            add { CombineHandler(ref deleteOrganizationLinkCompleted, value); }
+            remove { RemoveHandler(ref deleteOrganizationLinkCompleted, value); }
         }
 
         public event System.EventHandler<QueryOrganizationLinkCompletedEventArgs> QueryOrganizationLinkCompleted {
-            add { CombineHandler(ref CAF, value); }
-            remove { RemoveHandler(ref CAF, value); }
+            add { CombineHandler(ref queryOrganizationLinkCompleted, value); }
+            remove { RemoveHandler(ref queryOrganizationLinkCompleted, value); }
         }
     }
 }

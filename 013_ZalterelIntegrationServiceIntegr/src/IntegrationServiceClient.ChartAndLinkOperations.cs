@@ -124,9 +124,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnGetCaseChartByDispositionCompleted(object state)
         {
-            if ((this.bzW != null)) {
+            if ((this.getCaseChartByDispositionCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzW(this, new GetCaseChartByDispositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCaseChartByDispositionCompleted(this, new GetCaseChartByDispositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnGetAssignmentsByDispositionCompleted(object state)
         {
-            if ((this.bzw != null)) {
+            if ((this.getAssignmentsByDispositionCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzw(this, new GetAssignmentsByDispositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAssignmentsByDispositionCompleted(this, new GetAssignmentsByDispositionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -279,9 +279,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnGetAssignmentsByTypeCompleted(object state)
         {
-            if ((this.bzX != null)) {
+            if ((this.getAssignmentsByTypeCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzX(this, new GetAssignmentsByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getAssignmentsByTypeCompleted(this, new GetAssignmentsByTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnGetInvestigationChartByNumberOfDaysOpenCompleted(object state)
         {
-            if ((this.bzx != null)) {
+            if ((this.getInvestigationChartByNumberOfDaysOpenCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzx(this, new GetInvestigationChartByNumberOfDaysOpenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getInvestigationChartByNumberOfDaysOpenCompleted(this, new GetInvestigationChartByNumberOfDaysOpenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnGetInvestigationChartByMonthCompleted(object state)
         {
-            if ((this.bzY != null)) {
+            if ((this.getInvestigationChartByMonthCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzY(this, new GetInvestigationChartByMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getInvestigationChartByMonthCompleted(this, new GetInvestigationChartByMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -503,9 +503,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnGetLossChartByMonthCompleted(object state)
         {
-            if ((this.bzy != null)) {
+            if ((this.getLossChartByMonthCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzy(this, new GetLossChartByMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getLossChartByMonthCompleted(this, new GetLossChartByMonthCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -577,9 +577,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void OnUpdatePersonLinkCompleted(object state)
         {
-            if ((this.bzZ != null)) {
+            if ((this.updatePersonLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzZ(this, new UpdatePersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonLinkCompleted(this, new UpdatePersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -643,9 +643,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnDeletePersonLinkCompleted(object state)
         {
-            if ((this.bzz != null)) {
+            if ((this.deletePersonLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.bzz(this, new DeletePersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonLinkCompleted(this, new DeletePersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -717,9 +717,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnQueryPersonLinkCompleted(object state)
         {
-            if ((this.CAA != null)) {
+            if ((this.queryPersonLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAA(this, new QueryPersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonLinkCompleted(this, new QueryPersonLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -789,9 +789,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnCreateVehicleLinkCompleted(object state)
         {
-            if ((this.CAa != null)) {
+            if ((this.createVehicleLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAa(this, new CreateVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createVehicleLinkCompleted(this, new CreateVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -859,9 +859,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnReadVehicleLinkCompleted(object state)
         {
-            if ((this.CAB != null)) {
+            if ((this.readVehicleLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAB(this, new ReadVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readVehicleLinkCompleted(this, new ReadVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -21,9 +21,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadIncidentItemLBCompleted(object state) {
-            if ((this.CaK != null)) {
+            if ((this.readIncidentItemLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaK(this, new ReadIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readIncidentItemLBCompleted(this, new ReadIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -71,9 +71,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateIncidentItemLBCompleted(object state) {
-            if ((this.Cak != null)) {
+            if ((this.createIncidentItemLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cak(this, new CreateIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createIncidentItemLBCompleted(this, new CreateIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentItemLBCompleted(object state) {
-            if ((this.CaL != null)) {
+            if ((this.updateIncidentItemLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaL(this, new UpdateIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIncidentItemLBCompleted(this, new UpdateIncidentItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadIncidentInvestigationLBCompleted(object state) {
-            if ((this.Cal != null)) {
+            if ((this.readIncidentInvestigationLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cal(this, new ReadIncidentInvestigationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readIncidentInvestigationLBCompleted(this, new ReadIncidentInvestigationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentInvestigationLBCompleted(object state) {
-            if ((this.CaM != null)) {
+            if ((this.updateIncidentInvestigationLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaM(this, new UpdateIncidentInvestigationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIncidentInvestigationLBCompleted(this, new UpdateIncidentInvestigationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadItemLBCompleted(object state) {
-            if ((this.Cam != null)) {
+            if ((this.readItemLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cam(this, new ReadItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readItemLBCompleted(this, new ReadItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateItemLBCompleted(object state) {
-            if ((this.CaN != null)) {
+            if ((this.createItemLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaN(this, new CreateItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createItemLBCompleted(this, new CreateItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateItemLBCompleted(object state) {
-            if ((this.Can != null)) {
+            if ((this.updateItemLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Can(this, new UpdateItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateItemLBCompleted(this, new UpdateItemLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonLBCompleted(object state) {
-            if ((this.CaO != null)) {
+            if ((this.readPersonLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaO(this, new ReadPersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonLBCompleted(this, new ReadPersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonLBCompleted(object state) {
-            if ((this.Cao != null)) {
+            if ((this.createPersonLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cao(this, new CreatePersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonLBCompleted(this, new CreatePersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -561,9 +561,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonLBCompleted(object state) {
-            if ((this.CaP != null)) {
+            if ((this.updatePersonLBCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CaP(this, new UpdatePersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonLBCompleted(this, new UpdatePersonLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -613,9 +613,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteOrganizationLossCompleted(object state) {
-            if ((this.Cap != null)) {
+            if ((this.deleteOrganizationLossCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cap(this, new DeleteOrganizationLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteOrganizationLossCompleted(this, new DeleteOrganizationLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

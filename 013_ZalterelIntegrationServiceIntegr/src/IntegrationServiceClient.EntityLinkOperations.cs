@@ -26,9 +26,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateVehicleLinkCompleted(object state) {
-            if ((this.CAb != null)) {
+            if ((this.updateVehicleLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAb(this, new UpdateVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateVehicleLinkCompleted(this, new UpdateVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -78,9 +78,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteVehicleLinkCompleted(object state) {
-            if ((this.CAC != null)) {
+            if ((this.deleteVehicleLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAC(this, new DeleteVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteVehicleLinkCompleted(this, new DeleteVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryVehicleLinkCompleted(object state) {
-            if ((this.CAc != null)) {
+            if ((this.queryVehicleLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAc(this, new QueryVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryVehicleLinkCompleted(this, new QueryVehicleLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateOrganizationLinkCompleted(object state) {
-            if ((this.CAD != null)) {
+            if ((this.createOrganizationLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAD(this, new CreateOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createOrganizationLinkCompleted(this, new CreateOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadOrganizationLinkCompleted(object state) {
-            if ((this.CAd != null)) {
+            if ((this.readOrganizationLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAd(this, new ReadOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readOrganizationLinkCompleted(this, new ReadOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateOrganizationLinkCompleted(object state) {
-            if ((this.CAE != null)) {
+            if ((this.updateOrganizationLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAE(this, new UpdateOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateOrganizationLinkCompleted(this, new UpdateOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteOrganizationLinkCompleted(object state) {
-            if ((this.CAe != null)) {
+            if ((this.deleteOrganizationLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAe(this, new DeleteOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteOrganizationLinkCompleted(this, new DeleteOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -405,9 +405,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryOrganizationLinkCompleted(object state) {
-            if ((this.CAF != null)) {
+            if ((this.queryOrganizationLinkCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CAF(this, new QueryOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryOrganizationLinkCompleted(this, new QueryOrganizationLinkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -648,10 +648,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnDeletePersonOperationCompleted(object state)
         {
-            if ((this.Cdf != null))
+            if ((this.deletePersonCompleted != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cdf(this, new DeletePersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonCompleted(this, new DeletePersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -727,10 +727,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnQueryPersonOperationCompleted(object state)
         {
-            if ((this.CdG != null))
+            if ((this.queryPersonCompleted != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CdG(this, new QueryPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonCompleted(this, new QueryPersonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -807,10 +807,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnQueryPerson2OperationCompleted(object state)
         {
-            if ((this.Cdg != null))
+            if ((this.queryPerson2Completed != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cdg(this, new QueryPerson2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPerson2Completed(this, new QueryPerson2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -881,10 +881,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnGetPersonHistoryOperationCompleted(object state)
         {
-            if ((this.CdH != null))
+            if ((this.getPersonHistoryCompleted != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CdH(this, new GetPersonHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getPersonHistoryCompleted(this, new GetPersonHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -954,10 +954,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
         private void OnCreatePersonPhoneOperationCompleted(object state)
         {
-            if ((this.Cdh != null))
+            if ((this.createPersonPhoneCompleted != null))
             {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cdh(this, new CreatePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonPhoneCompleted(this, new CreatePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -17,7 +17,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                 // This read is only a first guess. The loop does not depend on it being current,
                 // because a stale value just fails the exchange once and is replaced by the value
                 // CompareExchange returns.
-                System.EventHandler<QueryIncidentItemCompletedEventArgs> inValue = this.Cbw;
+                System.EventHandler<QueryIncidentItemCompletedEventArgs> inValue = this.queryIncidentItemCompleted;
                 System.EventHandler<QueryIncidentItemCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
@@ -29,14 +29,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
                     // and it always returns what the field held just before the call. If that
                     // differs from comparand, another thread changed the list in between, so the
                     // loop retries with the returned list as the new starting point.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.Cbw, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryIncidentItemCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             // Removes a handler using the same compare-and-retry scheme as add. Removing a handler
             // that was never added leaves the list as it is and does not throw.
             remove {
-                System.EventHandler<QueryIncidentItemCompletedEventArgs> inValue = this.Cbw;
+                System.EventHandler<QueryIncidentItemCompletedEventArgs> inValue = this.queryIncidentItemCompleted;
                 System.EventHandler<QueryIncidentItemCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
@@ -47,7 +47,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                     // As in add, the new list is stored only if no other thread changed the field
                     // since it was read. Otherwise the loop reruns Remove against the list another
                     // thread published, so no concurrent add or remove is lost.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.Cbw, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryIncidentItemCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -60,26 +60,26 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<DeleteIncidentItemCompletedEventArgs> DeleteIncidentItemCompleted {
             add {
-                System.EventHandler<DeleteIncidentItemCompletedEventArgs> inValue = this.CbX;
+                System.EventHandler<DeleteIncidentItemCompletedEventArgs> inValue = this.deleteIncidentItemCompleted;
                 System.EventHandler<DeleteIncidentItemCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteIncidentItemCompletedEventArgs> newValue = ((System.EventHandler<DeleteIncidentItemCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     // A failed exchange returns the field's current list, and the next pass
                     // combines onto that list instead of the stale one.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CbX, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteIncidentItemCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<DeleteIncidentItemCompletedEventArgs> inValue = this.CbX;
+                System.EventHandler<DeleteIncidentItemCompletedEventArgs> inValue = this.deleteIncidentItemCompleted;
                 System.EventHandler<DeleteIncidentItemCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     // If the handler is absent, Remove returns the same list, and the exchange
                     // stores it back with no effect.
                     System.EventHandler<DeleteIncidentItemCompletedEventArgs> newValue = ((System.EventHandler<DeleteIncidentItemCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CbX, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteIncidentItemCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -92,24 +92,24 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<CreateIncidentVehicleCompletedEventArgs> CreateIncidentVehicleCompleted {
             add {
-                System.EventHandler<CreateIncidentVehicleCompletedEventArgs> inValue = this.Cbx;
+                System.EventHandler<CreateIncidentVehicleCompletedEventArgs> inValue = this.createIncidentVehicleCompleted;
                 System.EventHandler<CreateIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<CreateIncidentVehicleCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
                     // This is the only write to the field in add, and it lands only when comparand
                     // is still current.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.Cbx, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<CreateIncidentVehicleCompletedEventArgs> inValue = this.Cbx;
+                System.EventHandler<CreateIncidentVehicleCompletedEventArgs> inValue = this.createIncidentVehicleCompleted;
                 System.EventHandler<CreateIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<CreateIncidentVehicleCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.Cbx, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -121,17 +121,17 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<ReadIncidentVehicleCompletedEventArgs> ReadIncidentVehicleCompleted {
             add {
-                System.EventHandler<ReadIncidentVehicleCompletedEventArgs> inValue = this.CbY;
+                System.EventHandler<ReadIncidentVehicleCompletedEventArgs> inValue = this.readIncidentVehicleCompleted;
                 System.EventHandler<ReadIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<ReadIncidentVehicleCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CbY, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<ReadIncidentVehicleCompletedEventArgs> inValue = this.CbY;
+                System.EventHandler<ReadIncidentVehicleCompletedEventArgs> inValue = this.readIncidentVehicleCompleted;
                 System.EventHandler<ReadIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
@@ -139,7 +139,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                     // Readers that already copied the old list keep invoking it unchanged, since
                     // the list is never modified in place. A handler removed here may still run
                     // once for a notification that was already in progress.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CbY, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -151,22 +151,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> UpdateIncidentVehicleCompleted {
             add {
-                System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> inValue = this.Cby;
+                System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> inValue = this.updateIncidentVehicleCompleted;
                 System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<UpdateIncidentVehicleCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.Cby, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> inValue = this.Cby;
+                System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> inValue = this.updateIncidentVehicleCompleted;
                 System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<UpdateIncidentVehicleCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.Cby, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -178,22 +178,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<QueryIncidentVehicleCompletedEventArgs> QueryIncidentVehicleCompleted {
             add {
-                System.EventHandler<QueryIncidentVehicleCompletedEventArgs> inValue = this.CbZ;
+                System.EventHandler<QueryIncidentVehicleCompletedEventArgs> inValue = this.queryIncidentVehicleCompleted;
                 System.EventHandler<QueryIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<QueryIncidentVehicleCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CbZ, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<QueryIncidentVehicleCompletedEventArgs> inValue = this.CbZ;
+                System.EventHandler<QueryIncidentVehicleCompletedEventArgs> inValue = this.queryIncidentVehicleCompleted;
                 System.EventHandler<QueryIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<QueryIncidentVehicleCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CbZ, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -205,22 +205,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> DeleteIncidentVehicleCompleted {
             add {
-                System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> inValue = this.Cbz;
+                System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> inValue = this.deleteIncidentVehicleCompleted;
                 System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<DeleteIncidentVehicleCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.Cbz, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> inValue = this.Cbz;
+                System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> inValue = this.deleteIncidentVehicleCompleted;
                 System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteIncidentVehicleCompletedEventArgs> newValue = ((System.EventHandler<DeleteIncidentVehicleCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.Cbz, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteIncidentVehicleCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -232,22 +232,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> CreateIncidentInvestigationSummaryCompleted {
             add {
-                System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCA;
+                System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> inValue = this.createIncidentInvestigationSummaryCompleted;
                 System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCA, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCA;
+                System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> inValue = this.createIncidentInvestigationSummaryCompleted;
                 System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<CreateIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCA, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -259,22 +259,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> ReadIncidentInvestigationSummaryCompleted {
             add {
-                System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCa;
+                System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> inValue = this.readIncidentInvestigationSummaryCompleted;
                 System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCa, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCa;
+                System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> inValue = this.readIncidentInvestigationSummaryCompleted;
                 System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<ReadIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCa, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -286,22 +286,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> UpdateIncidentInvestigationSummaryCompleted {
             add {
-                System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCB;
+                System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> inValue = this.updateIncidentInvestigationSummaryCompleted;
                 System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCB, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCB;
+                System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> inValue = this.updateIncidentInvestigationSummaryCompleted;
                 System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<UpdateIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCB, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -313,22 +313,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> QueryIncidentInvestigationSummaryCompleted {
             add {
-                System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCb;
+                System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> inValue = this.queryIncidentInvestigationSummaryCompleted;
                 System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCb, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCb;
+                System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> inValue = this.queryIncidentInvestigationSummaryCompleted;
                 System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<QueryIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCb, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -340,22 +340,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> DeleteIncidentInvestigationSummaryCompleted {
             add {
-                System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCC;
+                System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> inValue = this.deleteIncidentInvestigationSummaryCompleted;
                 System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCC, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> inValue = this.CCC;
+                System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> inValue = this.deleteIncidentInvestigationSummaryCompleted;
                 System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs> newValue = ((System.EventHandler<DeleteIncidentInvestigationSummaryCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCC, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteIncidentInvestigationSummaryCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -367,22 +367,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> CreateIncidentInvestigationLogCompleted {
             add {
-                System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> inValue = this.CCc;
+                System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> inValue = this.createIncidentInvestigationLogCompleted;
                 System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCc, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> inValue = this.CCc;
+                System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> inValue = this.createIncidentInvestigationLogCompleted;
                 System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<CreateIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCc, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -394,22 +394,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> ReadIncidentInvestigationLogCompleted {
             add {
-                System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> inValue = this.CCD;
+                System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> inValue = this.readIncidentInvestigationLogCompleted;
                 System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCD, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> inValue = this.CCD;
+                System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> inValue = this.readIncidentInvestigationLogCompleted;
                 System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<ReadIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCD, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.readIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -421,22 +421,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> UpdateIncidentInvestigationLogCompleted {
             add {
-                System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> inValue = this.CCd;
+                System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> inValue = this.updateIncidentInvestigationLogCompleted;
                 System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCd, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> inValue = this.CCd;
+                System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> inValue = this.updateIncidentInvestigationLogCompleted;
                 System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<UpdateIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCd, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.updateIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -448,22 +448,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> QueryIncidentInvestigationLogCompleted {
             add {
-                System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> inValue = this.CCE;
+                System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> inValue = this.queryIncidentInvestigationLogCompleted;
                 System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCE, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> inValue = this.CCE;
+                System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> inValue = this.queryIncidentInvestigationLogCompleted;
                 System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<QueryIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCE, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.queryIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -475,22 +475,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> DeleteIncidentInvestigationLogCompleted {
             add {
-                System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> inValue = this.CCe;
+                System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> inValue = this.deleteIncidentInvestigationLogCompleted;
                 System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Combine(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCe, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> inValue = this.CCe;
+                System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> inValue = this.deleteIncidentInvestigationLogCompleted;
                 System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
                     System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs> newValue = ((System.EventHandler<DeleteIncidentInvestigationLogCompletedEventArgs>)(System.Delegate.Remove(comparand, value)));
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCe, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.deleteIncidentInvestigationLogCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
@@ -504,7 +504,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> CreateIncidentInvestigationInterviewCompleted {
             add {
-                System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> inValue = this.CCF;
+                System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> inValue = this.createIncidentInvestigationInterviewCompleted;
                 System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
@@ -512,12 +512,12 @@ namespace Zalterel.IntegrationService.IntegrationService {
                     // Mixing fields between the read and this exchange would make the loop compare
                     // against the wrong list and either spin or overwrite another event's
                     // handlers.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCF, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createIncidentInvestigationInterviewCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }
             remove {
-                System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> inValue = this.CCF;
+                System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> inValue = this.createIncidentInvestigationInterviewCompleted;
                 System.EventHandler<CreateIncidentInvestigationInterviewCompletedEventArgs> comparand;
                 do {
                     comparand = inValue;
@@ -525,7 +525,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                     // The loop ends once this call returns comparand, which means the new list is
                     // stored. Under contention it may run several times, but each pass redoes the
                     // removal on the latest list.
-                    inValue = System.Threading.Interlocked.CompareExchange(ref this.CCF, newValue, comparand);
+                    inValue = System.Threading.Interlocked.CompareExchange(ref this.createIncidentInvestigationInterviewCompleted, newValue, comparand);
                 }
                 while ((object)inValue != (object)comparand);
             }

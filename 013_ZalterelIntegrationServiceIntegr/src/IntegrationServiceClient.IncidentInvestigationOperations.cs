@@ -40,12 +40,12 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnDeleteIncidentInvestigationSummaryCompleted(object state) {
             // When nobody has subscribed, the results are dropped without error. The call still
             // ran on the service.
-            if ((this.CCC != null)) {
+            if ((this.deleteIncidentInvestigationSummaryCompleted != null)) {
                 // The state posted by InvokeAsync is always an InvokeAsyncCompletedEventArgs. Its
                 // Results array is the one built in OnEndDeleteIncidentInvestigationSummary, and
                 // Error is set instead when the End call threw.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCC(this, new DeleteIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteIncidentInvestigationSummaryCompleted(this, new DeleteIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateIncidentInvestigationLogCompleted(object state) {
-            if ((this.CCc != null)) {
+            if ((this.createIncidentInvestigationLogCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCc(this, new CreateIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createIncidentInvestigationLogCompleted(this, new CreateIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadIncidentInvestigationLogCompleted(object state) {
-            if ((this.CCD != null)) {
+            if ((this.readIncidentInvestigationLogCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCD(this, new ReadIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readIncidentInvestigationLogCompleted(this, new ReadIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateIncidentInvestigationLogCompleted(object state) {
-            if ((this.CCd != null)) {
+            if ((this.updateIncidentInvestigationLogCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCd(this, new UpdateIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIncidentInvestigationLogCompleted(this, new UpdateIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnQueryIncidentInvestigationLogCompleted(object state) {
-            if ((this.CCE != null)) {
+            if ((this.queryIncidentInvestigationLogCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCE(this, new QueryIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryIncidentInvestigationLogCompleted(this, new QueryIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnDeleteIncidentInvestigationLogCompleted(object state) {
-            if ((this.CCe != null)) {
+            if ((this.deleteIncidentInvestigationLogCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCe(this, new DeleteIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteIncidentInvestigationLogCompleted(this, new DeleteIncidentInvestigationLogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateIncidentInvestigationInterviewCompleted(object state) {
-            if ((this.CCF != null)) {
+            if ((this.createIncidentInvestigationInterviewCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCF(this, new CreateIncidentInvestigationInterviewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createIncidentInvestigationInterviewCompleted(this, new CreateIncidentInvestigationInterviewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -90,9 +90,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// dropped without notice.
         /// </summary>
         private void OnQueryIncidentItemCompleted(object state) {
-            if ((this.Cbw != null)) {
+            if ((this.queryIncidentItemCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cbw(this, new QueryIncidentItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryIncidentItemCompleted(this, new QueryIncidentItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// happens, but its Response is discarded.
         /// </summary>
         private void OnDeleteIncidentItemCompleted(object state) {
-            if ((this.CbX != null)) {
+            if ((this.deleteIncidentItemCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CbX(this, new DeleteIncidentItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteIncidentItemCompleted(this, new DeleteIncidentItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateIncidentVehicleCompleted(object state) {
-            if ((this.Cbx != null)) {
+            if ((this.createIncidentVehicleCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cbx(this, new CreateIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createIncidentVehicleCompleted(this, new CreateIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnEndReadIncidentVehicle.
         /// </summary>
         private void OnReadIncidentVehicleCompleted(object state) {
-            if ((this.CbY != null)) {
+            if ((this.readIncidentVehicleCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CbY(this, new ReadIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readIncidentVehicleCompleted(this, new ReadIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentVehicleCompleted(object state) {
-            if ((this.Cby != null)) {
+            if ((this.updateIncidentVehicleCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cby(this, new UpdateIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIncidentVehicleCompleted(this, new UpdateIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -427,9 +427,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryIncidentVehicleCompleted(object state) {
-            if ((this.CbZ != null)) {
+            if ((this.queryIncidentVehicleCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CbZ(this, new QueryIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryIncidentVehicleCompleted(this, new QueryIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteIncidentVehicleCompleted(object state) {
-            if ((this.Cbz != null)) {
+            if ((this.deleteIncidentVehicleCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cbz(this, new DeleteIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteIncidentVehicleCompleted(this, new DeleteIncidentVehicleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -547,9 +547,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateIncidentInvestigationSummaryCompleted(object state) {
-            if ((this.CCA != null)) {
+            if ((this.createIncidentInvestigationSummaryCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCA(this, new CreateIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createIncidentInvestigationSummaryCompleted(this, new CreateIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -614,9 +614,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadIncidentInvestigationSummaryCompleted(object state) {
-            if ((this.CCa != null)) {
+            if ((this.readIncidentInvestigationSummaryCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCa(this, new ReadIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readIncidentInvestigationSummaryCompleted(this, new ReadIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -670,9 +670,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentInvestigationSummaryCompleted(object state) {
-            if ((this.CCB != null)) {
+            if ((this.updateIncidentInvestigationSummaryCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCB(this, new UpdateIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIncidentInvestigationSummaryCompleted(this, new UpdateIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -739,9 +739,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryIncidentInvestigationSummaryCompleted(object state) {
-            if ((this.CCb != null)) {
+            if ((this.queryIncidentInvestigationSummaryCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CCb(this, new QueryIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryIncidentInvestigationSummaryCompleted(this, new QueryIncidentInvestigationSummaryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

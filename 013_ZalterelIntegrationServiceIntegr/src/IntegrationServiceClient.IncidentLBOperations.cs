@@ -459,9 +459,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateIncidentVehicleLBCompleted(object state) {
-            if ((this.Cah != null)) {
+            if ((this.createIncidentVehicleLBCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cah(this, new CreateIncidentVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createIncidentVehicleLBCompleted(this, new CreateIncidentVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -520,9 +520,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateIncidentVehicleLBCompleted(object state) {
-            if ((this.CaI != null)) {
+            if ((this.updateIncidentVehicleLBCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CaI(this, new UpdateIncidentVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIncidentVehicleLBCompleted(this, new UpdateIncidentVehicleLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -582,9 +582,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnReadIncidentOrganizationLBCompleted(object state) {
-            if ((this.Cai != null)) {
+            if ((this.readIncidentOrganizationLBCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cai(this, new ReadIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readIncidentOrganizationLBCompleted(this, new ReadIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -643,9 +643,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnCreateIncidentOrganizationLBCompleted(object state) {
-            if ((this.CaJ != null)) {
+            if ((this.createIncidentOrganizationLBCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CaJ(this, new CreateIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createIncidentOrganizationLBCompleted(this, new CreateIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -704,9 +704,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         private void OnUpdateIncidentOrganizationLBCompleted(object state) {
-            if ((this.Caj != null)) {
+            if ((this.updateIncidentOrganizationLBCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Caj(this, new UpdateIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIncidentOrganizationLBCompleted(this, new UpdateIncidentOrganizationLBCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -71,10 +71,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		{
 			// With no subscribers, the completion is dropped silently, including any Error. A
 			// caller who needs failures must subscribe before starting the call.
-			if (this.CcL != null)
+			if (this.readItemCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.CcL(this, new ReadItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.readItemCompleted(this, new ReadItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -152,10 +152,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnUpdateItemCompleted(object state)
 		{
-			if (this.Ccl != null)
+			if (this.updateItemCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.Ccl(this, new UpdateItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.updateItemCompleted(this, new UpdateItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -226,10 +226,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnDeleteItemCompleted(object state)
 		{
-			if (this.CcM != null)
+			if (this.deleteItemCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.CcM(this, new DeleteItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.deleteItemCompleted(this, new DeleteItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -306,10 +306,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryItemCompleted(object state)
 		{
-			if (this.Ccm != null)
+			if (this.queryItemCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.Ccm(this, new QueryItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.queryItemCompleted(this, new QueryItemCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -383,10 +383,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnQueryItem2Completed(object state)
 		{
-			if (this.CcN != null)
+			if (this.queryItem2Completed != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.CcN(this, new QueryItem2CompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.queryItem2Completed(this, new QueryItem2CompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -453,10 +453,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnGetItemHistoryCompleted(object state)
 		{
-			if (this.Ccn != null)
+			if (this.getItemHistoryCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.Ccn(this, new GetItemHistoryCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.getItemHistoryCompleted(this, new GetItemHistoryCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -528,10 +528,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnCreateItemAttachmentCompleted(object state)
 		{
-			if (this.CcO != null)
+			if (this.createItemAttachmentCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.CcO(this, new CreateItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.createItemAttachmentCompleted(this, new CreateItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -607,10 +607,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnChunkItemAttachmentCompleted(object state)
 		{
-			if (this.Cco != null)
+			if (this.chunkItemAttachmentCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.Cco(this, new ChunkItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.chunkItemAttachmentCompleted(this, new ChunkItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -681,10 +681,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnDeleteItemAttachmentCompleted(object state)
 		{
-			if (this.CcP != null)
+			if (this.deleteItemAttachmentCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.CcP(this, new DeleteItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.deleteItemAttachmentCompleted(this, new DeleteItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -753,10 +753,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnGetItemAttachmentHashCompleted(object state)
 		{
-			if (this.Ccp != null)
+			if (this.getItemAttachmentHashCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.Ccp(this, new GetItemAttachmentHashCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.getItemAttachmentHashCompleted(this, new GetItemAttachmentHashCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -830,10 +830,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadItemAttachmentChunkCompleted(object state)
 		{
-			if (this.CcQ != null)
+			if (this.readItemAttachmentChunkCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.CcQ(this, new ReadItemAttachmentChunkCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.readItemAttachmentChunkCompleted(this, new ReadItemAttachmentChunkCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 
@@ -901,10 +901,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 
 		private void OnReadItemAttachmentCompleted(object state)
 		{
-			if (this.Ccq != null)
+			if (this.readItemAttachmentCompleted != null)
 			{
 				ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs invokeAsyncCompletedEventArgs = (ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)state;
-				this.Ccq(this, new ReadItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
+				this.readItemAttachmentCompleted(this, new ReadItemAttachmentCompletedEventArgs(invokeAsyncCompletedEventArgs.Results, invokeAsyncCompletedEventArgs.Error, invokeAsyncCompletedEventArgs.Cancelled, invokeAsyncCompletedEventArgs.UserState));
 			}
 		}
 

@@ -50,11 +50,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // context. With no subscriber, the results are simply dropped. An error or
             // cancellation in the call is not raised as an exception; it is only carried in
             // e.Error and e.Cancelled.
-            if ((CaQ != null)) {
+            if ((queryOrganizationLossCompleted != null)) {
                 // state is always the InvokeAsyncCompletedEventArgs that ClientBase.InvokeAsync
                 // builds. Any other caller of this method would fail this cast.
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                CaQ(this, new QueryOrganizationLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                queryOrganizationLossCompleted(this, new QueryOrganizationLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -128,9 +128,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnCreateVehicleLossCompleted(object state) {
             // With no handler attached, the completion is dropped and any error in it is never
             // seen.
-            if ((this.Caq != null)) {
+            if ((this.createVehicleLossCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Caq(this, new CreateVehicleLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createVehicleLossCompleted(this, new CreateVehicleLossCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -697,9 +697,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryOrganization2Completed(object state) {
-            if ((this.CCy != null)) {
+            if ((this.queryOrganization2Completed != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CCy(this, new QueryOrganization2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryOrganization2Completed(this, new QueryOrganization2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -12,87 +12,87 @@ namespace Zalterel.IntegrationService.IntegrationService {
         public event System.EventHandler<CreateOrganizationNoImpactCompletedEventArgs> CreateOrganizationNoImpactCompleted {
             // Adding the same handler twice puts it in the list twice, so it runs twice for each
             // completion. Each removal takes out only one copy.
-            add { CBa += value; }
+            add { createOrganizationNoImpactCompleted += value; }
             // Removing a handler that was never added leaves the list unchanged. Removing the last
             // handler sets the field back to null, so code that raises the event must check for
             // null first.
-            remove { CBa -= value; }
+            remove { createOrganizationNoImpactCompleted -= value; }
         }
         public event System.EventHandler<ReadOrganizationNoImpactCompletedEventArgs> ReadOrganizationNoImpactCompleted {
-            add { CBB += value; }
-            remove { CBB -= value; }
+            add { readOrganizationNoImpactCompleted += value; }
+            remove { readOrganizationNoImpactCompleted -= value; }
         }
         public event System.EventHandler<UpdateOrganizationNoImpactCompletedEventArgs> UpdateOrganizationNoImpactCompleted {
-            add { CBb += value; }
-            remove { CBb -= value; }
+            add { updateOrganizationNoImpactCompleted += value; }
+            remove { updateOrganizationNoImpactCompleted -= value; }
         }
         public event System.EventHandler<DeleteOrganizationNoImpactCompletedEventArgs> DeleteOrganizationNoImpactCompleted {
-            add { CBC += value; }
-            remove { CBC -= value; }
+            add { deleteOrganizationNoImpactCompleted += value; }
+            remove { deleteOrganizationNoImpactCompleted -= value; }
         }
         public event System.EventHandler<QueryOrganizationNoImpactCompletedEventArgs> QueryOrganizationNoImpactCompleted {
-            add { CBc += value; }
-            remove { CBc -= value; }
+            add { queryOrganizationNoImpactCompleted += value; }
+            remove { queryOrganizationNoImpactCompleted -= value; }
         }
         public event System.EventHandler<CreateVehicleNoImpactCompletedEventArgs> CreateVehicleNoImpactCompleted {
-            add { CBD += value; }
-            remove { CBD -= value; }
+            add { createVehicleNoImpactCompleted += value; }
+            remove { createVehicleNoImpactCompleted -= value; }
         }
         public event System.EventHandler<ReadVehicleNoImpactCompletedEventArgs> ReadVehicleNoImpactCompleted {
-            add { CBd += value; }
-            remove { CBd -= value; }
+            add { readVehicleNoImpactCompleted += value; }
+            remove { readVehicleNoImpactCompleted -= value; }
         }
         public event System.EventHandler<UpdateVehicleNoImpactCompletedEventArgs> UpdateVehicleNoImpactCompleted {
-            add { CBE += value; }
-            remove { CBE -= value; }
+            add { updateVehicleNoImpactCompleted += value; }
+            remove { updateVehicleNoImpactCompleted -= value; }
         }
         public event System.EventHandler<DeleteVehicleNoImpactCompletedEventArgs> DeleteVehicleNoImpactCompleted {
-            add { CBe += value; }
-            remove { CBe -= value; }
+            add { deleteVehicleNoImpactCompleted += value; }
+            remove { deleteVehicleNoImpactCompleted -= value; }
         }
         public event System.EventHandler<QueryVehicleNoImpactCompletedEventArgs> QueryVehicleNoImpactCompleted {
-            add { CBF += value; }
-            remove { CBF -= value; }
+            add { queryVehicleNoImpactCompleted += value; }
+            remove { queryVehicleNoImpactCompleted -= value; }
         }
         /// <summary>
         /// The recovery events follow the same pattern as the organisation and vehicle events. The
         /// event name and the EventArgs type must stay paired with the matching asynchronous call.
         /// </summary>
         public event System.EventHandler<CreateIncidentRecoveriesCompletedEventArgs> CreateIncidentRecoveriesCompleted {
-            add { CBf += value; }
-            remove { CBf -= value; }
+            add { createIncidentRecoveriesCompleted += value; }
+            remove { createIncidentRecoveriesCompleted -= value; }
         }
         public event System.EventHandler<ReadIncidentRecoveriesCompletedEventArgs> ReadIncidentRecoveriesCompleted {
-            add { CBG += value; }
-            remove { CBG -= value; }
+            add { readIncidentRecoveriesCompleted += value; }
+            remove { readIncidentRecoveriesCompleted -= value; }
         }
         public event System.EventHandler<UpdateIncidentRecoveriesCompletedEventArgs> UpdateIncidentRecoveriesCompleted {
-            add { CBg += value; }
-            remove { CBg -= value; }
+            add { updateIncidentRecoveriesCompleted += value; }
+            remove { updateIncidentRecoveriesCompleted -= value; }
         }
         public event System.EventHandler<DeleteIncidentRecoveriesCompletedEventArgs> DeleteIncidentRecoveriesCompleted {
-            add { CBH += value; }
-            remove { CBH -= value; }
+            add { deleteIncidentRecoveriesCompleted += value; }
+            remove { deleteIncidentRecoveriesCompleted -= value; }
         }
         public event System.EventHandler<QueryIncidentRecoveriesCompletedEventArgs> QueryIncidentRecoveriesCompleted {
-            add { CBh += value; }
-            remove { CBh -= value; }
+            add { queryIncidentRecoveriesCompleted += value; }
+            remove { queryIncidentRecoveriesCompleted -= value; }
         }
         public event System.EventHandler<CreatePersonRecoveriesCompletedEventArgs> CreatePersonRecoveriesCompleted {
-            add { CBI += value; }
-            remove { CBI -= value; }
+            add { createPersonRecoveriesCompleted += value; }
+            remove { createPersonRecoveriesCompleted -= value; }
         }
         public event System.EventHandler<ReadPersonRecoveriesCompletedEventArgs> ReadPersonRecoveriesCompleted {
-            add { CBi += value; }
-            remove { CBi -= value; }
+            add { readPersonRecoveriesCompleted += value; }
+            remove { readPersonRecoveriesCompleted -= value; }
         }
         public event System.EventHandler<UpdatePersonRecoveriesCompletedEventArgs> UpdatePersonRecoveriesCompleted {
-            add { CBJ += value; }
-            remove { CBJ -= value; }
+            add { updatePersonRecoveriesCompleted += value; }
+            remove { updatePersonRecoveriesCompleted -= value; }
         }
         public event System.EventHandler<DeletePersonRecoveriesCompletedEventArgs> DeletePersonRecoveriesCompleted {
-            add { CBj += value; }
-            remove { CBj -= value; }
+            add { deletePersonRecoveriesCompleted += value; }
+            remove { deletePersonRecoveriesCompleted -= value; }
         }
     }
 }

@@ -45,14 +45,14 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // With no subscriber the result, including any error, is dropped without notice. This
             // check reads the event field directly, so a handler removed on another thread between
             // the check and the raise can still produce a null call.
-            if ((this.CBC != null)) {
+            if ((this.deleteOrganizationNoImpactCompleted != null)) {
                 // ClientBase always passes its own InvokeAsyncCompletedEventArgs as the state, so
                 // this cast holds for calls started through InvokeAsync.
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
                 // Error, Cancelled and UserState are forwarded unchanged. When Error is set, the
                 // Results array may be null, so the event-args type must not be read for results
                 // before checking Error.
-                this.CBC(this, new DeleteOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteOrganizationNoImpactCompleted(this, new DeleteOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// and any error are discarded.
         /// </summary>
         private void OnQueryOrganizationNoImpactCompleted(object state) {
-            if ((this.CBc != null)) {
+            if ((this.queryOrganizationNoImpactCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBc(this, new QueryOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryOrganizationNoImpactCompleted(this, new QueryOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// the caller.
         /// </summary>
         private void OnCreateVehicleNoImpactCompleted(object state) {
-            if ((this.CBD != null)) {
+            if ((this.createVehicleNoImpactCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBD(this, new CreateVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createVehicleNoImpactCompleted(this, new CreateVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadVehicleNoImpactCompleted(object state) {
-            if ((this.CBd != null)) {
+            if ((this.readVehicleNoImpactCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBd(this, new ReadVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readVehicleNoImpactCompleted(this, new ReadVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -337,9 +337,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// gives the async caller no signal.
         /// </summary>
         private void OnUpdateVehicleNoImpactCompleted(object state) {
-            if ((this.CBE != null)) {
+            if ((this.updateVehicleNoImpactCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBE(this, new UpdateVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateVehicleNoImpactCompleted(this, new UpdateVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteVehicleNoImpactCompleted(object state) {
-            if ((this.CBe != null)) {
+            if ((this.deleteVehicleNoImpactCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBe(this, new DeleteVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteVehicleNoImpactCompleted(this, new DeleteVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryVehicleNoImpactCompleted(object state) {
-            if ((this.CBF != null)) {
+            if ((this.queryVehicleNoImpactCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBF(this, new QueryVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryVehicleNoImpactCompleted(this, new QueryVehicleNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -538,9 +538,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// this call.
         /// </summary>
         private void OnCreateIncidentRecoveriesCompleted(object state) {
-            if ((this.CBf != null)) {
+            if ((this.createIncidentRecoveriesCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBf(this, new CreateIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createIncidentRecoveriesCompleted(this, new CreateIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadIncidentRecoveriesCompleted(object state) {
-            if ((this.CBG != null)) {
+            if ((this.readIncidentRecoveriesCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBG(this, new ReadIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readIncidentRecoveriesCompleted(this, new ReadIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -660,9 +660,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateIncidentRecoveriesCompleted(object state) {
-            if ((this.CBg != null)) {
+            if ((this.updateIncidentRecoveriesCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBg(this, new UpdateIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateIncidentRecoveriesCompleted(this, new UpdateIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -721,9 +721,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeleteIncidentRecoveriesCompleted(object state) {
-            if ((this.CBH != null)) {
+            if ((this.deleteIncidentRecoveriesCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBH(this, new DeleteIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteIncidentRecoveriesCompleted(this, new DeleteIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -798,9 +798,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// discarded.
         /// </summary>
         private void OnQueryIncidentRecoveriesCompleted(object state) {
-            if ((this.CBh != null)) {
+            if ((this.queryIncidentRecoveriesCompleted != null)) {
                 System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CBh(this, new QueryIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryIncidentRecoveriesCompleted(this, new QueryIncidentRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

@@ -639,9 +639,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnCreateOrganizationNoImpactCompleted(object state) {
             // Without a handler, the new id is lost.
-            if ((this.CBa != null)) {
+            if ((this.createOrganizationNoImpactCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CBa(this, new CreateOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createOrganizationNoImpactCompleted(this, new CreateOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -700,9 +700,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnReadOrganizationNoImpactCompleted(object state) {
             // Without a handler, the read record is discarded.
-            if ((this.CBB != null)) {
+            if ((this.readOrganizationNoImpactCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CBB(this, new ReadOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readOrganizationNoImpactCompleted(this, new ReadOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -758,9 +758,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void OnUpdateOrganizationNoImpactCompleted(object state) {
             // Without a handler, the update outcome is discarded.
-            if ((this.CBb != null)) {
+            if ((this.updateOrganizationNoImpactCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CBb(this, new UpdateOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateOrganizationNoImpactCompleted(this, new UpdateOrganizationNoImpactCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -52,122 +52,122 @@ namespace Zalterel.IntegrationService.IntegrationService
         /// </summary>
         public event System.EventHandler<DeleteOrganizationAttachmentCompletedEventArgs> DeleteOrganizationAttachmentCompleted
         {
-            add { CombineHandler(ref CcI, value); }
-            remove { RemoveHandlerFrom(ref CcI, value); }
+            add { CombineHandler(ref deleteOrganizationAttachmentCompleted, value); }
+            remove { RemoveHandlerFrom(ref deleteOrganizationAttachmentCompleted, value); }
         }
         
         public event System.EventHandler<ListOrganizationAttachmentsCompletedEventArgs> ListOrganizationAttachmentsCompleted
         {
-            add { CombineHandler(ref Cci, value); }
-            remove { RemoveHandlerFrom(ref Cci, value); }
+            add { CombineHandler(ref listOrganizationAttachmentsCompleted, value); }
+            remove { RemoveHandlerFrom(ref listOrganizationAttachmentsCompleted, value); }
         }
         
         public event System.EventHandler<ReadOrganizationAttachmentChunkCompletedEventArgs> ReadOrganizationAttachmentChunkCompleted
         {
-            add { CombineHandler(ref CcJ, value); }
-            remove { RemoveHandlerFrom(ref CcJ, value); }
+            add { CombineHandler(ref readOrganizationAttachmentChunkCompleted, value); }
+            remove { RemoveHandlerFrom(ref readOrganizationAttachmentChunkCompleted, value); }
         }
         
         public event System.EventHandler<ReadOrganizationAttachmentCompletedEventArgs> ReadOrganizationAttachmentCompleted
         {
-            add { CombineHandler(ref Ccj, value); }
-            remove { RemoveHandlerFrom(ref Ccj, value); }
+            add { CombineHandler(ref readOrganizationAttachmentCompleted, value); }
+            remove { RemoveHandlerFrom(ref readOrganizationAttachmentCompleted, value); }
         }
         
         public event System.EventHandler<UpdateOrganizationAttachmentCompletedEventArgs> UpdateOrganizationAttachmentCompleted
         {
-            add { CombineHandler(ref CcK, value); }
-            remove { RemoveHandlerFrom(ref CcK, value); }
+            add { CombineHandler(ref updateOrganizationAttachmentCompleted, value); }
+            remove { RemoveHandlerFrom(ref updateOrganizationAttachmentCompleted, value); }
         }
         
         public event System.EventHandler<CreateItemCompletedEventArgs> CreateItemCompleted
         {
-            add { CombineHandler(ref Cck, value); }
-            remove { RemoveHandlerFrom(ref Cck, value); }
+            add { CombineHandler(ref createItemCompleted, value); }
+            remove { RemoveHandlerFrom(ref createItemCompleted, value); }
         }
         
         public event System.EventHandler<ReadItemCompletedEventArgs> ReadItemCompleted
         {
-            add { CombineHandler(ref CcL, value); }
-            remove { RemoveHandlerFrom(ref CcL, value); }
+            add { CombineHandler(ref readItemCompleted, value); }
+            remove { RemoveHandlerFrom(ref readItemCompleted, value); }
         }
         
         public event System.EventHandler<UpdateItemCompletedEventArgs> UpdateItemCompleted
         {
-            add { CombineHandler(ref Ccl, value); }
-            remove { RemoveHandlerFrom(ref Ccl, value); }
+            add { CombineHandler(ref updateItemCompleted, value); }
+            remove { RemoveHandlerFrom(ref updateItemCompleted, value); }
         }
         
         public event System.EventHandler<DeleteItemCompletedEventArgs> DeleteItemCompleted
         {
-            add { CombineHandler(ref CcM, value); }
-            remove { RemoveHandlerFrom(ref CcM, value); }
+            add { CombineHandler(ref deleteItemCompleted, value); }
+            remove { RemoveHandlerFrom(ref deleteItemCompleted, value); }
         }
         
         public event System.EventHandler<QueryItemCompletedEventArgs> QueryItemCompleted
         {
-            add { CombineHandler(ref Ccm, value); }
-            remove { RemoveHandlerFrom(ref Ccm, value); }
+            add { CombineHandler(ref queryItemCompleted, value); }
+            remove { RemoveHandlerFrom(ref queryItemCompleted, value); }
         }
         
         public event System.EventHandler<QueryItem2CompletedEventArgs> QueryItem2Completed
         {
-            add { CombineHandler(ref CcN, value); }
-            remove { RemoveHandlerFrom(ref CcN, value); }
+            add { CombineHandler(ref queryItem2Completed, value); }
+            remove { RemoveHandlerFrom(ref queryItem2Completed, value); }
         }
         
         public event System.EventHandler<GetItemHistoryCompletedEventArgs> GetItemHistoryCompleted
         {
-            add { CombineHandler(ref Ccn, value); }
-            remove { RemoveHandlerFrom(ref Ccn, value); }
+            add { CombineHandler(ref getItemHistoryCompleted, value); }
+            remove { RemoveHandlerFrom(ref getItemHistoryCompleted, value); }
         }
         
         public event System.EventHandler<CreateItemAttachmentCompletedEventArgs> CreateItemAttachmentCompleted
         {
-            add { CombineHandler(ref CcO, value); }
-            remove { RemoveHandlerFrom(ref CcO, value); }
+            add { CombineHandler(ref createItemAttachmentCompleted, value); }
+            remove { RemoveHandlerFrom(ref createItemAttachmentCompleted, value); }
         }
         
         public event System.EventHandler<ChunkItemAttachmentCompletedEventArgs> ChunkItemAttachmentCompleted
         {
-            add { CombineHandler(ref Cco, value); }
-            remove { RemoveHandlerFrom(ref Cco, value); }
+            add { CombineHandler(ref chunkItemAttachmentCompleted, value); }
+            remove { RemoveHandlerFrom(ref chunkItemAttachmentCompleted, value); }
         }
         
         public event System.EventHandler<DeleteItemAttachmentCompletedEventArgs> DeleteItemAttachmentCompleted
         {
-            add { CombineHandler(ref CcP, value); }
-            remove { RemoveHandlerFrom(ref CcP, value); }
+            add { CombineHandler(ref deleteItemAttachmentCompleted, value); }
+            remove { RemoveHandlerFrom(ref deleteItemAttachmentCompleted, value); }
         }
         
         public event System.EventHandler<GetItemAttachmentHashCompletedEventArgs> GetItemAttachmentHashCompleted
         {
-            add { CombineHandler(ref Ccp, value); }
-            remove { RemoveHandlerFrom(ref Ccp, value); }
+            add { CombineHandler(ref getItemAttachmentHashCompleted, value); }
+            remove { RemoveHandlerFrom(ref getItemAttachmentHashCompleted, value); }
         }
         
         public event System.EventHandler<ReadItemAttachmentChunkCompletedEventArgs> ReadItemAttachmentChunkCompleted
         {
-            add { CombineHandler(ref CcQ, value); }
-            remove { RemoveHandlerFrom(ref CcQ, value); }
+            add { CombineHandler(ref readItemAttachmentChunkCompleted, value); }
+            remove { RemoveHandlerFrom(ref readItemAttachmentChunkCompleted, value); }
         }
         
         public event System.EventHandler<ReadItemAttachmentCompletedEventArgs> ReadItemAttachmentCompleted
         {
-            add { CombineHandler(ref Ccq, value); }
-            remove { RemoveHandlerFrom(ref Ccq, value); }
+            add { CombineHandler(ref readItemAttachmentCompleted, value); }
+            remove { RemoveHandlerFrom(ref readItemAttachmentCompleted, value); }
         }
         
         public event System.EventHandler<UpdateItemAttachmentCompletedEventArgs> UpdateItemAttachmentCompleted
         {
-            add { CombineHandler(ref CcR, value); }
-            remove { RemoveHandlerFrom(ref CcR, value); }
+            add { CombineHandler(ref updateItemAttachmentCompleted, value); }
+            remove { RemoveHandlerFrom(ref updateItemAttachmentCompleted, value); }
         }
         
         public event System.EventHandler<ListItemAttachmentsCompletedEventArgs> ListItemAttachmentsCompleted
         {
-            add { CombineHandler(ref Ccr, value); }
-            remove { RemoveHandlerFrom(ref Ccr, value); }
+            add { CombineHandler(ref listItemAttachmentsCompleted, value); }
+            remove { RemoveHandlerFrom(ref listItemAttachmentsCompleted, value); }
         }
     }
 }

@@ -37,13 +37,13 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // If no handler is attached, the results and any error are silently dropped. Callers
             // of the Async overloads must subscribe before starting the call, or they will never
             // see the outcome.
-            if ((this.CcF != null))
+            if ((this.readOrganizationEmailAddressCompleted != null))
             {
                 // The state object is always the InvokeAsyncCompletedEventArgs built by
                 // ClientBase, so the cast holds for every call started through
                 // ReadOrganizationEmailAddressAsync.
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CcF(this, new ReadOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readOrganizationEmailAddressCompleted(this, new ReadOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -135,10 +135,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         private void UpdateOrganizationEmailAddressOperationCompleted(object state)
         {
-            if ((this.Ccf != null))
+            if ((this.updateOrganizationEmailAddressCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Ccf(this, new UpdateOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateOrganizationEmailAddressCompleted(this, new UpdateOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,10 +216,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void DeleteOrganizationEmailAddressOperationCompleted(object state)
         {
-            if ((this.CcG != null))
+            if ((this.deleteOrganizationEmailAddressCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CcG(this, new DeleteOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteOrganizationEmailAddressCompleted(this, new DeleteOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -310,10 +310,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void QueryOrganizationEmailAddressOperationCompleted(object state)
         {
-            if ((this.Ccg != null))
+            if ((this.queryOrganizationEmailAddressCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Ccg(this, new QueryOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryOrganizationEmailAddressCompleted(this, new QueryOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -397,10 +397,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void CreateOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.CcH != null))
+            if ((this.createOrganizationAttachmentCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CcH(this, new CreateOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createOrganizationAttachmentCompleted(this, new CreateOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -484,10 +484,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void ChunkOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.Cch != null))
+            if ((this.chunkOrganizationAttachmentCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cch(this, new ChunkOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.chunkOrganizationAttachmentCompleted(this, new ChunkOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -572,10 +572,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void DeleteOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.CcI != null))
+            if ((this.deleteOrganizationAttachmentCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CcI(this, new DeleteOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deleteOrganizationAttachmentCompleted(this, new DeleteOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -654,10 +654,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void ListOrganizationAttachmentsOperationCompleted(object state)
         {
-            if ((this.Cci != null))
+            if ((this.listOrganizationAttachmentsCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cci(this, new ListOrganizationAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.listOrganizationAttachmentsCompleted(this, new ListOrganizationAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -741,10 +741,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void ReadOrganizationAttachmentChunkOperationCompleted(object state)
         {
-            if ((this.CcJ != null))
+            if ((this.readOrganizationAttachmentChunkCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CcJ(this, new ReadOrganizationAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readOrganizationAttachmentChunkCompleted(this, new ReadOrganizationAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -825,10 +825,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void ReadOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.Ccj != null))
+            if ((this.readOrganizationAttachmentCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Ccj(this, new ReadOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readOrganizationAttachmentCompleted(this, new ReadOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -902,10 +902,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void UpdateOrganizationAttachmentOperationCompleted(object state)
         {
-            if ((this.CcK != null))
+            if ((this.updateOrganizationAttachmentCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CcK(this, new UpdateOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateOrganizationAttachmentCompleted(this, new UpdateOrganizationAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -980,10 +980,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         private void CreateItemOperationCompleted(object state)
         {
-            if ((this.Cck != null))
+            if ((this.createItemCompleted != null))
             {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cck(this, new CreateItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createItemCompleted(this, new CreateItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -40,12 +40,12 @@ namespace Zalterel.IntegrationService.IntegrationService
 		private void OnGetOrganizationHistoryCompleted(object state)
 		{
 			// With no subscriber, the result and any error of the call are dropped without notice.
-			if ((this.CCZ != null))
+			if ((this.getOrganizationHistoryCompleted != null))
 			{
 				// InvokeAsync always posts an InvokeAsyncCompletedEventArgs as the state, so this
 				// cast holds for every call started through GetOrganizationHistoryAsync.
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CCZ(this, new GetOrganizationHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.getOrganizationHistoryCompleted(this, new GetOrganizationHistoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		/// <summary>
@@ -133,10 +133,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		private void OnCreateOrganizationAddressCompleted(object state)
 		{
 			// Without a handler the outcome of the create, including the new ID, is discarded.
-			if ((this.CCz != null))
+			if ((this.createOrganizationAddressCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CCz(this, new CreateOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.createOrganizationAddressCompleted(this, new CreateOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void CreateOrganizationAddressAsync(Address theAddress, string securityContext)
@@ -209,10 +209,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnReadOrganizationAddressCompleted(object state)
 		{
-			if ((this.CcA != null))
+			if ((this.readOrganizationAddressCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CcA(this, new ReadOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.readOrganizationAddressCompleted(this, new ReadOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void ReadOrganizationAddressAsync(global::System.Guid addressID, string securityContext)
@@ -277,10 +277,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnUpdateOrganizationAddressCompleted(object state)
 		{
-			if ((this.Cca != null))
+			if ((this.updateOrganizationAddressCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.Cca(this, new UpdateOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.updateOrganizationAddressCompleted(this, new UpdateOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void UpdateOrganizationAddressAsync(Address theAddress, string securityContext)
@@ -346,10 +346,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnDeleteOrganizationAddressCompleted(object state)
 		{
-			if ((this.CcB != null))
+			if ((this.deleteOrganizationAddressCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CcB(this, new DeleteOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.deleteOrganizationAddressCompleted(this, new DeleteOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void DeleteOrganizationAddressAsync(global::System.Guid addressID, string securityContext)
@@ -425,10 +425,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnQueryOrganizationAddressCompleted(object state)
 		{
-			if ((this.Ccb != null))
+			if ((this.queryOrganizationAddressCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.Ccb(this, new QueryOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.queryOrganizationAddressCompleted(this, new QueryOrganizationAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void QueryOrganizationAddressAsync(AddressQuery theOrganizationAddressQuery, int pageNumber, string securityContext)
@@ -501,10 +501,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnCreateOrganizationPhoneCompleted(object state)
 		{
-			if ((this.CcC != null))
+			if ((this.createOrganizationPhoneCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CcC(this, new CreateOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.createOrganizationPhoneCompleted(this, new CreateOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void CreateOrganizationPhoneAsync(Phone thePhoneNumber, string securityContext)
@@ -568,10 +568,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnReadOrganizationPhoneCompleted(object state)
 		{
-			if ((this.Ccc != null))
+			if ((this.readOrganizationPhoneCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.Ccc(this, new ReadOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.readOrganizationPhoneCompleted(this, new ReadOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void ReadOrganizationPhoneAsync(global::System.Guid phoneID, string securityContext)
@@ -627,10 +627,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnUpdateOrganizationPhoneCompleted(object state)
 		{
-			if ((this.CcD != null))
+			if ((this.updateOrganizationPhoneCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CcD(this, new UpdateOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.updateOrganizationPhoneCompleted(this, new UpdateOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void UpdateOrganizationPhoneAsync(Phone thePhone, string securityContext)
@@ -689,10 +689,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnDeleteOrganizationPhoneCompleted(object state)
 		{
-			if ((this.Ccd != null))
+			if ((this.deleteOrganizationPhoneCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.Ccd(this, new DeleteOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.deleteOrganizationPhoneCompleted(this, new DeleteOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void DeleteOrganizationPhoneAsync(global::System.Guid phoneID, string securityContext)
@@ -764,10 +764,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnQueryOrganizationPhoneCompleted(object state)
 		{
-			if ((this.CcE != null))
+			if ((this.queryOrganizationPhoneCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.CcE(this, new QueryOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.queryOrganizationPhoneCompleted(this, new QueryOrganizationPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void QueryOrganizationPhoneAsync(PhoneQuery theOrganizationPhoneQuery, int pageNumber, string securityContext)
@@ -835,10 +835,10 @@ namespace Zalterel.IntegrationService.IntegrationService
 		}
 		private void OnCreateOrganizationEmailAddressCompleted(object state)
 		{
-			if ((this.Cce != null))
+			if ((this.createOrganizationEmailAddressCompleted != null))
 			{
 				global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((global::System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-				this.Cce(this, new CreateOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.createOrganizationEmailAddressCompleted(this, new CreateOrganizationEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		public void CreateOrganizationEmailAddressAsync(EmailAddress theEmailAddress, string securityContext)

@@ -17,7 +17,7 @@ namespace Zalterel.IntegrationService.IntegrationService
                 // Take a snapshot of the field. Delegates are immutable, so the snapshot never
                 // changes under us. Another thread can only swap the field for a different
                 // delegate instance.
-                current = this.CCy;
+                current = this.queryOrganization2Completed;
                 do
                 {
                     // On a retry, the value that CompareExchange returned becomes the new base.
@@ -33,7 +33,7 @@ namespace Zalterel.IntegrationService.IntegrationService
                     // whatever the field held beforehand. If another thread stored a different
                     // delegate in the meantime, that value is returned instead, and the loop
                     // rebuilds the list on top of it rather than overwriting that thread's change.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CCy, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryOrganization2Completed, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -43,7 +43,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<QueryOrganization2CompletedEventArgs> current;
                 System.EventHandler<QueryOrganization2CompletedEventArgs> previous;
-                current = this.CCy;
+                current = this.queryOrganization2Completed;
                 do
                 {
                     previous = current;
@@ -56,15 +56,15 @@ namespace Zalterel.IntegrationService.IntegrationService
                     // When the returned value differs from the snapshot, another thread changed
                     // the list first. Retry the removal against that newer list, otherwise the
                     // other thread's change would be discarded.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CCy, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryOrganization2Completed, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when an organization history lookup completes. The backing field is CCZ, and the
-        /// field names here differ only by letter case. Keep each accessor paired with its own
+        /// Raised when an organization history lookup completes. The backing field is getOrganizationHistoryCompleted. Each
+        /// event here has a backing field of its own. Keep each accessor paired with its own
         /// field: reading one field and exchanging another would corrupt both lists.
         /// </summary>
         public event System.EventHandler<GetOrganizationHistoryCompletedEventArgs> GetOrganizationHistoryCompleted
@@ -73,9 +73,9 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<GetOrganizationHistoryCompletedEventArgs> current;
                 System.EventHandler<GetOrganizationHistoryCompletedEventArgs> previous;
-                // The add and remove accessors must both read and exchange the same field, CCZ, or
+                // The add and remove accessors must both read and exchange the same field, getOrganizationHistoryCompleted, or
                 // unsubscribing would act on a different list.
-                current = this.CCZ;
+                current = this.getOrganizationHistoryCompleted;
                 do
                 {
                     previous = current;
@@ -83,7 +83,7 @@ namespace Zalterel.IntegrationService.IntegrationService
                     // Combine with a null previous yields value alone. With a null value it yields
                     // previous.
                     newArg = ((System.EventHandler<GetOrganizationHistoryCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CCZ, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOrganizationHistoryCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -91,22 +91,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<GetOrganizationHistoryCompletedEventArgs> current;
                 System.EventHandler<GetOrganizationHistoryCompletedEventArgs> previous;
-                current = this.CCZ;
+                current = this.getOrganizationHistoryCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<GetOrganizationHistoryCompletedEventArgs> newArg;
                     // The last matching occurrence is removed, and a missing handler is a no-op.
                     newArg = ((System.EventHandler<GetOrganizationHistoryCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CCZ, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getOrganizationHistoryCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when creating an organization address finishes. The backing field is CCz, which
-        /// is distinct from CCZ above only by case.
+        /// Raised when creating an organization address finishes. The backing field is createOrganizationAddressCompleted.
         /// </summary>
         public event System.EventHandler<CreateOrganizationAddressCompletedEventArgs> CreateOrganizationAddressCompleted
         {
@@ -114,15 +113,15 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<CreateOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<CreateOrganizationAddressCompletedEventArgs> previous;
-                current = this.CCz;
+                current = this.createOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<CreateOrganizationAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<CreateOrganizationAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Exchange succeeds only if CCz still holds previous. Otherwise the loop
+                    // Exchange succeeds only if createOrganizationAddressCompleted still holds previous. Otherwise the loop
                     // retries with the value it found.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CCz, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -130,21 +129,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<CreateOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<CreateOrganizationAddressCompletedEventArgs> previous;
-                current = this.CCz;
+                current = this.createOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<CreateOrganizationAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<CreateOrganizationAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    // Removing the final handler stores null in CCz.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CCz, newArg, previous);
+                    // Removing the final handler stores null in createOrganizationAddressCompleted.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when reading an organization address finishes. The backing field is CcA.
+        /// Raised when reading an organization address finishes. The backing field is readOrganizationAddressCompleted.
         /// </summary>
         public event System.EventHandler<ReadOrganizationAddressCompletedEventArgs> ReadOrganizationAddressCompleted
         {
@@ -152,7 +151,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<ReadOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<ReadOrganizationAddressCompletedEventArgs> previous;
-                current = this.CcA;
+                current = this.readOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
@@ -160,7 +159,7 @@ namespace Zalterel.IntegrationService.IntegrationService
                     newArg = ((System.EventHandler<ReadOrganizationAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
                     // The retry condition compares the value returned by CompareExchange with the
                     // snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcA, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.readOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -168,22 +167,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<ReadOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<ReadOrganizationAddressCompletedEventArgs> previous;
-                current = this.CcA;
+                current = this.readOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<ReadOrganizationAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<ReadOrganizationAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    // A handler that is not subscribed leaves CcA unchanged.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcA, newArg, previous);
+                    // A handler that is not subscribed leaves readOrganizationAddressCompleted unchanged.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.readOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when updating an organization address finishes. The backing field is Cca, which
-        /// differs from CcA only by case.
+        /// Raised when updating an organization address finishes. The backing field is updateOrganizationAddressCompleted.
         /// </summary>
         public event System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> UpdateOrganizationAddressCompleted
         {
@@ -191,14 +189,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> previous;
-                current = this.Cca;
+                current = this.updateOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<UpdateOrganizationAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Writes to Cca only when no other thread has replaced it since the snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Cca, newArg, previous);
+                    // Writes to updateOrganizationAddressCompleted only when no other thread has replaced it since the snapshot.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -206,21 +204,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> previous;
-                current = this.Cca;
+                current = this.updateOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<UpdateOrganizationAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<UpdateOrganizationAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // A duplicate handler loses only one occurrence per remove.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Cca, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when deleting an organization address finishes. The backing field is CcB.
+        /// Raised when deleting an organization address finishes. The backing field is deleteOrganizationAddressCompleted.
         /// </summary>
         public event System.EventHandler<DeleteOrganizationAddressCompletedEventArgs> DeleteOrganizationAddressCompleted
         {
@@ -228,14 +226,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<DeleteOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<DeleteOrganizationAddressCompletedEventArgs> previous;
-                current = this.CcB;
+                current = this.deleteOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<DeleteOrganizationAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<DeleteOrganizationAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
                     // Lost updates are prevented by retrying on a changed field.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcB, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -243,7 +241,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<DeleteOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<DeleteOrganizationAddressCompletedEventArgs> previous;
-                current = this.CcB;
+                current = this.deleteOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
@@ -251,15 +249,14 @@ namespace Zalterel.IntegrationService.IntegrationService
                     newArg = ((System.EventHandler<DeleteOrganizationAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // Removal follows the same rules as the other events: last occurrence only,
                     // and an absent handler has no effect.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcB, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when querying organization addresses finishes. The backing field is Ccb, which
-        /// differs from CcB only by case.
+        /// Raised when querying organization addresses finishes. The backing field is queryOrganizationAddressCompleted.
         /// </summary>
         public event System.EventHandler<QueryOrganizationAddressCompletedEventArgs> QueryOrganizationAddressCompleted
         {
@@ -267,15 +264,15 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<QueryOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<QueryOrganizationAddressCompletedEventArgs> previous;
-                current = this.Ccb;
+                current = this.queryOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<QueryOrganizationAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<QueryOrganizationAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Swap Ccb from previous to newArg, or retry with the value another thread
+                    // Swap queryOrganizationAddressCompleted from previous to newArg, or retry with the value another thread
                     // stored.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccb, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -283,21 +280,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<QueryOrganizationAddressCompletedEventArgs> current;
                 System.EventHandler<QueryOrganizationAddressCompletedEventArgs> previous;
-                current = this.Ccb;
+                current = this.queryOrganizationAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<QueryOrganizationAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<QueryOrganizationAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // Null results mean no handlers remain for this event.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccb, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryOrganizationAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when creating an organization phone finishes. The backing field is CcC.
+        /// Raised when creating an organization phone finishes. The backing field is createOrganizationPhoneCompleted.
         /// </summary>
         public event System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> CreateOrganizationPhoneCompleted
         {
@@ -305,14 +302,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> previous;
-                current = this.CcC;
+                current = this.createOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<CreateOrganizationPhoneCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Same compare-and-swap on CcC as the address events.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcC, newArg, previous);
+                    // Same compare-and-swap on createOrganizationPhoneCompleted as the address events.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -320,22 +317,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> previous;
-                current = this.CcC;
+                current = this.createOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<CreateOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<CreateOrganizationPhoneCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // Unsubscribing a handler that was never added is harmless here.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcC, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when reading an organization phone finishes. The backing field is Ccc, which
-        /// differs from CcC only by case.
+        /// Raised when reading an organization phone finishes. The backing field is readOrganizationPhoneCompleted.
         /// </summary>
         public event System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> ReadOrganizationPhoneCompleted
         {
@@ -343,14 +339,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> previous;
-                current = this.Ccc;
+                current = this.readOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<ReadOrganizationPhoneCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Only succeeds if Ccc is unchanged since the snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccc, newArg, previous);
+                    // Only succeeds if readOrganizationPhoneCompleted is unchanged since the snapshot.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.readOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -358,21 +354,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> previous;
-                current = this.Ccc;
+                current = this.readOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<ReadOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<ReadOrganizationPhoneCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    // Removes the last matching occurrence from Ccc.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccc, newArg, previous);
+                    // Removes the last matching occurrence from readOrganizationPhoneCompleted.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.readOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when updating an organization phone finishes. The backing field is CcD.
+        /// Raised when updating an organization phone finishes. The backing field is updateOrganizationPhoneCompleted.
         /// </summary>
         public event System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> UpdateOrganizationPhoneCompleted
         {
@@ -380,14 +376,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> previous;
-                current = this.CcD;
+                current = this.updateOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // The retry covers a concurrent add or remove on CcD.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcD, newArg, previous);
+                    // The retry covers a concurrent add or remove on updateOrganizationPhoneCompleted.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -395,22 +391,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> previous;
-                current = this.CcD;
+                current = this.updateOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<UpdateOrganizationPhoneCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // A handler subscribed twice still runs once after a single remove.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcD, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when deleting an organization phone finishes. The backing field is Ccd, which
-        /// differs from CcD only by case.
+        /// Raised when deleting an organization phone finishes. The backing field is deleteOrganizationPhoneCompleted.
         /// </summary>
         public event System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs> DeleteOrganizationPhoneCompleted
         {
@@ -418,7 +413,7 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs> previous;
-                current = this.Ccd;
+                current = this.deleteOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
@@ -426,7 +421,7 @@ namespace Zalterel.IntegrationService.IntegrationService
                     newArg = ((System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
                     // Combine never alters the existing delegate, so readers holding the old list
                     // are unaffected.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccd, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -434,21 +429,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs> previous;
-                current = this.Ccd;
+                current = this.deleteOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<DeleteOrganizationPhoneCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    // When Ccd changed underneath, retry the removal on the newer list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccd, newArg, previous);
+                    // When deleteOrganizationPhoneCompleted changed underneath, retry the removal on the newer list.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when querying organization phones finishes. The backing field is CcE.
+        /// Raised when querying organization phones finishes. The backing field is queryOrganizationPhoneCompleted.
         /// </summary>
         public event System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> QueryOrganizationPhoneCompleted
         {
@@ -456,14 +451,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> previous;
-                current = this.CcE;
+                current = this.queryOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<QueryOrganizationPhoneCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Exchange on CcE, with a retry on interference.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcE, newArg, previous);
+                    // Exchange on queryOrganizationPhoneCompleted, with a retry on interference.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -471,22 +466,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> current;
                 System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> previous;
-                current = this.CcE;
+                current = this.queryOrganizationPhoneCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<QueryOrganizationPhoneCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<QueryOrganizationPhoneCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    // Leaves CcE null once the last handler is removed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcE, newArg, previous);
+                    // Leaves queryOrganizationPhoneCompleted null once the last handler is removed.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryOrganizationPhoneCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when creating an organization e-mail address finishes. The backing field is Cce,
-        /// which differs from CcE only by case.
+        /// Raised when creating an organization e-mail address finishes. The backing field is createOrganizationEmailAddressCompleted.
         /// </summary>
         public event System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> CreateOrganizationEmailAddressCompleted
         {
@@ -494,14 +488,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.Cce;
+                current = this.createOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Only replaces Cce if no other thread stored a value in between.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Cce, newArg, previous);
+                    // Only replaces createOrganizationEmailAddressCompleted if no other thread stored a value in between.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -509,21 +503,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.Cce;
+                current = this.createOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<CreateOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // A missing handler leaves the list as it was.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Cce, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when reading an organization e-mail address finishes. The backing field is CcF.
+        /// Raised when reading an organization e-mail address finishes. The backing field is readOrganizationEmailAddressCompleted.
         /// </summary>
         public event System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> ReadOrganizationEmailAddressCompleted
         {
@@ -531,14 +525,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.CcF;
+                current = this.readOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Compare-and-swap on CcF, with a retry when another thread won.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcF, newArg, previous);
+                    // Compare-and-swap on readOrganizationEmailAddressCompleted, with a retry when another thread won.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.readOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -546,22 +540,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.CcF;
+                current = this.readOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<ReadOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // Removes a single, last occurrence of the handler.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcF, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.readOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when updating an organization e-mail address finishes. The backing field is Ccf,
-        /// which differs from CcF only by case.
+        /// Raised when updating an organization e-mail address finishes. The backing field is updateOrganizationEmailAddressCompleted.
         /// </summary>
         public event System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> UpdateOrganizationEmailAddressCompleted
         {
@@ -569,14 +562,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.Ccf;
+                current = this.updateOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // If Ccf changed since the snapshot, rebuild on the returned value.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccf, newArg, previous);
+                    // If updateOrganizationEmailAddressCompleted changed since the snapshot, rebuild on the returned value.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -584,21 +577,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.Ccf;
+                current = this.updateOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<UpdateOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // An unknown handler makes this a no-op.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccf, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when deleting an organization e-mail address finishes. The backing field is CcG.
+        /// Raised when deleting an organization e-mail address finishes. The backing field is deleteOrganizationEmailAddressCompleted.
         /// </summary>
         public event System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> DeleteOrganizationEmailAddressCompleted
         {
@@ -606,14 +599,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.CcG;
+                current = this.deleteOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Swap is conditional on CcG still holding previous.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcG, newArg, previous);
+                    // Swap is conditional on deleteOrganizationEmailAddressCompleted still holding previous.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -621,22 +614,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.CcG;
+                current = this.deleteOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<DeleteOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    // Removing the final handler nulls CcG.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcG, newArg, previous);
+                    // Removing the final handler nulls deleteOrganizationEmailAddressCompleted.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when querying organization e-mail addresses finishes. The backing field is Ccg,
-        /// which differs from CcG only by case.
+        /// Raised when querying organization e-mail addresses finishes. The backing field is queryOrganizationEmailAddressCompleted.
         /// </summary>
         public event System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> QueryOrganizationEmailAddressCompleted
         {
@@ -644,14 +636,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.Ccg;
+                current = this.queryOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // A retry keeps concurrent subscriptions to Ccg from being overwritten.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccg, newArg, previous);
+                    // A retry keeps concurrent subscriptions to queryOrganizationEmailAddressCompleted from being overwritten.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -659,21 +651,21 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> current;
                 System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> previous;
-                current = this.Ccg;
+                current = this.queryOrganizationEmailAddressCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<QueryOrganizationEmailAddressCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // Duplicate subscriptions need one remove each.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Ccg, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.queryOrganizationEmailAddressCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when creating an organization attachment finishes. The backing field is CcH.
+        /// Raised when creating an organization attachment finishes. The backing field is createOrganizationAttachmentCompleted.
         /// </summary>
         public event System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> CreateOrganizationAttachmentCompleted
         {
@@ -681,14 +673,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> current;
                 System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> previous;
-                current = this.CcH;
+                current = this.createOrganizationAttachmentCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Conditional exchange on CcH. Loop until no other thread has interfered.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcH, newArg, previous);
+                    // Conditional exchange on createOrganizationAttachmentCompleted. Loop until no other thread has interfered.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createOrganizationAttachmentCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -696,22 +688,22 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> current;
                 System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> previous;
-                current = this.CcH;
+                current = this.createOrganizationAttachmentCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<CreateOrganizationAttachmentCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
-                    // An absent handler leaves CcH unchanged.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.CcH, newArg, previous);
+                    // An absent handler leaves createOrganizationAttachmentCompleted unchanged.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createOrganizationAttachmentCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
         }
 
         /// <summary>
-        /// Raised when an attachment chunk upload finishes. The backing field is Cch, which differs
-        /// from CcH only by case. Keep the two separate so chunk and create notifications do not
+        /// Raised when an attachment chunk upload finishes. The backing field is chunkOrganizationAttachmentCompleted, apart from
+        /// createOrganizationAttachmentCompleted. Keep the two separate so chunk and create notifications do not
         /// mix.
         /// </summary>
         public event System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> ChunkOrganizationAttachmentCompleted
@@ -720,14 +712,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> current;
                 System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> previous;
-                current = this.Cch;
+                current = this.chunkOrganizationAttachmentCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs>)(System.Delegate.Combine(previous, value)));
-                    // Exchange on Cch, retrying against any value stored concurrently.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Cch, newArg, previous);
+                    // Exchange on chunkOrganizationAttachmentCompleted, retrying against any value stored concurrently.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.chunkOrganizationAttachmentCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }
@@ -735,14 +727,14 @@ namespace Zalterel.IntegrationService.IntegrationService
             {
                 System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> current;
                 System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> previous;
-                current = this.Cch;
+                current = this.chunkOrganizationAttachmentCompleted;
                 do
                 {
                     previous = current;
                     System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs> newArg;
                     newArg = ((System.EventHandler<ChunkOrganizationAttachmentCompletedEventArgs>)(System.Delegate.Remove(previous, value)));
                     // Removes the last occurrence, and null is stored once no handlers remain.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Cch, newArg, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.chunkOrganizationAttachmentCompleted, newArg, previous);
                 }
                 while ((current != previous));
             }

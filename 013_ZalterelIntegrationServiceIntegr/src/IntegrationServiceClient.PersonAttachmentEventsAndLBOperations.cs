@@ -5,15 +5,15 @@ namespace Zalterel.IntegrationService.IntegrationService {
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<Zalterel.IntegrationService.IntegrationService.IntegrationService>, IntegrationService {
         
         /// <summary>
-        /// Subscriptions are stored in the Cdz delegate field. Adding the same handler twice makes
+        /// Subscriptions are stored in the chunkPersonAttachmentCompleted delegate field. Adding the same handler twice makes
         /// it run twice per completion, and removing a handler that was never added does nothing.
         /// </summary>
         public event System.EventHandler<ChunkPersonAttachmentCompletedEventArgs> ChunkPersonAttachmentCompleted {
             add {
-                this.Cdz += value;
+                this.chunkPersonAttachmentCompleted += value;
             }
             remove {
-                this.Cdz -= value;
+                this.chunkPersonAttachmentCompleted -= value;
             }
         }
         
@@ -23,68 +23,68 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// </summary>
         public event System.EventHandler<DeletePersonAttachmentCompletedEventArgs> DeletePersonAttachmentCompleted {
             add {
-                this.CEA += value;
+                this.deletePersonAttachmentCompleted += value;
             }
             remove {
-                this.CEA -= value;
+                this.deletePersonAttachmentCompleted -= value;
             }
         }
         
         public event System.EventHandler<GetPersonAttachmentHashCompletedEventArgs> GetPersonAttachmentHashCompleted {
             add {
-                this.CEa += value;
+                this.getPersonAttachmentHashCompleted += value;
             }
             remove {
-                this.CEa -= value;
+                this.getPersonAttachmentHashCompleted -= value;
             }
         }
         
         public event System.EventHandler<ReadPersonAttachmentChunkCompletedEventArgs> ReadPersonAttachmentChunkCompleted {
             add {
-                this.CEB += value;
+                this.readPersonAttachmentChunkCompleted += value;
             }
             remove {
-                this.CEB -= value;
+                this.readPersonAttachmentChunkCompleted -= value;
             }
         }
         
         public event System.EventHandler<ReadPersonAttachmentCompletedEventArgs> ReadPersonAttachmentCompleted {
             add {
-                this.CEb += value;
+                this.readPersonAttachmentCompleted += value;
             }
             remove {
-                this.CEb -= value;
+                this.readPersonAttachmentCompleted -= value;
             }
         }
         
         public event System.EventHandler<UpdatePersonAttachmentCompletedEventArgs> UpdatePersonAttachmentCompleted {
             add {
-                this.CEC += value;
+                this.updatePersonAttachmentCompleted += value;
             }
             remove {
-                this.CEC -= value;
+                this.updatePersonAttachmentCompleted -= value;
             }
         }
         
         public event System.EventHandler<ListPersonAttachmentsCompletedEventArgs> ListPersonAttachmentsCompleted {
             add {
-                this.CEc += value;
+                this.listPersonAttachmentsCompleted += value;
             }
             remove {
-                this.CEc -= value;
+                this.listPersonAttachmentsCompleted -= value;
             }
         }
 
         /// <summary>
-        /// Separate from CreateOrganizationLBCompleted: handlers here are kept in CED, and the LB
+        /// Separate from CreateOrganizationLBCompleted: handlers here are kept in createOrganizationCompleted, and the LB
         /// create path raises its own event.
         /// </summary>
         public event System.EventHandler<CreateOrganizationCompletedEventArgs> CreateOrganizationCompleted {
             add {
-                this.CED += value;
+                this.createOrganizationCompleted += value;
             }
             remove {
-                this.CED -= value;
+                this.createOrganizationCompleted -= value;
             }
         }
         
@@ -183,22 +183,22 @@ namespace Zalterel.IntegrationService.IntegrationService {
         public void ReadOrganizationLBAsync(System.Guid organizationID, bool hasAdditionalInformation, string securityContext, object userState) {
             // The three delegates are created on first use and then reused by every later call on
             // this client instance. Only the first call allocates them.
-            if ((this.bmp == null)) {
-                this.bmp = new BeginOperationDelegate(this.OnBeginReadOrganizationLB);
+            if ((this.onBeginReadOrganizationLBDelegate == null)) {
+                this.onBeginReadOrganizationLBDelegate = new BeginOperationDelegate(this.OnBeginReadOrganizationLB);
             }
-            if ((this.bmQ == null)) {
-                this.bmQ = new EndOperationDelegate(this.OnEndReadOrganizationLB);
+            if ((this.onEndReadOrganizationLBDelegate == null)) {
+                this.onEndReadOrganizationLBDelegate = new EndOperationDelegate(this.OnEndReadOrganizationLB);
             }
-            if ((this.bmq == null)) {
-                this.bmq = new System.Threading.SendOrPostCallback(this.OnReadOrganizationLBCompleted);
+            if ((this.onReadOrganizationLBCompletedDelegate == null)) {
+                this.onReadOrganizationLBCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadOrganizationLBCompleted);
             }
             // The array order here must match the index reads in OnBeginReadOrganizationLB: ID at
             // 0, flag at 1, context at 2. Reordering either side turns into an
             // InvalidCastException when the request starts, not at compile time.
-            base.InvokeAsync(this.bmp, new object[] {
+            base.InvokeAsync(this.onBeginReadOrganizationLBDelegate, new object[] {
                         organizationID,
                         hasAdditionalInformation,
-                        securityContext}, this.bmQ, this.bmq, userState);
+                        securityContext}, this.onEndReadOrganizationLBDelegate, this.onReadOrganizationLBCompletedDelegate, userState);
         }       
         
         /// <summary>
@@ -253,20 +253,20 @@ namespace Zalterel.IntegrationService.IntegrationService {
         public void CreateOrganizationLBAsync(Zalterel.IntegrationService.IntegrationService.OrganizationInformationLB theOrganization, string securityContext, object userState) {
             // Same lazy, per-instance caching of the begin, end and completion delegates as for
             // the other operations.
-            if ((this.bmR == null)) {
-                this.bmR = new BeginOperationDelegate(this.OnBeginCreateOrganizationLB);
+            if ((this.onBeginCreateOrganizationLBDelegate == null)) {
+                this.onBeginCreateOrganizationLBDelegate = new BeginOperationDelegate(this.OnBeginCreateOrganizationLB);
             }
-            if ((this.bmr == null)) {
-                this.bmr = new EndOperationDelegate(this.OnEndCreateOrganizationLB);
+            if ((this.onEndCreateOrganizationLBDelegate == null)) {
+                this.onEndCreateOrganizationLBDelegate = new EndOperationDelegate(this.OnEndCreateOrganizationLB);
             }
-            if ((this.bmS == null)) {
-                this.bmS = new System.Threading.SendOrPostCallback(this.OnCreateOrganizationLBCompleted);
+            if ((this.onCreateOrganizationLBCompletedDelegate == null)) {
+                this.onCreateOrganizationLBCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateOrganizationLBCompleted);
             }
             // The organization must be at index 0 and the security context at index 1, matching
             // the reads in OnBeginCreateOrganizationLB.
-            base.InvokeAsync(this.bmR, new object[] {
+            base.InvokeAsync(this.onBeginCreateOrganizationLBDelegate, new object[] {
                         theOrganization,
-                        securityContext}, this.bmr, this.bmS, userState);
+                        securityContext}, this.onEndCreateOrganizationLBDelegate, this.onCreateOrganizationLBCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -317,20 +317,20 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void UpdateOrganizationLBAsync(Zalterel.IntegrationService.IntegrationService.OrganizationInformationLB theOrganization, string securityContext, object userState) {
-            if ((this.bms == null)) {
-                this.bms = new BeginOperationDelegate(this.OnBeginUpdateOrganizationLB);
+            if ((this.onBeginUpdateOrganizationLBDelegate == null)) {
+                this.onBeginUpdateOrganizationLBDelegate = new BeginOperationDelegate(this.OnBeginUpdateOrganizationLB);
             }
-            if ((this.bmT == null)) {
-                this.bmT = new EndOperationDelegate(this.OnEndUpdateOrganizationLB);
+            if ((this.onEndUpdateOrganizationLBDelegate == null)) {
+                this.onEndUpdateOrganizationLBDelegate = new EndOperationDelegate(this.OnEndUpdateOrganizationLB);
             }
-            if ((this.bmt == null)) {
-                this.bmt = new System.Threading.SendOrPostCallback(this.OnUpdateOrganizationLBCompleted);
+            if ((this.onUpdateOrganizationLBCompletedDelegate == null)) {
+                this.onUpdateOrganizationLBCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateOrganizationLBCompleted);
             }
             // The array layout must match OnBeginUpdateOrganizationLB: organization at 0, security
             // context at 1.
-            base.InvokeAsync(this.bms, new object[] {
+            base.InvokeAsync(this.onBeginUpdateOrganizationLBDelegate, new object[] {
                         theOrganization,
-                        securityContext}, this.bmT, this.bmt, userState);
+                        securityContext}, this.onEndUpdateOrganizationLBDelegate, this.onUpdateOrganizationLBCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -383,21 +383,21 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void ReadVehicleLBAsync(System.Guid vehicleID, bool hasAdditionalInformation, string securityContext, object userState) {
-            if ((this.bmU == null)) {
-                this.bmU = new BeginOperationDelegate(this.OnBeginReadVehicleLB);
+            if ((this.onBeginReadVehicleLBDelegate == null)) {
+                this.onBeginReadVehicleLBDelegate = new BeginOperationDelegate(this.OnBeginReadVehicleLB);
             }
-            if ((this.bmu == null)) {
-                this.bmu = new EndOperationDelegate(this.OnEndReadVehicleLB);
+            if ((this.onEndReadVehicleLBDelegate == null)) {
+                this.onEndReadVehicleLBDelegate = new EndOperationDelegate(this.OnEndReadVehicleLB);
             }
-            if ((this.bmV == null)) {
-                this.bmV = new System.Threading.SendOrPostCallback(this.OnReadVehicleLBCompleted);
+            if ((this.onReadVehicleLBCompletedDelegate == null)) {
+                this.onReadVehicleLBCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadVehicleLBCompleted);
             }
             // The layout vehicleID, flag, context must match the index reads in
             // OnBeginReadVehicleLB.
-            base.InvokeAsync(this.bmU, new object[] {
+            base.InvokeAsync(this.onBeginReadVehicleLBDelegate, new object[] {
                         vehicleID,
                         hasAdditionalInformation,
-                        securityContext}, this.bmu, this.bmV, userState);
+                        securityContext}, this.onEndReadVehicleLBDelegate, this.onReadVehicleLBCompletedDelegate, userState);
         }
         
         public Zalterel.IntegrationService.IntegrationService.Response CreateVehicleLB(out Zalterel.IntegrationService.IntegrationService.VehicleInformationLB theCreatedVehicle, Zalterel.IntegrationService.IntegrationService.VehicleInformationLB theVehicle, string securityContext) {
@@ -443,20 +443,20 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void CreateVehicleLBAsync(Zalterel.IntegrationService.IntegrationService.VehicleInformationLB theVehicle, string securityContext, object userState) {
-            if ((this.bmv == null)) {
-                this.bmv = new BeginOperationDelegate(this.OnBeginCreateVehicleLB);
+            if ((this.onBeginCreateVehicleLBDelegate == null)) {
+                this.onBeginCreateVehicleLBDelegate = new BeginOperationDelegate(this.OnBeginCreateVehicleLB);
             }
-            if ((this.bmW == null)) {
-                this.bmW = new EndOperationDelegate(this.OnEndCreateVehicleLB);
+            if ((this.onEndCreateVehicleLBDelegate == null)) {
+                this.onEndCreateVehicleLBDelegate = new EndOperationDelegate(this.OnEndCreateVehicleLB);
             }
-            if ((this.bmw == null)) {
-                this.bmw = new System.Threading.SendOrPostCallback(this.OnCreateVehicleLBCompleted);
+            if ((this.onCreateVehicleLBCompletedDelegate == null)) {
+                this.onCreateVehicleLBCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateVehicleLBCompleted);
             }
             // The vehicle goes at index 0 and the security context at index 1 for
             // OnBeginCreateVehicleLB.
-            base.InvokeAsync(this.bmv, new object[] {
+            base.InvokeAsync(this.onBeginCreateVehicleLBDelegate, new object[] {
                         theVehicle,
-                        securityContext}, this.bmW, this.bmw, userState);
+                        securityContext}, this.onEndCreateVehicleLBDelegate, this.onCreateVehicleLBCompletedDelegate, userState);
         }
         
         public Zalterel.IntegrationService.IntegrationService.Response UpdateVehicleLB(out Zalterel.IntegrationService.IntegrationService.VehicleInformationLB theUpdatedVehicle, Zalterel.IntegrationService.IntegrationService.VehicleInformationLB theVehicle, string securityContext) {
@@ -502,19 +502,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         public void UpdateVehicleLBAsync(Zalterel.IntegrationService.IntegrationService.VehicleInformationLB theVehicle, string securityContext, object userState) {
-            if ((this.bmX == null)) {
-                this.bmX = new BeginOperationDelegate(this.OnBeginUpdateVehicleLB);
+            if ((this.onBeginUpdateVehicleLBDelegate == null)) {
+                this.onBeginUpdateVehicleLBDelegate = new BeginOperationDelegate(this.OnBeginUpdateVehicleLB);
             }
-            if ((this.bmx == null)) {
-                this.bmx = new EndOperationDelegate(this.OnEndUpdateVehicleLB);
+            if ((this.onEndUpdateVehicleLBDelegate == null)) {
+                this.onEndUpdateVehicleLBDelegate = new EndOperationDelegate(this.OnEndUpdateVehicleLB);
             }
-            if ((this.bmY == null)) {
-                this.bmY = new System.Threading.SendOrPostCallback(this.OnUpdateVehicleLBCompleted);
+            if ((this.onUpdateVehicleLBCompletedDelegate == null)) {
+                this.onUpdateVehicleLBCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateVehicleLBCompleted);
             }
             // The layout must match OnBeginUpdateVehicleLB: vehicle at 0, context at 1.
-            base.InvokeAsync(this.bmX, new object[] {
+            base.InvokeAsync(this.onBeginUpdateVehicleLBDelegate, new object[] {
                         theVehicle,
-                        securityContext}, this.bmx, this.bmY, userState);
+                        securityContext}, this.onEndUpdateVehicleLBDelegate, this.onUpdateVehicleLBCompletedDelegate, userState);
         }
 
         /// <summary>

@@ -47,9 +47,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnGetPersonAttachmentHashCompleted(object state) {
-            if ((this.CEa != null)) {
+            if ((this.getPersonAttachmentHashCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CEa(this, new GetPersonAttachmentHashCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getPersonAttachmentHashCompleted(this, new GetPersonAttachmentHashCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonAttachmentChunkCompleted(object state) {
-            if ((this.CEB != null)) {
+            if ((this.readPersonAttachmentChunkCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CEB(this, new ReadPersonAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonAttachmentChunkCompleted(this, new ReadPersonAttachmentChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonAttachmentCompleted(object state) {
-            if ((this.CEb != null)) {
+            if ((this.readPersonAttachmentCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CEb(this, new ReadPersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonAttachmentCompleted(this, new ReadPersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonAttachmentCompleted(object state) {
-            if ((this.CEC != null)) {
+            if ((this.updatePersonAttachmentCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CEC(this, new UpdatePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonAttachmentCompleted(this, new UpdatePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnListPersonAttachmentsCompleted(object state) {
-            if ((this.CEc != null)) {
+            if ((this.listPersonAttachmentsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CEc(this, new ListPersonAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.listPersonAttachmentsCompleted(this, new ListPersonAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreateOrganizationCompleted(object state) {
-            if ((this.CED != null)) {
+            if ((this.createOrganizationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CED(this, new CreateOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createOrganizationCompleted(this, new CreateOrganizationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

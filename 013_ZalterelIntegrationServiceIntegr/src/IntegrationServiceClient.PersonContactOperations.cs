@@ -79,11 +79,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnReadPersonPhoneCompleted(object state) {
             // The event is read twice, once for the check and once for the call. A handler removed
             // on another thread between the two reads can leave the second read null.
-            if ((this.CdI != null)) {
+            if ((this.readPersonPhoneCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
                 // Any exception thrown by EndReadPersonPhone arrives here in e.Error rather than
                 // being thrown. Cancellation arrives in e.Cancelled.
-                this.CdI(this, new ReadPersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonPhoneCompleted(this, new ReadPersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonPhoneCompleted(object state) {
-            if ((this.Cdi != null)) {
+            if ((this.updatePersonPhoneCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdi(this, new UpdatePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonPhoneCompleted(this, new UpdatePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonPhoneCompleted(object state) {
-            if ((this.CdJ != null)) {
+            if ((this.deletePersonPhoneCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdJ(this, new DeletePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonPhoneCompleted(this, new DeletePersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonPhoneCompleted(object state) {
-            if ((this.Cdj != null)) {
+            if ((this.queryPersonPhoneCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdj(this, new QueryPersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonPhoneCompleted(this, new QueryPersonPhoneCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonAddressCompleted(object state) {
-            if ((this.CdK != null)) {
+            if ((this.createPersonAddressCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdK(this, new CreatePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonAddressCompleted(this, new CreatePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -388,9 +388,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonAddressCompleted(object state) {
-            if ((this.Cdk != null)) {
+            if ((this.readPersonAddressCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdk(this, new ReadPersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonAddressCompleted(this, new ReadPersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonAddressCompleted(object state) {
-            if ((this.CdL != null)) {
+            if ((this.updatePersonAddressCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdL(this, new UpdatePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonAddressCompleted(this, new UpdatePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -494,9 +494,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonAddressCompleted(object state) {
-            if ((this.Cdl != null)) {
+            if ((this.deletePersonAddressCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdl(this, new DeletePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonAddressCompleted(this, new DeletePersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -559,9 +559,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonAddressCompleted(object state) {
-            if ((this.CdM != null)) {
+            if ((this.queryPersonAddressCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdM(this, new QueryPersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonAddressCompleted(this, new QueryPersonAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -622,9 +622,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonEmailAddressCompleted(object state) {
-            if ((this.Cdm != null)) {
+            if ((this.createPersonEmailAddressCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdm(this, new CreatePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonEmailAddressCompleted(this, new CreatePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -680,9 +680,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonEmailAddressCompleted(object state) {
-            if ((this.CdN != null)) {
+            if ((this.readPersonEmailAddressCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdN(this, new ReadPersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonEmailAddressCompleted(this, new ReadPersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -734,9 +734,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonEmailAddressCompleted(object state) {
-            if ((this.Cdn != null)) {
+            if ((this.updatePersonEmailAddressCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdn(this, new UpdatePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonEmailAddressCompleted(this, new UpdatePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -13,10 +13,10 @@ namespace Zalterel.IntegrationService.IntegrationService {
         public event System.EventHandler<DeletePersonCompletedEventArgs> DeletePersonCompleted {
             // Combining with a null handler leaves the field unchanged, so adding null does
             // nothing.
-            add { Cdf += value; }
+            add { deletePersonCompleted += value; }
             // Removing a handler that was never added, or from an empty field, leaves the field as
             // it was and throws nothing.
-            remove { Cdf -= value; }
+            remove { deletePersonCompleted -= value; }
         }
         
         /// <summary>
@@ -24,8 +24,8 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// types, so each has its own event and backing field.
         /// </summary>
         public event System.EventHandler<QueryPersonCompletedEventArgs> QueryPersonCompleted {
-            add { CdG += value; }
-            remove { CdG -= value; }
+            add { queryPersonCompleted += value; }
+            remove { queryPersonCompleted -= value; }
         }
         
         /// <summary>
@@ -33,38 +33,38 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// holds.
         /// </summary>
         public event System.EventHandler<QueryPerson2CompletedEventArgs> QueryPerson2Completed {
-            add { Cdg += value; }
-            remove { Cdg -= value; }
+            add { queryPerson2Completed += value; }
+            remove { queryPerson2Completed -= value; }
         }
         
         public event System.EventHandler<GetPersonHistoryCompletedEventArgs> GetPersonHistoryCompleted {
-            add { CdH += value; }
-            remove { CdH -= value; }
+            add { getPersonHistoryCompleted += value; }
+            remove { getPersonHistoryCompleted -= value; }
         }
         
         public event System.EventHandler<CreatePersonPhoneCompletedEventArgs> CreatePersonPhoneCompleted {
-            add { Cdh += value; }
-            remove { Cdh -= value; }
+            add { createPersonPhoneCompleted += value; }
+            remove { createPersonPhoneCompleted -= value; }
         }
         
         public event System.EventHandler<ReadPersonPhoneCompletedEventArgs> ReadPersonPhoneCompleted {
-            add { CdI += value; }
-            remove { CdI -= value; }
+            add { readPersonPhoneCompleted += value; }
+            remove { readPersonPhoneCompleted -= value; }
         }
         
         public event System.EventHandler<UpdatePersonPhoneCompletedEventArgs> UpdatePersonPhoneCompleted {
-            add { Cdi += value; }
-            remove { Cdi -= value; }
+            add { updatePersonPhoneCompleted += value; }
+            remove { updatePersonPhoneCompleted -= value; }
         }
         
         public event System.EventHandler<DeletePersonPhoneCompletedEventArgs> DeletePersonPhoneCompleted {
-            add { CdJ += value; }
-            remove { CdJ -= value; }
+            add { deletePersonPhoneCompleted += value; }
+            remove { deletePersonPhoneCompleted -= value; }
         }
         
         public event System.EventHandler<QueryPersonPhoneCompletedEventArgs> QueryPersonPhoneCompleted {
-            add { Cdj += value; }
-            remove { Cdj -= value; }
+            add { queryPersonPhoneCompleted += value; }
+            remove { queryPersonPhoneCompleted -= value; }
         }
         
         /// <summary>
@@ -72,61 +72,61 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// phone events. Each pairs with its own event argument type.
         /// </summary>
         public event System.EventHandler<CreatePersonAddressCompletedEventArgs> CreatePersonAddressCompleted {
-            add { CdK += value; }
-            remove { CdK -= value; }
+            add { createPersonAddressCompleted += value; }
+            remove { createPersonAddressCompleted -= value; }
         }
         
         public event System.EventHandler<ReadPersonAddressCompletedEventArgs> ReadPersonAddressCompleted {
-            add { Cdk += value; }
-            remove { Cdk -= value; }
+            add { readPersonAddressCompleted += value; }
+            remove { readPersonAddressCompleted -= value; }
         }
         
         public event System.EventHandler<UpdatePersonAddressCompletedEventArgs> UpdatePersonAddressCompleted {
-            add { CdL += value; }
-            remove { CdL -= value; }
+            add { updatePersonAddressCompleted += value; }
+            remove { updatePersonAddressCompleted -= value; }
         }
         
         public event System.EventHandler<DeletePersonAddressCompletedEventArgs> DeletePersonAddressCompleted {
-            add { Cdl += value; }
-            remove { Cdl -= value; }
+            add { deletePersonAddressCompleted += value; }
+            remove { deletePersonAddressCompleted -= value; }
         }
         
         public event System.EventHandler<QueryPersonAddressCompletedEventArgs> QueryPersonAddressCompleted {
-            add { CdM += value; }
-            remove { CdM -= value; }
+            add { queryPersonAddressCompleted += value; }
+            remove { queryPersonAddressCompleted -= value; }
         }
         
         public event System.EventHandler<CreatePersonEmailAddressCompletedEventArgs> CreatePersonEmailAddressCompleted {
-            add { Cdm += value; }
-            remove { Cdm -= value; }
+            add { createPersonEmailAddressCompleted += value; }
+            remove { createPersonEmailAddressCompleted -= value; }
         }
         
         public event System.EventHandler<ReadPersonEmailAddressCompletedEventArgs> ReadPersonEmailAddressCompleted {
-            add { CdN += value; }
-            remove { CdN -= value; }
+            add { readPersonEmailAddressCompleted += value; }
+            remove { readPersonEmailAddressCompleted -= value; }
         }
         
         public event System.EventHandler<UpdatePersonEmailAddressCompletedEventArgs> UpdatePersonEmailAddressCompleted {
-            add { Cdn += value; }
-            remove { Cdn -= value; }
+            add { updatePersonEmailAddressCompleted += value; }
+            remove { updatePersonEmailAddressCompleted -= value; }
         }
         
         public event System.EventHandler<DeletePersonEmailAddressCompletedEventArgs> DeletePersonEmailAddressCompleted {
-            add { CdO += value; }
-            remove { CdO -= value; }
+            add { deletePersonEmailAddressCompleted += value; }
+            remove { deletePersonEmailAddressCompleted -= value; }
         }
         
         public event System.EventHandler<QueryPersonEmailAddressCompletedEventArgs> QueryPersonEmailAddressCompleted {
-            add { Cdo += value; }
-            remove { Cdo -= value; }
+            add { queryPersonEmailAddressCompleted += value; }
+            remove { queryPersonEmailAddressCompleted -= value; }
         }
         
         /// <summary>
         /// Only the create operation for person features has a completion event here.
         /// </summary>
         public event System.EventHandler<CreatePersonFeatureCompletedEventArgs> CreatePersonFeatureCompleted {
-            add { CdP += value; }
-            remove { CdP -= value; }
+            add { createPersonFeatureCompleted += value; }
+            remove { createPersonFeatureCompleted -= value; }
         }
     }
 }

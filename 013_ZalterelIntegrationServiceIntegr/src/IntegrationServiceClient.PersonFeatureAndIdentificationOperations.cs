@@ -36,9 +36,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// error, is dropped.
         /// </summary>
         private void OnDeletePersonEmailAddressCompleted(object state) {
-            if ((this.CdO != null)) {
+            if ((this.deletePersonEmailAddressCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CdO(this, new DeletePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonEmailAddressCompleted(this, new DeletePersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -133,9 +133,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Cancelled are copied over, so handlers should check Error before reading the results.
         /// </summary>
         private void OnQueryPersonEmailAddressCompleted(object state) {
-            if ((this.Cdo != null)) {
+            if ((this.queryPersonEmailAddressCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cdo(this, new QueryPersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonEmailAddressCompleted(this, new QueryPersonEmailAddressCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// then retVal.
         /// </summary>
         private void OnCreatePersonFeatureCompleted(object state) {
-            if ((this.CdP != null)) {
+            if ((this.createPersonFeatureCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CdP(this, new CreatePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonFeatureCompleted(this, new CreatePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonFeatureCompleted(object state) {
-            if ((this.Cdp != null)) {
+            if ((this.readPersonFeatureCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cdp(this, new ReadPersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonFeatureCompleted(this, new ReadPersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonFeatureCompleted(object state) {
-            if ((this.CdQ != null)) {
+            if ((this.updatePersonFeatureCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CdQ(this, new UpdatePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonFeatureCompleted(this, new UpdatePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonFeatureCompleted(object state) {
-            if ((this.Cdq != null)) {
+            if ((this.deletePersonFeatureCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cdq(this, new DeletePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonFeatureCompleted(this, new DeletePersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonFeatureCompleted(object state) {
-            if ((this.CdR != null)) {
+            if ((this.queryPersonFeatureCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CdR(this, new QueryPersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonFeatureCompleted(this, new QueryPersonFeatureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -539,9 +539,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonIdentificationCompleted(object state) {
-            if ((this.Cdr != null)) {
+            if ((this.createPersonIdentificationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cdr(this, new CreatePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonIdentificationCompleted(this, new CreatePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -602,9 +602,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonIdentificationCompleted(object state) {
-            if ((this.CdS != null)) {
+            if ((this.readPersonIdentificationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CdS(this, new ReadPersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonIdentificationCompleted(this, new ReadPersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -663,9 +663,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonIdentificationCompleted(object state) {
-            if ((this.Cds != null)) {
+            if ((this.updatePersonIdentificationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cds(this, new UpdatePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonIdentificationCompleted(this, new UpdatePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -724,9 +724,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonIdentificationCompleted(object state) {
-            if ((this.CdT != null)) {
+            if ((this.deletePersonIdentificationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CdT(this, new DeletePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonIdentificationCompleted(this, new DeletePersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -793,9 +793,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonIdentificationCompleted(object state) {
-            if ((this.Cdt != null)) {
+            if ((this.queryPersonIdentificationCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Cdt(this, new QueryPersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonIdentificationCompleted(this, new QueryPersonIdentificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -5,7 +5,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
         private void OnCreatePersonTrespassCompleted(object state) {
             // With no handler attached, the finished call's results and any error are dropped
             // without notice.
-            if ((this.CdU != null)) {
+            if ((this.createPersonTrespassCompleted != null)) {
                 // The cast holds because InvokeAsync always hands this callback the
                 // InvokeAsyncCompletedEventArgs it built. Any error from the call arrives in
                 // e.Error and is passed on to handlers rather than thrown here.
@@ -13,7 +13,7 @@ namespace Zalterel.IntegrationService.IntegrationService {
                 // This runs through the SendOrPostCallback given to InvokeAsync, so handlers fire
                 // on the synchronization context that was current when the Async method was
                 // called, such as a UI thread.
-                this.CdU(this, new CreatePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonTrespassCompleted(this, new CreatePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnEndReadPersonTrespass, or with the error if the call failed.
         /// </summary>
         private void OnReadPersonTrespassCompleted(object state) {
-            if ((this.Cdu != null)) {
+            if ((this.readPersonTrespassCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdu(this, new ReadPersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonTrespassCompleted(this, new ReadPersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonTrespassCompleted(object state) {
-            if ((this.CdV != null)) {
+            if ((this.updatePersonTrespassCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdV(this, new UpdatePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonTrespassCompleted(this, new UpdatePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonTrespassCompleted(object state) {
-            if ((this.Cdv != null)) {
+            if ((this.deletePersonTrespassCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdv(this, new DeletePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonTrespassCompleted(this, new DeletePersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonTrespassCompleted(object state) {
-            if ((this.CdW != null)) {
+            if ((this.queryPersonTrespassCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdW(this, new QueryPersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonTrespassCompleted(this, new QueryPersonTrespassCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonFlagsCompleted(object state) {
-            if ((this.Cdw != null)) {
+            if ((this.createPersonFlagsCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdw(this, new CreatePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonFlagsCompleted(this, new CreatePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonFlagsCompleted(object state) {
-            if ((this.CdX != null)) {
+            if ((this.readPersonFlagsCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdX(this, new ReadPersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonFlagsCompleted(this, new ReadPersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonFlagsCompleted(object state) {
-            if ((this.Cdx != null)) {
+            if ((this.updatePersonFlagsCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdx(this, new UpdatePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonFlagsCompleted(this, new UpdatePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonFlagsCompleted(object state) {
-            if ((this.CdY != null)) {
+            if ((this.deletePersonFlagsCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdY(this, new DeletePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonFlagsCompleted(this, new DeletePersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnQueryPersonFlagsCompleted(object state) {
-            if ((this.Cdy != null)) {
+            if ((this.queryPersonFlagsCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdy(this, new QueryPersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryPersonFlagsCompleted(this, new QueryPersonFlagsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -661,9 +661,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnCreatePersonAttachmentCompleted(object state) {
-            if ((this.CdZ != null)) {
+            if ((this.createPersonAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CdZ(this, new CreatePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonAttachmentCompleted(this, new CreatePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -728,9 +728,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnChunkPersonAttachmentCompleted(object state) {
-            if ((this.Cdz != null)) {
+            if ((this.chunkPersonAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Cdz(this, new ChunkPersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.chunkPersonAttachmentCompleted(this, new ChunkPersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -801,9 +801,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonAttachmentCompleted(object state) {
-            if ((this.CEA != null)) {
+            if ((this.deletePersonAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CEA(this, new DeletePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonAttachmentCompleted(this, new DeletePersonAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

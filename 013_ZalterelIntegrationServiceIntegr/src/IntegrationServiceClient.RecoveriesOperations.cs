@@ -92,11 +92,11 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// error in e.Error are dropped without notice.
         /// </summary>
         private void OnCreatePersonRecoveriesCompleted(object state) {
-            if ((this.CBI != null)) {
+            if ((this.createPersonRecoveriesCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase.
                 // Error, Cancelled and UserState are copied across unchanged.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CBI(this, new CreatePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.createPersonRecoveriesCompleted(this, new CreatePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnReadPersonRecoveriesCompleted(object state) {
-            if ((this.CBi != null)) {
+            if ((this.readPersonRecoveriesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CBi(this, new ReadPersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.readPersonRecoveriesCompleted(this, new ReadPersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdatePersonRecoveriesCompleted(object state) {
-            if ((this.CBJ != null)) {
+            if ((this.updatePersonRecoveriesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CBJ(this, new UpdatePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updatePersonRecoveriesCompleted(this, new UpdatePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -274,9 +274,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnDeletePersonRecoveriesCompleted(object state) {
-            if ((this.CBj != null)) {
+            if ((this.deletePersonRecoveriesCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.CBj(this, new DeletePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.deletePersonRecoveriesCompleted(this, new DeletePersonRecoveriesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -27,9 +27,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnUpdateItemAttachmentCompleted(object state) {
-            if ((this.CcR != null)) {
+            if ((this.updateItemAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.CcR(this, new UpdateItemAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateItemAttachmentCompleted(this, new UpdateItemAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -81,9 +81,9 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
         
         private void OnListItemAttachmentsCompleted(object state) {
-            if ((this.Ccr != null)) {
+            if ((this.listItemAttachmentsCompleted != null)) {
                 System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IntegrationService>.InvokeAsyncCompletedEventArgs)(state));
-                this.Ccr(this, new ListItemAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.listItemAttachmentsCompleted(this, new ListItemAttachmentsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
