@@ -29,21 +29,21 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// tell overlapping calls apart in the Completed handler.
         /// </summary>
         public void CreateActivityPersonAsync(ActivityPerson theActivityPerson, string securityContext, object userState) {
-            if ((this.onBeginCreateActivityPerson == null)) {
-                this.onBeginCreateActivityPerson = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivityPerson);
+            if ((this.onBeginCreateActivityPersonDelegate == null)) {
+                this.onBeginCreateActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivityPerson);
             }
-            if ((this.onEndCreateActivityPerson == null)) {
-                this.onEndCreateActivityPerson = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivityPerson);
+            if ((this.onEndCreateActivityPersonDelegate == null)) {
+                this.onEndCreateActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivityPerson);
             }
-            if ((this.onCreateActivityPersonCompleted == null)) {
-                this.onCreateActivityPersonCompleted = new System.Threading.SendOrPostCallback(this.OnCreateActivityPersonCompleted);
+            if ((this.onCreateActivityPersonCompletedDelegate == null)) {
+                this.onCreateActivityPersonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateActivityPersonCompleted);
             }
             // The order of this array is a contract with OnBeginCreateActivityPerson, which
             // unpacks it by index. Adding, removing or reordering an argument here without
             // changing that method shifts every later value, and the casts there then fail.
-            this.InvokeAsync(this.onBeginCreateActivityPerson, new object[] {
+            this.InvokeAsync(this.onBeginCreateActivityPersonDelegate, new object[] {
                         theActivityPerson,
-                        securityContext}, this.onEndCreateActivityPerson, this.onCreateActivityPersonCompleted, userState);
+                        securityContext}, this.onEndCreateActivityPersonDelegate, this.onCreateActivityPersonCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -114,18 +114,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         public void ReadActivityPersonAsync(System.Guid theActivityPersonID, string securityContext, object userState) {
-            if ((this.onBeginReadActivityPerson == null)) {
-                this.onBeginReadActivityPerson = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadActivityPerson);
+            if ((this.onBeginReadActivityPersonDelegate == null)) {
+                this.onBeginReadActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadActivityPerson);
             }
-            if ((this.onEndReadActivityPerson == null)) {
-                this.onEndReadActivityPerson = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadActivityPerson);
+            if ((this.onEndReadActivityPersonDelegate == null)) {
+                this.onEndReadActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadActivityPerson);
             }
-            if ((this.onReadActivityPersonCompleted == null)) {
-                this.onReadActivityPersonCompleted = new System.Threading.SendOrPostCallback(this.OnReadActivityPersonCompleted);
+            if ((this.onReadActivityPersonCompletedDelegate == null)) {
+                this.onReadActivityPersonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadActivityPersonCompleted);
             }
-            this.InvokeAsync(this.onBeginReadActivityPerson, new object[] {
+            this.InvokeAsync(this.onBeginReadActivityPersonDelegate, new object[] {
                         theActivityPersonID,
-                        securityContext}, this.onEndReadActivityPerson, this.onReadActivityPersonCompleted, userState);
+                        securityContext}, this.onEndReadActivityPersonDelegate, this.onReadActivityPersonCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -177,18 +177,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         public void UpdateActivityPersonAsync(ActivityPerson theActivityPerson, string securityContext, object userState) {
-            if ((this.onBeginUpdateActivityPerson == null)) {
-                this.onBeginUpdateActivityPerson = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginUpdateActivityPerson);
+            if ((this.onBeginUpdateActivityPersonDelegate == null)) {
+                this.onBeginUpdateActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginUpdateActivityPerson);
             }
-            if ((this.onEndUpdateActivityPerson == null)) {
-                this.onEndUpdateActivityPerson = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndUpdateActivityPerson);
+            if ((this.onEndUpdateActivityPersonDelegate == null)) {
+                this.onEndUpdateActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndUpdateActivityPerson);
             }
-            if ((this.onUpdateActivityPersonCompleted == null)) {
-                this.onUpdateActivityPersonCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateActivityPersonCompleted);
+            if ((this.onUpdateActivityPersonCompletedDelegate == null)) {
+                this.onUpdateActivityPersonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateActivityPersonCompleted);
             }
-            this.InvokeAsync(this.onBeginUpdateActivityPerson, new object[] {
+            this.InvokeAsync(this.onBeginUpdateActivityPersonDelegate, new object[] {
                         theActivityPerson,
-                        securityContext}, this.onEndUpdateActivityPerson, this.onUpdateActivityPersonCompleted, userState);
+                        securityContext}, this.onEndUpdateActivityPersonDelegate, this.onUpdateActivityPersonCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -254,19 +254,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnBeginQueryActivityPerson reads it in that order.
         /// </summary>
         public void QueryActivityPersonAsync(ActivityPersonQuery theActivityPersonQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.onBeginQueryActivityPerson == null)) {
-                this.onBeginQueryActivityPerson = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginQueryActivityPerson);
+            if ((this.onBeginQueryActivityPersonDelegate == null)) {
+                this.onBeginQueryActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginQueryActivityPerson);
             }
-            if ((this.onEndQueryActivityPerson == null)) {
-                this.onEndQueryActivityPerson = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndQueryActivityPerson);
+            if ((this.onEndQueryActivityPersonDelegate == null)) {
+                this.onEndQueryActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndQueryActivityPerson);
             }
-            if ((this.onQueryActivityPersonCompleted == null)) {
-                this.onQueryActivityPersonCompleted = new System.Threading.SendOrPostCallback(this.OnQueryActivityPersonCompleted);
+            if ((this.onQueryActivityPersonCompletedDelegate == null)) {
+                this.onQueryActivityPersonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryActivityPersonCompleted);
             }
-            this.InvokeAsync(this.onBeginQueryActivityPerson, new object[] {
+            this.InvokeAsync(this.onBeginQueryActivityPersonDelegate, new object[] {
                         theActivityPersonQuery,
                         pageNumber,
-                        securityContext}, this.onEndQueryActivityPerson, this.onQueryActivityPersonCompleted, userState);
+                        securityContext}, this.onEndQueryActivityPersonDelegate, this.onQueryActivityPersonCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -313,18 +313,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         public void DeleteActivityPersonAsync(System.Guid activityPersonID, string securityContext, object userState) {
-            if ((this.onBeginDeleteActivityPerson == null)) {
-                this.onBeginDeleteActivityPerson = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginDeleteActivityPerson);
+            if ((this.onBeginDeleteActivityPersonDelegate == null)) {
+                this.onBeginDeleteActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginDeleteActivityPerson);
             }
-            if ((this.onEndDeleteActivityPerson == null)) {
-                this.onEndDeleteActivityPerson = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndDeleteActivityPerson);
+            if ((this.onEndDeleteActivityPersonDelegate == null)) {
+                this.onEndDeleteActivityPersonDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndDeleteActivityPerson);
             }
-            if ((this.onDeleteActivityPersonCompleted == null)) {
-                this.onDeleteActivityPersonCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteActivityPersonCompleted);
+            if ((this.onDeleteActivityPersonCompletedDelegate == null)) {
+                this.onDeleteActivityPersonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteActivityPersonCompleted);
             }
-            this.InvokeAsync(this.onBeginDeleteActivityPerson, new object[] {
+            this.InvokeAsync(this.onBeginDeleteActivityPersonDelegate, new object[] {
                         activityPersonID,
-                        securityContext}, this.onEndDeleteActivityPerson, this.onDeleteActivityPersonCompleted, userState);
+                        securityContext}, this.onEndDeleteActivityPersonDelegate, this.onDeleteActivityPersonCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -381,18 +381,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         public void CreateActivityAssignmentAsync(ActivityAssignment theActivityAssignment, string securityContext, object userState) {
-            if ((this.onBeginCreateActivityAssignment == null)) {
-                this.onBeginCreateActivityAssignment = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivityAssignment);
+            if ((this.onBeginCreateActivityAssignmentDelegate == null)) {
+                this.onBeginCreateActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivityAssignment);
             }
-            if ((this.onEndCreateActivityAssignment == null)) {
-                this.onEndCreateActivityAssignment = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivityAssignment);
+            if ((this.onEndCreateActivityAssignmentDelegate == null)) {
+                this.onEndCreateActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivityAssignment);
             }
-            if ((this.onCreateActivityAssignmentCompleted == null)) {
-                this.onCreateActivityAssignmentCompleted = new System.Threading.SendOrPostCallback(this.OnCreateActivityAssignmentCompleted);
+            if ((this.onCreateActivityAssignmentCompletedDelegate == null)) {
+                this.onCreateActivityAssignmentCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateActivityAssignmentCompleted);
             }
-            this.InvokeAsync(this.onBeginCreateActivityAssignment, new object[] {
+            this.InvokeAsync(this.onBeginCreateActivityAssignmentDelegate, new object[] {
                         theActivityAssignment,
-                        securityContext}, this.onEndCreateActivityAssignment, this.onCreateActivityAssignmentCompleted, userState);
+                        securityContext}, this.onEndCreateActivityAssignmentDelegate, this.onCreateActivityAssignmentCompletedDelegate, userState);
         }
 
         public Response ReadActivityAssignment(out ActivityAssignment theActivityAssignment, System.Guid theActivityAssignmentID, string securityContext) {
@@ -445,18 +445,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         public void ReadActivityAssignmentAsync(System.Guid theActivityAssignmentID, string securityContext, object userState) {
-            if ((this.onBeginReadActivityAssignment == null)) {
-                this.onBeginReadActivityAssignment = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadActivityAssignment);
+            if ((this.onBeginReadActivityAssignmentDelegate == null)) {
+                this.onBeginReadActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadActivityAssignment);
             }
-            if ((this.onEndReadActivityAssignment == null)) {
-                this.onEndReadActivityAssignment = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadActivityAssignment);
+            if ((this.onEndReadActivityAssignmentDelegate == null)) {
+                this.onEndReadActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadActivityAssignment);
             }
-            if ((this.onReadActivityAssignmentCompleted == null)) {
-                this.onReadActivityAssignmentCompleted = new System.Threading.SendOrPostCallback(this.OnReadActivityAssignmentCompleted);
+            if ((this.onReadActivityAssignmentCompletedDelegate == null)) {
+                this.onReadActivityAssignmentCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadActivityAssignmentCompleted);
             }
-            this.InvokeAsync(this.onBeginReadActivityAssignment, new object[] {
+            this.InvokeAsync(this.onBeginReadActivityAssignmentDelegate, new object[] {
                         theActivityAssignmentID,
-                        securityContext}, this.onEndReadActivityAssignment, this.onReadActivityAssignmentCompleted, userState);
+                        securityContext}, this.onEndReadActivityAssignmentDelegate, this.onReadActivityAssignmentCompletedDelegate, userState);
         }
 
         public Response UpdateActivityAssignment(ActivityAssignment theActivityAssignment, string securityContext) {
@@ -497,18 +497,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         public void UpdateActivityAssignmentAsync(ActivityAssignment theActivityAssignment, string securityContext, object userState) {
-            if ((this.onBeginUpdateActivityAssignment == null)) {
-                this.onBeginUpdateActivityAssignment = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginUpdateActivityAssignment);
+            if ((this.onBeginUpdateActivityAssignmentDelegate == null)) {
+                this.onBeginUpdateActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginUpdateActivityAssignment);
             }
-            if ((this.onEndUpdateActivityAssignment == null)) {
-                this.onEndUpdateActivityAssignment = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndUpdateActivityAssignment);
+            if ((this.onEndUpdateActivityAssignmentDelegate == null)) {
+                this.onEndUpdateActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndUpdateActivityAssignment);
             }
-            if ((this.onUpdateActivityAssignmentCompleted == null)) {
-                this.onUpdateActivityAssignmentCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateActivityAssignmentCompleted);
+            if ((this.onUpdateActivityAssignmentCompletedDelegate == null)) {
+                this.onUpdateActivityAssignmentCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateActivityAssignmentCompleted);
             }
-            this.InvokeAsync(this.onBeginUpdateActivityAssignment, new object[] {
+            this.InvokeAsync(this.onBeginUpdateActivityAssignmentDelegate, new object[] {
                         theActivityAssignment,
-                        securityContext}, this.onEndUpdateActivityAssignment, this.onUpdateActivityAssignmentCompleted, userState);
+                        securityContext}, this.onEndUpdateActivityAssignmentDelegate, this.onUpdateActivityAssignmentCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -569,19 +569,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// Keep this array in the same order that OnBeginQueryActivityAssignment unpacks.
         /// </summary>
         public void QueryActivityAssignmentAsync(ActivityAssignmentQuery theActivityAssignmentQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.onBeginQueryActivityAssignment == null)) {
-                this.onBeginQueryActivityAssignment = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginQueryActivityAssignment);
+            if ((this.onBeginQueryActivityAssignmentDelegate == null)) {
+                this.onBeginQueryActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginQueryActivityAssignment);
             }
-            if ((this.onEndQueryActivityAssignment == null)) {
-                this.onEndQueryActivityAssignment = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndQueryActivityAssignment);
+            if ((this.onEndQueryActivityAssignmentDelegate == null)) {
+                this.onEndQueryActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndQueryActivityAssignment);
             }
-            if ((this.onQueryActivityAssignmentCompleted == null)) {
-                this.onQueryActivityAssignmentCompleted = new System.Threading.SendOrPostCallback(this.OnQueryActivityAssignmentCompleted);
+            if ((this.onQueryActivityAssignmentCompletedDelegate == null)) {
+                this.onQueryActivityAssignmentCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryActivityAssignmentCompleted);
             }
-            this.InvokeAsync(this.onBeginQueryActivityAssignment, new object[] {
+            this.InvokeAsync(this.onBeginQueryActivityAssignmentDelegate, new object[] {
                         theActivityAssignmentQuery,
                         pageNumber,
-                        securityContext}, this.onEndQueryActivityAssignment, this.onQueryActivityAssignmentCompleted, userState);
+                        securityContext}, this.onEndQueryActivityAssignmentDelegate, this.onQueryActivityAssignmentCompletedDelegate, userState);
         }
 
         public Response DeleteActivityAssignment(System.Guid theActivityAssignmentID, string securityContext) {
@@ -625,18 +625,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         }
 
         public void DeleteActivityAssignmentAsync(System.Guid theActivityAssignmentID, string securityContext, object userState) {
-            if ((this.onBeginDeleteActivityAssignment == null)) {
-                this.onBeginDeleteActivityAssignment = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginDeleteActivityAssignment);
+            if ((this.onBeginDeleteActivityAssignmentDelegate == null)) {
+                this.onBeginDeleteActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginDeleteActivityAssignment);
             }
-            if ((this.onEndDeleteActivityAssignment == null)) {
-                this.onEndDeleteActivityAssignment = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndDeleteActivityAssignment);
+            if ((this.onEndDeleteActivityAssignmentDelegate == null)) {
+                this.onEndDeleteActivityAssignmentDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndDeleteActivityAssignment);
             }
-            if ((this.onDeleteActivityAssignmentCompleted == null)) {
-                this.onDeleteActivityAssignmentCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteActivityAssignmentCompleted);
+            if ((this.onDeleteActivityAssignmentCompletedDelegate == null)) {
+                this.onDeleteActivityAssignmentCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteActivityAssignmentCompleted);
             }
-            this.InvokeAsync(this.onBeginDeleteActivityAssignment, new object[] {
+            this.InvokeAsync(this.onBeginDeleteActivityAssignmentDelegate, new object[] {
                         theActivityAssignmentID,
-                        securityContext}, this.onEndDeleteActivityAssignment, this.onDeleteActivityAssignmentCompleted, userState);
+                        securityContext}, this.onEndDeleteActivityAssignmentDelegate, this.onDeleteActivityAssignmentCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -697,18 +697,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnBeginCreateActivityItem.
         /// </summary>
         public void CreateActivityItemAsync(ActivityItem theActivityItem, string securityContext, object userState) {
-            if ((this.onBeginCreateActivityItem == null)) {
-                this.onBeginCreateActivityItem = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivityItem);
+            if ((this.onBeginCreateActivityItemDelegate == null)) {
+                this.onBeginCreateActivityItemDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginCreateActivityItem);
             }
-            if ((this.onEndCreateActivityItem == null)) {
-                this.onEndCreateActivityItem = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivityItem);
+            if ((this.onEndCreateActivityItemDelegate == null)) {
+                this.onEndCreateActivityItemDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndCreateActivityItem);
             }
-            if ((this.onCreateActivityItemCompleted == null)) {
-                this.onCreateActivityItemCompleted = new System.Threading.SendOrPostCallback(this.OnCreateActivityItemCompleted);
+            if ((this.onCreateActivityItemCompletedDelegate == null)) {
+                this.onCreateActivityItemCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateActivityItemCompleted);
             }
-            this.InvokeAsync(this.onBeginCreateActivityItem, new object[] {
+            this.InvokeAsync(this.onBeginCreateActivityItemDelegate, new object[] {
                         theActivityItem,
-                        securityContext}, this.onEndCreateActivityItem, this.onCreateActivityItemCompleted, userState);
+                        securityContext}, this.onEndCreateActivityItemDelegate, this.onCreateActivityItemCompletedDelegate, userState);
         }
 
         public Response ReadActivityItem(out ActivityItem theActivityItem, System.Guid theActivityItemID, string securityContext) {
@@ -763,18 +763,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnBeginReadActivityItem.
         /// </summary>
         public void ReadActivityItemAsync(System.Guid theActivityItemID, string securityContext, object userState) {
-            if ((this.onBeginReadActivityItem == null)) {
-                this.onBeginReadActivityItem = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadActivityItem);
+            if ((this.onBeginReadActivityItemDelegate == null)) {
+                this.onBeginReadActivityItemDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginReadActivityItem);
             }
-            if ((this.onEndReadActivityItem == null)) {
-                this.onEndReadActivityItem = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadActivityItem);
+            if ((this.onEndReadActivityItemDelegate == null)) {
+                this.onEndReadActivityItemDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndReadActivityItem);
             }
-            if ((this.onReadActivityItemCompleted == null)) {
-                this.onReadActivityItemCompleted = new System.Threading.SendOrPostCallback(this.OnReadActivityItemCompleted);
+            if ((this.onReadActivityItemCompletedDelegate == null)) {
+                this.onReadActivityItemCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadActivityItemCompleted);
             }
-            this.InvokeAsync(this.onBeginReadActivityItem, new object[] {
+            this.InvokeAsync(this.onBeginReadActivityItemDelegate, new object[] {
                         theActivityItemID,
-                        securityContext}, this.onEndReadActivityItem, this.onReadActivityItemCompleted, userState);
+                        securityContext}, this.onEndReadActivityItemDelegate, this.onReadActivityItemCompletedDelegate, userState);
         }
 
         public Response UpdateActivityItem(ActivityItem theActivityItem, string securityContext) {
@@ -826,18 +826,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnBeginUpdateActivityItem.
         /// </summary>
         public void UpdateActivityItemAsync(ActivityItem theActivityItem, string securityContext, object userState) {
-            if ((this.onBeginUpdateActivityItem == null)) {
-                this.onBeginUpdateActivityItem = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginUpdateActivityItem);
+            if ((this.onBeginUpdateActivityItemDelegate == null)) {
+                this.onBeginUpdateActivityItemDelegate = new System.ServiceModel.ClientBase<Activities>.BeginOperationDelegate(this.OnBeginUpdateActivityItem);
             }
-            if ((this.onEndUpdateActivityItem == null)) {
-                this.onEndUpdateActivityItem = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndUpdateActivityItem);
+            if ((this.onEndUpdateActivityItemDelegate == null)) {
+                this.onEndUpdateActivityItemDelegate = new System.ServiceModel.ClientBase<Activities>.EndOperationDelegate(this.OnEndUpdateActivityItem);
             }
-            if ((this.onUpdateActivityItemCompleted == null)) {
-                this.onUpdateActivityItemCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateActivityItemCompleted);
+            if ((this.onUpdateActivityItemCompletedDelegate == null)) {
+                this.onUpdateActivityItemCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateActivityItemCompleted);
             }
-            this.InvokeAsync(this.onBeginUpdateActivityItem, new object[] {
+            this.InvokeAsync(this.onBeginUpdateActivityItemDelegate, new object[] {
                         theActivityItem,
-                        securityContext}, this.onEndUpdateActivityItem, this.onUpdateActivityItemCompleted, userState);
+                        securityContext}, this.onEndUpdateActivityItemDelegate, this.onUpdateActivityItemCompletedDelegate, userState);
         }
     }
 }

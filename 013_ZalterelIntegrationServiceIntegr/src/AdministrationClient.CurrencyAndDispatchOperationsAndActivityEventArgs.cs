@@ -15,18 +15,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void ReadOfficerAdminAsync(System.Guid theOfficerID, string securityContext, object userState) {
-            if ((this.onBeginReadOfficerAdmin == null)) {
-                this.onBeginReadOfficerAdmin = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadOfficerAdmin);
+            if ((this.onBeginReadOfficerAdminDelegate == null)) {
+                this.onBeginReadOfficerAdminDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadOfficerAdmin);
             }
-            if ((this.onEndReadOfficerAdmin == null)) {
-                this.onEndReadOfficerAdmin = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadOfficerAdmin);
+            if ((this.onEndReadOfficerAdminDelegate == null)) {
+                this.onEndReadOfficerAdminDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadOfficerAdmin);
             }
-            if ((this.onReadOfficerAdminCompleted == null)) {
-                this.onReadOfficerAdminCompleted = new System.Threading.SendOrPostCallback(this.OnReadOfficerAdminCompleted);
+            if ((this.onReadOfficerAdminCompletedDelegate == null)) {
+                this.onReadOfficerAdminCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadOfficerAdminCompleted);
             }
-            base.InvokeAsync(this.onBeginReadOfficerAdmin, new object[] {
+            base.InvokeAsync(this.onBeginReadOfficerAdminDelegate, new object[] {
                         theOfficerID,
-                        securityContext}, this.onEndReadOfficerAdmin, this.onReadOfficerAdminCompleted, userState);
+                        securityContext}, this.onEndReadOfficerAdminDelegate, this.onReadOfficerAdminCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -72,18 +72,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void UpdateOfficerAdminAsync(Officer theOfficer, string securityContext, object userState) {
-            if ((this.onBeginUpdateOfficerAdmin == null)) {
-                this.onBeginUpdateOfficerAdmin = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateOfficerAdmin);
+            if ((this.onBeginUpdateOfficerAdminDelegate == null)) {
+                this.onBeginUpdateOfficerAdminDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateOfficerAdmin);
             }
-            if ((this.onEndUpdateOfficerAdmin == null)) {
-                this.onEndUpdateOfficerAdmin = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateOfficerAdmin);
+            if ((this.onEndUpdateOfficerAdminDelegate == null)) {
+                this.onEndUpdateOfficerAdminDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateOfficerAdmin);
             }
-            if ((this.onUpdateOfficerAdminCompleted == null)) {
-                this.onUpdateOfficerAdminCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOfficerAdminCompleted);
+            if ((this.onUpdateOfficerAdminCompletedDelegate == null)) {
+                this.onUpdateOfficerAdminCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateOfficerAdminCompleted);
             }
-            base.InvokeAsync(this.onBeginUpdateOfficerAdmin, new object[] {
+            base.InvokeAsync(this.onBeginUpdateOfficerAdminDelegate, new object[] {
                         theOfficer,
-                        securityContext}, this.onEndUpdateOfficerAdmin, this.onUpdateOfficerAdminCompleted, userState);
+                        securityContext}, this.onEndUpdateOfficerAdminDelegate, this.onUpdateOfficerAdminCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -134,19 +134,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void QueryOfficerAdminAsync(OfficerQuery theOfficerQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.onBeginQueryOfficerAdmin == null)) {
-                this.onBeginQueryOfficerAdmin = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryOfficerAdmin);
+            if ((this.onBeginQueryOfficerAdminDelegate == null)) {
+                this.onBeginQueryOfficerAdminDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryOfficerAdmin);
             }
-            if ((this.onEndQueryOfficerAdmin == null)) {
-                this.onEndQueryOfficerAdmin = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryOfficerAdmin);
+            if ((this.onEndQueryOfficerAdminDelegate == null)) {
+                this.onEndQueryOfficerAdminDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryOfficerAdmin);
             }
-            if ((this.onQueryOfficerAdminCompleted == null)) {
-                this.onQueryOfficerAdminCompleted = new System.Threading.SendOrPostCallback(this.OnQueryOfficerAdminCompleted);
+            if ((this.onQueryOfficerAdminCompletedDelegate == null)) {
+                this.onQueryOfficerAdminCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryOfficerAdminCompleted);
             }
-            base.InvokeAsync(this.onBeginQueryOfficerAdmin, new object[] {
+            base.InvokeAsync(this.onBeginQueryOfficerAdminDelegate, new object[] {
                         theOfficerQuery,
                         pageNumber,
-                        securityContext}, this.onEndQueryOfficerAdmin, this.onQueryOfficerAdminCompleted, userState);
+                        securityContext}, this.onEndQueryOfficerAdminDelegate, this.onQueryOfficerAdminCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -194,18 +194,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void CreateCurrencyAsync(Currency theCurrency, string securityContext, object userState) {
-            if ((this.onBeginCreateCurrency == null)) {
-                this.onBeginCreateCurrency = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateCurrency);
+            if ((this.onBeginCreateCurrencyDelegate == null)) {
+                this.onBeginCreateCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateCurrency);
             }
-            if ((this.onEndCreateCurrency == null)) {
-                this.onEndCreateCurrency = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateCurrency);
+            if ((this.onEndCreateCurrencyDelegate == null)) {
+                this.onEndCreateCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateCurrency);
             }
-            if ((this.onCreateCurrencyCompleted == null)) {
-                this.onCreateCurrencyCompleted = new System.Threading.SendOrPostCallback(this.OnCreateCurrencyCompleted);
+            if ((this.onCreateCurrencyCompletedDelegate == null)) {
+                this.onCreateCurrencyCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateCurrencyCompleted);
             }
-            base.InvokeAsync(this.onBeginCreateCurrency, new object[] {
+            base.InvokeAsync(this.onBeginCreateCurrencyDelegate, new object[] {
                         theCurrency,
-                        securityContext}, this.onEndCreateCurrency, this.onCreateCurrencyCompleted, userState);
+                        securityContext}, this.onEndCreateCurrencyDelegate, this.onCreateCurrencyCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -253,18 +253,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void ReadCurrencyAsync(System.Guid theCurrencyID, string securityContext, object userState) {
-            if ((this.onBeginReadCurrency == null)) {
-                this.onBeginReadCurrency = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadCurrency);
+            if ((this.onBeginReadCurrencyDelegate == null)) {
+                this.onBeginReadCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadCurrency);
             }
-            if ((this.onEndReadCurrency == null)) {
-                this.onEndReadCurrency = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadCurrency);
+            if ((this.onEndReadCurrencyDelegate == null)) {
+                this.onEndReadCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadCurrency);
             }
-            if ((this.onReadCurrencyCompleted == null)) {
-                this.onReadCurrencyCompleted = new System.Threading.SendOrPostCallback(this.OnReadCurrencyCompleted);
+            if ((this.onReadCurrencyCompletedDelegate == null)) {
+                this.onReadCurrencyCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadCurrencyCompleted);
             }
-            base.InvokeAsync(this.onBeginReadCurrency, new object[] {
+            base.InvokeAsync(this.onBeginReadCurrencyDelegate, new object[] {
                         theCurrencyID,
-                        securityContext}, this.onEndReadCurrency, this.onReadCurrencyCompleted, userState);
+                        securityContext}, this.onEndReadCurrencyDelegate, this.onReadCurrencyCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -310,18 +310,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void UpdateCurrencyAsync(Currency theCurrency, string securityContext, object userState) {
-            if ((this.onBeginUpdateCurrency == null)) {
-                this.onBeginUpdateCurrency = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateCurrency);
+            if ((this.onBeginUpdateCurrencyDelegate == null)) {
+                this.onBeginUpdateCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateCurrency);
             }
-            if ((this.onEndUpdateCurrency == null)) {
-                this.onEndUpdateCurrency = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateCurrency);
+            if ((this.onEndUpdateCurrencyDelegate == null)) {
+                this.onEndUpdateCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateCurrency);
             }
-            if ((this.onUpdateCurrencyCompleted == null)) {
-                this.onUpdateCurrencyCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateCurrencyCompleted);
+            if ((this.onUpdateCurrencyCompletedDelegate == null)) {
+                this.onUpdateCurrencyCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateCurrencyCompleted);
             }
-            base.InvokeAsync(this.onBeginUpdateCurrency, new object[] {
+            base.InvokeAsync(this.onBeginUpdateCurrencyDelegate, new object[] {
                         theCurrency,
-                        securityContext}, this.onEndUpdateCurrency, this.onUpdateCurrencyCompleted, userState);
+                        securityContext}, this.onEndUpdateCurrencyDelegate, this.onUpdateCurrencyCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -367,18 +367,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void DeleteCurrencyAsync(System.Guid theCurrencyID, string securityContext, object userState) {
-            if ((this.onBeginDeleteCurrency == null)) {
-                this.onBeginDeleteCurrency = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteCurrency);
+            if ((this.onBeginDeleteCurrencyDelegate == null)) {
+                this.onBeginDeleteCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteCurrency);
             }
-            if ((this.onEndDeleteCurrency == null)) {
-                this.onEndDeleteCurrency = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteCurrency);
+            if ((this.onEndDeleteCurrencyDelegate == null)) {
+                this.onEndDeleteCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteCurrency);
             }
-            if ((this.onDeleteCurrencyCompleted == null)) {
-                this.onDeleteCurrencyCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteCurrencyCompleted);
+            if ((this.onDeleteCurrencyCompletedDelegate == null)) {
+                this.onDeleteCurrencyCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteCurrencyCompleted);
             }
-            base.InvokeAsync(this.onBeginDeleteCurrency, new object[] {
+            base.InvokeAsync(this.onBeginDeleteCurrencyDelegate, new object[] {
                         theCurrencyID,
-                        securityContext}, this.onEndDeleteCurrency, this.onDeleteCurrencyCompleted, userState);
+                        securityContext}, this.onEndDeleteCurrencyDelegate, this.onDeleteCurrencyCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -429,19 +429,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void QueryCurrencyAsync(CurrencyQuery theCurrencyQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.onBeginQueryCurrency == null)) {
-                this.onBeginQueryCurrency = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryCurrency);
+            if ((this.onBeginQueryCurrencyDelegate == null)) {
+                this.onBeginQueryCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryCurrency);
             }
-            if ((this.onEndQueryCurrency == null)) {
-                this.onEndQueryCurrency = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryCurrency);
+            if ((this.onEndQueryCurrencyDelegate == null)) {
+                this.onEndQueryCurrencyDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryCurrency);
             }
-            if ((this.onQueryCurrencyCompleted == null)) {
-                this.onQueryCurrencyCompleted = new System.Threading.SendOrPostCallback(this.OnQueryCurrencyCompleted);
+            if ((this.onQueryCurrencyCompletedDelegate == null)) {
+                this.onQueryCurrencyCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryCurrencyCompleted);
             }
-            base.InvokeAsync(this.onBeginQueryCurrency, new object[] {
+            base.InvokeAsync(this.onBeginQueryCurrencyDelegate, new object[] {
                         theCurrencyQuery,
                         pageNumber,
-                        securityContext}, this.onEndQueryCurrency, this.onQueryCurrencyCompleted, userState);
+                        securityContext}, this.onEndQueryCurrencyDelegate, this.onQueryCurrencyCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -488,17 +488,17 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void GetOperationalZonesAsync(string securityContext, object userState) {
-            if ((this.onBeginGetOperationalZones == null)) {
-                this.onBeginGetOperationalZones = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginGetOperationalZones);
+            if ((this.onBeginGetOperationalZonesDelegate == null)) {
+                this.onBeginGetOperationalZonesDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginGetOperationalZones);
             }
-            if ((this.onEndGetOperationalZones == null)) {
-                this.onEndGetOperationalZones = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndGetOperationalZones);
+            if ((this.onEndGetOperationalZonesDelegate == null)) {
+                this.onEndGetOperationalZonesDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndGetOperationalZones);
             }
-            if ((this.onGetOperationalZonesCompleted == null)) {
-                this.onGetOperationalZonesCompleted = new System.Threading.SendOrPostCallback(this.OnGetOperationalZonesCompleted);
+            if ((this.onGetOperationalZonesCompletedDelegate == null)) {
+                this.onGetOperationalZonesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOperationalZonesCompleted);
             }
-            base.InvokeAsync(this.onBeginGetOperationalZones, new object[] {
-                        securityContext}, this.onEndGetOperationalZones, this.onGetOperationalZonesCompleted, userState);
+            base.InvokeAsync(this.onBeginGetOperationalZonesDelegate, new object[] {
+                        securityContext}, this.onEndGetOperationalZonesDelegate, this.onGetOperationalZonesCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -545,17 +545,17 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void GetWorkZonesAsync(string securityContext, object userState) {
-            if ((this.onBeginGetWorkZones == null)) {
-                this.onBeginGetWorkZones = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginGetWorkZones);
+            if ((this.onBeginGetWorkZonesDelegate == null)) {
+                this.onBeginGetWorkZonesDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginGetWorkZones);
             }
-            if ((this.onEndGetWorkZones == null)) {
-                this.onEndGetWorkZones = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndGetWorkZones);
+            if ((this.onEndGetWorkZonesDelegate == null)) {
+                this.onEndGetWorkZonesDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndGetWorkZones);
             }
-            if ((this.onGetWorkZonesCompleted == null)) {
-                this.onGetWorkZonesCompleted = new System.Threading.SendOrPostCallback(this.OnGetWorkZonesCompleted);
+            if ((this.onGetWorkZonesCompletedDelegate == null)) {
+                this.onGetWorkZonesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetWorkZonesCompleted);
             }
-            base.InvokeAsync(this.onBeginGetWorkZones, new object[] {
-                        securityContext}, this.onEndGetWorkZones, this.onGetWorkZonesCompleted, userState);
+            base.InvokeAsync(this.onBeginGetWorkZonesDelegate, new object[] {
+                        securityContext}, this.onEndGetWorkZonesDelegate, this.onGetWorkZonesCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -602,17 +602,17 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void GetOfficersAsync(string securityContext, object userState) {
-            if ((this.onBeginGetOfficers == null)) {
-                this.onBeginGetOfficers = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginGetOfficers);
+            if ((this.onBeginGetOfficersDelegate == null)) {
+                this.onBeginGetOfficersDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginGetOfficers);
             }
-            if ((this.onEndGetOfficers == null)) {
-                this.onEndGetOfficers = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndGetOfficers);
+            if ((this.onEndGetOfficersDelegate == null)) {
+                this.onEndGetOfficersDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndGetOfficers);
             }
-            if ((this.onGetOfficersCompleted == null)) {
-                this.onGetOfficersCompleted = new System.Threading.SendOrPostCallback(this.OnGetOfficersCompleted);
+            if ((this.onGetOfficersCompletedDelegate == null)) {
+                this.onGetOfficersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOfficersCompleted);
             }
-            base.InvokeAsync(this.onBeginGetOfficers, new object[] {
-                        securityContext}, this.onEndGetOfficers, this.onGetOfficersCompleted, userState);
+            base.InvokeAsync(this.onBeginGetOfficersDelegate, new object[] {
+                        securityContext}, this.onEndGetOfficersDelegate, this.onGetOfficersCompletedDelegate, userState);
         }
         
         /// <remarks/>
@@ -659,17 +659,17 @@ namespace Zalterel.IntegrationService.IntegrationService {
         
         /// <remarks/>
         public void GetDispatchTemplatesAsync(string securityContext, object userState) {
-            if ((this.onBeginGetDispatchTemplates == null)) {
-                this.onBeginGetDispatchTemplates = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginGetDispatchTemplates);
+            if ((this.onBeginGetDispatchTemplatesDelegate == null)) {
+                this.onBeginGetDispatchTemplatesDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginGetDispatchTemplates);
             }
-            if ((this.onEndGetDispatchTemplates == null)) {
-                this.onEndGetDispatchTemplates = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndGetDispatchTemplates);
+            if ((this.onEndGetDispatchTemplatesDelegate == null)) {
+                this.onEndGetDispatchTemplatesDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndGetDispatchTemplates);
             }
-            if ((this.onGetDispatchTemplatesCompleted == null)) {
-                this.onGetDispatchTemplatesCompleted = new System.Threading.SendOrPostCallback(this.OnGetDispatchTemplatesCompleted);
+            if ((this.onGetDispatchTemplatesCompletedDelegate == null)) {
+                this.onGetDispatchTemplatesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetDispatchTemplatesCompleted);
             }
-            base.InvokeAsync(this.onBeginGetDispatchTemplates, new object[] {
-                        securityContext}, this.onEndGetDispatchTemplates, this.onGetDispatchTemplatesCompleted, userState);
+            base.InvokeAsync(this.onBeginGetDispatchTemplatesDelegate, new object[] {
+                        securityContext}, this.onEndGetDispatchTemplatesDelegate, this.onGetDispatchTemplatesCompletedDelegate, userState);
         }
     }
 

@@ -5,19 +5,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// the argument array order must match what OnBeginDeleteWorkgroup unpacks.
         /// </summary>
         public void DeleteWorkgroupAsync(System.Guid theWorkgroupID, string securityContext, object userState) {
-            if ((this.onBeginDeleteWorkgroup == null)) {
-                this.onBeginDeleteWorkgroup = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteWorkgroup);
+            if ((this.onBeginDeleteWorkgroupDelegate == null)) {
+                this.onBeginDeleteWorkgroupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteWorkgroup);
             }
-            if ((this.onEndDeleteWorkgroup == null)) {
-                this.onEndDeleteWorkgroup = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteWorkgroup);
+            if ((this.onEndDeleteWorkgroupDelegate == null)) {
+                this.onEndDeleteWorkgroupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteWorkgroup);
             }
-            if ((this.onDeleteWorkgroupCompleted == null)) {
-                this.onDeleteWorkgroupCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteWorkgroupCompleted);
+            if ((this.onDeleteWorkgroupCompletedDelegate == null)) {
+                this.onDeleteWorkgroupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteWorkgroupCompleted);
             }
             // The identifier and the context go in positions 0 and 1 of the array.
-            this.InvokeAsync(this.onBeginDeleteWorkgroup, new object[] {
+            this.InvokeAsync(this.onBeginDeleteWorkgroupDelegate, new object[] {
                         theWorkgroupID,
-                        securityContext}, this.onEndDeleteWorkgroup, this.onDeleteWorkgroupCompleted, userState);
+                        securityContext}, this.onEndDeleteWorkgroupDelegate, this.onDeleteWorkgroupCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -113,20 +113,20 @@ namespace Zalterel.IntegrationService.IntegrationService {
             // The three delegates are created on first use and reused for every later call on this
             // client instance. Each per-call value travels in the object array and userState,
             // never in the delegates.
-            if ((this.onBeginQueryWorkgroup == null)) {
-                this.onBeginQueryWorkgroup = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryWorkgroup);
+            if ((this.onBeginQueryWorkgroupDelegate == null)) {
+                this.onBeginQueryWorkgroupDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryWorkgroup);
             }
-            if ((this.onEndQueryWorkgroup == null)) {
-                this.onEndQueryWorkgroup = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryWorkgroup);
+            if ((this.onEndQueryWorkgroupDelegate == null)) {
+                this.onEndQueryWorkgroupDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryWorkgroup);
             }
-            if ((this.onQueryWorkgroupCompleted == null)) {
-                this.onQueryWorkgroupCompleted = new System.Threading.SendOrPostCallback(this.OnQueryWorkgroupCompleted);
+            if ((this.onQueryWorkgroupCompletedDelegate == null)) {
+                this.onQueryWorkgroupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryWorkgroupCompleted);
             }
             // The array order must match the indexes that OnBeginQueryWorkgroup reads.
-            this.InvokeAsync(this.onBeginQueryWorkgroup, new object[] {
+            this.InvokeAsync(this.onBeginQueryWorkgroupDelegate, new object[] {
                         theWorkgroupQuery,
                         pageNumber,
-                        securityContext}, this.onEndQueryWorkgroup, this.onQueryWorkgroupCompleted, userState);
+                        securityContext}, this.onEndQueryWorkgroupDelegate, this.onQueryWorkgroupCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -191,18 +191,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnBeginCreateUser: user, then context.
         /// </summary>
         public void CreateUserAsync(AdminUser theUser, string securityContext, object userState) {
-            if ((this.onBeginCreateUser == null)) {
-                this.onBeginCreateUser = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateUser);
+            if ((this.onBeginCreateUserDelegate == null)) {
+                this.onBeginCreateUserDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateUser);
             }
-            if ((this.onEndCreateUser == null)) {
-                this.onEndCreateUser = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateUser);
+            if ((this.onEndCreateUserDelegate == null)) {
+                this.onEndCreateUserDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateUser);
             }
-            if ((this.onCreateUserCompleted == null)) {
-                this.onCreateUserCompleted = new System.Threading.SendOrPostCallback(this.OnCreateUserCompleted);
+            if ((this.onCreateUserCompletedDelegate == null)) {
+                this.onCreateUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateUserCompleted);
             }
-            this.InvokeAsync(this.onBeginCreateUser, new object[] {
+            this.InvokeAsync(this.onBeginCreateUserDelegate, new object[] {
                         theUser,
-                        securityContext}, this.onEndCreateUser, this.onCreateUserCompleted, userState);
+                        securityContext}, this.onEndCreateUserDelegate, this.onCreateUserCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -262,18 +262,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The array order must stay identifier, then context, to match OnBeginReadUser.
         /// </summary>
         public void ReadUserAsync(System.Guid theUserID, string securityContext, object userState) {
-            if ((this.onBeginReadUser == null)) {
-                this.onBeginReadUser = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadUser);
+            if ((this.onBeginReadUserDelegate == null)) {
+                this.onBeginReadUserDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadUser);
             }
-            if ((this.onEndReadUser == null)) {
-                this.onEndReadUser = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadUser);
+            if ((this.onEndReadUserDelegate == null)) {
+                this.onEndReadUserDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadUser);
             }
-            if ((this.onReadUserCompleted == null)) {
-                this.onReadUserCompleted = new System.Threading.SendOrPostCallback(this.OnReadUserCompleted);
+            if ((this.onReadUserCompletedDelegate == null)) {
+                this.onReadUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadUserCompleted);
             }
-            this.InvokeAsync(this.onBeginReadUser, new object[] {
+            this.InvokeAsync(this.onBeginReadUserDelegate, new object[] {
                         theUserID,
-                        securityContext}, this.onEndReadUser, this.onReadUserCompleted, userState);
+                        securityContext}, this.onEndReadUserDelegate, this.onReadUserCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -328,18 +328,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// OnBeginUpdateUser.
         /// </summary>
         public void UpdateUserAsync(AdminUser theUser, string securityContext, object userState) {
-            if ((this.onBeginUpdateUser == null)) {
-                this.onBeginUpdateUser = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateUser);
+            if ((this.onBeginUpdateUserDelegate == null)) {
+                this.onBeginUpdateUserDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateUser);
             }
-            if ((this.onEndUpdateUser == null)) {
-                this.onEndUpdateUser = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateUser);
+            if ((this.onEndUpdateUserDelegate == null)) {
+                this.onEndUpdateUserDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateUser);
             }
-            if ((this.onUpdateUserCompleted == null)) {
-                this.onUpdateUserCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateUserCompleted);
+            if ((this.onUpdateUserCompletedDelegate == null)) {
+                this.onUpdateUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateUserCompleted);
             }
-            this.InvokeAsync(this.onBeginUpdateUser, new object[] {
+            this.InvokeAsync(this.onBeginUpdateUserDelegate, new object[] {
                         theUser,
-                        securityContext}, this.onEndUpdateUser, this.onUpdateUserCompleted, userState);
+                        securityContext}, this.onEndUpdateUserDelegate, this.onUpdateUserCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -395,18 +395,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The array order is identifier, then context, as OnBeginDeleteUser reads it.
         /// </summary>
         public void DeleteUserAsync(System.Guid theUserID, string securityContext, object userState) {
-            if ((this.onBeginDeleteUser == null)) {
-                this.onBeginDeleteUser = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteUser);
+            if ((this.onBeginDeleteUserDelegate == null)) {
+                this.onBeginDeleteUserDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteUser);
             }
-            if ((this.onEndDeleteUser == null)) {
-                this.onEndDeleteUser = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteUser);
+            if ((this.onEndDeleteUserDelegate == null)) {
+                this.onEndDeleteUserDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteUser);
             }
-            if ((this.onDeleteUserCompleted == null)) {
-                this.onDeleteUserCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUserCompleted);
+            if ((this.onDeleteUserCompletedDelegate == null)) {
+                this.onDeleteUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteUserCompleted);
             }
-            this.InvokeAsync(this.onBeginDeleteUser, new object[] {
+            this.InvokeAsync(this.onBeginDeleteUserDelegate, new object[] {
                         theUserID,
-                        securityContext}, this.onEndDeleteUser, this.onDeleteUserCompleted, userState);
+                        securityContext}, this.onEndDeleteUserDelegate, this.onDeleteUserCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -470,19 +470,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The array order must match the indexes that OnBeginQueryUser reads.
         /// </summary>
         public void QueryUserAsync(AdminUserQuery theUserQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.onBeginQueryUser == null)) {
-                this.onBeginQueryUser = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryUser);
+            if ((this.onBeginQueryUserDelegate == null)) {
+                this.onBeginQueryUserDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryUser);
             }
-            if ((this.onEndQueryUser == null)) {
-                this.onEndQueryUser = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryUser);
+            if ((this.onEndQueryUserDelegate == null)) {
+                this.onEndQueryUserDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryUser);
             }
-            if ((this.onQueryUserCompleted == null)) {
-                this.onQueryUserCompleted = new System.Threading.SendOrPostCallback(this.OnQueryUserCompleted);
+            if ((this.onQueryUserCompletedDelegate == null)) {
+                this.onQueryUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryUserCompleted);
             }
-            this.InvokeAsync(this.onBeginQueryUser, new object[] {
+            this.InvokeAsync(this.onBeginQueryUserDelegate, new object[] {
                         theUserQuery,
                         pageNumber,
-                        securityContext}, this.onEndQueryUser, this.onQueryUserCompleted, userState);
+                        securityContext}, this.onEndQueryUserDelegate, this.onQueryUserCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -537,18 +537,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The delegates are cached per instance. Order is role, then context.
         /// </summary>
         public void CreateRoleAsync(AdminRole theRole, string securityContext, object userState) {
-            if ((this.onBeginCreateRole == null)) {
-                this.onBeginCreateRole = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateRole);
+            if ((this.onBeginCreateRoleDelegate == null)) {
+                this.onBeginCreateRoleDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateRole);
             }
-            if ((this.onEndCreateRole == null)) {
-                this.onEndCreateRole = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateRole);
+            if ((this.onEndCreateRoleDelegate == null)) {
+                this.onEndCreateRoleDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateRole);
             }
-            if ((this.onCreateRoleCompleted == null)) {
-                this.onCreateRoleCompleted = new System.Threading.SendOrPostCallback(this.OnCreateRoleCompleted);
+            if ((this.onCreateRoleCompletedDelegate == null)) {
+                this.onCreateRoleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateRoleCompleted);
             }
-            this.InvokeAsync(this.onBeginCreateRole, new object[] {
+            this.InvokeAsync(this.onBeginCreateRoleDelegate, new object[] {
                         theRole,
-                        securityContext}, this.onEndCreateRole, this.onCreateRoleCompleted, userState);
+                        securityContext}, this.onEndCreateRoleDelegate, this.onCreateRoleCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -607,18 +607,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The order identifier, then context must match OnBeginReadRole.
         /// </summary>
         public void ReadRoleAsync(System.Guid theRoleID, string securityContext, object userState) {
-            if ((this.onBeginReadRole == null)) {
-                this.onBeginReadRole = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadRole);
+            if ((this.onBeginReadRoleDelegate == null)) {
+                this.onBeginReadRoleDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginReadRole);
             }
-            if ((this.onEndReadRole == null)) {
-                this.onEndReadRole = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadRole);
+            if ((this.onEndReadRoleDelegate == null)) {
+                this.onEndReadRoleDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndReadRole);
             }
-            if ((this.onReadRoleCompleted == null)) {
-                this.onReadRoleCompleted = new System.Threading.SendOrPostCallback(this.OnReadRoleCompleted);
+            if ((this.onReadRoleCompletedDelegate == null)) {
+                this.onReadRoleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReadRoleCompleted);
             }
-            this.InvokeAsync(this.onBeginReadRole, new object[] {
+            this.InvokeAsync(this.onBeginReadRoleDelegate, new object[] {
                         theRoleID,
-                        securityContext}, this.onEndReadRole, this.onReadRoleCompleted, userState);
+                        securityContext}, this.onEndReadRoleDelegate, this.onReadRoleCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -671,18 +671,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The delegates are created once. The order role, then context matches OnBeginUpdateRole.
         /// </summary>
         public void UpdateRoleAsync(AdminRole theRole, string securityContext, object userState) {
-            if ((this.onBeginUpdateRole == null)) {
-                this.onBeginUpdateRole = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateRole);
+            if ((this.onBeginUpdateRoleDelegate == null)) {
+                this.onBeginUpdateRoleDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginUpdateRole);
             }
-            if ((this.onEndUpdateRole == null)) {
-                this.onEndUpdateRole = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateRole);
+            if ((this.onEndUpdateRoleDelegate == null)) {
+                this.onEndUpdateRoleDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndUpdateRole);
             }
-            if ((this.onUpdateRoleCompleted == null)) {
-                this.onUpdateRoleCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateRoleCompleted);
+            if ((this.onUpdateRoleCompletedDelegate == null)) {
+                this.onUpdateRoleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateRoleCompleted);
             }
-            this.InvokeAsync(this.onBeginUpdateRole, new object[] {
+            this.InvokeAsync(this.onBeginUpdateRoleDelegate, new object[] {
                         theRole,
-                        securityContext}, this.onEndUpdateRole, this.onUpdateRoleCompleted, userState);
+                        securityContext}, this.onEndUpdateRoleDelegate, this.onUpdateRoleCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -735,18 +735,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The order identifier, then context must stay in step with OnBeginDeleteRole.
         /// </summary>
         public void DeleteRoleAsync(System.Guid theRoleID, string securityContext, object userState) {
-            if ((this.onBeginDeleteRole == null)) {
-                this.onBeginDeleteRole = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteRole);
+            if ((this.onBeginDeleteRoleDelegate == null)) {
+                this.onBeginDeleteRoleDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginDeleteRole);
             }
-            if ((this.onEndDeleteRole == null)) {
-                this.onEndDeleteRole = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteRole);
+            if ((this.onEndDeleteRoleDelegate == null)) {
+                this.onEndDeleteRoleDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndDeleteRole);
             }
-            if ((this.onDeleteRoleCompleted == null)) {
-                this.onDeleteRoleCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteRoleCompleted);
+            if ((this.onDeleteRoleCompletedDelegate == null)) {
+                this.onDeleteRoleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteRoleCompleted);
             }
-            this.InvokeAsync(this.onBeginDeleteRole, new object[] {
+            this.InvokeAsync(this.onBeginDeleteRoleDelegate, new object[] {
                         theRoleID,
-                        securityContext}, this.onEndDeleteRole, this.onDeleteRoleCompleted, userState);
+                        securityContext}, this.onEndDeleteRoleDelegate, this.onDeleteRoleCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -807,19 +807,19 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The array order must match OnBeginQueryRole.
         /// </summary>
         public void QueryRoleAsync(AdminRoleQuery theRoleQuery, int pageNumber, string securityContext, object userState) {
-            if ((this.onBeginQueryRole == null)) {
-                this.onBeginQueryRole = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryRole);
+            if ((this.onBeginQueryRoleDelegate == null)) {
+                this.onBeginQueryRoleDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginQueryRole);
             }
-            if ((this.onEndQueryRole == null)) {
-                this.onEndQueryRole = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryRole);
+            if ((this.onEndQueryRoleDelegate == null)) {
+                this.onEndQueryRoleDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndQueryRole);
             }
-            if ((this.onQueryRoleCompleted == null)) {
-                this.onQueryRoleCompleted = new System.Threading.SendOrPostCallback(this.OnQueryRoleCompleted);
+            if ((this.onQueryRoleCompletedDelegate == null)) {
+                this.onQueryRoleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnQueryRoleCompleted);
             }
-            this.InvokeAsync(this.onBeginQueryRole, new object[] {
+            this.InvokeAsync(this.onBeginQueryRoleDelegate, new object[] {
                         theRoleQuery,
                         pageNumber,
-                        securityContext}, this.onEndQueryRole, this.onQueryRoleCompleted, userState);
+                        securityContext}, this.onEndQueryRoleDelegate, this.onQueryRoleCompletedDelegate, userState);
         }
 
         /// <summary>
@@ -878,18 +878,18 @@ namespace Zalterel.IntegrationService.IntegrationService {
         /// The delegates are cached per instance. Order is officer, then context.
         /// </summary>
         public void CreateOfficerAdminAsync(Officer theOfficer, string securityContext, object userState) {
-            if ((this.onBeginCreateOfficerAdmin == null)) {
-                this.onBeginCreateOfficerAdmin = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateOfficerAdmin);
+            if ((this.onBeginCreateOfficerAdminDelegate == null)) {
+                this.onBeginCreateOfficerAdminDelegate = new System.ServiceModel.ClientBase<Administration>.BeginOperationDelegate(this.OnBeginCreateOfficerAdmin);
             }
-            if ((this.onEndCreateOfficerAdmin == null)) {
-                this.onEndCreateOfficerAdmin = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateOfficerAdmin);
+            if ((this.onEndCreateOfficerAdminDelegate == null)) {
+                this.onEndCreateOfficerAdminDelegate = new System.ServiceModel.ClientBase<Administration>.EndOperationDelegate(this.OnEndCreateOfficerAdmin);
             }
-            if ((this.onCreateOfficerAdminCompleted == null)) {
-                this.onCreateOfficerAdminCompleted = new System.Threading.SendOrPostCallback(this.OnCreateOfficerAdminCompleted);
+            if ((this.onCreateOfficerAdminCompletedDelegate == null)) {
+                this.onCreateOfficerAdminCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateOfficerAdminCompleted);
             }
-            this.InvokeAsync(this.onBeginCreateOfficerAdmin, new object[] {
+            this.InvokeAsync(this.onBeginCreateOfficerAdminDelegate, new object[] {
                         theOfficer,
-                        securityContext}, this.onEndCreateOfficerAdmin, this.onCreateOfficerAdminCompleted, userState);
+                        securityContext}, this.onEndCreateOfficerAdminDelegate, this.onCreateOfficerAdminCompletedDelegate, userState);
         }
         
         /// <summary>
