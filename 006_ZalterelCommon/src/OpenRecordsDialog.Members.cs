@@ -12,8 +12,9 @@ using Zalterel.UI.Controls;
 
 namespace Zalterel.Common
 {
-    // The members of the obfuscated set of OpenRecordsDialog (.3/.4/.6/.7) that no file declares (missing code): the
-    // designer fields and their layout, and the obfuscated names under which .6/.7 call the methods that .3/.4 hold
+    // The members of the obfuscated set of OpenRecordsDialog (its SavedQueries, FavoriteFilter, Criteria and
+    // ExportAndSearch pieces) that no file declares (missing code): the designer fields and their layout, and the
+    // obfuscated names under which Criteria/ExportAndSearch call the methods that SavedQueries/FavoriteFilter hold
     // under plain names (joined here, each pointing at the fuller one). The dialog shows four criteria lines (field,
     // condition, value as text with a lookup button, number, date or yes/no, a relative-date range), joined by And/Or,
     // the saved queries of the entity, and the result grid with its pages.
@@ -77,7 +78,7 @@ namespace Zalterel.Common
 
         #endregion
 
-        #region The obfuscated names of the methods .3 and .4 hold
+        #region The obfuscated names of the methods SavedQueries and FavoriteFilter hold
 
         private void A(TextBox tbox, Button btn, ORFilter thisOrFilter) { showPopup(tbox, btn, thisOrFilter); }
         private void A(DataTable dt) { displayRecordsPage(dt); }
@@ -104,7 +105,7 @@ namespace Zalterel.Common
 
         #region Criteria lines
 
-        /// <summary>The line (0 to 3) that a key names: the keys of .6 (adB, adb, adD, add) or the tabs of .4.</summary>
+        /// <summary>The line (0 to 3) that a key names: the keys of Criteria (adB, adb, adD, add) or the tabs of FavoriteFilter.</summary>
         private static int LineOf(string line)
         {
             if (line == baa.bbn.adB() || line == Labels.Constants.ORTab1) return 0;

@@ -84,7 +84,7 @@ namespace ZalterelServer
 
     public sealed partial class StandInServer
     {
-        // The open-records dialog's search goes under names of its own (OpenRecordsDialog.7, hidden strings that the
+        // The open-records dialog's search goes under names of its own (OpenRecordsDialog.ExportAndSearch, hidden strings that the
         // stand-in takes as they are): the call, its entity, filter, page and page size, and the reply's status, its
         // success value and the page count.
         private const string DialogSearch = "KYPsiGN9CHgVSrIHAh", DialogEntity = "KYPwOv4F7O5yPEVYJ1", DialogFilter = "KYPIZdhBKrvY15mTtM",

@@ -353,7 +353,7 @@ namespace baa
         public static string Es() { return "Es"; }
         public static string Ew() { return "Ew"; }
         // the separator of an open-records filter field's entity and field (ORFilter.Value), which the saved filter's
-        // loader (OpenRecordsDialog.4) joins with Constants.Pipe
+        // loader (OpenRecordsDialog.FavoriteFilter) joins with Constants.Pipe
         public static string Fl() { return Zalterel.Common.Constants.Pipe; }
         public static string Fp() { return "Fp"; }
         public static string GQ() { return "GQ"; }
