@@ -21,7 +21,7 @@ namespace Zalterel.Common
 
             // Either the check box must be checked or at least one item in the checked list must
             // be ticked. Otherwise a warning is shown and validation stops at this first failure.
-            if (!axm.Checked && axN.CheckedItems.Count == 0)
+            if (!chkAllGlobalLookups.Checked && clbGlobalLookups.CheckedItems.Count == 0)
             {
                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEl(), baa.bbn.b()), baa.bbn.Bs(),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
@@ -31,188 +31,188 @@ namespace Zalterel.Common
             // A text value is required only when a field is chosen and its text editor is visible.
             // A hidden text editor means the field uses another kind of editor, and that editor is
             // checked further down.
-            if (aXj.Text.Trim().Length != 0 && aXI.Visible && aXI.Text.Trim().Length == 0)
+            if (cboCriteria1Field.Text.Trim().Length != 0 && txtCriteria1Text.Visible && txtCriteria1Text.Text.Trim().Length == 0)
             {
                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                     DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                aXI.Focus();
+                txtCriteria1Text.Focus();
                 return;
             }
 
-            if (aXf.Text.Trim().Length != 0 && aXG.Visible && aXG.Text.Trim().Length == 0)
+            if (cboCriteria2Field.Text.Trim().Length != 0 && txtCriteria2Text.Visible && txtCriteria2Text.Text.Trim().Length == 0)
             {
                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                     DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                aXG.Focus();
+                txtCriteria2Text.Focus();
                 return;
             }
 
-            if (aXc.Text.Trim().Length != 0 && aXD.Visible && aXD.Text.Trim().Length == 0)
+            if (cboCriteria3Field.Text.Trim().Length != 0 && txtCriteria3Text.Visible && txtCriteria3Text.Text.Trim().Length == 0)
             {
                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                     DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                aXD.Focus();
+                txtCriteria3Text.Focus();
                 return;
             }
 
-            if (aXs.Text.Trim().Length != 0 && aXT.Visible && aXT.Text.Trim().Length == 0)
+            if (cboCriteria4Field.Text.Trim().Length != 0 && txtCriteria4Text.Visible && txtCriteria4Text.Text.Trim().Length == 0)
             {
                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                     DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                aXT.Focus();
+                txtCriteria4Text.Focus();
                 return;
             }
 
             // For a date criterion, a single date must parse with DateTime.TryParse under the
             // current culture. When the range box is checked, an item must be selected in the
             // range list instead.
-            if (awJ != null && awJ.ORFieldType == ORFieldType.DATE)
+            if (criteria1Filter != null && criteria1Filter.ORFieldType == ORFieldType.DATE)
             {
-                if (!axA.Checked)
+                if (!chkCriteria1UseRange.Checked)
                 {
                     DateTime tempDate;
-                    if (!DateTime.TryParse(aXi.FieldValue.ToString(), out tempDate))
+                    if (!DateTime.TryParse(dtCriteria1Date.FieldValue.ToString(), out tempDate))
                     {
                         MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                             DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                        aXi.Focus();
+                        dtCriteria1Date.Focus();
                         return;
                     }
                 }
-                else if (aXY.SelectedItem == null)
+                else if (cboCriteria1Range.SelectedItem == null)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                             DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                    aXY.Focus();
+                    cboCriteria1Range.Focus();
                     return;
                 }
             }
 
-            if (awj != null && awj.ORFieldType == ORFieldType.DATE)
+            if (criteria2Filter != null && criteria2Filter.ORFieldType == ORFieldType.DATE)
             {
-                if (!aXR.Checked)
+                if (!chkCriteria2UseRange.Checked)
                 {
                     DateTime tempDate;
-                    if (!DateTime.TryParse(aXH.FieldValue.ToString(), out tempDate))
+                    if (!DateTime.TryParse(dtCriteria2Date.FieldValue.ToString(), out tempDate))
                     {
                         MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                             DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                        aXH.Focus();
+                        dtCriteria2Date.Focus();
                         return;
                     }
                 }
-                else if (aXy.SelectedItem == null)
+                else if (cboCriteria2Range.SelectedItem == null)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                             DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
 
-                    aXy.Focus();
+                    cboCriteria2Range.Focus();
                     return;
                 }
             }
 
-            if (awK != null && awK.ORFieldType == ORFieldType.DATE)
+            if (criteria3Filter != null && criteria3Filter.ORFieldType == ORFieldType.DATE)
             {
-                if (!aXq.Checked)
+                if (!chkCriteria3UseRange.Checked)
                 {
                     DateTime tempDate;
-                    if (!DateTime.TryParse(aXE.FieldValue.ToString(), out tempDate))
+                    if (!DateTime.TryParse(dtCriteria3Date.FieldValue.ToString(), out tempDate))
                     {
                         MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                             DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                        aXE.Focus();
+                        dtCriteria3Date.Focus();
                         return;
                     }
                 }
-                else if (aXZ.SelectedItem == null)
+                else if (cboCriteria3Range.SelectedItem == null)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                             DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
 
-                    aXZ.Focus();
+                    cboCriteria3Range.Focus();
                     return;
                 }
             }
 
-            if (awk != null && awk.ORFieldType == ORFieldType.DATE)
+            if (criteria4Filter != null && criteria4Filter.ORFieldType == ORFieldType.DATE)
             {
-                if (!aXS.Checked)
+                if (!chkCriteria4UseRange.Checked)
                 {
                     DateTime tempDate;
-                    if (!DateTime.TryParse(aXU.FieldValue.ToString(), out tempDate))
+                    if (!DateTime.TryParse(dtCriteria4Date.FieldValue.ToString(), out tempDate))
                     {
                         MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                             DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                        aXU.Focus();
+                        dtCriteria4Date.Focus();
                         return;
                     }
                 }
-                else if (aXz.SelectedItem == null)
+                else if (cboCriteria4Range.SelectedItem == null)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                             DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                    aXz.Focus();
+                    cboCriteria4Range.Focus();
                     return;
                 }
             }
 
             // Number criteria only have to be non-blank here. The text is not parsed as a number
             // at this step.
-            if (awJ != null && awJ.ORFieldType == ORFieldType.INT)
+            if (criteria1Filter != null && criteria1Filter.ORFieldType == ORFieldType.INT)
             {
-                if (axa.Text.Trim().Length == 0)
+                if (txtCriteria1Number.Text.Trim().Length == 0)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                         DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                         MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                    axa.Focus();
+                    txtCriteria1Number.Focus();
                     return;
                 }
             }
 
-            if (awj != null && awj.ORFieldType == ORFieldType.INT)
+            if (criteria2Filter != null && criteria2Filter.ORFieldType == ORFieldType.INT)
             {
-                if (axC.Text.Trim().Length == 0)
+                if (txtCriteria2Number.Text.Trim().Length == 0)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                         DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                         MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                    axC.Focus();
+                    txtCriteria2Number.Focus();
                     return;
                 }
             }
 
-            if (awK != null && awK.ORFieldType == ORFieldType.INT)
+            if (criteria3Filter != null && criteria3Filter.ORFieldType == ORFieldType.INT)
             {
-                if (axb.Text.Trim().Length == 0)
+                if (txtCriteria3Number.Text.Trim().Length == 0)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()),
                         DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEm(), baa.bbn.b()),
                         MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                    axb.Focus();
+                    txtCriteria3Number.Focus();
                     return;
                 }
             }
 
-            if (awk != null && awk.ORFieldType == ORFieldType.INT)
+            if (criteria4Filter != null && criteria4Filter.ORFieldType == ORFieldType.INT)
             {
-                if (axB.Text.Trim().Length == 0)
+                if (txtCriteria4Number.Text.Trim().Length == 0)
                 {
                     MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEM(), baa.bbn.b()), baa.bbn.Bs(),
                         MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                    axB.Focus();
+                    txtCriteria4Number.Focus();
                     return;
                 }
             }
@@ -234,21 +234,21 @@ namespace Zalterel.Common
 
             // RunWorkerAsync throws InvalidOperationException while the worker is already busy, so
             // a second click during a search starts nothing.
-            if (axc.IsBusy != true)
+            if (searchWorker.IsBusy != true)
             {
                 // These controls are disabled before the worker starts, so the criteria and result
                 // buttons can't be used while the search runs.
-                awS.Enabled = awT.Enabled = aXa.Panel1.Enabled = false;
-                axD.Visible = true;
+                btnOpenRecords.Enabled = btnViewRecord.Enabled = splitCriteriaResults.Panel1.Enabled = false;
+                pbSearch.Visible = true;
 
                 Cursor = Cursors.WaitCursor;
 
                 // Both values are reset before every run, so results from a previous search do not
                 // carry over.
-                awh = false;
-                awH = 0;
+                cancellingSearch = false;
+                pageIndex = 0;
                 // The argument is built here, on the UI thread, before the background work begins.
-                axc.RunWorkerAsync(e());
+                searchWorker.RunWorkerAsync(e());
             }
         }
 
@@ -256,77 +256,77 @@ namespace Zalterel.Common
         {
             // The stored value is set from the grid selection, so this runs only after a row has
             // been selected.
-            if (awg.Trim().Length > 0)
+            if (activeRecordID.Trim().Length > 0)
             {
                 // Get the entity type object from the name
-                EntityTypes Type = (EntityTypes)Enum.Parse(typeof(EntityTypes), awF.ToString(), true);
+                EntityTypes Type = (EntityTypes)Enum.Parse(typeof(EntityTypes), DataFormType.ToString(), true);
 
-                Zalterel.UI.App.Host.ShowGeneralEntityDataForm(awF, awg);
+                Zalterel.UI.App.Host.ShowGeneralEntityDataForm(DataFormType, activeRecordID);
             }
         }
 
         private void ResultsGrid_AfterSelectChange(object sender, AfterSelectChangeEventArgs e)
         {
             // Enable if a row is selected
-            if ((awq.ActiveRow != null))
+            if ((grdResults.ActiveRow != null))
             {
                 // The selected row's cell value is kept as a string for the view action. Both
                 // buttons are enabled only while a row is active.
-                awg = awq.ActiveRow.Cells[baa.bbn.Es()].Value.ToString();
-                awT.Enabled = awS.Enabled = true;
+                activeRecordID = grdResults.ActiveRow.Cells[baa.bbn.Es()].Value.ToString();
+                btnViewRecord.Enabled = btnOpenRecords.Enabled = true;
                 return;
             }
-            awT.Enabled = awS.Enabled = false;
+            btnViewRecord.Enabled = btnOpenRecords.Enabled = false;
         }
 
         private void Criteria1Field_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Changing the field invalidates the current criteria, so both result buttons are
             // disabled until another selection is made.
-            awS.Enabled = awT.Enabled = false;
+            btnOpenRecords.Enabled = btnViewRecord.Enabled = false;
 
             // Reset the first criteria pair.
-            awJ = null;
+            criteria1Filter = null;
 
             // The max length is set before the text is cleared. Fields not listed in
             // SetAddressMaxLength keep whatever MaxLength the box already had.
-            if (aXj.SelectedValue != null)
+            if (cboCriteria1Field.SelectedValue != null)
             {
-                string fieldName = aXj.SelectedValue.ToString();
-                SetAddressMaxLength(aXI, fieldName);
+                string fieldName = cboCriteria1Field.SelectedValue.ToString();
+                SetAddressMaxLength(txtCriteria1Text, fieldName);
             }
 
-            aXI.Text = baa.bbn.b();
-            aXI.Tag = null;
+            txtCriteria1Text.Text = baa.bbn.b();
+            txtCriteria1Text.Tag = null;
             // Index 0 is treated as "no field". Only higher indexes look up a filter.
-            if (aXj.SelectedIndex > 0)
+            if (cboCriteria1Field.SelectedIndex > 0)
             {
                 // The first filter whose Value equals the selected value is used. If values are
                 // duplicated, later matches are ignored.
-                foreach (ORFilter temp in awi)
+                foreach (ORFilter temp in orFilters)
                 {
-                    if (temp.Value.Equals(aXj.SelectedValue.ToString()))
+                    if (temp.Value.Equals(cboCriteria1Field.SelectedValue.ToString()))
                     {
-                        awJ = temp;
+                        criteria1Filter = temp;
                         break;
                     }
                 }
 
                 // A selected field with no matching filter is an error condition, and the handler
                 // throws instead of continuing with a null filter.
-                if (awJ == null)
+                if (criteria1Filter == null)
                 {
                     throw new Exception(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEN(), baa.bbn.b()));
                 }
 
-                A(awJ.ORFieldType, baa.bbn.adB());
+                A(criteria1Filter.ORFieldType, baa.bbn.adB());
 
-                if (!aXk.Enabled)
+                if (!cboCriteria1Condition.Enabled)
                 {
-                    aXk.Enabled = true;
+                    cboCriteria1Condition.Enabled = true;
                 }
 
-                aXj.Focus();
+                cboCriteria1Field.Focus();
             }
             else
             {
@@ -360,46 +360,46 @@ namespace Zalterel.Common
         }
         private void Criteria1LookupButton_Click(object sender, EventArgs e)
         {
-            A(aXI, aXN, awJ);
+            A(txtCriteria1Text, btnCriteria1Lookup, criteria1Filter);
         }
 
         private void Criteria2Field_SelectedIndexChanged(object sender, EventArgs e)
         {
-            awS.Enabled = awT.Enabled = false;
+            btnOpenRecords.Enabled = btnViewRecord.Enabled = false;
 
             // Reset the first criteria pair.
-            awj = null;
+            criteria2Filter = null;
 
-            if (aXf.SelectedValue != null)
+            if (cboCriteria2Field.SelectedValue != null)
             {
-                string fieldName = aXf.SelectedValue.ToString();
-                SetAddressMaxLength(aXG, fieldName);
+                string fieldName = cboCriteria2Field.SelectedValue.ToString();
+                SetAddressMaxLength(txtCriteria2Text, fieldName);
             }
 
-            aXG.Text = baa.bbn.b();
-            aXG.Tag = null;
+            txtCriteria2Text.Text = baa.bbn.b();
+            txtCriteria2Text.Tag = null;
             // Same placeholder rule as criterion 1: index 0 means no field.
-            if (aXf.SelectedIndex > 0)
+            if (cboCriteria2Field.SelectedIndex > 0)
             {
-                foreach (ORFilter temp in awi)
+                foreach (ORFilter temp in orFilters)
                 {
-                    if (temp.Value.Equals(aXf.SelectedValue.ToString()))
+                    if (temp.Value.Equals(cboCriteria2Field.SelectedValue.ToString()))
                     {
-                        awj = temp;
+                        criteria2Filter = temp;
                         break;
                     }
                 }
 
-                if (awj == null)
+                if (criteria2Filter == null)
                 {
                     throw new Exception(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEN(), baa.bbn.b()));
                 }
 
-                A(awj.ORFieldType, baa.bbn.adb());
+                A(criteria2Filter.ORFieldType, baa.bbn.adb());
 
-                if (!aXg.Enabled)
+                if (!cboCriteria2Condition.Enabled)
                 {
-                    aXg.Enabled = true;
+                    cboCriteria2Condition.Enabled = true;
                 }
             }
             else
@@ -412,7 +412,7 @@ namespace Zalterel.Common
 
         private void Criteria2LookupButton_Click(object sender, EventArgs e)
         {
-            A(aXG, aXh, awj);
+            A(txtCriteria2Text, btnCriteria2Lookup, criteria2Filter);
         }
 
         private void ResultsGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
@@ -427,47 +427,47 @@ namespace Zalterel.Common
         {
             // Confirmation is asked only if something has already been chosen. With nothing
             // chosen, the form is cleared without a prompt.
-            if (aXj.SelectedIndex > 0 || awp.SelectedIndex > 0 || awt.Checked || awU.Checked || axN.CheckedItems.Count > 0)
+            if (cboCriteria1Field.SelectedIndex > 0 || cboFilterIn.SelectedIndex > 0 || chkInvert.Checked || awU.Checked || clbGlobalLookups.CheckedItems.Count > 0)
             { 
                 // Ask if they really want to create a new query
                 if (MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEn(), baa.bbn.b()),
                     DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEO(), baa.bbn.b()),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 400, 182, true) == DialogResult.Yes)
                 {
-                    awP.Text = baa.bbn.b();
+                    cboSavedQueries.Text = baa.bbn.b();
                     // The selected query text is cleared before D() runs.
                     D();
                 }
             }
             else
             {
-                awP.Text = baa.bbn.b();
+                cboSavedQueries.Text = baa.bbn.b();
                 D();
             }
 
-            awz.Visible = true;
-            awZ.Text = string.Empty;
-            awZ.Visible = true;
-            awP.Visible = false;
-            awO.Enabled = true;
+            lblQueryName.Visible = true;
+            txtQueryName.Text = string.Empty;
+            txtQueryName.Visible = true;
+            cboSavedQueries.Visible = false;
+            btnQueryAction.Enabled = true;
             // Tag holds the same label as Text. QueryActionButton_Click compares Tag against this
             // label to decide whether it saves or deletes.
-            awO.Text = DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abU(), baa.bbn.b());
-            awO.Tag = DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abU(), baa.bbn.b());
-            awo.Enabled = false;
-            awn.Enabled = true;
+            btnQueryAction.Text = DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abU(), baa.bbn.b());
+            btnQueryAction.Tag = DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abU(), baa.bbn.b());
+            btnNewQuery.Enabled = false;
+            btnStoreQuery.Enabled = true;
 
             // The check box is unchecked and enabled for the new query.
-            aXA.Checked = false;
-            aXA.Enabled = true;
-            awZ.Focus();
+            chkDefaultQuery.Checked = false;
+            chkDefaultQuery.Enabled = true;
+            txtQueryName.Focus();
         }
 
         private void QueryActionButton_Click(object sender, EventArgs e)
         {
             // A Tag different from the new-query label means a saved query is selected, so the
             // button deletes after confirmation.
-            if (awO.Tag.ToString() != DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abU(), baa.bbn.b()))
+            if (btnQueryAction.Tag.ToString() != DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abU(), baa.bbn.b()))
             {
                 if (MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEo(), baa.bbn.b()),
                     DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEP(), baa.bbn.b()),
@@ -483,7 +483,7 @@ namespace Zalterel.Common
                     dtTemp.Parameters.Add(baa.bbn.aDQ(), baa.bbn.aEp());
                     // The selected value is sent as the query identifier. This requires a
                     // selection to exist.
-                    dtTemp.Parameters.Add(baa.bbn.aDT(), awP.SelectedValue.ToString());
+                    dtTemp.Parameters.Add(baa.bbn.aDT(), cboSavedQueries.SelectedValue.ToString());
 
                     // If the save fails, the handler returns before the saved-query cache is
                     // refreshed and before the enable logic below runs.
@@ -502,33 +502,33 @@ namespace Zalterel.Common
             {
                 // This switches back to list mode: Text and Tag change together, the name box is
                 // hidden and the query list is shown again.
-                awO.Text = DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abJ(), baa.bbn.b());
-                awO.Tag = DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abJ(), baa.bbn.b());
-                awo.Enabled = true;
+                btnQueryAction.Text = DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abJ(), baa.bbn.b());
+                btnQueryAction.Tag = DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.abJ(), baa.bbn.b());
+                btnNewQuery.Enabled = true;
 
-                awZ.Visible = false;
-                awP.Visible = true;
-                awz.Visible = false;
+                txtQueryName.Visible = false;
+                cboSavedQueries.Visible = true;
+                lblQueryName.Visible = false;
 
                 X(sender, e);
             }
 
             // Both branches end here. With no selection, or a selection equal to Guid.Empty, the
             // query controls are disabled.
-            if (awP.SelectedValue == null)
+            if (cboSavedQueries.SelectedValue == null)
             {
-                awO.Enabled = false;
-                awn.Enabled = false;
-                aXA.Checked = false;
-                aXA.Enabled = false;
+                btnQueryAction.Enabled = false;
+                btnStoreQuery.Enabled = false;
+                chkDefaultQuery.Checked = false;
+                chkDefaultQuery.Enabled = false;
                 
             }
-            else if (new Guid(awP.SelectedValue.ToString()) == Guid.Empty)
+            else if (new Guid(cboSavedQueries.SelectedValue.ToString()) == Guid.Empty)
             {
-                awO.Enabled = false;
-                awn.Enabled = false;
-                aXA.Checked = false;
-                aXA.Enabled = false;
+                btnQueryAction.Enabled = false;
+                btnStoreQuery.Enabled = false;
+                chkDefaultQuery.Checked = false;
+                chkDefaultQuery.Enabled = false;
             }
         }
 
@@ -547,34 +547,34 @@ namespace Zalterel.Common
         {
             // Value handlers can fire before a field is chosen. A null filter means there is
             // nothing to evaluate.
-            if (awJ == null)
+            if (criteria1Filter == null)
             {
                 return;
             }
 
-            if (aXj.SelectedIndex > 0)
+            if (cboCriteria1Field.SelectedIndex > 0)
             {
                 string strStart = string.Empty;
                 string strEnd = string.Empty;
-                ProcessValues(awJ.ORFieldType, ref strStart, ref strEnd, baa.bbn.adB());
+                ProcessValues(criteria1Filter.ORFieldType, ref strStart, ref strEnd, baa.bbn.adB());
 
                 // The next field list is enabled only when this criterion produced a start or end
                 // value, and only while the check box is unchecked.
                 if (strStart.Trim().Length > 0 || strEnd.Trim().Length > 0)
                 {
-                    aXF.Enabled = aXM.Checked ? false : true;
+                    pnlCriteria2.Enabled = rbJoin1None.Checked ? false : true;
                 }
                 else
                 {
-                    aXF.Enabled = false;
+                    pnlCriteria2.Enabled = false;
                 }
             }
 
             // When checked, later criteria are shut off: their controls are disabled and criteria
             // 2–4 are reset as in the field handlers.
-            if (aXM.Checked)
+            if (rbJoin1None.Checked)
             {
-                aXr.Enabled = aXC.Enabled = false;
+                pnlCriteria4.Enabled = pnlCriteria3.Enabled = false;
 
                 A(baa.bbn.adb(), false);
                 A(baa.bbn.adD(), true);
@@ -585,8 +585,8 @@ namespace Zalterel.Common
 
         private void AllTypesCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            axN.Enabled = !axm.Checked;
-            axN.Focus();
+            clbGlobalLookups.Enabled = !chkAllGlobalLookups.Checked;
+            clbGlobalLookups.Focus();
         }
 
         private void OnCriteriaEnter(object sender, EventArgs e)
@@ -599,24 +599,24 @@ namespace Zalterel.Common
         /// </summary>
         private void Criteria1UseRange_CheckedChanged(object sender, EventArgs e)
         {
-            if (awJ == null)
+            if (criteria1Filter == null)
             {
                 return;
             }
 
-            if (awJ.ORFieldType != ORFieldType.DATE)
+            if (criteria1Filter.ORFieldType != ORFieldType.DATE)
             {
                 return;
             }
 
             // The single date editor and the range list are shown one at a time. The next field
             // list is enabled only in single-date mode.
-            aXk.Enabled = aXi.Visible = axA.Checked ? false : true;
-            aXY.Visible = axA.Checked ? true : false;
+            cboCriteria1Condition.Enabled = dtCriteria1Date.Visible = chkCriteria1UseRange.Checked ? false : true;
+            cboCriteria1Range.Visible = chkCriteria1UseRange.Checked ? true : false;
 
             // The range list is filled lazily, only the first time range mode is turned on while
             // it has no data source.
-            if (axA.Checked && aXY.DataSource == null)
+            if (chkCriteria1UseRange.Checked && cboCriteria1Range.DataSource == null)
             {
                 A(baa.bbn.adB());
             }
@@ -624,21 +624,21 @@ namespace Zalterel.Common
 
         private void Criteria2UseRange_CheckedChanged(object sender, EventArgs e)
         {
-            if (awj == null)
+            if (criteria2Filter == null)
             {
                 return;
             }
 
-            if (awj.ORFieldType != ORFieldType.DATE)
+            if (criteria2Filter.ORFieldType != ORFieldType.DATE)
             {
                 return;
             }
 
             // Same toggle as criterion 1, applied to the second criterion's controls.
-            aXg.Enabled = aXH.Visible = aXR.Checked ? false : true;
-            aXy.Visible = aXR.Checked ? true : false;
+            cboCriteria2Condition.Enabled = dtCriteria2Date.Visible = chkCriteria2UseRange.Checked ? false : true;
+            cboCriteria2Range.Visible = chkCriteria2UseRange.Checked ? true : false;
 
-            if (aXR.Checked && aXy.DataSource == null)
+            if (chkCriteria2UseRange.Checked && cboCriteria2Range.DataSource == null)
             {
                 A(baa.bbn.adb());
             }
@@ -646,21 +646,21 @@ namespace Zalterel.Common
 
         private void Criteria3UseRange_CheckedChanged(object sender, EventArgs e)
         {
-            if (awK == null)
+            if (criteria3Filter == null)
             {
                 return;
             }
 
-            if (awK.ORFieldType != ORFieldType.DATE)
+            if (criteria3Filter.ORFieldType != ORFieldType.DATE)
             {
                 return;
             }
 
             // Same toggle, applied to the third criterion's controls.
-            aXd.Enabled = aXE.Visible = aXq.Checked ? false : true;
-            aXZ.Visible = aXq.Checked ? true : false;
+            cboCriteria3Condition.Enabled = dtCriteria3Date.Visible = chkCriteria3UseRange.Checked ? false : true;
+            cboCriteria3Range.Visible = chkCriteria3UseRange.Checked ? true : false;
 
-            if (aXq.Checked && aXZ.DataSource == null)
+            if (chkCriteria3UseRange.Checked && cboCriteria3Range.DataSource == null)
             {
                 A(baa.bbn.adD());
             }
@@ -668,21 +668,21 @@ namespace Zalterel.Common
 
         private void Criteria4UseRange_CheckedChanged(object sender, EventArgs e)
         {
-            if (awk == null)
+            if (criteria4Filter == null)
             {
                 return;
             }
 
-            if (awk.ORFieldType != ORFieldType.DATE)
+            if (criteria4Filter.ORFieldType != ORFieldType.DATE)
             {
                 return;
             }
 
             // Same toggle, applied to the fourth criterion's controls.
-            aXt.Enabled = aXU.Visible = aXS.Checked ? false : true;
-            aXz.Visible = aXS.Checked ? true : false;
+            cboCriteria4Condition.Enabled = dtCriteria4Date.Visible = chkCriteria4UseRange.Checked ? false : true;
+            cboCriteria4Range.Visible = chkCriteria4UseRange.Checked ? true : false;
 
-            if (aXS.Checked && aXz.DataSource == null)
+            if (chkCriteria4UseRange.Checked && cboCriteria4Range.DataSource == null)
             {
                 A(baa.bbn.add());
             }
@@ -690,43 +690,43 @@ namespace Zalterel.Common
 
         private void Criteria3Field_SelectedIndexChanged(object sender, EventArgs e)
         {
-            awS.Enabled = awT.Enabled = false;
+            btnOpenRecords.Enabled = btnViewRecord.Enabled = false;
 
             // Reset the first criteria pair.
-            awK = null;
+            criteria3Filter = null;
 
-            if (aXc.SelectedValue != null)
+            if (cboCriteria3Field.SelectedValue != null)
             {
-                string fieldName = aXc.SelectedValue.ToString();
-                SetAddressMaxLength(aXD, fieldName);
+                string fieldName = cboCriteria3Field.SelectedValue.ToString();
+                SetAddressMaxLength(txtCriteria3Text, fieldName);
             }
 
-            aXD.Text = baa.bbn.b();
-            aXD.Tag = null;
+            txtCriteria3Text.Text = baa.bbn.b();
+            txtCriteria3Text.Tag = null;
             // Index 0 again means no field. Choosing none resets this criterion and the fourth.
-            if (aXc.SelectedIndex > 0)
+            if (cboCriteria3Field.SelectedIndex > 0)
             {
-                foreach (ORFilter temp in awi)
+                foreach (ORFilter temp in orFilters)
                 {
-                    if (temp.Value.Equals(aXc.SelectedValue.ToString()))
+                    if (temp.Value.Equals(cboCriteria3Field.SelectedValue.ToString()))
                     {
-                        awK = temp;
+                        criteria3Filter = temp;
                         break;
                     }
                 }
 
                 // Throws when the selected field has no filter. This criterion uses a different
                 // message label from criteria 1 and 2.
-                if (awK == null)
+                if (criteria3Filter == null)
                 {
                     throw new Exception(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEQ(), baa.bbn.b()));
                 }
 
-                A(awK.ORFieldType, baa.bbn.adD());
+                A(criteria3Filter.ORFieldType, baa.bbn.adD());
 
-                if (!aXd.Enabled)
+                if (!cboCriteria3Condition.Enabled)
                 {
-                    aXd.Enabled = true;
+                    cboCriteria3Condition.Enabled = true;
                 }
             }
             else
@@ -738,41 +738,41 @@ namespace Zalterel.Common
 
         private void Criteria4Field_SelectedIndexChanged(object sender, EventArgs e)
         {
-            awS.Enabled = awT.Enabled = false;
+            btnOpenRecords.Enabled = btnViewRecord.Enabled = false;
 
             // Reset the first criteria pair.
-            awk = null;
+            criteria4Filter = null;
 
-            if (aXs.SelectedValue != null)
+            if (cboCriteria4Field.SelectedValue != null)
             {
-                string fieldName = aXs.SelectedValue.ToString();
-                SetAddressMaxLength(aXT, fieldName);
+                string fieldName = cboCriteria4Field.SelectedValue.ToString();
+                SetAddressMaxLength(txtCriteria4Text, fieldName);
             }
 
-            aXT.Text = baa.bbn.b();
-            aXT.Tag = null;
+            txtCriteria4Text.Text = baa.bbn.b();
+            txtCriteria4Text.Tag = null;
             // The fourth criterion has no later criterion, so choosing none resets only itself.
-            if (aXs.SelectedIndex > 0)
+            if (cboCriteria4Field.SelectedIndex > 0)
             {
-                foreach (ORFilter temp in awi)
+                foreach (ORFilter temp in orFilters)
                 {
-                    if (temp.Value.Equals(aXs.SelectedValue.ToString()))
+                    if (temp.Value.Equals(cboCriteria4Field.SelectedValue.ToString()))
                     {
-                        awk = temp;
+                        criteria4Filter = temp;
                         break;
                     }
                 }
 
-                if (awk == null)
+                if (criteria4Filter == null)
                 {
                     throw new Exception(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEQ(), baa.bbn.b()));
                 }
 
-                A(awk.ORFieldType, baa.bbn.add());
+                A(criteria4Filter.ORFieldType, baa.bbn.add());
 
-                if (!aXt.Enabled)
+                if (!cboCriteria4Condition.Enabled)
                 {
-                    aXt.Enabled = true;
+                    cboCriteria4Condition.Enabled = true;
                 }
             }
             else
@@ -783,12 +783,12 @@ namespace Zalterel.Common
 
         private void Criteria3LookupButton_Click(object sender, EventArgs e)
         {
-            A(aXD, aXe, awK);
+            A(txtCriteria3Text, btnCriteria3Lookup, criteria3Filter);
         }
 
         private void Criteria4LookupButton_Click(object sender, EventArgs e)
         {
-            A(aXT, aXu, awk);
+            A(txtCriteria4Text, btnCriteria4Lookup, criteria4Filter);
         }
 
         #region Summary Fields
@@ -838,29 +838,29 @@ namespace Zalterel.Common
 
         private void Criteria2Value_Changed(object sender, EventArgs e)
         {
-            if (awj == null)
+            if (criteria2Filter == null)
             {
                 return;
             }
 
             // Unlike criterion 1, the next field list is left unchanged when no value is produced.
-            if (aXf.SelectedIndex > 0)
+            if (cboCriteria2Field.SelectedIndex > 0)
             {
                 string strStart = string.Empty;
                 string strEnd = string.Empty;
-                ProcessValues(awj.ORFieldType, ref strStart, ref strEnd, baa.bbn.adb());
+                ProcessValues(criteria2Filter.ORFieldType, ref strStart, ref strEnd, baa.bbn.adb());
 
                 if (strStart.Trim().Length > 0 || strEnd.Trim().Length > 0)
                 {
-                    aXC.Enabled = aXX.Checked ? false : true;
+                    pnlCriteria3.Enabled = rbJoin2None.Checked ? false : true;
                 }
             }
 
             // When checked, criteria 3 and 4 are shut off in the same way criterion 1 shuts off
             // 2–4.
-            if (aXX.Checked)
+            if (rbJoin2None.Checked)
             {
-                aXr.Enabled = false;
+                pnlCriteria4.Enabled = false;
                 A(baa.bbn.adD(), false);
                 A(baa.bbn.add(), true);
             }
@@ -868,25 +868,25 @@ namespace Zalterel.Common
 
         private void Criteria3Value_Changed(object sender, EventArgs e)
         {
-            if (awK == null)
+            if (criteria3Filter == null)
             {
                 return;
             }
 
-            if (aXc.SelectedIndex > 0)
+            if (cboCriteria3Field.SelectedIndex > 0)
             {
                 string strStart = string.Empty;
                 string strEnd = string.Empty;
-                ProcessValues(awK.ORFieldType, ref strStart, ref strEnd, baa.bbn.adD());
+                ProcessValues(criteria3Filter.ORFieldType, ref strStart, ref strEnd, baa.bbn.adD());
 
                 if (strStart.Trim().Length > 0 || strEnd.Trim().Length > 0)
                 {
-                    aXr.Enabled = aXv.Checked ? false : true;
+                    pnlCriteria4.Enabled = rbJoin3None.Checked ? false : true;
                 }
             }
 
             // When checked, only the fourth criterion is reset.
-            if (aXv.Checked)
+            if (rbJoin3None.Checked)
             {
                 A(baa.bbn.add(), false);
             }
@@ -896,11 +896,11 @@ namespace Zalterel.Common
         {
             // Changing the range disables the next field list first. The value handler then
             // re-enables it if the range yields a value.
-            aXk.Enabled = false;
+            cboCriteria1Condition.Enabled = false;
             
             // SelectedIndex is -1 when the list is cleared, and in that case nothing is
             // recomputed.
-            if (aXY.SelectedIndex != -1)
+            if (cboCriteria1Range.SelectedIndex != -1)
             {
                 // The handler ignores sender and e, so passing null and EventArgs.Empty is enough.
                 Criteria1Value_Changed(null, EventArgs.Empty);
@@ -909,9 +909,9 @@ namespace Zalterel.Common
 
         private void Criteria2Range_SelectedIndexChanged(object sender, EventArgs e)
         {
-            aXg.Enabled = false;
+            cboCriteria2Condition.Enabled = false;
 
-            if (aXy.SelectedIndex != -1)
+            if (cboCriteria2Range.SelectedIndex != -1)
             {
                 Criteria2Value_Changed(null, EventArgs.Empty);
             }
@@ -919,9 +919,9 @@ namespace Zalterel.Common
 
         private void Criteria3Range_SelectedIndexChanged(object sender, EventArgs e)
         {
-            aXd.Enabled = false;
+            cboCriteria3Condition.Enabled = false;
 
-            if (aXZ.SelectedIndex != -1)
+            if (cboCriteria3Range.SelectedIndex != -1)
             {
                 Criteria3Value_Changed(null, EventArgs.Empty);
             }
@@ -933,14 +933,14 @@ namespace Zalterel.Common
         /// </summary>
         private void Criteria4Range_SelectedIndexChanged(object sender, EventArgs e)
         {
-            aXt.Enabled = false;
+            cboCriteria4Condition.Enabled = false;
         }
 
         private void Criteria1Date_ValueChanged(object sender, EventArgs e)
         {
             // Criterion 1 handlers check only Visible, so changes to a hidden editor do not
             // recompute the criterion.
-            if (aXi.Visible)
+            if (dtCriteria1Date.Visible)
             {
                 Criteria1Value_Changed(null, EventArgs.Empty);
             }
@@ -948,7 +948,7 @@ namespace Zalterel.Common
 
         private void Criteria1Text_TextChanged(object sender, EventArgs e)
         {
-            if (aXI.Visible)
+            if (txtCriteria1Text.Visible)
             {
                 Criteria1Value_Changed(null, EventArgs.Empty);
             }
@@ -957,7 +957,7 @@ namespace Zalterel.Common
         private void Criteria2Date_ValueChanged(object sender, EventArgs e)
         {
             // Criteria 2 and 3 also require the editor to be enabled before recomputing.
-            if (aXH.Enabled && aXH.Visible)
+            if (dtCriteria2Date.Enabled && dtCriteria2Date.Visible)
             {
                 Criteria2Value_Changed(null, EventArgs.Empty);
             }
@@ -965,7 +965,7 @@ namespace Zalterel.Common
 
         private void Criteria3Date_ValueChanged(object sender, EventArgs e)
         {
-            if (aXE.Enabled && aXE.Visible)
+            if (dtCriteria3Date.Enabled && dtCriteria3Date.Visible)
             {
                 Criteria3Value_Changed(null, EventArgs.Empty);
             }
@@ -973,7 +973,7 @@ namespace Zalterel.Common
 
         private void Criteria2Text_TextChanged(object sender, EventArgs e)
         {
-            if (aXG.Enabled && aXG.Visible)
+            if (txtCriteria2Text.Enabled && txtCriteria2Text.Visible)
             {
                 Criteria2Value_Changed(null, EventArgs.Empty);
             }
@@ -981,7 +981,7 @@ namespace Zalterel.Common
 
         private void Criteria2Number_TextChanged(object sender, EventArgs e)
         {
-            if (axC.Enabled && axC.Visible)
+            if (txtCriteria2Number.Enabled && txtCriteria2Number.Visible)
             {
                 Criteria2Value_Changed(null, EventArgs.Empty);
             }
@@ -989,7 +989,7 @@ namespace Zalterel.Common
 
         private void Criteria3Text_TextChanged(object sender, EventArgs e)
         {
-            if (aXD.Enabled && aXD.Visible)
+            if (txtCriteria3Text.Enabled && txtCriteria3Text.Visible)
             {
                 Criteria3Value_Changed(null, EventArgs.Empty);
             }
@@ -997,7 +997,7 @@ namespace Zalterel.Common
 
         private void Criteria3Number_TextChanged(object sender, EventArgs e)
         {
-            if (axb.Enabled && axb.Visible)
+            if (txtCriteria3Number.Enabled && txtCriteria3Number.Visible)
             {
                 Criteria3Value_Changed(null, EventArgs.Empty);
             }
@@ -1018,7 +1018,7 @@ namespace Zalterel.Common
         private void Criteria1Number_TextChanged(object sender, EventArgs e)
         {
             // Same visibility rule as the other criterion 1 editors.
-            if (axa.Visible)
+            if (txtCriteria1Number.Visible)
             {
                 Criteria1Value_Changed(null, EventArgs.Empty);
             }

@@ -22,11 +22,11 @@ namespace Zalterel.Common
 		/// </summary>
 		private void btnMailQueryonclick(object sender, EventArgs e)
 		{
-			this.ExportQuery(this.e(), "cryingflyqby1_", this.awF, this.awP.Text);
+			this.ExportQuery(this.e(), "cryingflyqby1_", this.DataFormType, this.cboSavedQueries.Text);
 		}
 		private void btnSaveQueryonclick(object sender, EventArgs e)
 		{
-			this.ExportQuery(this.e(), "whyhowbynow??", this.awF, this.awP.Text);
+			this.ExportQuery(this.e(), "whyhowbynow??", this.DataFormType, this.cboSavedQueries.Text);
 		}
 		private void btnLoadQueryonclick(object sender, EventArgs e)
 		{
@@ -34,9 +34,9 @@ namespace Zalterel.Common
 			// Clearing the selected view and running its change handler by hand resets the
 			// view-dependent buttons before the imported filter is applied. Setting SelectedIndex
 			// alone may not raise the handler used here.
-			if (this.awP.SelectedIndex != -1)
+			if (this.cboSavedQueries.SelectedIndex != -1)
 			{
-				this.awP.SelectedIndex = -1;
+				this.cboSavedQueries.SelectedIndex = -1;
 				this.cboViewsSelectedIndexChanged(null, EventArgs.Empty);
 			}
 			if (filterCondition.Trim().Length > 0)
@@ -193,16 +193,16 @@ namespace Zalterel.Common
 		private void gridEnter(object sender, EventArgs e)
 		{
 			// With rows present, the active row is highlighted instead of the whole grid.
-			if (this.awq.Rows.Count > 0)
+			if (this.grdResults.Rows.Count > 0)
 			{
-				HighLightUtil.ActivateUltraGridRow(this.awq);
+				HighLightUtil.ActivateUltraGridRow(this.grdResults);
 				return;
 			}
-			this.awq.SetHighLight(true);
+			this.grdResults.SetHighLight(true);
 		}	
 		private void gridLeave(object sender, EventArgs e)
 		{
-			this.awq.SetHighLight(false);
+			this.grdResults.SetHighLight(false);
 		}
 		/// <summary>
 		/// Runs on the worker thread. The paging parameters are added only when a record limit is
@@ -217,18 +217,18 @@ namespace Zalterel.Common
 			{
 				dataTransfer2.TargetMethod = "KYP75TcpZ1o6SYOwI6";
 				dataTransfer2.TargetMethod = "KYPsiGN9CHgVSrIHAh";
-				dataTransfer2.Parameters.Add("KYPwOv4F7O5yPEVYJ1", this.awF.ToString());
+				dataTransfer2.Parameters.Add("KYPwOv4F7O5yPEVYJ1", this.DataFormType.ToString());
 				dataTransfer2.Parameters.Add("KYPjZViECLUkJYvaXD", "--Search---");
 				dataTransfer2.Parameters.Add("KYPIZdhBKrvY15mTtM", e.Argument.ToString());
 				if (DataHandle.Instance.MaxListPaneRecords > 0)
 				{
-					dataTransfer2.Parameters.Add("KYP8s9NDAw9QWe1ntF", this.awH.ToString());
+					dataTransfer2.Parameters.Add("KYP8s9NDAw9QWe1ntF", this.pageIndex.ToString());
 					dataTransfer2.Parameters.Add("KYPxufKs3UmWndG7YB", DataHandle.Instance.MaxListPaneRecords.ToString());
 				}
 				DataTransfer dataFormList = DataHandle.Instance.GetDataFormList(dataTransfer2);
 				// The cancel flag is checked after the blocking server call, because the call
 				// itself cannot be interrupted. A result that arrives after a cancel is dropped.
-				if (this.awh)
+				if (this.cancellingSearch)
 				{
 					e.Cancel = true;
 					return;
@@ -237,7 +237,7 @@ namespace Zalterel.Common
 				{
 					if (!dataTransfer2.Parameters.ContainsKey("KYP8s9NDAw9QWe1ntF"))
 					{
-						dataTransfer2.Parameters.Add("KYP8s9NDAw9QWe1ntF", this.awH.ToString());
+						dataTransfer2.Parameters.Add("KYP8s9NDAw9QWe1ntF", this.pageIndex.ToString());
 					}
 					if (!dataTransfer2.Parameters.ContainsKey("KYPxufKs3UmWndG7YB"))
 					{
@@ -265,7 +265,7 @@ namespace Zalterel.Common
 				// on it.
 				if (dataFormList.Parameters.ContainsKey("KYPh6s04sqQcXb4Dm9"))
 				{
-					this.awl = Convert.ToInt32(dataFormList.Parameters["KYPh6s04sqQcXb4Dm9"].ToString());
+					this.pageCount = Convert.ToInt32(dataFormList.Parameters["KYPh6s04sqQcXb4Dm9"].ToString());
 				}
 				if (dataFormList.Parameters["KYPME9e8NkU53vn4sE"].ToString() == "KYPufrx3PNEOQvj6w7")
 				{
@@ -273,7 +273,7 @@ namespace Zalterel.Common
 					// AcceptChanges marks the loaded rows as unchanged, so later edits in the grid
 					// are the only pending changes.
 					dataSet.AcceptChanges();
-					e.Result = dataSet.Tables[this.awF.ToString()];
+					e.Result = dataSet.Tables[this.DataFormType.ToString()];
 					return;
 				}
 				e.Cancel = true;
@@ -281,15 +281,15 @@ namespace Zalterel.Common
 		}
 		private void searchRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			this.axD.Visible = false;
-			Button button = this.awS;
+			this.pbSearch.Visible = false;
+			Button button = this.btnOpenRecords;
 			bool enabled;
 			// This re-enables both buttons and the left panel in one chained assignment. The same
 			// pattern disables them while a search is running.
-			this.awT.Enabled = (enabled = (this.aXa.Panel1.Enabled = true));
+			this.btnViewRecord.Enabled = (enabled = (this.splitCriteriaResults.Panel1.Enabled = true));
 			button.Enabled = enabled;
 			this.Cursor = Cursors.Default;
-			if (!e.Cancelled && !this.awh)
+			if (!e.Cancelled && !this.cancellingSearch)
 			{
 				if (e.Result != null)
 				{
@@ -300,22 +300,22 @@ namespace Zalterel.Common
 					MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID("8AxohEnSKXygAXRZQU", 0), "Zalterel RecMan", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, 400, 182, true);
 				}
 			}
-			this.awP.Focus();
+			this.cboSavedQueries.Focus();
 		}
 		private void viewSearchRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			this.axD.Visible = false;
-			Button button = this.awS;
+			this.pbSearch.Visible = false;
+			Button button = this.btnOpenRecords;
 			bool enabled;
-			this.awT.Enabled = (enabled = (this.aXa.Panel1.Enabled = true));
+			this.btnViewRecord.Enabled = (enabled = (this.splitCriteriaResults.Panel1.Enabled = true));
 			button.Enabled = enabled;
 			this.Cursor = Cursors.Default;
-			if (!e.Cancelled && !this.awh)
+			if (!e.Cancelled && !this.cancellingSearch)
 			{
 				if (e.Result != null)
 				{
 					this.A((DataTable)e.Result);
-					this.axL.Focus();
+					this.btnCloseDialog.Focus();
 					return;
 				}
 				MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID("8AxohEnSKXygAXRZQU", 0),"Zalterel RecMan", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, 400, 182, true);
@@ -323,83 +323,83 @@ namespace Zalterel.Common
 		}
 		private void cboViewsSelectedIndexChanged(object sender, EventArgs e)
 		{
-			// The awL flag suppresses this handler, for example while the list is being filled.
-			if (!this.awL)
+			// The rebindingLists flag suppresses this handler, for example while the list is being filled.
+			if (!this.rebindingLists)
 			{
 				this.D();
-				if (this.awP.SelectedValue == null)
+				if (this.cboSavedQueries.SelectedValue == null)
 				{
-					if (this.awo.Enabled)
+					if (this.btnNewQuery.Enabled)
 					{
-						this.awn.Enabled = false;
-						this.awO.Enabled = false;
-						this.aXA.Checked = false;
-						this.aXA.Enabled = false;
+						this.btnStoreQuery.Enabled = false;
+						this.btnQueryAction.Enabled = false;
+						this.chkDefaultQuery.Checked = false;
+						this.chkDefaultQuery.Enabled = false;
 					}
-					this.aXF.Enabled = false;
-					this.aXC.Enabled = false;
-					this.aXr.Enabled = false;
+					this.pnlCriteria2.Enabled = false;
+					this.pnlCriteria3.Enabled = false;
+					this.pnlCriteria4.Enabled = false;
 				}
 				else
 				{
-					Guid queryId = new Guid(this.awP.SelectedValue.ToString());
+					Guid queryId = new Guid(this.cboSavedQueries.SelectedValue.ToString());
 					if (queryId != Guid.Empty)
 					{
-						DataRow[] array = DataHandle.Instance.GetSavedQueries(this.awF.ToString()).Select("KYP46njMXQgbB7NV0j='" + queryId.ToString() + "'");
+						DataRow[] array = DataHandle.Instance.GetSavedQueries(this.DataFormType.ToString()).Select("KYP46njMXQgbB7NV0j='" + queryId.ToString() + "'");
 						if (array.Length != 0)
 						{
-							this.awn.Enabled = true;
-							this.awO.Enabled = true;
+							this.btnStoreQuery.Enabled = true;
+							this.btnQueryAction.Enabled = true;
 							string text = array[0]["KYP2BKJLd6elzugyfo"].ToString();
 							this.a(text);
 							if ((bool)array[0]["KYPQo1wD6v69l6WyET"])
 							{
-								this.aXA.Checked = true;
-								this.aXA.Enabled = false;
+								this.chkDefaultQuery.Checked = true;
+								this.chkDefaultQuery.Enabled = false;
 							}
 							else
 							{
-								this.aXA.Checked = false;
-								this.aXA.Enabled = true;
+								this.chkDefaultQuery.Checked = false;
+								this.chkDefaultQuery.Enabled = true;
 							}
 							this.F();
 							// A second search is not started while one is running. Selecting a
 							// view in the meantime only updates the filter and the buttons.
-							if (!this.axl.IsBusy)
+							if (!this.viewSearchWorker.IsBusy)
 							{
-								Button button = this.awS;
+								Button button = this.btnOpenRecords;
 								bool enabled;
-								this.awT.Enabled = (enabled = (this.aXa.Panel1.Enabled = false));
+								this.btnViewRecord.Enabled = (enabled = (this.splitCriteriaResults.Panel1.Enabled = false));
 								button.Enabled = enabled;
-								this.axD.Visible = true;
+								this.pbSearch.Visible = true;
 								this.Cursor = Cursors.WaitCursor;
-								this.awh = false;
+								this.cancellingSearch = false;
 								// Every new view search starts again from the first page, and its
 								// cancel flag is cleared.
-								this.awH = 0;
-								this.axl.RunWorkerAsync(this.e());
+								this.pageIndex = 0;
+								this.viewSearchWorker.RunWorkerAsync(this.e());
 							}
 						}
 					}
 					else
 					{
-						this.awO.Enabled = false;
-						this.awn.Enabled = false;
-						this.aXA.Checked = false;
-						this.aXA.Enabled = false;
+						this.btnQueryAction.Enabled = false;
+						this.btnStoreQuery.Enabled = false;
+						this.chkDefaultQuery.Checked = false;
+						this.chkDefaultQuery.Enabled = false;
 					}
 				}
 			}
 		}
 		private void btnFirstPageClick(object sender, EventArgs e)
 		{
-			this.awH = 0;
+			this.pageIndex = 0;
 			this.E();
 		}
 		private void btnLastPageClick(object sender, EventArgs e)
 		{
 			// Pages are numbered from zero internally, so the last page is count minus one.
-			this.awH = this.awl - 1;
+			this.pageIndex = this.pageCount - 1;
 			this.E();
 		}
 		private void txtPageKeyPress(object sender, KeyPressEventArgs e)
@@ -411,19 +411,19 @@ namespace Zalterel.Common
 			{
 				if (e.KeyChar == '\r')
 				{
-					if (this.axe.Text.Trim().Length == 0)
+					if (this.txtResultsPage.Text.Trim().Length == 0)
 					{
-						this.axe.Text = "1";
+						this.txtResultsPage.Text = "1";
 					}
-					if (this.axe.Text.Trim().Length == 1 && this.axe.Text == "0")
+					if (this.txtResultsPage.Text.Trim().Length == 1 && this.txtResultsPage.Text == "0")
 					{
-						this.axe.Text = "1";
+						this.txtResultsPage.Text = "1";
 					}
-					this.awH = int.Parse(this.axe.Text.Trim());
-					this.awH--;
+					this.pageIndex = int.Parse(this.txtResultsPage.Text.Trim());
+					this.pageIndex--;
 					this.E();
 				}
-				if (e.KeyChar == '0' && this.axe.Text.Trim().Length == 0)
+				if (e.KeyChar == '0' && this.txtResultsPage.Text.Trim().Length == 0)
 				{
 					e.Handled = true;
 					return;
@@ -436,9 +436,9 @@ namespace Zalterel.Common
 		}
 		private void btnPreviousPageClick(object sender, EventArgs e)
 		{
-			if (this.awH > 0)
+			if (this.pageIndex > 0)
 			{
-				this.awH--;
+				this.pageIndex--;
 				this.E();
 			}
 		}
@@ -448,7 +448,7 @@ namespace Zalterel.Common
 		/// </summary>
 		private void btnNextPageClick(object sender, EventArgs e)
 		{
-			this.awH++;
+			this.pageIndex++;
 			this.E();
 		}
 		protected override void OnFormClosing(FormClosingEventArgs e)
@@ -456,23 +456,23 @@ namespace Zalterel.Common
 			// While a search is being cancelled, closing is refused. The first close request
 			// cancels the running search and sets the flag, so the user has to close again once
 			// the worker has stopped.
-			if (this.awh)
+			if (this.cancellingSearch)
 			{
 				e.Cancel = true;
 			}
-			if (this.axc.IsBusy)
+			if (this.searchWorker.IsBusy)
 			{
-				this.axc.CancelAsync();
-				this.awh = true;
+				this.searchWorker.CancelAsync();
+				this.cancellingSearch = true;
 			}
 			else
 			{
-				this.awh = false;
+				this.cancellingSearch = false;
 			}
-			this.axD.Visible = false;
-			Button button = this.awS;
+			this.pbSearch.Visible = false;
+			Button button = this.btnOpenRecords;
 			bool enabled;
-			this.awT.Enabled = (enabled = (this.aXa.Panel1.Enabled = true));
+			this.btnViewRecord.Enabled = (enabled = (this.splitCriteriaResults.Panel1.Enabled = true));
 			button.Enabled = enabled;
 			this.Cursor = Cursors.Default;
 			base.OnFormClosing(e);
@@ -515,9 +515,9 @@ namespace Zalterel.Common
 		}
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && this.awm != null)
+			if (disposing && this.components != null)
 			{
-				this.awm.Dispose();
+				this.components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

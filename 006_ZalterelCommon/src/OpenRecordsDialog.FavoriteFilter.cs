@@ -46,22 +46,22 @@ namespace Zalterel.Common
             // index therefore matches the row only while every earlier row is also set. If the
             // first row is null, the second row's entry lands at index 0, so each row uses the
             // index its entry was added at.
-            if (awJ != null)
+            if (criteria1Filter != null)
             {
                 ffDropDownInfo.Add(new FavoriteFilterDropDownInfo());
-                ffDropDownInfo[0].EntityID = awJ.EntityID;
-                ffDropDownInfo[0].FieldID = awJ.FieldID;
+                ffDropDownInfo[0].EntityID = criteria1Filter.EntityID;
+                ffDropDownInfo[0].FieldID = criteria1Filter.FieldID;
 
                 // When the checkbox is on, the saved condition is collapsed to one of two markers.
                 // Between and In become the range marker; every other choice becomes the
                 // exact-value marker. The row's own condition combo is read only when the checkbox
                 // is off.
-                if (this.axA.Checked)
+                if (this.chkCriteria1UseRange.Checked)
                 {
                     // The cast to KeyValuePair<string, string> assumes the combo is bound to such
                     // pairs, as InitDateTimeConditionalField sets up. Any other item type throws
                     // InvalidCastException.
-                    condition1 = ((KeyValuePair<string, string>)this.aXY.SelectedItem).Key;
+                    condition1 = ((KeyValuePair<string, string>)this.cboCriteria1Range.SelectedItem).Key;
                     if (condition1 == Labels.Constants.ORBetweenField || condition1 == Labels.Constants.ORInField)
                     {
                         ffDropDownInfo[0].Condition = Labels.Constants.ORRangeValueField;
@@ -73,7 +73,7 @@ namespace Zalterel.Common
                 }
                 else
                 {
-                    ffDropDownInfo[0].Condition = this.aXk.SelectedValue.ToString();
+                    ffDropDownInfo[0].Condition = this.cboCriteria1Condition.SelectedValue.ToString();
                 }
                 // The first row has no preceding row to join with, so it stores an empty joining
                 // value. Rows two to four store And or Or.
@@ -85,7 +85,7 @@ namespace Zalterel.Common
                 filterValue1 = ffDropDownInfo[0].ValueText;
                 filterValue2 = ffDropDownInfo[0].Value;
 
-                this.GetFilterValue(awJ.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab1);
+                this.GetFilterValue(criteria1Filter.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab1);
                 ffDropDownInfo[0].ValueText = filterValue1;
                 ffDropDownInfo[0].Value = filterValue2;
 
@@ -100,17 +100,17 @@ namespace Zalterel.Common
             #endregion
 
             #region tab2
-            if (awj != null)
+            if (criteria2Filter != null)
             {
                 int idx2 = ffDropDownInfo.Count;
                 ffDropDownInfo.Add(new FavoriteFilterDropDownInfo());
 
-                ffDropDownInfo[idx2].EntityID = awj.EntityID;
-                ffDropDownInfo[idx2].FieldID = awj.FieldID;
+                ffDropDownInfo[idx2].EntityID = criteria2Filter.EntityID;
+                ffDropDownInfo[idx2].FieldID = criteria2Filter.FieldID;
 
-                if (this.aXR.Checked)
+                if (this.chkCriteria2UseRange.Checked)
                 {
-                    condition1 = ((KeyValuePair<string, string>)this.aXy.SelectedItem).Key;
+                    condition1 = ((KeyValuePair<string, string>)this.cboCriteria2Range.SelectedItem).Key;
                     if (condition1 == Labels.Constants.ORBetweenField || condition1 == Labels.Constants.ORInField)
                     {
                         ffDropDownInfo[idx2].Condition = Labels.Constants.ORRangeValueField;
@@ -122,32 +122,32 @@ namespace Zalterel.Common
                 }
                 else
                 {
-                    ffDropDownInfo[idx2].Condition = this.aXg.SelectedValue.ToString();
+                    ffDropDownInfo[idx2].Condition = this.cboCriteria2Condition.SelectedValue.ToString();
                 }
                 filterValue1 = ffDropDownInfo[idx2].ValueText;
 
                 filterValue2 = ffDropDownInfo[idx2].Value;
-                this.GetFilterValue(awj.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab2);
+                this.GetFilterValue(criteria2Filter.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab2);
                 // The And checkbox decides the joining value: checked stores the And marker and
                 // unchecked stores the Or marker. No third state is written from here. The loader
                 // still accepts a third state and treats it as "none".
-                ffDropDownInfo[idx2].ConditionInterval = this.aXl.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
+                ffDropDownInfo[idx2].ConditionInterval = this.rbJoin1And.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
                 ffDropDownInfo[idx2].Value = filterValue2;
                 ffDropDownInfo[idx2].ValueText = filterValue1;
             }
             #endregion
 
             #region tab3
-            if (awK != null)
+            if (criteria3Filter != null)
             {
                 int idx3 = ffDropDownInfo.Count;
                 ffDropDownInfo.Add(new FavoriteFilterDropDownInfo());
-                ffDropDownInfo[idx3].EntityID = awK.EntityID;
-                ffDropDownInfo[idx3].FieldID = awK.FieldID;
+                ffDropDownInfo[idx3].EntityID = criteria3Filter.EntityID;
+                ffDropDownInfo[idx3].FieldID = criteria3Filter.FieldID;
 
-                if (this.aXq.Checked)
+                if (this.chkCriteria3UseRange.Checked)
                 {
-                    condition1 = ((KeyValuePair<string, string>)this.aXZ.SelectedItem).Key;
+                    condition1 = ((KeyValuePair<string, string>)this.cboCriteria3Range.SelectedItem).Key;
                     if (condition1 == Labels.Constants.ORBetweenField || condition1 == Labels.Constants.ORInField)
                     {
                         ffDropDownInfo[idx3].Condition = Labels.Constants.ORRangeValueField;
@@ -159,29 +159,29 @@ namespace Zalterel.Common
                 }
                 else
                 {
-                    ffDropDownInfo[idx3].Condition = this.aXd.SelectedValue.ToString();
+                    ffDropDownInfo[idx3].Condition = this.cboCriteria3Condition.SelectedValue.ToString();
                 }
                 filterValue1 = ffDropDownInfo[idx3].ValueText;
 
                 filterValue2 = ffDropDownInfo[idx3].Value;
-                this.GetFilterValue(awK.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab3);
-                ffDropDownInfo[idx3].ConditionInterval = this.aXw.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
+                this.GetFilterValue(criteria3Filter.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab3);
+                ffDropDownInfo[idx3].ConditionInterval = this.rbJoin2And.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
                 ffDropDownInfo[idx3].ValueText = filterValue1;
                 ffDropDownInfo[idx3].Value = filterValue2;
             }
             #endregion
 
             #region tab4
-            if (awk != null)
+            if (criteria4Filter != null)
             {
                 int idx4 = ffDropDownInfo.Count;
                 ffDropDownInfo.Add(new FavoriteFilterDropDownInfo());
 
-                ffDropDownInfo[idx4].EntityID = awk.EntityID;
-                ffDropDownInfo[idx4].FieldID = awk.FieldID;
-                if (this.aXS.Checked)
+                ffDropDownInfo[idx4].EntityID = criteria4Filter.EntityID;
+                ffDropDownInfo[idx4].FieldID = criteria4Filter.FieldID;
+                if (this.chkCriteria4UseRange.Checked)
                 {
-                    condition1 = ((KeyValuePair<string, string>)this.aXz.SelectedItem).Key;
+                    condition1 = ((KeyValuePair<string, string>)this.cboCriteria4Range.SelectedItem).Key;
                     if (condition1 == Labels.Constants.ORBetweenField || condition1 == Labels.Constants.ORInField)
                     {
                         ffDropDownInfo[idx4].Condition = Labels.Constants.ORRangeValueField;
@@ -193,13 +193,13 @@ namespace Zalterel.Common
                 }
                 else
                 {
-                    ffDropDownInfo[idx4].Condition = this.aXt.SelectedValue.ToString();
+                    ffDropDownInfo[idx4].Condition = this.cboCriteria4Condition.SelectedValue.ToString();
                 }
                 filterValue1 = ffDropDownInfo[idx4].ValueText;
 
                 filterValue2 = ffDropDownInfo[idx4].Value;
-                this.GetFilterValue(awk.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab4);
-                ffDropDownInfo[idx4].ConditionInterval = this.aXV.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
+                this.GetFilterValue(criteria4Filter.ORFieldType, ref filterValue1, ref filterValue2, Labels.Constants.ORTab4);
+                ffDropDownInfo[idx4].ConditionInterval = this.rbJoin3And.Checked.ToString() == true.ToString() ? Labels.Constants.ORConditionalInAndField : Labels.Constants.ORConditionalInOrField;
                 ffDropDownInfo[idx4].ValueText = filterValue1;
                 ffDropDownInfo[idx4].Value = filterValue2;
             }
@@ -216,11 +216,11 @@ namespace Zalterel.Common
             // Index 0 of the include-in combo is treated as "no selection", so its entity and
             // field are written as empty strings. The value is looked up again in the filter list
             // to recover its EntityID and FieldID.
-            if (this.awp.SelectedIndex > 0)
+            if (this.cboFilterIn.SelectedIndex > 0)
             {
-                foreach (ORFilter filter in this.awi)
+                foreach (ORFilter filter in this.orFilters)
                 {
-                    if (filter.Value.Equals(this.awp.SelectedValue.ToString()))
+                    if (filter.Value.Equals(this.cboFilterIn.SelectedValue.ToString()))
                     {
                         _cboFilterINSelectedValue = filter;
                         break;
@@ -279,11 +279,11 @@ namespace Zalterel.Common
             xmlnode.AppendChild(xmlparentnode);
 
             xmlparentnode = xmldoc.CreateElement(Labels.Constants.ORAndFields);
-            xmlparentnode.InnerText = this.awy.Checked.ToString();
+            xmlparentnode.InnerText = this.chkAndFields.Checked.ToString();
             xmlnode.AppendChild(xmlparentnode);
 
             xmlparentnode = xmldoc.CreateElement(Labels.Constants.ORInvert);
-            xmlparentnode.InnerText = this.awt.Checked.ToString();
+            xmlparentnode.InnerText = this.chkInvert.Checked.ToString();
             xmlnode.AppendChild(xmlparentnode);
 
             System.Xml.XmlElement globalLookupElement;
@@ -292,11 +292,11 @@ namespace Zalterel.Common
             // Lookups are listed only when the "all" checkbox is off. An empty lookups element
             // therefore means "all". On load, an element with no children sets the all checkbox
             // back on.
-            if (!this.axm.Checked) // all checked
+            if (!this.chkAllGlobalLookups.Checked) // all checked
             {
-                for (int i = 0; i < this.axN.CheckedItems.Count; i++)
+                for (int i = 0; i < this.clbGlobalLookups.CheckedItems.Count; i++)
                 {
-                    ListItem selectedHL = (ListItem)this.axN.CheckedItems[i];
+                    ListItem selectedHL = (ListItem)this.clbGlobalLookups.CheckedItems[i];
 
                     entityElement = xmldoc.CreateElement(Labels.Constants.ORGlobalLookup);
                     entityElement.InnerText = selectedHL.Value;
@@ -368,19 +368,19 @@ namespace Zalterel.Common
                 case ORFieldType.BOOL:
                     if (tab.ToLower() == Labels.Constants.ORTab1)
                     {
-                        filterValue1 = this.awv.Checked.ToString();
+                        filterValue1 = this.chkCriteria1Yes.Checked.ToString();
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab2)
                     {
-                        filterValue1 = this.awX.Checked.ToString();
+                        filterValue1 = this.chkCriteria2Yes.Checked.ToString();
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab3)
                     {
-                        filterValue1 = this.aXo.Checked.ToString();
+                        filterValue1 = this.chkCriteria3Yes.Checked.ToString();
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab4)
                     {
-                        filterValue1 = this.aXQ.Checked.ToString();
+                        filterValue1 = this.chkCriteria4Yes.Checked.ToString();
                     }
                     break;
 
@@ -394,17 +394,17 @@ namespace Zalterel.Common
 
                     if (tab.ToLower() == Labels.Constants.ORTab1)
                     {
-                        if (this.axA.Checked)
+                        if (this.chkCriteria1UseRange.Checked)
                         {
                             // SelectedValue may be null, and the ?. then yields just the two tags
                             // with nothing between them.
-                            filterValue1 = Constants.XMLReference + this.aXY.SelectedValue?.ToString() + Constants.XMLRefendTag;
+                            filterValue1 = Constants.XMLReference + this.cboCriteria1Range.SelectedValue?.ToString() + Constants.XMLRefendTag;
                         }
                         else
                         {
                             // An unparsable field value leaves filterValue1 at its incoming
                             // default instead of throwing.
-                            if (DateTime.TryParse(this.aXi.FieldValue.ToString(), out dtValue))
+                            if (DateTime.TryParse(this.dtCriteria1Date.FieldValue.ToString(), out dtValue))
                             {
                                 filterValue1 = Convert.ToDateTime(dtValue, CultureInfo.CurrentCulture.DateTimeFormat).ToString(Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture.DateTimeFormat);
                             }
@@ -412,13 +412,13 @@ namespace Zalterel.Common
                     }
                     if(tab.ToLower() == Labels.Constants.ORTab2)
                     {
-                        if (this.aXR.Checked)
+                        if (this.chkCriteria2UseRange.Checked)
                         {
-                            filterValue1 = Constants.XMLReference + this.aXy.SelectedValue?.ToString() + Constants.XMLRefendTag;
+                            filterValue1 = Constants.XMLReference + this.cboCriteria2Range.SelectedValue?.ToString() + Constants.XMLRefendTag;
                         }
                         else
                         {
-                            if (DateTime.TryParse(this.aXH.FieldValue.ToString(), out dtValue))
+                            if (DateTime.TryParse(this.dtCriteria2Date.FieldValue.ToString(), out dtValue))
                             {
                                 filterValue1 = Convert.ToDateTime(dtValue, CultureInfo.CurrentCulture.DateTimeFormat).ToString(Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture.DateTimeFormat);
                             }
@@ -426,13 +426,13 @@ namespace Zalterel.Common
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab3)
                     {
-                        if (this.aXq.Checked)
+                        if (this.chkCriteria3UseRange.Checked)
                         {
-                            filterValue1 = Constants.XMLReference + this.aXZ.SelectedValue?.ToString() + Constants.XMLRefendTag;
+                            filterValue1 = Constants.XMLReference + this.cboCriteria3Range.SelectedValue?.ToString() + Constants.XMLRefendTag;
                         }
                         else
                         {
-                            if (DateTime.TryParse(this.aXE.FieldValue.ToString(), out dtValue))
+                            if (DateTime.TryParse(this.dtCriteria3Date.FieldValue.ToString(), out dtValue))
                             {
                                 filterValue1 = Convert.ToDateTime(dtValue, CultureInfo.CurrentCulture.DateTimeFormat).ToString(Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture.DateTimeFormat);
                             }
@@ -440,14 +440,14 @@ namespace Zalterel.Common
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab4)
                     {
-                        if (this.aXS.Checked)
+                        if (this.chkCriteria4UseRange.Checked)
                         {
-                            filterValue1 = Constants.XMLReference + this.aXz.SelectedValue?.ToString() + Constants.XMLRefendTag;
+                            filterValue1 = Constants.XMLReference + this.cboCriteria4Range.SelectedValue?.ToString() + Constants.XMLRefendTag;
                             // This break leaves the whole switch. It matches the else used for
                             // rows 1 to 3, because nothing follows in this case.
                             break;
                         }
-                        if (DateTime.TryParse(this.aXU.FieldValue.ToString(), out dtValue))
+                        if (DateTime.TryParse(this.dtCriteria4Date.FieldValue.ToString(), out dtValue))
                         {
                             filterValue1 = Convert.ToDateTime(dtValue, CultureInfo.CurrentCulture.DateTimeFormat).ToString(Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture.DateTimeFormat);
                         }
@@ -458,19 +458,19 @@ namespace Zalterel.Common
                     {
                         // An empty numeric box is saved as the zero constant, so the first-row
                         // blank check never rejects an INT row.
-                        filterValue1 = string.IsNullOrEmpty(this.axa.Text) ? Labels.Constants.ORZero : this.axa.Text;
+                        filterValue1 = string.IsNullOrEmpty(this.txtCriteria1Number.Text) ? Labels.Constants.ORZero : this.txtCriteria1Number.Text;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab2)
                     {
-                        filterValue1 = string.IsNullOrEmpty(this.axC.Text) ? Labels.Constants.ORZero : this.axC.Text;
+                        filterValue1 = string.IsNullOrEmpty(this.txtCriteria2Number.Text) ? Labels.Constants.ORZero : this.txtCriteria2Number.Text;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab3)
                     {
-                        filterValue1 = string.IsNullOrEmpty(this.axb.Text) ? Labels.Constants.ORZero : this.axb.Text;
+                        filterValue1 = string.IsNullOrEmpty(this.txtCriteria3Number.Text) ? Labels.Constants.ORZero : this.txtCriteria3Number.Text;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab4)
                     {
-                        filterValue1 = string.IsNullOrEmpty(this.axB.Text) ? Labels.Constants.ORZero : this.axB.Text;
+                        filterValue1 = string.IsNullOrEmpty(this.txtCriteria4Number.Text) ? Labels.Constants.ORZero : this.txtCriteria4Number.Text;
                     }
                     break;
                 // Lookup-style fields keep two parts. The visible text goes to the first string
@@ -481,23 +481,23 @@ namespace Zalterel.Common
                 case ORFieldType.ROLLUP:
                     if (tab.ToLower() == Labels.Constants.ORTab1)
                     {
-                        filterValue = this.aXI.Text;
-                        filterValue1 = this.aXI.Tag != null ? this.aXI.Tag.ToString() : Labels.Constants.ORStr_Empty;
+                        filterValue = this.txtCriteria1Text.Text;
+                        filterValue1 = this.txtCriteria1Text.Tag != null ? this.txtCriteria1Text.Tag.ToString() : Labels.Constants.ORStr_Empty;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab2)
                     {
-                        filterValue = this.aXG.Text;
-                        filterValue1 = this.aXG.Tag != null ? this.aXG.Tag.ToString() : Labels.Constants.ORStr_Empty;
+                        filterValue = this.txtCriteria2Text.Text;
+                        filterValue1 = this.txtCriteria2Text.Tag != null ? this.txtCriteria2Text.Tag.ToString() : Labels.Constants.ORStr_Empty;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab3)
                     {
-                        filterValue = this.aXD.Text;
-                        filterValue1 = this.aXD.Tag != null ? this.aXD.Tag.ToString() : Labels.Constants.ORStr_Empty;
+                        filterValue = this.txtCriteria3Text.Text;
+                        filterValue1 = this.txtCriteria3Text.Tag != null ? this.txtCriteria3Text.Tag.ToString() : Labels.Constants.ORStr_Empty;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab4)
                     {
-                        filterValue = this.aXT.Text;
-                        filterValue1 = this.aXT.Tag != null ? this.aXT.Tag.ToString() : Labels.Constants.ORStr_Empty;
+                        filterValue = this.txtCriteria4Text.Text;
+                        filterValue1 = this.txtCriteria4Text.Tag != null ? this.txtCriteria4Text.Tag.ToString() : Labels.Constants.ORStr_Empty;
                     }
                     break;
                 // Text fields share the same row controls as lookups but store only the typed text
@@ -505,19 +505,19 @@ namespace Zalterel.Common
                 case ORFieldType.TEXT:
                     if (tab.ToLower() == Labels.Constants.ORTab1)
                     {
-                        filterValue1 = this.aXI.Text;
+                        filterValue1 = this.txtCriteria1Text.Text;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab2)
                     {
-                        filterValue1 = this.aXG.Text;
+                        filterValue1 = this.txtCriteria2Text.Text;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab3)
                     {
-                        filterValue1 = this.aXD.Text;
+                        filterValue1 = this.txtCriteria3Text.Text;
                     }
                     if (tab.ToLower() == Labels.Constants.ORTab4)
                     {
-                        filterValue1 = this.aXT.Text;
+                        filterValue1 = this.txtCriteria4Text.Text;
                     }
                     break;
             }
@@ -538,23 +538,23 @@ namespace Zalterel.Common
                     {
                         // The paired radio is set to the opposite value so that exactly one of the
                         // two stays on.
-                        this.awv.Checked = bool.Parse(filterValue1);
-                        this.awV.Checked = !this.awv.Checked;
+                        this.chkCriteria1Yes.Checked = bool.Parse(filterValue1);
+                        this.chkCriteria1No.Checked = !this.chkCriteria1Yes.Checked;
                     }
                     if (tab == Labels.Constants.ORTab2)
                     {
-                        this.awX.Checked = bool.Parse(filterValue1);
-                        this.aww.Checked = !this.awX.Checked;
+                        this.chkCriteria2Yes.Checked = bool.Parse(filterValue1);
+                        this.chkCriteria2No.Checked = !this.chkCriteria2Yes.Checked;
                     }
                     if (tab == Labels.Constants.ORTab3)
                     {
-                        this.aXo.Checked = bool.Parse(filterValue1);
-                        this.aXO.Checked = !this.aXo.Checked;
+                        this.chkCriteria3Yes.Checked = bool.Parse(filterValue1);
+                        this.chkCriteria3No.Checked = !this.chkCriteria3Yes.Checked;
                     }
                     if (tab == Labels.Constants.ORTab4)
                     {
-                        this.aXQ.Checked = bool.Parse(filterValue1);
-                        this.aXp.Checked = !this.aXQ.Checked;
+                        this.chkCriteria4Yes.Checked = bool.Parse(filterValue1);
+                        this.chkCriteria4No.Checked = !this.chkCriteria4Yes.Checked;
                     }
                     break;
                 case ORFieldType.DATE:
@@ -565,52 +565,52 @@ namespace Zalterel.Common
                         // combo.
                         if (filterValue1.Contains(Constants.XMLReference))
                         {
-                            this.axA.Checked = true;
+                            this.chkCriteria1UseRange.Checked = true;
                             filterValue1 = filterValue1.Replace(Constants.XMLReference, Labels.Constants.ORStr_Empty).Replace(Constants.XMLRefendTag, Labels.Constants.ORStr_Empty);
-                            this.aXY.SelectedValue = filterValue1;
+                            this.cboCriteria1Range.SelectedValue = filterValue1;
                         }
                         else
                         {
-                            this.aXi.FieldValue = DateTime.ParseExact(filterValue1, Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture);
+                            this.dtCriteria1Date.FieldValue = DateTime.ParseExact(filterValue1, Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture);
                         }
                     }
                     if (tab == Labels.Constants.ORTab2)
                     {
                         if (filterValue1.Contains(Constants.XMLReference))
                         {
-                            this.aXR.Checked = true;
+                            this.chkCriteria2UseRange.Checked = true;
                             filterValue1 = filterValue1.Replace(Constants.XMLReference, Labels.Constants.ORStr_Empty).Replace(Constants.XMLRefendTag, Labels.Constants.ORStr_Empty);
-                            this.aXy.SelectedValue = filterValue1;
+                            this.cboCriteria2Range.SelectedValue = filterValue1;
                         }
                         else
                         {
-                            this.aXH.FieldValue = DateTime.ParseExact(filterValue1, Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture);
+                            this.dtCriteria2Date.FieldValue = DateTime.ParseExact(filterValue1, Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture);
                         }
                     }
                     if (tab == Labels.Constants.ORTab3)
                     {
                         if (filterValue1.Contains(Constants.XMLReference))
                         {
-                            this.aXq.Checked = true;
+                            this.chkCriteria3UseRange.Checked = true;
                             filterValue1 = filterValue1.Replace(Constants.XMLReference, Labels.Constants.ORStr_Empty).Replace(Constants.XMLRefendTag, Labels.Constants.ORStr_Empty);
-                            this.aXZ.SelectedValue = filterValue1;
+                            this.cboCriteria3Range.SelectedValue = filterValue1;
                         }
                         else
                         {
-                            this.aXE.FieldValue = DateTime.ParseExact(filterValue1, Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture);
+                            this.dtCriteria3Date.FieldValue = DateTime.ParseExact(filterValue1, Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture);
                         }
                     }
                     if (tab == Labels.Constants.ORTab4)
                     {
                         if (filterValue1.Contains(Constants.XMLReference))
                         {
-                            this.aXS.Checked = true;
+                            this.chkCriteria4UseRange.Checked = true;
                             filterValue1 = filterValue1.Replace(Constants.XMLReference, Labels.Constants.ORStr_Empty).Replace(Constants.XMLRefendTag, Labels.Constants.ORStr_Empty);
-                            this.aXz.SelectedValue = filterValue1;
+                            this.cboCriteria4Range.SelectedValue = filterValue1;
                         }
                         else
                         {
-                            this.aXU.FieldValue = DateTime.ParseExact(filterValue1, Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture);
+                            this.dtCriteria4Date.FieldValue = DateTime.ParseExact(filterValue1, Labels.Constants.ORXmlDateFormat, CultureInfo.InvariantCulture);
                         }
                     }
                     break;
@@ -618,19 +618,19 @@ namespace Zalterel.Common
                 case ORFieldType.INT:
                     if (tab == Labels.Constants.ORTab1)
                     {
-                        this.axa.Text = filterValue1;
+                        this.txtCriteria1Number.Text = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab2)
                     {
-                        this.axC.Text = filterValue1;
+                        this.txtCriteria2Number.Text = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab3)
                     {
-                        this.axb.Text = filterValue1;
+                        this.txtCriteria3Number.Text = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab4)
                     {
-                        this.axB.Text = filterValue1;
+                        this.txtCriteria4Number.Text = filterValue1;
                     }
                     break;
                 case ORFieldType.LOOKUP:
@@ -640,41 +640,41 @@ namespace Zalterel.Common
                     {
                         // The key goes back into Tag, which is where GetFilterValue reads it on
                         // the next save.
-                        this.aXI.Text = filterValue;
-                        this.aXI.Tag = filterValue1;
+                        this.txtCriteria1Text.Text = filterValue;
+                        this.txtCriteria1Text.Tag = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab2)
                     {
-                        this.aXG.Text = filterValue;
-                        this.aXG.Tag = filterValue1;
+                        this.txtCriteria2Text.Text = filterValue;
+                        this.txtCriteria2Text.Tag = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab3)
                     {
-                        this.aXD.Text = filterValue;
-                        this.aXD.Tag = filterValue1;
+                        this.txtCriteria3Text.Text = filterValue;
+                        this.txtCriteria3Text.Tag = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab4)
                     {
-                        this.aXT.Text = filterValue;
-                        this.aXT.Tag = filterValue1;
+                        this.txtCriteria4Text.Text = filterValue;
+                        this.txtCriteria4Text.Tag = filterValue1;
                     }
                     break;
                 case ORFieldType.TEXT:
                     if (tab == Labels.Constants.ORTab1)
                     {
-                        this.aXI.Text = filterValue1;
+                        this.txtCriteria1Text.Text = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab2)
                     {
-                        this.aXG.Text = filterValue1;
+                        this.txtCriteria2Text.Text = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab3)
                     {
-                        this.aXD.Text = filterValue1;
+                        this.txtCriteria3Text.Text = filterValue1;
                     }
                     if (tab == Labels.Constants.ORTab4)
                     {
-                        this.aXT.Text = filterValue1;
+                        this.txtCriteria4Text.Text = filterValue1;
                     }
                     break;
             }
@@ -697,27 +697,27 @@ namespace Zalterel.Common
 
             if (favXML == Labels.Constants.ORTab1)
             {
-                this.aXY.DataSource = cboConditionalSource;
-                this.aXY.DisplayMember = Constants.DisplayValue;
-                this.aXY.ValueMember = Labels.Constants.Value;
+                this.cboCriteria1Range.DataSource = cboConditionalSource;
+                this.cboCriteria1Range.DisplayMember = Constants.DisplayValue;
+                this.cboCriteria1Range.ValueMember = Labels.Constants.Value;
             }
             if (favXML == Labels.Constants.ORTab2)
             {
-                this.aXy.DataSource = cboConditionalSource;
-                this.aXy.DisplayMember = Constants.DisplayValue;
-                this.aXy.ValueMember = Labels.Constants.Value;
+                this.cboCriteria2Range.DataSource = cboConditionalSource;
+                this.cboCriteria2Range.DisplayMember = Constants.DisplayValue;
+                this.cboCriteria2Range.ValueMember = Labels.Constants.Value;
             }
             if (favXML == Labels.Constants.ORTab3)
             {
-                this.aXZ.DataSource = cboConditionalSource;
-                this.aXZ.DisplayMember = Constants.DisplayValue;
-                this.aXZ.ValueMember = Labels.Constants.Value;
+                this.cboCriteria3Range.DataSource = cboConditionalSource;
+                this.cboCriteria3Range.DisplayMember = Constants.DisplayValue;
+                this.cboCriteria3Range.ValueMember = Labels.Constants.Value;
             }
             if (favXML == Labels.Constants.ORTab4)
             {
-                this.aXz.DataSource = cboConditionalSource;
-                this.aXz.DisplayMember = Constants.DisplayValue;
-                this.aXz.ValueMember = Labels.Constants.Value;
+                this.cboCriteria4Range.DataSource = cboConditionalSource;
+                this.cboCriteria4Range.DisplayMember = Constants.DisplayValue;
+                this.cboCriteria4Range.ValueMember = Labels.Constants.Value;
             }
         }
 
@@ -760,28 +760,28 @@ namespace Zalterel.Common
                 if (xmlNode.InnerText.Length > 0)
                 {
                     string match = xmlNode.InnerText + Constants.Pipe + xmlFav.SelectSingleNode(Constants.xmlFilterEntity).InnerText;
-                    this.aXj.SelectedValue = match;
-                    this.aXk.SelectedValue = xmlFav.SelectSingleNode(Labels.Constants.ORFilterValue1Value).InnerText;
+                    this.cboCriteria1Field.SelectedValue = match;
+                    this.cboCriteria1Condition.SelectedValue = xmlFav.SelectSingleNode(Labels.Constants.ORFilterValue1Value).InnerText;
 
                     string cboValueSelectedValue = xmlFav.SelectSingleNode(Constants.xmlFilterValueID).InnerText;
                     string cboValueSelectedValue1 = xmlFav.SelectSingleNode(Constants.xmlMatchValue).InnerText;
 
-                    this.SetFilterValue(this.awJ.ORFieldType, cboValueSelectedValue, cboValueSelectedValue1, Labels.Constants.ORTab1);
+                    this.SetFilterValue(this.criteria1Filter.ORFieldType, cboValueSelectedValue, cboValueSelectedValue1, Labels.Constants.ORTab1);
                     string andBooleanOperator = xmlFav.SelectSingleNode(Labels.Constants.ORBooleanOperator).InnerText;
                     // Both join radios are cleared first. An unknown operator then checks the
                     // "none" radio, but only if it is not already on.
-                    this.aXl.Checked = this.aXm.Checked = false;
+                    this.rbJoin1And.Checked = this.rbJoin1Or.Checked = false;
                     if (andBooleanOperator == Labels.Constants.ORConditionalInAndField)
                     {
-                        this.aXl.Checked = true;
+                        this.rbJoin1And.Checked = true;
                     }
                     else if (andBooleanOperator == Labels.Constants.ORConditionalInOrField)
                     {
-                        this.aXm.Checked = true;
+                        this.rbJoin1Or.Checked = true;
                     }
-                    else if (!this.aXM.Checked)
+                    else if (!this.rbJoin1None.Checked)
                     {
-                        this.aXM.Checked = true;
+                        this.rbJoin1None.Checked = true;
                     }
                 }
 
@@ -789,12 +789,12 @@ namespace Zalterel.Common
                 if (xmlNode.InnerText.Length > 0)
                 {
                     string match1 = xmlNode.InnerText + Constants.Pipe + xmlFav.SelectSingleNode(Labels.Constants.ORFilterEntity).InnerText;
-                    this.aXf.SelectedValue = match1;
-                    this.aXg.SelectedValue = xmlFav.SelectSingleNode(Constants.xmlFilterKey1).InnerText;
+                    this.cboCriteria2Field.SelectedValue = match1;
+                    this.cboCriteria2Condition.SelectedValue = xmlFav.SelectSingleNode(Constants.xmlFilterKey1).InnerText;
                     string cboValue1SelectedValue = xmlFav.SelectSingleNode(Constants.xmlFilterValueID1).InnerText;
                     string cboValue1SelectedValue1 = xmlFav.SelectSingleNode(Constants.xmlMatchValue1).InnerText;
 
-                    this.SetFilterValue(this.awj.ORFieldType, cboValue1SelectedValue, cboValue1SelectedValue1, Labels.Constants.ORTab2);
+                    this.SetFilterValue(this.criteria2Filter.ORFieldType, cboValue1SelectedValue, cboValue1SelectedValue1, Labels.Constants.ORTab2);
                 }
             }
 
@@ -822,23 +822,23 @@ namespace Zalterel.Common
                         {
                             /* Set the first Filter Value*/
                             case 0:
-                                this.aXj.SelectedValue = match;
-                                this.aXk.SelectedValue = match1;
+                                this.cboCriteria1Field.SelectedValue = match;
+                                this.cboCriteria1Condition.SelectedValue = match1;
                                 string filter1ValueID = xn.SelectSingleNode(Labels.Constants.xmlEntityName).InnerText;
                                 string filter1ValueName = xn.SelectSingleNode(Labels.Constants.Value).InnerText;
 
-                                this.SetFilterValue(this.awJ.ORFieldType, filter1ValueID, filter1ValueName, Labels.Constants.ORTab1);
+                                this.SetFilterValue(this.criteria1Filter.ORFieldType, filter1ValueID, filter1ValueName, Labels.Constants.ORTab1);
                                 filterIndex++;
                                 break;
 
                             /* Set the second Filter Value*/
                             case 1:
-                                this.aXf.SelectedValue = match;
-                                this.aXg.SelectedValue = match1;
+                                this.cboCriteria2Field.SelectedValue = match;
+                                this.cboCriteria2Condition.SelectedValue = match1;
                                 filter1ValueID = xn.SelectSingleNode(Labels.Constants.xmlEntityName).InnerText;
                                 filter1ValueName = xn.SelectSingleNode(Labels.Constants.Value).InnerText;
 
-                                this.SetFilterValue(this.awj.ORFieldType, filter1ValueID, filter1ValueName, Labels.Constants.ORTab2);
+                                this.SetFilterValue(this.criteria2Filter.ORFieldType, filter1ValueID, filter1ValueName, Labels.Constants.ORTab2);
                                 // The join text is lower-cased and trimmed before comparing, so
                                 // the key constants must be lower case. Anything else, including
                                 // the empty join saved for row one, selects "none" and disables
@@ -846,68 +846,68 @@ namespace Zalterel.Common
                                 string conditionIN = xn.SelectSingleNode(Labels.Constants.IN).InnerText.ToLower().Trim();
                                 if (conditionIN == Labels.Constants.ORConditionalInAndKey)
                                 {
-                                    this.aXl.Checked = true;
-                                    this.aXF.Enabled = true;
+                                    this.rbJoin1And.Checked = true;
+                                    this.pnlCriteria2.Enabled = true;
                                 }
                                 else if (conditionIN == Labels.Constants.ORConditionalInOrKey)
                                 {
-                                    this.aXm.Checked = true;
-                                    this.aXF.Enabled = true;
+                                    this.rbJoin1Or.Checked = true;
+                                    this.pnlCriteria2.Enabled = true;
                                 }
                                 else
                                 {
-                                    this.aXM.Checked = true;
-                                    this.aXF.Enabled = false;
+                                    this.rbJoin1None.Checked = true;
+                                    this.pnlCriteria2.Enabled = false;
                                 }
                                 filterIndex++;
                                 break;
                             case 2:
-                                this.aXc.SelectedValue = match;
-                                this.aXd.SelectedValue = match1;
+                                this.cboCriteria3Field.SelectedValue = match;
+                                this.cboCriteria3Condition.SelectedValue = match1;
                                 filter1ValueID = xn.SelectSingleNode(Labels.Constants.xmlEntityName).InnerText;
                                 filter1ValueName = xn.SelectSingleNode(Labels.Constants.Value).InnerText;
 
-                                this.SetFilterValue(this.awK.ORFieldType, filter1ValueID, filter1ValueName, Labels.Constants.ORTab3);
+                                this.SetFilterValue(this.criteria3Filter.ORFieldType, filter1ValueID, filter1ValueName, Labels.Constants.ORTab3);
                                 conditionIN = xn.SelectSingleNode(Labels.Constants.IN).InnerText.ToLower().Trim();
                                 if (conditionIN == Labels.Constants.ORConditionalInAndKey)
                                 {
-                                    this.aXw.Checked = true;
-                                    this.aXC.Enabled = true;
+                                    this.rbJoin2And.Checked = true;
+                                    this.pnlCriteria3.Enabled = true;
                                 }
                                 else if (conditionIN == Labels.Constants.ORConditionalInOrKey)
                                 {
-                                    this.aXx.Checked = true;
-                                    this.aXC.Enabled = true;
+                                    this.rbJoin2Or.Checked = true;
+                                    this.pnlCriteria3.Enabled = true;
                                 }
                                 else
                                 {
-                                    this.aXX.Checked = true;
-                                    this.aXC.Enabled = false;
+                                    this.rbJoin2None.Checked = true;
+                                    this.pnlCriteria3.Enabled = false;
                                 }
                                 filterIndex++;
                                 break;
                             case 3:
-                                this.aXs.SelectedValue = match;
-                                this.aXt.SelectedValue = match1;
+                                this.cboCriteria4Field.SelectedValue = match;
+                                this.cboCriteria4Condition.SelectedValue = match1;
                                 filter1ValueID = xn.SelectSingleNode(Labels.Constants.xmlEntityName).InnerText;
                                 filter1ValueName = xn.SelectSingleNode(Labels.Constants.Value).InnerText;
 
-                                this.SetFilterValue(this.awk.ORFieldType, filter1ValueID, filter1ValueName, Labels.Constants.ORTab4);
+                                this.SetFilterValue(this.criteria4Filter.ORFieldType, filter1ValueID, filter1ValueName, Labels.Constants.ORTab4);
                                 conditionIN = xn.SelectSingleNode(Labels.Constants.IN).InnerText.ToLower().Trim();
                                 if (conditionIN == Labels.Constants.ORConditionalInAndKey)
                                 {
-                                    this.aXV.Checked = true;
-                                    this.aXr.Enabled = true;
+                                    this.rbJoin3And.Checked = true;
+                                    this.pnlCriteria4.Enabled = true;
                                 }
                                 else if (conditionIN == Labels.Constants.ORConditionalInOrKey)
                                 {
-                                    this.aXW.Checked = true;
-                                    this.aXr.Enabled = true;
+                                    this.rbJoin3Or.Checked = true;
+                                    this.pnlCriteria4.Enabled = true;
                                 }
                                 else
                                 {
-                                    this.aXv.Checked = true;
-                                    this.aXr.Enabled = false;
+                                    this.rbJoin3None.Checked = true;
+                                    this.pnlCriteria4.Enabled = false;
                                 }
                                 filterIndex++;
                                 break;
@@ -922,7 +922,7 @@ namespace Zalterel.Common
             xmlNode1 = xmlFav.SelectSingleNode(Labels.Constants.ORXmlFilterReverseCondition);
             if (xmlNode1.InnerText.Length > 0)
             {
-                this.awt.Checked = bool.Parse(xmlNode1.InnerText);
+                this.chkInvert.Checked = bool.Parse(xmlNode1.InnerText);
             }
 
             xmlNode1 = xmlFav.SelectSingleNode(Constants.xmlFilterINField);
@@ -930,47 +930,47 @@ namespace Zalterel.Common
             {
                 // The include-in combo value is rebuilt as entity|field, which matches how the
                 // saved values are looked up.
-                this.awp.SelectedValue = xmlFav.SelectSingleNode(Constants.xmlFilterINEntity).InnerText + Constants.Pipe + xmlFav.SelectSingleNode(Constants.xmlFilterINField).InnerText;
+                this.cboFilterIn.SelectedValue = xmlFav.SelectSingleNode(Constants.xmlFilterINEntity).InnerText + Constants.Pipe + xmlFav.SelectSingleNode(Constants.xmlFilterINField).InnerText;
             }
 
             xmlNode1 = xmlFav.SelectSingleNode(Labels.Constants.ORXmlAndFields);
             if (xmlNode1.InnerText.Length > 0)
             {
-                this.awy.Checked = bool.Parse(xmlNode1.InnerText);
-                this.awY.Checked = !this.awy.Checked;
+                this.chkAndFields.Checked = bool.Parse(xmlNode1.InnerText);
+                this.chkOrFields.Checked = !this.chkAndFields.Checked;
             }
 
             // Every lookup is unchecked first. Only lookups named in the document are checked
             // again, and none of them are when the "all" choice applies.
-            for (int i = 0; i < this.axN.Items.Count; i++)
+            for (int i = 0; i < this.clbGlobalLookups.Items.Count; i++)
             {
-                this.axN.SetItemChecked(i, false);
+                this.clbGlobalLookups.SetItemChecked(i, false);
             }
 
             xmlNode1 = xmlFav.SelectSingleNode(Constants.xmlGlobalLookup);
             if (xmlNode1.ChildNodes.Count > 0)
             {
-                this.axm.Checked = false;
-                for (int i = 0; i < this.axN.Items.Count; i++)
+                this.chkAllGlobalLookups.Checked = false;
+                for (int i = 0; i < this.clbGlobalLookups.Items.Count; i++)
                 {
-                    ListItem hlItem = (ListItem)this.axN.Items[i];
+                    ListItem hlItem = (ListItem)this.clbGlobalLookups.Items[i];
                     // Each lookup is found by an XPath built from its value. A match checks the
                     // item and no match leaves it unchecked.
                     xmlNode1 = xmlFav.SelectSingleNode(Constants.xmlHLStarttag + hlItem.Value.ToString() + Constants.xmlREFendtag);
 
                     if (xmlNode1 != null)
                     {
-                        this.axN.SetItemChecked(i, true);
+                        this.clbGlobalLookups.SetItemChecked(i, true);
                     }
                     else
                     {
-                        this.axN.SetItemChecked(i, false);
+                        this.clbGlobalLookups.SetItemChecked(i, false);
                     }
                 }
             }
             else
             {
-                this.axm.Checked = true;
+                this.chkAllGlobalLookups.Checked = true;
             }
         }
         #endregion

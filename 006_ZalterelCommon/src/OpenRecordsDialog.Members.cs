@@ -22,59 +22,37 @@ namespace Zalterel.Common
     {
         #region Designer fields of the obfuscated set
 
-        private ComboBox awP, aXj, aXf, aXc, aXs, awp, aXY, aXy, aXZ, aXz, aXk, aXg, aXd, aXt;
-        private TextBox aXI, aXG, aXD, aXT, axa, axC, axb, axB, axe, awZ;
-        private Button aXN, aXh, aXe, aXu, awO, awS, awT, awn, awo, axg, axE, axF, axH, axL;
-        private pcDateTime aXi, aXH, aXE, aXU;
-        private CheckBox aXA, awt, awU, awY, awy, axm;
-        private CheckBox axA, aXR, aXq, aXS;
-        private CheckBox awv, awV, awX, aww, aXo, aXO, aXQ, aXp;
-        private RadioButton aXl, aXm, aXM, aXw, aXx, aXX, aXV, aXW, aXv;
-        private Panel aXF, aXC, aXr;
-        private SplitContainer aXa;
-        private UltraGrid awq;
-        private CheckedListBox axN;
-        private ProgressBar axD;
-        private Label awz, axG;
-        private GroupBox awN;
+        private ComboBox cboSavedQueries, cboCriteria1Field, cboCriteria2Field, cboCriteria3Field, cboCriteria4Field, cboFilterIn, cboCriteria1Range, cboCriteria2Range, cboCriteria3Range, cboCriteria4Range, cboCriteria1Condition, cboCriteria2Condition, cboCriteria3Condition, cboCriteria4Condition;
+        private TextBox txtCriteria1Text, txtCriteria2Text, txtCriteria3Text, txtCriteria4Text, txtCriteria1Number, txtCriteria2Number, txtCriteria3Number, txtCriteria4Number, txtResultsPage, txtQueryName;
+        private Button btnCriteria1Lookup, btnCriteria2Lookup, btnCriteria3Lookup, btnCriteria4Lookup, btnQueryAction, btnOpenRecords, btnViewRecord, btnStoreQuery, btnNewQuery, btnFirstResultsPage, btnPreviousResultsPage, btnNextResultsPage, btnLastResultsPage, btnCloseDialog;
+        private pcDateTime dtCriteria1Date, dtCriteria2Date, dtCriteria3Date, dtCriteria4Date;
+        private CheckBox chkDefaultQuery, chkInvert, awU, chkOrFields, chkAndFields, chkAllGlobalLookups;
+        private CheckBox chkCriteria1UseRange, chkCriteria2UseRange, chkCriteria3UseRange, chkCriteria4UseRange;
+        private CheckBox chkCriteria1Yes, chkCriteria1No, chkCriteria2Yes, chkCriteria2No, chkCriteria3Yes, chkCriteria3No, chkCriteria4Yes, chkCriteria4No;
+        private RadioButton rbJoin1And, rbJoin1Or, rbJoin1None, rbJoin2And, rbJoin2Or, rbJoin2None, rbJoin3And, rbJoin3Or, rbJoin3None;
+        private Panel pnlCriteria2, pnlCriteria3, pnlCriteria4;
+        private SplitContainer splitCriteriaResults;
+        private UltraGrid grdResults;
+        private CheckedListBox clbGlobalLookups;
+        private ProgressBar pbSearch;
+        private Label lblQueryName, lblRecordCount;
+        private GroupBox grpSavedQueries;
         private Button btnMailQuery, btnSaveQuery, btnLoadQuery, btnSearchCriteria;
-        private BackgroundWorker axc, axl;
+        private BackgroundWorker searchWorker, viewSearchWorker;
 
         #endregion
 
         #region State of the obfuscated set
 
         /// <summary>The filter fields of the entity, one list for the four criteria lines and the sort lists.</summary>
-        private List<ORFilter> awi = new List<ORFilter>();
+        private List<ORFilter> orFilters = new List<ORFilter>();
         /// <summary>The filter chosen on each criteria line.</summary>
-        private ORFilter awJ, awj, awK, awk;
+        private ORFilter criteria1Filter, criteria2Filter, criteria3Filter, criteria4Filter;
         /// <summary>The picked record, the zero-based page, the shown page, the page count.</summary>
-        private string awg = BuildResourceString.EMPTY_ID;
-        private int awH, awI, awl;
+        private string activeRecordID = BuildResourceString.EMPTY_ID;
+        private int pageIndex, shownPageNumber, pageCount;
         /// <summary>Set while a search is being cancelled; set while the lists are rebound.</summary>
-        private bool awh, awL;
-
-        /// <summary>The record type the dialog was opened for (its constructor's type).</summary>
-        private EntityTypes awF
-        {
-            get { return DataFormType; }
-        }
-
-        private DataFormHelper awG
-        {
-            get { return dfHelper; }
-        }
-
-        private CurrencyManager awf
-        {
-            get { return cm; }
-            set { cm = value; }
-        }
-
-        private IContainer awm
-        {
-            get { return components; }
-        }
+        private bool cancellingSearch, rebindingLists;
 
         #endregion
 
@@ -123,10 +101,10 @@ namespace Zalterel.Common
         {
             switch (line)
             {
-                case 0: return new Control[] { aXI, aXN, axa, aXi, awv, awV, axA, aXY };
-                case 1: return new Control[] { aXG, aXh, axC, aXH, awX, aww, aXR, aXy };
-                case 2: return new Control[] { aXD, aXe, axb, aXE, aXo, aXO, aXq, aXZ };
-                default: return new Control[] { aXT, aXu, axB, aXU, aXQ, aXp, aXS, aXz };
+                case 0: return new Control[] { txtCriteria1Text, btnCriteria1Lookup, txtCriteria1Number, dtCriteria1Date, chkCriteria1Yes, chkCriteria1No, chkCriteria1UseRange, cboCriteria1Range };
+                case 1: return new Control[] { txtCriteria2Text, btnCriteria2Lookup, txtCriteria2Number, dtCriteria2Date, chkCriteria2Yes, chkCriteria2No, chkCriteria2UseRange, cboCriteria2Range };
+                case 2: return new Control[] { txtCriteria3Text, btnCriteria3Lookup, txtCriteria3Number, dtCriteria3Date, chkCriteria3Yes, chkCriteria3No, chkCriteria3UseRange, cboCriteria3Range };
+                default: return new Control[] { txtCriteria4Text, btnCriteria4Lookup, txtCriteria4Number, dtCriteria4Date, chkCriteria4Yes, chkCriteria4No, chkCriteria4UseRange, cboCriteria4Range };
             }
         }
 
@@ -146,7 +124,7 @@ namespace Zalterel.Common
             values[7].Visible = false;
             foreach (Control value in values)
                 value.Enabled = true;
-            ComboBox condition = new[] { aXk, aXg, aXd, aXt }[index];
+            ComboBox condition = new[] { cboCriteria1Condition, cboCriteria2Condition, cboCriteria3Condition, cboCriteria4Condition }[index];
             condition.DataSource = ConditionSource();
             condition.DisplayMember = Constants.DisplayValue;
             condition.ValueMember = Labels.Constants.Value;
@@ -165,16 +143,16 @@ namespace Zalterel.Common
             ClearLine(index);
             if (!reset)
                 return;
-            ComboBox field = new[] { aXj, aXf, aXc, aXs }[index];
+            ComboBox field = new[] { cboCriteria1Field, cboCriteria2Field, cboCriteria3Field, cboCriteria4Field }[index];
             if (field.Items.Count > 0)
                 field.SelectedIndex = 0;
-            new[] { aXk, aXg, aXd, aXt }[index].Enabled = false;
+            new[] { cboCriteria1Condition, cboCriteria2Condition, cboCriteria3Condition, cboCriteria4Condition }[index].Enabled = false;
             switch (index)
             {
-                case 0: awJ = null; break;
-                case 1: awj = null; break;
-                case 2: awK = null; break;
-                default: awk = null; break;
+                case 0: criteria1Filter = null; break;
+                case 1: criteria2Filter = null; break;
+                case 2: criteria3Filter = null; break;
+                default: criteria4Filter = null; break;
             }
         }
 
@@ -207,8 +185,8 @@ namespace Zalterel.Common
         {
             for (int i = 0; i < 4; i++)
                 ClearLine(i);
-            aXM.Checked = aXX.Checked = aXv.Checked = true;
-            awt.Checked = false;
+            rbJoin1None.Checked = rbJoin2None.Checked = rbJoin3None.Checked = true;
+            chkInvert.Checked = false;
         }
 
         /// <summary>Back to no criteria: the lines are emptied and disabled, the results cleared.</summary>
@@ -219,7 +197,7 @@ namespace Zalterel.Common
             A(baa.bbn.adD(), true);
             A(baa.bbn.add(), true);
             ResetFilterValue();
-            awH = 0;
+            pageIndex = 0;
         }
 
         /// <summary>The page count after a page of rows came back: none without rows, else at least the page shown.</summary>
@@ -227,14 +205,14 @@ namespace Zalterel.Common
         {
             if (rowCount == 0)
             {
-                awH = 0;
-                awl = 0;
+                pageIndex = 0;
+                pageCount = 0;
             }
-            else if (awl <= awH)
+            else if (pageCount <= pageIndex)
             {
-                awl = awH + 1;
+                pageCount = pageIndex + 1;
             }
-            axe.Text = (awH + 1).ToString();
+            txtResultsPage.Text = (pageIndex + 1).ToString();
         }
 
         /// <summary>After a saved query was loaded into the lines: the joins follow the values it set.</summary>
@@ -252,15 +230,15 @@ namespace Zalterel.Common
         /// </summary>
         private void LoadGridSortOrders()
         {
-            awi.Clear();
-            awi.Add(new ORFilter(awF.ToString()));
-            foreach (DataRowView field in DataHandle.Instance.GetSystemEntityFields(awF.ToString()))
+            orFilters.Clear();
+            orFilters.Add(new ORFilter(DataFormType.ToString()));
+            foreach (DataRowView field in DataHandle.Instance.GetSystemEntityFields(DataFormType.ToString()))
             {
                 string column = field["COLUMN_NAME"].ToString();
                 if (column.Length > 0)
-                    awi.Add(new ORFilter(awF.ToString(), awF.ToString(), column, field["DISPLAY_LABEL_ID"].ToString(), FieldType(field["DATA_TYPE"].ToString()), field["LOOK_UP_TYPE"].ToString(), true));
+                    orFilters.Add(new ORFilter(DataFormType.ToString(), DataFormType.ToString(), column, field["DISPLAY_LABEL_ID"].ToString(), FieldType(field["DATA_TYPE"].ToString()), field["LOOK_UP_TYPE"].ToString(), true));
             }
-            awq.DisplayLayout.Override.HeaderClickAction = HeaderClickAction.SortMulti;
+            grdResults.DisplayLayout.Override.HeaderClickAction = HeaderClickAction.SortMulti;
         }
 
         /// <summary>The filter kind of a field's data type (the codes ucUDF reads: N0, N1, Text, Date, B, L).</summary>
@@ -396,39 +374,39 @@ namespace Zalterel.Common
             this.clbListOptions = new CheckedListBox();
 
             // the obfuscated set
-            this.awP = new ComboBox { Name = "awP", DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 };
-            this.awZ = New<TextBox>("awZ", string.Empty);
-            this.awz = New<Label>("awz", "awz");
-            this.awo = New<Button>("awo", "awo");
-            this.awO = New<Button>("awO", "awO");
-            this.awn = New<Button>("awn", "awn");
-            this.aXA = New<CheckBox>("aXA", "aXA");
+            this.cboSavedQueries = new ComboBox { Name = "awP", DropDownStyle = ComboBoxStyle.DropDownList, Width = 220 };
+            this.txtQueryName = New<TextBox>("awZ", string.Empty);
+            this.lblQueryName = New<Label>("awz", "awz");
+            this.btnNewQuery = New<Button>("awo", "awo");
+            this.btnQueryAction = New<Button>("awO", "awO");
+            this.btnStoreQuery = New<Button>("awn", "awn");
+            this.chkDefaultQuery = New<CheckBox>("aXA", "aXA");
             this.btnMailQuery = New<Button>("btnMailQuery", "btnMailQuery");
             this.btnSaveQuery = New<Button>("btnSaveQuery", "btnSaveQuery");
             this.btnLoadQuery = New<Button>("btnLoadQuery", "btnLoadQuery");
-            this.awN = new GroupBox { Name = "awN", Dock = DockStyle.Top, Height = 60 };
+            this.grpSavedQueries = new GroupBox { Name = "awN", Dock = DockStyle.Top, Height = 60 };
             var queries = new FlowLayoutPanel { Dock = DockStyle.Fill };
-            queries.Controls.AddRange(new Control[] { awP, awz, awZ, awo, awO, awn, aXA, btnMailQuery, btnSaveQuery, btnLoadQuery });
-            awN.Controls.Add(queries);
+            queries.Controls.AddRange(new Control[] { cboSavedQueries, lblQueryName, txtQueryName, btnNewQuery, btnQueryAction, btnStoreQuery, chkDefaultQuery, btnMailQuery, btnSaveQuery, btnLoadQuery });
+            grpSavedQueries.Controls.Add(queries);
 
             var criteria = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true };
             string[] keys = { "1", "2", "3", "4" };
-            ComboBox[] fields = { aXj = new ComboBox(), aXf = new ComboBox(), aXc = new ComboBox(), aXs = new ComboBox() };
-            ComboBox[] conditions = { aXk = new ComboBox(), aXg = new ComboBox(), aXd = new ComboBox(), aXt = new ComboBox() };
-            TextBox[] texts = { aXI = new TextBox(), aXG = new TextBox(), aXD = new TextBox(), aXT = new TextBox() };
-            Button[] lookups = { aXN = new Button(), aXh = new Button(), aXe = new Button(), aXu = new Button() };
-            TextBox[] numbers = { axa = new TextBox(), axC = new TextBox(), axb = new TextBox(), axB = new TextBox() };
-            pcDateTime[] dates = { aXi = new pcDateTime(), aXH = new pcDateTime(), aXE = new pcDateTime(), aXU = new pcDateTime() };
-            CheckBox[] yes = { awv = new CheckBox(), awX = new CheckBox(), aXo = new CheckBox(), aXQ = new CheckBox() };
-            CheckBox[] no = { awV = new CheckBox(), aww = new CheckBox(), aXO = new CheckBox(), aXp = new CheckBox() };
-            CheckBox[] ranges = { axA = new CheckBox(), aXR = new CheckBox(), aXq = new CheckBox(), aXS = new CheckBox() };
-            ComboBox[] relatives = { aXY = new ComboBox(), aXy = new ComboBox(), aXZ = new ComboBox(), aXz = new ComboBox() };
-            Panel[] lines = { new Panel(), aXF = new Panel(), aXC = new Panel(), aXr = new Panel() };
+            ComboBox[] fields = { cboCriteria1Field = new ComboBox(), cboCriteria2Field = new ComboBox(), cboCriteria3Field = new ComboBox(), cboCriteria4Field = new ComboBox() };
+            ComboBox[] conditions = { cboCriteria1Condition = new ComboBox(), cboCriteria2Condition = new ComboBox(), cboCriteria3Condition = new ComboBox(), cboCriteria4Condition = new ComboBox() };
+            TextBox[] texts = { txtCriteria1Text = new TextBox(), txtCriteria2Text = new TextBox(), txtCriteria3Text = new TextBox(), txtCriteria4Text = new TextBox() };
+            Button[] lookups = { btnCriteria1Lookup = new Button(), btnCriteria2Lookup = new Button(), btnCriteria3Lookup = new Button(), btnCriteria4Lookup = new Button() };
+            TextBox[] numbers = { txtCriteria1Number = new TextBox(), txtCriteria2Number = new TextBox(), txtCriteria3Number = new TextBox(), txtCriteria4Number = new TextBox() };
+            pcDateTime[] dates = { dtCriteria1Date = new pcDateTime(), dtCriteria2Date = new pcDateTime(), dtCriteria3Date = new pcDateTime(), dtCriteria4Date = new pcDateTime() };
+            CheckBox[] yes = { chkCriteria1Yes = new CheckBox(), chkCriteria2Yes = new CheckBox(), chkCriteria3Yes = new CheckBox(), chkCriteria4Yes = new CheckBox() };
+            CheckBox[] no = { chkCriteria1No = new CheckBox(), chkCriteria2No = new CheckBox(), chkCriteria3No = new CheckBox(), chkCriteria4No = new CheckBox() };
+            CheckBox[] ranges = { chkCriteria1UseRange = new CheckBox(), chkCriteria2UseRange = new CheckBox(), chkCriteria3UseRange = new CheckBox(), chkCriteria4UseRange = new CheckBox() };
+            ComboBox[] relatives = { cboCriteria1Range = new ComboBox(), cboCriteria2Range = new ComboBox(), cboCriteria3Range = new ComboBox(), cboCriteria4Range = new ComboBox() };
+            Panel[] lines = { new Panel(), pnlCriteria2 = new Panel(), pnlCriteria3 = new Panel(), pnlCriteria4 = new Panel() };
             RadioButton[][] joins =
             {
-                new[] { aXl = new RadioButton(), aXm = new RadioButton(), aXM = new RadioButton() },
-                new[] { aXw = new RadioButton(), aXx = new RadioButton(), aXX = new RadioButton() },
-                new[] { aXV = new RadioButton(), aXW = new RadioButton(), aXv = new RadioButton() },
+                new[] { rbJoin1And = new RadioButton(), rbJoin1Or = new RadioButton(), rbJoin1None = new RadioButton() },
+                new[] { rbJoin2And = new RadioButton(), rbJoin2Or = new RadioButton(), rbJoin2None = new RadioButton() },
+                new[] { rbJoin3And = new RadioButton(), rbJoin3Or = new RadioButton(), rbJoin3None = new RadioButton() },
             };
             EventHandler[] fieldChanged = { Criteria1Field_SelectedIndexChanged, Criteria2Field_SelectedIndexChanged, Criteria3Field_SelectedIndexChanged, Criteria4Field_SelectedIndexChanged };
             EventHandler[] lookupClick = { Criteria1LookupButton_Click, Criteria2LookupButton_Click, Criteria3LookupButton_Click, Criteria4LookupButton_Click };
@@ -486,73 +464,73 @@ namespace Zalterel.Common
                     criteria.Controls.Add(join);
                 }
             }
-            this.awp = new ComboBox { Name = "awp", DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
-            this.awt = New<CheckBox>("awt", "awt");
+            this.cboFilterIn = new ComboBox { Name = "awp", DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
+            this.chkInvert = New<CheckBox>("awt", "awt");
             this.awU = New<CheckBox>("awU", "awU");
-            this.awY = New<CheckBox>("awY", "awY");
-            this.awy = New<CheckBox>("awy", "awy");
-            this.axm = New<CheckBox>("axm", "axm");
-            this.axN = new CheckedListBox { Name = "axN", Height = 60, Width = 200, CheckOnClick = true };
+            this.chkOrFields = New<CheckBox>("awY", "awY");
+            this.chkAndFields = New<CheckBox>("awy", "awy");
+            this.chkAllGlobalLookups = New<CheckBox>("axm", "axm");
+            this.clbGlobalLookups = new CheckedListBox { Name = "axN", Height = 60, Width = 200, CheckOnClick = true };
             this.btnSearchCriteria = New<Button>("btnSearchCriteria", "btnSearchCriteria");
             var options = new FlowLayoutPanel { Size = new Size(900, 70) };
-            options.Controls.AddRange(new Control[] { awp, awt, awU, awY, awy, axm, axN, btnSearchCriteria });
+            options.Controls.AddRange(new Control[] { cboFilterIn, chkInvert, awU, chkOrFields, chkAndFields, chkAllGlobalLookups, clbGlobalLookups, btnSearchCriteria });
             criteria.Controls.Add(options);
-            this.axm.CheckedChanged += new EventHandler(this.AllTypesCheckBox_CheckedChanged);
-            this.awY.CheckedChanged += new EventHandler(this.OnOptionChanged);
+            this.chkAllGlobalLookups.CheckedChanged += new EventHandler(this.AllTypesCheckBox_CheckedChanged);
+            this.chkOrFields.CheckedChanged += new EventHandler(this.OnOptionChanged);
             this.btnSearchCriteria.Click += new EventHandler(this.SearchButton_Click);
 
-            this.awq = new UltraGrid { Name = "awq", Dock = DockStyle.Fill };
-            this.awq.AfterSelectChange += new AfterSelectChangeEventHandler(this.ResultsGrid_AfterSelectChange);
-            this.awq.DoubleClickRow += new DoubleClickRowEventHandler(this.ResultsGrid_DoubleClickRow);
-            this.awq.Enter += new EventHandler(this.gridEnter);
-            this.awq.Leave += new EventHandler(this.gridLeave);
-            this.axG = New<Label>("axG", string.Empty);
-            this.axg = New<Button>("axg", "|<");
-            this.axE = New<Button>("axE", "<");
-            this.axe = new TextBox { Name = "axe", Width = 40 };
-            this.axF = New<Button>("axF", ">");
-            this.axH = New<Button>("axH", ">|");
-            this.axD = new ProgressBar { Name = "axD", Style = ProgressBarStyle.Marquee, Width = 120, Visible = false };
-            this.awS = New<Button>("awS", "awS");
-            this.awT = New<Button>("awT", "awT");
-            this.axL = New<Button>("axL", "axL");
+            this.grdResults = new UltraGrid { Name = "awq", Dock = DockStyle.Fill };
+            this.grdResults.AfterSelectChange += new AfterSelectChangeEventHandler(this.ResultsGrid_AfterSelectChange);
+            this.grdResults.DoubleClickRow += new DoubleClickRowEventHandler(this.ResultsGrid_DoubleClickRow);
+            this.grdResults.Enter += new EventHandler(this.gridEnter);
+            this.grdResults.Leave += new EventHandler(this.gridLeave);
+            this.lblRecordCount = New<Label>("axG", string.Empty);
+            this.btnFirstResultsPage = New<Button>("axg", "|<");
+            this.btnPreviousResultsPage = New<Button>("axE", "<");
+            this.txtResultsPage = new TextBox { Name = "axe", Width = 40 };
+            this.btnNextResultsPage = New<Button>("axF", ">");
+            this.btnLastResultsPage = New<Button>("axH", ">|");
+            this.pbSearch = new ProgressBar { Name = "axD", Style = ProgressBarStyle.Marquee, Width = 120, Visible = false };
+            this.btnOpenRecords = New<Button>("awS", "awS");
+            this.btnViewRecord = New<Button>("awT", "awT");
+            this.btnCloseDialog = New<Button>("axL", "axL");
             var pages = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34 };
-            pages.Controls.AddRange(new Control[] { axG, axg, axE, axe, axF, axH, axD, awT, awS, axL });
-            this.axg.Click += new EventHandler(this.btnFirstPageClick);
-            this.axE.Click += new EventHandler(this.btnPreviousPageClick);
-            this.axF.Click += new EventHandler(this.btnNextPageClick);
-            this.axH.Click += new EventHandler(this.btnLastPageClick);
-            this.axe.KeyPress += new KeyPressEventHandler(this.txtPageKeyPress);
-            this.awS.Click += (sender, e) => C();
-            this.awT.Click += new EventHandler(this.ViewRecordButton_Click);
-            this.axL.DialogResult = DialogResult.Cancel;
+            pages.Controls.AddRange(new Control[] { lblRecordCount, btnFirstResultsPage, btnPreviousResultsPage, txtResultsPage, btnNextResultsPage, btnLastResultsPage, pbSearch, btnViewRecord, btnOpenRecords, btnCloseDialog });
+            this.btnFirstResultsPage.Click += new EventHandler(this.btnFirstPageClick);
+            this.btnPreviousResultsPage.Click += new EventHandler(this.btnPreviousPageClick);
+            this.btnNextResultsPage.Click += new EventHandler(this.btnNextPageClick);
+            this.btnLastResultsPage.Click += new EventHandler(this.btnLastPageClick);
+            this.txtResultsPage.KeyPress += new KeyPressEventHandler(this.txtPageKeyPress);
+            this.btnOpenRecords.Click += (sender, e) => C();
+            this.btnViewRecord.Click += new EventHandler(this.ViewRecordButton_Click);
+            this.btnCloseDialog.DialogResult = DialogResult.Cancel;
 
-            this.awP.SelectionChangeCommitted += new EventHandler(this.cboViewsSelectedIndexChanged);
-            this.awo.Click += new EventHandler(this.NewQueryButton_Click);
-            this.awO.Click += new EventHandler(this.QueryActionButton_Click);
-            this.awn.Click += new EventHandler(this.SavedQueryButton_Click);
+            this.cboSavedQueries.SelectionChangeCommitted += new EventHandler(this.cboViewsSelectedIndexChanged);
+            this.btnNewQuery.Click += new EventHandler(this.NewQueryButton_Click);
+            this.btnQueryAction.Click += new EventHandler(this.QueryActionButton_Click);
+            this.btnStoreQuery.Click += new EventHandler(this.SavedQueryButton_Click);
             this.btnMailQuery.Click += new EventHandler(this.btnMailQueryonclick);
             this.btnSaveQuery.Click += new EventHandler(this.btnSaveQueryonclick);
             this.btnLoadQuery.Click += new EventHandler(this.btnLoadQueryonclick);
 
-            this.axc = new BackgroundWorker { WorkerSupportsCancellation = true };
-            this.axc.DoWork += new DoWorkEventHandler(this.searchDoWork);
-            this.axc.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.searchRunWorkerCompleted);
-            this.axl = new BackgroundWorker { WorkerSupportsCancellation = true };
-            this.axl.DoWork += new DoWorkEventHandler(this.searchDoWork);
-            this.axl.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.viewSearchRunWorkerCompleted);
+            this.searchWorker = new BackgroundWorker { WorkerSupportsCancellation = true };
+            this.searchWorker.DoWork += new DoWorkEventHandler(this.searchDoWork);
+            this.searchWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.searchRunWorkerCompleted);
+            this.viewSearchWorker = new BackgroundWorker { WorkerSupportsCancellation = true };
+            this.viewSearchWorker.DoWork += new DoWorkEventHandler(this.searchDoWork);
+            this.viewSearchWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.viewSearchRunWorkerCompleted);
 
-            this.aXa = new SplitContainer { Name = "aXa", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, SplitterDistance = 260 };
-            this.aXa.Panel1.Controls.Add(criteria);
-            this.aXa.Panel2.Controls.Add(awq);
-            this.aXa.Panel2.Controls.Add(pages);
+            this.splitCriteriaResults = new SplitContainer { Name = "aXa", Dock = DockStyle.Fill, Orientation = Orientation.Horizontal, SplitterDistance = 260 };
+            this.splitCriteriaResults.Panel1.Controls.Add(criteria);
+            this.splitCriteriaResults.Panel2.Controls.Add(grdResults);
+            this.splitCriteriaResults.Panel2.Controls.Add(pages);
 
             this.SuspendLayout();
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(960, 640);
-            this.Controls.Add(this.aXa);
-            this.Controls.Add(this.awN);
-            this.CancelButton = this.axL;
+            this.Controls.Add(this.splitCriteriaResults);
+            this.Controls.Add(this.grpSavedQueries);
+            this.CancelButton = this.btnCloseDialog;
             this.Name = "OpenRecordsDialog";
             this.StartPosition = FormStartPosition.CenterParent;
             this.ResumeLayout(false);

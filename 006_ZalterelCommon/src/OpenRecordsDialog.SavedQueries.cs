@@ -18,11 +18,11 @@ namespace Zalterel.Common
             get
             {
                 // Throws if nothing is bound or selected, because SelectedValue is then null.
-                return awP.SelectedValue.ToString();
+                return cboSavedQueries.SelectedValue.ToString();
             }
             set
             {
-                awP.SelectedValue = value;
+                cboSavedQueries.SelectedValue = value;
                 // The handler is called by hand because setting SelectedValue in code does not
                 // raise SelectionChangeCommitted, so the filters would not follow the new query.
                 cbSplitOpen_SavedQuery_SelectionChangeCommitted(null, EventArgs.Empty);
@@ -33,21 +33,21 @@ namespace Zalterel.Common
         /// </summary>
         public string SelectedQuery
         {
-            get { return awP.Text; }
+            get { return cboSavedQueries.Text; }
             set
             {
                 // The match is against the display text, which carries QUERY_POSTFIX for a default
                 // query, so the bare name of a default query is not found here.
-                int index = awP.FindStringExact(value);
+                int index = cboSavedQueries.FindStringExact(value);
                 if (index >= 0)
                 {
-                    awP.SelectedIndex = index;
+                    cboSavedQueries.SelectedIndex = index;
                 }
                 else
                 {
                     // An unknown name falls back to index 0, the blank entry that BuildSavedList
                     // always puts first.
-                    awP.SelectedIndex = 0;
+                    cboSavedQueries.SelectedIndex = 0;
                 }
                 cbSplitOpen_SavedQuery_SelectionChangeCommitted(null, EventArgs.Empty);
             }
@@ -60,38 +60,38 @@ namespace Zalterel.Common
         {
             resetFilterDialog();
             //no data visible
-            awq.DataSource = null;
-            awS.Enabled = false;
-            // awL is raised for the whole rebuild and lowered at the end, so handlers that check
+            grdResults.DataSource = null;
+            btnOpenRecords.Enabled = false;
+            // rebindingLists is raised for the whole rebuild and lowered at the end, so handlers that check
             // it can skip work while the lists are rebound.
-            awL = true;
-            awg = BuildResourceString.EMPTY_ID;
-            awO.Text = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.ADD_NEW_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID);
-            awO.Tag = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.ADD_NEW_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID);
-            awo.Enabled = true;
-            awZ.Visible = false;
-            awP.Visible = true;
-            awz.Visible = false;
-            aXA.Checked = false;
-            aXA.Enabled = false;
-            awO.Enabled = false;
-            awn.Enabled = false;
-            awt.Checked = false;
+            rebindingLists = true;
+            activeRecordID = BuildResourceString.EMPTY_ID;
+            btnQueryAction.Text = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.ADD_NEW_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID);
+            btnQueryAction.Tag = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.ADD_NEW_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID);
+            btnNewQuery.Enabled = true;
+            txtQueryName.Visible = false;
+            cboSavedQueries.Visible = true;
+            lblQueryName.Visible = false;
+            chkDefaultQuery.Checked = false;
+            chkDefaultQuery.Enabled = false;
+            btnQueryAction.Enabled = false;
+            btnStoreQuery.Enabled = false;
+            chkInvert.Checked = false;
             awU.Checked = false;
 
             setRecordTypeAndText();
             BuildSavedList();
             // Only filters whose DataformEntity matches the current record type go into the sort
             // lists.
-            string cut = awF.ToString();
-            aXj.Text = string.Empty;
-            aXf.Text = string.Empty;
-            aXc.Text = string.Empty;
-            aXs.Text = string.Empty;
-            aXj.DataSource = null;
-            aXf.DataSource = null;
-            aXc.DataSource = null;
-            aXs.DataSource = null;
+            string cut = DataFormType.ToString();
+            cboCriteria1Field.Text = string.Empty;
+            cboCriteria2Field.Text = string.Empty;
+            cboCriteria3Field.Text = string.Empty;
+            cboCriteria4Field.Text = string.Empty;
+            cboCriteria1Field.DataSource = null;
+            cboCriteria2Field.DataSource = null;
+            cboCriteria3Field.DataSource = null;
+            cboCriteria4Field.DataSource = null;
 
             List<ORFilter> orderbyFilterListCompHigher = new List<ORFilter>();
             List<ORFilter> orderbyFilterListRecHigher = new List<ORFilter>();
@@ -100,7 +100,7 @@ namespace Zalterel.Common
             List<ORFilter> orderbyFilterList = new List<ORFilter>();
             // Each of the four sort combos gets its own list instance so that they do not share
             // one binding position and selecting in one does not move the others.
-            foreach (ORFilter item in awi)
+            foreach (ORFilter item in orFilters)
             {
                 if (item.DataformEntity.Equals(cut))
                 {
@@ -108,7 +108,7 @@ namespace Zalterel.Common
                     orderbyFilterListRecHigher.Add(item);
                     orderbyFilterListCompLower.Add(item);
                     orderbyFilterListRecLower.Add(item);
-                    // The awp list is narrower than the four sort lists: it only takes filters
+                    // The cboFilterIn list is narrower than the four sort lists: it only takes filters
                     // flagged AllowInOrderBy.
                     if (item.AllowInOrderBy)
                     {
@@ -117,32 +117,32 @@ namespace Zalterel.Common
                 }
             }
 
-            aXj.DataSource = orderbyFilterListCompHigher;
-            aXj.DisplayMember = ColumnName.FFNAME;
-            aXj.ValueMember = ColumnName.ID;
+            cboCriteria1Field.DataSource = orderbyFilterListCompHigher;
+            cboCriteria1Field.DisplayMember = ColumnName.FFNAME;
+            cboCriteria1Field.ValueMember = ColumnName.ID;
 
-            aXf.DataSource = orderbyFilterListRecHigher;
-            aXf.DisplayMember = ColumnName.FFNAME;
-            aXf.ValueMember = ColumnName.ID;
+            cboCriteria2Field.DataSource = orderbyFilterListRecHigher;
+            cboCriteria2Field.DisplayMember = ColumnName.FFNAME;
+            cboCriteria2Field.ValueMember = ColumnName.ID;
 
-            aXc.DataSource = orderbyFilterListCompLower;
-            aXc.DisplayMember = ColumnName.FFNAME;
-            aXc.ValueMember = ColumnName.ID;
+            cboCriteria3Field.DataSource = orderbyFilterListCompLower;
+            cboCriteria3Field.DisplayMember = ColumnName.FFNAME;
+            cboCriteria3Field.ValueMember = ColumnName.ID;
 
-            aXs.DataSource = orderbyFilterListRecLower;
-            aXs.DisplayMember = ColumnName.FFNAME;
-            aXs.ValueMember = ColumnName.ID;
+            cboCriteria4Field.DataSource = orderbyFilterListRecLower;
+            cboCriteria4Field.DisplayMember = ColumnName.FFNAME;
+            cboCriteria4Field.ValueMember = ColumnName.ID;
 
-            awp.DataSource = orderbyFilterList;
-            awp.DisplayMember = ColumnName.FFNAME;
-            awp.ValueMember = ColumnName.ID;
+            cboFilterIn.DataSource = orderbyFilterList;
+            cboFilterIn.DisplayMember = ColumnName.FFNAME;
+            cboFilterIn.ValueMember = ColumnName.ID;
 
             // With no rows loaded, the page count is worked out from zero.
             calculateNumberOfPages(0);
-            axm.Checked = true;
-            axN.Enabled = false;
-            // This is lowered only after every rebind, so an exception above leaves awL set.
-            awL = false;
+            chkAllGlobalLookups.Checked = true;
+            clbGlobalLookups.Enabled = false;
+            // This is lowered only after every rebind, so an exception above leaves rebindingLists set.
+            rebindingLists = false;
         }
 
         /// <summary>
@@ -150,14 +150,14 @@ namespace Zalterel.Common
         /// </summary>
         private void BuildSavedList()
         {
-            // The result of ToString on the awF value is the record-type key for saved queries.
-            DataTable dt = Zalterel.Data.DataHandle.Instance.GetSavedQueries(awF.ToString());
+            // The result of ToString on the DataFormType value is the record-type key for saved queries.
+            DataTable dt = Zalterel.Data.DataHandle.Instance.GetSavedQueries(DataFormType.ToString());
             string queryName = string.Empty;
-            // Setting DataSource to null can raise combo events that change aXA, so its checked
+            // Setting DataSource to null can raise combo events that change chkDefaultQuery, so its checked
             // state is saved here and put back afterwards.
-            bool check = aXA.Checked;
-            awP.DataSource = null;
-            aXA.Checked = check;
+            bool check = chkDefaultQuery.Checked;
+            cboSavedQueries.DataSource = null;
+            chkDefaultQuery.Checked = check;
             List<ListItem> listItems = new List<ListItem>();
             // The first item is always a blank entry whose value is Guid.Empty, so index 0 means
             // "no saved query".
@@ -178,11 +178,11 @@ namespace Zalterel.Common
                 }
             }
             //add list listItems to listbox
-            awP.DataSource = listItems;
+            cboSavedQueries.DataSource = listItems;
             // These must match the property names on ListItem, otherwise the combo shows type
             // names and SelectedValue is wrong.
-            awP.DisplayMember = "Name";
-            awP.ValueMember = "Value";
+            cboSavedQueries.DisplayMember = "Name";
+            cboSavedQueries.ValueMember = "Value";
         }
 
         /// <summary>
@@ -190,8 +190,8 @@ namespace Zalterel.Common
         /// </summary>
         public string SelectedRecordID
         {
-            get { return awg; }
-            set { awg = value; }
+            get { return activeRecordID; }
+            set { activeRecordID = value; }
         }
 
         public object DataSource
@@ -205,7 +205,7 @@ namespace Zalterel.Common
         /// </summary>
         public int PageNumber
         {
-            get { return awH; }
+            get { return pageIndex; }
         }
 
         #endregion
@@ -219,31 +219,31 @@ namespace Zalterel.Common
             Guid newID = Guid.Empty;
             // The new Guid(...) call throws if the selected value is not a GUID; the list built by
             // BuildSavedList only holds row IDs and Guid.Empty.
-            if (awP.SelectedIndex != -1)
-                newID = new Guid(awP.SelectedValue.ToString());
+            if (cboSavedQueries.SelectedIndex != -1)
+                newID = new Guid(cboSavedQueries.SelectedValue.ToString());
 
             RecordDialogResult = OpenRecordDialogResult.None;
 
-            if (this.awN.Visible == true)
+            if (this.grpSavedQueries.Visible == true)
             {
                 // Both sides are lower-cased, so the prompt only appears on changes other than
                 // case.
-                string oldText = Zalterel.Data.DataHandle.Instance.GetSavedQueries(awF.ToString(), newID.ToString()).ToLowerInvariant();
+                string oldText = Zalterel.Data.DataHandle.Instance.GetSavedQueries(DataFormType.ToString(), newID.ToString()).ToLowerInvariant();
                 string newText = this.buildOpenRecordDataTransferString().ToLowerInvariant();
 
                 // The user is prompted when the default box is ticked on anything other than the
                 // add-query item, or when the stored query text differs from the current filters.
                 // An empty stored text never counts as changed.
-                if ((!awP.Text.Contains(BuildResourceString.CBSPLITOPEN_ADD_QUERY) && aXA.Checked)
+                if ((!cboSavedQueries.Text.Contains(BuildResourceString.CBSPLITOPEN_ADD_QUERY) && chkDefaultQuery.Checked)
                      || (oldText.Length > 0 && oldText != newText))
                 {
                     FormSavePrompt fsave = new FormSavePrompt();
-                    fsave.IsCheckOnPrompt = aXA.Checked;
+                    fsave.IsCheckOnPrompt = chkDefaultQuery.Checked;
 
                     DialogResult result = fsave.ShowDialog(this);
                     if (result == DialogResult.Yes)
                     {
-                        aXA.Checked = fsave.IsCheckOnPrompt;
+                        chkDefaultQuery.Checked = fsave.IsCheckOnPrompt;
                         // saveQuery can return early after showing an error, and this result is
                         // still reported as ModifiedSave.
                         saveQuery();//Saves the new query updates the selction then saves the selected query
@@ -251,7 +251,7 @@ namespace Zalterel.Common
                     }
                     else if (result == DialogResult.No)
                     {
-                        awP.Text = string.Empty;
+                        cboSavedQueries.Text = string.Empty;
                         RecordDialogResult = OpenRecordDialogResult.ModifiedCancel;
                     }
                     else
@@ -268,19 +268,19 @@ namespace Zalterel.Common
 
         private void saveQuery()
         {
-            // The query must contain something: either the axm option is checked or at least one
-            // axN item is ticked.
-            if (axm.Checked == false && axN.CheckedItems.Count == 0)
+            // The query must contain something: either the chkAllGlobalLookups option is checked or at least one
+            // clbGlobalLookups item is ticked.
+            if (chkAllGlobalLookups.Checked == false && clbGlobalLookups.CheckedItems.Count == 0)
             {
                 MessageBoxView.Show(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.EMPTY_SAVED_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID), BuildResourceString.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182, true);
             }
             else
             {
-                // While awo is disabled the name box is in use, so a new query is being added;
+                // While btnNewQuery is disabled the name box is in use, so a new query is being added;
                 // otherwise the selected query is updated.
-                if (!awo.Enabled)
+                if (!btnNewQuery.Enabled)
                 {
-                    string queryName = awZ.Text.Trim();
+                    string queryName = txtQueryName.Text.Trim();
                     if (queryName.Length == 0)
                     {
                         MessageBoxView.Show(Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.EMPTY_SAVED_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID), BuildResourceString.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182, true);
@@ -297,9 +297,9 @@ namespace Zalterel.Common
                     bool nameExists = false;
                     // Duplicates are checked against the display text, so the name with the
                     // default postfix is also tested.
-                    if (awP.FindStringExact(queryName) >= 0)
+                    if (cboSavedQueries.FindStringExact(queryName) >= 0)
                         nameExists = true;
-                    else if (awP.FindStringExact(queryName + BuildResourceString.QUERY_POSTFIX) >= 0)
+                    else if (cboSavedQueries.FindStringExact(queryName + BuildResourceString.QUERY_POSTFIX) >= 0)
                         nameExists = true;
 
                     if (nameExists)
@@ -320,10 +320,10 @@ namespace Zalterel.Common
                     //Save the new record
                     transfer.TargetMethod = BuildResourceString.API_WRITE_SAVED_QUERY;
                     transfer.Parameters.Add(BuildResourceString.API_TASK, BuildResourceString.API_ADD_SAVED_QUERY);
-                    transfer.Parameters.Add(BuildResourceString.API_TYPE, awF.ToString());
+                    transfer.Parameters.Add(BuildResourceString.API_TYPE, DataFormType.ToString());
                     transfer.Parameters.Add(BuildResourceString.API_QUERY_NAME, queryName);
 
-                    if (this.aXA.Enabled == true && this.aXA.Checked)
+                    if (this.chkDefaultQuery.Enabled == true && this.chkDefaultQuery.Checked)
                     {
                         isDefault = true;
                         transfer.Parameters.Add(BuildResourceString.API_DEFAULT, BuildResourceString.DEFAULT_QUERY);
@@ -344,12 +344,12 @@ namespace Zalterel.Common
                     if (!CommonUtils.DataTransferStatusCheck(Zalterel.Data.DataHandle.Instance.SaveUserSettings(transfer), CommonUtils.DataTransferTask.Saving))
                         return;
 
-                    awO.Text = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.ADD_NEW_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID);
-                    awO.Tag = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.ADD_NEW_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID);
-                    awo.Enabled = true;
-                    awZ.Visible = false;
-                    awP.Visible = true;
-                    awz.Visible = false;
+                    btnQueryAction.Text = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.ADD_NEW_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID);
+                    btnQueryAction.Tag = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.ADD_NEW_QUERY, Zalterel.Data.DataHandle.Instance.MruLanguageID);
+                    btnNewQuery.Enabled = true;
+                    txtQueryName.Visible = false;
+                    cboSavedQueries.Visible = true;
+                    lblQueryName.Visible = false;
 
                     // The settings cache has to be refreshed before BuildSavedList, or the list
                     // will lack the new row.
@@ -360,10 +360,10 @@ namespace Zalterel.Common
                     if (isDefault)
                         queryName += BuildResourceString.QUERY_POSTFIX;
 
-                    int index = awP.FindStringExact(queryName);
+                    int index = cboSavedQueries.FindStringExact(queryName);
                     if (index >= 0) //Guarantees that something got selected
                     {
-                        awP.SelectedIndex = index;
+                        cboSavedQueries.SelectedIndex = index;
                         cbSplitOpen_SavedQuery_SelectionChangeCommitted(null, EventArgs.Empty);
                     }
                 }
@@ -377,11 +377,11 @@ namespace Zalterel.Common
                     transfer2.EncryptionKey = Zalterel.Data.DataHandle.Instance.EncryptionKey;
 
                     transfer2.Parameters.Add(BuildResourceString.API_TASK, BuildResourceString.API_UPDATE_SAVED_QUERY);
-                    transfer2.Parameters.Add(BuildResourceString.API_TYPE, awF.ToString());
+                    transfer2.Parameters.Add(BuildResourceString.API_TYPE, DataFormType.ToString());
                     // Throws if nothing is selected. When the blank entry is selected, this sends
                     // Guid.Empty as the ID.
-                    transfer2.Parameters.Add(BuildResourceString.API_QUERY_ID, awP.SelectedValue.ToString());
-                    if (this.aXA.Enabled && this.aXA.Checked)
+                    transfer2.Parameters.Add(BuildResourceString.API_QUERY_ID, cboSavedQueries.SelectedValue.ToString());
+                    if (this.chkDefaultQuery.Enabled && this.chkDefaultQuery.Checked)
                     {
                         //If a default query save it as such
                         transfer2.Parameters.Add(BuildResourceString.API_DEFAULT, BuildResourceString.DEFAULT_QUERY);
@@ -403,13 +403,13 @@ namespace Zalterel.Common
                 }
                 // After a default save the list is rebuilt so the postfix shows, and the index is
                 // kept. This relies on the rebuild leaving the row order unchanged.
-                if (aXA.Enabled && aXA.Checked)
+                if (chkDefaultQuery.Enabled && chkDefaultQuery.Checked)
                 {
-                    int index = awP.SelectedIndex;
+                    int index = cboSavedQueries.SelectedIndex;
                     BuildSavedList();
-                    // aXA is disabled so that the same query is not flagged default again.
-                    aXA.Enabled = false;
-                    awP.SelectedIndex = index;
+                    // chkDefaultQuery is disabled so that the same query is not flagged default again.
+                    chkDefaultQuery.Enabled = false;
+                    cboSavedQueries.SelectedIndex = index;
                     cbSplitOpen_SavedQuery_SelectionChangeCommitted(null, EventArgs.Empty);
                 }
             }
@@ -418,40 +418,40 @@ namespace Zalterel.Common
         private void cls()
         {
             //Set OrderBy to the record date
-            aXj.SelectedValue = awF.ToString() + ZalterelFields.RecordDate;
-            aXf.SelectedValue = awF.ToString() + ZalterelFields.RecordDate;
-            aXc.SelectedValue = awF.ToString() + ZalterelFields.RecordDate;
-            aXs.SelectedValue = awF.ToString() + ZalterelFields.RecordDate;
-            for (int i = 0; i < axN.Items.Count; i++)
+            cboCriteria1Field.SelectedValue = DataFormType.ToString() + ZalterelFields.RecordDate;
+            cboCriteria2Field.SelectedValue = DataFormType.ToString() + ZalterelFields.RecordDate;
+            cboCriteria3Field.SelectedValue = DataFormType.ToString() + ZalterelFields.RecordDate;
+            cboCriteria4Field.SelectedValue = DataFormType.ToString() + ZalterelFields.RecordDate;
+            for (int i = 0; i < clbGlobalLookups.Items.Count; i++)
             {
-                this.axN.SetItemChecked(i, false);
+                this.clbGlobalLookups.SetItemChecked(i, false);
             }
-            axm.Checked = true;
-            awq.DataSource = null;
+            chkAllGlobalLookups.Checked = true;
+            grdResults.DataSource = null;
 
             this.calculateNumberOfPages(0);
-            // Throws if awp has no items, because index 0 then does not exist.
-            awp.SelectedIndex = 0;
+            // Throws if cboFilterIn has no items, because index 0 then does not exist.
+            cboFilterIn.SelectedIndex = 0;
             setRecordTypeAndText();
             this.awU.Checked = false;
-            this.awt.Checked = false;
-            this.awS.Enabled = false;
+            this.chkInvert.Checked = false;
+            this.btnOpenRecords.Enabled = false;
         }
 
         private void setRecordTypeAndText()
         {
             // Types not listed here leave both radio buttons as they are.
-            switch (awF)
+            switch (DataFormType)
             {
                 case EntityTypes.Incidents:
                 case EntityTypes.Cases:
-                    awY.Checked = true;
+                    chkOrFields.Checked = true;
                     break;
                 case EntityTypes.Persons:
                 case EntityTypes.Items:
                 case EntityTypes.Organizations:
                 case EntityTypes.Vehicles:
-                    awy.Checked = true;
+                    chkAndFields.Checked = true;
                     break;
             }
         }
@@ -459,39 +459,39 @@ namespace Zalterel.Common
         private void displayRecordsPage(DataTable dt)
         {
             // Populate the page
-            awq.SuspendLayout();
-            awq.DisplayLayout.Bands[0].SortedColumns.Clear();
+            grdResults.SuspendLayout();
+            grdResults.DisplayLayout.Bands[0].SortedColumns.Clear();
 
             // The return value is ignored; the string is only built here for what the call does
             // along the way.
             buildOpenRecordDataTransferString();
 
-            awq.DataSource = dt;
+            grdResults.DataSource = dt;
 
             calculateNumberOfPages(dt.Rows.Count);
-            awI = awH;
-            // awI is one-based for display, while awH is zero-based.
-            awI++;
-            axG.Text = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.LB_RECORDCOUNT, Zalterel.Data.DataHandle.Instance.MruLanguageID) + BuildResourceString.SPACE + awl.ToString();
+            shownPageNumber = pageIndex;
+            // shownPageNumber is one-based for display, while pageIndex is zero-based.
+            shownPageNumber++;
+            lblRecordCount.Text = Zalterel.Data.DataHandle.Instance.GetLanguageLabelbyID(BuildResourceString.LB_RECORDCOUNT, Zalterel.Data.DataHandle.Instance.MruLanguageID) + BuildResourceString.SPACE + pageCount.ToString();
 
 
             // Next is enabled only when the page came back full, at MaxListPaneRecords, and this
             // is not the last page. For example, with a maximum of 100, a page of 100 rows on page
             // 2 of 5 enables it.
-            axH.Enabled = axF.Enabled = (dt.Rows.Count >= Zalterel.Data.DataHandle.Instance.MaxListPaneRecords) && (awI != awl);
-            axg.Enabled = axE.Enabled = (awH > 0);
+            btnLastResultsPage.Enabled = btnNextResultsPage.Enabled = (dt.Rows.Count >= Zalterel.Data.DataHandle.Instance.MaxListPaneRecords) && (shownPageNumber != pageCount);
+            btnFirstResultsPage.Enabled = btnPreviousResultsPage.Enabled = (pageIndex > 0);
 
-            awG.SetGridColvisibilityAndHeaderLabel(awq, awF.ToString(), true);
+            dfHelper.SetGridColvisibilityAndHeaderLabel(grdResults, DataFormType.ToString(), true);
             // The cast to DataView holds because the grid is bound to a DataTable, whose binding
             // list is its DefaultView.
-            awf = (CurrencyManager)BindingContext[awq.DataSource];
-            ((DataView)awf.List).AllowNew = false;
-            ((DataView)awf.List).AllowEdit = false;
-            ((DataView)awf.List).AllowDelete = false;
+            cm = (CurrencyManager)BindingContext[grdResults.DataSource];
+            ((DataView)cm.List).AllowNew = false;
+            ((DataView)cm.List).AllowEdit = false;
+            ((DataView)cm.List).AllowDelete = false;
 
-            awS.Enabled = (awq.Rows.Count > 0);
+            btnOpenRecords.Enabled = (grdResults.Rows.Count > 0);
 
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridBand band in awq.DisplayLayout.Bands)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridBand band in grdResults.DisplayLayout.Bands)
             {
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridColumn column in band.Columns)
                 {
@@ -507,32 +507,32 @@ namespace Zalterel.Common
                 }
             }
 
-            this.awq.ResumeLayout();
+            this.grdResults.ResumeLayout();
             // Any rebind clears the record selection, so the open action stays disabled until a
             // row is picked.
-            awg = BuildResourceString.EMPTY_ID;
+            activeRecordID = BuildResourceString.EMPTY_ID;
 
             // Throws if the grid has fewer than two columns.
-            awq.DisplayLayout.Bands[0].Columns[1].PerformAutoResize();
-            awq.ActiveRow = null;
-            awT.Enabled = false;
+            grdResults.DisplayLayout.Bands[0].Columns[1].PerformAutoResize();
+            grdResults.ActiveRow = null;
+            btnViewRecord.Enabled = false;
 
         }
 
         private void fetchRecordDataPage()
         {
             // A fetch that arrives while the worker is busy is dropped silently, not queued.
-            if (!axc.IsBusy)
+            if (!searchWorker.IsBusy)
             {
                 // These controls are turned off during the fetch; the worker's completion has to
                 // turn them back on.
-                awS.Enabled = awT.Enabled = aXa.Panel1.Enabled = false;
-                this.axD.Visible = true;
+                btnOpenRecords.Enabled = btnViewRecord.Enabled = splitCriteriaResults.Panel1.Enabled = false;
+                this.pbSearch.Visible = true;
                 Cursor = Cursors.WaitCursor;
-                awh = false;
+                cancellingSearch = false;
                 // The filter string is built on the UI thread and passed in, so the worker does
                 // not read controls.
-                axc.RunWorkerAsync(buildOpenRecordDataTransferString());
+                searchWorker.RunWorkerAsync(buildOpenRecordDataTransferString());
             }
         }
         #endregion

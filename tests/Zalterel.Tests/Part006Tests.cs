@@ -618,20 +618,20 @@ namespace Zalterel.Tests
                         OpenRecordsDialog dialog = Application.OpenForms.OfType<OpenRecordsDialog>().FirstOrDefault(f => f.Visible);
                         if (dialog == null)
                             return false;
-                        var results = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(dialog, "awq");
+                        var results = Field<Infragistics.Win.UltraWinGrid.UltraGrid>(dialog, "grdResults");
                         if (found == -1)
                         {
                             found = 0;
-                            var fields = Field<ComboBox>(dialog, "aXj");
+                            var fields = Field<ComboBox>(dialog, "cboCriteria1Field");
                             fields.SelectedIndex = fields.Items.Cast<ORFilter>().ToList().FindIndex(f => f.FieldID == "Make");
-                            Field<TextBox>(dialog, "aXI").Text = "Ford";
+                            Field<TextBox>(dialog, "txtCriteria1Text").Text = "Ford";
                             Field<Button>(dialog, "btnSearchCriteria").PerformClick();
                             return false;
                         }
                         if (results.Rows.Count == 0)
                             return false;
                         found = results.Rows.Count;
-                        Field<Button>(dialog, "awS").PerformClick();
+                        Field<Button>(dialog, "btnOpenRecords").PerformClick();
                         return true;
                     }))
                     {
