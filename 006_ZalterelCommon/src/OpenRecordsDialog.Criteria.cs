@@ -248,7 +248,7 @@ namespace Zalterel.Common
                 cancellingSearch = false;
                 pageIndex = 0;
                 // The argument is built here, on the UI thread, before the background work begins.
-                searchWorker.RunWorkerAsync(e());
+                searchWorker.RunWorkerAsync(buildOpenRecordDataTransferString());
             }
         }
 
@@ -319,7 +319,7 @@ namespace Zalterel.Common
                     throw new Exception(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEN(), baa.bbn.b()));
                 }
 
-                A(criteria1Filter.ORFieldType, baa.bbn.adB());
+                ShowLineValues(criteria1Filter.ORFieldType, baa.bbn.adB());
 
                 if (!cboCriteria1Condition.Enabled)
                 {
@@ -332,10 +332,10 @@ namespace Zalterel.Common
             {
                 // With no field chosen, this criterion gets false and every later criterion gets
                 // true. Criteria 2 and 3 use the same pattern below for their own positions.
-                A(baa.bbn.adB(), false);
-                A(baa.bbn.adb(), true);
-                A(baa.bbn.adD(), true);
-                A(baa.bbn.add(), true);
+                DisableLine(baa.bbn.adB(), false);
+                DisableLine(baa.bbn.adb(), true);
+                DisableLine(baa.bbn.adD(), true);
+                DisableLine(baa.bbn.add(), true);
             }
         }
 
@@ -360,7 +360,7 @@ namespace Zalterel.Common
         }
         private void Criteria1LookupButton_Click(object sender, EventArgs e)
         {
-            A(txtCriteria1Text, btnCriteria1Lookup, criteria1Filter);
+            showPopup(txtCriteria1Text, btnCriteria1Lookup, criteria1Filter);
         }
 
         private void Criteria2Field_SelectedIndexChanged(object sender, EventArgs e)
@@ -395,7 +395,7 @@ namespace Zalterel.Common
                     throw new Exception(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEN(), baa.bbn.b()));
                 }
 
-                A(criteria2Filter.ORFieldType, baa.bbn.adb());
+                ShowLineValues(criteria2Filter.ORFieldType, baa.bbn.adb());
 
                 if (!cboCriteria2Condition.Enabled)
                 {
@@ -404,21 +404,21 @@ namespace Zalterel.Common
             }
             else
             {
-                A(baa.bbn.adb(), false);
-                A(baa.bbn.adD(), true);
-                A(baa.bbn.add(), true);
+                DisableLine(baa.bbn.adb(), false);
+                DisableLine(baa.bbn.adD(), true);
+                DisableLine(baa.bbn.add(), true);
             }
         }
 
         private void Criteria2LookupButton_Click(object sender, EventArgs e)
         {
-            A(txtCriteria2Text, btnCriteria2Lookup, criteria2Filter);
+            showPopup(txtCriteria2Text, btnCriteria2Lookup, criteria2Filter);
         }
 
         private void ResultsGrid_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
             // Select the entity
-            C();
+            openSelectedQuery();
         }
 
         #region Query Events
@@ -435,14 +435,14 @@ namespace Zalterel.Common
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 400, 182, true) == DialogResult.Yes)
                 {
                     cboSavedQueries.Text = baa.bbn.b();
-                    // The selected query text is cleared before D() runs.
-                    D();
+                    // The selected query text is cleared before cls() runs.
+                    cls();
                 }
             }
             else
             {
                 cboSavedQueries.Text = baa.bbn.b();
-                D();
+                cls();
             }
 
             lblQueryName.Visible = true;
@@ -492,10 +492,10 @@ namespace Zalterel.Common
                         return;
                     }
 
-                    // The cached saved queries are refreshed before b() runs, so b() sees the list
+                    // The cached saved queries are refreshed before BuildSavedList() runs, so it sees the list
                     // without the deleted query.
                     DataHandle.Instance.RefreshSavedQueries();
-                    b();
+                    BuildSavedList();
                 }
             }
             else
@@ -510,7 +510,7 @@ namespace Zalterel.Common
                 cboSavedQueries.Visible = true;
                 lblQueryName.Visible = false;
 
-                X(sender, e);
+                cboViewsSelectedIndexChanged(sender, e);
             }
 
             // Both branches end here. With no selection, or a selection equal to Guid.Empty, the
@@ -534,7 +534,7 @@ namespace Zalterel.Common
 
         private void SavedQueryButton_Click(object sender, EventArgs e)
         {
-            c();
+            saveQuery();
         }
 
         #endregion
@@ -576,9 +576,9 @@ namespace Zalterel.Common
             {
                 pnlCriteria4.Enabled = pnlCriteria3.Enabled = false;
 
-                A(baa.bbn.adb(), false);
-                A(baa.bbn.adD(), true);
-                A(baa.bbn.add(), true);
+                DisableLine(baa.bbn.adb(), false);
+                DisableLine(baa.bbn.adD(), true);
+                DisableLine(baa.bbn.add(), true);
 
             }
         }
@@ -618,7 +618,7 @@ namespace Zalterel.Common
             // it has no data source.
             if (chkCriteria1UseRange.Checked && cboCriteria1Range.DataSource == null)
             {
-                A(baa.bbn.adB());
+                InitLineRangeField(baa.bbn.adB());
             }
         }
 
@@ -640,7 +640,7 @@ namespace Zalterel.Common
 
             if (chkCriteria2UseRange.Checked && cboCriteria2Range.DataSource == null)
             {
-                A(baa.bbn.adb());
+                InitLineRangeField(baa.bbn.adb());
             }
         }
 
@@ -662,7 +662,7 @@ namespace Zalterel.Common
 
             if (chkCriteria3UseRange.Checked && cboCriteria3Range.DataSource == null)
             {
-                A(baa.bbn.adD());
+                InitLineRangeField(baa.bbn.adD());
             }
         }
 
@@ -684,7 +684,7 @@ namespace Zalterel.Common
 
             if (chkCriteria4UseRange.Checked && cboCriteria4Range.DataSource == null)
             {
-                A(baa.bbn.add());
+                InitLineRangeField(baa.bbn.add());
             }
         }
 
@@ -722,7 +722,7 @@ namespace Zalterel.Common
                     throw new Exception(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEQ(), baa.bbn.b()));
                 }
 
-                A(criteria3Filter.ORFieldType, baa.bbn.adD());
+                ShowLineValues(criteria3Filter.ORFieldType, baa.bbn.adD());
 
                 if (!cboCriteria3Condition.Enabled)
                 {
@@ -731,8 +731,8 @@ namespace Zalterel.Common
             }
             else
             {
-                A(baa.bbn.adD(), false);
-                A(baa.bbn.add(), true);
+                DisableLine(baa.bbn.adD(), false);
+                DisableLine(baa.bbn.add(), true);
             }
         }
 
@@ -768,7 +768,7 @@ namespace Zalterel.Common
                     throw new Exception(DataHandle.Instance.GetLanguageLabelbyID(baa.bbn.aEQ(), baa.bbn.b()));
                 }
 
-                A(criteria4Filter.ORFieldType, baa.bbn.add());
+                ShowLineValues(criteria4Filter.ORFieldType, baa.bbn.add());
 
                 if (!cboCriteria4Condition.Enabled)
                 {
@@ -777,18 +777,18 @@ namespace Zalterel.Common
             }
             else
             {
-                A(baa.bbn.add(), false);
+                DisableLine(baa.bbn.add(), false);
             }
         }
 
         private void Criteria3LookupButton_Click(object sender, EventArgs e)
         {
-            A(txtCriteria3Text, btnCriteria3Lookup, criteria3Filter);
+            showPopup(txtCriteria3Text, btnCriteria3Lookup, criteria3Filter);
         }
 
         private void Criteria4LookupButton_Click(object sender, EventArgs e)
         {
-            A(txtCriteria4Text, btnCriteria4Lookup, criteria4Filter);
+            showPopup(txtCriteria4Text, btnCriteria4Lookup, criteria4Filter);
         }
 
         #region Summary Fields
@@ -861,8 +861,8 @@ namespace Zalterel.Common
             if (rbJoin2None.Checked)
             {
                 pnlCriteria4.Enabled = false;
-                A(baa.bbn.adD(), false);
-                A(baa.bbn.add(), true);
+                DisableLine(baa.bbn.adD(), false);
+                DisableLine(baa.bbn.add(), true);
             }
         }
 
@@ -888,7 +888,7 @@ namespace Zalterel.Common
             // When checked, only the fourth criterion is reset.
             if (rbJoin3None.Checked)
             {
-                A(baa.bbn.add(), false);
+                DisableLine(baa.bbn.add(), false);
             }
         }
 

@@ -22,11 +22,11 @@ namespace Zalterel.Common
 		/// </summary>
 		private void btnMailQueryonclick(object sender, EventArgs e)
 		{
-			this.ExportQuery(this.e(), "cryingflyqby1_", this.DataFormType, this.cboSavedQueries.Text);
+			this.ExportQuery(this.buildOpenRecordDataTransferString(), "cryingflyqby1_", this.DataFormType, this.cboSavedQueries.Text);
 		}
 		private void btnSaveQueryonclick(object sender, EventArgs e)
 		{
-			this.ExportQuery(this.e(), "whyhowbynow??", this.DataFormType, this.cboSavedQueries.Text);
+			this.ExportQuery(this.buildOpenRecordDataTransferString(), "whyhowbynow??", this.DataFormType, this.cboSavedQueries.Text);
 		}
 		private void btnLoadQueryonclick(object sender, EventArgs e)
 		{
@@ -41,7 +41,7 @@ namespace Zalterel.Common
 			}
 			if (filterCondition.Trim().Length > 0)
 			{
-				this.a(filterCondition);
+				this.LoadFavoriteFilter(filterCondition);
 			}
 		}
 		/// <summary>
@@ -186,7 +186,7 @@ namespace Zalterel.Common
 			
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				return this.B(openFileDialog.FileName.Trim());
+				return this.ReadQueryFile(openFileDialog.FileName.Trim());
 			}
 			return string.Empty;
 		}
@@ -293,7 +293,7 @@ namespace Zalterel.Common
 			{
 				if (e.Result != null)
 				{
-					this.A((DataTable)e.Result);
+					this.displayRecordsPage((DataTable)e.Result);
 				}
 				else
 				{
@@ -314,7 +314,7 @@ namespace Zalterel.Common
 			{
 				if (e.Result != null)
 				{
-					this.A((DataTable)e.Result);
+					this.displayRecordsPage((DataTable)e.Result);
 					this.btnCloseDialog.Focus();
 					return;
 				}
@@ -326,7 +326,7 @@ namespace Zalterel.Common
 			// The rebindingLists flag suppresses this handler, for example while the list is being filled.
 			if (!this.rebindingLists)
 			{
-				this.D();
+				this.cls();
 				if (this.cboSavedQueries.SelectedValue == null)
 				{
 					if (this.btnNewQuery.Enabled)
@@ -351,7 +351,7 @@ namespace Zalterel.Common
 							this.btnStoreQuery.Enabled = true;
 							this.btnQueryAction.Enabled = true;
 							string text = array[0]["KYP2BKJLd6elzugyfo"].ToString();
-							this.a(text);
+							this.LoadFavoriteFilter(text);
 							if ((bool)array[0]["KYPQo1wD6v69l6WyET"])
 							{
 								this.chkDefaultQuery.Checked = true;
@@ -362,7 +362,7 @@ namespace Zalterel.Common
 								this.chkDefaultQuery.Checked = false;
 								this.chkDefaultQuery.Enabled = true;
 							}
-							this.F();
+							this.RefreshCriteriaJoins();
 							// A second search is not started while one is running. Selecting a
 							// view in the meantime only updates the filter and the buttons.
 							if (!this.viewSearchWorker.IsBusy)
@@ -377,7 +377,7 @@ namespace Zalterel.Common
 								// Every new view search starts again from the first page, and its
 								// cancel flag is cleared.
 								this.pageIndex = 0;
-								this.viewSearchWorker.RunWorkerAsync(this.e());
+								this.viewSearchWorker.RunWorkerAsync(this.buildOpenRecordDataTransferString());
 							}
 						}
 					}
@@ -394,13 +394,13 @@ namespace Zalterel.Common
 		private void btnFirstPageClick(object sender, EventArgs e)
 		{
 			this.pageIndex = 0;
-			this.E();
+			this.fetchRecordDataPage();
 		}
 		private void btnLastPageClick(object sender, EventArgs e)
 		{
 			// Pages are numbered from zero internally, so the last page is count minus one.
 			this.pageIndex = this.pageCount - 1;
-			this.E();
+			this.fetchRecordDataPage();
 		}
 		private void txtPageKeyPress(object sender, KeyPressEventArgs e)
 		{
@@ -421,7 +421,7 @@ namespace Zalterel.Common
 					}
 					this.pageIndex = int.Parse(this.txtResultsPage.Text.Trim());
 					this.pageIndex--;
-					this.E();
+					this.fetchRecordDataPage();
 				}
 				if (e.KeyChar == '0' && this.txtResultsPage.Text.Trim().Length == 0)
 				{
@@ -439,7 +439,7 @@ namespace Zalterel.Common
 			if (this.pageIndex > 0)
 			{
 				this.pageIndex--;
-				this.E();
+				this.fetchRecordDataPage();
 			}
 		}
 		/// <summary>
@@ -449,7 +449,7 @@ namespace Zalterel.Common
 		private void btnNextPageClick(object sender, EventArgs e)
 		{
 			this.pageIndex++;
-			this.E();
+			this.fetchRecordDataPage();
 		}
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{

@@ -56,21 +56,11 @@ namespace Zalterel.Common
 
         #endregion
 
-        #region The obfuscated names of the methods SavedQueries and FavoriteFilter hold
+        #region Other names of the methods SavedQueries, FavoriteFilter and Criteria hold
 
-        private void A(TextBox tbox, Button btn, ORFilter thisOrFilter) { showPopup(tbox, btn, thisOrFilter); }
-        private void A(DataTable dt) { displayRecordsPage(dt); }
-        private void A(string line) { InitDateTimeConditionalField(TabOf(line)); }
-        private string B(string path) { return File.ReadAllText(path, Encoding.UTF8); }
-        private void C() { openSelectedQuery(); }
-        private void D() { cls(); }
-        private void E() { fetchRecordDataPage(); }
-        private void a(string filter) { LoadFavoriteFilter(filter); }
-        private void b() { BuildSavedList(); }
-        private void c() { saveQuery(); }
-        private string e() { return buildOpenRecordDataTransferString(); }
+        private void InitLineRangeField(string line) { InitDateTimeConditionalField(TabOf(line)); }
+        private string ReadQueryFile(string path) { return File.ReadAllText(path, Encoding.UTF8); }
         private string buildOpenRecordDataTransferString() { return GetFavoriteFilterXML(); }
-        private void X(object sender, EventArgs e) { cboViewsSelectedIndexChanged(sender, e); }
         private void cbSplitOpen_SavedQuery_SelectionChangeCommitted(object sender, EventArgs e) { cboViewsSelectedIndexChanged(sender, e); }
         private ROLLUPTYPE getRollupType(string rollupType) { return AssignRollupType(rollupType); }
 
@@ -109,7 +99,7 @@ namespace Zalterel.Common
         }
 
         /// <summary>Shows the value controls of a line for the type of the field chosen on it.</summary>
-        private void A(ORFieldType type, string line)
+        private void ShowLineValues(ORFieldType type, string line)
         {
             int index = LineOf(line);
             Control[] values = LineValues(index);
@@ -135,7 +125,7 @@ namespace Zalterel.Common
         /// Clears the value of a line and disables it; with <paramref name="reset"/> the line's field goes back to none
         /// as well (the lines after one that has no field, or no join).
         /// </summary>
-        private void A(string line, bool reset)
+        private void DisableLine(string line, bool reset)
         {
             int index = LineOf(line);
             foreach (Control value in LineValues(index))
@@ -192,10 +182,10 @@ namespace Zalterel.Common
         /// <summary>Back to no criteria: the lines are emptied and disabled, the results cleared.</summary>
         private void resetFilterDialog()
         {
-            A(baa.bbn.adB(), true);
-            A(baa.bbn.adb(), true);
-            A(baa.bbn.adD(), true);
-            A(baa.bbn.add(), true);
+            DisableLine(baa.bbn.adB(), true);
+            DisableLine(baa.bbn.adb(), true);
+            DisableLine(baa.bbn.adD(), true);
+            DisableLine(baa.bbn.add(), true);
             ResetFilterValue();
             pageIndex = 0;
         }
@@ -216,7 +206,7 @@ namespace Zalterel.Common
         }
 
         /// <summary>After a saved query was loaded into the lines: the joins follow the values it set.</summary>
-        private void F()
+        private void RefreshCriteriaJoins()
         {
             Criteria1Value_Changed(null, EventArgs.Empty);
             Criteria2Value_Changed(null, EventArgs.Empty);
@@ -501,7 +491,7 @@ namespace Zalterel.Common
             this.btnNextResultsPage.Click += new EventHandler(this.btnNextPageClick);
             this.btnLastResultsPage.Click += new EventHandler(this.btnLastPageClick);
             this.txtResultsPage.KeyPress += new KeyPressEventHandler(this.txtPageKeyPress);
-            this.btnOpenRecords.Click += (sender, e) => C();
+            this.btnOpenRecords.Click += (sender, e) => openSelectedQuery();
             this.btnViewRecord.Click += new EventHandler(this.ViewRecordButton_Click);
             this.btnCloseDialog.DialogResult = DialogResult.Cancel;
 
