@@ -282,12 +282,9 @@ namespace Zalterel.Common
 		private void searchRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			this.pbSearch.Visible = false;
-			Button button = this.btnOpenRecords;
-			bool enabled;
 			// This re-enables both buttons and the left panel in one chained assignment. The same
 			// pattern disables them while a search is running.
-			this.btnViewRecord.Enabled = (enabled = (this.splitCriteriaResults.Panel1.Enabled = true));
-			button.Enabled = enabled;
+			this.btnOpenRecords.Enabled = this.btnViewRecord.Enabled = this.splitCriteriaResults.Panel1.Enabled = true;
 			this.Cursor = Cursors.Default;
 			if (!e.Cancelled && !this.cancellingSearch)
 			{
@@ -305,10 +302,7 @@ namespace Zalterel.Common
 		private void viewSearchRunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			this.pbSearch.Visible = false;
-			Button button = this.btnOpenRecords;
-			bool enabled;
-			this.btnViewRecord.Enabled = (enabled = (this.splitCriteriaResults.Panel1.Enabled = true));
-			button.Enabled = enabled;
+			this.btnOpenRecords.Enabled = this.btnViewRecord.Enabled = this.splitCriteriaResults.Panel1.Enabled = true;
 			this.Cursor = Cursors.Default;
 			if (!e.Cancelled && !this.cancellingSearch)
 			{
@@ -367,10 +361,7 @@ namespace Zalterel.Common
 							// view in the meantime only updates the filter and the buttons.
 							if (!this.viewSearchWorker.IsBusy)
 							{
-								Button button = this.btnOpenRecords;
-								bool enabled;
-								this.btnViewRecord.Enabled = (enabled = (this.splitCriteriaResults.Panel1.Enabled = false));
-								button.Enabled = enabled;
+								this.btnOpenRecords.Enabled = this.btnViewRecord.Enabled = this.splitCriteriaResults.Panel1.Enabled = false;
 								this.pbSearch.Visible = true;
 								this.Cursor = Cursors.WaitCursor;
 								this.cancellingSearch = false;
@@ -470,10 +461,7 @@ namespace Zalterel.Common
 				this.cancellingSearch = false;
 			}
 			this.pbSearch.Visible = false;
-			Button button = this.btnOpenRecords;
-			bool enabled;
-			this.btnViewRecord.Enabled = (enabled = (this.splitCriteriaResults.Panel1.Enabled = true));
-			button.Enabled = enabled;
+			this.btnOpenRecords.Enabled = this.btnViewRecord.Enabled = this.splitCriteriaResults.Panel1.Enabled = true;
 			this.Cursor = Cursors.Default;
 			base.OnFormClosing(e);
 		}
