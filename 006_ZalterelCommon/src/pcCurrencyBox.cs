@@ -253,7 +253,6 @@ namespace Zalterel.Common
 
 		public void SwitchMode(SmartPanel.Mode mode)
 		{
-			bool flag;
 			switch (mode)
 			{
 				case SmartPanel.Mode.Browse:
@@ -265,14 +264,10 @@ namespace Zalterel.Common
 						this.displayLabel.FieldText = (this.FieldText.Trim().Length == 0 ? baa.bbn.b() : string.Format(baa.bbn.xw(), this.currencySymbol.Trim(), this.FieldText.Trim(), this.currencyCode.Trim()));
 						this.displayLabel.Scrollable = false;
 						this.displayLabel.SetContentHeightWidth(this.maskedEdit.Height, this.maskedEdit.Width);
-						Label label = this.Label1;
-						LabelEx labelEx = this.displayLabel;
-						UltraMaskedEdit ultraMaskedEdit = this.maskedEdit;
-						labelEx.Visible = true;
+						this.displayLabel.Visible = true;
 						// The chained assignment hides both the editor and the caption label. Only
 						// the display label stays visible.
-						flag = ultraMaskedEdit.Visible = false;
-						label.Visible = flag;
+						this.Label1.Visible = this.maskedEdit.Visible = false;
 						break;
 					}
 				case SmartPanel.Mode.Add:
@@ -283,8 +278,8 @@ namespace Zalterel.Common
 						this.originalText = this.maskedEdit.Text;
 						if (!this.ReadOnly)
 						{
-							this.maskedEdit.Visible = flag = true;
-							this.displayLabel.Visible = !flag;
+							this.maskedEdit.Visible = true;
+							this.displayLabel.Visible = false;
 							this.Label1.Visible = true;
 						}
 						else
@@ -293,12 +288,8 @@ namespace Zalterel.Common
 							this.displayLabel.FieldText = (this.FieldText.Trim().Length == 0 ? baa.bbn.b() : string.Format(baa.bbn.xw(), this.currencySymbol.Trim(), this.FieldText.Trim(), this.currencyCode.Trim()));
 							this.displayLabel.Scrollable = false;
 							this.displayLabel.SetContentHeightWidth(this.maskedEdit.Height, this.maskedEdit.Width);
-							Label label1 = this.Label1;
-							LabelEx labelEx1 = this.displayLabel;
-							UltraMaskedEdit ultraMaskedEdit1 = this.maskedEdit;
-							labelEx1.Visible = true;
-							flag = ultraMaskedEdit1.Visible = false;
-							label1.Visible = flag;
+							this.displayLabel.Visible = true;
+							this.Label1.Visible = this.maskedEdit.Visible = false;
 						}
 						break;
 					}
@@ -308,12 +299,8 @@ namespace Zalterel.Common
 						this.displayLabel.FieldText = (this.FieldText.Trim().Length == 0 ? baa.bbn.b() : string.Format(baa.bbn.xw(), this.currencySymbol.Trim(), this.FieldText.Trim(), this.currencyCode.Trim()));
 						this.displayLabel.Scrollable = false;
 						this.displayLabel.SetContentHeightWidth(this.maskedEdit.Height, this.maskedEdit.Width);
-						Label label2 = this.Label1;
-						LabelEx labelEx2 = this.displayLabel;
-						UltraMaskedEdit ultraMaskedEdit2 = this.maskedEdit;
-						labelEx2.Visible = true;
-						flag = ultraMaskedEdit2.Visible = false;
-						label2.Visible = flag;
+						this.displayLabel.Visible = true;
+						this.Label1.Visible = this.maskedEdit.Visible = false;
 						break;
 					}
 				case SmartPanel.Mode.Lost:
