@@ -586,13 +586,13 @@ namespace Zalterel.Common
 			// Language text boxes are generated in BindNodeToEditor with Tags counting down from
 			// the number of Value columns. This counter starts at the page's control count minus
 			// one, which excludes the untagged valueTextBox, and steps down in the same order.
-			// Each box therefore maps to column Value+num. For example, with valueTextBox plus
+			// Each box therefore maps to column Value+valueColumnNumber. For example, with valueTextBox plus
 			// three language boxes, the boxes map to Value3, Value2 and Value1.
-			int num = this.propertiesPage.Controls.Count - 1;
+			int valueColumnNumber = this.propertiesPage.Controls.Count - 1;
 
 			foreach (System.Windows.Forms.Control control in propertiesPage.Controls)
 			{
-				string columnName = StringConstants.Value + num.ToString();
+				string columnName = StringConstants.Value + valueColumnNumber.ToString();
 				// valueTextBox carries an empty Tag, so only the generated language boxes are
 				// handled here and only they move the counter.
 				if (control.Tag != null && control.Tag.ToString() != StringConstants.EmptyString)
@@ -601,7 +601,7 @@ namespace Zalterel.Common
 					{
 						this.currentRow[columnName] = (control as Zalterel.UI.Controls.pcTextBox).FieldText.Replace('/', '\\').Trim();
 					}
-					num--;
+					valueColumnNumber--;
 				}
 			}
 
@@ -793,8 +793,8 @@ namespace Zalterel.Common
 			}
 			else
 			{
-				System.Data.DataRow[] array = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + value + "' and HasApply = true");
-				if (array.Length != 0)
+				System.Data.DataRow[] applyToRows = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + value + "' and HasApply = true");
+				if (applyToRows.Length != 0)
 				{
 					this.selectAllCheckBox.Checked = true;
 				}
@@ -802,14 +802,13 @@ namespace Zalterel.Common
 				{
 					this.selectAllCheckBox.Checked = false;
 				}
-				array = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + value + "' and HasApply = false");
+				applyToRows = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + value + "' and HasApply = false");
 				for (int i = 0; i < this.workgroupsListBox.Items.Count; i++)
 				{
 					this.workgroupsListBox.SetItemChecked(i, false);
-					System.Data.DataRow[] array2 = array;
-					for (int j = 0; j < array2.Length; j++)
+					for (int j = 0; j < applyToRows.Length; j++)
 					{
-						System.Data.DataRow dataRow = array2[j];
+						System.Data.DataRow dataRow = applyToRows[j];
 						if ((this.workgroupsListBox.Items[i] as System.Data.DataRowView).Row[FieldNameConstants.LookupId].ToString() == dataRow["WorkgroupGUID"].ToString())
 						{
 							this.workgroupsListBox.SetItemChecked(i, true);
@@ -846,9 +845,9 @@ namespace Zalterel.Common
 			this.isLoading = true;
 			SuspendLayout();
 			pathLabel.Text = GetNodePath(node);
-			System.Data.DataRow[] array = currentTable.Select("LookupGUID='" + valueGuid + "'");
+			System.Data.DataRow[] nodeRows = currentTable.Select("LookupGUID='" + valueGuid + "'");
 			#region Begin data to Edit Panel
-			if (array.Length == 0)
+			if (nodeRows.Length == 0)
 			{
 				currentRow = currentTable.NewRow();
 				currentTable.Rows.Add(currentRow);
@@ -875,16 +874,16 @@ namespace Zalterel.Common
 			}
 			else
 			{
-				currentRow = array[0];
+				currentRow = nodeRows[0];
 			}
 			#endregion
 			#region Bind values to Edit Panel
-			// num3 is the top offset of the next generated language box, and each box adds 38. For
+			// boxTop is the top offset of the next generated language box, and each box adds 38. For
 			// example, the boxes start at 41, 79 and 117. Dock Top then decides their final
 			// position.
-			int num = 1;
-			int num2 = 3;
-			int num3 = 41;
+			int valueColumnNumber = 1;
+			int boxLeft = 3;
+			int boxTop = 41;
 
 			// hack to handle empty table when CreateDataRow
 			if (currentRow.ItemArray.Length != 0)
@@ -893,20 +892,20 @@ namespace Zalterel.Common
 				valueTextBox.SwitchMode(Zalterel.UI.Controls.SmartPanel.Mode.EDIT);
 				// Counts the columns whose name contains StringConstants.Value. That includes the
 				// base Value column, so the count is one more than the number of language columns.
-				int num4 = 0;
+				int valueColumnCount = 0;
 				foreach (System.Data.DataColumn dataColumn in currentRow.Table.Columns)
 				{
 					if (dataColumn.ColumnName.Contains(StringConstants.Value))
 					{
-						num4++;
+						valueColumnCount++;
 					}
 				}
 				// Language boxes are built only once, the first time the page holds fewer controls
 				// than that count. Later binds reuse the existing boxes and only refill their
 				// text.
-				if (propertiesPage.Controls.Count < num4)
+				if (propertiesPage.Controls.Count < valueColumnCount)
 				{
-					num = num4;
+					valueColumnNumber = valueColumnCount;
 					// valueTextBox is taken out and added back after the generated boxes, which
 					// keeps its docking order relative to them.
 					this.propertiesPage.Controls.Remove(this.valueTextBox);
@@ -914,18 +913,18 @@ namespace Zalterel.Common
 					{
 						if (dataColumn2.ColumnName.Contains(StringConstants.Value))
 						{
-							string key = StringConstants.Value + num.ToString();
-							string key2 = StringConstants.ColumnName + num.ToString();
+							string key = StringConstants.Value + valueColumnNumber.ToString();
+							string key2 = StringConstants.ColumnName + valueColumnNumber.ToString();
 							Zalterel.UI.Controls.pcTextBox ucTextBox = new Zalterel.UI.Controls.pcTextBox();
-							ucTextBox.Name = StringConstants.UcTextBox + num.ToString();
+							ucTextBox.Name = StringConstants.UcTextBox + valueColumnNumber.ToString();
 							ucTextBox.FieldLabel = DataHandle.Instance.GetLanguageLabelbyID(key2, string.Empty);
 							// The Tag is the number of the Value column. CollectUIEditable and the
 							// refill branch below depend on it to match each box to its column.
-							ucTextBox.Tag = num;
+							ucTextBox.Tag = valueColumnNumber;
 							ucTextBox.FieldText = currentRow[key].ToString().Trim();
 							ucTextBox.MaxLength = 100;
 							ucTextBox.Anchor = AnchorStyles.Top | AnchorStyles.Left;
-							ucTextBox.TabIndex = num;
+							ucTextBox.TabIndex = valueColumnNumber;
 							ucTextBox.Height = this.valueTextBox.Height;
 							ucTextBox.Width = this.valueTextBox.Width;
 							ucTextBox.AutoSize = false;
@@ -933,32 +932,32 @@ namespace Zalterel.Common
 							ucTextBox.BorderStyleTextBox = Infragistics.Win.UIElementBorderStyle.None;
 							ucTextBox.Dock = DockStyle.Top;
 							ucTextBox.SwitchMode(Zalterel.UI.Controls.SmartPanel.Mode.EDIT);
-							ucTextBox.Location = new System.Drawing.Point(num2, num3);
+							ucTextBox.Location = new System.Drawing.Point(boxLeft, boxTop);
 							ucTextBox.FieldTextChanged += new EventHandler<EventArgs>(LanguageLabel_FieldTextChanged);
 							ucTextBox.CreateControl();
 							this.propertiesPage.Controls.Add(ucTextBox);
 
-							num3 = num3 + 38;
-							num--;
+							boxTop = boxTop + 38;
+							valueColumnNumber--;
 						}
 					}
 					propertiesPage.Controls.Add(valueTextBox);
 				}
 				else
 				{
-					num = num4;
+					valueColumnNumber = valueColumnCount;
 					foreach (System.Windows.Forms.Control control in propertiesPage.Controls)
 					{
 						if (control.Tag != null && control.Tag.ToString() != StringConstants.EmptyString)
 						{
 							string tag = control.Tag.ToString();
-							string key3 = StringConstants.Value + num.ToString();
+							string key3 = StringConstants.Value + valueColumnNumber.ToString();
 							// Refills the existing language boxes in the same descending column
 							// order used when they were created.
-							if (System.Convert.ToInt16(tag) > 0 && num <= num4)
+							if (System.Convert.ToInt16(tag) > 0 && valueColumnNumber <= valueColumnCount)
 							{
 								(control as Zalterel.UI.Controls.pcTextBox).FieldText = currentRow[key3].ToString().Trim();
-								num--;
+								valueColumnNumber--;
 							}
 						}
 					}
@@ -1113,14 +1112,13 @@ namespace Zalterel.Common
 			this.SuspendLayout();
 			ClearEditUI();
 			lookupTreeView.Nodes.Clear();
-			System.Data.DataRow[] array = this.currentTable.Select("Level<>1 and Level<>4 and Type='" + this.lookupType.ToString() + "'");
-			string text = string.Empty;
-			System.Data.DataRow[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			System.Data.DataRow[] lookupRows = this.currentTable.Select("Level<>1 and Level<>4 and Type='" + this.lookupType.ToString() + "'");
+			string lookupId = string.Empty;
+			for (int i = 0; i < lookupRows.Length; i++)
 			{
-				System.Data.DataRow dataRow = array2[i];
-				text = dataRow[FieldNameConstants.LookupId].ToString();
-				if (string.Compare(text, StringConstants.LakCurrency, true) != 0)
+				System.Data.DataRow dataRow = lookupRows[i];
+				lookupId = dataRow[FieldNameConstants.LookupId].ToString();
+				if (string.Compare(lookupId, StringConstants.LakCurrency, true) != 0)
 				{
 					if (DataHandle.Instance.UserLanguageID == StringConstants.EmptyString || DataHandle.Instance.UserLanguageID == null)
 					{
@@ -1158,10 +1156,10 @@ namespace Zalterel.Common
 			// empty.
 			if (currentTable.Columns.Count > 0)
 			{
-				System.Data.DataRow[] array = this.currentTable.Select("Level=1");
-				for (int i = 0; i < array.Length; i++)
+				System.Data.DataRow[] levelOneRows = this.currentTable.Select("Level=1");
+				for (int i = 0; i < levelOneRows.Length; i++)
 				{
-					System.Data.DataRow dataRow = array[i];
+					System.Data.DataRow dataRow = levelOneRows[i];
 					if (DataHandle.Instance.UserLanguageID == StringConstants.EmptyString || DataHandle.Instance.UserLanguageID == null)
 					{
 						this.AddTreeNode(null, dataRow[FieldNameConstants.Value].ToString(), dataRow[FieldNameConstants.LookupId].ToString());
@@ -1175,10 +1173,10 @@ namespace Zalterel.Common
 				}
 				for (int j = 2; j <= 5; j++)
 				{
-					System.Data.DataRow[] array2 = this.currentTable.Select("Level=" + j.ToString());
-					for (int i = 0; i < array2.Length; i++)
+					System.Data.DataRow[] levelRows = this.currentTable.Select("Level=" + j.ToString());
+					for (int i = 0; i < levelRows.Length; i++)
 					{
-						System.Data.DataRow dataRow2 = array2[i];
+						System.Data.DataRow dataRow2 = levelRows[i];
 						System.Windows.Forms.TreeNode tn = CControlUtils.findNodeFromTreeByName(this.lookupTreeView, dataRow2["ParentID"].ToString());
 						if (DataHandle.Instance.UserLanguageID == StringConstants.EmptyString || DataHandle.Instance.UserLanguageID == null)
 						{
@@ -1445,16 +1443,16 @@ namespace Zalterel.Common
 						dataTransfer.Parameters.Add(StringConstants.UDFREFKEY, this.udfRefKey);
 						break;
 				}
-				string text = StringConstants.EmptyString;
+				string saveReply = StringConstants.EmptyString;
 				try
 				{
-					text = DataHandle.Instance.SaveLookupsRollups(dataTransfer);
+					saveReply = DataHandle.Instance.SaveLookupsRollups(dataTransfer);
 				}
 				catch (System.Exception)
 				{
-					text = StringConstants.EmptyString;
+					saveReply = StringConstants.EmptyString;
 				}
-				if (text == StringConstants.ZERO)
+				if (saveReply == StringConstants.ZERO)
 				{
 					this.IsDirty = false;
 					AcceptAllChanges();
@@ -1464,95 +1462,95 @@ namespace Zalterel.Common
 				// ']' in each segment is tested against every table key, and each table whose key
 				// it contains has its pending changes rolled back. For example, a reply shaped
 				// like "[keyA]...[keyB]..." rolls back the tables matched by keyA and keyB.
-				string[] array = text.Split(new char[]
+				string[] segments = saveReply.Split(new char[]
 				{
 					'['
 				});
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < segments.Length; i++)
 				{
-					string text2 = array[i];
+					string segment = segments[i];
 					// Splitting on '[' yields an empty first piece when the reply starts with '['.
 					// It also yields a single empty piece when the reply is empty. Both are
 					// skipped here.
-					if (text2.Trim() != StringConstants.EmptyString)
+					if (segment.Trim() != StringConstants.EmptyString)
 					{
-						string text3 = text2.Split(new char[]
+						string tableKeys = segment.Split(new char[]
 						{
 							']'
 						})[0];
-						if (text3.Contains(StringConstants.LookupTableKey))
+						if (tableKeys.Contains(StringConstants.LookupTableKey))
 						{
 							this.lookupTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.LookupApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.LookupApplyToTableKey))
 						{
 							this.lookupApplyToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.GeneralRollupTableKey))
+						if (tableKeys.Contains(StringConstants.GeneralRollupTableKey))
 						{
 							this.generalTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.GeneralApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.GeneralApplyToTableKey))
 						{
 							this.generalApplyToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.PeriodRollupTableKey))
+						if (tableKeys.Contains(StringConstants.PeriodRollupTableKey))
 						{
 							this.periodTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.PeriodApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.PeriodApplyToTableKey))
 						{
 							this.periodApplyToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.GLAccountRollupTableKey))
+						if (tableKeys.Contains(StringConstants.GLAccountRollupTableKey))
 						{
 							this.glAccountTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.GLAccountApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.GLAccountApplyToTableKey))
 						{
 							this.glAccountApplyToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.CommonRollupTableKey))
+						if (tableKeys.Contains(StringConstants.CommonRollupTableKey))
 						{
 							this.commonTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.CommonApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.CommonApplyToTableKey))
 						{
 							this.commonApplyToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.LanguageRollupTableKey))
+						if (tableKeys.Contains(StringConstants.LanguageRollupTableKey))
 						{
 							this.languageTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.LanguageApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.LanguageApplyToTableKey))
 						{
 							this.languageApplyToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.LookupAppliesToTableKey))
+						if (tableKeys.Contains(StringConstants.LookupAppliesToTableKey))
 						{
 							this.lookupAppliesToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.FiscalYearRollupTableKey))
+						if (tableKeys.Contains(StringConstants.FiscalYearRollupTableKey))
 						{
 							this.fiscalYearTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.FiscalYearApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.FiscalYearApplyToTableKey))
 						{
 							this.fiscalYearApplyToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.TapListRollupTableKey))
+						if (tableKeys.Contains(StringConstants.TapListRollupTableKey))
 						{
 							this.tapListTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.TapListApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.TapListApplyToTableKey))
 						{
 							this.tapListApplyToTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.TapControllerRollupTableKey))
+						if (tableKeys.Contains(StringConstants.TapControllerRollupTableKey))
 						{
 							this.tapControllerTable.RejectChanges();
 						}
-						if (text3.Contains(StringConstants.TapControllerApplyToTableKey))
+						if (tableKeys.Contains(StringConstants.TapControllerApplyToTableKey))
 						{
 							this.tapControllerApplyToTable.RejectChanges();
 						}
@@ -1860,12 +1858,12 @@ namespace Zalterel.Common
 					}
 					else
 					{
-						int num = 1;
+						int valueColumnNumber = 1;
 						foreach (System.Windows.Forms.Control control in propertiesPage.Controls)
 						{
 							// The comparison is by reference against a freshly built string, and
 							// generated boxes hold int Tags.
-							if (control.Tag == (object)num.ToString())
+							if (control.Tag == (object)valueColumnNumber.ToString())
 							{
 								currentNode.Text = control.Text != StringConstants.EmptyString ? control.Text : this.valueTextBox.FieldText;
 							}
@@ -1968,13 +1966,13 @@ namespace Zalterel.Common
 			System.Windows.Forms.TreeNode treeNode = this.lookupTreeView.SelectedNode;
 			if (treeNode != null)
 			{
-				System.Data.DataRow[] array;
+				System.Data.DataRow[] rowsToDelete;
 				if (showType == LOOKUPEDITORSHOWTYPE.LOOKUP)
 				{
-					array = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + this.currentRow[FieldNameConstants.LookupId].ToString() + "'");
-					for (int i = 0; i < array.Length; i++)
+					rowsToDelete = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + this.currentRow[FieldNameConstants.LookupId].ToString() + "'");
+					for (int i = 0; i < rowsToDelete.Length; i++)
 					{
-						System.Data.DataRow dataRow = array[i];
+						System.Data.DataRow dataRow = rowsToDelete[i];
 						dataRow.Delete();
 					}
 
@@ -1992,20 +1990,20 @@ namespace Zalterel.Common
 					}
 					if (this.currentRow[FieldNameConstants.LookupId].ToString() != StringConstants.EmptyString)
 					{
-						array = this.currentTable.Select("ParentId='" + this.currentRow[FieldNameConstants.LookupId].ToString() + "'");
-						for (int i = 0; i < array.Length; i++)
+						rowsToDelete = this.currentTable.Select("ParentId='" + this.currentRow[FieldNameConstants.LookupId].ToString() + "'");
+						for (int i = 0; i < rowsToDelete.Length; i++)
 						{
-							System.Data.DataRow dataRow = array[i];
+							System.Data.DataRow dataRow = rowsToDelete[i];
 							dataRow.Delete();
 						}
 						if (ShowType == LOOKUPEDITORSHOWTYPE.ROLLUP)
 						{
 							if (this.rollupType == ROLLUPTYPE.GENERAL || this.rollupType == ROLLUPTYPE.GLAPERIOD || this.rollupType == ROLLUPTYPE.GLACCOUNT || this.rollupType == ROLLUPTYPE.COMMON || this.rollupType == ROLLUPTYPE.LANGUAGE || this.rollupType == ROLLUPTYPE.GLAFISCALYEAR || this.rollupType == ROLLUPTYPE.TAPCONTROLLER)
 							{
-								array = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + this.currentRow[FieldNameConstants.LookupId].ToString() + "'");
-								for (int i = 0; i < array.Length; i++)
+								rowsToDelete = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + this.currentRow[FieldNameConstants.LookupId].ToString() + "'");
+								for (int i = 0; i < rowsToDelete.Length; i++)
 								{
-									System.Data.DataRow dataRow = array[i];
+									System.Data.DataRow dataRow = rowsToDelete[i];
 									dataRow.Delete();
 								}
 							}
@@ -2109,10 +2107,10 @@ namespace Zalterel.Common
 			}
 			string value = this.currentRow[FieldNameConstants.LookupId].ToString();
 			System.Data.DataRow dataRow = null;
-			System.Data.DataRow[] array = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + value + "' and HasApply = true");
+			System.Data.DataRow[] applyToRows = this.currentApplyToTable.Select("WorkgroupLookupGUID = '" + value + "' and HasApply = true");
 			if (selectAllCheckBox.Checked)
 			{
-				if (array.Length == 0)
+				if (applyToRows.Length == 0)
 				{
 					dataRow = this.currentApplyToTable.NewRow();
 					dataRow[FieldNameConstants.LookupId] = System.Guid.NewGuid();
@@ -2124,9 +2122,9 @@ namespace Zalterel.Common
 			}
 			else
 			{
-				if (array.Length != 0)
+				if (applyToRows.Length != 0)
 				{
-					array[0].Delete();
+					applyToRows[0].Delete();
 				}
 			}
 			DirtyChangedEvent(true);
@@ -2161,10 +2159,10 @@ namespace Zalterel.Common
 			}
 			else
 			{
-				System.Data.DataRow[] array = this.currentApplyToTable.Select("UICommonLookUpGuid = '" + value + "' and WorkgroupGUID = '" + workgroupId + "'");
-				if (array.Length != 0)
+				System.Data.DataRow[] applyToRows = this.currentApplyToTable.Select("UICommonLookUpGuid = '" + value + "' and WorkgroupGUID = '" + workgroupId + "'");
+				if (applyToRows.Length != 0)
 				{
-					array[0].Delete();
+					applyToRows[0].Delete();
 				}
 			}
 			DirtyChangedEvent(true);
