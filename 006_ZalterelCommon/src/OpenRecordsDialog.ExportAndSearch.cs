@@ -56,13 +56,13 @@ namespace Zalterel.Common
 			// be used directly as a file name. Each invalid character becomes a space.
 			Regex regex = new Regex(string.Format("[{0}]", Regex.Escape(new string(Path.GetInvalidFileNameChars()))));
 			viewName = regex.Replace(viewName, " ");
-			string format;
+			string baseName;
 			// A view name that is blank after cleaning falls back to the entity label plus a label
 			// and the current date and time. Separators in the date and time are replaced with
 			// spaces. For example, a time of 14:05:09 becomes "14 05 09".
 			if (viewName.Trim().Length <= 0)
 			{
-				format = string.Concat(new string[]
+				baseName = string.Concat(new string[]
 				{
 					this.GetEntityLabel(_entity),
 					" ",
@@ -73,26 +73,26 @@ namespace Zalterel.Common
 			}
 			else
 			{
-				format = viewName.Trim();
+				baseName = viewName.Trim();
 			}
-			string text = format + ".csv";
+			string fileName = baseName + ".csv";
 			if (exportMethod.ToLower() != "whyhowbynow??")
 			{
 				if (exportMethod.ToLower() == "cryingflyqby1_")
 				{
-					string text2 = Path.GetTempPath() + "ZalterelTemp";
-					if (!Directory.Exists(text2))
+					string tempFolder = Path.GetTempPath() + "ZalterelTemp";
+					if (!Directory.Exists(tempFolder))
 					{
-						Directory.CreateDirectory(text2);
+						Directory.CreateDirectory(tempFolder);
 					}
 					// The file is opened with FileMode.CreateNew, which throws if the file is
 					// already there. A leftover copy from an earlier send must therefore be
 					// removed first, and a failed delete ends the export.
-					if (File.Exists(text2 + "\\" + text))
+					if (File.Exists(tempFolder + "\\" + fileName))
 					{
 						try
 						{
-							File.Delete(text2 + "\\" + text);
+							File.Delete(tempFolder + "\\" + fileName);
 						}
 						catch (Exception)
 						{
@@ -100,7 +100,7 @@ namespace Zalterel.Common
 							return;
 						}
 					}
-					using (FileStream fileStream = new FileStream(text2 + "\\" + text, FileMode.CreateNew, FileAccess.ReadWrite))
+					using (FileStream fileStream = new FileStream(tempFolder + "\\" + fileName, FileMode.CreateNew, FileAccess.ReadWrite))
 					{
 						fileStream.Write(Encoding.UTF8.GetBytes(filterCondition), 0, Encoding.UTF8.GetByteCount(filterCondition));
 						fileStream.Flush();
@@ -108,11 +108,11 @@ namespace Zalterel.Common
 					}
 					FormSendMail formSendMail = new FormSendMail();
 					List<string> list = new List<string>();
-					list.Add(text2 + "\\" + text);
+					list.Add(tempFolder + "\\" + fileName);
 					formSendMail.DisableHTML = true;
-					formSendMail.Body = DataHandle.Instance.GetLanguageLabelbyID("EkoSGFN4vwQRPOBD", 0) + Environment.NewLine + text;
+					formSendMail.Body = DataHandle.Instance.GetLanguageLabelbyID("EkoSGFN4vwQRPOBD", 0) + Environment.NewLine + fileName;
 					formSendMail.Attachments = list;
-					formSendMail.Subject = DataHandle.Instance.GetLanguageLabelbyID("9d7uNr8Pzm6evZADFg", 0) + "Zalterel RecMan" + text;
+					formSendMail.Subject = DataHandle.Instance.GetLanguageLabelbyID("9d7uNr8Pzm6evZADFg", 0) + "Zalterel RecMan" + fileName;
 					// The temporary attachment is deleted whatever the mail dialog returns. Only
 					// the OK path swallows a failed delete. On the other path, an exception from
 					// File.Delete reaches the caller.
@@ -120,7 +120,7 @@ namespace Zalterel.Common
 					{
 						try
 						{
-							File.Delete(text2 + "\\" + text);
+							File.Delete(tempFolder + "\\" + fileName);
 						}
 						catch (Exception)
 						{
@@ -128,7 +128,7 @@ namespace Zalterel.Common
 					}
 					else
 					{
-						File.Delete(text2 + "\\" + text);
+						File.Delete(tempFolder + "\\" + fileName);
 					}
 				}
 			}
@@ -138,7 +138,7 @@ namespace Zalterel.Common
 				saveFileDialog.Filter = "CSV file (*.csv)|*.csv";
 				saveFileDialog.DefaultExt = "csv";
 				saveFileDialog.Title = DataHandle.Instance.GetLanguageLabelbyID("b2PqtjhjzuufgKKpD1", 0);
-				saveFileDialog.FileName = text;
+				saveFileDialog.FileName = fileName;
 				saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 				if (saveFileDialog.ShowDialog() == DialogResult.OK)
 				{
@@ -339,14 +339,14 @@ namespace Zalterel.Common
 					Guid queryId = new Guid(this.cboSavedQueries.SelectedValue.ToString());
 					if (queryId != Guid.Empty)
 					{
-						DataRow[] array = DataHandle.Instance.GetSavedQueries(this.DataFormType.ToString()).Select("KYP46njMXQgbB7NV0j='" + queryId.ToString() + "'");
-						if (array.Length != 0)
+						DataRow[] queryRows = DataHandle.Instance.GetSavedQueries(this.DataFormType.ToString()).Select("KYP46njMXQgbB7NV0j='" + queryId.ToString() + "'");
+						if (queryRows.Length != 0)
 						{
 							this.btnStoreQuery.Enabled = true;
 							this.btnQueryAction.Enabled = true;
-							string text = array[0]["KYP2BKJLd6elzugyfo"].ToString();
-							this.LoadFavoriteFilter(text);
-							if ((bool)array[0]["KYPQo1wD6v69l6WyET"])
+							string queryFilter = queryRows[0]["KYP2BKJLd6elzugyfo"].ToString();
+							this.LoadFavoriteFilter(queryFilter);
+							if ((bool)queryRows[0]["KYPQo1wD6v69l6WyET"])
 							{
 								this.chkDefaultQuery.Checked = true;
 								this.chkDefaultQuery.Enabled = false;
