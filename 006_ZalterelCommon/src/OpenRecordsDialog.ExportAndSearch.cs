@@ -152,21 +152,21 @@ namespace Zalterel.Common
 							File.Delete(saveFileDialog.FileName);
 						}
 					}
-					catch (IOException ex3)
+					catch (IOException ex)
 					{
-						MessageBox.Show(ex3.Message, DataHandle.Instance.GetLanguageLabelbyID("d8o3QKG2supXX6l3i5",0), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						MessageBox.Show(ex.Message, DataHandle.Instance.GetLanguageLabelbyID("d8o3QKG2supXX6l3i5",0), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
-					catch (UnauthorizedAccessException ex4)
+					catch (UnauthorizedAccessException ex)
 					{
-						MessageBox.Show(ex4.Message, DataHandle.Instance.GetLanguageLabelbyID("d8o3QKG2supXX6l3i5", 0), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+						MessageBox.Show(ex.Message, DataHandle.Instance.GetLanguageLabelbyID("d8o3QKG2supXX6l3i5", 0), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
-					using (FileStream fileStream2 = new FileStream(saveFileDialog.FileName, FileMode.CreateNew, FileAccess.ReadWrite))
+					using (FileStream fileStream = new FileStream(saveFileDialog.FileName, FileMode.CreateNew, FileAccess.ReadWrite))
 					{
-						fileStream2.Write(Encoding.UTF8.GetBytes(filterCondition), 0, Encoding.UTF8.GetByteCount(filterCondition));
-						fileStream2.Flush();
-						fileStream2.Close();
+						fileStream.Write(Encoding.UTF8.GetBytes(filterCondition), 0, Encoding.UTF8.GetByteCount(filterCondition));
+						fileStream.Flush();
+						fileStream.Close();
 					}
 				}
 			}
@@ -213,19 +213,19 @@ namespace Zalterel.Common
 		{
 			DataTransfer dataTransfer = new DataTransfer();
 			dataTransfer.EncryptionKey = DataHandle.Instance.EncryptionKey;
-			using (DataTransfer dataTransfer2 = dataTransfer)
+			using (dataTransfer)
 			{
-				dataTransfer2.TargetMethod = "KYP75TcpZ1o6SYOwI6";
-				dataTransfer2.TargetMethod = "KYPsiGN9CHgVSrIHAh";
-				dataTransfer2.Parameters.Add("KYPwOv4F7O5yPEVYJ1", this.DataFormType.ToString());
-				dataTransfer2.Parameters.Add("KYPjZViECLUkJYvaXD", "--Search---");
-				dataTransfer2.Parameters.Add("KYPIZdhBKrvY15mTtM", e.Argument.ToString());
+				dataTransfer.TargetMethod = "KYP75TcpZ1o6SYOwI6";
+				dataTransfer.TargetMethod = "KYPsiGN9CHgVSrIHAh";
+				dataTransfer.Parameters.Add("KYPwOv4F7O5yPEVYJ1", this.DataFormType.ToString());
+				dataTransfer.Parameters.Add("KYPjZViECLUkJYvaXD", "--Search---");
+				dataTransfer.Parameters.Add("KYPIZdhBKrvY15mTtM", e.Argument.ToString());
 				if (DataHandle.Instance.MaxListPaneRecords > 0)
 				{
-					dataTransfer2.Parameters.Add("KYP8s9NDAw9QWe1ntF", this.pageIndex.ToString());
-					dataTransfer2.Parameters.Add("KYPxufKs3UmWndG7YB", DataHandle.Instance.MaxListPaneRecords.ToString());
+					dataTransfer.Parameters.Add("KYP8s9NDAw9QWe1ntF", this.pageIndex.ToString());
+					dataTransfer.Parameters.Add("KYPxufKs3UmWndG7YB", DataHandle.Instance.MaxListPaneRecords.ToString());
 				}
-				DataTransfer dataFormList = DataHandle.Instance.GetDataFormList(dataTransfer2);
+				DataTransfer dataFormList = DataHandle.Instance.GetDataFormList(dataTransfer);
 				// The cancel flag is checked after the blocking server call, because the call
 				// itself cannot be interrupted. A result that arrives after a cancel is dropped.
 				if (this.cancellingSearch)
@@ -235,19 +235,19 @@ namespace Zalterel.Common
 				}
 				if (dataFormList.Parameters["KYPME9e8NkU53vn4sE"].ToString() != "KYPufrx3PNEOQvj6w7" && dataFormList.Parameters["KYP6Bqf4rYhYrQAkVm"].ToString().Contains("KYPOMWgLmCVVbENxv3"))
 				{
-					if (!dataTransfer2.Parameters.ContainsKey("KYP8s9NDAw9QWe1ntF"))
+					if (!dataTransfer.Parameters.ContainsKey("KYP8s9NDAw9QWe1ntF"))
 					{
-						dataTransfer2.Parameters.Add("KYP8s9NDAw9QWe1ntF", this.pageIndex.ToString());
+						dataTransfer.Parameters.Add("KYP8s9NDAw9QWe1ntF", this.pageIndex.ToString());
 					}
-					if (!dataTransfer2.Parameters.ContainsKey("KYPxufKs3UmWndG7YB"))
+					if (!dataTransfer.Parameters.ContainsKey("KYPxufKs3UmWndG7YB"))
 					{
-						dataTransfer2.Parameters.Add("KYPxufKs3UmWndG7YB", "KYB2saEVs3QO32wCir");
+						dataTransfer.Parameters.Add("KYPxufKs3UmWndG7YB", "KYB2saEVs3QO32wCir");
 					}
 					else
 					{
-						dataTransfer2.Parameters["KYPxufKs3UmWndG7YB"] = "KYB2saEVs3QO32wCir";
+						dataTransfer.Parameters["KYPxufKs3UmWndG7YB"] = "KYB2saEVs3QO32wCir";
 					}
-					dataFormList = DataHandle.Instance.GetDataFormList(dataTransfer2);
+					dataFormList = DataHandle.Instance.GetDataFormList(dataTransfer);
 					if (dataFormList.Parameters["KYPME9e8NkU53vn4sE"].ToString() == "KYPufrx3PNEOQvj6w7")
 					{
 						// These MessageBoxView calls run on the worker thread rather than the UI
