@@ -14,8 +14,8 @@ namespace Zalterel.Common
 {
     // The members of the obfuscated set of OpenRecordsDialog (its SavedQueries, FavoriteFilter, Criteria and
     // ExportAndSearch pieces) that no file declares (missing code): the designer fields and their layout, and the
-    // obfuscated names under which Criteria/ExportAndSearch call the methods that SavedQueries/FavoriteFilter hold
-    // under plain names (joined here, each pointing at the fuller one). The dialog shows four criteria lines (field,
+    // other names under which the pieces call the methods that SavedQueries/FavoriteFilter hold (joined here, each
+    // pointing at the fuller one). The dialog shows four criteria lines (field,
     // condition, value as text with a lookup button, number, date or yes/no, a relative-date range), joined by And/Or,
     // the saved queries of the entity, and the result grid with its pages.
     public partial class OpenRecordsDialog
