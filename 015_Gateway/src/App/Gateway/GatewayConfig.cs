@@ -14,24 +14,24 @@ namespace AppGateway
     {
         #region Fields
 
-        public static Guid SessionId = Guid.Empty;
+        public static Guid IncidentId = Guid.Empty;
 
-        public static string AuthToken = Localization.StringTable.Text0();
+        public static string IncidentTitle = Localization.StringTable.Text0();
 
-        public static Guid RequestId = Guid.Empty;
+        public static Guid NewId = Guid.Empty;
 
-        public static Guid TransactionId = Guid.Empty;
+        public static Guid OrgRollupId = Guid.Empty;
 
-        public static string ApiKey = Localization.StringTable.Text0();
+        public static string OrgRollupDesc = Localization.StringTable.Text0();
 
-        public static string SecretKey = Localization.StringTable.Text0();
+        public static string AccessLevelId = Localization.StringTable.Text0();
 
-        public static string EndpointUrl = Localization.StringTable.Text0();
+        public static string AccessLevelDesc = Localization.StringTable.Text0();
 
         /// <summary>
         /// Stays None until code assigns a state.
         /// </summary>
-        public static global::Gateway.EStates ConnectionState = global::Gateway.EStates.None;
+        public static global::Gateway.EStates IncidentState = global::Gateway.EStates.None;
 
         #endregion
     }

@@ -95,7 +95,7 @@ namespace Gateway.Incident
                 {
                     DataRow _newRow = dtInvOrganizationTable.NewRow();
                     _newRow[DBIdentifiers.BASE_KEY] = Guid.NewGuid();
-                    _newRow[DBIdentifiers.BASE_BOOK] = GatewayConfig.RequestId;
+                    _newRow[DBIdentifiers.BASE_BOOK] = GatewayConfig.NewId;
                     dtInvOrganizationTable.Rows.Add(_newRow);
 
                     LinkInvolvedOrganizations link = new LinkInvolvedOrganizations(ref this.dtResponseList);
@@ -142,7 +142,7 @@ namespace Gateway.Incident
 
                     DataRow _newRow = dtInvPersonTable.NewRow();
                     _newRow[DBIdentifiers.BASE_KEY] = Guid.NewGuid();
-                    _newRow[DBIdentifiers.BASE_BOOK] = GatewayConfig.RequestId;
+                    _newRow[DBIdentifiers.BASE_BOOK] = GatewayConfig.NewId;
 
                     LinkInvolvedPersons link = new LinkInvolvedPersons();
 
@@ -179,7 +179,7 @@ namespace Gateway.Incident
                 {
                     DataRow _newRow = dtInvVehicleTable.NewRow();
                     _newRow[DBIdentifiers.BASE_KEY] = Guid.NewGuid();
-                    _newRow[DBIdentifiers.BASE_BOOK] = GatewayConfig.RequestId;
+                    _newRow[DBIdentifiers.BASE_BOOK] = GatewayConfig.NewId;
                     dtInvVehicleTable.Rows.Add(_newRow);
                     CommonUtils.PopulateCurrencyData(_newRow);
                     LinkInvolvedVehicles link = new LinkInvolvedVehicles();
@@ -216,7 +216,7 @@ namespace Gateway.Incident
                 {
                     DataRow _newRow = dtInvItemTable.NewRow();
                     _newRow[DBIdentifiers.BASE_KEY] = Guid.NewGuid();
-                    _newRow[DBIdentifiers.BASE_BOOK] = GatewayConfig.RequestId;
+                    _newRow[DBIdentifiers.BASE_BOOK] = GatewayConfig.NewId;
                     dtInvItemTable.Rows.Add(_newRow);
                     CommonUtils.PopulateCurrencyData(_newRow);
                     LinkInvolvedItems link = new LinkInvolvedItems();

@@ -285,14 +285,14 @@ namespace Gateway.Incident
                 DataRow foundRow = dsEIncidentData.Tables[StringTable.Text85()].Rows[0];
                 // The column must hold a Guid string. An empty or malformed value throws a
                 // FormatException.
-                GatewayConfig.SessionId = new Guid(foundRow[StringTable.Text166()].ToString());
-                GatewayConfig.AuthToken = foundRow[StringTable.Text119()].ToString();
-                GatewayConfig.SecretKey = foundRow[StringTable.Text743()].ToString();
-                GatewayConfig.EndpointUrl = foundRow[StringTable.Text742()].ToString();
-                // A DBNull transaction column maps to Guid.Empty. Any other value must parse as a
+                GatewayConfig.IncidentId = new Guid(foundRow[StringTable.Text166()].ToString());
+                GatewayConfig.IncidentTitle = foundRow[StringTable.Text119()].ToString();
+                GatewayConfig.AccessLevelId = foundRow[StringTable.Text743()].ToString();
+                GatewayConfig.AccessLevelDesc = foundRow[StringTable.Text742()].ToString();
+                // A DBNull org rollup column maps to Guid.Empty. Any other value must parse as a
                 // Guid or the constructor throws.
-                GatewayConfig.TransactionId = foundRow[StringTable.Text747()] == DBNull.Value ? Guid.Empty : new Guid(foundRow[StringTable.Text747()].ToString());
-                GatewayConfig.ApiKey = foundRow[StringTable.Text746()].ToString();
+                GatewayConfig.OrgRollupId = foundRow[StringTable.Text747()] == DBNull.Value ? Guid.Empty : new Guid(foundRow[StringTable.Text747()].ToString());
+                GatewayConfig.OrgRollupDesc = foundRow[StringTable.Text746()].ToString();
 
                 // This must run after the GatewayConfig fields above are set, because it copies
                 // them into ContextRow.
@@ -303,7 +303,7 @@ namespace Gateway.Incident
                 // The status column can be DBNull. In that case a boxed short 0 is used, because
                 // unboxing to short needs a boxed short, and the result is then cast to EStates. A
                 // stored status of 3, for example, becomes (EStates)3.
-                GatewayConfig.ConnectionState = (EStates)(short)(dsEIncidentData.Tables[StringTable.Text85()].Rows[0][StringTable.Text341()] == DBNull.Value
+                GatewayConfig.IncidentState = (EStates)(short)(dsEIncidentData.Tables[StringTable.Text85()].Rows[0][StringTable.Text341()] == DBNull.Value
                                                         ? (object)(short)0
                                                         : dsEIncidentData.Tables[StringTable.Text85()].Rows[0][StringTable.Text341()]);
 
@@ -640,7 +640,7 @@ namespace Gateway.Incident
             if (dsmnIncident.IsDirty)
             {
                 //Save change
-                DialogResult result = MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1136(), StringTable.Text0()) + (pendingAction == StringTable.Text237() ? StringTable.Text0() : (StringTable.Text1137() + GatewayConfig.AuthToken + StringTable.Text436())) + StringTable.Text1138(), DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1139(), StringTable.Text0()), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, 400, 182, true);
+                DialogResult result = MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1136(), StringTable.Text0()) + (pendingAction == StringTable.Text237() ? StringTable.Text0() : (StringTable.Text1137() + GatewayConfig.IncidentTitle + StringTable.Text436())) + StringTable.Text1138(), DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1139(), StringTable.Text0()), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, 400, 182, true);
                 if (result == DialogResult.Yes)
                 {
                     // The grid selection is moving away, so the save must update the summary of
@@ -974,7 +974,7 @@ namespace Gateway.Incident
             {
                 // The prompt text starts with the current record's auth token, which LoadIncident
                 // took from the general row.
-                using (ActionPromptDialog promptDialog = new ActionPromptDialog(EStates.Accepted, GatewayConfig.AuthToken + StringTable.Text93() + DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1152(), StringTable.Text0())))
+                using (ActionPromptDialog promptDialog = new ActionPromptDialog(EStates.Accepted, GatewayConfig.IncidentTitle + StringTable.Text93() + DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1152(), StringTable.Text0())))
                 {
                     if (promptDialog.ShowDialog() == DialogResult.OK)
                     {
@@ -1065,7 +1065,7 @@ namespace Gateway.Incident
 
                 //Generate and assign the new ID for the new incident.
                 ContextRow.NewID = Guid.NewGuid();
-                GatewayConfig.RequestId = ContextRow.NewID;
+                GatewayConfig.NewId = ContextRow.NewID;
 
                 DataTransfer dataTransfer = new DataTransfer() { EncryptionKey = DataHandle.Instance.EncryptionKey };
                 dataTransfer.TargetMethod = StringTable.Text86();
@@ -1105,7 +1105,7 @@ namespace Gateway.Incident
                 // This assumes the fetched general table was empty, so the row just added is
                 // Rows[0].
                 dtGeneral.Rows[0][StringTable.Text166()] = ContextRow.NewID;
-                dtGeneral.Rows[0][StringTable.Text119()] = GatewayConfig.AuthToken;
+                dtGeneral.Rows[0][StringTable.Text119()] = GatewayConfig.IncidentTitle;
 
                 pnlReportGeneral.AcceptData(ref dtGeneral, ref dtPX);
 
@@ -1239,7 +1239,7 @@ namespace Gateway.Incident
             btnSave_Click();
             LoadIncidentList(true);
             LoadIncidentCount();
-            GatewayConfig.ConnectionState = stage;
+            GatewayConfig.IncidentState = stage;
             return true;
         }
 
@@ -1287,13 +1287,13 @@ namespace Gateway.Incident
         {
             // This takes values that LoadIncident copied into GatewayConfig. Called before those
             // are set, it copies whatever the previous load left there.
-            ContextRow.ID = new Guid(GatewayConfig.SessionId.ToString());
-            ContextRow.NewID = GatewayConfig.RequestId;
-            ContextRow.OrgRollupID = new Guid(GatewayConfig.TransactionId.ToString());
-            ContextRow.OrgRollupDesc = GatewayConfig.ApiKey;
-            ContextRow.Title1 = GatewayConfig.AuthToken;
-            ContextRow.AccessLevelID = GatewayConfig.SecretKey;
-            ContextRow.AccessLevelDesc = GatewayConfig.EndpointUrl;
+            ContextRow.ID = new Guid(GatewayConfig.IncidentId.ToString());
+            ContextRow.NewID = GatewayConfig.NewId;
+            ContextRow.OrgRollupID = new Guid(GatewayConfig.OrgRollupId.ToString());
+            ContextRow.OrgRollupDesc = GatewayConfig.OrgRollupDesc;
+            ContextRow.Title1 = GatewayConfig.IncidentTitle;
+            ContextRow.AccessLevelID = GatewayConfig.AccessLevelId;
+            ContextRow.AccessLevelDesc = GatewayConfig.AccessLevelDesc;
             ContextRow.EntityView = this;
 
             return ContextRow;

@@ -147,11 +147,11 @@ namespace Gateway.Incident
 
         public void PopulateData(ref DataTable visibilityTable)
         {
-            m_WorkGrpControl.PopulateDataWG( ref GatewayConfig.SessionId, ref visibilityTable);
+            m_WorkGrpControl.PopulateDataWG( ref GatewayConfig.IncidentId, ref visibilityTable);
             
-            m_cbStatus_SmallScreen.FieldValue = GatewayConfig.SecretKey;
-            m_RollupList_SmallScreen.FieldValue = GatewayConfig.TransactionId;
-            m_RollupList_SmallScreen.FieldText = GatewayConfig.ApiKey;
+            m_cbStatus_SmallScreen.FieldValue = GatewayConfig.AccessLevelId;
+            m_RollupList_SmallScreen.FieldValue = GatewayConfig.OrgRollupId;
+            m_RollupList_SmallScreen.FieldText = GatewayConfig.OrgRollupDesc;
 
             this.m_cbStatus_SmallScreen.Enabled = DataHandle.Instance.CurrentLoginInfo.IsAdministrator;
             this.m_RollupList_SmallScreen.Enabled = DataHandle.Instance.CurrentLoginInfo.IsAdministrator;
@@ -268,10 +268,10 @@ namespace Gateway.Incident
             // Work group changes are collected after the field values have been stored.
             m_WorkGrpControl.GetChangesWG();
 
-            GatewayConfig.SecretKey = this.m_cbStatus_SmallScreen.FieldValue == null ? string.Empty : this.m_cbStatus_SmallScreen.FieldValue.ToString();
+            GatewayConfig.AccessLevelId = this.m_cbStatus_SmallScreen.FieldValue == null ? string.Empty : this.m_cbStatus_SmallScreen.FieldValue.ToString();
             // An empty selection becomes Guid.Empty. Any other value must parse as a Guid, or the
             // Guid constructor throws FormatException.
-            GatewayConfig.TransactionId = m_RollupList_SmallScreen.FieldValue == null ? Guid.Empty : new Guid(m_RollupList_SmallScreen.FieldValue.ToString());
+            GatewayConfig.OrgRollupId = m_RollupList_SmallScreen.FieldValue == null ? Guid.Empty : new Guid(m_RollupList_SmallScreen.FieldValue.ToString());
 		}
 
         #endregion

@@ -450,7 +450,7 @@ namespace Gateway.Incident
 			_drIncident = _dtIncident.Rows[0];
 			// The id column is overwritten with the session id on every load, before anything is
 			// accepted.
-			_drIncident[StringTable.Text166()] = GatewayConfig.SessionId.ToString();
+			_drIncident[StringTable.Text166()] = GatewayConfig.IncidentId.ToString();
 			if (_drIncident[StringTable.Text743()].ToString() == string.Empty)
 			{
 				_drIncident[StringTable.Text743()] = StringTable.Text313();
@@ -496,7 +496,7 @@ namespace Gateway.Incident
 
 		public void PopulateFlagList(DataTable dtFlags)
 		{
-			flagListDescriptment.EntityRecordID = GatewayConfig.SessionId;
+			flagListDescriptment.EntityRecordID = GatewayConfig.IncidentId;
 			flagListDescriptment.SetupFlagControl(dtFlags);
 		}
         
@@ -623,7 +623,7 @@ namespace Gateway.Incident
 			incidentRow[StringTable.Text123()] = dtOccurredTime.FieldValue;
 			incidentRow[StringTable.Text125()] = chkOccurredOn.FieldValue;
 			incidentRow[StringTable.Text806()] = dtReportedDate.FieldValue;
-			incidentRow[StringTable.Text743()] = GatewayConfig.SecretKey;
+			incidentRow[StringTable.Text743()] = GatewayConfig.AccessLevelId;
 		}
 
 		public void AcceptData(ref DataTable dtIncidentTable, ref DataTable dtIncidentFlagsTable)
@@ -642,7 +642,7 @@ namespace Gateway.Incident
 				// Each flag row gets a fresh Guid and the current request id. Only the two flag
 				// columns are copied from the source row.
 				newRow[StringTable.Text166()] = Guid.NewGuid();
-				newRow[StringTable.Text280()] = GatewayConfig.RequestId;
+				newRow[StringTable.Text280()] = GatewayConfig.NewId;
 				newRow[StringTable.Text807()] = flagRow[StringTable.Text807()];
 				newRow[StringTable.Text808()] = flagRow[StringTable.Text808()];
 				dtIncidentFlagsTable.Rows.Add(newRow);
