@@ -37,55 +37,55 @@ namespace ActivityManagement
         /// Builds an Activity from one activity row; the second argument is not read here.
         /// REPORTED_DATE_TIME must parse as a date or DateTime.Parse throws.
         /// </summary>
-        public Dispatchlog.Activity MapRowToActivity(System.Data.DataRow e, bool f)
+        public Dispatchlog.Activity MapRowToActivity(System.Data.DataRow row, bool f)
         {
             // A null RTA_START starts the timer at the current local time. IsScheduled is true
             // when the reported time is now or later, so an activity reported for a future time
             // counts as scheduled.
             return new Dispatchlog.Activity
             {
-                ID = e[DispatchStrings.ID].ToString(),
-                ActivityNumber = e[DispatchStrings.ACTIVITY_NUMBER].ToString(),
-                ReportedDateTime = e[DispatchStrings.REPORTED_DATE_TIME].ToString(),
-                Priority = e[DispatchStrings.PRIORITY].ToString(),
-                PriorityLookupID = e[DispatchStrings.PRIORITY_LOOKUP_ID].ToString(),
-                SiteRollup = e[DispatchStrings.SITE_ROLLUP].ToString(),
-                SiteRollupID = e[DispatchStrings.SITE_ROLLUP_ID].ToString(),
-                Description = e[DispatchStrings.DESCRIPTION].ToString(),
-                Address1 = e[DispatchStrings.ADDRESS1].ToString(),
-                Address2 = e[DispatchStrings.ADDRESS2].ToString(),
-                PostalCode = e[DispatchStrings.POSTAL_CODE].ToString(),
-                GeoRollup = e[DispatchStrings.GEO_ROLLUP].ToString(),
-                GeoRollupID = e[DispatchStrings.GEO_ROLLUP_ID].ToString(),
-                CallCategoryRollup = e[DispatchStrings.CALL_CATEGORY_ROLLUP].ToString(),
-                CallCategoryRollupID = e[DispatchStrings.CALL_CATEGORY_ROLLUP_ID].ToString(),
-                CallSource = e[DispatchStrings.CALL_SOURCE].ToString(),
-                CallSourceLookupID = e[DispatchStrings.CALL_SOURCE_LOOKUP_ID].ToString(),
-                CallTakenBy = e[DispatchStrings.CALL_TAKEN_BY].ToString(),
-                CallTakenByID = e[DispatchStrings.CALL_TAKEN_BY_ID].ToString(),
-                ContactNumber = e[DispatchStrings.CONTACT_NUMBER].ToString(),
-                DispatchedBy = e[DispatchStrings.DISPTACHED_BY].ToString(),
-                DispatchedByID = e[DispatchStrings.DISPTACHED_BY_ID].ToString(),
-                InitiatedBy = e[DispatchStrings.INITIATED_BY].ToString(),
-                InitiatedByID = e[DispatchStrings.INITIATED_BY_ID].ToString(),
-                SiteNotes = e[DispatchStrings.SITE_NOTES].ToString(),
-                IsOffSite = DispatchUtils.CheckBoolField(DispatchStrings.IS_OFFSITE, e),
-                Notes = e[DispatchStrings.NOTES].ToString(),
-                OfficerStatus = e[DispatchStrings.OFFICER_STATUS].ToString(),
-                OfficerStatusID = e[DispatchStrings.OFFICER_STATUS_ID].ToString(),
-                OrganizationStatus = e[DispatchStrings.ORGANIZATION_STATUS].ToString(),
-                OrganizationStatusID = e[DispatchStrings.ORGANIZATION_STATUS_ID].ToString(),
-                RTAStart = e[DispatchStrings.RTA_START] == DBNull.Value ? System.DateTime.Now : parseDateTime(e[DispatchStrings.RTA_START].ToString()),
-                MaxSeconds = GetMaxSeconds(e[DispatchStrings.PRIORITY_LOOKUP_ID].ToString(),
-                e[DispatchStrings.SITE_ROLLUP_ID].ToString(), e[DispatchStrings.OFFICER_STATUS_ID].ToString(),
-                e[DispatchStrings.IS_OFFSITE].ToString()),
-                IsClosed = e[DispatchStrings.IS_CLOSED].ToString(),
-                IsReportRequired = e[DispatchStrings.IS_REPORT_REQUIRED].ToString(),
-                RecordOwner = e[DispatchStrings.RECORD_OWNER].ToString(),
-                RecordOwnerID = e[DispatchStrings.RECORD_OWNER_ID].ToString(),
-                HasSOP = DispatchUtils.CheckBoolField(DispatchStrings.HAS_SOP, e),
-                IsScheduled = DateTime.Now.CompareTo(DateTime.Parse(e[DispatchStrings.REPORTED_DATE_TIME].ToString())) <= 0,
-                Workgroup = GetParentActivityWorkgroup(e)
+                ID = row[DispatchStrings.ID].ToString(),
+                ActivityNumber = row[DispatchStrings.ACTIVITY_NUMBER].ToString(),
+                ReportedDateTime = row[DispatchStrings.REPORTED_DATE_TIME].ToString(),
+                Priority = row[DispatchStrings.PRIORITY].ToString(),
+                PriorityLookupID = row[DispatchStrings.PRIORITY_LOOKUP_ID].ToString(),
+                SiteRollup = row[DispatchStrings.SITE_ROLLUP].ToString(),
+                SiteRollupID = row[DispatchStrings.SITE_ROLLUP_ID].ToString(),
+                Description = row[DispatchStrings.DESCRIPTION].ToString(),
+                Address1 = row[DispatchStrings.ADDRESS1].ToString(),
+                Address2 = row[DispatchStrings.ADDRESS2].ToString(),
+                PostalCode = row[DispatchStrings.POSTAL_CODE].ToString(),
+                GeoRollup = row[DispatchStrings.GEO_ROLLUP].ToString(),
+                GeoRollupID = row[DispatchStrings.GEO_ROLLUP_ID].ToString(),
+                CallCategoryRollup = row[DispatchStrings.CALL_CATEGORY_ROLLUP].ToString(),
+                CallCategoryRollupID = row[DispatchStrings.CALL_CATEGORY_ROLLUP_ID].ToString(),
+                CallSource = row[DispatchStrings.CALL_SOURCE].ToString(),
+                CallSourceLookupID = row[DispatchStrings.CALL_SOURCE_LOOKUP_ID].ToString(),
+                CallTakenBy = row[DispatchStrings.CALL_TAKEN_BY].ToString(),
+                CallTakenByID = row[DispatchStrings.CALL_TAKEN_BY_ID].ToString(),
+                ContactNumber = row[DispatchStrings.CONTACT_NUMBER].ToString(),
+                DispatchedBy = row[DispatchStrings.DISPTACHED_BY].ToString(),
+                DispatchedByID = row[DispatchStrings.DISPTACHED_BY_ID].ToString(),
+                InitiatedBy = row[DispatchStrings.INITIATED_BY].ToString(),
+                InitiatedByID = row[DispatchStrings.INITIATED_BY_ID].ToString(),
+                SiteNotes = row[DispatchStrings.SITE_NOTES].ToString(),
+                IsOffSite = DispatchUtils.CheckBoolField(DispatchStrings.IS_OFFSITE, row),
+                Notes = row[DispatchStrings.NOTES].ToString(),
+                OfficerStatus = row[DispatchStrings.OFFICER_STATUS].ToString(),
+                OfficerStatusID = row[DispatchStrings.OFFICER_STATUS_ID].ToString(),
+                OrganizationStatus = row[DispatchStrings.ORGANIZATION_STATUS].ToString(),
+                OrganizationStatusID = row[DispatchStrings.ORGANIZATION_STATUS_ID].ToString(),
+                RTAStart = row[DispatchStrings.RTA_START] == DBNull.Value ? System.DateTime.Now : parseDateTime(row[DispatchStrings.RTA_START].ToString()),
+                MaxSeconds = GetMaxSeconds(row[DispatchStrings.PRIORITY_LOOKUP_ID].ToString(),
+                row[DispatchStrings.SITE_ROLLUP_ID].ToString(), row[DispatchStrings.OFFICER_STATUS_ID].ToString(),
+                row[DispatchStrings.IS_OFFSITE].ToString()),
+                IsClosed = row[DispatchStrings.IS_CLOSED].ToString(),
+                IsReportRequired = row[DispatchStrings.IS_REPORT_REQUIRED].ToString(),
+                RecordOwner = row[DispatchStrings.RECORD_OWNER].ToString(),
+                RecordOwnerID = row[DispatchStrings.RECORD_OWNER_ID].ToString(),
+                HasSOP = DispatchUtils.CheckBoolField(DispatchStrings.HAS_SOP, row),
+                IsScheduled = DateTime.Now.CompareTo(DateTime.Parse(row[DispatchStrings.REPORTED_DATE_TIME].ToString())) <= 0,
+                Workgroup = GetParentActivityWorkgroup(row)
             };
         }
 
@@ -398,17 +398,17 @@ namespace ActivityManagement
             return null;
         }
         /// <summary>
-        /// Opens the details dialog for activity v and returns whether the activity now has an SOP.
+        /// Opens the details dialog for the activity with the id activityId and returns whether the activity now has an SOP.
         /// The activity must be in the registry, or the lookup of its number throws.
         /// </summary>
-        internal void ViewActivity(string v, bool isScheduled, out bool activityHasSOP, bool isOffSite, bool editingActivity = false)
+        internal void ViewActivity(string activityId, bool isScheduled, out bool activityHasSOP, bool isOffSite, bool editingActivity = false)
         {
             activityHasSOP = false;
             ActivityViewer.EditingActivity = editingActivity;
 
-            var activityNumber = ActivityRegistry.Instance().GetActivities().Cast<Dispatchlog.Activity>().Where(a => a.ID.ToLower().Trim() == v.ToLower().Trim()).FirstOrDefault().ActivityNumber;
+            var activityNumber = ActivityRegistry.Instance().GetActivities().Cast<Dispatchlog.Activity>().Where(a => a.ID.ToLower().Trim() == activityId.ToLower().Trim()).FirstOrDefault().ActivityNumber;
             using (var vForm = new ActivityViewer())
-            using (var actiVForm = new ActivityDetailsView(v, isOffSite, editingActivity))
+            using (var actiVForm = new ActivityDetailsView(activityId, isOffSite, editingActivity))
             {
                 // The localized title prefix and the format string are joined before formatting,
                 // so the activity number goes into whatever placeholder the combined string holds.
@@ -430,9 +430,9 @@ namespace ActivityManagement
         /// Here a non-empty ReturnValue1 after the save is handled as a failure, the reverse of the
         /// create path; timers restart only when the dialog reports that the record was started.
         /// </summary>
-        internal void EditActivity(string v)
+        internal void EditActivity(string activityId)
         {
-            var actvity = ActivityRegistry.Instance().GetActivities().Cast<Dispatchlog.Activity>().Where(a => a.ID.ToLower().Trim() == v.ToLower().Trim()).FirstOrDefault();
+            var actvity = ActivityRegistry.Instance().GetActivities().Cast<Dispatchlog.Activity>().Where(a => a.ID.ToLower().Trim() == activityId.ToLower().Trim()).FirstOrDefault();
             using (var vForm = new FormNewActivity(actvity, false))
             {
                 if (vForm.ShowDialog() == DialogResult.OK)
@@ -631,9 +631,9 @@ namespace ActivityManagement
             }
         }
 
-        private Dispatchlog.Activity ParseDataRow(System.Data.DataRow e)
+        private Dispatchlog.Activity ParseDataRow(System.Data.DataRow row)
         {
-            return MapRowToActivity(e, false);
+            return MapRowToActivity(row, false);
         }
     }
 }

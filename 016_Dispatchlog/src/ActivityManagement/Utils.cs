@@ -41,9 +41,9 @@ namespace ActivityManagement
             return items;
         }
 
-        public void SetItems(System.Collections.Generic.List<string> b)
+        public void SetItems(System.Collections.Generic.List<string> newItems)
         {
-            items = b;
+            items = newItems;
         }
 
         /// <summary>
@@ -85,11 +85,11 @@ namespace ActivityManagement
         /// <summary>
         /// Replaces the whole DataSet reference under the same lock that guards instance creation.
         /// </summary>
-        public void SetDataSet(DataSet b)
+        public void SetDataSet(DataSet newDataSet)
         {
             lock (syncRoot)
             {
-                dataSet = b;
+                dataSet = newDataSet;
             }
         }
 

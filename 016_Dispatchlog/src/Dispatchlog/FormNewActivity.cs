@@ -378,7 +378,7 @@ namespace Dispatchlog
             browserBox_Initiated.EnableAutoComplete(EntityTypes.Personnel, OnBrowserCompleteInitiated);
         }
 
-        private void ReportTypeDirtyChanged(bool a)
+        private void ReportTypeDirtyChanged(bool dirty)
         {
             if (_isInit) return;
             if (refreshBar.CurrentMode == SmartPanel.Mode.View || refreshBar.CurrentMode == SmartPanel.Mode.Cancel) return;
@@ -401,7 +401,7 @@ namespace Dispatchlog
             }
         }
 
-        private void SiteRollupChanged(bool a)
+        private void SiteRollupChanged(bool dirty)
         {
             if (_isInit || Disposing || refreshBar.CurrentMode == SmartPanel.Mode.View || refreshBar.CurrentMode == SmartPanel.Mode.Cancel) return;
 
