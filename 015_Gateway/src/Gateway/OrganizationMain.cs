@@ -9,8 +9,6 @@ using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI;
 using Zalterel.Utilities;
-using _E = Gateway.ColumnNames;
-using _H = Gateway.TableNames;
 
 namespace Gateway
 {
@@ -88,13 +86,13 @@ namespace Gateway
         /// </summary>
         private void InitializeLables()
         {
-            this.labelCountry.Text = DataHandle.Instance.GetLanguageLabelbyID(_E.Organization_Maintenance_Main_View_Label_8, _H.Language_ID);
-            this.labelDescription.Text = DataHandle.Instance.GetLanguageLabelbyID(_E.Organization_Maintenance_Main_View_Label_7, _H.Language_ID);
-            this.labelState.Text = DataHandle.Instance.GetLanguageLabelbyID(_E.Organization_Maintenance_Main_View_Label_9, _H.Language_ID);
-            this.labelCity.Text = DataHandle.Instance.GetLanguageLabelbyID(_E.Organization_Maintenance_Main_View_Label_4, _H.Language_ID);
-            this.labelStreet1.Text = DataHandle.Instance.GetLanguageLabelbyID(_E.Organization_Maintenance_Main_View_Label_1, _H.Language_ID);
-            this.labelStreet2.Text = DataHandle.Instance.GetLanguageLabelbyID(_E.Organization_Maintenance_Main_View_Label_2, _H.Language_ID);
-            this.labelType.Text = DataHandle.Instance.GetLanguageLabelbyID(_E.Organization_Maintenance_Main_View_Label_5, _H.Language_ID);
+            this.labelCountry.Text = DataHandle.Instance.GetLanguageLabelbyID(ColumnNames.Organization_Maintenance_Main_View_Label_8, TableNames.Language_ID);
+            this.labelDescription.Text = DataHandle.Instance.GetLanguageLabelbyID(ColumnNames.Organization_Maintenance_Main_View_Label_7, TableNames.Language_ID);
+            this.labelState.Text = DataHandle.Instance.GetLanguageLabelbyID(ColumnNames.Organization_Maintenance_Main_View_Label_9, TableNames.Language_ID);
+            this.labelCity.Text = DataHandle.Instance.GetLanguageLabelbyID(ColumnNames.Organization_Maintenance_Main_View_Label_4, TableNames.Language_ID);
+            this.labelStreet1.Text = DataHandle.Instance.GetLanguageLabelbyID(ColumnNames.Organization_Maintenance_Main_View_Label_1, TableNames.Language_ID);
+            this.labelStreet2.Text = DataHandle.Instance.GetLanguageLabelbyID(ColumnNames.Organization_Maintenance_Main_View_Label_2, TableNames.Language_ID);
+            this.labelType.Text = DataHandle.Instance.GetLanguageLabelbyID(ColumnNames.Organization_Maintenance_Main_View_Label_5, TableNames.Language_ID);
         }
 
         /// <summary>
@@ -171,7 +169,7 @@ namespace Gateway
                                     // The second title is the localized caption followed by the
                                     // organization name, e.g. "Details: Acme" for a caption of
                                     // "Details".
-                                    Title2 = DataHandle.Instance.GetLanguageLabelbyID(_E.Organization_Details_Caption, _H.Language_ID) + ": " + reader.Value;
+                                    Title2 = DataHandle.Instance.GetLanguageLabelbyID(ColumnNames.Organization_Details_Caption, TableNames.Language_ID) + ": " + reader.Value;
                                     break;
 
                                 case XM50.Company_Name:
