@@ -19,7 +19,7 @@ namespace AppGateway
                 if (s != null)
                 {
                     // Null yields 0, but the empty string yields this offset basis.
-                    hashCode = (uint)2166136261;
+                    hashCode = 2166136261;
                     for (int i = 0; i < s.Length; i++)
                         hashCode = (s[i] ^ hashCode) * 16777619;
                 }
