@@ -8,25 +8,25 @@ namespace Dispatchlog
         /// Moves the first element matching the predicate to index 0 in place, shifting earlier
         /// elements up one slot. Returns false on an empty array or no match.
         /// </summary>
-        public static bool MoveToFront<T>(this T[] mos, Predicate<T> match)
+        public static bool MoveToFront<T>(this T[] items, Predicate<T> match)
         {
-            if (mos.Length == 0)
+            if (items.Length == 0)
             {
                 return false;
             }
 
-            int IndexOf = Array.FindIndex(mos, match);
+            int index = Array.FindIndex(items, match);
 
-            if (IndexOf == -1)
+            if (index == -1)
             {
                 return false;
             }
 
-            T obj = mos[IndexOf];
-            // Overlapping copy of the IndexOf elements before the match, one slot right; e.g.
+            T matched = items[index];
+            // Overlapping copy of the elements before the match, one slot right; e.g.
             // match at 3 gives [x,a,b,c,...] from [a,b,c,x,...].
-            Array.Copy(mos, 0, mos, 1, IndexOf);
-            mos[0] = obj;
+            Array.Copy(items, 0, items, 1, index);
+            items[0] = matched;
             return true;
         }
     }
