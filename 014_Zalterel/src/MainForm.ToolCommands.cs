@@ -975,8 +975,8 @@ namespace Zalterel
 
                 if (!isOpen)
                 {
-                    sai = new SearchIndex(DataHandle.Instance.CurrentLoginInfo.DatabaseID);
-                    sai.Show();
+                    searchIndex = new SearchIndex(DataHandle.Instance.CurrentLoginInfo.DatabaseID);
+                    searchIndex.Show();
                 }
             }
         }

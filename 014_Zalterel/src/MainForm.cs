@@ -23,7 +23,7 @@ namespace Zalterel
         private FormSettings settings;
         private Analyze_and_Report.ARMain _analysisAndReportingMain = null;
         private SplashForm splash;
-        private SearchIndex sai;
+        private SearchIndex searchIndex;
         private bool _preventAppExit;
 
         private IServiceConnectionMonitor _connectionMonitor;

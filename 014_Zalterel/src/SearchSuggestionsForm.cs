@@ -21,33 +21,33 @@ namespace Zalterel
 	/// </summary>
 	public class SearchSuggestionsForm : Form
 	{
-		private SearchIndex sANDi;
+		private SearchIndex searchIndex;
 		string toReturn;
 		private System.ComponentModel.IContainer components;
 
 		#region Constructors
-        public SearchSuggestionsForm(string notfound, List<string> suggestionWords, SearchIndex SandI)
+        public SearchSuggestionsForm(string notfound, List<string> suggestionWords, SearchIndex searchForm)
 		{
 			InitializeComponent();
             butOK.Text = DataHandle.Instance.GetLanguageLabelbyID("System_Button_Ok");
             btnCancel.Text = DataHandle.Instance.GetLanguageLabelbyID("System_Button_Cancel");
             label1.Text = "\"" + notfound + "\" " + DataHandle.Instance.GetLanguageLabelbyID("System_QS_NotFoundDidYouMean") + " ";
             gridResults.DataSource = suggestionWords;
-            sANDi = SandI;
+            searchIndex = searchForm;
             gridResults.DisplayLayout.Bands[0].Columns[0].Header.Caption = DataHandle.Instance.GetLanguageLabelbyID("System_QS_Results");
             gridResults.DisplayLayout.Bands[0].Columns[0].Header.Appearance.Reset();
             gridResults.DisplayLayout.Bands[0].Columns[0].CellAppearance.TextHAlign = HAlign.Center;
             gridResults.DataSource = suggestionWords;
 		}
 
-        public SearchSuggestionsForm(string notfound, DataTable dtresult, SearchIndex SandI)
+        public SearchSuggestionsForm(string notfound, DataTable dtresult, SearchIndex searchForm)
 		{
 			InitializeComponent();
             butOK.Text = DataHandle.Instance.GetLanguageLabelbyID("System_Button_Ok");
             btnCancel.Text = DataHandle.Instance.GetLanguageLabelbyID("System_Button_Cancel");
             label1.Text = "\"" + notfound + "\" " + DataHandle.Instance.GetLanguageLabelbyID("System_QS_NotFoundDidYouMean") + " ";
             gridResults.DataSource = dtresult;
-            sANDi = SandI;
+            searchIndex = searchForm;
             // The table needs at least one row, since Rows[0] throws on an empty table. The first
             // row is removed from the caller's own table, so it never appears in the grid and is
             // gone for the caller too.
@@ -90,7 +90,7 @@ namespace Zalterel
 		{
 			// This runs on every close, so ToSearch is always overwritten. It gets the chosen word
 			// after a pick, or null after Cancel or closing the window without choosing.
-			sANDi.ToSearch = toReturn;
+			searchIndex.ToSearch = toReturn;
 		}
 
 		#endregion
