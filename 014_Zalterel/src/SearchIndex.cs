@@ -450,339 +450,339 @@ namespace Zalterel
                 switch ((string)row.Cells["TableName"].Value)
                 {
                     case "Activities":
-                        entityName = "Activities"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        entityName = "Activities"; tab1 = "General"; id0 = row.Cells["ID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "ActivityAssignments":
-                        entityName = "Activities"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Activities"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "ActivityItems":
                         entityName = "Activities"; tab1 = "Involvement"; tab2 = "Items";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "ActivityOfficers":
                         entityName = "Activities"; tab1 = "Involvement"; tab2 = "Officers";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "ActivityOrganizationRequests":
-                        entityName = "Activities"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Activities"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "ActivityOrganizationResponses":
-                        entityName = "Activities"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Activities"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "ActivityOrganizations":
                         entityName = "Activities"; tab1 = "Involvement"; tab2 = "Organizations";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "ActivityPersonClothing":
                         entityName = "Activities"; tab1 = "Involvement"; tab2 = "Persons";
                         // ParentID2, not the row's own ID, is passed as the child ID here;
                         // ParentID is still the owning record.
-                        id0 = ((object)row.Cells["ParentID2"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ParentID2"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "ActivityPersonFlags":
                         entityName = "Activities"; tab1 = "Involvement"; tab2 = "Persons";
-                        id0 = ((object)row.Cells["ParentID2"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ParentID2"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "ActivityPersonInjuries":
-                        entityName = "Activities"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Activities"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "ActivityPersons":
                         entityName = "Activities"; tab1 = "Involvement"; tab2 = "Persons";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "ActivityVehicles":
                         entityName = "Activities"; tab1 = "Involvement"; tab2 = "Vehicles";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "LinkActivities":
                         entityName = "Activities"; tab1 = "General"; tab2 = "";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncidents":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncVehicles":
                         entityName = "Incidents"; tab1 = "Involvement"; tab2 = "Vehicles";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncItems":
                         entityName = "Incidents"; tab1 = "Involvement"; tab2 = "Items";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncPersons":
                         entityName = "Incidents"; tab1 = "Involvement"; tab2 = "Persons";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncOrganizations":
                         entityName = "Incidents"; tab1 = "Involvement"; tab2 = "Organizations";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncAssignments":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncInvestigationEvidenceLog":
                         entityName = "Incidents"; tab1 = "Investigation"; tab2 = "Evidence";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncInvestigationEvidenceLogStatus":
                         entityName = "Incidents"; tab1 = "Investigation"; tab2 = "Evidence";
-                        id0 = ((object)row.Cells["ParentID2"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ParentID2"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncInvestigationInterviewHistory":
                         entityName = "Incidents"; tab1 = "Investigation"; tab2 = "Interview";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncInvestigationInterviews":
                         entityName = "Incidents"; tab1 = "Investigation"; tab2 = "Interview";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncInvestigationLog":
                         entityName = "Incidents"; tab1 = "Investigation"; tab2 = "Logs";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncInvestigationSummaries":
                         entityName = "Incidents"; tab1 = "Investigation"; tab2 = "Summaries";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncInvestigationSummaryHistory":
                         entityName = "Incidents"; tab1 = "Investigation"; tab2 = "Summaries";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncInvestigators":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncNarrativeHistory":
                         entityName = "Incidents"; tab1 = "Narrative"; tab2 = "";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncNarratives":
                         entityName = "Incidents"; tab1 = "Narrative"; tab2 = "";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncOwnerHistory":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncPersonClothing":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncPersonFlags":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncPersonInjuries":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncReviews":
                         entityName = "Incidents"; tab1 = "Controls"; tab2 = "Reviews";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblIncVehicleDamages":
                         entityName = "Incidents"; tab1 = "Involvement"; tab2 = "Vehicles";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "LinkActivityToIncident":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkIncidents":
-                        entityName = "Incidents"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Incidents"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblItems":
-                        entityName = "Items"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        entityName = "Items"; tab1 = "General"; id0 = row.Cells["ID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblPersons":
-                        entityName = "Persons"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        entityName = "Persons"; tab1 = "General"; id0 = row.Cells["ID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkPersons":
                         entityName = "Persons"; tab1 = "General"; tab2 = "";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblPersonAddresses":
                         entityName = "Persons"; tab1 = "Contacts"; tab2 = "Address";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblPersonEmailAddresses":
                         entityName = "Persons"; tab1 = "Contacts"; tab2 = "EmailAddress";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblPersonFeatures":
                         entityName = "Persons"; tab1 = "General"; tab2 = "Features";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblPersonFlags":
-                        entityName = "Persons"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Persons"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblPersonIdentifications":
                         entityName = "Persons"; tab1 = "General"; tab2 = "Identifications";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblPersonPhoneNumbers":
                         entityName = "Persons"; tab1 = "Contacts"; tab2 = "PhoneNumbers";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblPersonTrespasses":
                         entityName = "Persons"; tab1 = "General"; tab2 = "Trespass";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblVehicles":
-                        entityName = "Vehicles"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        entityName = "Vehicles"; tab1 = "General"; id0 = row.Cells["ID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkOrganizationToVehicle":
-                        entityName = "Vehicles"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Vehicles"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkPersonToVehicle":
-                        entityName = "Vehicles"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Vehicles"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkVehicles":
-                        entityName = "Vehicles"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Vehicles"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCases":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseItems":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseAssignments":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseInvestigationEvidenceLog":
-                        entityName = "Cases"; tab1 = "Evidence"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "Evidence"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseInvestigationEvidenceLogStatus":
                         entityName = "Cases"; tab1 = "Investigation"; tab2 = "Evidence";
-                        id0 = ((object)row.Cells["ParentID2"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ParentID2"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblCaseInvestigationInterviewHistory":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseInvestigationInterviews":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseInvestigationLog":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseInvestigationSummaries":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseInvestigationSummaryHistory":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseInvestigators":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseNarrativeHistory":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseNarratives":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblCaseReviews":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkCases":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkIncidentToCase":
-                        entityName = "Cases"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Cases"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblOrganizations":
-                        entityName = "Organizations"; tab1 = "General"; id0 = ((object)row.Cells["ID"].Value).ToString();
+                        entityName = "Organizations"; tab1 = "General"; id0 = row.Cells["ID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkOrganizations":
-                        entityName = "Organizations"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Organizations"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblLinkPersonToOrganization":
-                        entityName = "Organizations"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Organizations"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncOrgRequests":
-                        entityName = "Organizations"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Organizations"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblIncOrgResponses":
-                        entityName = "Organizations"; tab1 = "General"; id0 = ((object)row.Cells["ParentID"].Value).ToString();
+                        entityName = "Organizations"; tab1 = "General"; id0 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id0, tab1 };
                         break;
                     case "tblOrganizationAddresses":
                         entityName = "Organizations"; tab1 = "Contacts"; tab2 = "Address";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblOrganizationEmailAddresses":
                         entityName = "Organizations"; tab1 = "Contacts"; tab2 = "EmailAddress";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     case "tblOrganizationPhoneNumbers":
                         entityName = "Organizations"; tab1 = "Contacts"; tab2 = "PhoneNumber";
-                        id0 = ((object)row.Cells["ID"].Value).ToString(); id1 = ((object)row.Cells["ParentID"].Value).ToString();
+                        id0 = row.Cells["ID"].Value.ToString(); id1 = row.Cells["ParentID"].Value.ToString();
                         param = new string[] { entityName, id1, tab1, tab2, id0 };
                         break;
                     // Table names not listed leave param null, so the double-click sends nothing.
