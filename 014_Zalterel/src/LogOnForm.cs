@@ -177,8 +177,8 @@ namespace Zalterel
         private bool ReadSetup()
         {
             Uri url;
-            string text = URL.EndsWith("/") ? URL : URL + "/";
-            if (!Uri.TryCreate(text, UriKind.Absolute, out url) || !ConnectionStatus.IsUrlValid(url))
+            string address = URL.EndsWith("/") ? URL : URL + "/";
+            if (!Uri.TryCreate(address, UriKind.Absolute, out url) || !ConnectionStatus.IsUrlValid(url))
             {
                 ShowStatus("The server does not answer at this address.");
                 ActiveControl = txtUrl;

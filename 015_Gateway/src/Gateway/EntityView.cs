@@ -533,18 +533,18 @@ namespace Gateway
 		
 		internal void ApplyGroupFilter(string filter, bool refresh)
 		{
-			string text = string.Empty;
+			string filterValue = string.Empty;
 			
 			for (int i = 0; i < workgroups.Count; i++)
 			{
 				if (workgroups[i].Key == filter.Trim())
-					text = workgroups[i].Value;
+					filterValue = workgroups[i].Value;
 			}
 
 			if (refresh)
 			{
 				ClearFilter();
-				FilterList("AccountStatus", text, refresh);
+				FilterList("AccountStatus", filterValue, refresh);
 			}
 		}
 		
