@@ -70,7 +70,7 @@ namespace Dispatchlog
 
             messageView.Visible = false;
             this.presenter = new ActivityPresenter(this);
-            this.lblMsg.Text = String.Format(DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString1238(), (String)StringPool.PooledString1()) + StringPool.PooledString767() + DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString1239(), (String)StringPool.PooledString1()), Environment.NewLine);
+            this.lblMsg.Text = String.Format(DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString1238(), StringPool.PooledString1()) + StringPool.PooledString767() + DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString1239(), StringPool.PooledString1()), Environment.NewLine);
             this.lblMsg.Enabled = false;
         }
         #endregion
@@ -979,7 +979,7 @@ namespace Dispatchlog
 
             if (ScheduleFilterActive)
             {
-                MessageBoxView.Show(string.Format(DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString1256(), (String)StringPool.PooledString1()) + StringPool.PooledString187() + DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString1257(), (string)StringPool.PooledString1()), Environment.NewLine), StringPool.PooledString67(), MessageBoxButtons.OK, MessageBoxIcon.Warning, 400, 182);
+                MessageBoxView.Show(string.Format(DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString1256(), StringPool.PooledString1()) + StringPool.PooledString187() + DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString1257(), StringPool.PooledString1()), Environment.NewLine), StringPool.PooledString67(), MessageBoxButtons.OK, MessageBoxIcon.Warning, 400, 182);
                 return;
             }
 
@@ -1187,7 +1187,7 @@ namespace Dispatchlog
                             return;
                         }
 
-                        f1.Text = string.Format(DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString766(), (String)StringPool.PooledString1()) + StringPool.PooledString767(), titleRef);
+                        f1.Text = string.Format(DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString766(), StringPool.PooledString1()) + StringPool.PooledString767(), titleRef);
                         ctrl.Dock = DockStyle.Fill;
                         f1.Controls.Add(ctrl);
                         f1.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -1318,7 +1318,7 @@ namespace Dispatchlog
                 Activity activity = (Activity)currentRow.ListObject;
                 if (activity != null)
                 {
-                    activity.MaxSeconds = presenter.GetMaxSeconds((e.Row[StringPool.PooledString151()] != DBNull.Value) ? e.Row[StringPool.PooledString151()].ToString() : StringPool.PooledString1(), (e.Row[StringPool.PooledString205()] != DBNull.Value) ? e.Row[StringPool.PooledString205()].ToString() : StringPool.PooledString1(), (e.Row[StringPool.PooledString401()] != DBNull.Value) ? e.Row[StringPool.PooledString401()].ToString() : StringPool.PooledString1(), (e.Row[StringPool.PooledString421()] != DBNull.Value) ? e.Row[StringPool.PooledString421()].ToString() : StringPool.PooledString488(), (String)StringPool.PooledString1());
+                    activity.MaxSeconds = presenter.GetMaxSeconds((e.Row[StringPool.PooledString151()] != DBNull.Value) ? e.Row[StringPool.PooledString151()].ToString() : StringPool.PooledString1(), (e.Row[StringPool.PooledString205()] != DBNull.Value) ? e.Row[StringPool.PooledString205()].ToString() : StringPool.PooledString1(), (e.Row[StringPool.PooledString401()] != DBNull.Value) ? e.Row[StringPool.PooledString401()].ToString() : StringPool.PooledString1(), (e.Row[StringPool.PooledString421()] != DBNull.Value) ? e.Row[StringPool.PooledString421()].ToString() : StringPool.PooledString488(), StringPool.PooledString1());
                     SetRTAandElapsedTime(activity);
                 }
             }
@@ -1461,11 +1461,11 @@ namespace Dispatchlog
                         foreach (string selectedFile in files) // Implemented for reading multiple attachments.
                         {
                             DataRow newrow = Repository.Data.GetAttachments().NewRow();
-                            newrow[StringPool.PooledString55()] = (System.Guid)(Guid.NewGuid());
+                            newrow[StringPool.PooledString55()] = Guid.NewGuid();
                             newrow[StringPool.PooledString106()] = new byte[Convert.ToByte(0)];
-                            newrow[StringPool.PooledString1245()] = (System.String)(string.Empty);
-                            newrow[StringPool.PooledString1246()] = (System.String)(selectedFile);
-                            newrow[StringPool.PooledString709()] = (System.Boolean)(false);
+                            newrow[StringPool.PooledString1245()] = string.Empty;
+                            newrow[StringPool.PooledString1246()] = selectedFile;
+                            newrow[StringPool.PooledString709()] = false;
                             attachmentDialog.DataSource = newrow;
                         }
 
@@ -1602,7 +1602,7 @@ namespace Dispatchlog
         {
             valueList.ValueListItems.Clear();
 
-            valueList.ValueListItems.Add(StringPool.PooledString115(), StringPool.PooledString1232() + DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString143(), (String)StringPool.PooledString1()) + StringPool.PooledString1258());
+            valueList.ValueListItems.Add(StringPool.PooledString115(), StringPool.PooledString1232() + DataHandle.Instance.GetLanguageLabelbyID(StringPool.PooledString143(), StringPool.PooledString1()) + StringPool.PooledString1258());
         }
         private void ApplyClickedFilter(string workgroup)
         {

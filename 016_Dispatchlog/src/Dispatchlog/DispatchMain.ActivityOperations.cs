@@ -827,11 +827,11 @@ namespace Dispatchlog
             {
                 // Find Assigned Grid Row
 
-                UltraGridRow row = this.assignedView.GetHostingGrid().Rows.Cast<UltraGridRow>().FirstOrDefault(det => ((DataRow)e.Row)[DbConstants.FLD_ONDUTY_OFFICER].ToString() == ((DataRowView)det.ListObject).Row[DbConstants.FLD_OFFICER_ID].ToString());
+                UltraGridRow row = this.assignedView.GetHostingGrid().Rows.Cast<UltraGridRow>().FirstOrDefault(det => e.Row[DbConstants.FLD_ONDUTY_OFFICER].ToString() == ((DataRowView)det.ListObject).Row[DbConstants.FLD_OFFICER_ID].ToString());
 
                 // Find OnDuty Grid Row
 
-                UltraGridRow srow = this.onDutyView.GetHostingGrid().Rows.Cast<UltraGridRow>().FirstOrDefault(det => ((DataRow)e.Row)[DbConstants.FLD_ONDUTY_OFFICER].ToString() == ((DataRowView)det.ListObject).Row[DbConstants.FLD_OFFICER_ID].ToString());
+                UltraGridRow srow = this.onDutyView.GetHostingGrid().Rows.Cast<UltraGridRow>().FirstOrDefault(det => e.Row[DbConstants.FLD_ONDUTY_OFFICER].ToString() == ((DataRowView)det.ListObject).Row[DbConstants.FLD_OFFICER_ID].ToString());
 
                 if (row != null)
                 {
@@ -872,7 +872,7 @@ namespace Dispatchlog
                 // column changes are ignored.
                 if (e.Column.ColumnName == DbConstants.FLD_OFFICER_ALERTTIME || e.Column.ColumnName == DbConstants.FLD_OFFICER_ISALERT)
                 {
-                    UltraGridRow row = this.assignedView.GetHostingGrid().Rows.Cast<UltraGridRow>().FirstOrDefault(det => ((DataRowView)det.ListObject).Row[DbConstants.FLD_OFFICER_ID].ToString() == ((DataRow)e.Row)[DbConstants.FLD_OFFICER_ID].ToString());
+                    UltraGridRow row = this.assignedView.GetHostingGrid().Rows.Cast<UltraGridRow>().FirstOrDefault(det => ((DataRowView)det.ListObject).Row[DbConstants.FLD_OFFICER_ID].ToString() == e.Row[DbConstants.FLD_OFFICER_ID].ToString());
 
                     if (row != null)
                     {

@@ -51,7 +51,7 @@ namespace Dispatchlog
             // Clearing highlights and the activity selection on entering the on-duty tab keeps
             // rows picked on the assigned tab from staying marked.
             assignedView.HighlightRows(null);
-            activityView.ApplyWorkgroupSelection((List<string>)null);
+            activityView.ApplyWorkgroupSelection(null);
             assignedView.ClearSelection();
             this.activityView.Select();
             this.activityView.ApplyCurrentlyEditing();
@@ -76,7 +76,7 @@ namespace Dispatchlog
                 }
                 else
                 {
-                    activityView.ApplyWorkgroupSelection((List<string>) null);
+                    activityView.ApplyWorkgroupSelection(null);
                 }
             }
 

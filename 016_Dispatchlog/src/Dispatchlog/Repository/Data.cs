@@ -63,7 +63,7 @@ namespace Dispatchlog.Repository
 
                     // Any status other than the success value goes to the shared status check and
                     // leaves the cached dataset unchanged.
-                    if (returnedDataTransfer.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                    if (returnedDataTransfer.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                     {
                         // The cache is replaced with the server's dataset, and AcceptChanges marks
                         // it as the unchanged baseline. Later diffgrams then hold only edits made
@@ -409,7 +409,7 @@ namespace Dispatchlog.Repository
 
                     DataTransfer returnedDataTransfer = Zalterel.Data.DataHandle.Instance.GetDispatchLogMain(dtTransfer);
 
-                    if (returnedDataTransfer.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                    if (returnedDataTransfer.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                     {
                         DataSetStore.GetInstance().SetDataSet(returnedDataTransfer.GetDataSet());
                         DataSetStore.GetInstance().GetDataSet().AcceptChanges();
@@ -447,7 +447,7 @@ namespace Dispatchlog.Repository
 
                 DataTransfer returnedDataTransfer = Zalterel.Data.DataHandle.Instance.GetDispatchLogMain(dtTransfer);
 
-                if (returnedDataTransfer.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                if (returnedDataTransfer.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                 {
                     tempResults = returnedDataTransfer.GetDataSet();
                     tempResults.AcceptChanges();
@@ -483,7 +483,7 @@ namespace Dispatchlog.Repository
                 dataTransfer.Parameters.Add(StringPool.PooledString1173(), StringPool.PooledString515());
                 dataTransfer.Parameters.Add(StringPool.PooledString1174(), recordID);
                 var result = DataHandle.Instance.GetDispatchLogMain(dataTransfer);
-                if (result.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                if (result.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                 {
 
 
@@ -521,7 +521,7 @@ namespace Dispatchlog.Repository
 
                     DataTransfer returnedDataTransfer2 = DataHandle.Instance.SaveDataForm(dataTransfer2);
 
-                    if (returnedDataTransfer2.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                    if (returnedDataTransfer2.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                     {
                         retValue = true;
                         SavedSuccessfull = true;
@@ -533,7 +533,7 @@ namespace Dispatchlog.Repository
 
                         // The server can ask for a full reload by returning this parameter with
                         // its own name as the value.
-                        if ((returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString62())) && (returnedDataTransfer2.Parameters[(object)StringPool.PooledString62()].ToString() == StringPool.PooledString62()))
+                        if ((returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString62())) && (returnedDataTransfer2.Parameters[StringPool.PooledString62()].ToString() == StringPool.PooledString62()))
                         {
                             RefreshRequired(null, new EventArgs());
                         }
@@ -545,7 +545,7 @@ namespace Dispatchlog.Repository
                         // without logging or raising a refresh.
                         if (returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString1175()))
                         {
-                            if (returnedDataTransfer2.Parameters[(object)StringPool.PooledString1175()].ToString() == StringPool.PooledString62())
+                            if (returnedDataTransfer2.Parameters[StringPool.PooledString1175()].ToString() == StringPool.PooledString62())
                             {
                                 Zalterel.Shared.Logger.Log(StringPool.PooledString1176(), LoggerEventTypes.INFORMATION, 9113, null, System.Environment.MachineName, DateTime.Now);
                             }
@@ -588,7 +588,7 @@ namespace Dispatchlog.Repository
 
                     DataTransfer returnedDataTransfer2 = DataHandle.Instance.SaveDataForm(dataTransfer2);
 
-                    if (returnedDataTransfer2.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                    if (returnedDataTransfer2.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                     {
 
                         SavedSuccessfull = true;
@@ -597,7 +597,7 @@ namespace Dispatchlog.Repository
 
                         if (returnedDataTransfer2.Parameters.Contains(StringPool.PooledString20()))
                         {
-                            retValue.ReturnValue1 = returnedDataTransfer2.Parameters[(object)StringPool.PooledString20()].ToString();
+                            retValue.ReturnValue1 = returnedDataTransfer2.Parameters[StringPool.PooledString20()].ToString();
                             // Select with the formatted filter must find the record, or [0] throws
                             // IndexOutOfRangeException after the server has already saved.
                             dsResult.Tables[StringPool.PooledString0()].Select(String.Format(StringPool.PooledString470(), recordId))[0][StringPool.PooledString20()] = retValue.ReturnValue1;
@@ -608,7 +608,7 @@ namespace Dispatchlog.Repository
                             // An empty or missing flag counts as false. Any text other than the
                             // XML boolean forms ("true", "false", "1", "0") makes
                             // XmlConvert.ToBoolean throw.
-                            retValue.ReturnValue2 = (!String.IsNullOrEmpty(returnedDataTransfer2.Parameters[(object)StringPool.PooledString765()] as String) ? XmlConvert.ToBoolean((returnedDataTransfer2.Parameters[StringPool.PooledString765()] as String).ToLower()) : false);
+                            retValue.ReturnValue2 = (!String.IsNullOrEmpty(returnedDataTransfer2.Parameters[StringPool.PooledString765()] as String) ? XmlConvert.ToBoolean((returnedDataTransfer2.Parameters[StringPool.PooledString765()] as String).ToLower()) : false);
                         }
 
                         // The diffgram was already pushed above, so clearing the row states here
@@ -661,7 +661,7 @@ namespace Dispatchlog.Repository
                         SavedSuccessfull = false;
                         if (returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString1175()))
                         {
-                            if (returnedDataTransfer2.Parameters[(object)StringPool.PooledString1175()].ToString().ToLower() == StringPool.PooledString1179())
+                            if (returnedDataTransfer2.Parameters[StringPool.PooledString1175()].ToString().ToLower() == StringPool.PooledString1179())
                             {
 
 
@@ -676,7 +676,7 @@ namespace Dispatchlog.Repository
 
 
                             }
-                            else if (returnedDataTransfer2.Parameters[(object)StringPool.PooledString1175()].ToString().ToLower().Contains(StringPool.PooledString1182()))
+                            else if (returnedDataTransfer2.Parameters[StringPool.PooledString1175()].ToString().ToLower().Contains(StringPool.PooledString1182()))
                             {
                                 // The fixed numbers are the width and height of the message box.
                                 MessageBoxView.ShowByLabelId(StringPool.PooledString1183(), StringPool.PooledString67(), MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182, true);
@@ -731,7 +731,7 @@ namespace Dispatchlog.Repository
                     System.Data.DataSet incomingDataset = dataTransfer.GetDiffGramDataSet();
                     DataTransfer returnedDataTransfer = DataHandle.Instance.SaveDataForm(returnRowsTransfer);
 
-                    if (returnedDataTransfer.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                    if (returnedDataTransfer.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                     {
                         SavedSuccessfull = true;
 
@@ -741,20 +741,20 @@ namespace Dispatchlog.Repository
                             // dispatchers receive it. The filter must match exactly one row, or
                             // [0] throws.
                             var row = incomingDataset.Tables[StringPool.PooledString0()].Select(String.Format(StringPool.PooledString470(), recordID))[0];
-                            row[StringPool.PooledString20()] = returnedDataTransfer.Parameters[(object)StringPool.PooledString20()].ToString();
+                            row[StringPool.PooledString20()] = returnedDataTransfer.Parameters[StringPool.PooledString20()].ToString();
                             if (returnedDataTransfer.Parameters.Contains(StringPool.PooledString765()))
                             {
-                                row[StringPool.PooledString765()] = (!String.IsNullOrEmpty(returnedDataTransfer.Parameters[(object)StringPool.PooledString765()] as String) ? XmlConvert.ToBoolean((returnedDataTransfer.Parameters[StringPool.PooledString765()] as String).ToLower()) : false);
+                                row[StringPool.PooledString765()] = (!String.IsNullOrEmpty(returnedDataTransfer.Parameters[StringPool.PooledString765()] as String) ? XmlConvert.ToBoolean((returnedDataTransfer.Parameters[StringPool.PooledString765()] as String).ToLower()) : false);
                             }
 
-                            retValue.ReturnValue1 = returnedDataTransfer.Parameters[(object)StringPool.PooledString20()].ToString();
+                            retValue.ReturnValue1 = returnedDataTransfer.Parameters[StringPool.PooledString20()].ToString();
                             // The cached row gets the value returned by the server.
                             DataSetStore.GetInstance().GetDataSet().Tables[StringPool.PooledString0()].Select(String.Format(StringPool.PooledString470(), recordID))[0][StringPool.PooledString20()] = retValue.ReturnValue1;
                         }
 
                         if (returnedDataTransfer.Parameters.Contains(StringPool.PooledString765()))
                         {
-                            retValue.ReturnValue2 = (!String.IsNullOrEmpty(returnedDataTransfer.Parameters[(object)StringPool.PooledString765()] as String) ? XmlConvert.ToBoolean((returnedDataTransfer.Parameters[StringPool.PooledString765()] as String).ToLower()) : false);
+                            retValue.ReturnValue2 = (!String.IsNullOrEmpty(returnedDataTransfer.Parameters[StringPool.PooledString765()] as String) ? XmlConvert.ToBoolean((returnedDataTransfer.Parameters[StringPool.PooledString765()] as String).ToLower()) : false);
                         }
 
                         DataSetStore.GetInstance().GetDataSet().AcceptChanges();
@@ -774,7 +774,7 @@ namespace Dispatchlog.Repository
 
                         if (returnedDataTransfer.Parameters.ContainsKey(StringPool.PooledString1175()))
                         {
-                            if (returnedDataTransfer.Parameters[(object)StringPool.PooledString1175()].ToString().ToLower() == StringPool.PooledString1179())
+                            if (returnedDataTransfer.Parameters[StringPool.PooledString1175()].ToString().ToLower() == StringPool.PooledString1179())
                             {
                                 if (!isNew)
                                 {
@@ -822,7 +822,7 @@ namespace Dispatchlog.Repository
 
                     DataTransfer returnedDataTransfer2 = DataHandle.Instance.SaveDataForm(dataTransfer2);
 
-                    if (returnedDataTransfer2.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                    if (returnedDataTransfer2.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                     {
                         RealTimeDispatch.Instance.PushChanges(dataTransfer.GetDiffGramDataSet());
 
@@ -846,7 +846,7 @@ namespace Dispatchlog.Repository
 
                         SavedSuccessfull = true;
 
-                        if ((returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString62())) && (returnedDataTransfer2.Parameters[(object)StringPool.PooledString62()].ToString() == StringPool.PooledString62()))
+                        if ((returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString62())) && (returnedDataTransfer2.Parameters[StringPool.PooledString62()].ToString() == StringPool.PooledString62()))
                         {
                             RefreshRequired(null, new EventArgs());
                         }
@@ -855,7 +855,7 @@ namespace Dispatchlog.Repository
                     {
                         // The error parameter is read only when it exists; a failure that lacks
                         // it still returns false and raises a refresh.
-                        if (returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString1175()) && returnedDataTransfer2.Parameters[(object)StringPool.PooledString1175()].ToString().ToLower().Trim() == StringPool.PooledString1179())
+                        if (returnedDataTransfer2.Parameters.ContainsKey(StringPool.PooledString1175()) && returnedDataTransfer2.Parameters[StringPool.PooledString1175()].ToString().ToLower().Trim() == StringPool.PooledString1179())
                         {
                             Zalterel.Shared.Logger.Log(StringPool.PooledString1187(), LoggerEventTypes.INFORMATION, 9117, null, System.Environment.MachineName, DateTime.Now);
                         }
@@ -885,7 +885,7 @@ namespace Dispatchlog.Repository
 
                 DataTransfer returnedDataTransfer = Zalterel.Data.DataHandle.Instance.GetDispatchLogSOP(dtTransfer);
 
-                if (returnedDataTransfer.Parameters[(object)StringPool.PooledString121()].ToString() == StringPool.PooledString758())
+                if (returnedDataTransfer.Parameters[StringPool.PooledString121()].ToString() == StringPool.PooledString758())
                 {
                     returnedResults = returnedDataTransfer.GetDataSet();
                     returnedResults.AcceptChanges();
