@@ -86,7 +86,7 @@ namespace Gateway.Incident
 
             // This table is the one that later adds, removes and AcceptNarrative operate on.
             this.dtaGridNrr = dt;
-            DataHelper.SetGridColvisibilityAndHeaderLabel((Control)this.daGridCtrl, GridConstants.NARR);
+            DataHelper.SetGridColvisibilityAndHeaderLabel(this.daGridCtrl, GridConstants.NARR);
             this.daGridCtrl.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
             this.ContextRow = contextRow;
             this.PopulateData(dt);
@@ -500,7 +500,7 @@ namespace Gateway.Incident
                     dr[GridConstants.COLUMN_NARR_ENTBY] = new System.Guid(editor.SelectedAuthorID);
                     // FieldText is the plain text used for the preview and summary; the RTF and
                     // Word forms are kept in their own columns.
-                    dr[GridConstants.COLUMN_NARR_TEXT] = ((FormTextEditor)editor).FieldText;
+                    dr[GridConstants.COLUMN_NARR_TEXT] = editor.FieldText;
                     dr[GridConstants.COLUMN_NARR_TEXT_RTF] = editor.RichFormatText;
                     dr[GridConstants.COLUMN_NARR_TEXTW] = editor.WordFormatText;
                     if (dr.Table.Columns.Contains(GridConstants.COLUMN_NARR_SENSORED))
@@ -510,13 +510,13 @@ namespace Gateway.Incident
 
                     // The summary is only written when the editor returned text and the table has
                     // a summary column, so an emptied entry keeps its previous summary.
-                    if (!string.IsNullOrEmpty(((FormTextEditor)editor).FieldText) && dr.Table.Columns.Contains(GridConstants.COLUMN_NARR_SUMMARY))
+                    if (!string.IsNullOrEmpty(editor.FieldText) && dr.Table.Columns.Contains(GridConstants.COLUMN_NARR_SUMMARY))
                     {
                         // The preview keeps at most 500 characters: text of 497 characters or more
                         // is cut to its first 497 and "..." is added, so a 600-character entry
                         // becomes 497 + 3 = 500. Text of exactly 497 characters also gets the
                         // "...".
-                        dr[GridConstants.COLUMN_NARR_SUMMARY] = ((FormTextEditor)editor).FieldText.Length >= 497 ? ((FormTextEditor)editor).FieldText.Substring(0, 497) + "..." : ((FormTextEditor)editor).FieldText.Substring(0, ((FormTextEditor)editor).FieldText.Length);
+                        dr[GridConstants.COLUMN_NARR_SUMMARY] = editor.FieldText.Length >= 497 ? editor.FieldText.Substring(0, 497) + "..." : editor.FieldText.Substring(0, editor.FieldText.Length);
                     }
                 }
             }

@@ -818,7 +818,7 @@ namespace Gateway.Incident
             catch (ArgumentOutOfRangeException ex)
             {
                 MessageBoxView.ShowByLabelId(StringTable.Text1145(), StringTable.Text484(), MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
-                Zalterel.Shared.Logger.Log(DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1145(), StringTable.Text0()) + StringTable.Text1146() + ex.ToString(), LoggerEventTypes.Error, 10001, (int?)null, null, DateTime.Now);
+                Zalterel.Shared.Logger.Log(DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1145(), StringTable.Text0()) + StringTable.Text1146() + ex.ToString(), LoggerEventTypes.Error, 10001, null, null, DateTime.Now);
                 // Both handlers return true, so callers treat any exception during save the same
                 // as a validation failure and cancel their action.
                 return true;
@@ -826,7 +826,7 @@ namespace Gateway.Incident
             catch (Exception ex)
             {
                 MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1147(), StringTable.Text0()) + ex.Message, StringTable.Text484(), MessageBoxButtons.OK, MessageBoxIcon.None, 400, 182, true);
-                Zalterel.Shared.Logger.Log(DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1147(), StringTable.Text0()) + StringTable.Text1146() + ex.ToString(), LoggerEventTypes.Error, 10002, (int?)null, null, DateTime.Now);
+                Zalterel.Shared.Logger.Log(DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1147(), StringTable.Text0()) + StringTable.Text1146() + ex.ToString(), LoggerEventTypes.Error, 10002, null, null, DateTime.Now);
                 return true;
             }
 
@@ -1179,7 +1179,7 @@ namespace Gateway.Incident
             {
                 string caption = DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1147(), StringTable.Text0());
                 MessageBoxView.Show(caption + ex.Message, StringTable.Text484(), MessageBoxButtons.OK, MessageBoxIcon.None, 400, 182, true);
-                Zalterel.Shared.Logger.Log(caption + System.Environment.NewLine + ex.ToString(), LoggerEventTypes.Error, 10003, (int?)null, null, DateTime.Now);
+                Zalterel.Shared.Logger.Log(caption + System.Environment.NewLine + ex.ToString(), LoggerEventTypes.Error, 10003, null, null, DateTime.Now);
                 return isSuccess;
             }
 
