@@ -972,7 +972,7 @@ namespace Gateway.Incident
 
             if (isError == false)
             {
-                // The prompt text starts with the current record's auth token, which LoadIncident
+                // The prompt text starts with the current record's title, which LoadIncident
                 // took from the general row.
                 using (ActionPromptDialog promptDialog = new ActionPromptDialog(EStates.Accepted, GatewayConfig.IncidentTitle + StringTable.Text93() + DataHandle.Instance.GetLanguageLabelbyID(StringTable.Text1152(), StringTable.Text0())))
                 {
@@ -1232,7 +1232,7 @@ namespace Gateway.Incident
             }
             // The order matters. The stage is written into the loaded data set first, then saved,
             // and only then are the list and the status counts reloaded, so they reflect the new
-            // status. The connection state is set last so that it matches the stage just applied.
+            // status. The incident state is set last so that it matches the stage just applied.
             updateSelectedRow = true;
             // The save runs with updateSelectedRow true, so the summary of the row that is still
             // selected is refreshed, not a previously selected one.

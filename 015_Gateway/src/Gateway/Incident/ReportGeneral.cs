@@ -448,7 +448,7 @@ namespace Gateway.Incident
 				return;
 			}
 			_drIncident = _dtIncident.Rows[0];
-			// The id column is overwritten with the session id on every load, before anything is
+			// The id column is overwritten with the loaded incident id on every load, before anything is
 			// accepted.
 			_drIncident[StringTable.Text166()] = GatewayConfig.IncidentId.ToString();
 			if (_drIncident[StringTable.Text743()].ToString() == string.Empty)
