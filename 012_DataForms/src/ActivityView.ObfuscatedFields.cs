@@ -11,7 +11,7 @@ using Zalterel.UI.Controls;
 
 namespace DataForms
 {
-    // The fields of the obfuscated build's partials (ActivityView.2.cs), which no file declares. Their types are read
+    // The fields of the obfuscated build's partials (ActivityView.RecordActions.cs), which no file declares. Their types are read
     // from how those partials use them; where the members they use belong to no type of this project, dynamic.
     // A field whose type the designer body holds exactly one control of is that control (the read-only
     // properties); no other is mapped to a designer control.

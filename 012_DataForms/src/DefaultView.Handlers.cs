@@ -73,7 +73,7 @@ namespace DataForms
             OnQuickMergeItems(sender, e);
         }
 
-        // The toolbar buttons that DefaultView.5's keyboard commands press.
+        // The toolbar buttons that DefaultView.ShortcutKeys's keyboard commands press.
         private void AddNewButton_Click(object sender, EventArgs e)
         {
             OnAdd(sender, e);
@@ -112,7 +112,7 @@ namespace DataForms
             return SaveRecord();
         }
 
-        /// <summary>The public save of another version (RecordViewer, ActivityView.3): true when the record is saved.</summary>
+        /// <summary>The public save of another version (RecordViewer, ActivityView.SaveAndLocation): true when the record is saved.</summary>
         public bool OnSave()
         {
             return Save();

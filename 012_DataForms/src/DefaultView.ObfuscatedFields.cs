@@ -12,7 +12,7 @@ using Zalterel.UI.Controls;
 
 namespace DataForms
 {
-    // The fields of the obfuscated build's partials (DefaultView.2.cs to .5), which no file declares. Their types are read
+    // The fields of the obfuscated build's partials (DefaultView.RecordActions.cs, .ListPane, .SecurityTabsAndMerge and .ShortcutKeys), which no file declares. Their types are read
     // from how those partials use them; where the members they use belong to no type of this project, dynamic.
     // A field is joined to the designer body's control (the read-only properties) where that control is the one of
     // the field's type or plays its role (the buttons by their text, the tab page by the control it holds); no other is

@@ -274,7 +274,7 @@ namespace Zalterel
 
 namespace Zalterel.Common
 {
-    /// <summary>Read by ActivityView.2.cs, CaseViewLogs.cs, HistoryView.cs, OrganizationViewLinks.cs, ucLinkInvolvedPersons.Designer.cs.</summary>
+    /// <summary>Read by ActivityView.RecordActions.cs, CaseViewLogs.cs, HistoryView.cs, OrganizationViewLinks.cs, ucLinkInvolvedPersons.Designer.cs.</summary>
     internal static class EntityNames
     {
         internal const string ACTIVITY = "ACTIVITY";

@@ -29,7 +29,7 @@ namespace DataForms
         }
     }
 
-    /// <summary>Read by IncidentView.4.cs.</summary>
+    /// <summary>Read by IncidentView.TotalsAndDates.cs.</summary>
     internal static class AccountType
     {
         internal const string expense_account = "expense_account";
@@ -124,7 +124,7 @@ namespace DataForms
         internal const string ORGANIZATION_ADDRESS_VIEW_TABLE = "ORGANIZATION_ADDRESS_VIEW_TABLE";
     }
 
-    /// <summary>Read by PersonView.4.cs, RecordViewer.cs.</summary>
+    /// <summary>Read by PersonView.DetailBinding.cs, RecordViewer.cs.</summary>
     internal static class AppEnviroment
     {
         internal const string ActivitiesTableName = "ActivitiesTableName";
@@ -248,7 +248,7 @@ namespace DataForms
         internal const string Empty = "Empty";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.RecordActions.cs.</summary>
     internal static class ApplicationViewDialogCaptions
     {
         internal const string HistoricAssignments = "HistoricAssignments";
@@ -323,7 +323,7 @@ namespace DataForms
         internal const string History_Load_alert1 = "History_Load_alert1";
     }
 
-    /// <summary>Read by DefaultView.4.cs.</summary>
+    /// <summary>Read by DefaultView.SecurityTabsAndMerge.cs.</summary>
     internal static class BLL
     {
         internal static class Shared
@@ -459,7 +459,7 @@ namespace DataForms
         }
     }
 
-    /// <summary>Read by ActivityView.2.cs.</summary>
+    /// <summary>Read by ActivityView.RecordActions.cs.</summary>
     internal static class Columns
     {
         internal static class Email
@@ -550,7 +550,7 @@ namespace DataForms
         internal const string TRUE = "TRUE";
     }
 
-    /// <summary>Read by ActivityInvolvedOrganizationView.cs, IncidentView.3.cs, IncidentView.4.cs, ucLossRecoveredInfo.Designer.cs, ucLossRecoveredInfo.cs.</summary>
+    /// <summary>Read by ActivityInvolvedOrganizationView.cs, IncidentView.RecordLoading.cs, IncidentView.TotalsAndDates.cs, ucLossRecoveredInfo.Designer.cs, ucLossRecoveredInfo.cs.</summary>
     internal static class Constants
     {
         internal const string ACTIVE = "ACTIVE";
@@ -616,7 +616,7 @@ namespace DataForms
         internal const string RecordSaveAction = "RecordSaveAction";
     }
 
-    /// <summary>Read by IncidentView.3.cs.</summary>
+    /// <summary>Read by IncidentView.RecordLoading.cs.</summary>
     internal static class DataColumnName
     {
         internal const string AccessLevel = "AccessLevel";
@@ -710,7 +710,7 @@ namespace DataForms
         internal const string t53 = "t53";
     }
 
-    /// <summary>Read by CaseView.2.cs, FormAddNarrative.cs.</summary>
+    /// <summary>Read by CaseView.IncidentsAndLosses.cs, FormAddNarrative.cs.</summary>
     internal static class DataFormResources
     {
         internal const string CaseIdColumn = "CaseIdColumn";
@@ -722,7 +722,7 @@ namespace DataForms
         internal const string RequiredFieldMessage = "RequiredFieldMessage";
     }
 
-    /// <summary>Read by DefaultView.3.cs.</summary>
+    /// <summary>Read by DefaultView.ListPane.cs.</summary>
     internal static class DataFormStringID
     {
         internal const string ACCESSEDDATETIME = "ACCESSEDDATETIME";
@@ -981,13 +981,13 @@ namespace DataForms
         internal const string RecordSaveActions = "RecordSaveActions";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.RecordActions.cs.</summary>
     internal static class DefaultViewParameters
     {
         internal const string MergedPersonKey = "MergedPersonKey";
     }
 
-    /// <summary>Read by DefaultView.3.cs.</summary>
+    /// <summary>Read by DefaultView.ListPane.cs.</summary>
     internal static class DefaultViewStringId
     {
         internal const string ID = "ID";
@@ -1014,7 +1014,7 @@ namespace DataForms
         internal const string CaseReviews = "CaseReviews";
     }
 
-    /// <summary>Read by IncidentView.3.cs.</summary>
+    /// <summary>Read by IncidentView.RecordLoading.cs.</summary>
     internal static class Entity
     {
         internal static class Key
@@ -1040,7 +1040,7 @@ namespace DataForms
         internal const string INCIDT_STATUS_NEW = "INCIDT_STATUS_NEW";
     }
 
-    /// <summary>Read by PersonView.2.cs, PersonView.Members.cs.</summary>
+    /// <summary>Read by PersonView.Members.cs, PersonView.RecordActions.cs.</summary>
     internal static class EntityDataTableNames
     {
         internal const string ActualTime = "ActualTime";
@@ -1054,7 +1054,7 @@ namespace DataForms
         internal const string PersonWorkgroupMapping = "PersonWorkgroupMapping";
     }
 
-    /// <summary>Read by IncidentView.3.cs.</summary>
+    /// <summary>Read by IncidentView.RecordLoading.cs.</summary>
     internal static class EntityName
     {
         internal const string Call = "Call";
@@ -1073,7 +1073,7 @@ namespace DataForms
         internal const string Id = "Id";
     }
 
-    /// <summary>Read by IncidentView.4.cs, ucCaseAssignment.Designer.cs, ucCaseAssignment.cs, ucCaseReviews.cs.</summary>
+    /// <summary>Read by IncidentView.TotalsAndDates.cs, ucCaseAssignment.Designer.cs, ucCaseAssignment.cs, ucCaseReviews.cs.</summary>
     internal static class Fields
     {
         internal const string ASSIGNED_BY = "ASSIGNED_BY";
@@ -1084,7 +1084,7 @@ namespace DataForms
         internal const string ReportDataExpiration = "ReportDataExpiration";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.RecordActions.cs.</summary>
     internal static class FormTag
     {
         internal const string Edit = "Edit";
@@ -1092,7 +1092,7 @@ namespace DataForms
         internal const string ToolbarRemove = "ToolbarRemove";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.RecordActions.cs.</summary>
     internal static class FormatTag
     {
         internal const string PersonTimeRecTitle1Format = "PersonTimeRecTitle1Format";
@@ -1123,7 +1123,7 @@ namespace DataForms
         internal const string StringSeperator = "StringSeperator";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.RecordActions.cs.</summary>
     internal static class GuiConstant
     {
         internal const string Brace1 = "Brace1";
@@ -1175,7 +1175,7 @@ namespace DataForms
         internal const string TotalAmount = "TotalAmount";
     }
 
-    /// <summary>Read by IncidentView.4.cs.</summary>
+    /// <summary>Read by IncidentView.TotalsAndDates.cs.</summary>
     internal static class IncidentsBase
     {
         internal const string LAG_TIME = "LAG_TIME";
@@ -1188,7 +1188,7 @@ namespace DataForms
         internal const string EMPTYID = "EMPTYID";
     }
 
-    /// <summary>Read by IncidentView.4.cs.</summary>
+    /// <summary>Read by IncidentView.TotalsAndDates.cs.</summary>
     internal static class InvestigationTabTable
     {
         internal const string Evidence = "Evidence";
@@ -1280,7 +1280,7 @@ namespace DataForms
         internal const string lgWeight = "lgWeight";
     }
 
-    /// <summary>Read by IncidentView.3.cs.</summary>
+    /// <summary>Read by IncidentView.RecordLoading.cs.</summary>
     internal static class LanguageConstantLibrary
     {
         internal const string Appointments = "Appointments";
@@ -1440,7 +1440,7 @@ namespace DataForms
         internal const string activityDetails_button_Title = "activityDetails_button_Title";
     }
 
-    /// <summary>Read by HistoryView.cs, PersonView.2.cs.</summary>
+    /// <summary>Read by HistoryView.cs, PersonView.RecordActions.cs.</summary>
     internal static class LanguageLabels
     {
         internal const string Action = "Action";
@@ -1517,7 +1517,7 @@ namespace DataForms
         }
     }
 
-    /// <summary>Read by IncidentView.3.cs.</summary>
+    /// <summary>Read by IncidentView.RecordLoading.cs.</summary>
     internal static class LicenseConstants
     {
         internal const string WFL = "WFL";
@@ -1535,7 +1535,7 @@ namespace DataForms
         internal const string Investigation = "Investigation";
     }
 
-    /// <summary>Read by ActivityView.2.cs.</summary>
+    /// <summary>Read by ActivityView.RecordActions.cs.</summary>
     internal static class MenuItems
     {
         internal const int SendAsMail = 1;
@@ -1547,13 +1547,13 @@ namespace DataForms
         internal const string InvalidRegarding = "InvalidRegarding";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.RecordActions.cs.</summary>
     internal static class MethodName
     {
         internal const string PrintCurrentReport = "PrintCurrentReport";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.RecordActions.cs.</summary>
     internal static class MiscConstant
     {
         internal const string DefaultString = "DefaultString";
@@ -1601,7 +1601,7 @@ namespace DataForms
         internal const string VoucherDetailSeperator = "VoucherDetailSeperator";
     }
 
-    /// <summary>Read by PersonView.2.cs.</summary>
+    /// <summary>Read by PersonView.RecordActions.cs.</summary>
     internal static class NavigationTabCaptions
     {
         internal const string Assignments = "Assignments";
@@ -1785,13 +1785,13 @@ namespace DataForms
         }
     }
 
-    /// <summary>Read by IncidentView.4.cs.</summary>
+    /// <summary>Read by IncidentView.TotalsAndDates.cs.</summary>
     internal static class NumberFormats
     {
         internal const string PrimaryCurrency = "PrimaryCurrency";
     }
 
-    /// <summary>Read by IncidentView.4.cs.</summary>
+    /// <summary>Read by IncidentView.TotalsAndDates.cs.</summary>
     internal static class OTE
     {
         internal const string Expense = "Expense";
@@ -1843,7 +1843,7 @@ namespace DataForms
         internal const string TabKeyOptions = "TabKeyOptions";
     }
 
-    /// <summary>Read by PersonView.2.cs, PersonView.Members.cs.</summary>
+    /// <summary>Read by PersonView.Members.cs, PersonView.RecordActions.cs.</summary>
     internal static class ProjectColumnNames
     {
         internal const string AccessLevel = "AccessLevel";
@@ -1881,14 +1881,14 @@ namespace DataForms
         internal const string EntityKeyValue = "EntityKeyValue";
     }
 
-    /// <summary>Read by ActivityView.2.cs.</summary>
+    /// <summary>Read by ActivityView.RecordActions.cs.</summary>
     internal static class ReMSLanguage
     {
         internal const string msgJurisdictionChanged7 = "msgJurisdictionChanged7";
         internal const string msgJurisdictionChanged9 = "msgJurisdictionChanged9";
     }
 
-    /// <summary>Read by DefaultView.3.cs.</summary>
+    /// <summary>Read by DefaultView.ListPane.cs.</summary>
     internal static class RecordLockUnLockStatusLabelID
     {
         internal const string LockSucceeded = "LockSucceeded";
@@ -1912,7 +1912,7 @@ namespace DataForms
         internal const string ShowOrganizationProfileOnlyReport = "ShowOrganizationProfileOnlyReport";
     }
 
-    /// <summary>Read by ActivityView.2.cs.</summary>
+    /// <summary>Read by ActivityView.RecordActions.cs.</summary>
     internal static class ReservedWordNames
     {
         internal const string ENTITYNAME = "ENTITYNAME";
@@ -1920,7 +1920,7 @@ namespace DataForms
         internal const string MODE = "MODE";
     }
 
-    /// <summary>Read by IncidentView.4.cs.</summary>
+    /// <summary>Read by IncidentView.TotalsAndDates.cs.</summary>
     internal static class Resource
     {
         internal const string ExpenseAndGlobalCurrency = "ExpenseAndGlobalCurrency";
@@ -1946,7 +1946,7 @@ namespace DataForms
         internal const string DockUnpinnedPaneCaptionTTUnPin = "DockUnpinnedPaneCaptionTTUnPin";
     }
 
-    /// <summary>Read by DefaultView.2.cs.</summary>
+    /// <summary>Read by DefaultView.RecordActions.cs.</summary>
     internal static class RestrictedReports
     {
         internal const string Rpt_AccessLevel = "Rpt_AccessLevel";
@@ -2009,7 +2009,7 @@ namespace DataForms
         internal const Zalterel.Data.SecurityEntityInfo.Permissions Null = Zalterel.Data.SecurityEntityInfo.Permissions.None;
     }
 
-    /// <summary>Read by IncidentView.3.cs.</summary>
+    /// <summary>Read by IncidentView.RecordLoading.cs.</summary>
     internal static class StaticId
     {
         internal static class StatusMadeAssignment
@@ -2018,7 +2018,7 @@ namespace DataForms
         }
     }
 
-    /// <summary>Read by DefaultView.3.cs.</summary>
+    /// <summary>Read by DefaultView.ListPane.cs.</summary>
     internal static class SystemConstants
     {
         internal const string SystemName = "SystemName";
@@ -2051,7 +2051,7 @@ namespace DataForms
         internal const string TRESPASSINFO_FLD = "TRESPASSINFO_FLD";
     }
 
-    /// <summary>Read by IncidentView.3.cs.</summary>
+    /// <summary>Read by IncidentView.RecordLoading.cs.</summary>
     internal static class TableName
     {
         internal const string AssignmentRecipients = "AssignmentRecipients";

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace DataForms
 {
-    // The fields that IncidentView.5.cs's InitializeComponent (another build than the code-behind) sets and no file declares.
+    // The fields that IncidentView.Designer.cs's InitializeComponent (another build than the code-behind) sets and no file declares.
     // Types from its "this.x = new T()"; the ones it uses and never creates are created here (their types from
     // how it uses them).
     public partial class IncidentView

@@ -6,7 +6,7 @@ using static Zalterel.UI.App;
 
 namespace DataForms
 {
-    // The handlers that IncidentView.5.cs (another build's designer body) wires. Each calls the member of the view
+    // The handlers that IncidentView.Designer.cs (another build's designer body) wires. Each calls the member of the view
     // that does its job; a browser box's view button opens the record the box holds, as the view's own link
     // handlers do.
     public sealed partial class IncidentView

@@ -25,7 +25,7 @@ namespace DataForms
   {
     #region Fields
 
-    // The record's main row, which the obfuscated build's partials (IncidentView.2/.3) name cqj.
+    // The record's main row, which the obfuscated build's partials (IncidentView.RecordActions/.RecordLoading) name cqj.
     private DataRow _localEntityRow { get { return cqj; } set { cqj = value; } }
     private Bitmap _incidentImage = Properties.Resources.Incident;
     private List<KeyValuePair<string, string>> _fieldMaps;

@@ -2,7 +2,7 @@ using DataForms.Person;
 
 namespace DataForms
 {
-    // The fields that PersonView.3.cs's InitializeComponent (another build than the code-behind) sets and no file declares.
+    // The fields that PersonView.Designer.cs's InitializeComponent (another build than the code-behind) sets and no file declares.
     // Types from its "this.x = new T()"; the ones it uses and never creates are created here (their types from
     // how it uses them).
     public partial class PersonView

@@ -3,7 +3,7 @@ using Zalterel.Common;
 
 namespace DataForms
 {
-    // The handlers that PersonView.3.cs (another build's designer body) wires, joined to the members of the view
+    // The handlers that PersonView.Designer.cs (another build's designer body) wires, joined to the members of the view
     // that do their jobs.
     public partial class PersonView
     {

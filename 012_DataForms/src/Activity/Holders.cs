@@ -74,7 +74,7 @@ namespace DataForms.Activity
         internal const string GetDataFormsApplicationSettings = "GetDataFormsApplicationSettings";
     }
 
-    /// <summary>Read by ActivityView.2.cs.</summary>
+    /// <summary>Read by ActivityView.RecordActions.cs.</summary>
     internal static class EntitySubType
     {
         internal const string ActivitySearchByIncident = "ActivitySearchByIncident";
