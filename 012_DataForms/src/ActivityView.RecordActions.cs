@@ -45,12 +45,12 @@ namespace DataForms
                 //Set the Incident ID
                 dtMstr.Rows[0][Columns.Incident.Id] = id;
                 //Set the AccessLevel from the FilterControl
-                cEn.SelectedValue = DataHandle.Instance.CurrentLoginInfo.AccessLevel;
+                accessLevelList.SelectedValue = DataHandle.Instance.CurrentLoginInfo.AccessLevel;
                 // The value is read back from the combo rather than from the login info, so the
                 // row gets whatever value the control actually accepted.
-                dtMstr.Rows[0][Columns.Incident.AccessLevelRecord] = cEn.SelectedValue;
+                dtMstr.Rows[0][Columns.Incident.AccessLevelRecord] = accessLevelList.SelectedValue;
                 //Set the AccessLevelDesc
-                dtMstr.Rows[0][Columns.Incident.AccessLevelName] = cEn.SelectedText;
+                dtMstr.Rows[0][Columns.Incident.AccessLevelName] = accessLevelList.SelectedText;
                 //Clear the Locked field
                 dtMstr.Rows[0][Columns.Incident.LockedBy] = DBNull.Value;
                 //Set the Incident Date to the current time
@@ -123,9 +123,9 @@ namespace DataForms
                 return;
             }
             // Tooltip to show created by and locked by
-            ceF.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(cHo) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMV) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cHT) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMf) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.CreatedDate]);
+            recordAuditInfo.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(cHo) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMV) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cHT) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMf) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.CreatedDate]);
             //Load Workgroup data into Tree
-            cEq.PopulateDataWG(ref ContextRow.ID, ref dtDets);
+            workgroupView.PopulateDataWG(ref ContextRow.ID, ref dtDets);
 
             #region "LoadImage"
             // Attachments are loaded only when both the tab and its table are present, so a form
@@ -158,7 +158,7 @@ namespace DataForms
                 null, jntype, rolltype,  disptype,
                         dtMstr.Rows[0]["IncidentDate"].ToString(), dtMstr.Rows[0]["IncidentTypeDesc"].ToString(), Convert.ToBoolean(dtMstr.Rows[0][Columns.Incident.PDActiveIncident]), ContextRow);
 
-            ceF.SetAuditInfo(cOf, ContextRow.Title1);
+            recordAuditInfo.SetAuditInfo(cOf, ContextRow.Title1);
 
             // Each child grid is loaded only when its table came back with the data set; a missing
             // table leaves that grid untouched.
@@ -205,7 +205,7 @@ namespace DataForms
             }
 
                //Load Workgroup data into Tree
-            cEq.PopulateDataWG(ref ContextRow.ID, ref dtDets);
+            workgroupView.PopulateDataWG(ref ContextRow.ID, ref dtDets);
 
             // Every column of the master table is pushed to the control of the same name, so the
             // controls show the row as it stands after all the defaults above.
@@ -471,8 +471,8 @@ namespace DataForms
                 DataHelper.GetDataFromControl(ref cOf, dc.ColumnName, this);
             }
 
-            cEq.GetChangesWG(_recordSaveAction);
-            cEq.GetChangesWG();
+            workgroupView.GetChangesWG(_recordSaveAction);
+            workgroupView.GetChangesWG();
 
             cOv.GetChanges();
 
@@ -519,17 +519,17 @@ namespace DataForms
             }
 
             // Tooltip to show created by and locked by
-            ceF.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(cHo) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMV) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cHT) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMf) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedDate]);
+            recordAuditInfo.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(cHo) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMV) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cHT) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMf) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedDate]);
 
             // Save actions whose names start with "Cop" use the title form of the audit info; all
             // others use the flag form.
             if (!_recordSaveAction.ToString().StartsWith("Cop"))
             {
-                ceF.SetAuditInfo(EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0], true);
+                recordAuditInfo.SetAuditInfo(EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0], true);
             }
             else
             {
-                ceF.SetAuditInfo(EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0],ContextRow.Title1);
+                recordAuditInfo.SetAuditInfo(EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0],ContextRow.Title1);
             }
             error = false;
             error = base.OnSave(error);
@@ -610,11 +610,11 @@ namespace DataForms
                 }
 
                 // The panel and the controls are returned to edit mode after the reload.
-                cEr.ChangeMode(SmartPanel.Mode.Edit);
+                detailPanel.ChangeMode(SmartPanel.Mode.Edit);
                 DisableControls(SmartPanel.Mode.Edit);
 
                 //Load Workgroup data into Tree
-                cEq.PopulateDataWG(ref ContextRow.ID, ref dtDets);
+                workgroupView.PopulateDataWG(ref ContextRow.ID, ref dtDets);
 
                 // The comparison ignores case; the prompt appears only when the new rollup is
                 // non-empty and differs from the value held before the reload.
@@ -654,7 +654,7 @@ namespace DataForms
             {
                 ContextRow.ID = id;
                 SetupData(id);
-                ceF.SetAuditInfo(cOf,ContextRow.Title1);
+                recordAuditInfo.SetAuditInfo(cOf,ContextRow.Title1);
                 if (!cOe)
                 {
                     SetTabHighlighter();

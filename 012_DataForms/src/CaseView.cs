@@ -161,8 +161,8 @@ namespace DataForms
             System.Data.DataTable dtLinkTable = EntityDetailsDataSet.Tables[CommonConstants.ENTITYCASELINK];
             // The entity type must be set before PopulateDataWG so the grid loads the links as
             // events.
-            this.cEq.EntityType = SearchableEntityType.Event;
-            this.cEq.PopulateDataWG(ref _contextRow.ID, ref dtLinkTable);
+            this.workgroupView.EntityType = SearchableEntityType.Event;
+            this.workgroupView.PopulateDataWG(ref _contextRow.ID, ref dtLinkTable);
         }
 
         /// <summary>
@@ -172,8 +172,8 @@ namespace DataForms
         {
             // Both overloads are called, first with the current save action and then without
             // arguments.
-            this.cEq.GetChangesWG(_recordSaveAction);
-            this.cEq.GetChangesWG();
+            this.workgroupView.GetChangesWG(_recordSaveAction);
+            this.workgroupView.GetChangesWG();
         }
 
         /// <summary>

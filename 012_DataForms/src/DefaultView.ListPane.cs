@@ -29,7 +29,7 @@ namespace DataForms
 	{
 		private void listPane_OptionBoxClicked(object sender, ToolStripItemClickedEventArgs e)
 		{
-			if (cdz.IsBusy)
+			if (recordList.IsBusy)
 				return;
 			StatusBoxView.SetStatusMessage(StatusMessages.StatusText);
 
@@ -44,9 +44,9 @@ namespace DataForms
 				case DataFormStringID.toolStripButtonNew:
 					if (!IsDirty())
 					{
-						// cdt is set while a new, unsaved record is open. The raise-incident
+						// newRecordOpen is set while a new, unsaved record is open. The raise-incident
 						// action is refused while it is set.
-						cdt = true;
+						newRecordOpen = true;
 						OnAddNew(false);
 					}
 
@@ -59,7 +59,7 @@ namespace DataForms
 					break;
 
 				case DataFormStringID.toolStripButtonLock:
-					if (cdT)
+					if (notInRecordWorkgroup)
 					{
 						MessageBoxView.Show(string.Format(DataHandle.Instance.GetLanguageLabelbyID(4296) + DataHandle.Instance.GetLanguageLabelbyID(3518), DataHandle.Instance.CurrentLoginInfo.DefaultWorkgroupName), SystemConstants.SystemName, MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
 						return;
@@ -79,22 +79,22 @@ namespace DataForms
 
 					// With no list selection, the delete falls back to the open record and is
 					// skipped when its ID is empty.
-					if (cdz.SelectedRow == null)
+					if (recordList.SelectedRow == null)
 					{
 						if (ContextRow != null && ContextRow.ID != Guid.Empty)
 							StatusBoxView.SetStatusMessage(OnDelete(ContextRow.ID.ToString(), false) ? StatusMessages.DeleteSucceeded : StatusMessages.DeleteFailed);
 					}
 					else
-						StatusBoxView.SetStatusMessage(OnDelete(cdz.SelectedRow[DefaultViewStringId.ID].ToString(), false) ? StatusMessages.DeleteSucceeded : StatusMessages.DeleteFailed);
+						StatusBoxView.SetStatusMessage(OnDelete(recordList.SelectedRow[DefaultViewStringId.ID].ToString(), false) ? StatusMessages.DeleteSucceeded : StatusMessages.DeleteFailed);
 
 					Cursor = Cursors.Default;
 
-					cdz.SetFocus();
+					recordList.SetFocus();
 
 					// When the delete leaves nothing selected, the view is reset to a blank new
 					// record. The mode switches run in the order Save, Add, Switch, and the list
 					// selection is then cleared.
-					if (cdz.SelectedRow == null)
+					if (recordList.SelectedRow == null)
 					{
 						OnAddNew(false);
 
@@ -104,25 +104,25 @@ namespace DataForms
 
 						OnBeforeModeSwitch(Mode.Switch);
 
-						cdz.ClearSelectedRecord();
+						recordList.ClearSelectedRecord();
 					}
 
 					break;
 
 				case DataFormStringID.toolStripButtonHistory:
-					// cEA stays disabled while the history is being fetched. Because the fetch
+					// cancelButton stays disabled while the history is being fetched. Because the fetch
 					// goes through SaveRecord, a failed validation or save reports the history as
 					// unavailable.
-					cEA.Enabled = false;
-					cdt = false;
+					cancelButton.Enabled = false;
+					newRecordOpen = false;
 					if (!App.Host.SetBusy)
 					{
 						Cursor = Cursors.WaitCursor;
 						StatusBoxView.SetStatusMessage(StatusMessages.HistoryRetrieving);
 						StatusBoxView.SetStatusMessage(SaveRecord() ? StatusMessages.HistoryAvailable : StatusMessages.HistoryUnavailable);
-						ceF.Visible = true;
+						recordAuditInfo.Visible = true;
 						Cursor = Cursors.Default;
-						cEA.Enabled = true;
+						cancelButton.Enabled = true;
 
 						daDetailTabControl.Focus();
 					}
@@ -130,18 +130,18 @@ namespace DataForms
 					break;
 
 				case DataFormStringID.toolStripButtonLocate:
-					string msg = cEd.Checked ? cdV : cdu;
+					string msg = lockButton.Checked ? unlockText : lockText;
 					if (MessageBoxView.Show(msg + DataFormStringID.undoMessage + ContextRow.Title1 + DataFormStringID.period, SystemConstants.SystemName, MessageBoxButtons.YesNo,
 							MessageBoxIcon.Question, 400, 182, true) == DialogResult.Yes)
 					{
 						Cursor = Cursors.WaitCursor;
-						StatusBoxView.SetStatusMessageByLabelId(cEd.Checked ? RecordLockUnLockStatusLabelID.LockingInProgress : RecordLockUnLockStatusLabelID.UnLockingInProgress);
+						StatusBoxView.SetStatusMessageByLabelId(lockButton.Checked ? RecordLockUnLockStatusLabelID.LockingInProgress : RecordLockUnLockStatusLabelID.UnLockingInProgress);
 
 						// A false return from OnToggleLock is reported as success and a true
-						// return as failure. The status label is chosen from cEd.Checked as it
+						// return as failure. The status label is chosen from lockButton.Checked as it
 						// stands after the call.
-						if (!OnToggleLock(ContextRow.ID.ToString(), !cEd.Checked, false))
-							StatusBoxView.SetStatusMessageByLabelId(cEd.Checked ? RecordLockUnLockStatusLabelID.LockSucceeded : RecordLockUnLockStatusLabelID.UnLockSucceeded);
+						if (!OnToggleLock(ContextRow.ID.ToString(), !lockButton.Checked, false))
+							StatusBoxView.SetStatusMessageByLabelId(lockButton.Checked ? RecordLockUnLockStatusLabelID.LockSucceeded : RecordLockUnLockStatusLabelID.UnLockSucceeded);
 						else
 							StatusBoxView.SetStatusMessageByLabelId(RecordLockUnLockStatusLabelID.OperationFailed);
 
@@ -153,22 +153,22 @@ namespace DataForms
 				case DataFormStringID.toolStripButtonRefresh:
 					if (!IsDirty())
 					{
-						cED.Enabled = false;
+						saveButton.Enabled = false;
 						Cursor = Cursors.WaitCursor;
 						// An empty list takes the Save mode path instead of Switch. The record is
 						// reselected when it is still in the list, otherwise the first row is
 						// selected.
-						OnBeforeModeSwitch(cdz.Count > 0 ? Mode.Switch : Mode.Save);
-						if (cdr != Mode.Switch && cdz.Contains(ContextRow.ID.ToString()))
+						OnBeforeModeSwitch(recordList.Count > 0 ? Mode.Switch : Mode.Save);
+						if (currentMode != Mode.Switch && recordList.Contains(ContextRow.ID.ToString()))
 							OnRowSelected(ContextRow.ID.ToString(), false, false, false);
-						else if (!cdz.Contains(ContextRow.ID.ToString()))
-							cdz.SelectFirstRow();
+						else if (!recordList.Contains(ContextRow.ID.ToString()))
+							recordList.SelectFirstRow();
 						else
 							OnRowSelected(ContextRow.ID.ToString(), false, false, false);
 						Cursor = Cursors.Default;
 					}
 
-					cdz.SetFocus();
+					recordList.SetFocus();
 					break;
 
 				case DataFormStringID.toolStripButtonPrint:
@@ -178,7 +178,7 @@ namespace DataForms
 					break;
 
 				case DataFormStringID.toolStripButtonIssue:
-					if (cdt)
+					if (newRecordOpen)
 					{
 						MessageBoxView.ShowByLabelId(RecordLockUnLockStatusLabelID.NewRecordDisable, SystemConstants.SystemName, MessageBoxButtons.OK, MessageBoxIcon.Hand, 400, 182, true);
 
@@ -204,22 +204,22 @@ namespace DataForms
 
 		/// <summary>
 		/// Unlike OnAddNew, this keeps the list selection and does not call OnNew. It only marks
-		/// the context row as new and resets cEo.
+		/// the context row as new and resets auditHistory.
 		/// </summary>
 		protected internal void AddFromSource(bool isAddOnly)
 		{
 			if (isAddOnly)
 			{
-				cES.ControlPanes[0].DockAreaPane.Close();
-				cEI.Visible = false;
+				dockManager.ControlPanes[0].DockAreaPane.Close();
+				toolbarStrip.Visible = false;
 				OnQuickAdd();
 			}
 
 			Cursor = Cursors.WaitCursor;
 			_recordSaveAction = RecordSaveActions.Save;
 			ContextRow.IsNewRecord = true;
-			ceF.Visible = false;
-			cEo.ResetData();
+			recordAuditInfo.Visible = false;
+			auditHistory.ResetData();
 			Cursor = Cursors.Default;
 		}
 
@@ -227,20 +227,20 @@ namespace DataForms
 		{
 			if (isAddOnly)
 			{
-				cES.ControlPanes[0].DockAreaPane.Close();
-				cEI.Visible = false;
+				dockManager.ControlPanes[0].DockAreaPane.Close();
+				toolbarStrip.Visible = false;
 				OnQuickAdd();
 			}
 
-			cdz.ClearSelectedRecord();
+			recordList.ClearSelectedRecord();
 			Cursor = Cursors.WaitCursor;
 			_recordSaveAction = RecordSaveActions.Save;
 			ContextRow.IsNewRecord = true;
 			if (!OnNew(false))
 				OnBeforeModeSwitch(Mode.View);
-			ceF.Visible = false;
-			cEo.ResetData();
-			cEX.Visible = cEX.Enabled = false;
+			recordAuditInfo.Visible = false;
+			auditHistory.ResetData();
+			readOnlyLabel.Visible = readOnlyLabel.Enabled = false;
 			Cursor = Cursors.Default;
 		}
 
@@ -253,13 +253,13 @@ namespace DataForms
 		}
 
 		/// <summary>
-		/// A dirty record can block the selection change through the save prompt, unless cdW is set
+		/// A dirty record can block the selection change through the save prompt, unless rowJustAdded is set
 		/// by a row just added. A selection of the current record while it is still in Save mode is
 		/// always cancelled.
 		/// </summary>
 		void daGrid_BeforeSelectionChanged(object sender, BeforeSelectChangeEventArgs e)
 		{
-			if (!cdW)
+			if (!rowJustAdded)
 			{
 				e.Cancel = IsDirty();
 			}
@@ -271,91 +271,91 @@ namespace DataForms
 		}
 
 		/// <summary>
-		/// Does nothing while cdx or cdY is set. Read-only or locked records are never switched to
-		/// Edit mode, and cdw is always reset on exit.
+		/// Does nothing while addWithoutEdit or permissionsOnly is set. Read-only or locked records are never switched to
+		/// Edit mode, and otherRecordSelected is always reset on exit.
 		/// </summary>
 		void daGrid_ActiveRowChanged(object sender, DataRow row)
 		{
-			if (cdx || cdY)
+			if (addWithoutEdit || permissionsOnly)
 				return;
 
-			cdv = true;
+			switchToEditPending = true;
 
 			#region NEWIMPLEMANTATION
 
-			if (!cdw)
+			if (!otherRecordSelected)
 			{
 				if (ContextRow.IsReadOnly || ContextRow.IsLocked)
 				{
-					cdw = false;
-					cdv = false;
+					otherRecordSelected = false;
+					switchToEditPending = false;
 					return;
 				}
 
-				cdw = false;
-				cdv = false;
+				otherRecordSelected = false;
+				switchToEditPending = false;
 				OnBeforeModeSwitch(Mode.Edit);
 			}
-			cdw = false;
+			otherRecordSelected = false;
 
 			#endregion
 		}
 
 		void daGrid_RowSelected(object sender, EventArgs e)
 		{
-			if (!cdW)
+			if (!rowJustAdded)
 			{
 				if (_recordSaveAction == RecordSaveActions.Save)
 					_recordSaveAction = RecordSaveActions.Modify;
 
 				Cursor = Cursors.WaitCursor;
-				// cdw is true only when a different record is selected. daGrid_ActiveRowChanged
+				// otherRecordSelected is true only when a different record is selected. daGrid_ActiveRowChanged
 				// then skips its switch to Edit mode.
-				cdw = ContextRow.ID.ToString() != sender.ToString();
+				otherRecordSelected = ContextRow.ID.ToString() != sender.ToString();
 
 				OnRowSelected(sender.ToString(), false, false, false);
 				Cursor = Cursors.Default;
 			}
 
-			// cdW is a one-shot flag. AddNewRowInRecordList sets it so the selection caused by
+			// rowJustAdded is a one-shot flag. AddNewRowInRecordList sets it so the selection caused by
 			// inserting the row skips the reload, and it is cleared here whatever the branch.
-			cdW = false;
+			rowJustAdded = false;
 		}
 
 		void daTabCtrl_SelectedTabChanged(object sender, SelectedTabChangedEventArgs e)
 		{
-			if (cdS != EntityTypes.Incident)
+			if (viewEntityType != EntityTypes.Incident)
 			{
 				return;
 			}
 
 			// Only the incident entity reaches here, so the second entity check is always true.
-			if ((e.Tab != null) && ((e.Tab).Text.ToLower().Contains(DefaultViewStringId.REPORTSTABNAME)) && (cdS == EntityTypes.Incident))
+			if ((e.Tab != null) && ((e.Tab).Text.ToLower().Contains(DefaultViewStringId.REPORTSTABNAME)) && (viewEntityType == EntityTypes.Incident))
 			{
-				cds = new Guid(DefaultViewStringId.ReportId_MaintReport);
-				if (DataHandle.Instance.CurrentLoginInfo.ReportPrivs.ContainsKey(cds))
+				reportId = new Guid(DefaultViewStringId.ReportId_MaintReport);
+				if (DataHandle.Instance.CurrentLoginInfo.ReportPrivs.ContainsKey(reportId))
 				{
-					if (!DataHandle.Instance.CurrentLoginInfo.ReportPrivs[cds].Visible)
+					if (!DataHandle.Instance.CurrentLoginInfo.ReportPrivs[reportId].Visible)
 					{
-						cEE.Enabled = false;
+						printButton.Enabled = false;
 
 						return;
 					}
 
-					// A missing report folder under the temp path disables cEE. A selected row
+					// A missing report folder under the temp path disables printButton. A selected row
 					// then re-enables it, because this check runs first.
 					if (!Directory.Exists(Path.GetTempPath() + DataHelper.CrystalReportPath))
-						cEE.Enabled = false;
+						printButton.Enabled = false;
 
-					if (cdz.SelectedRow != null)
+					if (recordList.SelectedRow != null)
 					{
-						cEE.Enabled = true;
+						printButton.Enabled = true;
 					}
 				}
 			}
-			else if (cdz.SelectedRow != null)
+			else if (recordList.SelectedRow != null)
 			{
-				cEE.Enabled = ChecktoShowReportButton();
+				printButton.Enabled = ChecktoShowReportButton();
 			}
 		}
 
@@ -367,7 +367,7 @@ namespace DataForms
 		/// </summary>
 		public bool IsDirty()
 		{
-			if (cEr.IsDirty)
+			if (detailPanel.IsDirty)
 			{
 				DialogResult dialog = DialogResult.Ignore;
 				dialog = MessageBoxView.Show(DataHandle.Instance.GetLanguageLabelbyID(4308) + DataFormStringID.undoMessage + ContextRow.Title1, SystemConstants.SystemName, MessageBoxButtons.YesNoCancel,
@@ -394,9 +394,9 @@ namespace DataForms
 		{
 			// Moving focus to the banner makes the editor being typed in lose focus first. Its
 			// pending value is then committed before the required-field check.
-			cEH.Focus();
+			titleBanner.Focus();
 
-			if (cEr.ValidateForRequiredField().Length > 0)
+			if (detailPanel.ValidateForRequiredField().Length > 0)
 			{
 				Cursor = Cursors.Default;
 				MessageBoxView.Show(StandardMessages.MissingRequiredFields, SystemConstants.SystemName, true);
@@ -416,29 +416,29 @@ namespace DataForms
 
 		protected void UpdateTitleBanner(string line)
 		{
-			cEH.Text = line;
+			titleBanner.Text = line;
 		}
 
 		/// <summary>
 		/// The tooltip is set twice: first with the system name, then with the last-accessed date
-		/// and user from auditRow. The title shows the locked or unlocked label from cEd.Checked.
+		/// and user from auditRow. The title shows the locked or unlocked label from lockButton.Checked.
 		/// </summary>
 		protected void UpdateTitleBanner(string line, DataRow auditRow)
 		{
-			cEH.Text = line;
-			ceF.SetAuditInfo(auditRow, line);
+			titleBanner.Text = line;
+			recordAuditInfo.SetAuditInfo(auditRow, line);
 
-			cEJ.SetToolTip(cEi, SystemConstants.SystemName);
-			cdX = DataHandle.Instance.GetLanguageLabelbyID(3928) + DataFormStringID.space + auditRow[DataFormStringID.ACCESSEDDATETIME] + DataFormStringID.period + DataHandle.Instance.GetLanguageLabelbyID(3929) + DataFormStringID.space + auditRow[DataFormStringID.ACCESSEDUSERNAME];
-			cEJ.ToolTipTitle = DataHandle.Instance.GetLanguageLabelbyID(3927) + DataFormStringID.colon + (cEd.Checked ? DataHandle.Instance.GetLanguageLabelbyID(4297) : DataHandle.Instance.GetLanguageLabelbyID(4299));
-			cEJ.ToolTipIcon = ToolTipIcon.Info;
-			cEJ.SetToolTip(cEi, cdX);
+			fieldToolTip.SetToolTip(entityIcon, SystemConstants.SystemName);
+			auditToolTip = DataHandle.Instance.GetLanguageLabelbyID(3928) + DataFormStringID.space + auditRow[DataFormStringID.ACCESSEDDATETIME] + DataFormStringID.period + DataHandle.Instance.GetLanguageLabelbyID(3929) + DataFormStringID.space + auditRow[DataFormStringID.ACCESSEDUSERNAME];
+			fieldToolTip.ToolTipTitle = DataHandle.Instance.GetLanguageLabelbyID(3927) + DataFormStringID.colon + (lockButton.Checked ? DataHandle.Instance.GetLanguageLabelbyID(4297) : DataHandle.Instance.GetLanguageLabelbyID(4299));
+			fieldToolTip.ToolTipIcon = ToolTipIcon.Info;
+			fieldToolTip.SetToolTip(entityIcon, auditToolTip);
 		}
 
 		protected void UpdateTitleBanner(string line1, string line2)
 		{
 			// Only the first character is removed when line2 starts with OPENBRACKET.
-			cEH.Text = line1 + Environment.NewLine + (line2.StartsWith(DataFormStringID.OPENBRACKET) ? line2.Remove(0, 1) : line2);
+			titleBanner.Text = line1 + Environment.NewLine + (line2.StartsWith(DataFormStringID.OPENBRACKET) ? line2.Remove(0, 1) : line2);
 		}
 
 		protected virtual void UpdateSelectedRowInRecordList(string title, string subTitle, Image statusImage, string statusText, string accessLevel)
@@ -450,17 +450,17 @@ namespace DataForms
 				subTitle = string.Format(DataFormStringID.attachment, EntityDetailsDataSet.Tables[DataFormStringID.AUDITORTABLE].Rows.Count, subTitle);
 
 			OnAttachmentTabUpdate();
-			cdz.UpdateSeletedRow(ContextRow.ID.ToString(), title, subTitle, statusImage, statusText, accessLevel);
+			recordList.UpdateSeletedRow(ContextRow.ID.ToString(), title, subTitle, statusImage, statusText, accessLevel);
 		}
 
 		protected virtual void AddNewRowInRecordList(Image titleImage, string id, string titleText, string subTitle, Image statusImage, string statusText, string accessLevel)
 		{
 			// Stops the row selection raised by AddNewRow from reloading the record.
-			cdW = true;
+			rowJustAdded = true;
 			if (EntityDetailsDataSet.Tables.Contains(DataFormStringID.AUDITORTABLE))
 				subTitle = string.Format(DataFormStringID.attachment, 0, subTitle);
 
-			cdz.AddNewRow(titleImage, id, titleText, subTitle, statusImage, statusText, accessLevel);
+			recordList.AddNewRow(titleImage, id, titleText, subTitle, statusImage, statusText, accessLevel);
 		}
 
 		void SetTabTitle()
@@ -471,35 +471,35 @@ namespace DataForms
 			// the banner set elsewhere.
 			if (_recordSaveAction == RecordSaveActions.Save)
 			{
-				switch (cdS)
+				switch (viewEntityType)
 				{
 					case EntityTypes.Activity:
-						cEH.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(9127) + DataFormStringID.EXCLAMATION;
+						titleBanner.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(9127) + DataFormStringID.EXCLAMATION;
 						break;
 
 					case EntityTypes.Incident:
-						cEH.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(5333) + DataFormStringID.EXCLAMATION;
+						titleBanner.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(5333) + DataFormStringID.EXCLAMATION;
 						break;
 
 					case EntityTypes.Case:
-						cEH.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(3599) + DataFormStringID.EXCLAMATION;
+						titleBanner.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(3599) + DataFormStringID.EXCLAMATION;
 						break;
 
 					case EntityTypes.Item:
-						cEH.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(5402) + DataFormStringID.EXCLAMATION;
+						titleBanner.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(5402) + DataFormStringID.EXCLAMATION;
 						break;
 
 					case EntityTypes.Organization:
-						cEH.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(8857) + DataFormStringID.EXCLAMATION;
+						titleBanner.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(8857) + DataFormStringID.EXCLAMATION;
 
 						break;
 
 					case EntityTypes.Person:
-						cEH.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(4331) + DataFormStringID.EXCLAMATION;
+						titleBanner.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(4331) + DataFormStringID.EXCLAMATION;
 						break;
 
 					case EntityTypes.Vehicle:
-						cEH.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(9126) + DataFormStringID.EXCLAMATION;
+						titleBanner.Text = DataFormStringID.NEW + DataHandle.Instance.GetLanguageLabelbyID(3365) + DataFormStringID.colon + DataHandle.Instance.GetLanguageLabelbyID(9126) + DataFormStringID.EXCLAMATION;
 						break;
 				}
 			}
@@ -507,38 +507,38 @@ namespace DataForms
 			#endregion
 
 			// DataHelper is created only once, for the first entity type seen. Item and
-			// Organization leave cds unchanged, so it keeps the report ID from any earlier call.
-			switch (cdS)
+			// Organization leave reportId unchanged, so it keeps the report ID from any earlier call.
+			switch (viewEntityType)
 			{
 				case EntityTypes.Activity:
-					cEi.Image = (Image)Properties.Resources.Activity;
+					entityIcon.Image = (Image)Properties.Resources.Activity;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customActivity);
-					cds = Guid.Empty;
+					reportId = Guid.Empty;
 
 					break;
 
 				case EntityTypes.Incident:
-					cEi.Image = (Image)Properties.Resources.Incident;
+					entityIcon.Image = (Image)Properties.Resources.Incident;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customIncident);
-					cds = new Guid(DataFormStringID.ReportId_IncidentReport);
+					reportId = new Guid(DataFormStringID.ReportId_IncidentReport);
 
 					break;
 
 				case EntityTypes.Case:
-					cEi.Image = (Image)Properties.Resources.Case;
+					entityIcon.Image = (Image)Properties.Resources.Case;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customCase);
-					cds = Guid.Empty;
+					reportId = Guid.Empty;
 
 					break;
 
 				case EntityTypes.Item:
-					cEi.Image = (Image)Properties.Resources.Item;
+					entityIcon.Image = (Image)Properties.Resources.Item;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.DayPassRecord);
@@ -546,7 +546,7 @@ namespace DataForms
 					break;
 
 				case EntityTypes.Organization:
-					cEi.Image = (Image)Properties.Resources.Organization;
+					entityIcon.Image = (Image)Properties.Resources.Organization;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customOrganization);
@@ -554,19 +554,19 @@ namespace DataForms
 					break;
 
 				case EntityTypes.Person:
-					cEi.Image = (Image)Properties.Resources.Person;
+					entityIcon.Image = (Image)Properties.Resources.Person;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.customPerson);
-					cds = new Guid(DataFormStringID.ReportId_PersonReport);
+					reportId = new Guid(DataFormStringID.ReportId_PersonReport);
 					break;
 
 				case EntityTypes.Vehicle:
-					cEi.Image = (Image)Properties.Resources.Vehicle;
+					entityIcon.Image = (Image)Properties.Resources.Vehicle;
 
 					if (DataHelper == null)
 						DataHelper = new DataFormHelper(DataFormStringID.ADMINDAYPASSRECORD);
-					cds = new Guid(DataFormStringID.ReportId_PropertyReport);
+					reportId = new Guid(DataFormStringID.ReportId_PropertyReport);
 					break;
 
 				default:
@@ -576,12 +576,12 @@ namespace DataForms
 
 		void DefaultView_SetAppearance()
 		{
-			Color color = MiscUtils.EntityThemeColor(cdS.ToString());
+			Color color = MiscUtils.EntityThemeColor(viewEntityType.ToString());
 			ceI.BackColor = color;
 
-			ceh.Appearance.BackColor = Color.FromArgb(223, 233, 245);
+			titleBannerPanel.Appearance.BackColor = Color.FromArgb(223, 233, 245);
 			// An alpha of 80 out of 255 blends roughly 31% of the theme colour over the gradient.
-			ceh.Appearance.BackColor2 = Color.FromArgb(80, color);
+			titleBannerPanel.Appearance.BackColor2 = Color.FromArgb(80, color);
 
 			foreach (Control ctrl in Controls.Cast<Control>().Descendants(c => c.Controls.Cast<Control>()).Select(c => c))
 			{
@@ -627,8 +627,8 @@ namespace DataForms
 				}
 
 				var grid = ctrl as UltraGrid;
-				// Grids hosted directly in cdz keep their own layout.
-				if (grid != null && grid.Parent != cdz)
+				// Grids hosted directly in recordList keep their own layout.
+				if (grid != null && grid.Parent != recordList)
 				{
 					grid.DisplayLayout.Override.MinRowHeight = 28;
 					grid.DisplayLayout.Appearance.TextVAlign = VAlign.Middle;

@@ -19,70 +19,70 @@ namespace DataForms
     // mapped to a designer control. A field that the record jobs reach and no control matches stands off the screen.
     public partial class DefaultView
     {
-        private SmartPanel.Mode cdr;
+        private SmartPanel.Mode currentMode;
         /// <summary>The view's entity, by which SetTabTitle sets the banner, the icon and the data helper.</summary>
-        private EntityTypes cdS => entityType;
-        private Guid cds;
-        private bool cdT;
-        private bool cdt;
-        private string cdu;
-        private string cdV;
-        private bool cdv;
-        private bool cdW;
-        private bool cdw;
-        private string cdX;
-        private bool cdx;
-        private bool cdY;
-        private bool cdy;
+        private EntityTypes viewEntityType => entityType;
+        private Guid reportId;
+        private bool notInRecordWorkgroup;
+        private bool newRecordOpen;
+        private string lockText;
+        private string unlockText;
+        private bool switchToEditPending;
+        private bool rowJustAdded;
+        private bool otherRecordSelected;
+        private string auditToolTip;
+        private bool addWithoutEdit;
+        private bool permissionsOnly;
+        private bool allowSubEntityRecordEdit;
         private System.ComponentModel.IContainer cdZ;
-        private ListPane cdz => ListPaneSearch;
+        private ListPane recordList => ListPaneSearch;
         /// <summary>The cancel button (the toolbar's Cancel).</summary>
-        private ToolStripButton cEA => tsbtnClear;
-        private ToolStripButton cEB => tsbtnEdit;
-        private ToolStripItem cEb = new ToolStripButton();
-        private ToolStripButton cEC => tsbtnDelete;
-        protected ucUDF ceC => ucP_UDF;
-        private Control cec = new Control();
+        private ToolStripButton cancelButton => tsbtnClear;
+        private ToolStripButton editButton => tsbtnEdit;
+        private ToolStripItem addItem = new ToolStripButton();
+        private ToolStripButton deleteButton => tsbtnDelete;
+        protected ucUDF udfEditor => ucP_UDF;
+        private Control udfContainer = new Control();
         /// <summary>The save button (the code-behind's).</summary>
-        private ToolStripButton cED => tsbSave;
+        private ToolStripButton saveButton => tsbSave;
         /// <summary>The lock button: its text, image and check follow the record's lock.</summary>
-        private ToolStripButton cEd => tsbtnLockRecord;
-        private ToolStripItem ceD = new ToolStripButton();
-        private ToolStripItem ced = new ToolStripButton();
+        private ToolStripButton lockButton => tsbtnLockRecord;
+        private ToolStripItem accessLevelKeyField = new ToolStripButton();
+        private ToolStripItem organizationLevelKeyField = new ToolStripButton();
         /// <summary>The record report button, shown where the report files are at hand.</summary>
-        private ToolStripButton cEE => tsbtnPrint;
+        private ToolStripButton printButton => tsbtnPrint;
         /// <summary>The e-mail button, shown where e-mail is set up.</summary>
-        private ToolStripButton cEe => ucT_Email;
-        private ToolStripItem ceE = new ToolStripButton();
-        private ToolStripItem cee = new ToolStripButton();
-        protected RecordAuditInfo ceF => ucP_udRecordAudit;
+        private ToolStripButton emailButton => ucT_Email;
+        private ToolStripItem organizationKeyField = new ToolStripButton();
+        private ToolStripItem regionKeyField = new ToolStripButton();
+        protected RecordAuditInfo recordAuditInfo => ucP_udRecordAudit;
         /// <summary>The title banner: the designer body's main header label.</summary>
-        private dynamic cEH => ucL_MainHeaderLabel;
-        /// <summary>The tab page that holds the audit history (cEo).</summary>
-        private UltraTabPageControl cEh => utabHistoryDetails;
+        private dynamic titleBanner => ucL_MainHeaderLabel;
+        /// <summary>The tab page that holds the audit history (auditHistory).</summary>
+        private UltraTabPageControl historyTabPage => utabHistoryDetails;
         /// <summary>The title banner's panel (the designer body's only UltraPanel).</summary>
-        private UltraPanel ceh => ucP_tlpMainHeader;
-        private ToolStrip cEI => ucTS_ToolbarStrip;
+        private UltraPanel titleBannerPanel => ucP_tlpMainHeader;
+        private ToolStrip toolbarStrip => ucTS_ToolbarStrip;
         /// <summary>The entity's icon: the designer body's main image label.</summary>
-        private Label cEi => ucL_tlpMainImage;
+        private Label entityIcon => ucL_tlpMainImage;
         private dynamic ceI;
-        private ToolTip cEJ => tipFieldDef;
+        private ToolTip fieldToolTip => tipFieldDef;
         private ToolStripItem ceJ = new ToolStripButton();
         /// <summary>The access level list of a new record.</summary>
-        protected pcComboBox cEn => accessLevelComboBox;
-        private ucAuditHistory cEo => ucP_ucAuditHistory;
+        protected pcComboBox accessLevelList => accessLevelComboBox;
+        private ucAuditHistory auditHistory => ucP_ucAuditHistory;
         private Control cEP = new Control();
         private ToolStripItem cEp = new ToolStripButton();
-        private UCCommonRollupList cEQ => ucD_GroupRollup;
-        protected WorkgroupView cEq => ucG_MainWorkgroup;
+        private UCCommonRollupList rollupList => ucD_GroupRollup;
+        protected WorkgroupView workgroupView => ucG_MainWorkgroup;
         private ToolStripItem cER = new ToolStripButton();
-        protected SmartPanel cEr => ucQ_MainContainer;
-        private UltraDockManager cES => DockManager;
+        protected SmartPanel detailPanel => ucQ_MainContainer;
+        private UltraDockManager dockManager => DockManager;
         /// <summary>The add button (the designer body's only split button).</summary>
-        private ToolStripSplitButton cEW => tsbtnAdd;
+        private ToolStripSplitButton addSplitButton => tsbtnAdd;
         /// <summary>The read-only sign, shown on a read-only record.</summary>
-        private ToolStripLabel cEX => toolbarStripLabelReadOnly;
+        private ToolStripLabel readOnlyLabel => toolbarStripLabelReadOnly;
         private ToolStripItem cEx = new ToolStripButton();
-        private UltraTabControl cEy = CreateCodeBehindTabs(BLL.Shared.Demographics, BLL.Shared.Licenses, BLL.Shared.Related);
+        private UltraTabControl demographicsTabs = CreateCodeBehindTabs(BLL.Shared.Demographics, BLL.Shared.Licenses, BLL.Shared.Related);
     }
 }

@@ -25,13 +25,13 @@ namespace DataForms
             // Both branches select the row by GUID; the comparison is case-insensitive through
             // ToLower on both sides, so a GUID that differs only in case counts as already
             // selected.
-            if (cdz.SelectedRow != null && cdz.SelectedRow["NRN"].ToString().ToLower() != GUID.ToLower())
+            if (recordList.SelectedRow != null && recordList.SelectedRow["NRN"].ToString().ToLower() != GUID.ToLower())
             {
-                cdz.SelectRowByGuid(GUID);
+                recordList.SelectRowByGuid(GUID);
             }
             else
             {
-                cdz.SelectRowByGuid(GUID);
+                recordList.SelectRowByGuid(GUID);
             }
 
             // When the requested detail tab key does not exist, the first tab is selected and the
@@ -52,15 +52,15 @@ namespace DataForms
 
         protected internal virtual void OnRecordSelect(string toSelect)
         {
-            cdz.SelectRowByGuid(toSelect);
+            recordList.SelectRowByGuid(toSelect);
         }
 
         protected bool Contains(string GUID)
         {
             // Filters are cleared first, so the lookup searches every row in the list and not only
             // the ones the current filter shows.
-            cdz.ClearFilters();
-            return cdz.Contains(GUID);
+            recordList.ClearFilters();
+            return recordList.Contains(GUID);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace DataForms
         {
             if (!error)
             {
-                cEr.ChangeMode(mode);
+                detailPanel.ChangeMode(mode);
                 OnAfterModeSwitch(mode);
             }
         }
@@ -86,8 +86,8 @@ namespace DataForms
                 if (!DataHandle.Instance.CurrentLoginInfo.IsSupervisor)
                 {
                     DataFormHelper.DisableControls(cEP);
-                    DataFormHelper.DisableControls(cec);
-                    cEq.EnableExceptionGrid();
+                    DataFormHelper.DisableControls(udfContainer);
+                    workgroupView.EnableExceptionGrid();
                 }
             }
         }
@@ -96,9 +96,9 @@ namespace DataForms
         {
             // The new mode is stored before the switch, so later calls such as DisableControls and
             // OnRowSelected can read the current mode.
-            cdr = mode;
+            currentMode = mode;
 
-            switch (cdr)
+            switch (currentMode)
             {
                 case Zalterel.UI.Controls.SmartPanel.Mode.Edit:
                     // Entering Edit keeps a pending New or Add action, so a record that has not
@@ -110,61 +110,61 @@ namespace DataForms
 
                     // Each entity type disables its own key field while editing; Permission
                     // instead enables ceJ. Other entity types fall through with no change.
-                    switch (cdS)
+                    switch (viewEntityType)
                     {
                         case EntityTypes.Region:
-                            cee.Enabled = false;
+                            regionKeyField.Enabled = false;
                             break;
                         case EntityTypes.AccessLevel:
-                            ceD.Enabled = false;
+                            accessLevelKeyField.Enabled = false;
                             break;
                         case EntityTypes.OrganizationLevel:
-                            ced.Enabled = false;
+                            organizationLevelKeyField.Enabled = false;
                             break;
                         case EntityTypes.Organization:
-                            ceE.Enabled = false;
+                            organizationKeyField.Enabled = false;
                             break;
                         case EntityTypes.Permission:
                             ceJ.Enabled = true;
                             break;
                     }
 
-                    // In Edit mode the save and cancel style actions (cED, cEA) and record actions
-                    // are on, while cEB and cEC are off until the edit ends.
-                    cEE.Enabled = cEe.Enabled = cEd.Enabled = cED.Enabled = cEA.Enabled = true;
-                    cEB.Enabled = cEC.Enabled = false;
+                    // In Edit mode the save and cancel style actions (saveButton, cancelButton) and record actions
+                    // are on, while editButton and deleteButton are off until the edit ends.
+                    printButton.Enabled = emailButton.Enabled = lockButton.Enabled = saveButton.Enabled = cancelButton.Enabled = true;
+                    editButton.Enabled = deleteButton.Enabled = false;
 
                     DisableControls(mode);
                     break;
 
                 case Zalterel.UI.Controls.SmartPanel.Mode.New:
-                    cED.Enabled = cEA.Enabled = true;
-                    cEE.Enabled = cEe.Enabled = cEC.Enabled = cEB.Enabled = false;
+                    saveButton.Enabled = cancelButton.Enabled = true;
+                    printButton.Enabled = emailButton.Enabled = deleteButton.Enabled = editButton.Enabled = false;
 
-                    switch (cdS)
+                    switch (viewEntityType)
                     {
                         case EntityTypes.Region:
-                            cee.Enabled = false;
+                            regionKeyField.Enabled = false;
                             break;
                         case EntityTypes.AccessLevel:
-                            ceD.Enabled = false;
+                            accessLevelKeyField.Enabled = false;
                             break;
                         case EntityTypes.OrganizationLevel:
-                            ced.Enabled = false;
+                            organizationLevelKeyField.Enabled = false;
                             break;
                         case EntityTypes.Organization:
-                            ceE.Enabled = false;
+                            organizationKeyField.Enabled = false;
                             break;
                     }
 
                     // A new record has no saved row yet, so the lock button is reset to its
                     // unlocked text, icon and tooltip and then disabled.
-                    cEW.Enabled = cEb.Enabled = false;
-                    cEd.Checked = false;
-                    cEd.Text = cdu;
-                    cEd.Image = Properties.Resources.lock16;
-                    cEI.Items["btnLock"].ToolTipText = DataHandle.Instance.LanguageLabels["STR_LOCK"].ToString();
-                    cEd.Enabled = false;
+                    addSplitButton.Enabled = addItem.Enabled = false;
+                    lockButton.Checked = false;
+                    lockButton.Text = lockText;
+                    lockButton.Image = Properties.Resources.lock16;
+                    toolbarStrip.Items["btnLock"].ToolTipText = DataHandle.Instance.LanguageLabels["STR_LOCK"].ToString();
+                    lockButton.Enabled = false;
 
                     ceJ.Enabled = false;
 
@@ -173,35 +173,35 @@ namespace DataForms
                     // or are allowed to change the organization level on new.
                     if (!DataHandle.Instance.CurrentLoginInfo.IsAdministrator && !DataHandle.Instance.CurrentLoginInfo.IsSupervisor)
                     {
-                        cEQ.IsDisableOrgSecurity = true;
+                        rollupList.IsDisableOrgSecurity = true;
                     }
 
                     if (!DataHandle.Instance.CurrentLoginInfo.IsSupervisor)
                     {
-                        cec.Enabled = cEx.Enabled = true;
+                        udfContainer.Enabled = cEx.Enabled = true;
 
                         if (DataHandle.Instance.CurrentLoginInfo.AssignToOtherWorkgroupsOnNew)
                         {
-                            cEq.Enabled = true;
+                            workgroupView.Enabled = true;
                         }
 
-                        cEq.ApplySecurityOnAdd(Zalterel.UI.Controls.SmartPanel.Mode.New);
+                        workgroupView.ApplySecurityOnAdd(Zalterel.UI.Controls.SmartPanel.Mode.New);
                         cEP.Enabled = cEp.Enabled = cER.Enabled = true;
 
                         // An empty rollup description re-enables organization security, undoing
                         // the disable applied a few lines above for this user.
                         if (DataHandle.Instance.CurrentLoginInfo.CurrentUserOrgRollupDescription == string.Empty)
                         {
-                            cEQ.IsDisableOrgSecurity = false;
+                            rollupList.IsDisableOrgSecurity = false;
                         }
 
-                        cEn.ReadOnly = false;
+                        accessLevelList.ReadOnly = false;
 
                         if (DataHandle.Instance.CurrentLoginInfo.ChangeAccessLevelOnNew)
                         {
-                            cEn.DataSource = DataHandle.Instance.GetAccessLevels.DefaultView;
-                            cEn.ValueMember = Zalterel.Data.Data.BusinessConstants.ID;
-                            cEn.DisplayMember = "Description";
+                            accessLevelList.DataSource = DataHandle.Instance.GetAccessLevels.DefaultView;
+                            accessLevelList.ValueMember = Zalterel.Data.Data.BusinessConstants.ID;
+                            accessLevelList.DisplayMember = "Description";
                         }
                         else
                         {
@@ -221,15 +221,15 @@ namespace DataForms
                                 dv.RowFilter = Zalterel.Data.Data.BusinessConstants.ID + " = " + DataHandle.Instance.CurrentLoginInfo.AccessLevel + "";
                             }
 
-                            cEn.DataSource = dv.ToTable();
-                            cEn.ValueMember = Zalterel.Data.Data.BusinessConstants.ID;
-                            cEn.DisplayMember = "Description";
+                            accessLevelList.DataSource = dv.ToTable();
+                            accessLevelList.ValueMember = Zalterel.Data.Data.BusinessConstants.ID;
+                            accessLevelList.DisplayMember = "Description";
                         }
 
                         if (DataHandle.Instance.CurrentLoginInfo.ChangeOrganizationLevelOnNew)
                         {
-                            cEQ.IsDisableOrgSecurity = false;
-                            cEQ.ReadOnly = false;
+                            rollupList.IsDisableOrgSecurity = false;
+                            rollupList.ReadOnly = false;
                         }
                     }
                     break;
@@ -241,7 +241,7 @@ namespace DataForms
                     // is skipped.
                     if (_recordSaveAction == RecordSaveActions.New)
                     {
-                        cdz.SelectPreviousRow();
+                        recordList.SelectPreviousRow();
                         inputModified = true;
                     }
 
@@ -249,17 +249,17 @@ namespace DataForms
 
                     if (!inputModified)
                     {
-                        cED.Enabled = cEA.Enabled = false;
+                        saveButton.Enabled = cancelButton.Enabled = false;
 
                         if (!ContextRow.IsReadOnly)
                         {
-                            cEW.Enabled = cEb.Enabled = ceJ.Enabled = true;
+                            addSplitButton.Enabled = addItem.Enabled = ceJ.Enabled = true;
 
                             // Record actions are enabled only when a row is actually selected
                             // (index of 0 or more).
-                            cEE.Enabled = cEe.Enabled =
-                            cEd.Enabled = cEB.Enabled =
-                            cEC.Enabled = cdz.SelectedRowIndex >= 0;
+                            printButton.Enabled = emailButton.Enabled =
+                            lockButton.Enabled = editButton.Enabled =
+                            deleteButton.Enabled = recordList.SelectedRowIndex >= 0;
                         }
 
                         inputModified = false;
@@ -268,10 +268,10 @@ namespace DataForms
                     {
                         // A cancelled new record with no previous row to return to leaves nothing
                         // selected, so only the list-level actions are enabled.
-                        if (cdz.SelectedRow == null)
+                        if (recordList.SelectedRow == null)
                         {
-                            cED.Enabled = cEA.Enabled = false;
-                            cEW.Enabled = cEb.Enabled = ceJ.Enabled = true;
+                            saveButton.Enabled = cancelButton.Enabled = false;
+                            addSplitButton.Enabled = addItem.Enabled = ceJ.Enabled = true;
                         }
                     }
                     break;
@@ -286,7 +286,7 @@ namespace DataForms
         {
             if (!error)
             {
-                cEr.ChangeMode(Zalterel.UI.Controls.SmartPanel.Mode.Save);
+                detailPanel.ChangeMode(Zalterel.UI.Controls.SmartPanel.Mode.Save);
 
                 // After the first save, a New record becomes Add, so later saves of the same
                 // record keep using the add path. The record actions and the lock button are
@@ -294,8 +294,8 @@ namespace DataForms
                 if (_recordSaveAction == RecordSaveActions.New || _recordSaveAction == RecordSaveActions.Add)
                 {
                     _recordSaveAction = RecordSaveActions.Add;
-                    cEE.Enabled = cEe.Enabled = cEW.Enabled = cEb.Enabled = ceJ.Enabled = true;
-                    cEd.Enabled = true;
+                    printButton.Enabled = emailButton.Enabled = addSplitButton.Enabled = addItem.Enabled = ceJ.Enabled = true;
+                    lockButton.Enabled = true;
                 }
                 else
                 {
@@ -404,7 +404,7 @@ namespace DataForms
                 ContextRow.IsNewRecord = true;
                 D();
                 OnAfterModeSwitch(Zalterel.UI.Controls.SmartPanel.Mode.New);
-                cdz.DeselectRow();
+                recordList.DeselectRow();
                 daDetailTabControl.Focus();
             }
 
@@ -418,9 +418,9 @@ namespace DataForms
                 _recordSaveAction = RecordSaveActions.New;
                 ContextRow.IsNewRecord = true;
                 D();
-                cEr.ChangeMode(Zalterel.UI.Controls.SmartPanel.Mode.New);
+                detailPanel.ChangeMode(Zalterel.UI.Controls.SmartPanel.Mode.New);
                 CheckWorkgroupMembership();
-                cdz.DeselectRow();
+                recordList.DeselectRow();
                 daDetailTabControl.SelectedTab = daDetailTabControl.Tabs[0];
                 daDetailTabControl.SelectedTab.TabPage.Focus();
             }
@@ -433,12 +433,12 @@ namespace DataForms
             // Quick-add hides the docked list pane and the toolbar before the new record starts.
             if (isAddOnly)
             {
-                cES.ControlPanes[0].DockAreaPane.Close();
-                cEI.Visible = false;
+                dockManager.ControlPanes[0].DockAreaPane.Close();
+                toolbarStrip.Visible = false;
                 OnQuickAdd();
             }
 
-            cdz.ClearSelectedRecord();
+            recordList.ClearSelectedRecord();
             base.Cursor = Cursors.WaitCursor;
             _recordSaveAction = RecordSaveActions.New;
             ContextRow.IsNewRecord = true;
@@ -450,9 +450,9 @@ namespace DataForms
                 OnBeforeModeSwitch(Zalterel.UI.Controls.SmartPanel.Mode.New, false);
             }
 
-            ceF.Visible = false;
-            cEo.ResetData();
-            cEX.Visible = cEX.Enabled = false;
+            recordAuditInfo.Visible = false;
+            auditHistory.ResetData();
+            readOnlyLabel.Visible = readOnlyLabel.Enabled = false;
             base.Cursor = Cursors.Default;
         }
 
@@ -463,9 +463,9 @@ namespace DataForms
                 _recordSaveAction = RecordSaveActions.New;
                 ContextRow.IsNewRecord = true;
                 D();
-                cEr.ChangeMode(Zalterel.UI.Controls.SmartPanel.Mode.New);
+                detailPanel.ChangeMode(Zalterel.UI.Controls.SmartPanel.Mode.New);
                 CheckWorkgroupMembership();
-                cdz.DeselectRow();
+                recordList.DeselectRow();
                 daDetailTabControl.SelectedTab = daDetailTabControl.Tabs[0];
                 daDetailTabControl.SelectedTab.TabPage.Focus();
             }
@@ -481,13 +481,13 @@ namespace DataForms
 
                 // If the deleted record is no longer in the list, selection moves to the first
                 // row; otherwise the selected row is removed from the list.
-                if (!cdz.Contains(ContextRow.ID.ToString()))
+                if (!recordList.Contains(ContextRow.ID.ToString()))
                 {
-                    cdz.SelectFirstRow();
+                    recordList.SelectFirstRow();
                 }
                 else
                 {
-                    cdz.RemoveSelectedRow();
+                    recordList.RemoveSelectedRow();
                 }
             }
 
@@ -499,18 +499,18 @@ namespace DataForms
             if (!error)
             {
                 // The lock button shows the action that is available: a locked record shows the
-                // unlock text and icon. Record actions cEB and cEC are turned off while the record
+                // unlock text and icon. Record actions editButton and deleteButton are turned off while the record
                 // is locked.
-                cEd.Checked = locking;
-                cEd.Text = cEd.Checked ? cdV : cdu;
-                cEd.Image = locking ? Properties.Resources.unlock16 : Properties.Resources.lock16;
+                lockButton.Checked = locking;
+                lockButton.Text = lockButton.Checked ? unlockText : lockText;
+                lockButton.Image = locking ? Properties.Resources.unlock16 : Properties.Resources.lock16;
 
-                if (cdz.SelectedRow != null)
+                if (recordList.SelectedRow != null)
                 {
-                    cdz.SelectedRowGlyphImage = locking ? ListPane.Glyphs.Lock : ListPane.Glyphs.Unlock;
+                    recordList.SelectedRowGlyphImage = locking ? ListPane.Glyphs.Lock : ListPane.Glyphs.Unlock;
                 }
 
-                cEC.Enabled = cEB.Enabled = cEd.Checked ? false : true;
+                deleteButton.Enabled = editButton.Enabled = lockButton.Checked ? false : true;
 
                 ReadLockingOptions();
             }
@@ -526,24 +526,24 @@ namespace DataForms
             {
                 statusMessage = StatusMessages.Error;
                 StatusBoxView.SetStatusMessage(StatusMessages.Error);
-                cdW = true;
+                rowJustAdded = true;
 
                 // On a load error the list goes back to the record in context if it is still
                 // listed; otherwise nothing is selected, and an empty ID also clears the
                 // selection.
                 if (ContextRow.ID == Guid.Empty)
                 {
-                    cdz.DeselectRow();
+                    recordList.DeselectRow();
                 }
                 else
                 {
-                    if (cdz.Contains(ContextRow.ID.ToString()))
+                    if (recordList.Contains(ContextRow.ID.ToString()))
                     {
-                        cdz.SelectRowByGuid(ContextRow.ID.ToString());
+                        recordList.SelectRowByGuid(ContextRow.ID.ToString());
                     }
                     else
                     {
-                        cdz.DeselectRow();
+                        recordList.DeselectRow();
                     }
                 }
             }
@@ -554,89 +554,89 @@ namespace DataForms
 
             _recordSaveAction = RecordSaveActions.None;
 
-            cEA.Enabled = cED.Enabled = false;
-            cEW.Enabled = cEb.Enabled = cEe.Enabled = cEB.Enabled = ceJ.Enabled = cEC.Enabled = cEd.Enabled = true;
+            cancelButton.Enabled = saveButton.Enabled = false;
+            addSplitButton.Enabled = addItem.Enabled = emailButton.Enabled = editButton.Enabled = ceJ.Enabled = deleteButton.Enabled = lockButton.Enabled = true;
             // The first pass enables every action. Buttons that are hidden are then disabled
             // again, except where the overflow checks below turn them back on.
-            cEE.Enabled = cEE.Visible;
-            cEe.Enabled = cEe.Visible;
+            printButton.Enabled = printButton.Visible;
+            emailButton.Enabled = emailButton.Visible;
 
             // KB-03608 : To handle the delete and unlock button when the record is in new state, before it gets saves
-            if (cEE.IsOnOverflow) cEE.Enabled = true;
-            // The overflow item for cEe is enabled only while e-mail is on in setup.
-            if (cEe.IsOnOverflow && DataHandle.Instance.SetupInfo.EmailEnabled) cEe.Enabled = true;
-            cEd.Text = locked ? cdV : cdu;
-            cEd.ToolTipText = cEd.Text;
+            if (printButton.IsOnOverflow) printButton.Enabled = true;
+            // The overflow item for emailButton is enabled only while e-mail is on in setup.
+            if (emailButton.IsOnOverflow && DataHandle.Instance.SetupInfo.EmailEnabled) emailButton.Enabled = true;
+            lockButton.Text = locked ? unlockText : lockText;
+            lockButton.ToolTipText = lockButton.Text;
             ContextRow.IsLocked = locked;
 
             ReadLockingOptions();
 
-            cEd.Checked = locked;
-            cEd.Image = locked ? Properties.Resources.unlock16 : Properties.Resources.lock16;
+            lockButton.Checked = locked;
+            lockButton.Image = locked ? Properties.Resources.unlock16 : Properties.Resources.lock16;
 
-            cEB.Enabled = cEC.Enabled = cEd.Checked ? false : true;
+            editButton.Enabled = deleteButton.Enabled = lockButton.Checked ? false : true;
 
-            cEX.Visible = cEX.Enabled = false;
-            // The record counts as read-only when the row says so or when the view-wide flag cdx
+            readOnlyLabel.Visible = readOnlyLabel.Enabled = false;
+            // The record counts as read-only when the row says so or when the view-wide flag addWithoutEdit
             // is set.
-            ContextRow.IsReadOnly = readOnly || cdx;
+            ContextRow.IsReadOnly = readOnly || addWithoutEdit;
 
             if (readOnly)
             {
-                cEA.Enabled = cED.Enabled = false;
-                cEB.Enabled = cEC.Enabled = cEd.Enabled = false;
-                cEE.Enabled = cEE.Visible;
-                cEe.Enabled = cEe.Visible;
+                cancelButton.Enabled = saveButton.Enabled = false;
+                editButton.Enabled = deleteButton.Enabled = lockButton.Enabled = false;
+                printButton.Enabled = printButton.Visible;
+                emailButton.Enabled = emailButton.Visible;
 
                 // The read-only label is inserted before the first line break of the header text.
                 // IndexOf returns -1 when there is no line break, and Insert then throws.
-                cEH.Text = cEH.Text.Insert(cEH.Text.IndexOf(System.Environment.NewLine), " " + DataHandle.GetLabel("STR_READONLY_LABEL"));
-                cEX.Visible = cEX.Enabled = true;
+                titleBanner.Text = titleBanner.Text.Insert(titleBanner.Text.IndexOf(System.Environment.NewLine), " " + DataHandle.GetLabel("STR_READONLY_LABEL"));
+                readOnlyLabel.Visible = readOnlyLabel.Enabled = true;
             }
 
             this.ReloadAudit();
-            ceF.Visible = true;
+            recordAuditInfo.Visible = true;
             CheckWorkgroupMembership();
             StatusBoxView.SetStatusMessage(statusMessage);
-            cEr.ChangeMode(Zalterel.UI.Controls.SmartPanel.Mode.Save);
+            detailPanel.ChangeMode(Zalterel.UI.Controls.SmartPanel.Mode.Save);
 
-            // Read-only or locked records always open in View mode, and the pending flags cdv and
-            // cdw are cleared. Otherwise a pending cdv opens the record straight into Edit.
+            // Read-only or locked records always open in View mode, and the pending flags switchToEditPending and
+            // otherRecordSelected are cleared. Otherwise a pending switchToEditPending opens the record straight into Edit.
             if (ContextRow.IsReadOnly || ContextRow.IsLocked)
             {
-                cdv = false;
-                cdw = false;
-                cdr = Zalterel.UI.Controls.SmartPanel.Mode.View;
-                cEr.ChangeMode(cdr);
+                switchToEditPending = false;
+                otherRecordSelected = false;
+                currentMode = Zalterel.UI.Controls.SmartPanel.Mode.View;
+                detailPanel.ChangeMode(currentMode);
             }
             else
             {
-                if (cdv)
+                if (switchToEditPending)
                 {
-                    cdv = false;
-                    cdr = Zalterel.UI.Controls.SmartPanel.Mode.Edit;
-                    OnBeforeModeSwitch(cdr, false);
+                    switchToEditPending = false;
+                    currentMode = Zalterel.UI.Controls.SmartPanel.Mode.Edit;
+                    OnBeforeModeSwitch(currentMode, false);
                 }
                 else
                 {
-                    cdv = false;
-                    cdw = false;
-                    cdr = Zalterel.UI.Controls.SmartPanel.Mode.View;
-                    cEr.ChangeMode(cdr);
+                    switchToEditPending = false;
+                    otherRecordSelected = false;
+                    currentMode = Zalterel.UI.Controls.SmartPanel.Mode.View;
+                    detailPanel.ChangeMode(currentMode);
                 }
             }
 
-            DisableControls(cdr);
+            DisableControls(currentMode);
 
-            cdt = false;
+            newRecordOpen = false;
         }
 
         internal void ReloadAudit()
         {
-            if (cEh.Tab.Visible)
+            if (historyTabPage.Tab.Visible)
             {
-                cEo.ResetData();
-                cEo.AuditSetup(cdS.ToString(), ContextRow.ID);
+                auditHistory.ResetData();
+                auditHistory.AuditSetup(viewEntityType.ToString(), ContextRow.ID);
             }
         }
 
@@ -644,30 +644,30 @@ namespace DataForms
         {
             if (DataHandle.Instance.CurrentLoginInfo.IsAdministrator)
             {
-                cdT = false;
+                notInRecordWorkgroup = false;
                 return;
             }
 
-            // Without a workgroup table the flag cdT keeps its previous value. Only the first
+            // Without a workgroup table the flag notInRecordWorkgroup keeps its previous value. Only the first
             // workgroup with a nonzero NRN is checked against the user's own workgroups.
-            if (cEq.GetWorkGroupTable() == null)
+            if (workgroupView.GetWorkGroupTable() == null)
             {
                 return;
             }
             else
             {
-                DataRow[] dr = cEq.GetWorkGroupTable().Select("NRN <> 0");
+                DataRow[] dr = workgroupView.GetWorkGroupTable().Select("NRN <> 0");
 
                 if (dr.Length != 0)
                 {
-                    // cdT is set when the user does not belong to that workgroup.
+                    // notInRecordWorkgroup is set when the user does not belong to that workgroup.
                     if (DataHandle.Instance.GetUserWorkgroups().Select("WorkGroupNRN = " + dr[0]["NRN"].ToString().Trim() + "").Length <= 0)
                     {
-                        cdT = true;
+                        notInRecordWorkgroup = true;
                     }
                     else
                     {
-                        cdT = false;
+                        notInRecordWorkgroup = false;
                         return;
                     }
                 }
@@ -695,21 +695,21 @@ namespace DataForms
         private void ReadLockingOptions()
         {
             // With neither right the lock button is hidden. A user who may lock but not unlock
-            // also loses the button once the record shows the unlock text (cdV), that is, when it
+            // also loses the button once the record shows the unlock text (unlockText), that is, when it
             // is already locked.
             if (!DataHandle.Instance.CurrentLoginInfo.LockRecords && !DataHandle.Instance.CurrentLoginInfo.UnlockRecords)
             {
-                cEI.Items["btnLock"].Visible = false;
+                toolbarStrip.Items["btnLock"].Visible = false;
                 return;
             }
 
-            if (DataHandle.Instance.CurrentLoginInfo.LockRecords && !DataHandle.Instance.CurrentLoginInfo.UnlockRecords && cEd.Text == cdV)
+            if (DataHandle.Instance.CurrentLoginInfo.LockRecords && !DataHandle.Instance.CurrentLoginInfo.UnlockRecords && lockButton.Text == unlockText)
             {
-                cEI.Items["btnLock"].Visible = false;
+                toolbarStrip.Items["btnLock"].Visible = false;
                 return;
             }
 
-            cEI.Items["btnLock"].Visible = true;
+            toolbarStrip.Items["btnLock"].Visible = true;
         }
 
         private bool CanShowHomeTab()
@@ -717,10 +717,10 @@ namespace DataForms
             bool showHomeTab = false;
             try
             {
-                switch (cdS)
+                switch (viewEntityType)
                 {
                     // Workgroup and Permission show the home tab if any of their reports is
-                    // visible. The other entity types check one report GUID through cds.
+                    // visible. The other entity types check one report GUID through reportId.
                     case EntityTypes.WorkGroup:
 
                         new List<string>()
@@ -736,20 +736,20 @@ namespace DataForms
                         });
                         return showHomeTab;
 
-                    // An entity type with no case leaves cds at its previous value, so the check
+                    // An entity type with no case leaves reportId at its previous value, so the check
                     // below uses whichever report was set last.
                     case EntityTypes.AccessLevel:
-                        cds = new Guid(RestrictedReports.Rpt_AccessLevel);
+                        reportId = new Guid(RestrictedReports.Rpt_AccessLevel);
                         break;
                     case EntityTypes.OrganizationLevel:
-                        cds = new Guid(RestrictedReports.Rpt_Org_Level);
+                        reportId = new Guid(RestrictedReports.Rpt_Org_Level);
                         break;
                     case EntityTypes.Organization:
-                        cds = new Guid(RestrictedReports.Rpt_Organization);
+                        reportId = new Guid(RestrictedReports.Rpt_Organization);
 
                         break;
                     case EntityTypes.Rollup:
-                        cds = new Guid(RestrictedReports.Rpt_Rollup);
+                        reportId = new Guid(RestrictedReports.Rpt_Rollup);
                         break;
                     case EntityTypes.Permission:
                         new List<string>() { RestrictedReports.Rpt_Permissions, RestrictedReports.Rpt_Permissions_ByOrgLvl }.ForEach(reportid =>
@@ -758,12 +758,12 @@ namespace DataForms
                         });
                         return showHomeTab;
                     case EntityTypes.Region:
-                        cds = new Guid(RestrictedReports.Rpt_Region);
+                        reportId = new Guid(RestrictedReports.Rpt_Region);
                         break;
                 }
 
                 // To prevent Home tab from showing up if no reports are assigned
-                if (DataHandle.Instance.CurrentLoginInfo.ReportPrivs.ContainsKey(cds) && DataHandle.Instance.CurrentLoginInfo.ReportPrivs[cds].Visible)
+                if (DataHandle.Instance.CurrentLoginInfo.ReportPrivs.ContainsKey(reportId) && DataHandle.Instance.CurrentLoginInfo.ReportPrivs[reportId].Visible)
                 {
                     return true;
                 }

@@ -23,86 +23,86 @@ namespace DataForms
             #region -- By Security  --
             // The lock button is shown to anyone holding either the lock or the unlock right;
             // administrators are handled again further down, after the permission switch.
-            if (cEI.Items.ContainsKey(BLL.Shared.LockRecords))
+            if (toolbarStrip.Items.ContainsKey(BLL.Shared.LockRecords))
             {
-                cEI.Items[BLL.Shared.LockRecords].Visible =
+                toolbarStrip.Items[BLL.Shared.LockRecords].Visible =
                     (DataHandle.Instance.CurrentLoginInfo.LockRecords ||
                     DataHandle.Instance.CurrentLoginInfo.UnlockRecords);
             }
 
             // Security is looked up by the entity type's enum name, so the enum member names must
             // match the keys the security store uses.
-            SecurityEntityInfo entityInfo = DataHandle.Instance.GetEntitySecurityInfo(cdS.ToString());
+            SecurityEntityInfo entityInfo = DataHandle.Instance.GetEntitySecurityInfo(viewEntityType.ToString());
             SecurityEntityInfo.Permissions _checkingEntityPermission = entityInfo.PermissionSet;
 
             switch (_checkingEntityPermission)
             {
                 case SecurityEntityInfo.Permissions.Full:
-                    // People, Utility and Vehicle hide cEW and use the Add item. Every other
-                    // entity hides cEb and uses AddQuick instead. Each item is checked with
+                    // People, Utility and Vehicle hide addSplitButton and use the Add item. Every other
+                    // entity hides addItem and uses AddQuick instead. Each item is checked with
                     // ContainsKey first because not every toolbar carries every key.
-                    if (cdS == EntityTypes.People || cdS == EntityTypes.Utility || cdS == EntityTypes.Vehicle)
+                    if (viewEntityType == EntityTypes.People || viewEntityType == EntityTypes.Utility || viewEntityType == EntityTypes.Vehicle)
                     {
-                        cEW.Visible = false;
-                        if (cEI.Items.ContainsKey(BLL.Shared.Add))
+                        addSplitButton.Visible = false;
+                        if (toolbarStrip.Items.ContainsKey(BLL.Shared.Add))
                         {
-                            cEI.Items[BLL.Shared.Add].Visible = entityInfo.AllowAdd;
+                            toolbarStrip.Items[BLL.Shared.Add].Visible = entityInfo.AllowAdd;
                         }
 
                         // Only Utility reaches this line. Its ceJ visibility is decided again
                         // below from the readings-specific rights.
-                        if (cdS != EntityTypes.Vehicle && cdS != EntityTypes.People)
+                        if (viewEntityType != EntityTypes.Vehicle && viewEntityType != EntityTypes.People)
                         {
                             ceJ.Visible = entityInfo.AllowAdd;
                         }
                     }
                     else
                     {
-                        cEb.Visible = false;
-                        if (cEI.Items.ContainsKey(BLL.Shared.AddQuick))
+                        addItem.Visible = false;
+                        if (toolbarStrip.Items.ContainsKey(BLL.Shared.AddQuick))
                         {
-                            cEI.Items[BLL.Shared.AddQuick].Visible = entityInfo.AllowAdd;
+                            toolbarStrip.Items[BLL.Shared.AddQuick].Visible = entityInfo.AllowAdd;
                         }
                     }
 
-                    if (cEI.Items.ContainsKey(BLL.Shared.Edit))
+                    if (toolbarStrip.Items.ContainsKey(BLL.Shared.Edit))
                     {
-                        cEI.Items[BLL.Shared.Edit].Visible = entityInfo.AllowEdit;
+                        toolbarStrip.Items[BLL.Shared.Edit].Visible = entityInfo.AllowEdit;
                     }
 
-                    if (cEI.Items.ContainsKey(BLL.Shared.Delete))
+                    if (toolbarStrip.Items.ContainsKey(BLL.Shared.Delete))
                     {
-                        cEI.Items[BLL.Shared.Delete].Visible = entityInfo.AllowDelete;
+                        toolbarStrip.Items[BLL.Shared.Delete].Visible = entityInfo.AllowDelete;
                     }
-                    // Add without Edit sets cdx. Nothing is reset here when the rights differ, so
+                    // Add without Edit sets addWithoutEdit. Nothing is reset here when the rights differ, so
                     // a value set by an earlier call stays.
                     if (entityInfo.AllowAdd == true && entityInfo.AllowEdit == false)
-                        cdx = true;
+                        addWithoutEdit = true;
 
                     break;
                 case SecurityEntityInfo.Permissions.ReadOnly:
                     // ReadOnly leaves item visibility as the designer set it and only makes sure
                     // the strip is enabled.
-                    cEI.Enabled = true;
+                    toolbarStrip.Enabled = true;
                     break;
                 case SecurityEntityInfo.Permissions.None:
-                    cEI.Enabled = false;//Diable ALL
+                    toolbarStrip.Enabled = false;//Diable ALL
                     break;
                 case SecurityEntityInfo.Permissions.Permissions:
-                    // With the Permissions level, every item except Undo is hidden, and cdY is
+                    // With the Permissions level, every item except Undo is hidden, and permissionsOnly is
                     // set.
-                    foreach (ToolStripItem item in cEI.Items)
+                    foreach (ToolStripItem item in toolbarStrip.Items)
                     {
                         if (item.Name != BLL.Shared.Undo)
                         {
                             item.Visible = false;
                         }
                     }
-                    cdY = true;
+                    permissionsOnly = true;
                     break;
                 // Any unrecognised permission value is treated like None.
                 default:
-                    cEI.Enabled = false; //Diable ALL
+                    toolbarStrip.Enabled = false; //Diable ALL
                     break;
             }
             #endregion
@@ -113,14 +113,14 @@ namespace DataForms
             // visible and enabled even when the switch disabled the toolbar. It also writes both
             // lock flags onto the shared login info, so later readers of CurrentLoginInfo see them
             // set.
-            if (cEI.Items.ContainsKey(BLL.Shared.LockRecords) && DataHandle.Instance.CurrentLoginInfo.IsAdministrator)
+            if (toolbarStrip.Items.ContainsKey(BLL.Shared.LockRecords) && DataHandle.Instance.CurrentLoginInfo.IsAdministrator)
             {
-                cEI.Items[BLL.Shared.LockRecords].Enabled = cEI.Items[BLL.Shared.LockRecords].Visible = true;
+                toolbarStrip.Items[BLL.Shared.LockRecords].Enabled = toolbarStrip.Items[BLL.Shared.LockRecords].Visible = true;
                 DataHandle.Instance.CurrentLoginInfo.LockRecords = true;
                 DataHandle.Instance.CurrentLoginInfo.UnlockRecords = true;
             }
 
-            if (cdS == EntityTypes.Utility)
+            if (viewEntityType == EntityTypes.Utility)
             {
                 SecurityEntityInfo seInfo = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityUtility_Readings);
                 // If the readings rights are neither ReadOnly nor allow Add, ceJ is hidden. If
@@ -136,33 +136,33 @@ namespace DataForms
                 }
             }
 
-            cEE.Visible = SupportCopyForm();
+            printButton.Visible = SupportCopyForm();
 
-            ToolStripButton btnEdit1 = cEB, btnDelete1 = cEC, btnCancel1 = cEA;
+            ToolStripButton btnEdit1 = editButton, btnDelete1 = deleteButton, btnCancel1 = cancelButton;
             // Everything below resets enabled states to the view-mode baseline, with edit, delete,
             // cancel and save off. SwitchToEditMode later flips these for editing. ceJ is switched
             // off here and then back on a few lines later, so its final state is enabled.
-            cED.Enabled = ceJ.Enabled = false;
+            saveButton.Enabled = ceJ.Enabled = false;
             btnCancel1.Enabled = btnDelete1.Enabled = btnEdit1.Enabled = false;
 
-            switch (cdS)
+            switch (viewEntityType)
             {
                 case EntityTypes.People:
                 case EntityTypes.Utility:
                 case EntityTypes.Vehicle:
-                    cEe.Visible = DataHandle.Instance.SetupInfo.EmailEnabled;
+                    emailButton.Visible = DataHandle.Instance.SetupInfo.EmailEnabled;
                     break;
                 default:
-                    cEe.Visible = false;
+                    emailButton.Visible = false;
                     break;
             }
 
             ceJ.Enabled = true;
-            ToolStripSplitButton item1 = cEW;
-            cEb.Enabled = item1.Enabled = true;
-            cEd.Enabled = false;
-            // Delete is enabled only when cdT is set, overriding the false assigned above.
-            cEC.Enabled = cdT;
+            ToolStripSplitButton item1 = addSplitButton;
+            addItem.Enabled = item1.Enabled = true;
+            lockButton.Enabled = false;
+            // Delete is enabled only when notInRecordWorkgroup is set, overriding the false assigned above.
+            deleteButton.Enabled = notInRecordWorkgroup;
 
             #endregion
         }
@@ -204,65 +204,65 @@ namespace DataForms
         /// </summary>
         protected virtual void OnApplyTabVisibility()
         {
-            if (cdS == EntityTypes.People)
+            if (viewEntityType == EntityTypes.People)
             {
-                cEy.Tabs[BLL.Shared.Demographics].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblDemographics, BLL.Shared.English);
-                cEy.Tabs[BLL.Shared.Licenses].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblPersonID, BLL.Shared.English);
-                cEy.Tabs[BLL.Shared.Related].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblRelated, BLL.Shared.English);
+                demographicsTabs.Tabs[BLL.Shared.Demographics].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblDemographics, BLL.Shared.English);
+                demographicsTabs.Tabs[BLL.Shared.Licenses].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblPersonID, BLL.Shared.English);
+                demographicsTabs.Tabs[BLL.Shared.Related].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblRelated, BLL.Shared.English);
                 // For People the Demographics tab is always hidden, even though its label is set
                 // just above.
-                cEy.Tabs[BLL.Shared.Demographics].Visible = false;
-                cEy.Tabs[BLL.Shared.Licenses].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityPerson_PersonLicense).PermissionSet != SecurityEntityInfo.Permissions.None;
-                cEy.Tabs[BLL.Shared.Related].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityPeopleRelation).PermissionSet != SecurityEntityInfo.Permissions.None;
-                // cec is shown only while ceC holds at least one entry.
-                if (ceC.Count > 0)
+                demographicsTabs.Tabs[BLL.Shared.Demographics].Visible = false;
+                demographicsTabs.Tabs[BLL.Shared.Licenses].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityPerson_PersonLicense).PermissionSet != SecurityEntityInfo.Permissions.None;
+                demographicsTabs.Tabs[BLL.Shared.Related].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityPeopleRelation).PermissionSet != SecurityEntityInfo.Permissions.None;
+                // udfContainer is shown only while udfEditor holds at least one entry.
+                if (udfEditor.Count > 0)
                 {
-                    cec.Visible = true;
+                    udfContainer.Visible = true;
                 }
                 else
                 {
-                    cec.Visible = false;
+                    udfContainer.Visible = false;
                 }
             }
-            else if (cdS == EntityTypes.Vehicle)
+            else if (viewEntityType == EntityTypes.Vehicle)
             {
-                cEy.Tabs[BLL.Shared.Demographics].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblDemographics, BLL.Shared.English);
-                cEy.Tabs[BLL.Shared.Licenses].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblServices, BLL.Shared.English);
-                cEy.Tabs[BLL.Shared.Related].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblCharacteristics, BLL.Shared.English);
+                demographicsTabs.Tabs[BLL.Shared.Demographics].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblDemographics, BLL.Shared.English);
+                demographicsTabs.Tabs[BLL.Shared.Licenses].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblServices, BLL.Shared.English);
+                demographicsTabs.Tabs[BLL.Shared.Related].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblCharacteristics, BLL.Shared.English);
                 // Passing true makes Vehicle demographics depend on whether any field on that tab
                 // page is not hidden.
-                cEy.Tabs[BLL.Shared.Demographics].Visible = CheckTabVisibility(true, BLL.Shared.Demographics);
-                cEy.Tabs[BLL.Shared.Licenses].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityVehicle_Services).PermissionSet != SecurityEntityInfo.Permissions.None;
-                cEy.Tabs[BLL.Shared.Related].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityVehicle_Characteristic).PermissionSet != SecurityEntityInfo.Permissions.None;
-                if (ceC.Count > 0)
+                demographicsTabs.Tabs[BLL.Shared.Demographics].Visible = CheckTabVisibility(true, BLL.Shared.Demographics);
+                demographicsTabs.Tabs[BLL.Shared.Licenses].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityVehicle_Services).PermissionSet != SecurityEntityInfo.Permissions.None;
+                demographicsTabs.Tabs[BLL.Shared.Related].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityVehicle_Characteristic).PermissionSet != SecurityEntityInfo.Permissions.None;
+                if (udfEditor.Count > 0)
                 {
-                    cec.Visible = true;
+                    udfContainer.Visible = true;
                 }
                 else
                 {
-                    cec.Visible = false;
+                    udfContainer.Visible = false;
                 }
             }
-            else if (cdS == EntityTypes.Utility)
+            else if (viewEntityType == EntityTypes.Utility)
             {
                 // Utility never changes the Demographics visibility here, so it keeps whatever
                 // state it already has.
-                cEy.Tabs[BLL.Shared.Demographics].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblUtility, BLL.Shared.English);
-                cEy.Tabs[BLL.Shared.Licenses].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblLicense, BLL.Shared.English);
-                cEy.Tabs[BLL.Shared.Licenses].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityUtility_License).PermissionSet != SecurityEntityInfo.Permissions.None;
-                cEy.Tabs[BLL.Shared.Related].Visible = false;
-                cec.Visible = false;
+                demographicsTabs.Tabs[BLL.Shared.Demographics].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblUtility, BLL.Shared.English);
+                demographicsTabs.Tabs[BLL.Shared.Licenses].Text = DataHandle.Instance.GetLanguageLabelbyID(BLL.Shared.lblLicense, BLL.Shared.English);
+                demographicsTabs.Tabs[BLL.Shared.Licenses].Visible = DataHandle.Instance.GetEntitySecurityInfo(BLL.Shared.EntityUtility_License).PermissionSet != SecurityEntityInfo.Permissions.None;
+                demographicsTabs.Tabs[BLL.Shared.Related].Visible = false;
+                udfContainer.Visible = false;
             }
             else
             {
-                cEy.Tabs[BLL.Shared.Demographics].Visible = false;
-                cEy.Tabs[BLL.Shared.Licenses].Visible = false;
-                cEy.Tabs[BLL.Shared.Related].Visible = false;
-                cec.Visible = false;
+                demographicsTabs.Tabs[BLL.Shared.Demographics].Visible = false;
+                demographicsTabs.Tabs[BLL.Shared.Licenses].Visible = false;
+                demographicsTabs.Tabs[BLL.Shared.Related].Visible = false;
+                udfContainer.Visible = false;
             }
 
             // The audit history tab needs the view-audit right or administrator status.
-            cEh.Tab.Visible = DataHandle.Instance.CurrentLoginInfo.ViewAuditHistory || DataHandle.Instance.CurrentLoginInfo.IsAdministrator;
+            historyTabPage.Tab.Visible = DataHandle.Instance.CurrentLoginInfo.ViewAuditHistory || DataHandle.Instance.CurrentLoginInfo.IsAdministrator;
         }
 
         /// <summary>
@@ -274,9 +274,9 @@ namespace DataForms
         {
             bool showTab = showOnlyForAdmin;
 
-            if (showOnlyForAdmin && cEy.Tabs.Exists(tabKey))
+            if (showOnlyForAdmin && demographicsTabs.Tabs.Exists(tabKey))
             {
-                UltraTab tab = cEy.Tabs[tabKey];
+                UltraTab tab = demographicsTabs.Tabs[tabKey];
                 if (tab != null)
                 {
                     showTab = false;
@@ -299,11 +299,11 @@ namespace DataForms
         {
             get
             {
-                return cdz.IsBusy;
+                return recordList.IsBusy;
             }
             set
             {
-                cdz.IsBusy = value;
+                recordList.IsBusy = value;
             }
         }
 
@@ -321,28 +321,28 @@ namespace DataForms
 
         void IEntityView.SwitchToEditMode()
         {
-            ToolStripButton itemTasks = cEE, itemUndo = cEe, itemsave = cEd;
+            ToolStripButton itemTasks = printButton, itemUndo = emailButton, itemsave = lockButton;
             bool p;
-            // p carries true to save, undo, cancel, cED and the tasks item, then carries false to
+            // p carries true to save, undo, cancel, saveButton and the tasks item, then carries false to
             // edit and delete. The names on the left are local aliases of the cE fields.
-            cEA.Enabled = p = cED.Enabled = true;
+            cancelButton.Enabled = p = saveButton.Enabled = true;
             itemsave.Enabled = p;
             itemUndo.Enabled = p;
             itemTasks.Enabled = p;
 
-            ToolStripButton itemDelete = cEC;
-            cEB.Enabled = p = false;
+            ToolStripButton itemDelete = deleteButton;
+            editButton.Enabled = p = false;
             itemDelete.Enabled = p;
 
             // The mode switch is skipped when the view is already editing or is in a temporary
             // add, so it is not raised twice.
-            if (cdr != SmartPanel.Mode.SwitchToEdit && cdr != SmartPanel.Mode.AddNewTempararily)
+            if (currentMode != SmartPanel.Mode.SwitchToEdit && currentMode != SmartPanel.Mode.AddNewTempararily)
             {
                 OnBeforeModeSwitch(SmartPanel.Mode.SwitchToEdit, false);
             }
         }
 
-        EntityTypes IEntityViewBase.Entity { get { return cdS; } }
+        EntityTypes IEntityViewBase.Entity { get { return viewEntityType; } }
 
         void IEntityView.UpdateAttachmentCount(int value)
         {
@@ -350,15 +350,15 @@ namespace DataForms
             {
                 // Rewrites the selected row's second title as the attachment count combined with
                 // Title2, using the AttachmentTitle format, before the tab image is refreshed.
-                cdz.UpdateSeletedRow(ContextRow.Title1, string.Format(BLL.Shared.AttachmentTitle, value, ContextRow.Title2), BLL.Shared.English);
+                recordList.UpdateSeletedRow(ContextRow.Title1, string.Format(BLL.Shared.AttachmentTitle, value, ContextRow.Title2), BLL.Shared.English);
                 OnAttachmentTabUpdate();
             }
         }
 
         bool IEntityView.AllowSubEnitytRecordEdit
         {
-            get { return cdy; }
-            set { cdy = value; }
+            get { return allowSubEntityRecordEdit; }
+            set { allowSubEntityRecordEdit = value; }
         }
 
         #endregion
@@ -389,15 +389,15 @@ namespace DataForms
         {
             QuickMergePersons quickMergePersons = new QuickMergePersons();
 
-            if (cdz.SelectedRow != null)
+            if (recordList.SelectedRow != null)
             {
-                quickMergePersons.SelectedRecordID = cdz.SelectedRow[BLL.Shared.ItemIdentifierKey].ToString();
-                quickMergePersons.SelectedRecord = cdz.SelectedRowTitle;
+                quickMergePersons.SelectedRecordID = recordList.SelectedRow[BLL.Shared.ItemIdentifierKey].ToString();
+                quickMergePersons.SelectedRecord = recordList.SelectedRowTitle;
             }
 
             if (quickMergePersons.ShowDialog() == DialogResult.OK)
             {
-                DataTable dataTable = DataHandle.Instance.GetEntityTable(cdS.ToString(), quickMergePersons.SelectedRecordID).Tables[BLL.Shared.People];
+                DataTable dataTable = DataHandle.Instance.GetEntityTable(viewEntityType.ToString(), quickMergePersons.SelectedRecordID).Tables[BLL.Shared.People];
                 // If the people table has no Name column, Name and DateOfBirth display columns are
                 // built from the first row. This assumes at least one row is returned. Middle and
                 // DOB are optional columns.
@@ -420,12 +420,12 @@ namespace DataForms
                 // After a merge, the list is repopulated with the surviving record, which is then
                 // selected and loaded. The removed duplicate is dropped only if it is still
                 // listed, and the view then moves into edit mode.
-                cdz.PopulateList(dataTable, BLL.Shared.ItemIdentifierKey, null, BLL.Shared.Name, BLL.Shared.DateOfBirth, BLL.Shared.English, BLL.Shared.Color, BLL.Shared.English);
-                cdz.SelectRowByGuid(quickMergePersons.SelectedRecordID);
+                recordList.PopulateList(dataTable, BLL.Shared.ItemIdentifierKey, null, BLL.Shared.Name, BLL.Shared.DateOfBirth, BLL.Shared.English, BLL.Shared.Color, BLL.Shared.English);
+                recordList.SelectRowByGuid(quickMergePersons.SelectedRecordID);
                 OnRowSelected(quickMergePersons.SelectedRecordID, false, false, false);
-                if (cdz.Contains(quickMergePersons.DeletedRecord))
+                if (recordList.Contains(quickMergePersons.DeletedRecord))
                 {
-                    cdz.RemoveRowByGuid(quickMergePersons.DeletedRecord);
+                    recordList.RemoveRowByGuid(quickMergePersons.DeletedRecord);
                 }
                 OnBeforeModeSwitch(SmartPanel.Mode.SwitchToEdit, false);
             }
@@ -435,21 +435,21 @@ namespace DataForms
         {
             QuickMergeVehicles quickMergeVehicles = new QuickMergeVehicles();
 
-            if (cdz.SelectedRow != null)
+            if (recordList.SelectedRow != null)
             {
-                quickMergeVehicles.SelectedRecordID = cdz.SelectedRow[BLL.Shared.ItemIdentifierKey].ToString();
-                quickMergeVehicles.SelectedRecord = cdz.SelectedRowTitle;
+                quickMergeVehicles.SelectedRecordID = recordList.SelectedRow[BLL.Shared.ItemIdentifierKey].ToString();
+                quickMergeVehicles.SelectedRecord = recordList.SelectedRowTitle;
             }
 
             if (quickMergeVehicles.ShowDialog() == DialogResult.OK)
             {
-                DataTable dataTable = DataHandle.Instance.GetEntityTable(cdS.ToString(), quickMergeVehicles.SelectedRecordID).Tables[BLL.Shared.Vehicle];
-                cdz.PopulateList(dataTable, BLL.Shared.ItemIdentifierKey, null, BLL.Shared.LicensePlate, BLL.Shared.State, BLL.Shared.English, BLL.Shared.VehicleColor, BLL.Shared.English);
-                cdz.SelectRowByGuid(quickMergeVehicles.SelectedRecordID);
+                DataTable dataTable = DataHandle.Instance.GetEntityTable(viewEntityType.ToString(), quickMergeVehicles.SelectedRecordID).Tables[BLL.Shared.Vehicle];
+                recordList.PopulateList(dataTable, BLL.Shared.ItemIdentifierKey, null, BLL.Shared.LicensePlate, BLL.Shared.State, BLL.Shared.English, BLL.Shared.VehicleColor, BLL.Shared.English);
+                recordList.SelectRowByGuid(quickMergeVehicles.SelectedRecordID);
                 OnRowSelected(quickMergeVehicles.SelectedRecordID, false, false, false);
-                if (cdz.Contains(quickMergeVehicles.DeletedRecord))
+                if (recordList.Contains(quickMergeVehicles.DeletedRecord))
                 {
-                    cdz.RemoveRowByGuid(quickMergeVehicles.DeletedRecord);
+                    recordList.RemoveRowByGuid(quickMergeVehicles.DeletedRecord);
                 }
                 OnBeforeModeSwitch(SmartPanel.Mode.SwitchToEdit, false);
             }
@@ -458,23 +458,23 @@ namespace DataForms
         private void OnQuickMergeOrganization(object sender, EventArgs e)
         {
             QuickMergeOrganizations quickMergeOrganizations = new QuickMergeOrganizations();
-            if (cdz.SelectedRow != null)
+            if (recordList.SelectedRow != null)
             {
-                quickMergeOrganizations.SelectedRecordId = cdz.SelectedRow[BLL.Shared.ItemIdentifierKey].ToString();
-                quickMergeOrganizations.SelectedRecord = cdz.SelectedRowTitle;
+                quickMergeOrganizations.SelectedRecordId = recordList.SelectedRow[BLL.Shared.ItemIdentifierKey].ToString();
+                quickMergeOrganizations.SelectedRecord = recordList.SelectedRowTitle;
             }
             if (quickMergeOrganizations.ShowDialog() == DialogResult.OK)
             {
                 // Organizations and items look up the returned table by the entity's enum name,
                 // unlike people and vehicles, which use fixed table names.
-                DataTable dataTable = DataHandle.Instance.GetEntityTable(cdS.ToString(), quickMergeOrganizations.SelectedRecordId).Tables[cdS.ToString()];
+                DataTable dataTable = DataHandle.Instance.GetEntityTable(viewEntityType.ToString(), quickMergeOrganizations.SelectedRecordId).Tables[viewEntityType.ToString()];
                 
-                cdz.PopulateList(dataTable, BLL.Shared.ItemIdentifierKey, null, BLL.Shared.OrganizationName, BLL.Shared.OrganizationAlias, BLL.Shared.English, BLL.Shared.Description, BLL.Shared.English);
-                cdz.SelectRowByGuid(quickMergeOrganizations.SelectedRecordId);
+                recordList.PopulateList(dataTable, BLL.Shared.ItemIdentifierKey, null, BLL.Shared.OrganizationName, BLL.Shared.OrganizationAlias, BLL.Shared.English, BLL.Shared.Description, BLL.Shared.English);
+                recordList.SelectRowByGuid(quickMergeOrganizations.SelectedRecordId);
                 OnRowSelected(quickMergeOrganizations.SelectedRecordId, false, false, false);
-                if (cdz.Contains(quickMergeOrganizations.DeletedRecord))
+                if (recordList.Contains(quickMergeOrganizations.DeletedRecord))
                 {
-                    cdz.RemoveRowByGuid(quickMergeOrganizations.DeletedRecord);
+                    recordList.RemoveRowByGuid(quickMergeOrganizations.DeletedRecord);
                 }
                 OnBeforeModeSwitch(SmartPanel.Mode.SwitchToEdit, false);
             }
@@ -483,21 +483,21 @@ namespace DataForms
         private void OnQuickMergeItems(object sender, EventArgs e)
         {
             QuickMergeItems quickMergeItems = new QuickMergeItems();
-            if (cdz.SelectedRow != null)
+            if (recordList.SelectedRow != null)
             {
-                quickMergeItems.SelectedRecord = cdz.SelectedRowTitle;
-                quickMergeItems.SelectedRecordID = cdz.SelectedRow[BLL.Shared.ItemIdentifierKey].ToString();
+                quickMergeItems.SelectedRecord = recordList.SelectedRowTitle;
+                quickMergeItems.SelectedRecordID = recordList.SelectedRow[BLL.Shared.ItemIdentifierKey].ToString();
             }
             if (quickMergeItems.ShowDialog() == DialogResult.OK)
             {
-                DataTable dataTable = DataHandle.Instance.GetEntityTable(cdS.ToString(), quickMergeItems.SelectedRecordID).Tables[cdS.ToString()];
+                DataTable dataTable = DataHandle.Instance.GetEntityTable(viewEntityType.ToString(), quickMergeItems.SelectedRecordID).Tables[viewEntityType.ToString()];
 
-                cdz.PopulateList(dataTable, BLL.Shared.ItemIdentifierKey, null, BLL.Shared.PrimaryReferenceNumber, BLL.Shared.EvidenceSubType, BLL.Shared.English, BLL.Shared.EvidenceType, BLL.Shared.English);
-                cdz.SelectRowByGuid(quickMergeItems.SelectedRecordID);
+                recordList.PopulateList(dataTable, BLL.Shared.ItemIdentifierKey, null, BLL.Shared.PrimaryReferenceNumber, BLL.Shared.EvidenceSubType, BLL.Shared.English, BLL.Shared.EvidenceType, BLL.Shared.English);
+                recordList.SelectRowByGuid(quickMergeItems.SelectedRecordID);
                 OnRowSelected(quickMergeItems.SelectedRecordID, false, false, false);
-                if (cdz.Contains(quickMergeItems.DeletedRecord))
+                if (recordList.Contains(quickMergeItems.DeletedRecord))
                 {
-                    cdz.RemoveRowByGuid(quickMergeItems.DeletedRecord);
+                    recordList.RemoveRowByGuid(quickMergeItems.DeletedRecord);
                 }
                 OnBeforeModeSwitch(SmartPanel.Mode.SwitchToEdit, false);
             }
@@ -511,20 +511,20 @@ namespace DataForms
 
         public void focusRecordList()
         {
-            cdz.SetFocus();
+            recordList.SetFocus();
         }
 
         public void HideDock()
         {
             // Toggles the record-list pane: unpins all panes when it is pinned, otherwise pins all
             // of them.
-            DockableControlPane pane = cES.PaneFromControl(cdz);
+            DockableControlPane pane = dockManager.PaneFromControl(recordList);
             if (pane.Pinned)
             {
-                cES.UnpinAll();
+                dockManager.UnpinAll();
                 return;
             }
-            cES.PinAll();
+            dockManager.PinAll();
         }
 
         private void OnRecordListPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)

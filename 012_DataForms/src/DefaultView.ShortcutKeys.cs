@@ -65,31 +65,31 @@ namespace DataForms
                                 // Each action checks that its toolbar item is both visible and
                                 // enabled. A shortcut can therefore never do what the toolbar
                                 // itself does not currently allow.
-                                if (cEI.Items[aja.aka.MC()].Visible && cEI.Items[aja.aka.MC()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.MC()].Visible && toolbarStrip.Items[aja.aka.MC()].Enabled)
                                 {
                                     // The container is disabled while saving so that further input
                                     // cannot start a second save, and enabled again after it.
-                                    cdt = false;
+                                    newRecordOpen = false;
                                     // When the host is already busy, the save is skipped entirely
                                     // and nothing is reported.
                                     if (!App.Host.SetBusy)
                                     {
-                                        cEA.Enabled = false;
+                                        cancelButton.Enabled = false;
                                         Cursor = Cursors.WaitCursor;
                                         StatusBoxView.SetStatusMessage(StatusMessages.Processing);
                                         StatusBoxView.SetStatusMessage(
                                         Save() ? StatusMessages.SaveSuccessful : StatusMessages.SaveFailed);
 
-                                        ceF.Visible = true;
+                                        recordAuditInfo.Visible = true;
                                         Cursor = Cursors.Default;
-                                        cEA.Enabled = true;
+                                        cancelButton.Enabled = true;
                                     }
                                 }
 
                                 break;
 
                             case string s when s == aja.aka.LM():
-                                if (cEI.Items[aja.aka.LN()].Visible && cEI.Items[aja.aka.LN()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.LN()].Visible && toolbarStrip.Items[aja.aka.LN()].Enabled)
 
                                 {
                                     OnBeforeModeSwitch(SmartPanel.Mode.Edit, false);
@@ -101,19 +101,19 @@ namespace DataForms
                             // priority. Only the first button that is visible and enabled is
                             // triggered.
                             case string s when s == aja.aka.gJ():
-                                if (cEI.Items[aja.aka.mE()].Visible && cEI.Items[aja.aka.mE()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.mE()].Visible && toolbarStrip.Items[aja.aka.mE()].Enabled)
                                 {
                                     AddNewButton_Click(null, null);
                                 }
-                                else if (cEI.Items[aja.aka.me()].Visible && cEI.Items[aja.aka.me()].Enabled)
+                                else if (toolbarStrip.Items[aja.aka.me()].Visible && toolbarStrip.Items[aja.aka.me()].Enabled)
                                 {
                                     EditThisButton_Click(null, null);
                                 }
-                                else if (cEI.Items[aja.aka.mF()].Visible && cEI.Items[aja.aka.mF()].Enabled)
+                                else if (toolbarStrip.Items[aja.aka.mF()].Visible && toolbarStrip.Items[aja.aka.mF()].Enabled)
                                 {
                                     SaveThisButton_Click(null, null);
                                 }
-                                else if (cEI.Items[aja.aka.mf()].Visible && cEI.Items[aja.aka.mf()].Enabled)
+                                else if (toolbarStrip.Items[aja.aka.mf()].Visible && toolbarStrip.Items[aja.aka.mf()].Enabled)
                                 {
                                     CancelButton_Click(null, null);
                                 }
@@ -123,9 +123,9 @@ namespace DataForms
                             // This case and the detail-tab case below return early. They skip
                             // restoring the earlier focus, so the detail tab control keeps focus.
                             case string s when s == aja.aka.mB():
-                                if (cEI.Items[aja.aka.LG()].Visible && cEI.Items[aja.aka.LG()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.LG()].Visible && toolbarStrip.Items[aja.aka.LG()].Enabled)
                                 {
-                                    ((ToolStripSplitButton)cEI.Items[aja.aka.LG()]).ShowDropDown();
+                                    ((ToolStripSplitButton)toolbarStrip.Items[aja.aka.LG()]).ShowDropDown();
                                 }
 
                                 daDetailTabControl.Focus();
@@ -133,11 +133,11 @@ namespace DataForms
                                 return true;
 
                             case string s when s == aja.aka.Lm():
-                                if (cEI.Items[aja.aka.Ln()].Visible && cEI.Items[aja.aka.Ln()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.Ln()].Visible && toolbarStrip.Items[aja.aka.Ln()].Enabled)
                                 {
                                     // When the flag is set, deletion is refused with an error that
                                     // names the user's default workgroup.
-                                    if (cdT == true)
+                                    if (notInRecordWorkgroup == true)
                                     {
                                         MessageBoxView.Show(string.Format(
                                             DataHandle
@@ -164,7 +164,7 @@ namespace DataForms
                                             // With no row selected in the list, the delete falls
                                             // back to the context row. An empty Guid means there
                                             // is no record, so nothing is deleted.
-                                            if (cdz.SelectedRow == null)
+                                            if (recordList.SelectedRow == null)
                                             {
                                                 if (ContextRow != null && ContextRow.ID != new Guid())
                                                 {
@@ -177,7 +177,7 @@ namespace DataForms
                                             else
                                             {
                                                 StatusBoxView.SetStatusMessage(
-                                                    OnDelete(cdz.SelectedRow[aja.aka.S()].ToString(), false)
+                                                    OnDelete(recordList.SelectedRow[aja.aka.S()].ToString(), false)
                                                         ? StatusMessages.DeleteSuccessful
                                                         : StatusMessages.DeleteFailed);
                                             }
@@ -190,13 +190,13 @@ namespace DataForms
                                 break;
 
                             case string s when s == aja.aka.fe():
-                                if ((cEI.Items[aja.aka.Lg()].Visible && cEI.Items[aja.aka.Lg()].Enabled) || (cEI.Items[aja.aka.LG()].Visible && cEI.Items[aja.aka.LG()].Enabled))
+                                if ((toolbarStrip.Items[aja.aka.Lg()].Visible && toolbarStrip.Items[aja.aka.Lg()].Enabled) || (toolbarStrip.Items[aja.aka.LG()].Visible && toolbarStrip.Items[aja.aka.LG()].Enabled))
                                 {
                                     // Adding a new record only starts when there are no unsaved
                                     // changes, so pending edits are not lost.
                                     if (!IsDirty())
                                     {
-                                        cdt = true;
+                                        newRecordOpen = true;
                                         OnAddNew(false);
                                     }
                                 }
@@ -207,29 +207,29 @@ namespace DataForms
                             case string s when s == aja.aka.gK():
                                 // The item also counts as available when it has been moved to the
                                 // overflow menu, even though it is not visible on the bar.
-                                if ((cEI.Items[aja.aka.Mc()].Visible || cEI.Items[aja.aka.Mc()].IsOnOverflow))
+                                if ((toolbarStrip.Items[aja.aka.Mc()].Visible || toolbarStrip.Items[aja.aka.Mc()].IsOnOverflow))
                                 {
-                                    if (cEI.Items[aja.aka.Mc()].Enabled)
+                                    if (toolbarStrip.Items[aja.aka.Mc()].Enabled)
                                     {
                                         if (!IsDirty())
 
                                         {
-                                            cED.Enabled = false;
+                                            saveButton.Enabled = false;
                                             Cursor = Cursors.WaitCursor;
                                             // The view switches to Blank when the list has no
                                             // rows, and to View otherwise.
-                                            OnBeforeModeSwitch(cdz.Count > 0 ? SmartPanel.Mode.View : SmartPanel.Mode.Blank, false);
+                                            OnBeforeModeSwitch(recordList.Count > 0 ? SmartPanel.Mode.View : SmartPanel.Mode.Blank, false);
                                             // After switching, either the context row is
                                             // reselected or, if it is no longer in the list, the
                                             // first row is selected. ContextRow must not be null
                                             // here.
-                                            if (cdr != SmartPanel.Mode.View && cdz.Contains((ContextRow.ID.ToString())))
+                                            if (currentMode != SmartPanel.Mode.View && recordList.Contains((ContextRow.ID.ToString())))
                                             {
                                                 OnRowSelected(ContextRow.ID.ToString(), false, false, false);
                                             }
-                                            else if (!cdz.Contains((ContextRow.ID.ToString())))
+                                            else if (!recordList.Contains((ContextRow.ID.ToString())))
                                             {
-                                                cdz.SelectFirstRow();
+                                                recordList.SelectFirstRow();
                                             }
                                             else
                                             {
@@ -243,16 +243,16 @@ namespace DataForms
 
                                 // Focus is left on the list in every case, so this case also
                                 // returns without restoring the earlier focus.
-                                cdz.SetFocus();
+                                recordList.SetFocus();
 
                                 return true;
 
                             case string s when s == aja.aka.mb():
-                                if (cEI.Items[aja.aka.Md()].Visible && cEI.Items[aja.aka.Md()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.Md()].Visible && toolbarStrip.Items[aja.aka.Md()].Enabled)
                                 {
                                     // This uses the same flag that the add shortcut sets. While it
                                     // is set, an incident cannot be raised.
-                                    if (cdt == true)
+                                    if (newRecordOpen == true)
                                     {
                                         MessageBoxView.ShowByLabelId(aja.aka.Mh(), aja.aka.aa(),
                                                                 MessageBoxButtons.OK, MessageBoxIcon.Error, 400,
@@ -280,20 +280,20 @@ namespace DataForms
                                 break;
 
                             case string s when s == aja.aka.mC():
-                                if (cEI.Items[aja.aka.lJ()].Visible && cEI.Items[aja.aka.lJ()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.lJ()].Visible && toolbarStrip.Items[aja.aka.lJ()].Enabled)
                                 {
                                     if (MessageBoxView.Show(
-                                        (cEd.Checked ? cdV : cdu) + aja.aka.Ch() + ContextRow.Title1 + aja.aka.Me(),
+                                        (lockButton.Checked ? unlockText : lockText) + aja.aka.Ch() + ContextRow.Title1 + aja.aka.Me(),
                                         aja.aka.aa(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 400, 182, true) ==
                                         DialogResult.Yes)
                                     {
                                         Cursor = Cursors.WaitCursor;
-                                        StatusBoxView.SetStatusMessageByLabelId(cEd.Checked ? aja.aka.Mf() : aja.aka.MF());
+                                        StatusBoxView.SetStatusMessageByLabelId(lockButton.Checked ? aja.aka.Mf() : aja.aka.MF());
                                         // A false result reports the failure label for the
                                         // direction that was requested.
-                                        if (!OnToggleLock(ContextRow.ID.ToString(), !cEd.Checked, false))
+                                        if (!OnToggleLock(ContextRow.ID.ToString(), !lockButton.Checked, false))
                                         {
-                                            StatusBoxView.SetStatusMessageByLabelId(cEd.Checked ? aja.aka.Mg() : aja.aka.MG());
+                                            StatusBoxView.SetStatusMessageByLabelId(lockButton.Checked ? aja.aka.Mg() : aja.aka.MG());
                                         }
                                         else
                                         {
@@ -307,7 +307,7 @@ namespace DataForms
                                 break;
 
                             case string s when s == aja.aka.iu():
-                                if (cEI.Items[aja.aka.MD()].Visible && cEI.Items[aja.aka.MD()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.MD()].Visible && toolbarStrip.Items[aja.aka.MD()].Enabled)
                                 {
                                     Cursor = Cursors.WaitCursor;
                                     OnPrint();
@@ -317,7 +317,7 @@ namespace DataForms
                                 break;
 
                             case string s when s == aja.aka.mc():
-                                if (cEI.Items[aja.aka.ME()].Visible && cEI.Items[aja.aka.ME()].Enabled)
+                                if (toolbarStrip.Items[aja.aka.ME()].Visible && toolbarStrip.Items[aja.aka.ME()].Enabled)
 
                                 {
                                     OnEmail();
@@ -326,9 +326,9 @@ namespace DataForms
                                 break;
 
                             case string s when s == aja.aka.mD():
-                                if (ceF.Visible)
+                                if (recordAuditInfo.Visible)
                                 {
-                                    ceF.KeyboardShortcutclick();
+                                    recordAuditInfo.KeyboardShortcutclick();
                                 }
 
                                 break;
@@ -337,10 +337,10 @@ namespace DataForms
                                 // This moves to the last record only when the list has a
                                 // selection. Otherwise the key still counts as handled and focus
                                 // is restored.
-                                if (cdz.SelectedRow != null)
+                                if (recordList.SelectedRow != null)
 
                                 {
-                                    cdz.selectGridLastRecord();
+                                    recordList.selectGridLastRecord();
 
                                     return true;
                                 }
@@ -373,9 +373,9 @@ namespace DataForms
         /// </summary>
         bool HasFocus()
         {
-            if (cEI.Focused || ceh.Focused || ceF.Focused || daDetailTabControl.ContainsFocus)
+            if (toolbarStrip.Focused || titleBannerPanel.Focused || recordAuditInfo.Focused || daDetailTabControl.ContainsFocus)
             {
-                if (!cdz.ContainsFocus)
+                if (!recordList.ContainsFocus)
                 {
                     return true;
                 }

@@ -371,7 +371,7 @@ namespace DataForms
             // EntityDetailsDataSet is created before InitializeComponent so it is never null once
             // the designer code runs.
             InitializeComponent();
-            // The lock button (cEd) under the name by which the obfuscated build's code finds it in the toolbar.
+            // The lock button under the name by which the obfuscated build's code finds it in the toolbar.
             tsbtnLockRecord.Name = "btnLock";
 
             if (MiscUtils.IsInDesignMode)

@@ -753,12 +753,12 @@ namespace DataForms
         internal const string toolStripButtonEmail = "toolStripButtonEmail";
         internal const string toolStripButtonHistory = "toolStripButtonHistory";
         internal const string toolStripButtonIssue = "toolStripButtonIssue";
-        /// <summary>The toolbar item whose click locks or unlocks the record: the lock button (cEd, named btnLock).</summary>
+        /// <summary>The toolbar item whose click locks or unlocks the record: the lock button (named btnLock).</summary>
         internal const string toolStripButtonLocate = "btnLock";
-        /// <summary>The toolbar item whose click deletes the record: the delete button (cEC).</summary>
+        /// <summary>The toolbar item whose click deletes the record: the delete button.</summary>
         internal const string toolStripButtonLock = "tsbtnDelete";
         internal const string toolStripButtonNew = "toolStripButtonNew";
-        /// <summary>The toolbar item whose click prints the record: the print button (cEE, named tsbtnPrint).</summary>
+        /// <summary>The toolbar item whose click prints the record: the print button (named tsbtnPrint).</summary>
         internal const string toolStripButtonPrint = "tsbtnPrint";
         internal const string toolStripButtonRefresh = "toolStripButtonRefresh";
         internal const string undoMessage = "undoMessage";

@@ -126,7 +126,7 @@ namespace DataForms
         /// <summary>After a save: the view's panel holds no edits.</summary>
         private void ResetDirtyState()
         {
-            cEr.IsDirty = false;
+            detailPanel.IsDirty = false;
         }
 
         /// <summary>The print button of the view's tool strip: the record's print.</summary>

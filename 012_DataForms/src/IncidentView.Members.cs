@@ -23,7 +23,7 @@ namespace DataForms
         private RecordAuditInfo auditControl = new RecordAuditInfo();
         private RecordAuditInfo loggerInfo1 = new RecordAuditInfo();
         /// <summary>The record's audit box of the screen's designer body, under the name this build's code reads.</summary>
-        private dynamic audit => ceF;
+        private dynamic audit => recordAuditInfo;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl RelatedIncidentsTabPage = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
         private Control ceFinanciallyResponsible = new Control();
         private GroupBox grpPermissions = new GroupBox();

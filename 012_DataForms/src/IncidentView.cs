@@ -462,11 +462,11 @@ namespace DataForms
       else
         grbAdditionalFields.Expanded = true;
 
-      ceC.InitSetup(SQLConstants.TBL_DETAILSUNIQUE, ModuleConstants.INCIDENTS, DataHelper);
-      if (ceC.FieldCount == 0)
-        ceC.Parent.Visible = false;
+      udfEditor.InitSetup(SQLConstants.TBL_DETAILSUNIQUE, ModuleConstants.INCIDENTS, DataHelper);
+      if (udfEditor.FieldCount == 0)
+        udfEditor.Parent.Visible = false;
       else
-        ceC.Parent.Visible = true;
+        udfEditor.Parent.Visible = true;
 
       //Setup loss specific additional fields
       ucudfFinanInfo.InitSetup(SQLConstants.TBL_DETAILS, ModuleConstants.INCIDENTS_LOSS, DataHelper);

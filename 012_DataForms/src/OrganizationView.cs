@@ -369,7 +369,7 @@ namespace DataForms
                 DataHelper.SetDataToControl(ref theData, column.ColumnName, this);
             }
 
-            cEq.PopulateDataWG(ref ContextRow.ID, ref workgroupTable);
+            workgroupView.PopulateDataWG(ref ContextRow.ID, ref workgroupTable);
             ucEntityAudit1.SetAuditInfo(theData, ContextRow.Title1);
 
             // Quick add skips the tab markers.
@@ -846,8 +846,8 @@ namespace DataForms
                 DataHelper.GetDataFromControl(ref theData, theColumn.ColumnName, this.daDetailTabControl);
             }
 
-            this.cEq.GetChangesWG(_recordSaveAction);
-            this.cEq.GetChangesWG();
+            this.workgroupView.GetChangesWG(_recordSaveAction);
+            this.workgroupView.GetChangesWG();
 
             // With no pending changes, nothing is saved and the modified stamps are not touched.
             if (!EntityDetailsDataSet.HasChanges())return true;
