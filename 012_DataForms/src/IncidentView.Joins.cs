@@ -40,7 +40,7 @@ namespace DataForms
         /// <summary>The obfuscated partial's record setup: the loaded incident row becomes the record in context.</summary>
         private void InitializeRecord(Guid id)
         {
-            _localEntityRow = cqj;
+            _localEntityRow = incidentRow;
             SetAuditAndRollups(id);
         }
 
@@ -69,8 +69,8 @@ namespace DataForms
         {
             if (EntityDetailsDataSet == null || !EntityDetailsDataSet.Tables.Contains(LanguageConstantLibrary.Attachments))
                 return;
-            cru.DataSource = EntityDetailsDataSet.Tables[LanguageConstantLibrary.Attachments];
-            cru.DataBind();
+            attachmentBrowser.DataSource = EntityDetailsDataSet.Tables[LanguageConstantLibrary.Attachments];
+            attachmentBrowser.DataBind();
         }
 
         /// <summary>Adds a row of the record's log to the summary list.</summary>
@@ -99,17 +99,17 @@ namespace DataForms
             var item = new ListViewItem(string.Empty);
             item.SubItems.Add(values.Count > 0 ? values[0] : string.Empty);
             item.SubItems.Add(string.Join(" ", values.Skip(1)));
-            crL.Items.Add(item);
+            summaryListView.Items.Add(item);
         }
 
         /// <summary>After a save: the custom-field controls show the saved record's values.</summary>
         private void RefreshUDFsChanges()
         {
-            if (cqj == null)
+            if (incidentRow == null)
                 return;
             foreach (ucUDF udf in CustomFieldControls(this))
                 if (udf.Count > 0)
-                    udf.PopulateData(cqj);
+                    udf.PopulateData(incidentRow);
         }
 
         private static IEnumerable<ucUDF> CustomFieldControls(Control parent)

@@ -146,7 +146,7 @@ namespace DataForms
                     cRK.SwitchMode(mode);
                     cRK.ReadOnly = cRj.ReadOnly = true;
 
-                    this.cqW.Enabled = false;
+                    this.caseReviewsView.Enabled = false;
 
                     // Only Edit mode reopens these three fields. In Locked mode they keep whatever
                     // state the mode switch gave them.
@@ -167,14 +167,14 @@ namespace DataForms
             //call update on each of the controls on the parent tab
             foreach (DataColumn dataColumn in EntityDetailsDataSet.Tables[aja.aka.Cm()].Columns)
             {
-                // Copies each control's value into cqj, one column at a time. The columns come
+                // Copies each control's value into incidentRow, one column at a time. The columns come
                 // from the main table, so a field with no column is never written back.
-                DataHelper.GetDataFromControl(ref cqj, dataColumn.ColumnName, this);
+                DataHelper.GetDataFromControl(ref incidentRow, dataColumn.ColumnName, this);
 
             }
 
             //All sub tables are updated here
-            cRG.GetChanges();
+            flagList.GetChanges();
             // Both overloads are called. The action-specific one runs before the parameterless
             // one.
             incidentDetailList.GetChangesWG(_recordSaveAction);
@@ -195,11 +195,11 @@ namespace DataForms
             }
 
             // Re-reads the main row after the transfer. The dataset may have been replaced through
-            // the ref parameter, so the old cqj reference could be stale.
-            cqj = EntityDetailsDataSet.Tables[aja.aka.Cm()].Rows[0];
+            // the ref parameter, so the old incidentRow reference could be stale.
+            incidentRow = EntityDetailsDataSet.Tables[aja.aka.Cm()].Rows[0];
 
             // The folder icon in the record list depends on one field of the saved row.
-            Bitmap folderImage = (cqj[aja.aka.afK()].ToString() == aja.aka.Yi()) ? this.cqi : this.cqJ;
+            Bitmap folderImage = (incidentRow[aja.aka.afK()].ToString() == aja.aka.Yi()) ? this.cqi : this.cqJ;
 
             // FullSave marks the first save of a new record. The server-assigned identifier is
             // fetched and a new row is added to the record list, instead of updating the selected
@@ -207,7 +207,7 @@ namespace DataForms
             if (_recordSaveAction == RecordSaveActions.FullSave)//this record was just saved for the first time! (ADD NEW)
             {
                 PopulateRecordIdentifier();
-                AddNewRowInRecordList(this.cqI, ContextRow.ID.ToString(), ContextRow.Title1, ContextRow.Title2, folderImage, cqj[aja.aka.Gb()].ToString(), ContextRow.AccessLevelDesc);
+                AddNewRowInRecordList(this.cqI, ContextRow.ID.ToString(), ContextRow.Title1, ContextRow.Title2, folderImage, incidentRow[aja.aka.Gb()].ToString(), ContextRow.AccessLevelDesc);
             }
             else // not a new record
             {
@@ -216,8 +216,8 @@ namespace DataForms
                 // text.
                 if (!App.Host.CheckFieldVisibility(aja.aka.fl()))
                 {
-                    if (!string.IsNullOrEmpty(cqj[aja.aka.cc()].ToString()))
-                        ContextRow.Title1 = crB.FieldText + aja.aka.aDS() + cqj[aja.aka.cc()].ToString() + aja.aka.aDs();//IR 6837.
+                    if (!string.IsNullOrEmpty(incidentRow[aja.aka.cc()].ToString()))
+                        ContextRow.Title1 = crB.FieldText + aja.aka.aDS() + incidentRow[aja.aka.cc()].ToString() + aja.aka.aDs();//IR 6837.
                     else
                         ContextRow.Title1 = crB.FieldText;
                 }
@@ -227,11 +227,11 @@ namespace DataForms
 
                 ContextRow.Title2 = cRz.FieldText;
 
-                UpdateSelectedRowInRecordList(ContextRow.Title1, ContextRow.Title2, folderImage, cqj[aja.aka.Gb()].ToString(), ContextRow.AccessLevelDesc);
+                UpdateSelectedRowInRecordList(ContextRow.Title1, ContextRow.Title2, folderImage, incidentRow[aja.aka.Gb()].ToString(), ContextRow.AccessLevelDesc);
             }
 
             // Runs after the save, so the UDF clone takes the values the server stored.
-            this.cRO.GetChanges(EntityDetailsDataSet.Tables[aja.aka.Cm()].Rows[0]); //Update current udf clone with changes
+            this.udfClone.GetChanges(EntityDetailsDataSet.Tables[aja.aka.Cm()].Rows[0]); //Update current udf clone with changes
 
             RefreshUDFsChanges();
 
@@ -240,8 +240,8 @@ namespace DataForms
             ResetDirtyState();
 
             //LockFileInformation entity fields won't be affected by the UI mappings, update manually
-            if (cqj.Table.Columns.Contains(aja.aka.aGi()))
-                this.LabelLockupEvaluation(cqj[aja.aka.aGi()].ToString());
+            if (incidentRow.Table.Columns.Contains(aja.aka.aGi()))
+                this.LabelLockupEvaluation(incidentRow[aja.aka.aGi()].ToString());
 
             //update audit information after saving
             EntityDetailsDataSet.Tables[aja.aka.Cm()].Rows[0][aja.aka.xI()] = DateTime.Now;
@@ -260,7 +260,7 @@ namespace DataForms
             GetLossesRefreshData();            
             
             if (DataHandle.Instance.CurrentLoginInfo.EntityPrivs[aja.aka.TC()].Visible)
-                crk.UpdateTotalCount();
+                lossesView.UpdateTotalCount();
 
             this.crO.Hide();
             error = false;
@@ -287,7 +287,7 @@ namespace DataForms
             DataTransfer tempDT = DataHandle.Instance.GetDataForm(dt);
             if (tempDT.GetDataSet() != null)
             {
-                this.crL.Items.Clear();
+                this.summaryListView.Items.Clear();
                 //loop through the lossesdata and populate the list view control
                 if (EntityDetailsDataSet.Tables.Contains(aja.aka.qe()))
                 {
@@ -453,20 +453,20 @@ namespace DataForms
         {
             // The range is validated only when one of the two date fields was edited, so stored
             // bad ranges pass unchanged.
-            if (crd.IsDirty() || crC.IsDirty())
+            if (fromDateField.IsDirty() || toDateField.IsDirty())
             {
                 // IR 12080
-                if (!Zalterel.Utilities.DateRangeValidator.ValidateDate(crC.FieldText, crd.FieldText))
+                if (!Zalterel.Utilities.DateRangeValidator.ValidateDate(toDateField.FieldText, fromDateField.FieldText))
                 {
                     error = true;
-                    string fromDateLabel = crd.FieldLabel ;
-                    string toDateLabel = crC.FieldLabel ;
+                    string fromDateLabel = fromDateField.FieldLabel ;
+                    string toDateLabel = toDateField.FieldLabel ;
                     string message1 = string.Format(aja.aka.YT() + DataHandle.Instance.GetLanguageLabelbyID(aja.aka.zS(), aja.aka.a()) + aja.aka.xz(), fromDateLabel, toDateLabel);
                     MessageBoxView.Show(string.Format(aja.aka.qB(), message1), aja.aka.aa(), MessageBoxButtons.OK, MessageBoxIcon.Error, 400, 182,true);
                     // Jumps to the first tab and focuses the from-date so the user sees the field
                     // at fault.
                     this.daDetailTabControl.Tabs[0].Selected = true; // form.selectedtabpage index is 0
-                    crd.Focus();
+                    fromDateField.Focus();
                 }
             }
             return error;
@@ -549,9 +549,9 @@ namespace DataForms
         {
             if (!error)
             {
-                cqj[aja.aka.aap()] = locking;
-                cqj[aja.aka.MK()] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
-                cqj[aja.aka.ML()] = DateTime.Now;
+                incidentRow[aja.aka.aap()] = locking;
+                incidentRow[aja.aka.MK()] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
+                incidentRow[aja.aka.ML()] = DateTime.Now;
                 error = DataHelper.DataTransferSave(ref EntityDetailsDataSet, RecordSaveActions.LockRecord, ContextRow.ID.ToString()) == DataTransferStatus.Error;
             }
             return base.OnToggleLock(id, locking, error);

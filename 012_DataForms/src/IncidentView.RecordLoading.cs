@@ -237,13 +237,13 @@ namespace DataForms
                             if (tokens.Length > 4)
                             {
                                 if (involvedTabs == LanguageConstantLibrary.InvolvedPersons)
-                                    cqY.SelectRowByGuid(tokens[4]);
+                                    involvedPersons.SelectRowByGuid(tokens[4]);
                                 else if (involvedTabs == LanguageConstantLibrary.InvolvedOrgs)
-                                    cqZ.SelectRowByGuid(tokens[4]);
+                                    involvedOrganizations.SelectRowByGuid(tokens[4]);
                                 else if (involvedTabs == LanguageConstantLibrary.InvolvedItems)
-                                    cRB.SelectRowByGuid(tokens[4]);
+                                    involvedItems.SelectRowByGuid(tokens[4]);
                                 else if (involvedTabs == LanguageConstantLibrary.InvolvedVehicles)
-                                    cRA.SelectRowByGuid(tokens[4]);
+                                    involvedVehicles.SelectRowByGuid(tokens[4]);
                             }
                         }
                     }
@@ -251,7 +251,7 @@ namespace DataForms
                     // a sub-tab name.
                     if (tokens[2].Equals(LanguageConstantLibrary.Attachments))
                     {
-                        cRc.SelectRowByGuid(tokens[3]);
+                        attachmentsView.SelectRowByGuid(tokens[3]);
                     }
                     if (tokens[2].Equals(LanguageConstantLibrary.Narratives))
                     {
@@ -272,27 +272,27 @@ namespace DataForms
                     if (tokens[3].Contains(DataHandle.Instance.GetLanguageLabelbyID(LanguageConstantLibrary.CommunityTO, LocaleId)))
                     {
                         SelectChildTab(LanguageConstantLibrary.CaseViewCommunityOutreach);
-                        cRY.SelectRowByGuid(tokens[4]);
+                        evidenceView.SelectRowByGuid(tokens[4]);
                     }
                     else if (tokens[3].Contains(DataHandle.Instance.GetLanguageLabelbyID(LanguageConstantLibrary.Appointments, LocaleId)))
                     {
                         SelectChildTab(LanguageConstantLibrary.OthersAppointments);
-                        cRX.SelectRowByGuid(tokens[4]);
+                        interviewsView.SelectRowByGuid(tokens[4]);
                     }
                     else if (tokens[3].Contains(DataHandle.Instance.GetLanguageLabelbyID(LanguageConstantLibrary.CasePhoneCalls, LocaleId)))
                     {
                         SelectChildTab(LanguageConstantLibrary.CasePhoneCall);
-                        cRV.SelectRowByGuid(tokens[4]);
+                        logView.SelectRowByGuid(tokens[4]);
                     }
                     else if (tokens[3].Contains(DataHandle.Instance.GetLanguageLabelbyID(LanguageConstantLibrary.Investigators, LocaleId)))
                     {
                         SelectChildTab(LanguageConstantLibrary.CaseInvestigator);
-                        cRp.SelectRowByGuid(tokens[4]);
+                        investigatorsView.SelectRowByGuid(tokens[4]);
                     }
                     else if (tokens[3].Contains(DataHandle.Instance.GetLanguageLabelbyID(LanguageConstantLibrary.Reviews, LocaleId)))
                     {
                         SelectChildTab(LanguageConstantLibrary.CaseViewReviews);
-                        cRW.SelectRowByGuid(tokens[4]);
+                        summaryView.SelectRowByGuid(tokens[4]);
                     }
                 }
             }
@@ -376,9 +376,9 @@ namespace DataForms
             DataTable titleTableNew = EntityDetailsDataSet.Tables[EntityName.Incident];
 
             // Only a new record that is not being copied gets a first incident row with default
-            // values. With cqM set, the existing row is kept and only its status is reset further
+            // values. With copyMode set, the existing row is kept and only its status is reset further
             // down.
-            if (_recordSaveAction == RecordSaveActions.DoNotSave && !cqM)
+            if (_recordSaveAction == RecordSaveActions.DoNotSave && !copyMode)
             {
                 titleTableNew.Rows.Add(titleTableNew.NewRow());
                 titleTableNew.Rows[0][DataColumnName.ID] = id;
@@ -442,45 +442,45 @@ namespace DataForms
                 return;
 
             //set the title to the title banner
-            cqj = titleTableNew.Rows[0];
+            incidentRow = titleTableNew.Rows[0];
 
             InitializeRecord(id);
 
             if (!Host.CheckFieldVisibility(LanguageConstantLibrary.BannerCallerVisibility))
             {
-                if (!string.IsNullOrEmpty(cqj[DataColumnName.CallerName].ToString()))
+                if (!string.IsNullOrEmpty(incidentRow[DataColumnName.CallerName].ToString()))
                 {
-                    string bannerCaller = cqj.Table.Columns.Contains(DataColumnName.BannerCaller) ? cqj[DataColumnName.BannerCaller].ToString() : cqj[DataColumnName.LastName].ToString();
+                    string bannerCaller = incidentRow.Table.Columns.Contains(DataColumnName.BannerCaller) ? incidentRow[DataColumnName.BannerCaller].ToString() : incidentRow[DataColumnName.LastName].ToString();
                     // When the caller name is shown, the banner text becomes the banner caller or
                     // last name, then a comma and space, then the caller name and a closing
                     // parenthesis.
-                    bannerCaller = bannerCaller + LanguageConstantLibrary.CommaSpace + cqj[DataColumnName.CallerName].ToString() + LanguageConstantLibrary.CloseParenthesis;
-                    UpdateTitleBanner(bannerCaller, cqj.Table.Columns.Contains(DataColumnName.Title2) ? cqj[DataColumnName.Title2].ToString() : cqj[DataColumnName.OrgName].ToString());
+                    bannerCaller = bannerCaller + LanguageConstantLibrary.CommaSpace + incidentRow[DataColumnName.CallerName].ToString() + LanguageConstantLibrary.CloseParenthesis;
+                    UpdateTitleBanner(bannerCaller, incidentRow.Table.Columns.Contains(DataColumnName.Title2) ? incidentRow[DataColumnName.Title2].ToString() : incidentRow[DataColumnName.OrgName].ToString());
                 }
                 else
                 {
-                    UpdateTitleBanner(cqj.Table.Columns.Contains(DataColumnName.BannerCaller) ? cqj[DataColumnName.BannerCaller].ToString() : cqj[DataColumnName.LastName].ToString(), cqj.Table.Columns.Contains(DataColumnName.Title2) ? cqj[DataColumnName.Title2].ToString() : cqj[DataColumnName.OrgName].ToString());
+                    UpdateTitleBanner(incidentRow.Table.Columns.Contains(DataColumnName.BannerCaller) ? incidentRow[DataColumnName.BannerCaller].ToString() : incidentRow[DataColumnName.LastName].ToString(), incidentRow.Table.Columns.Contains(DataColumnName.Title2) ? incidentRow[DataColumnName.Title2].ToString() : incidentRow[DataColumnName.OrgName].ToString());
                 }
             }
             else
             {
-                UpdateTitleBanner(cqj.Table.Columns.Contains(DataColumnName.BannerCaller) ? cqj[DataColumnName.BannerCaller].ToString() : cqj[DataColumnName.LastName].ToString(), cqj.Table.Columns.Contains(DataColumnName.Title2) ? cqj[DataColumnName.Title2].ToString() : cqj[DataColumnName.OrgName].ToString());
+                UpdateTitleBanner(incidentRow.Table.Columns.Contains(DataColumnName.BannerCaller) ? incidentRow[DataColumnName.BannerCaller].ToString() : incidentRow[DataColumnName.LastName].ToString(), incidentRow.Table.Columns.Contains(DataColumnName.Title2) ? incidentRow[DataColumnName.Title2].ToString() : incidentRow[DataColumnName.OrgName].ToString());
             }
-            cRG.EntityRecordID = id;
-            cRG.SetupFlagControl(EntityDetailsDataSet.Tables[TableName.Flag]);
+            flagList.EntityRecordID = id;
+            flagList.SetupFlagControl(EntityDetailsDataSet.Tables[TableName.Flag]);
 
-            // An empty table has already returned before cqj and Rows[0] were read above.
+            // An empty table has already returned before incidentRow and Rows[0] were read above.
             if (titleTableNew.Rows.Count == 0)
                 return;
 
-            cqp.FieldValue = LanguageConstantLibrary.NoRecordLocked;
+            recordLockField.FieldValue = LanguageConstantLibrary.NoRecordLocked;
             if (titleTableNew.Rows[0][DataColumnName.RecordLock] != DBNull.Value)
             {
-                cqp.FieldValue = titleTableNew.Rows[0][DataColumnName.RecordLock].ToString();
+                recordLockField.FieldValue = titleTableNew.Rows[0][DataColumnName.RecordLock].ToString();
             }
-            // cqp is set to the NoRecordLocked constant by default and is hidden only when the
+            // recordLockField is set to the NoRecordLocked constant by default and is hidden only when the
             // resulting text is empty.
-            cqp.Visible = cqp.FieldValue.ToString().Length > 0;
+            recordLockField.Visible = recordLockField.FieldValue.ToString().Length > 0;
 
 
             loggerInfo1.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(LanguageConstantLibrary.DateReported, LocaleId) + LanguageConstantLibrary.LessThanSpace +
@@ -498,48 +498,48 @@ namespace DataForms
                 {
                     DataTable attachmentData = EntityDetailsDataSet.Tables[TableName.Attachment];
                     DataTable attachttachmentDetails = EntityDetailsDataSet.Tables[LanguageConstantLibrary.Attachments];
-                    cRc.LoadData(attachttachmentDetails, attachmentData, ContextRow, LanguageConstantLibrary.Attachments, EntityTypes.IncidentAttachment);
-                    cru.DataSource = attachttachmentDetails;
-                    cru.DataBind();
+                    attachmentsView.LoadData(attachttachmentDetails, attachmentData, ContextRow, LanguageConstantLibrary.Attachments, EntityTypes.IncidentAttachment);
+                    attachmentBrowser.DataSource = attachttachmentDetails;
+                    attachmentBrowser.DataBind();
                 }
             }
 
-            loggerInfo1.SetAuditInfo(cqj, ContextRow.Title1);
+            loggerInfo1.SetAuditInfo(incidentRow, ContextRow.Title1);
             if (EntityDetailsDataSet.Tables[EntityName.DiamondTab] != null)
             {
-                cqv.GetChildEntityData(EntityDetailsDataSet.Tables[EntityName.DiamondTab], ContextRow, EntityName.DiamondTab);
+                diamondTabView.GetChildEntityData(EntityDetailsDataSet.Tables[EntityName.DiamondTab], ContextRow, EntityName.DiamondTab);
             }
 
             if (EntityDetailsDataSet.Tables[LanguageConstantLibrary.CaseReviews] != null)
             {
-                cqW.GetChildEntityData(EntityDetailsDataSet.Tables[LanguageConstantLibrary.CaseReviews], ContextRow, LanguageConstantLibrary.CaseReviews);
+                caseReviewsView.GetChildEntityData(EntityDetailsDataSet.Tables[LanguageConstantLibrary.CaseReviews], ContextRow, LanguageConstantLibrary.CaseReviews);
             }
             if (EntityDetailsDataSet.Tables[TableName.InvolvedProperty] != null)
             {
-                cRB.GetReferralAvailability(EntityDetailsDataSet.Tables[TableName.InvolvedProperty],
+                involvedItems.GetReferralAvailability(EntityDetailsDataSet.Tables[TableName.InvolvedProperty],
                                                          EntityDetailsDataSet.Tables[TableName.ReferralServiceProviderAssignments], ContextRow);
             }
-            cqZ.GetReferralAvailability(EntityDetailsDataSet.Tables[TableName.InvolvedOrg],
+            involvedOrganizations.GetReferralAvailability(EntityDetailsDataSet.Tables[TableName.InvolvedOrg],
                                                             EntityDetailsDataSet.Tables[TableName.OrgCategory],
                                                             EntityDetailsDataSet.Tables[TableName.OrgTypeRoles],
                                                             EntityDetailsDataSet.Tables[TableName.ReferralServiceProviderAssignments], ContextRow);
 
             // Incident Persons
-            cqY.GetReferralAvailability(EntityDetailsDataSet, ContextRow, cqM);
+            involvedPersons.GetReferralAvailability(EntityDetailsDataSet, ContextRow, copyMode);
 
             if (EntityDetailsDataSet.Tables[EntityName.Offense] != null)
-                crS.GetChildEntityData(EntityDetailsDataSet.Tables[EntityName.Offense], ContextRow, EntityName.Offense);
+                offensesView.GetChildEntityData(EntityDetailsDataSet.Tables[EntityName.Offense], ContextRow, EntityName.Offense);
 
             if (EntityDetailsDataSet.Tables[EntityName.Call] != null)
-                crQ.GetChildEntityData(EntityDetailsDataSet.Tables[EntityName.Call], ContextRow, EntityName.Call);
+                callsView.GetChildEntityData(EntityDetailsDataSet.Tables[EntityName.Call], ContextRow, EntityName.Call);
 
             if (EntityDetailsDataSet.Tables[EntityName.Complaint] != null)
-                crR.GetChildEntityData(EntityDetailsDataSet.Tables[EntityName.Complaint], ContextRow, EntityName.Complaint);
+                complaintsView.GetChildEntityData(EntityDetailsDataSet.Tables[EntityName.Complaint], ContextRow, EntityName.Complaint);
 
 
             if (EntityDetailsDataSet.Tables[EntityName.Loss] != null)
             {
-                crk.GetLosses(EntityDetailsDataSet.Tables[EntityName.Loss], ContextRow);
+                lossesView.GetLosses(EntityDetailsDataSet.Tables[EntityName.Loss], ContextRow);
                 // These handlers are attached each time childInitialize runs with a loss table
                 // present, so reopening the record adds duplicate subscriptions.
                 EntityDetailsDataSet.Tables[TableName.LossProperty].ColumnChanged += new DataColumnChangeEventHandler(BannerReCompute);
@@ -548,17 +548,17 @@ namespace DataForms
                 EntityDetailsDataSet.Tables[TableName.LossProperty].RowDeleted += new DataRowChangeEventHandler(BannerReCompute);
                 EntityDetailsDataSet.Tables[TableName.LossItem].RowDeleted += new DataRowChangeEventHandler(BannerReCompute);
                 EntityDetailsDataSet.Tables[TableName.LossOrganization].RowDeleted += new DataRowChangeEventHandler(BannerReCompute);
-                cqY.EnableUpdate = crk.UpdateTotalCount;
-                cqZ.EnableUpdate = crk.UpdateTotalCount;
-                cRB.EnableUpdate = crk.UpdateTotalCount;
-                cRA.EnableUpdate = crk.UpdateTotalCount;
+                involvedPersons.EnableUpdate = lossesView.UpdateTotalCount;
+                involvedOrganizations.EnableUpdate = lossesView.UpdateTotalCount;
+                involvedItems.EnableUpdate = lossesView.UpdateTotalCount;
+                involvedVehicles.EnableUpdate = lossesView.UpdateTotalCount;
             }
-            cqY.SaveRefreshtoRecalculateCallback = new SaveRefreshtoRecalculateDelegate(BannerReCompute);
+            involvedPersons.SaveRefreshtoRecalculateCallback = new SaveRefreshtoRecalculateDelegate(BannerReCompute);
             // The save-refresh callbacks are set even when there is no loss table, so the banner
             // can be flagged for recalculation after an involved grid saves.
-            cRB.SaveRefreshtoRecalculateCallback = new SaveRefreshtoRecalculateDelegate(BannerReCompute);
-            cqZ.SaveRefreshtoRecalculateCallback = new SaveRefreshtoRecalculateDelegate(BannerReCompute);
-            cRA.SaveRefreshtoRecalculateCallback = new SaveRefreshtoRecalculateDelegate(BannerReCompute);
+            involvedItems.SaveRefreshtoRecalculateCallback = new SaveRefreshtoRecalculateDelegate(BannerReCompute);
+            involvedOrganizations.SaveRefreshtoRecalculateCallback = new SaveRefreshtoRecalculateDelegate(BannerReCompute);
+            involvedVehicles.SaveRefreshtoRecalculateCallback = new SaveRefreshtoRecalculateDelegate(BannerReCompute);
 
             PopulateData(titleTableNew,
                          EntityDetailsDataSet.Tables[TableName.Investigators],
@@ -569,13 +569,13 @@ namespace DataForms
                          EntityDetailsDataSet.Tables[TableName.IncidentSummary]);
 
             // Involved Vehicle
-            cRA.GetReferralAvailability(EntityDetailsDataSet.Tables[EntityName.Vehicle], EntityDetailsDataSet.Tables[TableName.ReferralServiceProviderAssignments], ContextRow);
+            involvedVehicles.GetReferralAvailability(EntityDetailsDataSet.Tables[EntityName.Vehicle], EntityDetailsDataSet.Tables[TableName.ReferralServiceProviderAssignments], ContextRow);
 
             // PopulateDataWG receives the workgroup table by ref, so it may replace the table that
             // the loop below walks.
             securityWorkgroups.PopulateDataWG(ref ContextRow.ID, ref data);
 
-            if (cqM)
+            if (copyMode)
             {
                 titleTableNew.Rows[0][DataColumnName.ReasonID] = DBNull.Value;
 
@@ -601,7 +601,7 @@ namespace DataForms
 
 
             // mark this flags false
-            cqM = false;
+            copyMode = false;
 
             //call text box changed event
             this.OnTextBoxValueChangedEvent();
@@ -609,19 +609,19 @@ namespace DataForms
             // for every textbox control in the form set changedEvent() method
             foreach (DataColumn dColumn in titleTableNew.Columns)
             {
-                DataHelper.SetDataToControl(ref cqj, dColumn.ColumnName, this);
+                DataHelper.SetDataToControl(ref incidentRow, dColumn.ColumnName, this);
             }
 
-            if (cqj.Table.Columns.Contains(DataColumnName.BlockedIP))
+            if (incidentRow.Table.Columns.Contains(DataColumnName.BlockedIP))
             {
-                PerformInvestigNeeded(cqj[DataColumnName.BlockedIP].ToString());
+                PerformInvestigNeeded(incidentRow[DataColumnName.BlockedIP].ToString());
             }
 
             //Image Browser
             setupImageBrowser();
 
             // Log
-            crL.Items.Clear();
+            summaryListView.Items.Clear();
             if (EntityDetailsDataSet.Tables.Contains(TableName.EntityLog))
             {
                 foreach (DataRow dr in EntityDetailsDataSet.Tables[TableName.EntityLog].Rows)
@@ -633,7 +633,7 @@ namespace DataForms
             // The recompute banner starts hidden, and the loss change handlers show it when a
             // tracked value changes.
             crO.Hide();
-            crL.HeaderStyle = ColumnHeaderStyle.None;
+            summaryListView.HeaderStyle = ColumnHeaderStyle.None;
 
 
             if (!cql)
@@ -683,21 +683,21 @@ namespace DataForms
         {
             // This expects the incident table to have at least one row; the other tables are
             // optional and are skipped when null.
-            cRO.PopulateData(incidentTable.Rows[0]);
+            udfClone.PopulateData(incidentTable.Rows[0]);
             if (investigatorTable != null)
-                cRp.GetChildEntityData(investigatorTable, ContextRow, TableName.Investigators);
+                investigatorsView.GetChildEntityData(investigatorTable, ContextRow, TableName.Investigators);
 
             if (logTable != null)
-                cRV.GetLog(logTable, ContextRow, TableName.IncidentLog);
+                logView.GetLog(logTable, ContextRow, TableName.IncidentLog);
 
             if (interviewTable != null)
-                cRX.GetChildEntityData(interviewTable, ContextRow, TableName.InvestigationInterview);
+                interviewsView.GetChildEntityData(interviewTable, ContextRow, TableName.InvestigationInterview);
 
             if (evidenceTable != null)
-                cRY.GetEvidence(evidenceTable, evidenceItemTable, ContextRow, TableName.Evidence);
+                evidenceView.GetEvidence(evidenceTable, evidenceItemTable, ContextRow, TableName.Evidence);
 
             if (summaryTable != null)
-                cRW.GetChildEntityData(summaryTable, ContextRow, TableName.IncidentSummary);
+                summaryView.GetChildEntityData(summaryTable, ContextRow, TableName.IncidentSummary);
         }
     }
 }

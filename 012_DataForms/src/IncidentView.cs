@@ -25,8 +25,8 @@ namespace DataForms
   {
     #region Fields
 
-    // The record's main row, which the obfuscated build's partials (IncidentView.RecordActions/.RecordLoading) name cqj.
-    private DataRow _localEntityRow { get { return cqj; } set { cqj = value; } }
+    // The record's main row, which the obfuscated build's partials (IncidentView.RecordActions/.RecordLoading) name incidentRow.
+    private DataRow _localEntityRow { get { return incidentRow; } set { incidentRow = value; } }
     private Bitmap _incidentImage = Properties.Resources.Incident;
     private List<KeyValuePair<string, string>> _fieldMaps;
     private List<KeyValuePair<string, string>> _financialFieldMaps;
