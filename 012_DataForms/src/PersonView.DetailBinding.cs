@@ -28,9 +28,9 @@ namespace DataForms
 		/// </summary>
 		private void SetupChildControls()
 		{
-			cTi.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.AddressTableName], ContextRow);
-			cTj.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.EmailAddressTableName], ContextRow);
-			cTJ.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.PhoneNoTableName], ContextRow);
+			addressesView.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.AddressTableName], ContextRow);
+			emailAddressesView.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.EmailAddressTableName], ContextRow);
+			phoneNumbersView.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.PhoneNoTableName], ContextRow);
 		}
 
 		/// <summary>
@@ -118,18 +118,18 @@ namespace DataForms
 		private void SpecialMarkersEntitysTabClick()
 		{
 			DataTable dtPersonIdentNo = EntityDetailsDataSet.Tables[AppEnviroment.PersonIdentificationNoTableName];
-			cTZ.SetDetailsRow(dtPersonIdentNo, ContextRow);
+			identificationView.SetDetailsRow(dtPersonIdentNo, ContextRow);
 
 			DataTable dtPersonTrespasses = EntityDetailsDataSet.Tables[AppEnviroment.PersonTrespassesTableName];
-			ctA.SetDetailsRow(dtPersonTrespasses, ContextRow);
+			trespassesView.SetDetailsRow(dtPersonTrespasses, ContextRow);
 
             DataTable dtPersonUniqueFeatures = EntityDetailsDataSet.Tables[AppEnviroment.PersonUniqueFeaturesTableName];
-			cTY.SetDetailsRow(dtPersonUniqueFeatures, ContextRow);
+			uniqueFeaturesView.SetDetailsRow(dtPersonUniqueFeatures, ContextRow);
 
             DataTable dtSpecialMarkers = EntityDetailsDataSet.Tables[AppEnviroment.SpecialMarkerTableName];
 			// The record id is assigned before the flag control is set up from the flag table.
-			cTP.EntityRecordID = ContextRow.ID;
-			cTP.SetupFlagControl(dtSpecialMarkers);
+			flagList.EntityRecordID = ContextRow.ID;
+			flagList.SetupFlagControl(dtSpecialMarkers);
 		}
 
 		/// <summary>
@@ -138,20 +138,20 @@ namespace DataForms
 		/// </summary>
 		private void GetUserInfo_EventHandler(Zalterel.Utilities.ADUserInfo myUserObject)
 		{
-			cTr.FieldText = myUserObject.FirstName + AppEnviroment.Space_String;
-			cTr.FieldText = myUserObject.FirstName;
-			cTs.FieldText = myUserObject.LastName;
-			if (!cTS.FieldPermissions.IsLockedOnNew)
+			firstNameField.FieldText = myUserObject.FirstName + AppEnviroment.Space_String;
+			firstNameField.FieldText = myUserObject.FirstName;
+			lastNameField.FieldText = myUserObject.LastName;
+			if (!middleInitialField.FieldPermissions.IsLockedOnNew)
 			{
-				cTS.FieldText = myUserObject.MiddleInitial;
+				middleInitialField.FieldText = myUserObject.MiddleInitial;
 			}
-			if (!cTR.FieldPermissions.IsLockedOnNew)
+			if (!titleField.FieldPermissions.IsLockedOnNew)
 			{
-				cTR.SelectedText = myUserObject.Title;
+				titleField.SelectedText = myUserObject.Title;
 			}
-			if (!cTT.FieldPermissions.IsLockedOnNew)
+			if (!dateOfBirthField.FieldPermissions.IsLockedOnNew)
 			{
-				cTT.FieldText = myUserObject.DateOfBirth;
+				dateOfBirthField.FieldText = myUserObject.DateOfBirth;
 			}
 		}
 		/// <summary>
@@ -160,9 +160,9 @@ namespace DataForms
 		private void UpdateEntityControls()
 		{
 			// Binds the link grids to their tables, each with ContextRow and an entity type.
-			cTd.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.PersonLinkTableName], ContextRow, EntityTypes.PERSON);
-			cTe.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.PersonActivitiesTableName], ContextRow, EntityTypes.ORGANIZATION);
-			cTf.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.PersonCasesTableName], ContextRow, EntityTypes.VEHICLE);
+			personLinksView.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.PersonLinkTableName], ContextRow, EntityTypes.PERSON);
+			activityLinksView.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.PersonActivitiesTableName], ContextRow, EntityTypes.ORGANIZATION);
+			caseLinksView.SetDetailsRow(EntityDetailsDataSet.Tables[AppEnviroment.PersonCasesTableName], ContextRow, EntityTypes.VEHICLE);
 
 			UltraTab tbEntityAttachments = daDetailTabControl.Tabs[AppEnviroment.EntityAttachmentsTabName];
 			// Attachments are loaded and bound only while their tab is visible. A hidden tab
@@ -171,10 +171,10 @@ namespace DataForms
 			{
 				DataTable dtBase = EntityDetailsDataSet.Tables[AppEnviroment.EntityAttachmentsTableName];
 				DataTable dtFile = EntityDetailsDataSet.Tables[AppEnviroment.EntityBinaryAttachmentsTableName];
-				ctG.LoadData(dtBase, dtFile, ContextRow, AppEnviroment.EntityAttachmentsTableName, EntityTypes.PERSON);
+				attachmentsView.LoadData(dtBase, dtFile, ContextRow, AppEnviroment.EntityAttachmentsTableName, EntityTypes.PERSON);
 
-				ctg.DataSource = EntityDetailsDataSet.Tables[AppEnviroment.EntityAttachmentsTableName];
-				ctg.DataBind();
+				attachmentBrowser.DataSource = EntityDetailsDataSet.Tables[AppEnviroment.EntityAttachmentsTableName];
+				attachmentBrowser.DataBind();
 			}
 		}
 		/// <summary>

@@ -103,11 +103,11 @@ namespace DataForms
         {
             get
             {
-                return this.csl;
+                return this._isAddNew;
             }
             set
             {
-                this.csl = value;
+                this._isAddNew = value;
             }
         }
 
@@ -143,9 +143,9 @@ namespace DataForms
             {
                 // The lock fields are written into the bound row before the save, so the lock
                 // state goes out with it.
-                this.csm[ProjectColumnNames.LockedBoolean] = locking;
-                this.csm[ProjectColumnNames.LockedByString] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
-                this.csm[ProjectColumnNames.LockedTimestampDateTime] = System.DateTime.Now;
+                this.personRow[ProjectColumnNames.LockedBoolean] = locking;
+                this.personRow[ProjectColumnNames.LockedByString] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
+                this.personRow[ProjectColumnNames.LockedTimestampDateTime] = System.DateTime.Now;
 
                 // The save runs only when the caller reported no error. A DB_ERROR result becomes
                 // the error flag handed to the base class.
@@ -159,7 +159,7 @@ namespace DataForms
         {
             foreach (DataColumn dc in this.EntityDetailsDataSet.Tables[EntityDataTableNames.Person].Columns)
             {
-                DataHelper.GetDataFromControl(ref this.csm, dc.ColumnName, this.daDetailTabControl);
+                DataHelper.GetDataFromControl(ref this.personRow, dc.ColumnName, this.daDetailTabControl);
 
             }
 
@@ -193,7 +193,7 @@ namespace DataForms
                     this.auditPopup.SetAuditInfo(this.EntityDetailsDataSet.Tables[EntityDataTableNames.Person].Rows[0], this.ContextRow.Title1);
                 }
 
-                if (this.csM)
+                if (this.mergeOnSave)
                 {
                     if (this.EntityDetailsDataSet.Tables.Contains(EntityDataTableNames.PersonPhoto))
                     {
@@ -210,9 +210,9 @@ namespace DataForms
                     }
 
 
-                    // The merge path also passes the merged person key and csN, the ID chosen
+                    // The merge path also passes the merged person key and mergeSourcePersonId, the ID chosen
                     // under ExistingPerson in OnImport.
-                    if (DataHelper.DataTransferSave(ref this.EntityDetailsDataSet, this._recordSaveAction, this.ContextRow.ID.ToString(), DefaultViewParameters.MergedPersonKey, this.csN) == DataTransferStatus.DB_ERROR)
+                    if (DataHelper.DataTransferSave(ref this.EntityDetailsDataSet, this._recordSaveAction, this.ContextRow.ID.ToString(), DefaultViewParameters.MergedPersonKey, this.mergeSourcePersonId) == DataTransferStatus.DB_ERROR)
                     {
                         error = true;
                         return base.OnSave(error);
@@ -234,28 +234,28 @@ namespace DataForms
             }
 
             // The merge state is cleared only after a save succeeds. The DB_ERROR returns above
-            // leave csM and csN set, so saving again still takes the merge path.
-            this.csM = false;
-            this.csN = string.Empty;
+            // leave mergeOnSave and mergeSourcePersonId set, so saving again still takes the merge path.
+            this.mergeOnSave = false;
+            this.mergeSourcePersonId = string.Empty;
 
-            // csm is taken from row 0 again because DataTransferSave receives the dataset by ref
+            // personRow is taken from row 0 again because DataTransferSave receives the dataset by ref
             // and may hand back a different instance.
-            this.csm = this.EntityDetailsDataSet.Tables[EntityDataTableNames.Person].Rows[0];
+            this.personRow = this.EntityDetailsDataSet.Tables[EntityDataTableNames.Person].Rows[0];
 
             this.SetContextRow(this.ContextRow.ID);
             // The title is built from the first and last name, plus the user name only when that
             // column exists.
-            this.ContextRow.Title1 = string.Format(FormatTag.PersonTimeRecTitle1Format, this.csm[ProjectColumnNames.PersonFirstName], this.csm[ProjectColumnNames.PersonLastName],
-                                                this.csm.Table.Columns.Contains(ProjectColumnNames.UserName) ? this.csm[ProjectColumnNames.UserName] : MiscConstant.DefaultString);
+            this.ContextRow.Title1 = string.Format(FormatTag.PersonTimeRecTitle1Format, this.personRow[ProjectColumnNames.PersonFirstName], this.personRow[ProjectColumnNames.PersonLastName],
+                                                this.personRow.Table.Columns.Contains(ProjectColumnNames.UserName) ? this.personRow[ProjectColumnNames.UserName] : MiscConstant.DefaultString);
 
             // Update the user name if the user is allowed to view the same.
             if (!Zalterel.UI.App.Host.CheckFieldVisibility(ProjectColumnNames.PersonUserName))
             {
                 // The organisation short name, in braces, is added only when the PersonUserName
                 // field is not visible and the name is not empty.
-                if (!string.IsNullOrEmpty(this.csm[ProjectColumnNames.OrganizationShortName].ToString()))
+                if (!string.IsNullOrEmpty(this.personRow[ProjectColumnNames.OrganizationShortName].ToString()))
                 {
-                    this.ContextRow.Title1 = this.ContextRow.Title1 + GuiConstant.Brace1 + this.csm[ProjectColumnNames.OrganizationShortName].ToString() + GuiConstant.Brace2;
+                    this.ContextRow.Title1 = this.ContextRow.Title1 + GuiConstant.Brace1 + this.personRow[ProjectColumnNames.OrganizationShortName].ToString() + GuiConstant.Brace2;
                 }
             }
 
@@ -264,9 +264,9 @@ namespace DataForms
                 string lastLoginLabel = DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.LastLoginLabel, LanguageLabels.LastLoginDefaultText);
                 // DBNull shows the never-logged-in label. Any other value is parsed and shown as a
                 // short date in the current culture.
-                string lastLoginDate = this.csm[ProjectColumnNames.LastLoginDateTime] == DBNull.Value
+                string lastLoginDate = this.personRow[ProjectColumnNames.LastLoginDateTime] == DBNull.Value
                                             ? DataHandle.Instance.GetLanguageLabelbyID(LanguageLabels.NeverLoggedInLabel, LanguageLabels.NeverLoggedInDefaultText)
-                                            : DateTime.Parse(this.csm[ProjectColumnNames.LastLoginDateTime].ToString()).ToShortDateString();
+                                            : DateTime.Parse(this.personRow[ProjectColumnNames.LastLoginDateTime].ToString()).ToShortDateString();
                 // Title2 is set to empty when last login is hidden, so a value from a previous
                 // record never remains.
                 this.ContextRow.Title2 = string.Format(FormatTag.PersonTitle2Format, lastLoginLabel, lastLoginDate);
@@ -284,13 +284,13 @@ namespace DataForms
                 case RecordSaveActions.CreateNew:
                     this.AddNewRowInRecordList(this.csL, this.ContextRow.ID.ToString(), this.ContextRow.Title1,
                                               this.ContextRow.Title2, null,
-                                              this.csm.Table.Columns.Contains(ProjectColumnNames.AccessLevel) ? this.csm[ProjectColumnNames.AccessLevel].ToString() : MiscConstant.DefaultString,
+                                              this.personRow.Table.Columns.Contains(ProjectColumnNames.AccessLevel) ? this.personRow[ProjectColumnNames.AccessLevel].ToString() : MiscConstant.DefaultString,
                                               this.ContextRow.AccessLevelDesc);
                     break;
                 default:
                     this.UpdateSelectedRowInRecordList(this.ContextRow.Title1,
                                                 this.ContextRow.Title2, null,
-                                                this.csm.Table.Columns.Contains(ProjectColumnNames.AccessLevel) ? this.csm[ProjectColumnNames.AccessLevel].ToString() : MiscConstant.DefaultString,
+                                                this.personRow.Table.Columns.Contains(ProjectColumnNames.AccessLevel) ? this.personRow[ProjectColumnNames.AccessLevel].ToString() : MiscConstant.DefaultString,
                                                 this.ContextRow.AccessLevelDesc);
                     break;
             }
@@ -317,10 +317,10 @@ namespace DataForms
                 // Business Logic defaults
                 this.BindData(personId);
 
-                this.auditPopup.SetAuditInfo(this.csm, this.ContextRow.Title1);
+                this.auditPopup.SetAuditInfo(this.personRow, this.ContextRow.Title1);
 
-                // Tab markers are not refreshed while csl is set.
-                if (!this.csl)
+                // Tab markers are not refreshed while _isAddNew is set.
+                if (!this._isAddNew)
                 {
                     this.UpdateTabIndicators();
                 }
@@ -387,7 +387,7 @@ namespace DataForms
             // Bind
             if (personDataTable.Rows.Count > 0)
             {
-                this.csm = personDataTable.Rows[0];
+                this.personRow = personDataTable.Rows[0];
             }
 
             // Set the context row for the record
@@ -418,14 +418,14 @@ namespace DataForms
 
             this.daDetailTabControl.Tabs[EntityDataTableNames.PersonPhoto].Appearance.Image = null;
 
-            this.ctD.BindData(this.ContextRow, ApplicationViewDialogCaptions.PersonHistory);
-            this.ctd.BindData(this.ContextRow, ApplicationViewDialogCaptions.HistoricAssignments);
+            this.personHistoryView.BindData(this.ContextRow, ApplicationViewDialogCaptions.PersonHistory);
+            this.assignmentHistoryView.BindData(this.ContextRow, ApplicationViewDialogCaptions.HistoricAssignments);
             this.cth.BindData(this.ContextRow);
 
             // Iterate through all the table and bind them
             foreach (DataColumn dc in personDataTable.Columns)
             {
-                DataHelper.SetDataToControl(ref this.csm, dc.ColumnName, this);
+                DataHelper.SetDataToControl(ref this.personRow, dc.ColumnName, this);
                 if (dc.ColumnName == ProjectColumnNames.PersonCulture)
                 {
                     string code = personDataTable.Rows[0][dc.ColumnName].ToString();
@@ -433,17 +433,17 @@ namespace DataForms
                     // runs. A DBNull culture gives an empty string.
                     if (code != null)
                     {
-                        this.cTW.FieldText = code;
+                        this.cultureField.FieldText = code;
                     }
                 }
             }
 
             // Set the Workstream Mapping
             this.workgroupMappingCtrl1.PopulateDataWG(ref this.ContextRow.ID, ref personWorkgroupMappingDataTable);
-            this.auditPopup.SetAuditInfo(this.csm, this.ContextRow.Title1);
+            this.auditPopup.SetAuditInfo(this.personRow, this.ContextRow.Title1);
 
-            // Tab markers are not refreshed while csl is set.
-            if (!this.csl)
+            // Tab markers are not refreshed while _isAddNew is set.
+            if (!this._isAddNew)
             {
                 this.UpdateTabIndicators();
             }
@@ -608,11 +608,11 @@ namespace DataForms
                         if (entityImport.SelectedRow is DataGridViewRow)
                         {
                             DataGridViewRow dgvr = entityImport.SelectedRow as DataGridViewRow;
-                            // csN is kept so that the next OnSave merges from this record.
-                            this.csN = dgvr.Cells[ProjectColumnNames.EntityIDGuid].Value.ToString();
+                            // mergeSourcePersonId is kept so that the next OnSave merges from this record.
+                            this.mergeSourcePersonId = dgvr.Cells[ProjectColumnNames.EntityIDGuid].Value.ToString();
                             this.ChangeViewMode(Mode.EditMode);
                             // This loads from the same ID that the merge save will use.
-                            this.LoadSelectedPersonDefaults(this.csN);
+                            this.LoadSelectedPersonDefaults(this.mergeSourcePersonId);
                         }
                         break;
                 }
@@ -636,7 +636,7 @@ namespace DataForms
         /// </returns>
         private DataTable GetChanges()
         {
-            return this.cTP.GetChanges();
+            return this.flagList.GetChanges();
         }
 
         /// <summary>
@@ -658,15 +658,15 @@ namespace DataForms
             if (editAddRemove == FormTag.MergeAdd)
             {
                 // "as" yields null when Data is not a DataTable, and that null is passed on.
-                this.ctg.AddData(e.Data as DataTable, e.RowIDs);
+                this.attachmentBrowser.AddData(e.Data as DataTable, e.RowIDs);
             }
             else if (editAddRemove == FormTag.Edit)
             {
-                this.ctg.UpdateData(e.Data as DataRow);
+                this.attachmentBrowser.UpdateData(e.Data as DataRow);
             }
             else if (editAddRemove == FormTag.ToolbarRemove)
             {
-                this.ctg.RemoveData(e.Data as DataRow);
+                this.attachmentBrowser.RemoveData(e.Data as DataRow);
             }
         }
         private void photoPictureBox_DoubleClicked(object sender, EventArgs e)
@@ -675,7 +675,7 @@ namespace DataForms
             DataRow dr = sender as DataRow;
             this.ctE.SelectedTab = this.ctf.Tab;
 
-            this.ctG.SelectRow(dr);
+            this.attachmentsView.SelectRow(dr);
         }
         #endregion
 
