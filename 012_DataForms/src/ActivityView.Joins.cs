@@ -28,14 +28,14 @@ namespace DataForms
         /// <summary>The obfuscated partial's record setup: the current activity row becomes the record in context.</summary>
         private void LoadDataEntity(Guid id)
         {
-            EntityContextRow = cOf;
+            EntityContextRow = activityRow;
             UpdateContextRow(id);
         }
 
         /// <summary>After a new record's save: the saved activity row becomes the record in context (its titles).</summary>
         private void SetRow()
         {
-            EntityContextRow = cOf;
+            EntityContextRow = activityRow;
             UpdateContextRow(ContextRow.ID);
         }
 
@@ -54,7 +54,7 @@ namespace DataForms
         {
             DataTable assignments = EntityDetailsDataSet == null ? null : EntityDetailsDataSet.Tables[ActivityAssignmentTable];
             if (assignments != null && activityId == ContextRow.ID)
-                cOW.LoadData(assignments, ContextRow, ActivityAssignmentTable);
+                assignmentsView.LoadData(assignments, ContextRow, ActivityAssignmentTable);
         }
 
         /// <summary>

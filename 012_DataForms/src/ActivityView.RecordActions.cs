@@ -34,7 +34,7 @@ namespace DataForms
         {
             // This flag stays set for the whole setup and is cleared only at the end of this
             // method, so an exception part way through leaves it set.
-            cOF = true;
+            settingUpData = true;
             DataTable dtMstr = EntityDetailsDataSet.Tables[EntityNames.ACTIVITY];
             // In create mode the new record is built locally and every write goes through Rows[0],
             // so this relies on the table holding no other row at this point.
@@ -111,12 +111,12 @@ namespace DataForms
             DataTable dtDets = EntityDetailsDataSet.Tables["Activity_Area"];
             // From here on row 0 is treated as the current record by every loader and by the save
             // path.
-            cOf = dtMstr.Rows[0];
+            activityRow = dtMstr.Rows[0];
             LoadDataEntity(id);
             // The banner uses Title1 when that column exists, otherwise IncidentNumber; the
             // subtitle reads like "date - incident type" when IncidentDate exists, otherwise
             // CallTypes.
-            this.UpdateTitleBanner(cOf.Table.Columns.Contains("Title1") ? cOf["Title1"].ToString() : cOf["IncidentNumber"].ToString(), cOf.Table.Columns.Contains("IncidentDate") ? string.Format("{0} - {1}", cOf["IncidentDate"].ToString(), cOf["IncidentTypeDesc"].ToString()):cOf["CallTypes"].ToString());
+            this.UpdateTitleBanner(activityRow.Table.Columns.Contains("Title1") ? activityRow["Title1"].ToString() : activityRow["IncidentNumber"].ToString(), activityRow.Table.Columns.Contains("IncidentDate") ? string.Format("{0} - {1}", activityRow["IncidentDate"].ToString(), activityRow["IncidentTypeDesc"].ToString()):activityRow["CallTypes"].ToString());
 
             if (dtMstr.Rows.Count == 0)
             {
@@ -134,9 +134,9 @@ namespace DataForms
             {
                  DataTable dt = EntityDetailsDataSet.Tables["IncidentAttachment"];
                 DataTable dtImage = EntityDetailsDataSet.Tables[SERIES_TITLE];
-                   cos.LoadData(dtImage,dt, ContextRow, SERIES_TITLE, EntityTypes.CallsForService);
-                coT.DataSource = dtImage;
-                coT.DataBind();
+                   attachmentsView.LoadData(dtImage,dt, ContextRow, SERIES_TITLE, EntityTypes.CallsForService);
+                attachmentBrowser.DataSource = dtImage;
+                attachmentBrowser.DataBind();
             }
             #endregion
             string disptype, rolltype, jntype;
@@ -150,7 +150,7 @@ namespace DataForms
             tabAssignmentInfo.TabControl.Tabs["tabAssignment"].Visible = !string.IsNullOrEmpty(rolltype);
             // The jurisdiction control gets the rollup, dispatch type and closed-by codes along
             // with the incident date, type and active flag of row 0.
-            cOv.LoadData(EntityDetailsDataSet.Tables["JurisdictionValidList"],
+            jurisdictionsView.LoadData(EntityDetailsDataSet.Tables["JurisdictionValidList"],
                 EntityDetailsDataSet.Tables["JurisdictionRollupValidValues"],
                 EntityDetailsDataSet.Tables["IncidentDispatchTypeValidList"],
                 EntityDetailsDataSet.Tables["IncidentDispatchTypeValidValues"],
@@ -158,37 +158,37 @@ namespace DataForms
                 null, jntype, rolltype,  disptype,
                         dtMstr.Rows[0]["IncidentDate"].ToString(), dtMstr.Rows[0]["IncidentTypeDesc"].ToString(), Convert.ToBoolean(dtMstr.Rows[0][Columns.Incident.PDActiveIncident]), ContextRow);
 
-            recordAuditInfo.SetAuditInfo(cOf, ContextRow.Title1);
+            recordAuditInfo.SetAuditInfo(activityRow, ContextRow.Title1);
 
             // Each child grid is loaded only when its table came back with the data set; a missing
             // table leaves that grid untouched.
             if (EntityDetailsDataSet.Tables["Activity_Officer"] != null)
             {
-                cOR.LoadData(EntityDetailsDataSet.Tables["Activity_Officer"], ContextRow, "Activity_Officer");
+                officersView.LoadData(EntityDetailsDataSet.Tables["Activity_Officer"], ContextRow, "Activity_Officer");
             }
             if (EntityDetailsDataSet.Tables["activity_organization"] != null)
             {
-                cOS.LoadData(EntityDetailsDataSet.Tables["activity_organization"],ContextRow, "activity_organization");
+                involvedOrganizationsView.LoadData(EntityDetailsDataSet.Tables["activity_organization"],ContextRow, "activity_organization");
             }
             if (EntityDetailsDataSet.Tables["activity_person"] != null)
             {
-                cOr.LoadData(EntityDetailsDataSet.Tables["activity_person"], ContextRow, "activity_person");
+                involvedPersonsView.LoadData(EntityDetailsDataSet.Tables["activity_person"], ContextRow, "activity_person");
             }
             if (EntityDetailsDataSet.Tables["activity_link"] != null)
             {
-                cOV.LoadData(EntityDetailsDataSet.Tables["activity_link"], ContextRow, "activity_link");
+                linksView.LoadData(EntityDetailsDataSet.Tables["activity_link"], ContextRow, "activity_link");
             }
             if (EntityDetailsDataSet.Tables["activity_incident"] != null)
             {
-                cOU.LoadData(EntityDetailsDataSet.Tables["activity_incident"], ContextRow, "activity_incident");
+                linkedIncidentsView.LoadData(EntityDetailsDataSet.Tables["activity_incident"], ContextRow, "activity_incident");
             }
              if (EntityDetailsDataSet.Tables["Activity_Item"] != null)
             {
-                coA.LoadData(EntityDetailsDataSet.Tables["Activity_Item"],ContextRow);
+                involvedItemsView.LoadData(EntityDetailsDataSet.Tables["Activity_Item"],ContextRow);
             }
             if (EntityDetailsDataSet.Tables["activity_Org_Dept"] != null)
             {
-                cOZ.LoadData(EntityDetailsDataSet.Tables["activity_Org_Dept"],ContextRow);
+                orgDepartmentsView.LoadData(EntityDetailsDataSet.Tables["activity_Org_Dept"],ContextRow);
             }
             if (EntityDetailsDataSet.Tables["activity_incident_Involved_person"] != null)
             {
@@ -196,11 +196,11 @@ namespace DataForms
             }
             if (EntityDetailsDataSet.Tables["activity_involved_vehicle"] != null)
             {
-                cOz.LoadData(EntityDetailsDataSet.Tables["activity_involved_vehicle"],ContextRow);
+                involvedVehiclesView.LoadData(EntityDetailsDataSet.Tables["activity_involved_vehicle"],ContextRow);
             }
             if (EntityDetailsDataSet.Tables["Activity_Assignment"] != null)
             {
-                cOW.LoadData(EntityDetailsDataSet.Tables["Activity_Assignment"], ContextRow,
+                assignmentsView.LoadData(EntityDetailsDataSet.Tables["Activity_Assignment"], ContextRow,
                     "Activity_Assignment");
             }
 
@@ -211,7 +211,7 @@ namespace DataForms
             // controls show the row as it stands after all the defaults above.
             foreach (DataColumn dc in dtMstr.Columns)
             {
-                DataHelper.SetDataToControl(ref cOf, dc.ColumnName, this);
+                DataHelper.SetDataToControl(ref activityRow, dc.ColumnName, this);
             }
             // Tab markers are refreshed here only while this flag is false.
             if (!cOe)
@@ -219,7 +219,7 @@ namespace DataForms
                 SetTabHighlighter();
             }
 
-            cOF = false;
+            settingUpData = false;
         }
         /// <summary>
         /// Several tables share one tab. The found flags keep a tab marked once any table sharing
@@ -448,9 +448,9 @@ namespace DataForms
             {
                 // The lock state, the user and the time are written to the current row before it
                 // is sent, so the server receives all three together.
-                cOf[Columns.Incident.LockedBy] = locking;
-                cOf[Columns.Incident.LockedByUser] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
-                cOf[Columns.Incident.LockedDate] = System.DateTime.Now;
+                activityRow[Columns.Incident.LockedBy] = locking;
+                activityRow[Columns.Incident.LockedByUser] = DataHandle.Instance.CurrentLoginInfo.CurrentUser;
+                activityRow[Columns.Incident.LockedDate] = System.DateTime.Now;
 
                 // do the data transfer 
                 error =  DataHelper.DataTransferSave(ref EntityDetailsDataSet, Zalterel.Data.RecordSaveActions.Unlock, ContextRow.ID.ToString()) == DataTransferStatus.Failure;
@@ -468,13 +468,13 @@ namespace DataForms
             foreach (DataColumn dc in EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Columns)
             {
 
-                DataHelper.GetDataFromControl(ref cOf, dc.ColumnName, this);
+                DataHelper.GetDataFromControl(ref activityRow, dc.ColumnName, this);
             }
 
             workgroupView.GetChangesWG(_recordSaveAction);
             workgroupView.GetChangesWG();
 
-            cOv.GetChanges();
+            jurisdictionsView.GetChanges();
 
             // When nothing changed, no server call is made and the method reports success without
             // calling the base save.
@@ -489,7 +489,7 @@ namespace DataForms
             }
             // The current row is re-read after the save, because the data set is passed by
             // reference and may have been replaced.
-            cOf = EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0];
+            activityRow = EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0];
             
             // update the record list if record just created
             if (_recordSaveAction == RecordSaveActions.Create)
@@ -498,7 +498,7 @@ namespace DataForms
                 SetRow();
                 // A newly created record is added to the record list; an existing one has its list
                 // entry updated instead.
-                AddNewRowInRecordList(cOg, ContextRow.ID.ToString(), ContextRow.Title1, ContextRow.Title2, null, cOf["DispatchCenterName"].ToString(), ContextRow.AccessLevelDesc);
+                AddNewRowInRecordList(cOg, ContextRow.ID.ToString(), ContextRow.Title1, ContextRow.Title2, null, activityRow["DispatchCenterName"].ToString(), ContextRow.AccessLevelDesc);
             }
             else
             {
@@ -507,7 +507,7 @@ namespace DataForms
                 // Title2 joins code and text, so code "A1" with text "Burglary" gives "A1 -
                 // Burglary", and a blank code gives just "Burglary".
                 ContextRow.Title2 = string.Format("{0}{1}{2}", coa.FieldValueCode, coa.FieldValueCode.Trim().Length > 0 ? " - " : string.Empty, coa.FieldText);
-                UpdateSelectedRowInRecordList(ContextRow.Title1, ContextRow.Title2, null, cOf["DispatchCenterName"].ToString(), ContextRow.AccessLevelDesc);
+                UpdateSelectedRowInRecordList(ContextRow.Title1, ContextRow.Title2, null, activityRow["DispatchCenterName"].ToString(), ContextRow.AccessLevelDesc);
             }
             UpdateTitleBanner(ContextRow.Title1,ContextRow.Title2);
 
@@ -549,7 +549,7 @@ namespace DataForms
                     // If the reload fails, the view keeps the data set as it stood when saved.
                     return error;
                 }
-                cOf = EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0];
+                activityRow = EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0];
 
                 DataTable dt = EntityDetailsDataSet.Tables[EntityNames.ACTIVITY];
                 string disptype, rolltype, jntype;
@@ -568,45 +568,45 @@ namespace DataForms
                 }
                 if (EntityDetailsDataSet.Tables["Activity_Officer"] != null)
                 {
-                    cOR.LoadData(EntityDetailsDataSet.Tables["Activity_Officer"], ContextRow, "Activity_Officer");
+                    officersView.LoadData(EntityDetailsDataSet.Tables["Activity_Officer"], ContextRow, "Activity_Officer");
                 }
                 if (EntityDetailsDataSet.Tables["activity_organization"] != null)
                 {
-                    cOS.LoadData(EntityDetailsDataSet.Tables["activity_organization"], ContextRow, "activity_organization");
+                    involvedOrganizationsView.LoadData(EntityDetailsDataSet.Tables["activity_organization"], ContextRow, "activity_organization");
                 }
                 if (EntityDetailsDataSet.Tables["activity_person"] != null)
                 {
-                    cOr.LoadData(EntityDetailsDataSet.Tables["activity_person"], ContextRow, "activity_person");
+                    involvedPersonsView.LoadData(EntityDetailsDataSet.Tables["activity_person"], ContextRow, "activity_person");
                 }
                 if (EntityDetailsDataSet.Tables["activity_link"] != null)
                 {
-                    cOV.LoadData(EntityDetailsDataSet.Tables["activity_link"], ContextRow, "activity_link");
+                    linksView.LoadData(EntityDetailsDataSet.Tables["activity_link"], ContextRow, "activity_link");
                 }
                 if (EntityDetailsDataSet.Tables["activity_incident"] != null)
                 {
-                    cOU.LoadData(EntityDetailsDataSet.Tables["activity_incident"], ContextRow, "activity_incident");
+                    linkedIncidentsView.LoadData(EntityDetailsDataSet.Tables["activity_incident"], ContextRow, "activity_incident");
                 }
 
                 if (EntityDetailsDataSet.Tables["Activity_Item"] != null)
                 {
-                    coA.LoadData(EntityDetailsDataSet.Tables["Activity_Item"], ContextRow);
+                    involvedItemsView.LoadData(EntityDetailsDataSet.Tables["Activity_Item"], ContextRow);
                 }
                 if (EntityDetailsDataSet.Tables["activity_Org_Dept"] != null)
                 {
-                    cOZ.LoadData(EntityDetailsDataSet.Tables["activity_Org_Dept"], ContextRow);
+                    orgDepartmentsView.LoadData(EntityDetailsDataSet.Tables["activity_Org_Dept"], ContextRow);
                 }
                 if (EntityDetailsDataSet.Tables["activity_involved_vehicle"] != null)
                 {
-                    cOz.LoadData(EntityDetailsDataSet.Tables["activity_involved_vehicle"], ContextRow);
+                    involvedVehiclesView.LoadData(EntityDetailsDataSet.Tables["activity_involved_vehicle"], ContextRow);
                 }
                 if (EntityDetailsDataSet.Tables["Activity_Assignment"] != null)
                 {
-                    cOW.LoadData(EntityDetailsDataSet.Tables["Activity_Assignment"], ContextRow,
+                    assignmentsView.LoadData(EntityDetailsDataSet.Tables["Activity_Assignment"], ContextRow,
                         "Activity_Assignment");
                 }
                 if (EntityDetailsDataSet.Tables[SERIES_TITLE] != null)
                 {
-                    cos.LoadData(EntityDetailsDataSet.Tables[SERIES_TITLE], EntityDetailsDataSet.Tables["IncidentAttachment"], ContextRow, SERIES_TITLE, EntityTypes.CallsForService);
+                    attachmentsView.LoadData(EntityDetailsDataSet.Tables[SERIES_TITLE], EntityDetailsDataSet.Tables["IncidentAttachment"], ContextRow, SERIES_TITLE, EntityTypes.CallsForService);
                 }
 
                 // The panel and the controls are returned to edit mode after the reload.
@@ -620,14 +620,14 @@ namespace DataForms
                 // non-empty and differs from the value held before the reload.
                 if (!string.IsNullOrEmpty(rolltype) && string.Compare(rolltype, temprow, true) != 0)
                 {
-                    cOv.LoadData(EntityDetailsDataSet.Tables["JurisdictionValidList"],
+                    jurisdictionsView.LoadData(EntityDetailsDataSet.Tables["JurisdictionValidList"],
                     EntityDetailsDataSet.Tables["JurisdictionRollupValidValues"],
                     EntityDetailsDataSet.Tables["IncidentDispatchTypeValidList"],
                     EntityDetailsDataSet.Tables["IncidentDispatchTypeValidValues"],
                              EntityDetailsDataSet.Tables["ThirdPartyIntegratedPolice"],
                     null, jntype, rolltype, disptype,
                             dt.Rows[0]["IncidentDate"].ToString(), dt.Rows[0]["IncidentTypeDesc"].ToString(), Convert.ToBoolean(dt.Rows[0][Columns.Incident.PDActiveIncident]), ContextRow);
-                    cOv.ReadOnly = false;
+                    jurisdictionsView.ReadOnly = false;
                     if (MessageBoxView.Show(string.Format(DataHandle.Instance.GetLanguageLabelbyID(aOB) + ReMSLanguage.msgJurisdictionChanged7 + DataHandle.Instance.GetLanguageLabelbyID(aOD) + ReMSLanguage.msgJurisdictionChanged9 + DataHandle.Instance.GetLanguageLabelbyID(aOE) + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(aOF),ContextRow.Title1,rolltype),
                         string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, 400, 182) == DialogResult.Yes)
                     {
@@ -654,7 +654,7 @@ namespace DataForms
             {
                 ContextRow.ID = id;
                 SetupData(id);
-                recordAuditInfo.SetAuditInfo(cOf,ContextRow.Title1);
+                recordAuditInfo.SetAuditInfo(activityRow,ContextRow.Title1);
                 if (!cOe)
                 {
                     SetTabHighlighter();
@@ -667,7 +667,7 @@ namespace DataForms
         {
             // The jurisdiction control is editable only in edit mode; every other mode makes it
             // read-only.
-            cOv.ReadOnly = mode != SmartPanel.Mode.Edit;
+            jurisdictionsView.ReadOnly = mode != SmartPanel.Mode.Edit;
             base.OnAfterModeSwitch(mode);
         }
     }
