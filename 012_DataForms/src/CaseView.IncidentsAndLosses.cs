@@ -54,8 +54,8 @@ namespace DataForms
             }
             // The entity type is set before the refresh call so the values are computed as loss
             // information.
-            this.cQq.EntityType = EntityTypes.LossInformation;
-            this.cQq.RefreshCaseValues(EntityDetailsDataSet.Tables[DataFormResources.CaseLossesTable], ContextRow, DataFormResources.CaseIdColumn);
+            this.lossesView.EntityType = EntityTypes.LossInformation;
+            this.lossesView.RefreshCaseValues(EntityDetailsDataSet.Tables[DataFormResources.CaseLossesTable], ContextRow, DataFormResources.CaseIdColumn);
         }
         #endregion
     }

@@ -18,34 +18,34 @@ namespace DataForms
     public partial class CaseView
     {
         private dynamic cpd;
-        private dynamic cpE;
-        private dynamic cPf;
-        private dynamic cpF;
-        private dynamic cpf;
-        private dynamic cPg;
-        private UltraGrid cpG;
-        private UltraGrid cpg;
-        private dynamic cpn;
+        private dynamic activitiesView;
+        private dynamic closedDateField;
+        private dynamic interviewsView;
+        private dynamic evidenceView;
+        private dynamic receivedDateField;
+        private UltraGrid assignTimeGrid;
+        private UltraGrid caseLinksGrid;
+        private dynamic durationField;
         private dynamic cpO;
         private dynamic cpo;
         private dynamic cpP;
         private dynamic cpq;
-        private dynamic cpR;
+        private dynamic activeTimeField;
         private dynamic cpV;
         private Control cpw;
-        private dynamic cpX;
-        private dynamic cpx;
+        private dynamic assignmentsView;
+        private dynamic reviewsView;
         private dynamic cpZ;
-        private dynamic cpz;
-        private dynamic cQK;
+        private dynamic inactiveTimeField;
+        private dynamic calcManager;
         private dynamic cQM;
         private dynamic cQm;
-        private dynamic cQq;
-        private dynamic cQT;
-        private dynamic cQU;
-        private dynamic cQW;
-        private dynamic cQX;
-        private DataFormHelper cQx;
+        private dynamic lossesView;
+        private dynamic entityLinksView;
+        private dynamic reviewLinksView;
+        private dynamic attachmentsGrid;
+        private dynamic attachmentsView;
+        private DataFormHelper attachmentDataHelper;
         private bool cQY;
     }
 }

@@ -33,8 +33,8 @@ namespace DataForms
         /// </summary>
         private void InitializeDataFormHelper()
         {
-            cQx = new DataFormHelper(CommonConstants.ATTACHMENT);
-            cQx.SetFieldLevelsPermissions(cpw);
+            attachmentDataHelper = new DataFormHelper(CommonConstants.ATTACHMENT);
+            attachmentDataHelper.SetFieldLevelsPermissions(cpw);
         }
 
         /// <summary>
@@ -70,40 +70,40 @@ namespace DataForms
                 DataRow dr = sourceTable.Rows[0];
                 // Iterate over each column in result set, and set value to corresponding field control (matches on column/control Fieldname)
                 foreach (DataColumn col in sourceTable.Columns)
-                    cQx.SetDataToControl(ref dr, col.ColumnName, this.cpw);
+                    attachmentDataHelper.SetDataToControl(ref dr, col.ColumnName, this.cpw);
             }
             //Actual case duration
-            if( !DateTime.TryParse(cPg.FieldValue.ToString(), out DateTime caseReceivedDate))
+            if( !DateTime.TryParse(receivedDateField.FieldValue.ToString(), out DateTime caseReceivedDate))
             {
                 // An unparseable received date counts as today, so an open case still gets a
                 // duration measured up to now.
                 caseReceivedDate = DateTime.Now;
             }
 
-            // The duration is only recalculated when a closed date parses; otherwise cpn keeps its
+            // The duration is only recalculated when a closed date parses; otherwise durationField keeps its
             // loaded text and falls back to the default below if that is empty.
-            if (DateTime.TryParse(cPf.FieldValue.ToString(), out DateTime caseClosedDate))
+            if (DateTime.TryParse(closedDateField.FieldValue.ToString(), out DateTime caseClosedDate))
             {
                 // Whichever date is later is always passed first, so the span is never negative
                 // whatever order the dates are in.
                 if (DateTime.Compare(caseClosedDate, caseReceivedDate) <= 0)
-                    cpn.FieldText = DateRangeValidator.SpanInYearsMonthsDays(caseReceivedDate, caseClosedDate);
+                    durationField.FieldText = DateRangeValidator.SpanInYearsMonthsDays(caseReceivedDate, caseClosedDate);
                 else
-                    cpn.FieldText = DateRangeValidator.SpanInYearsMonthsDays(caseClosedDate, caseReceivedDate);
+                    durationField.FieldText = DateRangeValidator.SpanInYearsMonthsDays(caseClosedDate, caseReceivedDate);
             }
             // This catches both an unparsed closed date with an empty field and an empty span
             // string.
-            if (string.IsNullOrEmpty(cpn.FieldText))
+            if (string.IsNullOrEmpty(durationField.FieldText))
             {
-                cpn.FieldText = DataFormResource.CaseDataWindowDefault;
+                durationField.FieldText = DataFormResource.CaseDataWindowDefault;
             }
 
             // populate the Active Time in hours and minutes
             int hours = 0, min = 0;
             // The field holds a whole number of minutes; non-numeric text is left as it is.
-            if (int.TryParse(cpR.FieldText, out min))
+            if (int.TryParse(activeTimeField.FieldText, out min))
             {
-                min = int.Parse(cpR.FieldText);
+                min = int.Parse(activeTimeField.FieldText);
                 // Splits minutes into hours and minutes, for example 135 gives 2 hours and 15
                 // minutes. The strict comparison means a value must exceed 60 before any hours are
                 // taken out.
@@ -112,15 +112,15 @@ namespace DataForms
                 min -= hours * 60;
                 // With no whole hours only the minutes template is used; otherwise the hours and
                 // minutes labels are joined and filled with both numbers.
-                cpR.FieldText = (hours <= 0) ?
+                activeTimeField.FieldText = (hours <= 0) ?
                       string.Format(DataFormResource.CaseDataWindowActiveTime + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowMins, CommonUtils.LoginLanguageID), min.ToString()) :
-                      cpR.FieldText = string.Format(DataFormResource.CaseDataWindowActiveTime + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowHoursShort, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowEmptyString + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowMins, CommonUtils.LoginLanguageID), hours.ToString(), min.ToString());
+                      activeTimeField.FieldText = string.Format(DataFormResource.CaseDataWindowActiveTime + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowHoursShort, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowEmptyString + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowMins, CommonUtils.LoginLanguageID), hours.ToString(), min.ToString());
             }
 
             //populate inactive time in days
             double Inacminutes = 0;
             // The field holds minutes; text that does not parse as a number is left untouched.
-            if (Double.TryParse(cpz.FieldText, out Inacminutes))
+            if (Double.TryParse(inactiveTimeField.FieldText, out Inacminutes))
             {
                 // Minutes are turned into days at 1440 per day and rounded to two places, for
                 // example 2880 gives 2 and 720 gives 0.5. The absolute value keeps a negative
@@ -129,11 +129,11 @@ namespace DataForms
                 // Anything that rounds to zero, including a few minutes, shows the zero days text;
                 // a value between 0 and 1 shows the less-than-one-day text instead of a fraction.
                 if (inacdays > 0)
-                    cpz.FieldText = (inacdays < 1) ?
+                    inactiveTimeField.FieldText = (inacdays < 1) ?
                                     DataFormResource.CaseDataWindowInclessoneday :
-                                    cpz.FieldText = string.Format(DataFormResource.CaseDataWindowInactiveTime + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID), inacdays.ToString());
+                                    inactiveTimeField.FieldText = string.Format(DataFormResource.CaseDataWindowInactiveTime + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID), inacdays.ToString());
                 else
-                    cpz.FieldText = DataFormResource.CaseDataWindowZerodays + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID);
+                    inactiveTimeField.FieldText = DataFormResource.CaseDataWindowZerodays + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID);
             }
 
             //Convert the bill amount to user currency
@@ -154,9 +154,9 @@ namespace DataForms
         private void LoadSecondaryTabs()
         {
             //Assignment
-            cpX.A(EntityDetailsDataSet.Tables[CommonConstants.ASSIGNMENT], ContextRow, CommonConstants.ASSIGNMENT);
+            assignmentsView.A(EntityDetailsDataSet.Tables[CommonConstants.ASSIGNMENT], ContextRow, CommonConstants.ASSIGNMENT);
             //Review
-            cpx.A(EntityDetailsDataSet.Tables[CommonConstants.REVIEW], ContextRow, CommonConstants.REVIEW);
+            reviewsView.A(EntityDetailsDataSet.Tables[CommonConstants.REVIEW], ContextRow, CommonConstants.REVIEW);
             //Case Events
             System.Data.DataTable dtLinkTable = EntityDetailsDataSet.Tables[CommonConstants.ENTITYCASELINK];
             // The entity type must be set before PopulateDataWG so the grid loads the links as
@@ -183,49 +183,49 @@ namespace DataForms
         {
             // Each sub-tab receives its own tables plus the shared attachment table and the
             // current case row.
-            this.cpE.A(EntityDetailsDataSet.Tables[CommonConstants.ACTIVITY], EntityDetailsDataSet.Tables[CommonConstants.ACTIVITYEXPLR], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], ContextRow);
+            this.activitiesView.A(EntityDetailsDataSet.Tables[CommonConstants.ACTIVITY], EntityDetailsDataSet.Tables[CommonConstants.ACTIVITYEXPLR], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], ContextRow);
             this.cpd.A(EntityDetailsDataSet.Tables[CommonConstants.CASE], EntityDetailsDataSet.Tables[CommonConstants.CALENDAR], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], ContextRow);
-            cQX.A(EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENTVIEW], EntityDetailsDataSet.Tables[CommonConstants.ENTITYLINK], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENTUSAGE], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], ContextRow);
+            attachmentsView.A(EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENTVIEW], EntityDetailsDataSet.Tables[CommonConstants.ENTITYLINK], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENTUSAGE], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], ContextRow);
             //set Mergeattachment dataview
-            cQW.DataSource = cQX.MergedAttachmentsView;
-            // The attachments grid is bound to the merged view that cQX builds from the tables
+            attachmentsGrid.DataSource = attachmentsView.MergedAttachmentsView;
+            // The attachments grid is bound to the merged view that attachmentsView builds from the tables
             // passed in above.
-            cQW.DataBind();
-            this.cpF.A(EntityDetailsDataSet.Tables[CommonConstants.INTERVIEW], EntityDetailsDataSet.Tables[CommonConstants.INTERVIEWEXPLR], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], ContextRow);
+            attachmentsGrid.DataBind();
+            this.interviewsView.A(EntityDetailsDataSet.Tables[CommonConstants.INTERVIEW], EntityDetailsDataSet.Tables[CommonConstants.INTERVIEWEXPLR], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], ContextRow);
             // The chain-of-custody evidence table is passed only when the user's privilege on
             // chain of custody is visible; otherwise null is passed.
-            this.cpf.A(EntityDetailsDataSet.Tables[CommonConstants.EVIDENCE], EntityDetailsDataSet.Tables[CommonConstants.EVIDENCELOG], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], EntityDetailsDataSet.Tables[CommonConstants.CHAINOFCUSTODY], DataHandle.Instance.CurrentLoginInfo.EntityPrivs[CommonConstants.CHAINOFCUSTODY].Visible ? EntityDetailsDataSet.Tables[CommonConstants.COCEVIDENCE] : null, ContextRow);
+            this.evidenceView.A(EntityDetailsDataSet.Tables[CommonConstants.EVIDENCE], EntityDetailsDataSet.Tables[CommonConstants.EVIDENCELOG], EntityDetailsDataSet.Tables[CommonConstants.ATTACHMENT], EntityDetailsDataSet.Tables[CommonConstants.CHAINOFCUSTODY], DataHandle.Instance.CurrentLoginInfo.EntityPrivs[CommonConstants.CHAINOFCUSTODY].Visible ? EntityDetailsDataSet.Tables[CommonConstants.COCEVIDENCE] : null, ContextRow);
 
             //load entity links grid
-            cpg.DataSource = EntityDetailsDataSet.Tables[CommonConstants.CASELINK];
+            caseLinksGrid.DataSource = EntityDetailsDataSet.Tables[CommonConstants.CASELINK];
             // Clearing the active row before binding leaves no linked case selected when the grid
             // is shown.
-            cpg.ActiveRow = null;
-            cpg.DataBind();
+            caseLinksGrid.ActiveRow = null;
+            caseLinksGrid.DataBind();
 
             // The Exists checks let this method run again on the same grid without adding
             // duplicate columns or failing on absent ones.
-            if (!cpg.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.NO))
-                cpg.DisplayLayout.Bands[0].Columns.Add(CommonConstants.NO).Header.Caption = DataFormResource.CaseDataWindowNo;
-            if (cpg.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.DESCRIPTION))
-                cpg.DisplayLayout.Bands[0].Columns[CommonConstants.DESCRIPTION].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
-            if (cpg.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.RECEIVED))
+            if (!caseLinksGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.NO))
+                caseLinksGrid.DisplayLayout.Bands[0].Columns.Add(CommonConstants.NO).Header.Caption = DataFormResource.CaseDataWindowNo;
+            if (caseLinksGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.DESCRIPTION))
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.DESCRIPTION].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
+            if (caseLinksGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.RECEIVED))
             {
-                cpg.DisplayLayout.Bands[0].Columns[CommonConstants.RECEIVED].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.RECEIVED].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
                 // Date columns use the current culture's short date pattern.
-                cpg.DisplayLayout.Bands[0].Columns[CommonConstants.RECEIVED].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.RECEIVED].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
             }
-            if (cpg.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.STARTDATE))
+            if (caseLinksGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.STARTDATE))
             {
-                cpg.DisplayLayout.Bands[0].Columns[CommonConstants.STARTDATE].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
-                cpg.DisplayLayout.Bands[0].Columns[CommonConstants.STARTDATE].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.STARTDATE].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.STARTDATE].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
             }
-            if (cpg.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.DUEDATE))
+            if (caseLinksGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.DUEDATE))
             {
-                cpg.DisplayLayout.Bands[0].Columns[CommonConstants.DUEDATE].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
-                cpg.DisplayLayout.Bands[0].Columns[CommonConstants.DUEDATE].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.DUEDATE].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.DUEDATE].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
             }
-            cpg.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
+            caseLinksGrid.DisplayLayout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             // Counts distinct case values in the assignment time table, so several time entries
             // for one case count once.
             int totalcaseCount = SelectDistinct(CommonConstants.ASSIGNTIME, EntityDetailsDataSet.Tables[CommonConstants.ASSIGNTIME], CommonConstants.CASE).Rows.Count;
@@ -251,47 +251,47 @@ namespace DataForms
 
             // The average is the total days divided by the number of linked case rows; with no
             // rows it stays 0 and no division is done.
-            if (cpg.Rows.Count > 0)
-                avgtime = Math.Round(hours / cpg.Rows.Count, 2);
+            if (caseLinksGrid.Rows.Count > 0)
+                avgtime = Math.Round(hours / caseLinksGrid.Rows.Count, 2);
             // The label shows the link count, the total days and the average days per link built
             // from localized labels.
-            cQM.Text = DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.B0c, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowOpillist + cpg.Rows.Count.ToString() + DataFormResource.CaseDataWindowClparseqhours + string.Format(DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.X, CommonUtils.LoginLanguageID) + DataFormResource.AAaIl + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowClparseqhours + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowaverage, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowSpace + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID), hours.ToString(), avgtime.ToString());
+            cQM.Text = DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.B0c, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowOpillist + caseLinksGrid.Rows.Count.ToString() + DataFormResource.CaseDataWindowClparseqhours + string.Format(DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.X, CommonUtils.LoginLanguageID) + DataFormResource.AAaIl + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowClparseqhours + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowaverage, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowSpace + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID), hours.ToString(), avgtime.ToString());
 
             //load case assigntime grid
-            cpG.DataSource = EntityDetailsDataSet.Tables[CommonConstants.ASSIGNTIME];
+            assignTimeGrid.DataSource = EntityDetailsDataSet.Tables[CommonConstants.ASSIGNTIME];
             // The last column stretches to fill the grid width.
-            cpG.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
+            assignTimeGrid.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
 
-            if (cpG.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.LOGGEDDATE))
+            if (assignTimeGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.LOGGEDDATE))
             {
-                cpG.DisplayLayout.Bands[0].Columns[CommonConstants.LOGGEDDATE].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
-                cpG.DisplayLayout.Bands[0].Columns[CommonConstants.LOGGEDDATE].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
+                assignTimeGrid.DisplayLayout.Bands[0].Columns[CommonConstants.LOGGEDDATE].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
+                assignTimeGrid.DisplayLayout.Bands[0].Columns[CommonConstants.LOGGEDDATE].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
             }
-            if (cpG.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.WORKDATE))
+            if (assignTimeGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.WORKDATE))
             {
-                cpG.DisplayLayout.Bands[0].Columns[CommonConstants.WORKDATE].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
-                cpG.DisplayLayout.Bands[0].Columns[CommonConstants.WORKDATE].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
+                assignTimeGrid.DisplayLayout.Bands[0].Columns[CommonConstants.WORKDATE].CellAppearance.TextHAlignAsString = HAlignAsString.Left;
+                assignTimeGrid.DisplayLayout.Bands[0].Columns[CommonConstants.WORKDATE].Format = DateTimeFormatInfo.CurrentInfo.ShortDatePattern;
             }
 
             // Sorts the time entries by case in ascending order when that column is present.
-            if (cpG.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.CASE))
-                cpG.DisplayLayout.Bands[0].SortedColumns.Add(CommonConstants.CASE, false);
+            if (assignTimeGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.CASE))
+                assignTimeGrid.DisplayLayout.Bands[0].SortedColumns.Add(CommonConstants.CASE, false);
 
             // The ID column is accessed without an Exists check, so the assignment time table must
             // contain it.
-            cpG.DisplayLayout.Bands[0].Columns[CommonConstants.ID].Header.Appearance.TextHAlign = HAlign.Left;
-            cpG.ActiveRow = null;
+            assignTimeGrid.DisplayLayout.Bands[0].Columns[CommonConstants.ID].Header.Appearance.TextHAlign = HAlign.Left;
+            assignTimeGrid.ActiveRow = null;
 
-            if (!cpG.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.NO))
-                cpG.DisplayLayout.Bands[0].Columns.Add(CommonConstants.NO).Header.Caption = DataFormResource.CaseDataWindowNo;
-            cpG.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
+            if (!assignTimeGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.NO))
+                assignTimeGrid.DisplayLayout.Bands[0].Columns.Add(CommonConstants.NO).Header.Caption = DataFormResource.CaseDataWindowNo;
+            assignTimeGrid.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
             // The label shows the number of time entries and the number of distinct cases computed
             // above.
-            cQm.Text = DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.F, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowOpillist + cpG.Rows.Count.ToString() + DataFormResource.CaseDataWindowClparseqhours + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindownoofcases, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowOpillist + totalcaseCount.ToString();
+            cQm.Text = DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.F, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowOpillist + assignTimeGrid.Rows.Count.ToString() + DataFormResource.CaseDataWindowClparseqhours + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindownoofcases, CommonUtils.LoginLanguageID) + DataFormResource.CaseDataWindowOpillist + totalcaseCount.ToString();
 
             //set column visibility based on columnprivs per entity
-            DataHelper.SetGridColvisibilityAndHeaderLabel(cpg, CommonConstants.CASELINK);
-            DataHelper.SetGridColvisibilityAndHeaderLabel(cpG, CommonConstants.ASSIGNTIME);
+            DataHelper.SetGridColvisibilityAndHeaderLabel(caseLinksGrid, CommonConstants.CASELINK);
+            DataHelper.SetGridColvisibilityAndHeaderLabel(assignTimeGrid, CommonConstants.ASSIGNTIME);
             // Column privileges are applied first so that the average column then takes the
             // caption and colour of the minutes column as configured.
             AddAverageTimeColumn();
@@ -352,32 +352,32 @@ namespace DataForms
             string key = DataFormResource.CaseDataWindowAverageTime;
             // The column is created only once per grid, so reloading keeps a single average
             // column.
-            if (!cpg.DisplayLayout.Bands[0].Columns.Exists(key))
+            if (!caseLinksGrid.DisplayLayout.Bands[0].Columns.Exists(key))
             {
                 // The calc manager is attached before the formula is set, because the column
                 // formula is evaluated by it.
-                cpg.CalcManager = cQK;
+                caseLinksGrid.CalcManager = calcManager;
                 // Add a column
-                cpg.DisplayLayout.Bands[0].Columns.Add(key);
+                caseLinksGrid.DisplayLayout.Bands[0].Columns.Add(key);
                 // Swapping with the minutes column puts the computed column where the minutes
                 // column was shown.
-                cpg.DisplayLayout.Bands[0].Columns[key].Swap(cpg.DisplayLayout.Bands[0].Columns[CommonConstants.MINUTES]);
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[key].Swap(caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.MINUTES]);
                 // The display format appends the localized days label to the value.
-                cpg.DisplayLayout.Bands[0].Columns[key].Format = CommonConstants.DF2 + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID);
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[key].Format = CommonConstants.DF2 + DataHandle.Instance.GetLanguageLabelbyID(DataFormResource.CaseDataWindowDays, CommonUtils.LoginLanguageID);
                 // The new column takes the minutes column's caption, and that column is hidden
                 // below, so the user sees one column under the same header.
-                cpg.DisplayLayout.Bands[0].Columns[key].Header.Caption = cpg.DisplayLayout.Bands[0].Columns[CommonConstants.MINUTES].Header.Caption;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[key].Header.Caption = caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.MINUTES].Header.Caption;
 
-                cpg.DisplayLayout.Bands[0].Columns[key].Formula = DataFormResource.CaseDataWindowMinutesLogAVGDays;
-                if (cpg.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.MINUTES))
-                    cpg.DisplayLayout.Bands[0].Columns[CommonConstants.MINUTES].Hidden = true;
-                cpg.DisplayLayout.Bands[0].Columns[key].Header.Appearance.ForeColor = cpg.DisplayLayout.Bands[0].Columns[CommonConstants.MINUTES].Header.Appearance.ForeColor;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[key].Formula = DataFormResource.CaseDataWindowMinutesLogAVGDays;
+                if (caseLinksGrid.DisplayLayout.Bands[0].Columns.Exists(CommonConstants.MINUTES))
+                    caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.MINUTES].Hidden = true;
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[key].Header.Appearance.ForeColor = caseLinksGrid.DisplayLayout.Bands[0].Columns[CommonConstants.MINUTES].Header.Appearance.ForeColor;
 
             }
             // The right alignment is applied on every call, whether the column was just created or
             // already there.
-            if (cpg.DisplayLayout.Bands[0].Columns.Exists(DataFormResource.CaseDataWindowAverageTime))
-                cpg.DisplayLayout.Bands[0].Columns[DataFormResource.CaseDataWindowAverageTime].CellAppearance.TextHAlignAsString = HAlignAsString.Right;
+            if (caseLinksGrid.DisplayLayout.Bands[0].Columns.Exists(DataFormResource.CaseDataWindowAverageTime))
+                caseLinksGrid.DisplayLayout.Bands[0].Columns[DataFormResource.CaseDataWindowAverageTime].CellAppearance.TextHAlignAsString = HAlignAsString.Right;
         }
 
         /// <summary>
@@ -394,11 +394,11 @@ namespace DataForms
                 return;
 
             // The entity type is set before each grid loads its table.
-            cQU.EntityType = EntityTypes.MinCase;
-            cQU.A(EntityDetailsDataSet.Tables[DMConstants.ENTITYREVIEWLINK], ContextRow, DMConstants.ENTITYREVIEWLINK);
-            cQT.EntityType = EntityTypes.Case;
+            reviewLinksView.EntityType = EntityTypes.MinCase;
+            reviewLinksView.A(EntityDetailsDataSet.Tables[DMConstants.ENTITYREVIEWLINK], ContextRow, DMConstants.ENTITYREVIEWLINK);
+            entityLinksView.EntityType = EntityTypes.Case;
             if (EntityDetailsDataSet.Tables[DMConstants.ENTITYLINK] != null)
-                cQT.A(EntityDetailsDataSet.Tables[DMConstants.ENTITYLINK], ContextRow, DMConstants.ENTITYLINK);
+                entityLinksView.A(EntityDetailsDataSet.Tables[DMConstants.ENTITYLINK], ContextRow, DMConstants.ENTITYLINK);
 
         }
 
