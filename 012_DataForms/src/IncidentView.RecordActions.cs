@@ -17,28 +17,28 @@ namespace DataForms
 
         /// <summary>
         /// Shows or hides detail tabs from the current user's entity permissions. A tab is visible
-        /// only when its PermissionSet is non-zero. Nothing runs when cql is set, and
+        /// only when its PermissionSet is not None. Nothing runs when cql is set, and
         /// base.OnApplyTabVisibility is then skipped as well.
         /// </summary>
         protected override void OnApplyTabVisibility()
         {
             if (!cql)
             {
-                daDetailTabControl.Tabs[aja.aka.NK()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.Fw()).PermissionSet != 0);
-                daDetailTabControl.Tabs[aja.aka.MM()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.Xz()).PermissionSet != 0);
-                cRe.Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.aGH()).PermissionSet != 0);
-                daDetailTabControl.Tabs[aja.aka.Nk()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.afS()).PermissionSet != 0);
-                cro.Tabs[aja.aka.fx()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.fx()).PermissionSet != 0);
+                daDetailTabControl.Tabs[aja.aka.NK()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.Fw()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                daDetailTabControl.Tabs[aja.aka.MM()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.Xz()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                cRe.Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.aGH()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                daDetailTabControl.Tabs[aja.aka.Nk()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.afS()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                cro.Tabs[aja.aka.fx()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.fx()).PermissionSet != SecurityEntityInfo.Permissions.None);
 
-                cro.Tabs[aja.aka.afS()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.afS()).PermissionSet != 0);
-                cro.Tabs[aja.aka.aBC()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.aBC()).PermissionSet != 0);
+                cro.Tabs[aja.aka.afS()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.afS()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                cro.Tabs[aja.aka.aBC()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.aBC()).PermissionSet != SecurityEntityInfo.Permissions.None);
 
-                this.daDetailTabControl.Tabs[aja.aka.NL()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.TC()).PermissionSet != 0);
+                this.daDetailTabControl.Tabs[aja.aka.NL()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.TC()).PermissionSet != SecurityEntityInfo.Permissions.None);
                 // The two loss controls are only re-evaluated while their parent tab is visible.
                 // Otherwise they keep their previous visibility.
                 if (this.daDetailTabControl.Tabs[aja.aka.NL()].Visible)
                 {
-                    bool lossesVisible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.qe()).PermissionSet != 0);
+                    bool lossesVisible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.qe()).PermissionSet != SecurityEntityInfo.Permissions.None);
                     crN.Visible = crn.Visible = lossesVisible;
                 }
 
@@ -46,13 +46,13 @@ namespace DataForms
                 // it is always hidden, whatever the permissions say.
                 if (DataHandle.Instance.CurrentLoginInfo.IsInvestigator == true)
                 {                    
-                    this.daDetailTabControl.Tabs[aja.aka.NM()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.xo()).PermissionSet != 0);
+                    this.daDetailTabControl.Tabs[aja.aka.NM()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.xo()).PermissionSet != SecurityEntityInfo.Permissions.None);
                     if (this.daDetailTabControl.Tabs[aja.aka.NM()].Visible)
                     {
-                        this.cRl.Tabs[aja.aka.aDq()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.hT()).PermissionSet != 0);
-                        this.cRl.Tabs[aja.aka.aDP()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.SA()).PermissionSet != 0);
-                        this.cRl.Tabs[aja.aka.aDQ()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.rC()).PermissionSet != 0);
-                        this.cRl.Tabs[aja.aka.aDp()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.IK()).PermissionSet != 0);
+                        this.cRl.Tabs[aja.aka.aDq()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.hT()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                        this.cRl.Tabs[aja.aka.aDP()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.SA()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                        this.cRl.Tabs[aja.aka.aDQ()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.rC()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                        this.cRl.Tabs[aja.aka.aDp()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.IK()).PermissionSet != SecurityEntityInfo.Permissions.None);
                     }
 
                 }
@@ -61,13 +61,13 @@ namespace DataForms
                     this.daDetailTabControl.Tabs[aja.aka.NM()].Visible = false;
                 }
               
-                this.daDetailTabControl.Tabs[aja.aka.Nj()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.aGh()).PermissionSet != 0);
+                this.daDetailTabControl.Tabs[aja.aka.Nj()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.aGh()).PermissionSet != SecurityEntityInfo.Permissions.None);
                 if (this.daDetailTabControl.Tabs[aja.aka.Nj()].Visible)
                 {
-                    cqw.Tabs[aja.aka.aB()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.rY()).PermissionSet != 0);
-                    cqw.Tabs[aja.aka.BM()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.ry()).PermissionSet != 0);
-                    cqw.Tabs[aja.aka.Dg()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.rx()).PermissionSet != 0);
-                    cqw.Tabs[aja.aka.bL()].Visible = ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.bi()).PermissionSet != 0);
+                    cqw.Tabs[aja.aka.aB()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.rY()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                    cqw.Tabs[aja.aka.BM()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.ry()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                    cqw.Tabs[aja.aka.Dg()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.rx()).PermissionSet != SecurityEntityInfo.Permissions.None);
+                    cqw.Tabs[aja.aka.bL()].Visible = (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.bi()).PermissionSet != SecurityEntityInfo.Permissions.None);
 
                     // Each tab label is looked up by this prefix plus the tab key. The tab keys
                     // here must match the language label IDs.
@@ -92,28 +92,28 @@ namespace DataForms
                 {
                     // Administrators always see this tab. Investigators see it only with the same
                     // permission used for the investigator tab above.
-                    this.cEm.Tab.Visible = DataHandle.Instance.CurrentLoginInfo.IsAdministrator || (DataHandle.Instance.CurrentLoginInfo.IsInvestigator && (uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.xo()).PermissionSet != 0);
+                    this.cEm.Tab.Visible = DataHandle.Instance.CurrentLoginInfo.IsAdministrator || (DataHandle.Instance.CurrentLoginInfo.IsInvestigator && DataHandle.Instance.GetEntitySecurityInfo(aja.aka.xo()).PermissionSet != SecurityEntityInfo.Permissions.None);
 
                     cRS.EnableAutoComplete(EntityTypes.RelatedProperty);
                     
                     // These repeat the cRl permission checks above. When the module is licensed,
                     // the cRl tabs are set even if the investigator branch was skipped.
-                    if ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.SA()).PermissionSet == 0)
+                    if (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.SA()).PermissionSet == SecurityEntityInfo.Permissions.None)
                         this.cRl.Tabs[aja.aka.aDP()].Visible = false;
                     else
                         this.cRl.Tabs[aja.aka.aDP()].Visible = true;
 
-                    if ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.hT()).PermissionSet == 0)
+                    if (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.hT()).PermissionSet == SecurityEntityInfo.Permissions.None)
                         this.cRl.Tabs[aja.aka.aDq()].Visible = false;
                     else
                         this.cRl.Tabs[aja.aka.aDq()].Visible = true;
 
-                    if ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.rC()).PermissionSet == 0)
+                    if (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.rC()).PermissionSet == SecurityEntityInfo.Permissions.None)
                         this.cRl.Tabs[aja.aka.aDQ()].Visible = false;
                     else
                         this.cRl.Tabs[aja.aka.aDQ()].Visible = true;
 
-                    if ((uint)DataHandle.Instance.GetEntitySecurityInfo(aja.aka.IK()).PermissionSet == 0)
+                    if (DataHandle.Instance.GetEntitySecurityInfo(aja.aka.IK()).PermissionSet == SecurityEntityInfo.Permissions.None)
                         this.cRl.Tabs[aja.aka.aDp()].Visible = false;
                     else
                         this.cRl.Tabs[aja.aka.aDp()].Visible = true;
