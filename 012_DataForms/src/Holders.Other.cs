@@ -148,7 +148,7 @@ namespace StringResourcesManager
 
 namespace Zalterel
 {
-    /// <summary>Read by QuickMergePersons.Designer.cs, QuickMergePersons.co.cs.</summary>
+    /// <summary>Read by QuickMergePersons.Designer.cs, QuickMergePersons.cs.</summary>
     internal static class Config
     {
         internal static class SettingKeywords
