@@ -29,7 +29,7 @@ namespace DataForms
         private bool cql;
         private bool copyMode;
         private dynamic recordLockField;
-        private dynamic cqU;
+        private dynamic statusList;
         private dynamic cqu;
         private dynamic cqV;
         private dynamic diamondTabView;

@@ -151,7 +151,7 @@ namespace DataForms
                     // Only Edit mode reopens these three fields. In Locked mode they keep whatever
                     // state the mode switch gave them.
                     if (mode == SmartPanel.Mode.Edit)
-                        this.cqV.ReadOnly = this.cqU.ReadOnly = this.cqu.ReadOnly = false;
+                        this.cqV.ReadOnly = this.statusList.ReadOnly = this.cqu.ReadOnly = false;
                 }
             }
         }

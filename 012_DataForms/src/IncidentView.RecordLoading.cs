@@ -411,9 +411,9 @@ namespace DataForms
                 titleTableNew.Rows[0][DataColumnName.StatusID] = new Guid(StaticId.StatusMadeAssignment.PickListId);
 
                 {
-                    if (cqU.DataSource != null)
+                    if (statusList.DataSource != null)
                     {
-                        DataRow[] rowArrayWorkGroup = (cqU.DataSource as DataTable).Select(LanguageConstantLibrary.QueryStatusIDcc +
+                        DataRow[] rowArrayWorkGroup = (statusList.DataSource as DataTable).Select(LanguageConstantLibrary.QueryStatusIDcc +
                             titleTableNew.Rows[0][DataColumnName.StatusID] +
                         LanguageConstantLibrary.CloseQuote);
                         // Shows the status description when the lookup finds the status ID, and
@@ -583,10 +583,10 @@ namespace DataForms
                 titleTableNew.Rows[0][DataColumnName.StatusID] = new Guid(StaticId.StatusMadeAssignment.PickListId);
 
                 {
-                    if (cqU.DataSource != null)
+                    if (statusList.DataSource != null)
                     {
                         // Field<Guid>("ID") throws if a status row has a null ID.
-                        EnumerableRowCollection<DataRow> rowArray = (cqU.DataSource as DataTable).AsEnumerable().Where(x => x.Field<Guid>("ID") == (Guid)titleTableNew.Rows[0][DataColumnName.StatusID]);
+                        EnumerableRowCollection<DataRow> rowArray = (statusList.DataSource as DataTable).AsEnumerable().Where(x => x.Field<Guid>("ID") == (Guid)titleTableNew.Rows[0][DataColumnName.StatusID]);
                         titleTableNew.Rows[0][DataColumnName.EntityStatus] = rowArray.Count() > 0 ? rowArray.FirstOrDefault()[DataColumnName.Description] : LanguageConstantLibrary.New;
                     }
                 }
