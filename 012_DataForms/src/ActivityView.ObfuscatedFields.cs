@@ -24,11 +24,11 @@ namespace DataForms
         private string aOD;
         private string aOE;
         private string aOF;
-        private string cBf;
-        private string cHo;
-        private string cHT;
-        private string cMf;
-        private string cMV;
+        private string emailDisabledLabelId;
+        private string originatingAgencyLabelId;
+        private string createdByLabelId;
+        private string createdDateLabelId;
+        private string accessLevelLabelId;
         private dynamic involvedItemsView;
         private dynamic coa;
         private dynamic coD;

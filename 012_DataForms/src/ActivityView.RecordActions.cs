@@ -123,7 +123,7 @@ namespace DataForms
                 return;
             }
             // Tooltip to show created by and locked by
-            recordAuditInfo.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(cHo) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMV) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cHT) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMf) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.CreatedDate]);
+            recordAuditInfo.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(originatingAgencyLabelId) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(accessLevelLabelId) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(createdByLabelId) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(createdDateLabelId) + DataHelper.LABEL_VALUE_DELIMITER + dtMstr.Rows[0][Columns.Incident.CreatedDate]);
             //Load Workgroup data into Tree
             workgroupView.PopulateDataWG(ref ContextRow.ID, ref dtDets);
 
@@ -412,8 +412,8 @@ namespace DataForms
             // handler is never reached.
             if (DataHandle.Instance.SetupInfo.EmailEnabled == false)
             {
-                MessageBoxView.ShowByLabelId(cBf);
-                Logger.Log(DataHandle.Instance.GetLanguageLabelbyID(cBf), LoggerEventTypes.Fail, MenuItems.SendAsMail, null, null, DateTime.Now);
+                MessageBoxView.ShowByLabelId(emailDisabledLabelId);
+                Logger.Log(DataHandle.Instance.GetLanguageLabelbyID(emailDisabledLabelId), LoggerEventTypes.Fail, MenuItems.SendAsMail, null, null, DateTime.Now);
                 return;
             }
 
@@ -519,7 +519,7 @@ namespace DataForms
             }
 
             // Tooltip to show created by and locked by
-            recordAuditInfo.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(cHo) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMV) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cHT) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(cMf) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedDate]);
+            recordAuditInfo.TooltipMessage(DataHandle.Instance.GetLanguageLabelbyID(originatingAgencyLabelId) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.OriginatingAgency] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(accessLevelLabelId) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.AccessLevelName] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(createdByLabelId) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedBy] + DataHelper.PIPE_SEPARATOR + DataHandle.Instance.GetLanguageLabelbyID(createdDateLabelId) + DataHelper.LABEL_VALUE_DELIMITER + EntityDetailsDataSet.Tables[EntityNames.ACTIVITY].Rows[0][Columns.Incident.CreatedDate]);
 
             // Save actions whose names start with "Cop" use the title form of the audit info; all
             // others use the flag form.
