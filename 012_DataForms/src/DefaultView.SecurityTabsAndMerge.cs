@@ -324,7 +324,7 @@ namespace DataForms
             ToolStripButton itemTasks = printButton, itemUndo = emailButton, itemsave = lockButton;
             bool p;
             // p carries true to save, undo, cancel, saveButton and the tasks item, then carries false to
-            // edit and delete. The names on the left are local aliases of the cE fields.
+            // edit and delete. The names on the left are local aliases of the toolbar buttons.
             cancelButton.Enabled = p = saveButton.Enabled = true;
             itemsave.Enabled = p;
             itemUndo.Enabled = p;
