@@ -279,5 +279,45 @@ namespace Zalterel.Tests
                 App.Host.DelegateLanguageLabelsMethod = before;
             }
         }
+
+        /// <summary>A font name and size picked in the ribbon boxes are given to the selected text.</summary>
+        [Fact]
+        public void TextEditorAppliesTheFontPickedInTheRibbon()
+        {
+            var labels = new DataTable();
+            labels.Columns.Add("Key");
+            labels.Columns.Add("DisplayLabel1");
+            var before = App.Host.DelegateLanguageLabelsMethod;
+            App.Host.DelegateLanguageLabelsMethod = entity => new DataView(labels);
+            Zalterel.Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
+            try
+            {
+                var field = new pcTextEditor();
+                field.LoadRTFText(@"{\rtf1\ansi Report of the day}");
+                using (var editor = new FormTextEditor(field))
+                {
+                    string picked = null, name = null;
+                    int size = 0;
+                    ShowDialogWith(editor, () =>
+                    {
+                        var tx = Field<TXTextControl.TextControl>(editor, "txControl");
+                        var tools = Field<Infragistics.Win.UltraWinToolbars.UltraToolbarsManager>(editor, "toolbarsManager").Tools;
+                        tx.Select(0, 6);
+                        picked = FontFamily.Families.Select(f => f.Name).First(n => n != tx.Selection.FontName);
+                        ((Infragistics.Win.UltraWinToolbars.ComboBoxTool)tools["FontName"]).Value = picked;
+                        ((Infragistics.Win.UltraWinToolbars.ComboBoxTool)tools["FontSize"]).Value = "14";
+                        name = tx.Selection.FontName;
+                        size = tx.Selection.FontSize;
+                        editor.Close();
+                    });
+                    Assert.Equal(picked, name);
+                    Assert.Equal(14 * 20, size);
+                }
+            }
+            finally
+            {
+                App.Host.DelegateLanguageLabelsMethod = before;
+            }
+        }
     }
 }

@@ -882,11 +882,11 @@ namespace Zalterel.UI.Controls
                 }
                 if (e.Tool.Key == Localization.UiStrings.FontName)
                 {
-                    txControl.Selection.FontName = ((TextBoxTool)toolbarsManager.Tools["FontName"]).Text;
+                    txControl.Selection.FontName = ((ComboBoxTool)toolbarsManager.Tools["FontName"]).Text;
                 }
                 if (e.Tool.Key == Localization.UiStrings.FontSize)
                 {
-                    string strFontSize = (((TextBoxTool)toolbarsManager.Tools["FontSize"]).Text);
+                    string strFontSize = (((ComboBoxTool)toolbarsManager.Tools["FontSize"]).Text);
                     //we need the font size in twips, so multiply it by 20
                     txControl.Selection.FontSize = Convert.ToInt32(strFontSize) * 20;
                 }
