@@ -319,5 +319,40 @@ namespace Zalterel.Tests
                 App.Host.DelegateLanguageLabelsMethod = before;
             }
         }
+
+        private class DefaultFontEditor : FormTextEditor
+        {
+            public void Apply(string fontInfo) { SetDefaultFont(fontInfo); }
+            public string Box(string key) { return ((Infragistics.Win.UltraWinToolbars.ComboBoxTool)toolbarsManager.Tools[key]).Text; }
+        }
+
+        /// <summary>The user's default font, as the narrative editors pass it on, sets the editor and its ribbon boxes.</summary>
+        [Fact]
+        public void TextEditorTakesTheUsersDefaultFont()
+        {
+            var labels = new DataTable();
+            labels.Columns.Add("Key");
+            labels.Columns.Add("DisplayLabel1");
+            var before = App.Host.DelegateLanguageLabelsMethod;
+            App.Host.DelegateLanguageLabelsMethod = entity => new DataView(labels);
+            Zalterel.Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
+            try
+            {
+                using (var editor = new DefaultFontEditor())
+                using (var dismiss = new Timer { Interval = 200 })
+                {
+                    // an error box, should one come up, is closed so that the step ends
+                    dismiss.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != editor).ToList().ForEach(f => f.Close());
+                    dismiss.Start();
+                    editor.Apply("Arial, 14pt");
+                    Assert.Equal("14", editor.Box("FontSize"));
+                    Assert.NotEqual("", editor.Box("FontName"));
+                }
+            }
+            finally
+            {
+                App.Host.DelegateLanguageLabelsMethod = before;
+            }
+        }
     }
 }

@@ -273,17 +273,17 @@ namespace Zalterel.UI.Controls
                 // shown and the ribbon boxes fall back to the defaults.
                 Font font = new Font(ofont.Name, (float)Math.Round(ofont.Size, 0), ofont.Style);
                 txControl.Font = font;
-                ((TextBoxTool)toolbarsManager.Tools[Localization.UiStrings.FontSize])
+                ((ComboBoxTool)toolbarsManager.Tools[Localization.UiStrings.FontSize])
                     .Text = txControl.Font.Size.ToString();
-                ((TextBoxTool)toolbarsManager.Tools[Localization.UiStrings.FontName])
+                ((ComboBoxTool)toolbarsManager.Tools[Localization.UiStrings.FontName])
                     .Text = txControl.Font.Name;
             }
             catch (Exception m)
             {
                 MessageBox.Show(m.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ((TextBoxTool)toolbarsManager.Tools["FontSize"])
+                ((ComboBoxTool)toolbarsManager.Tools["FontSize"])
                     .Text = Localization.UiStrings.CourierNew12;
-                ((TextBoxTool)toolbarsManager.Tools["FontName"])
+                ((ComboBoxTool)toolbarsManager.Tools["FontName"])
                     .Text = Localization.UiStrings.Courier;
 
             }
@@ -291,9 +291,9 @@ namespace Zalterel.UI.Controls
 
         private void setDefaultFont()
         {
-            ((TextBoxTool)toolbarsManager.Tools["FontSize"])
+            ((ComboBoxTool)toolbarsManager.Tools["FontSize"])
                    .Text = Localization.UiStrings.CourierNew12;
-            ((TextBoxTool)toolbarsManager.Tools["FontName"])
+            ((ComboBoxTool)toolbarsManager.Tools["FontName"])
                    .Text = Localization.UiStrings.Courier;
             ((ComboBoxTool)toolbarsManager.Tools["ZoomController"]).SelectedIndex = 9;
             ((StateButtonTool)toolbarsManager.Tools[Localization.UiStrings.NormalView]).Checked = true;
