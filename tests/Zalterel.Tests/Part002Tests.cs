@@ -227,6 +227,19 @@ namespace Zalterel.Tests
             }
         }
 
+        [Fact]
+        public void NavControlCountsTheItemsBehindAndAheadAfterGoingBack()
+        {
+            using (var nav = new NavControl())
+            {
+                nav.RegisterUltraControl(new NavItem(0, "first", "menu"));
+                nav.RegisterUltraControl(new NavItem(1, "second", "menu"));
+                Raise(Field<Infragistics.Win.Misc.UltraButton>(nav, "btnback"), "OnClick", EventArgs.Empty);
+                Assert.Equal(1, nav.FowardNavItemCount);
+                Assert.Equal(0, nav.BackwardNavItemCount);
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNode node)
         {
             yield return node;

@@ -236,23 +236,23 @@ namespace Zalterel.UI.Controls
         }
 
         /// <summary>
-        /// Returns the size of the back buffer
+        /// Returns the size of the forward buffer
         /// </summary>
         public int FowardNavItemCount
         {
             get
             {
-                return this.m_nav.BackStackCount;
+                return this.m_nav.ForwardStackCount;
             }
         }
         /// <summary>
-        /// Returns the size of the forward buffer
+        /// Returns the size of the back buffer
         /// </summary>
         public int BackwardNavItemCount
         {
             get
             {
-                return this.m_nav.ForwardStackCount;
+                return this.m_nav.BackStackCount;
             }
         }
         #endregion //Properties
