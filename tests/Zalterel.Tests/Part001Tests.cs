@@ -73,6 +73,18 @@ namespace Zalterel.Tests
             }
         }
 
+        [Fact]
+        public void UnnamedSeriesAddedAfterARemovalGetNamesOfTheirOwn()
+        {
+            Chart chart = new Chart();
+            chart.Series.Add(new Series());
+            chart.Series.Add(new Series());
+            chart.Series.RemoveAt(0);
+            chart.Series.Add(new Series());
+            chart.Series.Insert(0, new Series());
+            Assert.Equal(3, chart.Series.Cast<Series>().Select(s => s.Name).Distinct().Count());
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
         {
             return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(Descendants));

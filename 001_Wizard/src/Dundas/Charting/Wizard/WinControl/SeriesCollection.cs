@@ -310,10 +310,15 @@ namespace Dundas.Charting.Wizard.WinControl
                 throw(new ArgumentException("Only Series object can be added into collection."));
 			}
 			
-			// Series name can not be empty
+			// Series name can not be empty; the generated name takes the first number that no series uses
 			if( ((Series)value).Name.Length == 0 )
 			{
-				((Series)value).Name = "UNREADABLE_SERIES_NAME_PREFIX" + (_list.Count + 1).ToString(CultureInfo.InvariantCulture);
+				int number = _list.Count;
+				do
+				{
+					((Series)value).Name = "UNREADABLE_SERIES_NAME_PREFIX" + (++number).ToString(CultureInfo.InvariantCulture);
+				}
+				while( GetIndex(((Series)value).Name) != -1 );
 			}
 
 			// Check if series with this name alraedy exist
@@ -357,10 +362,15 @@ namespace Dundas.Charting.Wizard.WinControl
                 throw(new ArgumentException("Only Series object can be added into collection."));
 			}
 
-			// Series name can not be empty
+			// Series name can not be empty; the generated name takes the first number that no series uses
 			if( ((Series)value).Name.Length == 0 )
 			{
-				((Series)value).Name = "UNREADABLE_SERIES_NAME_PREFIX" + (_list.Count + 1).ToString(CultureInfo.InvariantCulture);
+				int number = _list.Count;
+				do
+				{
+					((Series)value).Name = "UNREADABLE_SERIES_NAME_PREFIX" + (++number).ToString(CultureInfo.InvariantCulture);
+				}
+				while( GetIndex(((Series)value).Name) != -1 );
 			}
 
 			// Check if series with this name alraedy exist
