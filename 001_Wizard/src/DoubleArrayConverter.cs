@@ -35,8 +35,8 @@ using System.ComponentModel;using System.Globalization;using System.Text;namespa
 			if (context != null && context.Instance != null)
 			{
 				// we check if we are currently being converted for a DataPoint (not a ChartArea, Series, or Chart)
-				DataPoint thisPoint = ((DataPoint)context.Instance);
-				if (thisPoint.xAxisType != null)
+				DataPoint thisPoint = context.Instance as DataPoint;
+				if (thisPoint != null && thisPoint.xAxisType != null)
 					if (thisPoint.xAxisType.IsDateTime()) isDateTime = true;
 			}
 			
@@ -104,8 +104,8 @@ using System.ComponentModel;using System.Globalization;using System.Text;namespa
 			if (context != null && context.Instance != null)
 			{
 				// we check if we are currently being converted for a DataPoint (not a ChartArea, Series, or Chart)
-				DataPoint thisPoint = ((DataPoint)context.Instance);
-				if (thisPoint.xAxisType != null)
+				DataPoint thisPoint = context.Instance as DataPoint;
+				if (thisPoint != null && thisPoint.xAxisType != null)
 					if (thisPoint.xAxisType.IsDateTime()) isDateTime = true;
 			}
 

@@ -14,8 +14,8 @@ namespace Dundas.Charting.Wizard.WinControl.Design
 		{
 			if(context != null && context.Instance != null)
 			{
-				DataPoint thisPoint = (DataPoint)context.Instance;
-				if (destinationType == typeof(string) && thisPoint.xAxisType.IsDateTimeType())
+				DataPoint thisPoint = context.Instance as DataPoint;
+				if (destinationType == typeof(string) && thisPoint != null && thisPoint.xAxisType.IsDateTimeType())
 				{
 					return DateTime.FromOADate((double)value).ToString(Demeanor.StringEncryptor.a("="), CultureInfo.CurrentCulture);
 				}
@@ -32,8 +32,8 @@ namespace Dundas.Charting.Wizard.WinControl.Design
 			if(context != null && context.Instance != null)
 			{
 				// the mapped PointValue for the array element
-				DataPoint thisPoint = (DataPoint)context.Instance;
-				if (value is string && thisPoint.xAxisType.IsDateTimeType())
+				DataPoint thisPoint = context.Instance as DataPoint;
+				if (value is string && thisPoint != null && thisPoint.xAxisType.IsDateTimeType())
 					return DateTime.Parse((string)value, CultureInfo.CurrentCulture).ToOADate();
 			}
 			// otherwise just give normal conversion
