@@ -386,7 +386,7 @@ namespace SystemSettings
             // panel is in.
             ucCommonRollupList1.SwitchMode(SmartPanel.Mode.ViewOnly);
 
-            cboReturnStatus.FieldValue = drOfficer.Rows[0]["LegalReturnID"].ToString();
+            cboReturnStatus.FieldValue = drOfficer.Rows[0]["LegalReturn_ID"].ToString();
             cboReturnStatus.FieldText = drOfficer.Rows[0]["LegalReturn"].ToString();
             cbblkStatus.FieldValue = drOfficer.Rows[0]["BlackStatus_ID"].ToString();
             cbblkStatus.FieldText = drOfficer.Rows[0]["BlackStatus"].ToString();
@@ -709,8 +709,7 @@ namespace SystemSettings
                 dsEntity.Tables["Officers"].Rows[0]["RollupForID"] = DBNull.Value;
                 dsEntity.Tables["Officers"].Rows[0]["BlackStatus_ID"] = DBNull.Value;
                 dsEntity.Tables["Officers"].Rows[0]["Workgroup_ID"] = DBNull.Value;
-                // The template clears "LegalReturn_ID", but LoadDataForRow reads "LegalReturnID";
-                // both names are used as written.
+                // The template clears "LegalReturn_ID", the column LoadDataForRow reads.
                 dsEntity.Tables["Officers"].Rows[0]["LegalReturn_ID"] = DBNull.Value;
                 IDFieldValue = dsEntity.Tables["Officers"].Rows[0]["ID"].ToString();
                 dsEntity.AcceptChanges();

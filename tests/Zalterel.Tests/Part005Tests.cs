@@ -247,6 +247,7 @@ namespace Zalterel.Tests
         public void OfficerIsAddedEditedAndDeleted()
         {
             string workgroup = DataHandle.Instance.CurrentLoginInfo.DefaultWorkgroup;
+            string returned = Guid.NewGuid().ToString();
             using (new Answerer(dialog => dialog.DialogResult = DialogResult.Yes))
             {
                 using (SystemSettingsMain module = Open())
@@ -258,6 +259,9 @@ namespace Zalterel.Tests
                     user.FieldText = "Doe, Jane";
                     user.MakeDirty();
                     Field<Zalterel.UI.Controls.pcComboBox>(officers, "cboWorkgroup").FieldValue = new Guid(workgroup);
+                    var returnStatus = Field<Zalterel.UI.Controls.pcComboBox>(officers, "cboReturnStatus");
+                    returnStatus.FieldValue = returned;
+                    returnStatus.FieldText = "Returned";
                     Field<ToolStripButton>(officers, "tbbSave").PerformClick();
 
                     Field<ToolStripButton>(officers, "tbbUpdate").PerformClick();
@@ -274,6 +278,8 @@ namespace Zalterel.Tests
                     Assert.Equal(true, officer["SecurityLock"]);
                     Assert.Equal(workgroup, officer["Workgroup_ID"].ToString());
                     list.SelectRowByGuid((string)officer["ID"]);
+                    // The saved return status shows again when the officer is selected.
+                    Assert.Equal(returned, Field<Zalterel.UI.Controls.pcComboBox>(officers, "cboReturnStatus").FieldValue);
                     Field<ToolStripButton>(officers, "tbbDelete").PerformClick();
                     Assert.Empty(list.DataSource.Select());
                 }
