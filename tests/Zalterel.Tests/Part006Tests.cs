@@ -563,6 +563,33 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void OrganizationFilterLooksUpOrganizationTypesForTheTypeField()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            // the field rights the filter reads as it is built, all shown
+            foreach (string field in new[] { baa.bbn.HQ(), baa.bbn.HR(), baa.bbn.acJ() })
+                DataHandle.Instance.CurrentLoginInfo.FieldPrivs[field] = new UserFieldPrivs(string.Empty, field, false, false, false, false, false);
+            using (var filter = new Zalterel.Common.Entity_Import.ucOrganizationFilter())
+            {
+                object shown = null;
+                using (WhileModal(() =>
+                {
+                    LookupEditor lookup = Application.OpenForms.OfType<LookupEditor>().FirstOrDefault(f => f.Visible);
+                    if (lookup == null)
+                        return false;
+                    shown = Field<LOOKUPTYPE>(lookup, "m_lookupType");
+                    lookup.Close();
+                    return true;
+                }))
+                {
+                    // the lookup button, which only the organization type field shows
+                    filter.GetType().GetMethod("btnLookup_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(filter, new object[] { null, EventArgs.Empty });
+                }
+                Assert.Equal(LOOKUPTYPE.ORGANIZATIONTYPE, shown);
+            }
+        }
+
+        [Fact]
         public void ListPaneSearchesFiltersAndPagesRecordsThroughTheOpenRecordsDialog()
         {
             fixture.LogOnBehindTheLicenceCheck();

@@ -311,7 +311,7 @@ namespace Zalterel.Common.Entity_Import {
         /// </summary>  
         private void btnLookup_Click(object sender, EventArgs e) {
             LookupEditor lookup = new LookupEditor();
-            LOOKUPTYPE type = LOOKUPTYPE.DDL_ORGANIZATIONNAME;
+            LOOKUPTYPE type = LOOKUPTYPE.ORGANIZATIONTYPE;
             Rectangle r = RectangleToScreen(btnLookup.Bounds);
             // Places the lookup's right edge 6 px left of the button's right edge, just below the
             // button. For example, a button at Left 600 and Width 47 with a lookup 300 wide gives
