@@ -165,6 +165,11 @@ namespace Zalterel.Common.I2
 			}
 			else if(extension == DataEntryFacade.FindDouble102() || extension == DataEntryFacade.FindDouble7089())
 			{
+				if (!IsFromLocalPage(requestResult))
+				{
+					Close();
+					return;
+				}
 				string xmlEntityIdValue;
 				string xmlRecordIdValue;
 				if(extension == DataEntryFacade.FindDouble7089())
@@ -188,6 +193,11 @@ namespace Zalterel.Common.I2
 			}
 			else if (extension == DataEntryFacade.FindDouble7091())
 			{
+				if (!IsFromLocalPage(requestResult))
+				{
+					Close();
+					return;
+				}
 				string linkN			= queryStringParams[DataEntryFacade.FindDouble07003()];
 				string hyperlinkDesc	= queryStringParams[DataEntryFacade.FindDouble7092()];
 				string xmlLink = m_GetData(DataEntryFacade.FindDouble01(), linkN, hyperlinkDesc);
@@ -286,6 +296,32 @@ namespace Zalterel.Common.I2
 		#endregion
 
 		#region Private methos
+
+		/// <summary>
+		/// Tells whether a request may be given record data: its Host and any Origin header name this machine,
+		/// as the viewer's pages served here do, so a page of another site that points its name at this machine gets none.
+		/// </summary>
+		/// <param name="request">The whole request, with its header lines.</param>
+		/// <returns>False when the Host or the Origin names another machine, or the Origin is not an address.</returns>
+		private static bool IsFromLocalPage(string request)
+		{
+			foreach (string line in request.Split('\n'))
+			{
+				int colonIdx = line.IndexOf(':');
+				if (colonIdx < 0)
+					continue;
+				string name = line.Substring(0, colonIdx).Trim();
+				string value = line.Substring(colonIdx + 1).Trim();
+				Uri uri;
+				if (string.Equals(name, "Host", StringComparison.OrdinalIgnoreCase)
+					&& !(Uri.TryCreate("http://" + value, UriKind.Absolute, out uri) && uri.IsLoopback))
+					return false;
+				if (string.Equals(name, "Origin", StringComparison.OrdinalIgnoreCase)
+					&& !(Uri.TryCreate(value, UriKind.Absolute, out uri) && uri.IsLoopback))
+					return false;
+			}
+			return true;
+		}
 
 		/// <summary>
 		/// NameValueCollection contains a collection of associated String keys and String values that can be accessed either with the key or with the index.
