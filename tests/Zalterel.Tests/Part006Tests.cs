@@ -590,6 +590,20 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void I2BrowserStartsWhileAnotherWindowsServerRuns()
+        {
+            // the data form's browser and the main window's, started one after the other
+            using (var dataForm = new Zalterel.Common.I2.I2Browser())
+            using (var main = new Zalterel.Common.I2.I2Browser())
+            {
+                dataForm.StartI2WebServer(EntityTypes.Persons, Guid.NewGuid());
+                var start = System.Threading.Tasks.Task.Run(() => main.StartI2WebServer(EntityTypes.Persons, Guid.NewGuid()));
+                Assert.True(start.Wait(5000));
+                main.Stop();
+            }
+        }
+
+        [Fact]
         public void ListPaneSearchesFiltersAndPagesRecordsThroughTheOpenRecordsDialog()
         {
             fixture.LogOnBehindTheLicenceCheck();

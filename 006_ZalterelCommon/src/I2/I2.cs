@@ -548,8 +548,8 @@ namespace Zalterel.Common.I2
 		private static bool m_bRunning = false;
 		//Boolean value
 		private static bool m_bCompleted = false;
-		//Socket for I2 browser
-		private Socket m_SocketListener;		
+		//Socket for I2 browser, shared as the flags above are, so any browser's Stop closes the one that runs
+		private static Socket m_SocketListener;		
 		//Thread callback on the socket object
 		private WaitCallback m_ConnectionHandler;		
 		//Thread callback on the socket object to start things
@@ -672,6 +672,8 @@ namespace Zalterel.Common.I2
 				m_SocketListener.Listen(int.MaxValue);	
 				//set running to true so we can flag whether or not it's running
 				m_bRunning = true;
+				//and not completed, so that Stop waits for this listener to end
+				m_bCompleted = false;
 
 				//starts a thread and execute = start - Start executing callback on the listener.
 				ThreadPool.QueueUserWorkItem(m_CallbackStart);
