@@ -604,6 +604,16 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void I2ConnectionReadsTheViewersQueryWhenALabelHoldsAnAmpersand()
+        {
+            // the query the main window gives the viewer, with a caption "Show & Hide"
+            var connection = new Zalterel.Common.I2.Connection(null);
+            var query = (System.Collections.Specialized.NameValueCollection)connection.GetType().GetMethod("ParseQueryString", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(connection, new object[] { "cmi1=%22Invert%22&cmi2=%22Show%20&%20Hide%22" });
+            Assert.Equal("%22Invert%22", query["cmi1"]);
+        }
+
+        [Fact]
         public void ListPaneSearchesFiltersAndPagesRecordsThroughTheOpenRecordsDialog()
         {
             fixture.LogOnBehindTheLicenceCheck();

@@ -343,6 +343,9 @@ namespace Zalterel.Common.I2
 
 			foreach (string inpVal in aryString)
 			{
+				//a piece with no '=' (a value's own '&' leaves one) names no parameter
+				if (inpVal.IndexOf('=') < 0)
+					continue;
 				String key = inpVal.ToString().Substring(0,inpVal.ToString().IndexOf('='));
 				String val = inpVal.ToString().Substring(inpVal.ToString().IndexOf('=') + 1);
 				qscoll.Add(key,val);
