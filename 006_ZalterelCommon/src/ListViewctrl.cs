@@ -217,10 +217,6 @@ namespace Zalterel.Common
             // and IsDirty agrees, so an unchanged list leaves dtSource alone.
             if (!previous.SequenceEqual(lvw.CheckedItems.Cast<ListViewItem>().AsQueryable()) && this.IsDirty == true)
             {
-                // Accepting first commits earlier edits, so rows deleted below become Deleted rows
-                // with an original version rather than vanishing as never-saved Added rows.
-                dtSource.AcceptChanges();
-
                 foreach (ListViewItem item in lvw.Items)
                 {
                     var row = (item.Tag as DataRow);

@@ -177,5 +177,39 @@ namespace Zalterel.Tests
                 UI.App.Host.DelegateLanguageLabelsMethod = before;
             }
         }
+
+        [Fact]
+        public void LinkListKeepsTheLinksOfEachGetChangesForTheSave()
+        {
+            var records = new DataTable();
+            records.Columns.Add("ID");
+            records.Columns.Add("Name");
+            records.Rows.Add("a", "First");
+            records.Rows.Add("b", "Second");
+            records.Rows.Add("c", "Third");
+            // the saved links: key, linked record, parent
+            var links = new DataTable();
+            links.Columns.Add("LinkID", typeof(Guid));
+            links.Columns.Add("RecordID");
+            links.Columns.Add("ParentID", typeof(Guid));
+            links.Rows.Add(Guid.NewGuid(), "c", Guid.Empty);
+            links.AcceptChanges();
+            using (var form = new Form())
+            using (var list = new ListViewctrl { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(list);
+                form.Show();
+                list.PopulateData(records, null, "Name", null, "", links, "RecordID");
+                ListView.ListViewItemCollection items = Field<ListView>(list, "lvw").Items;
+                items["First"].Checked = true;
+                list.GetChanges();
+                items["Second"].Checked = true;
+                items["Third"].Checked = false;
+                list.GetChanges();
+                // both checks and the uncheck wait for the save
+                Assert.Equal(new[] { "a", "b" }, links.Select(null, "RecordID", DataViewRowState.Added).Select(r => (string)r["RecordID"]));
+                Assert.Single(links.Select(null, null, DataViewRowState.Deleted));
+            }
+        }
     }
 }
