@@ -172,15 +172,15 @@ namespace Zalterel.Common
                         // Each refresh stamps the current UTC time as the sent time, replacing the
                         // time recorded at send.
                         NotificationResponseDetails.NotificationSentTime = DateTime.UtcNow.ToString();
-                        // Both the sent message and the rebind run only when a handler is attached
-                        // to OnNotificationSent.
+                        // The sent message goes out only when a handler is attached to
+                        // OnNotificationSent; the rebind runs either way.
                         if (OnNotificationSent != null)
                         {
                             NotificationArguments args =
                             new NotificationArguments { MessageInfo = Data.DataHandle.Instance.GetLanguageLabels(LNA.g_lblMIR3NoteResponseSummaryUpdateMsg__IMS).ToString() };
                             OnNotificationSent(this, args);
-                            BindData();
                         }
+                        BindData();
                     }
                 }
             }

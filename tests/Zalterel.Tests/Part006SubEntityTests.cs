@@ -3,9 +3,13 @@
 
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 using Zalterel.Common;
 using Zalterel.Data;
@@ -209,6 +213,104 @@ namespace Zalterel.Tests
                 // both checks and the uncheck wait for the save
                 Assert.Equal(new[] { "a", "b" }, links.Select(null, "RecordID", DataViewRowState.Added).Select(r => (string)r["RecordID"]));
                 Assert.Single(links.Select(null, null, DataViewRowState.Deleted));
+            }
+        }
+
+        /// <summary>
+        /// A mass-notification host on this machine that reports one notification with one recipient, in the form
+        /// that the program's MIR3 client reads on this runtime (data-contract bodies).
+        /// </summary>
+        private static HttpListener ServeNotificationReport(out Uri url)
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            url = new Uri("http://127.0.0.1:" + port + "/mir3");
+            var report = new responseType
+            {
+                success = true,
+                getNotificationReportsResponse = new[]
+                {
+                    new notificationReportType
+                    {
+                        title = "Flood warning",
+                        type = "BROADCAST",
+                        initiator = new notificationResponseInitiatorType { firstName = "Jo", lastName = "Doe" },
+                        verbiage = new verbiagePerMessageType { text = new[] { new stringWithMessageTypeAndLocale { Value = "Leave the building" } } },
+                        responseOptions = new reportResponseOptionType[0],
+                        generalStatistics = new notificationReportStatisticsType { totalRecipientCount = 1 }
+                    }
+                }
+            };
+            var recipients = new responseType
+            {
+                success = true,
+                notificationReportRecipientsResponse = new reportRecipientsResponseType { recipients = new[] { new reportRecipientType { firstName = "Ann", lastName = "Lee" } } }
+            };
+            Func<responseType, byte[]> envelope = response =>
+            {
+                var body = new StringWriter();
+                using (XmlWriter writer = XmlWriter.Create(body, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                    new System.Runtime.Serialization.DataContractSerializer(typeof(responseType), "response", "http://www.mir3.com/ws").WriteObject(writer, response);
+                return System.Text.Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>");
+            };
+            byte[] reportAnswer = envelope(report), recipientsAnswer = envelope(recipients);
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new System.Threading.Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    try
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        byte[] answer = (context.Request.Headers["SOAPAction"] ?? "").Contains("getNotificationReportRecipientsOp") ? recipientsAnswer : reportAnswer;
+                        context.Response.ContentType = "text/xml; charset=utf-8";
+                        context.Response.OutputStream.Write(answer, 0, answer.Length);
+                        context.Response.Close();
+                    }
+                    catch (Exception)
+                    {
+                        // an answer the client dropped; the next call is served still
+                    }
+                }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
+        [Fact]
+        public void NotificationLogRefreshShowsTheSummaryItFetched()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            System.Reflection.FieldInfo service = typeof(DataHandle).GetField("mir3Service", BindingFlags.Static | BindingFlags.NonPublic);
+            object before = service.GetValue(null);
+            // the log's labels, as the server holds them for a site with mass notification
+            System.Collections.Hashtable labels = DataHandle.Instance.LanguageLabels;
+            var added = typeof(LNA).GetFields().Select(f => (string)f.GetValue(null)).Where(key => !labels.ContainsKey(key)).ToList();
+            added.ForEach(key => labels[key] = key);
+            try
+            {
+                using (ServeNotificationReport(out Uri url))
+                using (var form = new Form())
+                using (var log = new MIR3NotificationLogs { Dock = DockStyle.Fill })
+                {
+                    // the mass-notification service of the log-on, at the host above
+                    service.SetValue(null, new MIR3ServiceProxy(url, "jdoe", "secret"));
+                    form.Controls.Add(log);
+                    form.Show();
+                    // a notification sent earlier; nothing handles OnNotificationSent
+                    log.NotificationResponseDetails = new NotificationResponseSummary { ReportId = "R-1", Title = "Flood" };
+                    using (Answer<MessageBoxView>(box => box.DialogResult = DialogResult.OK))
+                        typeof(MIR3NotificationLogs).GetMethod("btnRefreshGrid_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(log, new object[] { null, null });
+                    Assert.Equal("Flood warning", Field<Label>(log, "lblTitleText").Text);
+                }
+            }
+            finally
+            {
+                service.SetValue(null, before);
+                added.ForEach(labels.Remove);
             }
         }
     }
