@@ -145,5 +145,19 @@ namespace Zalterel.Tests
                 File.Delete(path);
             }
         }
+
+        /// <summary>Leaving the pivot chart takes its legend field out of the chart's series.</summary>
+        [Fact]
+        public void ClearingThePivotFieldRemovesTheLegendFromTheSeries()
+        {
+            var axes = new AeCharting.ChartAxisData();
+            axes.Add("Count");
+            axes.Add("Status");
+            axes.LegendValue = "Status";
+
+            axes.ClearPivotField();
+            Assert.Equal(new[] { "Count" }, axes.Series);
+            Assert.Equal(string.Empty, axes.LegendValue);
+        }
     }
 }

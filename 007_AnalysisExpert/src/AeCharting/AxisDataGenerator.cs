@@ -82,9 +82,9 @@ namespace AeCharting
 
         public void ClearPivotField()
         {
+            _series.Remove(_legendValue);
             _legendValue = string.Empty;
             _isPivotChartActive = false;
-            _series.Remove(_legendValue);
         }
 
         /// <summary>
