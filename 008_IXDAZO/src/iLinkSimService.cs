@@ -17,7 +17,7 @@ public class getRecordedResponseType {
     private bool persistDataFieldSpecified;
     private string[] requireFeatureField;
     private long recordedResponseIdField;
-    private long recordedResponseUUIDField;
+    private string recordedResponseUUIDField;
     [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
     public apiVersionType apiVersion {
         get {
@@ -79,7 +79,7 @@ public class getRecordedResponseType {
     }
 
     [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
-    public long recordedResponseUUID {
+    public string recordedResponseUUID {
         get {
             return this.recordedResponseUUIDField;
         }

@@ -99,6 +99,19 @@ namespace Zalterel.Tests
             Assert.Equal("42", read.ParameterList.Single(p => p.name == "queryid").value);
             Assert.Equal(7, read.DataResult.Tables["Result"].Rows[0]["Count"]);
         }
+
+        /// <summary>A mass-notification request for a recorded response by its UUID reads and writes that UUID.</summary>
+        [Fact]
+        public void RecordedResponseRequestKeepsItsUuid()
+        {
+            const string Uuid = "0f8fad5b-d9cb-469f-a165-70867728950e";
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(getRecordedResponseType), "http://www.mir3.com/ws");
+            var read = (getRecordedResponseType)serializer.Deserialize(new StringReader("<getRecordedResponseType xmlns=\"http://www.mir3.com/ws\">"
+                + "<recordedResponseUUID>" + Uuid + "</recordedResponseUUID></getRecordedResponseType>"));
+            var written = new StringWriter();
+            serializer.Serialize(written, read);
+            Assert.Contains("<recordedResponseUUID>" + Uuid + "</recordedResponseUUID>", written.ToString());
+        }
     }
 
     /// <summary>Starts the server stand-in on 127.0.0.1 with a copy of its data, and points the program at it.</summary>
