@@ -449,5 +449,16 @@ namespace Zalterel.Tests
                 Assert.Equal("Sheet", grid.Rows[0].Cells[8].Value);
             }
         }
+
+        /// <summary>The record report's sub-report dialog shows its OK button with the OK label and its cancel button with the cancel label.</summary>
+        [Fact]
+        public void SubReportDialogButtonsReadOkAndCancel()
+        {
+            using (var dialog = new SubReportVisibility())
+            {
+                Assert.Equal("OK", Field<Button>(dialog, "btnOK").Text);
+                Assert.Equal("Cancel", Field<Button>(dialog, "btnCancel").Text);
+            }
+        }
     }
 }

@@ -447,6 +447,7 @@ namespace ReportSystem
     /// <summary>Label ids of the sub report selection.</summary>
     public static class LabelIds
     {
+        public const string AppBtnOK = "AppBtnOK";
         public const string RPT_7007 = "RPT_7007";
         public const string lbl_clearreports = "lbl_clearreports";
         public const string lbl_selectallreports = "lbl_selectallreports";

@@ -51,7 +51,7 @@ namespace ReportSystem
             Text = DataHandle.Instance.GetLanguageLabelbyID(LabelIds.RPT_7007, ApplicationHandle.Instance.LanguageID);
             linklabelSelectAll.Text = DataHandle.Instance.GetLanguageLabelbyID(LabelIds.lbl_selectallreports, ApplicationHandle.Instance.LanguageID);
             linkLabelReset.Text = DataHandle.Instance.GetLanguageLabelbyID(LabelIds.lbl_clearreports, ApplicationHandle.Instance.LanguageID);
-            btnOK.Text = DataHandle.Instance.GetLanguageLabelbyID(LabelIds.pg_signoff_btn_cancel, ApplicationHandle.Instance.LanguageID);
+            btnOK.Text = DataHandle.Instance.GetLanguageLabelbyID(LabelIds.AppBtnOK, ApplicationHandle.Instance.LanguageID);
             btnCancel.Text = DataHandle.Instance.GetLanguageLabelbyID(LabelIds.pg_signoff_btn_Cancel, ApplicationHandle.Instance.LanguageID);
             checkboxDownloadAttachments.Text = DataHandle.Instance.GetLanguageLabelbyID(LabelIds.rpt_download_multiple_attachments_checkbox_label, ApplicationHandle.Instance.LanguageID);
         }
