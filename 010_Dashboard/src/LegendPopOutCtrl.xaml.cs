@@ -63,6 +63,9 @@ namespace Dashboard
             }
             else
             {
+                // One series holds every data point. A parent with no series throws when Series[0]
+                // is read.
+                chart.Series.Add(s);
                 for (var i = 0; i < parentChart.Series[0].DataPoints.Count; i++)
                 {
                     d = new DataPoint();
@@ -74,10 +77,6 @@ namespace Dashboard
                     d.Fill = parentChart.Series[0].DataPoints[i].Fill;
 
                     s.DataPoints.Add(d);
-                    // The same series is added again on every pass, so the collection holds one
-                    // repeated reference per data point. A parent with no series throws when
-                    // Series[0] is read.
-                    chart.Series.Add(s);
 
                     chart.Series[0].ChartType = parentChart.Series[0].ChartType;
                 }
