@@ -471,6 +471,38 @@ namespace Zalterel.Tests
             Assert.Equal(owner, row["OldOwnerUserID"]);
         }
 
+        /// <summary>The reviews tab filled for the incident module (or a case module): adding a review opens that module's review dialog.</summary>
+        [Theory]
+        [InlineData(DataForms.Case.Messages.IncidentModuleName, typeof(ucIncidentReviews))]
+        [InlineData("Case", typeof(ucCaseReviews))]
+        public void AddingAReviewOpensTheModulesReviewDialog(string moduleName, Type dialog)
+        {
+            var reviews = new DataTable("Reviews");
+            reviews.Columns.Add("Name");
+            Type shown = null;
+            using (var form = new Form())
+            using (var view = new DataForms.Case.CaseViewReviews())
+            using (var answer = new Timer { Interval = 100 })
+            {
+                form.Controls.Add(view);
+                form.Show();
+                view.PopulateReviews(reviews, new ContextRowInfo { ID = Guid.NewGuid() }, moduleName);
+                answer.Tick += (s, e) =>
+                {
+                    FormHost host = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<FormHost>(Application.OpenForms), f => f.Visible);
+                    if (host == null)
+                        return;
+                    foreach (Type review in new[] { typeof(ucIncidentReviews), typeof(ucCaseReviews) })
+                        if (host.Controls.Find(review.Name, true).Length > 0)
+                            shown = review;
+                    host.DialogResult = DialogResult.Cancel;
+                };
+                answer.Start();
+                typeof(DataForms.Case.CaseViewReviews).GetMethod("OnGridItemAdd", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { reviews.NewRow() });
+            }
+            Assert.Equal(dialog, shown);
+        }
+
         /// <summary>The organization screen's e-mail tab (OrganizationView.BindContactInfo's BindingMethod) with a saved address: the grid lists it.</summary>
         [Fact]
         public void OrganizationEmailTabListsItsAddresses()

@@ -41,9 +41,9 @@ namespace DataForms.Case
             this.ContextRow = incidentInfo;
             //set the request type to be used when adding a new review
             if (moduleName.ToLower().Contains(Messages.IncidentModuleName))
-                strCaseTypeRowSource = Messages.ReviewCaselModuleTableName;
-            else
                 strCaseTypeRowSource = Messages.ReviewIncidentModuleTableName;
+            else
+                strCaseTypeRowSource = Messages.ReviewCaselModuleTableName;
 
             // The grid layout is built once per panel instance. Later calls only rebind the data.
             if (!blnLayoutSet)

@@ -417,7 +417,8 @@ namespace DataForms.Case
     {
         internal const string ColonBlank = "ColonBlank";
         internal const string CountTableColumn = "CountTableColumn";
-        internal const string IncidentModuleName = "IncidentModuleName";
+        // lower case: CaseViewReviews looks for it in the lower-cased module name
+        internal const string IncidentModuleName = "incidentmodulename";
         internal const string ReviewCaselModuleTableName = "ReviewCaselModuleTableName";
         internal const string ReviewCountLabelID = "ReviewCountLabelID";
         internal const string ReviewIncidentModuleTableName = "ReviewIncidentModuleTableName";
