@@ -545,5 +545,38 @@ namespace Zalterel.Tests
                 Assert.False(Zalterel.UI.App.Host.SetBusy);
             }
         }
+
+        /// <summary>The case summary tab of a user without rights on incident links: a case narrative that the user adds (OnGridItemAdd's step after the editor's OK) joins the case's narratives.</summary>
+        [Fact]
+        public void CaseNarrativeAddedWithoutIncidentLinkRightsIsKept()
+        {
+            var narratives = new DataTable("ENTITYNARRATIVE");
+            foreach (string column in new[] { "CMECASEID", "ENTITYSOURCEKEY", "CREATEDBYID", "CASE_FORMTEXT", "SEALEDBY", "Number", "NumberFieldConstant" })
+                narratives.Columns.Add(column);
+            narratives.Columns.Add("NARRATIVERECORDID", typeof(int));
+            narratives.Columns.Add("ISSSEALED", typeof(bool));
+            narratives.Columns.Add("CREATIONDTTM", typeof(DateTime));
+            narratives.Columns.Add("SEALDTTM", typeof(DateTime));
+            DataTable summary = narratives.Clone();
+            summary.Columns.Add("CASE_INCIDENT_ID");
+            using (var form = new Form())
+            using (var tab = new DataForms.Case.CaseViewSummary())
+            {
+                form.Controls.Add(tab);
+                form.Show();
+                tab.ReceiveNarrativeData(summary, narratives, null, new ContextRowInfo { ID = Guid.NewGuid(), Title1 = "Warehouse case" });
+                DataTable shown = Field<DataTable>(tab, "_narrativeDataTable");
+                DataRow added = shown.NewRow();
+                added["NARRATIVERECORDID"] = 1;
+                added["Number"] = added["NumberFieldConstant"] = "1";
+                added["CASE_FORMTEXT"] = "Interviewed the night guard";
+                added["ISSSEALED"] = false;
+                shown.Rows.Add(added);
+                typeof(DataForms.Case.CaseViewSummary).GetMethod("SyncSummaryDatabaseAfterNarrAdded", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(DataRow).MakeByRefType(), typeof(EntityTypes) }, null)
+                    .Invoke(tab, new object[] { added, EntityTypes.CASE });
+                Assert.Equal("Interviewed the night guard", Assert.Single(narratives.Select("NARRATIVERECORDID = 1"))["CASE_FORMTEXT"]);
+            }
+        }
+
     }
 }

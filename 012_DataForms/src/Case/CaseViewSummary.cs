@@ -76,8 +76,7 @@ namespace DataForms.Case
                 return;
             }
             // The add-incident link needs permission on all three entities: the link view,
-            // INCIDENT and the entity link table. Lacking any one hides it and stops case
-            // narratives from being copied into the grid table.
+            // INCIDENT and the entity link table. Lacking any one hides it.
             this._bIncidentLinkPermission = DataHandle.Instance.GetEntitySecurityInfo("VWENTITYLINKINCIDENTWITHCASE").PermissionSet != Zalterel.Data.SecurityEntityInfo.Permissions.NoPermission
                 && DataHandle.Instance.GetEntitySecurityInfo("INCIDENT").PermissionSet != Zalterel.Data.SecurityEntityInfo.Permissions.NoPermission
                 && DataHandle.Instance.GetEntitySecurityInfo(MasterSchema.Entity.ENTITY_LINK_TABLE).PermissionSet != Zalterel.Data.SecurityEntityInfo.Permissions.NoPermission;
@@ -485,9 +484,8 @@ namespace DataForms.Case
 
         /// <summary>
         /// Writes an added or edited narrative into its source table. Case narratives get the case
-        /// ID and title, and are imported into the grid table only when incident linking is
-        /// permitted. Incident narratives are imported into the summary table. The seal fields are
-        /// then synced and the remove link is shown.
+        /// ID and title, and are imported into the grid table. Incident narratives are imported
+        /// into the summary table. The seal fields are then synced and the remove link is shown.
         /// </summary>
         private void SyncSummaryDatabaseAfterNarrAdded(ref DataRow drNarrative, EntityTypes parentEntity)
         {
@@ -499,11 +497,8 @@ namespace DataForms.Case
                     drNarrative["ENTITYSOURCEKEY"] = this.ContextRow.Title1;
                 }
 
-                if (this._bIncidentLinkPermission)
-                {
-                    CommonUtils.CheckAndClearRow(ref this._gridDataTable, drNarrative);
-                    this._gridDataTable.ImportRow(drNarrative);
-                }
+                CommonUtils.CheckAndClearRow(ref this._gridDataTable, drNarrative);
+                this._gridDataTable.ImportRow(drNarrative);
             }
             else if (parentEntity == EntityTypes.INCIDENT)
             {
