@@ -578,5 +578,93 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>An incident's losses as the loss dialog holds them: the record, the grid's rows, the losses, the loss method totals and the cost totals.</summary>
+        private static DataSet LossRecord()
+        {
+            var record = new DataSet();
+            record.Tables.Add("Incident").Columns.Add("LossID");
+            record.Tables[0].Rows.Add(Guid.NewGuid().ToString());
+            DataTable grid = record.Tables.Add("LossesAssociated");
+            foreach (string column in new[] { "Company", "LossIDActive", "EntityType", "EntityID", "EntityName", "Description", "LossDate", "TotalLoss", "LossType" })
+                grid.Columns.Add(column, typeof(object));
+            DataTable losses = record.Tables.Add("Losses");
+            foreach (string column in new[] { "LossID", "MonetaryLossTypeEntityID", "DescriptionLoss", "Type", "LossX", "LossY", "LossDescription", "LossCurrencyID", "ExCoverage" })
+                losses.Columns.Add(column, typeof(object));
+            losses.Columns.Add("MonetaryLossTypeMultiplier", typeof(double));
+            losses.Columns.Add("MonetaryLossTypeCost", typeof(double));
+            DataTable method = record.Tables.Add("LossMethod");
+            foreach (string column in new[] { "MethodLossType", "Company", "MonetaryNoImpactEntityID", "MethodType" })
+                method.Columns.Add(column, typeof(object));
+            method.Columns.Add("Cost", typeof(double));
+            DataTable cost = record.Tables.Add("LossCost");
+            foreach (string column in new[] { "EntityID", "Type", "EntityType" })
+                cost.Columns.Add(column, typeof(object));
+            cost.Columns.Add("Cost", typeof(double));
+            return record;
+        }
+
+        /// <summary>The loss dialog's state after its constructor (which cannot run here: its security filter is a placeholder constant): its grid's rows and the record's entity.</summary>
+        private static DataForms.Incident.FormLossesAssociated LossDialog(DataSet record)
+        {
+            var dialog = (DataForms.Incident.FormLossesAssociated)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(DataForms.Incident.FormLossesAssociated));
+            typeof(DataForms.Incident.FormLossesAssociated).GetField("m_losses", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, record.Tables["LossesAssociated"]);
+            typeof(DataForms.Incident.FormLossesAssociated).GetField("m_EntityType", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, EntityTypes.INCIDENT);
+            return dialog;
+        }
+
+        /// <summary>The loss dialog's step after the loss editor's OK (AddLossCost, as the New and Edit buttons call it).</summary>
+        private static void ConfirmLoss(DataForms.Incident.FormLossesAssociated dialog, DataRow loss, string entity, DataRow gridRow)
+        {
+            typeof(DataForms.Incident.FormLossesAssociated).GetMethod("AddLossCost", BindingFlags.Instance | BindingFlags.NonPublic, null,
+                new[] { typeof(DataRow), typeof(LossTypes), typeof(EntityTypes), typeof(string), typeof(string), typeof(DataRow) }, null)
+                .Invoke(dialog, new object[] { loss, LossTypes.Losses, EntityTypes.INCIDENT, entity, "Front store", gridRow });
+        }
+
+        /// <summary>The loss dialog: two new losses of one store add up in the store's loss method total, and a removal takes its amount off.</summary>
+        [Fact]
+        public void LossMethodTotalAddsNewLossesAndTakesOffARemovedOne()
+        {
+            DataSet record = LossRecord();
+            string store = Guid.NewGuid().ToString();
+            DataForms.Incident.FormLossesAssociated dialog = LossDialog(record);
+            DataRow first = null;
+            foreach (double amount in new[] { 100.0, 50.0 })
+            {
+                // the New Loss button: a detached loss, confirmed, then added
+                DataRow loss = record.Tables["Losses"].NewRow();
+                loss["LossID"] = Guid.NewGuid().ToString();
+                loss["MonetaryLossTypeEntityID"] = store;
+                loss["MonetaryLossTypeMultiplier"] = 2;
+                loss["MonetaryLossTypeCost"] = amount;
+                ConfirmLoss(dialog, loss, store, null);
+                record.Tables["Losses"].Rows.Add(loss);
+                first = first ?? loss;
+            }
+            DataRow total = Assert.Single(record.Tables["LossMethod"].Select("MonetaryNoImpactEntityID = '" + store + "'"));
+            Assert.Equal(300.0, total["Cost"]);
+            // RemoveLossCost's step after the user's Yes
+            typeof(DataForms.Incident.FormLossesAssociated).GetMethod("UpdateLossMethod", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dialog, new object[] { first, LossTypes.Losses, "MonetaryLossTypeEntityID", "MonetaryLossTypeMultiplier", "MonetaryLossTypeCost", true });
+            Assert.Equal(100.0, total["Cost"]);
+        }
+
+        /// <summary>The loss dialog's Edit of a saved loss from 2 × 100 to 3 × 100: the store's loss method total moves by the change.</summary>
+        [Fact]
+        public void LossMethodTotalFollowsAnEditedLoss()
+        {
+            DataSet record = LossRecord();
+            string store = Guid.NewGuid().ToString();
+            DataRow loss = record.Tables["Losses"].Rows.Add(Guid.NewGuid().ToString(), store);
+            loss["MonetaryLossTypeMultiplier"] = 2;
+            loss["MonetaryLossTypeCost"] = 100;
+            DataRow total = record.Tables["LossMethod"].Rows.Add("Losses", record.Tables[0].Rows[0][0], store, null, 1000);
+            DataRow gridRow = record.Tables["LossesAssociated"].Rows.Add(null, loss["LossID"], "INCIDENT", store, "Front store", null, null, 200);
+            record.AcceptChanges();
+            DataForms.Incident.FormLossesAssociated dialog = LossDialog(record);
+            loss["MonetaryLossTypeMultiplier"] = 3;
+            typeof(DataForms.Incident.FormLossesAssociated).GetField("m_isLossEdited", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, true);
+            ConfirmLoss(dialog, loss, store, gridRow);
+            Assert.Equal(1100.0, total["Cost"]);
+        }
     }
 }

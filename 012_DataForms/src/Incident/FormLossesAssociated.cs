@@ -784,10 +784,10 @@ namespace DataForms.Incident
             switch (type)
             {
                 case LossTypes.Losses:
-                    // The string overload also resets drLoss's row state, so it must run before
-                    // UpdateLossMethod reads the Original values.
-                    AddLossCost(linkedEntityID, type, drLoss, Captions.LossesAssociated.MonetaryLossTypeMultiplier, Captions.LossesAssociated.MonetaryLossTypeCost, m_EntityType, false);
+                    // UpdateLossMethod reads the Original values, so it must run before the string
+                    // overload resets drLoss's row state.
                     UpdateLossMethod(drLoss, type, Captions.LossesAssociated.MonetaryLossTypeEntityID, Captions.LossesAssociated.MonetaryLossTypeMultiplier, Captions.LossesAssociated.MonetaryLossTypeCost, false);
+                    AddLossCost(linkedEntityID, type, drLoss, Captions.LossesAssociated.MonetaryLossTypeMultiplier, Captions.LossesAssociated.MonetaryLossTypeCost, m_EntityType, false);
 
                     lossCost[Captions.LossesAssociated.Description] = drLoss[Captions.LossesAssociated.DescriptionLoss];
                     lossCost[Captions.LossesAssociated.LossDate] = drLoss[Captions.LossesAssociated.Type];
@@ -802,8 +802,8 @@ namespace DataForms.Incident
                    IsValidColumnAndNonNull(drLoss, Captions.LossesAssociated.LossDescription) ? drLoss[Captions.LossesAssociated.LossDescription].ToString() : Captions.LossesAssociated.Empty);
                     break;
                 case LossTypes.NoImpact:
-                    AddLossCost(linkedEntityID, type, drLoss, Captions.LossesAssociated.MonetaryNoImpactMultiplier, Captions.LossesAssociated.MonetaryNoImpactCost, m_EntityType, false);
                     UpdateLossMethod(drLoss, type, Captions.LossesAssociated.MonetaryNoImpactEntityID, Captions.LossesAssociated.MonetaryNoImpactMultiplier, Captions.LossesAssociated.MonetaryNoImpactCost, false);
+                    AddLossCost(linkedEntityID, type, drLoss, Captions.LossesAssociated.MonetaryNoImpactMultiplier, Captions.LossesAssociated.MonetaryNoImpactCost, m_EntityType, false);
 
                     lossCost[Captions.LossesAssociated.Description] = drLoss[Captions.LossesAssociated.DescriptionNoImpact];
                     lossCost[Captions.LossesAssociated.LossDate] = drLoss[Captions.LossesAssociated.Type];
@@ -814,8 +814,8 @@ namespace DataForms.Incident
                        IsValidColumnAndNonNull(drLoss, Captions.LossesAssociated.MonetaryCostDescription) ? drLoss[Captions.LossesAssociated.MonetaryCostDescription].ToString() : Captions.LossesAssociated.Empty);
                     break;
                 case LossTypes.Recoveries:
-                    AddLossCost(linkedEntityID, type, drLoss, Captions.LossesAssociated.MonetaryTypeMultiplier, Captions.LossesAssociated.MonetaryRecoveryTypeCost, m_EntityType, false);
                     UpdateLossMethod(drLoss, type, Captions.LossesAssociated.MonetaryRecoveryTypeEntityID, Captions.LossesAssociated.MonetaryTypeMultiplier, Captions.LossesAssociated.MonetaryRecoveryTypeCost, false);
+                    AddLossCost(linkedEntityID, type, drLoss, Captions.LossesAssociated.MonetaryTypeMultiplier, Captions.LossesAssociated.MonetaryRecoveryTypeCost, m_EntityType, false);
 
                     lossCost[Captions.LossesAssociated.Description] = drLoss[Captions.LossesAssociated.DescriptionRecovery];
                     lossCost[Captions.LossesAssociated.LossDate] = drLoss[Captions.LossesAssociated.MonetaryRecoveryTypeLossDate];
@@ -950,12 +950,13 @@ namespace DataForms.Incident
         /// <param name="isRemoved">whether the loss is being removed</param>
         private void CalculateCost(DataRow drLoss, DataRow loss, string columnMultiplier, string columnCost, bool isRemoved)
         {
-            // The result starts from 0, not from the stored cost, so the item's cost becomes the
-            // change rather than a running sum. For example, an original 2 × 100 and a current 3 ×
-            // 100 store 100. A removal stores the negative current amount.
+            // The result starts from the stored cost, so the item's cost stays a running sum. For
+            // example, a stored 1000, an original 2 × 100 and a current 3 × 100 store 1100. A
+            // removal takes the current amount off.
             double value = 0;
             double cost = 0;
             double multiplier = 0;
+            double.TryParse(loss[Captions.LossesAssociated.Cost].ToString(), out value);
 
             if (!isRemoved)
             {
