@@ -87,7 +87,7 @@ namespace DataForms
             this.btnCrewDelay.TabIndex = 3;
             this.btnCrewDelay.Text = "Crew Report";
             this.btnCrewDelay.UseVisualStyleBackColor = true;
-            this.btnCrewDelay.Click += new System.EventHandler(this.btnInvestigativeReport_Click);
+            this.btnCrewDelay.Click += new System.EventHandler(this.btnCrewDelay_Click);
             // 
             // btnInvestigativeReport
             // 
@@ -103,7 +103,7 @@ namespace DataForms
             this.btnInvestigativeReport.TabIndex = 4;
             this.btnInvestigativeReport.Text = "Investigative Report";
             this.btnInvestigativeReport.UseVisualStyleBackColor = true;
-            this.btnInvestigativeReport.Click += new System.EventHandler(this.btnCrewDelay_Click);
+            this.btnInvestigativeReport.Click += new System.EventHandler(this.btnInvestigativeReport_Click);
             // 
             // btnDriver
             // 

@@ -666,5 +666,19 @@ namespace Zalterel.Tests
             ConfirmLoss(dialog, loss, store, gridRow);
             Assert.Equal(1100.0, total["Cost"]);
         }
+
+        /// <summary>The incident's print options (IncidentView.OnPrint): the crew report's button gives the delay report and the investigative report's button the follow-up report.</summary>
+        [Fact]
+        public void ReportOptionButtonsGiveTheirReports()
+        {
+            using (var options = new FormIncidentReportOptions { Entity = EntityTypes.Incident })
+            {
+                MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                click.Invoke(Field<Button>(options, "btnCrewDelay"), new object[] { EventArgs.Empty });
+                Assert.Equal(ExecutableReportType.RE_DelayReport, options.ReportType);
+                click.Invoke(Field<Button>(options, "btnInvestigativeReport"), new object[] { EventArgs.Empty });
+                Assert.Equal(ExecutableReportType.RE_InvestigativeFollowUpReport, options.ReportType);
+            }
+        }
     }
 }
