@@ -453,7 +453,6 @@ namespace ReportSystem
         public const string lbl_selectallreports = "lbl_selectallreports";
         public const string lblerror = "lblerror";
         public const string pg_signoff_btn_Cancel = "pg_signoff_btn_Cancel";
-        public const string pg_signoff_btn_cancel = "pg_signoff_btn_cancel";
         public const string rpt_column_header_label = "rpt_column_header_label";
         public const string rpt_column_header_select = "rpt_column_header_select";
         public const string rpt_column_header_tag = "rpt_column_header_tag";
