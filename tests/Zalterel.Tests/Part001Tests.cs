@@ -85,6 +85,53 @@ namespace Zalterel.Tests
             Assert.Equal(3, chart.Series.Cast<Series>().Select(s => s.Name).Distinct().Count());
         }
 
+        [Fact]
+        public void TemplateSaveFormThatSavesNoTemplateSaysSoAndStaysOpen()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (TemplateSaveForm form = new TemplateSaveForm())
+                {
+                    // The stand-in chart has no serializer under the name the form looks for, so no template can be saved.
+                    form.SetChartControl(NewChart("Cases", 3), null);
+                    int messages = 0;
+                    DialogResult afterOk = DialogResult.None;
+                    Part002Tests.ShowDialogWith(form, () =>
+                    {
+                        Field<TextBox>(form, "pathTextBox").Text = folder;
+                        using (Timer answer = new Timer { Interval = 100 })
+                        {
+                            answer.Tick += (s, e) =>
+                            {
+                                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
+                                {
+                                    messages++;
+                                    box.Close();
+                                }
+                            };
+                            answer.Start();
+                            Field<Button3D>(form, "okButton").PerformClick();
+                        }
+                        afterOk = form.DialogResult;
+                        form.Close();
+                    });
+                    Assert.Equal(1, messages);
+                    Assert.Equal(DialogResult.None, afterOk);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
         {
             return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(Descendants));

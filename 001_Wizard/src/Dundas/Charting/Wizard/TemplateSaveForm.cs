@@ -531,18 +531,20 @@ namespace Dundas.Charting.Wizard
                         filePath + Demeanor.StringEncryptor.a("}WPWP") + 
                         ex.Message, Demeanor.StringEncryptor.a(""));
                 }
+                object serializerProvider = null;
+                PropertyInfo piNonSerializableContent = null;
                 try
                 {
 
                     // Get the serializer property
                     PropertyInfo piType = this.chartControl.GetType().GetProperty(Demeanor.StringEncryptor.a("\t?(3;63 ?("));
 					if (piType == null) {
-						return;
+						throw new MissingMemberException();
 					}
 
                     if (DstStream != null)
                     {
-                        object serializerProvider = piType.GetValue(this.chartControl, null);
+                        serializerProvider = piType.GetValue(this.chartControl, null);
 
                         if (serializerProvider != null)
                         {
@@ -555,7 +557,7 @@ namespace Dundas.Charting.Wizard
                             piSerializerContent.SetValue(serializerProvider, enumObj, null);
 
                             // Set the template mode
-                            PropertyInfo piNonSerializableContent = serializerProvider.GetType().GetProperty(Demeanor.StringEncryptor.a("\u000E?7*6;.?\u00175>?"));
+                            piNonSerializableContent = serializerProvider.GetType().GetProperty(Demeanor.StringEncryptor.a("\u000E?7*6;.?\u00175>?"));
                             piNonSerializableContent.SetValue(serializerProvider, this.colorPaletteRadioButton.Checked, null);
 
                             // Limit the content when the current palette is selected
@@ -579,8 +581,15 @@ namespace Dundas.Charting.Wizard
                         }
                     }
                 }
-                catch
+                catch(Exception ex)
                 {
+                    // The template is not saved: the template mode is reset and the dialog stays open with the reason
+                    if (piNonSerializableContent != null)
+                        piNonSerializableContent.SetValue(serializerProvider, false, null);
+                    this.DialogResult = DialogResult.None;
+                    MessageBox.Show(	this, Demeanor.StringEncryptor.a("") + 
+                        filePath + Demeanor.StringEncryptor.a("}WPWP") + 
+                        ex.GetBaseException().Message, Demeanor.StringEncryptor.a(""));
                 }
                 finally
                 {
