@@ -127,6 +127,21 @@ namespace Zalterel.Tests
             }
         }
 
+        [Fact]
+        public void AngleDialTellsItsHandlersTheNewAngle()
+        {
+            // The dial is the angle editor's own drop-down control (internal to the chart library).
+            System.Type type = typeof(Dundas.Charting.Wizard.WinControl.Design.AngleValueEditor).Assembly.GetType("Dundas.Charting.Wizard.WinControl.Design.AngleTrackForm");
+            using (Control dial = (Control)System.Activator.CreateInstance(type))
+            {
+                System.Reflection.PropertyInfo angle = type.GetProperty("Angle");
+                int seen = -1;
+                type.GetEvent("ValueChanged").AddEventHandler(dial, new System.EventHandler((s, e) => seen = (int)angle.GetValue(dial)));
+                angle.SetValue(dial, 45);
+                Assert.Equal(45, seen);
+            }
+        }
+
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);

@@ -82,8 +82,8 @@ namespace Dundas.Charting.Wizard.WinControl.Design
 			{
 				if (value != _val)
 				{
-					this.OnValueChanged(EventArgs.Empty);
 					_val = value;
+					this.OnValueChanged(EventArgs.Empty);
 				}
 			}
 		}
