@@ -1559,7 +1559,12 @@ namespace Zalterel.Common
 				MessageBoxView.ShowByLabelId(BusinessTaskNameConstants.SaveFailed, BusinessTaskNameConstants.LookupEditor, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, 400, 182, true);
 				// After the matching tables are rolled back, every remaining change is accepted.
 				// Those rows then stop showing as changed, so a later save no longer sends them.
-				AcceptAllChanges();
+				// An empty reply (the call threw or never reached the server) saved nothing, so
+				// then every change stays pending for the next save.
+				if (saveReply != StringConstants.EmptyString)
+				{
+					AcceptAllChanges();
+				}
 				return false;
 				#endregion
 			}

@@ -521,6 +521,53 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>A lookup value whose save the server fails (the call throws, the reply is empty) is sent again by the next save.</summary>
+        [Fact]
+        public void LookupValueOfAFailedSaveIsSavedByTheNextSave()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            string language = login.CurrentUserLanguage;
+            string lookups = Path.Combine(fixture.Folder, "lookups.xml");
+            string saved = File.ReadAllText(lookups);
+            login.CurrentUserLanguage = string.Empty;
+            try
+            {
+                using (var form = new Form())
+                {
+                    var editor = new UCLookupEditor { Dock = DockStyle.Fill };
+                    form.Controls.Add(editor);
+                    form.Show();
+                    editor.LoadLookups();
+                    editor.EditMode = true;
+                    editor.ShowMode = SHOWMODE.EDIT;
+                    editor.LookupType = LOOKUPTYPE.Priority.ToString();
+                    editor.ShowType = LOOKUPEDITORSHOWTYPE.LOOKUP;
+                    editor.LoadData();
+                    Field<Button>(editor, "addNextButton").PerformClick();
+                    Field<pcTextBox>(editor, "valueTextBox").FieldText = "Urgent";
+                    // the server cannot read its lookups file, so the save call throws
+                    File.WriteAllText(lookups, "unreadable");
+                    using (WhileModal(() =>
+                    {
+                        MessageBoxView box = Application.OpenForms.OfType<MessageBoxView>().FirstOrDefault(f => f.Visible);
+                        if (box != null)
+                            box.DialogResult = DialogResult.OK;
+                        return box != null;
+                    }))
+                        Assert.False(editor.SaveDatatoDB());
+                    File.WriteAllText(lookups, saved);
+                    Assert.True(editor.SaveDatatoDB());
+                }
+                Assert.Contains(fixture.Server.Store.Lookups().Tables[0].Rows.Cast<DataRow>(), r => (string)r["Description"] == "Urgent");
+            }
+            finally
+            {
+                login.CurrentUserLanguage = language;
+                File.WriteAllText(lookups, saved);
+            }
+        }
+
         [Fact]
         public void EntityImportImportsAPersonFromTheGateway()
         {
