@@ -87,6 +87,9 @@ namespace SystemSettings
             else
             {
                 this.AddBase = false;
+                // Unticking gives the rate back to the user.
+                if (!this.checkBoxBaseCurr.Checked)
+                    this.AF.Enabled = true;
             }
 
             // Reached when a base already exists (BaseCurrency false means this form may take

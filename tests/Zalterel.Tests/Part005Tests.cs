@@ -392,6 +392,26 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>
+        /// The currency dialog as the add opens it beside a base currency: the user ticks base currency, accepts
+        /// the question, then unticks the box; the rate can be typed again.
+        /// </summary>
+        [Fact]
+        public void CurrencyUntickedAsBaseAfterTheQuestionTakesARateAgain()
+        {
+            System.Reflection.MethodInfo click = typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            using (new Answerer(dialog => dialog.DialogResult = DialogResult.Yes))
+            using (var edit = new FormCurrencyEdit { AddBaseCurrency = true })
+            {
+                edit.Show();
+                var rate = Field<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(edit, "AF");
+                click.Invoke(Field<CheckBox>(edit, "checkBoxBaseCurr"), new object[] { EventArgs.Empty });
+                Assert.False(rate.Enabled);
+                click.Invoke(Field<CheckBox>(edit, "checkBoxBaseCurr"), new object[] { EventArgs.Empty });
+                Assert.True(rate.Enabled);
+            }
+        }
+
         /// <summary>A click on a toolbar's button, as its toolbar reports it (ItemClicked).</summary>
         private static void ClickTool(ToolStripItem item)
         {
