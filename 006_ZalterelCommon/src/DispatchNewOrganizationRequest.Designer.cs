@@ -165,7 +165,7 @@ namespace Zalterel.Common
             this.pcRegisPOBox.BorderStyleTextBox = Infragistics.Win.UIElementBorderStyle.Solid;
             this.pcRegisPOBox.CharacterCasing = CharacterCasing.Normal;
             this.pcRegisPOBox.ColumnName = NameConstantsCommon.COL_PHONE1;
-            this.pcRegisPOBox.FieldLabel = "Registration PO Box";
+            this.pcRegisPOBox.FieldLabel = NameConstantsCommon.COL_PHONE1;
             this.pcRegisPOBox.FieldPermissions = null;
             this.pcRegisPOBox.FieldText = "";
             this.pcRegisPOBox.FieldValue = "";

@@ -786,6 +786,46 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>A dispatch organization request: the organization picked fills its phone into the box that saves the phone column, and that box is labelled by it.</summary>
+        [Fact]
+        public void DispatchOrganizationPickedInARequestShowsItsPhoneUnderThePhoneLabel()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            var saved = new DataSet();
+            DataTable organizations = saved.Tables.Add("Organizations");
+            organizations.Columns.Add("Id", typeof(string));
+            organizations.Columns.Add(NameConstantsCommon.COL_PHONE1, typeof(string));
+            string id = Guid.NewGuid().ToString();
+            organizations.Rows.Add(id, "555-0100");
+            fixture.Server.Store.SaveRecord("Organizations", id, saved);
+            // the rights its organization and person boxes read
+            var privs = DataHandle.Instance.CurrentLoginInfo.EntityPrivs;
+            var was = new[] { "Organizations", "Persons" }.ToDictionary(e => e, e => privs.TryGetValue(e, out UserEntityPrivs old) ? old : null);
+            foreach (string entity in was.Keys)
+                privs[entity] = new UserEntityPrivs(entity, true, true, false, true, true, true, true, true, true);
+            try
+            {
+                using (var request = new DispatchNewOrganizationRequest())
+                {
+                    typeof(DispatchNewOrganizationRequest).GetMethod("OnDispatchOrganizationBrowserComplete", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(request, new object[] { "Acme", id });
+                    pcTextBox phone = request.Controls.Find("pcRegisPOBox", true).OfType<pcTextBox>().Single();
+                    Assert.Equal("555-0100", phone.FieldText);
+                    Assert.Equal(NameConstantsCommon.COL_PHONE1, phone.FieldLabel);
+                }
+            }
+            finally
+            {
+                foreach (var entity in was)
+                {
+                    if (entity.Value == null)
+                        privs.Remove(entity.Key);
+                    else
+                        privs[entity.Key] = entity.Value;
+                }
+            }
+        }
+
         [Fact]
         public void AttachmentDialogClosesForANewRowWithoutARestrictedDownloadValue()
         {
