@@ -127,6 +127,20 @@ namespace Zalterel.Tests
             Assert.Contains(new KeyValuePair<string, string>(Entity, "AE" + Entity), model.GetEntities());
         }
 
+        /// <summary>The navigator's load (NavigatorPresenter on the view's InitNavigator) puts its shared queries' root in the details view's tree.</summary>
+        [Fact]
+        public void NavigatorLoadFillsTheDetailsViewTree()
+        {
+            using (var details = new AnalysisExpert.Reporting.AeDetails())
+            {
+                var load = (EventHandler)typeof(AnalysisExpert.Reporting.AeDetails).GetField("InitNavigator", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(details);
+                load(details, EventArgs.Empty);
+                for (int i = 0; i < 300 && !details.AeNavigatorTree.Nodes.ContainsKey(AppConsts.SHARED_QUERY_IMAGE_KEY); i++)
+                    System.Threading.Thread.Sleep(100);
+                Assert.True(details.AeNavigatorTree.Nodes.ContainsKey(AppConsts.SHARED_QUERY_IMAGE_KEY));
+            }
+        }
+
         /// <summary>The query runs on the server over its records: the rows that meet the criterion, with the chosen fields.</summary>
         [Fact]
         public void ExecutedQueryShowsItsRowsInTheResultWindow()

@@ -29,6 +29,7 @@ namespace AnalysisExpert.Reporting
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.treeMain = new System.Windows.Forms.TreeView();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.addQuery = new System.Windows.Forms.ToolStripButton();
             this.removeQuery = new System.Windows.Forms.ToolStripButton();
