@@ -37,9 +37,6 @@ namespace Dashboard
                 for (var i = 0; i < parentChart.Series.Count; i++)
                 {
                     chart.Series.Add(s);
-                    // Each slot is replaced by the parent's own Series object, so the property
-                    // sets below also change the parent chart's series.
-                    chart.Series[i] = parentChart.Series[i];
                     // Labor legends take their label from the tooltip. A null tooltip throws here.
                     chart.Series[i].Label = parentChart.Series[i].ToolTip.ToString();
                     chart.Series[i].Fill = parentChart.Series[i].Fill;
