@@ -72,11 +72,12 @@ namespace Zalterel.WpfControls
         }
 
         /// <summary>
-        /// Thumbnails take no cancellation token, so every request started still raises
-        /// DownloadComplete.
+        /// Starting a new thumbnail request cancels the one before it, so an older download that
+        /// finishes later raises no DownloadComplete.
         /// </summary>
         public void GetThumbnailAsync(string imageID, long fileSize, string fileExtension)
         {
+            var token = CheckCancellationSourceAndCreateToken();
             var info = this.SetData(imageID, fileSize, fileExtension, ImageColumns.Thumbnail);
             var downloadArgs = GetDefaultDownloaderEventArgs();
             var bitmapImage = this.CheckCache(info);
@@ -86,9 +87,9 @@ namespace Zalterel.WpfControls
                 {
                     GetThumbnail(info, downloadArgs);
                     // The event is raised on the dispatcher thread, so handlers can touch UI
-                    // elements.
-                    Invoke(() => ThrowDownloadCompleteEvent(downloadArgs));
-                });
+                    // elements, which is also where a newer request cancels this one.
+                    Invoke(() => { if (!token.IsCancellationRequested) ThrowDownloadCompleteEvent(downloadArgs); });
+                }, token);
             }
             else
             {
