@@ -614,6 +614,7 @@ namespace DataForms
               incidentID.ToString()) != DataTransferStatus.Success;
       if (!error)
       {
+        _localEntityRow = EntityDetailsDataSet.Tables[SQLConstants.TBL_DETAILS].Rows[0];
         ContextRow.ID = incidentID;
         SetAuditAndRollups(incidentID);
         audit.SetAuditInfo(_localEntityRow, ContextRow.Title1);
