@@ -2161,8 +2161,8 @@ namespace DataForms
     /// <summary>Read by ucInvolvedPersonClothing.Designer.cs, ucInvolvedPersonClothing.cs, ucInvolvedPersonInjuries.Designer.cs, ucInvolvedPersonInjuries.cs.</summary>
     internal static class VariableNames
     {
-        internal const string dataDescriptionVanilla = "dataDescriptionVanilla";
-        internal const string dataID = "dataID";
+        internal const string dataDescriptionVanilla = Zalterel.Shared.DataConstants._LOOKUP_DESCRIPTION_COLUMN;
+        internal const string dataID = Zalterel.Shared.DataConstants._LOOKUP_DATA_ID_COLUMN;
         internal const string vehicleMake = "vehicleMake";
         internal const string vehicleModel = "vehicleModel";
     }

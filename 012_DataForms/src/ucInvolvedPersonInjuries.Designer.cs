@@ -58,7 +58,7 @@ namespace DataForms
             // cmbInjuryClass
             // 
             this.cmbInjuryClass.BackColor = System.Drawing.Color.Transparent;
-            this.cmbInjuryClass.ColumnName = VariableNames.vehicleMake;
+            this.cmbInjuryClass.ColumnName = "InjuryClass";
             this.cmbInjuryClass.ColumnNameID = "InjuryClassID";
             this.cmbInjuryClass.DataSource = null;
             this.cmbInjuryClass.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
@@ -85,7 +85,7 @@ namespace DataForms
             // cmbInjuryType
             // 
             this.cmbInjuryType.BackColor = System.Drawing.Color.Transparent;
-            this.cmbInjuryType.ColumnName = VariableNames.vehicleModel;
+            this.cmbInjuryType.ColumnName = "InjuryType";
             this.cmbInjuryType.ColumnNameID = "InjuryTypeID";
             this.cmbInjuryType.DataSource = null;
             this.cmbInjuryType.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDown;

@@ -80,19 +80,19 @@ namespace DataForms
 
 
                 // update control title
-                if (currentRow.Table.Columns.Contains(VariableNames.vehicleMake))
+                if (currentRow.Table.Columns.Contains(cmbInjuryClass.ColumnName))
                 {
-                    // cmbInjuryClass is bound to VariableNames.vehicleMake in the designer, so the
+                    // cmbInjuryClass is bound to its column in the designer, so the
                     // left title shows the injury class.
-                    this.Title = currentRow[VariableNames.vehicleMake].ToString();
+                    this.Title = currentRow[cmbInjuryClass.ColumnName].ToString();
                 }
 
                 // update control title (Right)
-                if (currentRow.Table.Columns.Contains(VariableNames.vehicleModel))
+                if (currentRow.Table.Columns.Contains(cmbInjuryType.ColumnName))
                 {
-                    // cmbInjuryType is bound to VariableNames.vehicleModel, so the right title
+                    // cmbInjuryType is bound to its column, so the right title
                     // shows the injury type.
-                    this.TitleRight = currentRow[VariableNames.vehicleModel].ToString();
+                    this.TitleRight = currentRow[cmbInjuryType.ColumnName].ToString();
                 }
             }
         }
@@ -164,17 +164,17 @@ namespace DataForms
             }
 
             // update control title
-            if (currentRow.Table.Columns.Contains(VariableNames.vehicleMake))
+            if (currentRow.Table.Columns.Contains(cmbInjuryClass.ColumnName))
             {
                 // The titles are refreshed from the written values, so they match the latest
                 // edits.
-                this.Title = currentRow[VariableNames.vehicleMake].ToString();
+                this.Title = currentRow[cmbInjuryClass.ColumnName].ToString();
             }
 
             // update control title (Right)
-            if (currentRow.Table.Columns.Contains(VariableNames.vehicleModel))
+            if (currentRow.Table.Columns.Contains(cmbInjuryType.ColumnName))
             {
-                this.TitleRight = currentRow[VariableNames.vehicleModel].ToString();
+                this.TitleRight = currentRow[cmbInjuryType.ColumnName].ToString();
             }
         }
 

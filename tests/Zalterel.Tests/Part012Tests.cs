@@ -667,6 +667,27 @@ namespace Zalterel.Tests
             Assert.Equal(1100.0, total["Cost"]);
         }
 
+        /// <summary>An involved person's injury row as the involved-person editors show it (DataSource): the class and type boxes and the panel's titles show the row's injury class and type.</summary>
+        [Fact]
+        public void InjuryPanelShowsTheRowsInjuryClassAndType()
+        {
+            var injuries = new DataTable("Injuries");
+            foreach (string column in new[] { "InjuryClassID", "InjuryClass", "InjuryTypeID", "InjuryType", "InjuryDescription" })
+                injuries.Columns.Add(column);
+            DataRow row = injuries.Rows.Add(Guid.NewGuid().ToString(), "Burn", Guid.NewGuid().ToString(), "Minor", "Left hand");
+            using (var form = new Form())
+            using (var panel = new ucInvolvedPersonInjuries("InvInjury"))
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                panel.DataSource = row;
+                Assert.Equal("Burn", Field<pcComboBox>(panel, "cmbInjuryClass").FieldText);
+                Assert.Equal("Minor", Field<pcComboBox>(panel, "cmbInjuryType").FieldText);
+                Assert.Equal("Burn", panel.Title);
+                Assert.Equal(" - Minor", panel.TitleRight);
+            }
+        }
+
         /// <summary>The incident's print options (IncidentView.OnPrint): the crew report's button gives the delay report and the investigative report's button the follow-up report.</summary>
         [Fact]
         public void ReportOptionButtonsGiveTheirReports()
