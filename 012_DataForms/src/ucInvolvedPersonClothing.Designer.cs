@@ -58,7 +58,7 @@ namespace DataForms
             // CmbClothingType
             // 
             this.CmbClothingType.BackColor = System.Drawing.Color.Transparent;
-            this.CmbClothingType.ColumnName = VariableNames.vehicleMake;
+            this.CmbClothingType.ColumnName = "ClothingType";
             this.CmbClothingType.ColumnNameID = "ClothingTypeID";
             this.CmbClothingType.DataSource = null;
             this.CmbClothingType.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
@@ -82,7 +82,7 @@ namespace DataForms
             // CmbClothingColor
             // 
             this.CmbClothingColor.BackColor = System.Drawing.Color.Transparent;
-            this.CmbClothingColor.ColumnName = VariableNames.vehicleModel;
+            this.CmbClothingColor.ColumnName = "ClothingColor";
             this.CmbClothingColor.ColumnNameID = "ClothingColorID";
             this.CmbClothingColor.DataSource = null;
             this.CmbClothingColor.DisplayStyle = System.Windows.Forms.ComboBoxStyle.DropDown;

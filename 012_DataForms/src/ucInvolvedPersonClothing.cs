@@ -97,19 +97,19 @@ namespace DataForms
 
 
                 // update control title
-                if (currentRow.Table.Columns.Contains(VariableNames.vehicleMake))
+                if (currentRow.Table.Columns.Contains(CmbClothingType.ColumnName))
                 {
-                    // The designer sets CmbClothingType.ColumnName to VariableNames.vehicleMake,
+                    // The designer binds CmbClothingType to this column,
                     // so the left title shows the chosen clothing type.
-                    this.Title = currentRow[VariableNames.vehicleMake].ToString();
+                    this.Title = currentRow[CmbClothingType.ColumnName].ToString();
                 }
 
                 // update control title (Right)
-                if (currentRow.Table.Columns.Contains(VariableNames.vehicleModel))
+                if (currentRow.Table.Columns.Contains(CmbClothingColor.ColumnName))
                 {
-                    // CmbClothingColor is bound to VariableNames.vehicleModel, so the right title
+                    // CmbClothingColor is bound to its column, so the right title
                     // shows the colour.
-                    this.TitleRight = currentRow[VariableNames.vehicleModel].ToString();
+                    this.TitleRight = currentRow[CmbClothingColor.ColumnName].ToString();
                 }
             }
         }
@@ -180,17 +180,17 @@ namespace DataForms
             }
 
             // update control title
-            if (currentRow.Table.Columns.Contains(VariableNames.vehicleMake))
+            if (currentRow.Table.Columns.Contains(CmbClothingType.ColumnName))
             {
                 // Refreshes the titles from the values just written back, so they follow edits
                 // made since binding.
-                this.Title = currentRow[VariableNames.vehicleMake].ToString();
+                this.Title = currentRow[CmbClothingType.ColumnName].ToString();
             }
 
             // update control title (Right)
-            if (currentRow.Table.Columns.Contains(VariableNames.vehicleModel))
+            if (currentRow.Table.Columns.Contains(CmbClothingColor.ColumnName))
             {
-                this.TitleRight = currentRow[VariableNames.vehicleModel].ToString();
+                this.TitleRight = currentRow[CmbClothingColor.ColumnName].ToString();
             }
         }
 

@@ -688,6 +688,27 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>An involved person's clothing row, shown the same way: the type and colour boxes and the panel's titles show the row's clothing type and colour.</summary>
+        [Fact]
+        public void ClothingPanelShowsTheRowsClothingTypeAndColor()
+        {
+            var clothing = new DataTable("Clothing");
+            foreach (string column in new[] { "ClothingTypeID", "ClothingType", "ClothingColorID", "ClothingColor", "ClothingDescription" })
+                clothing.Columns.Add(column);
+            DataRow row = clothing.Rows.Add(Guid.NewGuid().ToString(), "Jacket", Guid.NewGuid().ToString(), "Blue", "Hooded");
+            using (var form = new Form())
+            using (var panel = new ucInvolvedPersonClothing("InvClothing"))
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                panel.DataSource = row;
+                Assert.Equal("Jacket", Field<pcComboBox>(panel, "CmbClothingType").FieldText);
+                Assert.Equal("Blue", Field<pcComboBox>(panel, "CmbClothingColor").FieldText);
+                Assert.Equal("Jacket", panel.Title);
+                Assert.Equal(" - Blue", panel.TitleRight);
+            }
+        }
+
         /// <summary>The incident's print options (IncidentView.OnPrint): the crew report's button gives the delay report and the investigative report's button the follow-up report.</summary>
         [Fact]
         public void ReportOptionButtonsGiveTheirReports()
