@@ -33,6 +33,8 @@ namespace DataForms.Person
         internal const string PhoneNumberText = "PhoneNumberText";
         internal const string PhoneNumberViewContextMenu = "PhoneNumberViewContextMenu";
         internal const string RecordDescription = "RecordDescription";
+        internal const string TrespassLabelID = "TrespassLabelID";
+        internal const string TrespassText = "TrespassText";
         internal const string TrespassViewContextMenu = "TrespassViewContextMenu";
     }
 

@@ -104,7 +104,7 @@ namespace DataForms.Person {
         }
         /// <summary>
         /// Counts rows not marked deleted, e.g. 4 rows with one deleted shows 3. The label text is
-        /// fetched with the same ID used by the phone number view.
+        /// the trespasses' own.
         /// </summary>
         private void FixRecordDescription() {
             if (this._dtTrespasses != null) {
@@ -115,7 +115,7 @@ namespace DataForms.Person {
                     }
                 }
                 this.TextTotalInfo = string.Format(CADData.RecordDescription,
-                    TotalRecords, DataHandle.Instance.GetLanguageLabelbyID(CADData.LanguageIDEng, CADData.PhoneNumberText));
+                    TotalRecords, DataHandle.Instance.GetLanguageLabelbyID(CADData.TrespassLabelID, CADData.TrespassText));
             }
         }
         protected override void Dispose(bool disposing) {
