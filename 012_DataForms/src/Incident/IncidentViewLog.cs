@@ -163,10 +163,10 @@ namespace DataForms.Incident
                 daGridCtrl.DisplayLayout.Bands[0].Columns[_colName].Swap(daGridCtrl.DisplayLayout.Bands[0].Columns["ID"]);
                 daGridCtrl.DisplayLayout.Bands[0].Columns[_colName].Format = "##0.##";
                 daGridCtrl.DisplayLayout.Bands[0].Columns[_colName].Header.Caption = daGridCtrl.DisplayLayout.Bands[0].Columns["ID"].Header.Caption;
-                // Grid formula giving hours from two date columns whose difference is taken as
-                // seconds: 9000 seconds / 60.0 / 60.0 = 2.5, shown as "2.5" by the "##0.##"
-                // format.
-                daGridCtrl.DisplayLayout.Bands[0].Columns[_colName].Formula = "([dtm_end] - [dtm_start])/60.0/60.0";
+                // Grid formula giving hours from two date columns whose difference the calc engine
+                // gives in days (as IncidentNarrative's formula adds minutes as /1440): 0.125 days
+                // * 24 = 3, shown as "3" by the "##0.##" format.
+                daGridCtrl.DisplayLayout.Bands[0].Columns[_colName].Formula = "([dtm_end] - [dtm_start])*24";
                 daGridCtrl.DisplayLayout.Bands[0].Columns[_colName].Header.Appearance.ForeColor = daGridCtrl.DisplayLayout.Bands[0].Columns["ID"].Header.Appearance.ForeColor;
             }
         }
