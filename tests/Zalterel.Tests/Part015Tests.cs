@@ -255,6 +255,38 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void AcceptedReportKeepsTheLoadedPersons()
+        {
+            // A report of its own that names no person in its panel (another test accepts ER-1002).
+            var report = new DataSet();
+            DataTable general = report.Tables.Add(StringTable.Text85());
+            foreach (string column in new[] { StringTable.Text119(), StringTable.Text121(), StringTable.Text113(), StringTable.Text340() })
+                general.Columns.Add(column, typeof(string));
+            general.Columns.Add("ID", typeof(Guid));
+            general.Columns.Add(StringTable.Text341(), typeof(short));
+            string accepted = Guid.NewGuid().ToString();
+            general.Rows.Add("ER-1007", "Pallet fell", "Submitted online", DataHandle.Instance.CurrentLoginInfo.DefaultWorkgroup, new Guid(accepted), (short)EStates.New);
+            fixture.Server.Store.EReports.Save(StringTable.Text85(), accepted, report);
+            GatewayMain gateway;
+            using (Form form = Module(out gateway))
+            {
+                IncidentMain incidents = All(form).OfType<IncidentMain>().Single();
+                ShowStatus(incidents, StringTable.Text237());
+                Open(incidents, "ER-1007");
+                // The report's persons as loaded under the incident's person table.
+                DataTable persons = IncidentMain.dsEIncidentData.Tables.Add(StringTable.Text1157());
+                foreach (string column in new[] { "ID", "BASE_KEY", "BASE_BOOK" })
+                    persons.Columns.Add(column, typeof(Guid));
+                Guid person = Guid.NewGuid();
+                persons.Rows.Add(person, Guid.NewGuid(), new Guid(accepted));
+                IncidentMain.dsEIncidentData.AcceptChanges();
+                Act(incidents, "New", "Confirmed");
+                DataSet incident = DataHandle.Instance.GetEntityTable(StringTable.Text23(), Stored(accepted).Tables[StringTable.Text85()].Rows[0][StringTable.Text280()].ToString());
+                Assert.Contains(incident.Tables[StringTable.Text1157()].Rows.Cast<DataRow>(), r => r["ID"].Equals(person));
+            }
+        }
+
+        [Fact]
         public void SecondReportOpensInTheSameList()
         {
             GatewayMain gateway;

@@ -1124,11 +1124,11 @@ namespace Gateway.Incident
                 pnlControls.AcceptData(ref dRowGeneral, ref dRowWFStatus);
                 ucIncidentinvolvements.AcceptPerson(ref dtPersons);
 
-                // If the panel added no person changes, a copy of the persons already loaded is
-                // used. Assigning the local variable does not put that copy into myDataSet.
+                // If the panel added no person changes, the persons already loaded are merged into
+                // myDataSet's person table, so they are saved with the new incident.
                 if (dtPersons.GetChanges() == null && dsEIncidentData.Tables[StringTable.Text1157()] != null)
                 {
-                    dtPersons = dsEIncidentData.Tables[StringTable.Text1157()].Copy();
+                    dtPersons.Merge(dsEIncidentData.Tables[StringTable.Text1157()]);
                 }
 
                 ucIncidentinvolvements.AcceptVehicle(ref dtVehicles);
