@@ -287,6 +287,50 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void DecliningAnOrganizationsValuesKeepsThePhoto()
+        {
+            // An organization on record, as the organization picker offers it.
+            string organization = Guid.NewGuid().ToString();
+            var record = new DataSet();
+            record.Tables.Add(Gateway.Incident.DataObject.ORGDMV).Columns.Add("ID", typeof(string));
+            record.Tables[0].Rows.Add(organization);
+            fixture.Server.Store.SaveRecord(Gateway.Incident.DataObject.ORGDMV, organization, record);
+            var responses = new DataTable();
+            // The user's rights on the organization responses and organizations, as the log-on reads them from the server.
+            string[] rights = new[] { (Zalterel.Common.EntityTypes)11, Zalterel.Common.EntityTypes.Orgainzation }.Select(t => t.ToString())
+                .Where(r => !DataHandle.Instance.CurrentLoginInfo.EntityPrivs.ContainsKey(r)).ToArray();
+            foreach (string right in rights)
+                DataHandle.Instance.CurrentLoginInfo.EntityPrivs[right] = new UserEntityPrivs(right, true, true, false, true, true, true, true, true, true);
+            using (var form = new Form())
+            using (var link = new LinkInvolvedOrganizations(ref responses))
+            {
+                foreach (string right in rights)
+                    DataHandle.Instance.CurrentLoginInfo.EntityPrivs.Remove(right);
+                form.Controls.Add(link);
+                form.Show();
+                var photo = (Zalterel.UI.Controls.pcPhotoBox)typeof(LinkInvolvedOrganizations).GetField("photoBox1", Private).GetValue(link);
+                photo.PhotoImage = new System.Drawing.Bitmap(8, 8);
+                // The user answers No to the overwrite prompt.
+                EventHandler answer = (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                    if (dialog != null)
+                        dialog.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+                };
+                Application.Idle += answer;
+                try
+                {
+                    typeof(LinkInvolvedOrganizations).GetMethod("OnLinkInvolvedOrgFromExisting", Private).Invoke(link, new object[] { "Depot Services", organization });
+                }
+                finally
+                {
+                    Application.Idle -= answer;
+                }
+                Assert.NotNull(photo.PhotoImage);
+            }
+        }
+
+        [Fact]
         public void SecondReportOpensInTheSameList()
         {
             GatewayMain gateway;

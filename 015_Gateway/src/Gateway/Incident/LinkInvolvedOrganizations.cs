@@ -199,9 +199,6 @@ namespace Gateway.Incident
                     if (dlgResult == DialogResult.Cancel)
                         return;
                 }
-                // The photo is cleared even when the user answers No, so declining the overwrite
-                // still drops the current photo.
-                this.photoBox1.ClearImage();
                 if (dlgResult != DialogResult.No)
                 {
                     this.photoBox1.ClearImage();
