@@ -454,6 +454,28 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void NotesTypedInTheLocationDialogAreSaved()
+        {
+            SeedLog(Guid.NewGuid().ToString(), "W1");
+            using (OpenWindow())
+            using (Answering(dialog =>
+            {
+                if (dialog is Dispatchlog.View.FormUpdateLocation)
+                {
+                    // The notes box as the user types into it, when it takes typing.
+                    var notes = Field<Zalterel.UI.Controls.pcTextBox>(dialog, "pcTxtBoxNotes").Controls.OfType<TextBox>().SingleOrDefault(t => t.Visible && !t.ReadOnly);
+                    if (notes != null)
+                        notes.Text = "Moved to gate 4";
+                    ClickTool(dialog, "DTUltraToolbarsManager", Dispatchlog.Model.LanguageLabels.TB_OkDialog);
+                }
+            }))
+            {
+                Assert.True(ActivityManagement.DispatchActions.ExecuteAction(ActionType.Location, OfficerRowId));
+                Assert.Equal("Moved to gate 4", SavedLog().Tables[StringPool.PooledString209()].Rows[0][StringPool.PooledString65()]);
+            }
+        }
+
+        [Fact]
         public void WindowOpensFilteredToTheUsersWorkgroups()
         {
             string own = Guid.NewGuid().ToString(), other = Guid.NewGuid().ToString();

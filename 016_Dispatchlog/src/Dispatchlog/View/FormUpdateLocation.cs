@@ -38,9 +38,9 @@ namespace Dispatchlog.View
             InitializeComponent();
 
             StartPosition = FormStartPosition.CenterParent;
-            // The notes field is switched to view mode here, so the dialog shows notes but does
-            // not take edits through it.
-            pcTxtBoxNotes.SwitchMode(Zalterel.UI.Controls.SmartPanel.Mode.ViewMode);
+            // The notes field is switched to edit mode here, so the notes for the location update
+            // can be typed.
+            pcTxtBoxNotes.SwitchMode(Zalterel.UI.Controls.SmartPanel.Mode.EditMode);
 
             // Must run after InitializeComponent, which creates the rollup list, the notes box,
             // the checkbox and the toolbar tools it writes to.
