@@ -489,6 +489,21 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void OpeningWithNoActiveActivityLeavesTheWindowRefreshing()
+        {
+            SeedLog(Guid.NewGuid().ToString(), (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup"));
+            using (DispatchMain window = OpenWindow())
+            {
+                // The activity grid's resume command (as after its details dialog) sets the refresh going.
+                window.ActivityView.HostExecMethod.Invoke(StringPool.PooledString82(), null);
+                window.ActivityView.GetHostingGrid().ActiveRow = null;
+                // The open tool of the window's ribbon with no activity chosen.
+                AfterToolRefresh(() => ClickTool(window, "toolbarsManager", StringPool.PooledString117()));
+                Assert.True(Field<Timer>(window, "refreshTimer").Enabled);
+            }
+        }
+
+        [Fact]
         public void OpeningTheActiveActivityShowsItsDetails()
         {
             string activityId = Guid.NewGuid().ToString();

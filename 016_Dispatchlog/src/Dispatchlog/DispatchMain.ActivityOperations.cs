@@ -39,15 +39,15 @@ namespace Dispatchlog
         /// </summary>
         private void OpenActivity(string ToolAction)
         {
-            // Both timers stop before the row check, so when there is no usable active row the
-            // method returns with neither timer restarted.
-            refreshTimer.Stop();
-            officerRefreshTimer.Stop();
-
             // A filtered-out row can still be the active row, so it is excluded to avoid acting on
             // a record the user cannot see.
             if (activityView.ActiveRow != null && activityView.ActiveRow.IsFilteredOut == false)
             {
+                // Both timers stop only once there is a usable active row, so the restart below
+                // follows every stop.
+                refreshTimer.Stop();
+                officerRefreshTimer.Stop();
+
                 Activity ActivityEntity = (Activity)activityView.ActiveRow.ListObject;
 
                 // Lock the Record
