@@ -134,12 +134,12 @@ namespace Dispatchlog.View
             set
             {
                 utManager.Tools[MULTIPLEACTION_IDENTIFIER].SharedProps.ToolTipTitle = value;
-                // As with the single action, the bound keys (Ctrl+A or Ctrl+L) differ from the
-                // text given. Other values leave the designer shortcut in place.
+                // The bound key (Ctrl+L or Ctrl+R) is the one the text names. Other values leave
+                // the designer shortcut in place.
                 if (value == "CTRL+L")
-                    utManager.Tools[MULTIPLEACTION_IDENTIFIER].SharedProps.Shortcut = System.Windows.Forms.Shortcut.CtrlA;
-                else if (value == "CTRL+R")
                     utManager.Tools[MULTIPLEACTION_IDENTIFIER].SharedProps.Shortcut = System.Windows.Forms.Shortcut.CtrlL;
+                else if (value == "CTRL+R")
+                    utManager.Tools[MULTIPLEACTION_IDENTIFIER].SharedProps.Shortcut = System.Windows.Forms.Shortcut.CtrlR;
             }
         }
 
