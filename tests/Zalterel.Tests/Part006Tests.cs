@@ -509,44 +509,7 @@ namespace Zalterel.Tests
                     Assert.DoesNotContain("Open", tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
                     Field<Button>(editor, "addNextButton").PerformClick();
                     Field<pcTextBox>(editor, "valueTextBox").FieldText = "Medium";
-                    Assert.True(editor.SaveDatatoDB());
-                }
-                Assert.Contains(fixture.Server.Store.Lookups().Tables[0].Rows.Cast<DataRow>(),
-                    r => (string)r["Description"] == "Medium" && (string)r[Shared.DataConstants._LOOKUP_TYPE_COLUMN] == LOOKUPTYPE.Priority.ToString());
-            }
-            finally
-            {
-                login.CurrentUserLanguage = language;
-                File.WriteAllText(lookups, saved);
-            }
-        }
-
-        /// <summary>A lookup value whose save the server fails (the call throws, the reply is empty) is sent again by the next save.</summary>
-        [Fact]
-        public void LookupValueOfAFailedSaveIsSavedByTheNextSave()
-        {
-            fixture.LogOnBehindTheLicenceCheck();
-            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
-            string language = login.CurrentUserLanguage;
-            string lookups = Path.Combine(fixture.Folder, "lookups.xml");
-            string saved = File.ReadAllText(lookups);
-            login.CurrentUserLanguage = string.Empty;
-            try
-            {
-                using (var form = new Form())
-                {
-                    var editor = new UCLookupEditor { Dock = DockStyle.Fill };
-                    form.Controls.Add(editor);
-                    form.Show();
-                    editor.LoadLookups();
-                    editor.EditMode = true;
-                    editor.ShowMode = SHOWMODE.EDIT;
-                    editor.LookupType = LOOKUPTYPE.Priority.ToString();
-                    editor.ShowType = LOOKUPEDITORSHOWTYPE.LOOKUP;
-                    editor.LoadData();
-                    Field<Button>(editor, "addNextButton").PerformClick();
-                    Field<pcTextBox>(editor, "valueTextBox").FieldText = "Urgent";
-                    // the server cannot read its lookups file, so the save call throws
+                    // a save that the server fails (the call throws, the reply is empty) leaves the value for the next save
                     File.WriteAllText(lookups, "unreadable");
                     using (WhileModal(() =>
                     {
@@ -559,7 +522,8 @@ namespace Zalterel.Tests
                     File.WriteAllText(lookups, saved);
                     Assert.True(editor.SaveDatatoDB());
                 }
-                Assert.Contains(fixture.Server.Store.Lookups().Tables[0].Rows.Cast<DataRow>(), r => (string)r["Description"] == "Urgent");
+                Assert.Contains(fixture.Server.Store.Lookups().Tables[0].Rows.Cast<DataRow>(),
+                    r => (string)r["Description"] == "Medium" && (string)r[Shared.DataConstants._LOOKUP_TYPE_COLUMN] == LOOKUPTYPE.Priority.ToString());
             }
             finally
             {
