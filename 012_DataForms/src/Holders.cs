@@ -2158,13 +2158,11 @@ namespace DataForms
         internal const string DISPLAYNAME = "DISPLAYNAME";
     }
 
-    /// <summary>Read by ucInvolvedPersonClothing.Designer.cs, ucInvolvedPersonClothing.cs, ucInvolvedPersonInjuries.Designer.cs, ucInvolvedPersonInjuries.cs.</summary>
+    /// <summary>Read by ucInvolvedPersonClothing.cs, ucInvolvedPersonInjuries.cs.</summary>
     internal static class VariableNames
     {
         internal const string dataDescriptionVanilla = Zalterel.Shared.DataConstants._LOOKUP_DESCRIPTION_COLUMN;
         internal const string dataID = Zalterel.Shared.DataConstants._LOOKUP_DATA_ID_COLUMN;
-        internal const string vehicleMake = "vehicleMake";
-        internal const string vehicleModel = "vehicleModel";
     }
 
     /// <summary>Read by ucIncidentReviews.cs, ucInvestigationLog.cs.</summary>
