@@ -320,6 +320,16 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>A label box given the next record's value shows that value.</summary>
+        [Fact]
+        public void LabelBoxHorizShowsEachValueAssigned()
+        {
+            var box = new pcLabelBoxHoriz();
+            box.FieldValue = "first record";
+            box.FieldValue = "second record";
+            Assert.Equal("second record", box.FieldText);
+        }
+
         private class DefaultFontEditor : FormTextEditor
         {
             public void Apply(string fontInfo) { SetDefaultFont(fontInfo); }

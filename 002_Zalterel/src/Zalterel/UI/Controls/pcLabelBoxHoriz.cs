@@ -79,18 +79,10 @@ namespace Zalterel.UI.Controls
             }
             set
             {
-                // The first value assigned becomes the display text. Later values go to Tag only,
-                // and the label keeps showing the first one.
+                // Each value assigned becomes the display text.
                 if (value == null) return;
 
-                if (string.IsNullOrEmpty(lblFieldValue.Text))
-                {
-                    lblFieldValue.Text = value.ToString();
-                }
-                else
-                {
-                    lblFieldValue.Tag = value;
-                }
+                lblFieldValue.Text = value.ToString();
             }
         }
 
