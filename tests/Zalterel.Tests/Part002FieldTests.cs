@@ -320,6 +320,41 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>Remove formatting from the context menu keeps the selected words.</summary>
+        [Fact]
+        public void TextEditorRemoveFormattingKeepsTheSelectedText()
+        {
+            var labels = new DataTable();
+            labels.Columns.Add("Key");
+            labels.Columns.Add("DisplayLabel1");
+            var before = App.Host.DelegateLanguageLabelsMethod;
+            App.Host.DelegateLanguageLabelsMethod = entity => new DataView(labels);
+            Zalterel.Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
+            try
+            {
+                var field = new pcTextEditor();
+                field.LoadRTFText(@"{\rtf1\ansi Report of the day}");
+                using (var editor = new FormTextEditor(field))
+                {
+                    string shown = null;
+                    ShowDialogWith(editor, () =>
+                    {
+                        var tx = Field<TXTextControl.TextControl>(editor, "txControl");
+                        tx.Select(0, 6);
+                        Raise(Field<ContextMenuStrip>(editor, "contextMenu"), "OnItemClicked",
+                            new ToolStripItemClickedEventArgs(Field<ToolStripMenuItem>(editor, "removeFormattingMenuItem")));
+                        shown = tx.Text;
+                        editor.Close();
+                    });
+                    Assert.Equal("Report of the day", shown.TrimEnd());
+                }
+            }
+            finally
+            {
+                App.Host.DelegateLanguageLabelsMethod = before;
+            }
+        }
+
         /// <summary>A label box given the next record's value shows that value.</summary>
         [Fact]
         public void LabelBoxHorizShowsEachValueAssigned()

@@ -1030,7 +1030,7 @@ namespace Zalterel.UI.Controls
                     {
                         if (txControl.CanCopy)
                         {
-                            txControl.Selection.Text = Localization.UiStrings.PlusCharacter;
+                            txControl.Selection.Text = txControl.Selection.Text;
                         }
                         break;
                     }
