@@ -142,6 +142,24 @@ namespace Zalterel.Tests
             }
         }
 
+        [Fact]
+        public void PositionWithFractionsReadsBackWhereTheDecimalMarkIsAComma()
+        {
+            System.Globalization.CultureInfo before = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                var converter = new Dundas.Charting.Wizard.WinControl.Design.ElementPositionConverter();
+                string text = converter.ConvertToString(new ElementPosition(10.5f, 20, 30.25f, 40));
+                ElementPosition back = (ElementPosition)converter.ConvertFromString(text);
+                Assert.Equal(new RectangleF(10.5f, 20, 30.25f, 40), back.ToRectangleF());
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = before;
+            }
+        }
+
         private static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);

@@ -41,7 +41,9 @@ using System.ComponentModel;using System.Globalization;namespace Dundas.Charting
 		{
 			if (destinationType == typeof(string)) 
 			{
-				return ((ElementPosition)value).ToString();
+				ElementPosition position = (ElementPosition)value;
+				culture = culture ?? CultureInfo.CurrentCulture;
+				return string.Format(culture, "{0}{4}{1}{4}{2}{4}{3}", position.X, position.Y, position.Width, position.Height, culture.TextInfo.ListSeparator);
 			}
 			return base.ConvertTo(context, culture, value, destinationType);
 		}
@@ -59,11 +61,12 @@ using System.ComponentModel;using System.Globalization;namespace Dundas.Charting
 					return new ElementPosition();
 				}
 				string s = (string)value;
-				string[] parts = s.Split(',');
+				culture = culture ?? CultureInfo.CurrentCulture;
+				string[] parts = s.Split(culture.TextInfo.ListSeparator[0]);
 				if (parts.Length == 4)
-					return new ElementPosition(float.Parse(parts[0], CultureInfo.CurrentCulture),
-						float.Parse(parts[1], CultureInfo.CurrentCulture),float.Parse(parts[2], CultureInfo.CurrentCulture),
-						float.Parse(parts[3], CultureInfo.CurrentCulture));
+					return new ElementPosition(float.Parse(parts[0], culture),
+						float.Parse(parts[1], culture),float.Parse(parts[2], culture),
+						float.Parse(parts[3], culture));
 				else
 					throw new ArgumentException(Demeanor.StringEncryptor.a(""));
 			}
