@@ -396,8 +396,8 @@ namespace DataForms
                                     {
                                         // Case-insensitive compare of the key text, so GUID
                                         // strings that differ only in letter case still count as
-                                        // the same person.
-                                        if (string.Compare(dtFlagTable.Rows[i][NorviVan.CrownConstants.PrimaryKeys.ActivityPerson].ToString(), parentActivityPersonID.ToString(), true) == 0)
+                                        // the same person. Rows an earlier pick deleted are skipped.
+                                        if (dtFlagTable.Rows[i].RowState != DataRowState.Deleted && string.Compare(dtFlagTable.Rows[i][NorviVan.CrownConstants.PrimaryKeys.ActivityPerson].ToString(), parentActivityPersonID.ToString(), true) == 0)
                                             dtFlagTable.Rows[i].Delete();
                                     }
 
