@@ -722,5 +722,38 @@ namespace Zalterel.Tests
                 Assert.Equal(ExecutableReportType.RE_InvestigativeFollowUpReport, options.ReportType);
             }
         }
+
+        /// <summary>A new attachment added to a saved case (AttachmentAdd, the add link's step; the attachment dialog closed): the row's user column names the logged-on user.</summary>
+        [Fact]
+        public void CaseAttachmentNamesTheUserWhoAddedIt()
+        {
+            var attachments = new DataTable("Attachments");
+            foreach (string column in new[] { "Col_IncidentId", "Col_Date", "Col_UserName", "Col_AttachmentId" })
+                attachments.Columns.Add(column);
+            DataRow added = attachments.NewRow();
+            added["Col_AttachmentId"] = Guid.NewGuid().ToString();
+            var links = new DataTable("Links");
+            links.Columns.Add("CaseID");
+            // the user's name, as the log-on reads it (the fixture leaves it out)
+            DataHandle.Instance.CurrentLoginInfo.LogonPersonName = (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Name");
+            using (var form = new Form())
+            using (var tab = new DataForms.Case.CaseViewAttachment())
+            using (var close = new Timer { Interval = 100 })
+            {
+                form.Controls.Add(tab);
+                form.Show();
+                typeof(SubEntityView).GetField("ContextRow", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tab, new ContextRowInfo { ID = Guid.NewGuid(), Title1 = "Warehouse case" });
+                foreach (string table in new[] { "dtAttachment_link", "dtLinkIncidentToCase" })
+                    typeof(DataForms.Case.CaseViewAttachment).GetField(table, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tab, links);
+                close.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => f.Modal && f.Visible)))
+                        dialog.DialogResult = DialogResult.Cancel;
+                };
+                close.Start();
+                typeof(DataForms.Case.CaseViewAttachment).GetMethod("AttachmentAdd", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tab, new object[] { added });
+                Assert.Equal(DataHandle.Instance.CurrentLoginInfo.LogonPersonName, added["Col_UserName"]);
+            }
+        }
     }
 }

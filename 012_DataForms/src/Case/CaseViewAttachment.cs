@@ -441,8 +441,8 @@ namespace DataForms.Case
 						if (dr.Table.Columns.Contains(SubEntityParam.col_SummaryObject))
 							dr[SubEntityParam.col_SummaryObject] = len;
 
-						// Col_UserName receives the application language code.
-						dr[SubEntityParam.Col_UserName] = Global.applangcode;
+						// Col_UserName receives the logged-on user's name.
+						dr[SubEntityParam.Col_UserName] = DataHandle.Instance.CurrentLoginInfo.LogonPersonName;
 						DataRow drLink = dtLinkIncidentToCase.NewRow();
 						// The first column of the link row takes the case id. The loop near the
 						// end compares attachment ids against this value.
