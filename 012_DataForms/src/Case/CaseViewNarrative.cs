@@ -768,7 +768,7 @@ namespace DataForms.Case
 				//loads narrative smart data
 				dlg.PopulateNarrativeInfo(dr[CaseConstants.NARRATIVE_TYPE_LOOKUPID_COL].ToString()
 					, dr["AUTHOR_ID"].ToString(), dr[CaseConstants.AUTHOR_COLUMNNAME].ToString()
-					, (bool)dr[CaseConstants.ISSEALED], dr.RowState == DataRowState.Added);
+					, (bool)dr[CaseConstants.ISSEALED], dr.RowState == DataRowState.Added || dr.RowState == DataRowState.Detached);
 
 				//set smart ctrl lock status based on mode
 				if (Mode == SmartPanel.Mode.EditMode)

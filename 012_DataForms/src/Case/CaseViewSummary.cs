@@ -582,11 +582,11 @@ namespace DataForms.Case
 
                 if (drNarrative.Table.Columns.Contains("RESTRICTEDBY"))
                 {
-                    editor.PopulateNarrativeInfo(drNarrative["NARRATIVETYPE"].ToString(), drNarrative["CREATEDBYID"].ToString(), drNarrative["RESTRICTEDBY"].ToString(), (bool)drNarrative["ISSSEALED"], drNarrative.RowState == DataRowState.Added);
+                    editor.PopulateNarrativeInfo(drNarrative["NARRATIVETYPE"].ToString(), drNarrative["CREATEDBYID"].ToString(), drNarrative["RESTRICTEDBY"].ToString(), (bool)drNarrative["ISSSEALED"], drNarrative.RowState == DataRowState.Added || drNarrative.RowState == DataRowState.Detached);
                 }
                 else
                 {
-                    editor.PopulateNarrativeInfo(drNarrative["NARRATIVETYPE"].ToString(), drNarrative["CREATEDBYID"].ToString(), string.Empty, (bool)drNarrative["ISSSEALED"], drNarrative.RowState == DataRowState.Added);
+                    editor.PopulateNarrativeInfo(drNarrative["NARRATIVETYPE"].ToString(), drNarrative["CREATEDBYID"].ToString(), string.Empty, (bool)drNarrative["ISSSEALED"], drNarrative.RowState == DataRowState.Added || drNarrative.RowState == DataRowState.Detached);
                 }
 
                 // The narrative type is locked only in CLEARED mode, following the NEW-CASE_TYPE

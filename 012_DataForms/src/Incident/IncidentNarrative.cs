@@ -436,7 +436,7 @@ namespace DataForms.Incident
                         editor.ReadOnly = !DataHandle.Instance.CurrentLoginInfo.AllowedEditingNonAuthorNarratives;
                 }
 
-                editor.PopulateNarrativeInfo(drNarrative["NarrativeTypeLookupID"].ToString(), drNarrative["NarrativeAuthorNameLookupID"].ToString(), drNarrative["NarrativeAuthorNameLookup"].ToString(), (bool)drNarrative[UIFieldsConstant.Sealed], drNarrative.RowState == DataRowState.Added);
+                editor.PopulateNarrativeInfo(drNarrative["NarrativeTypeLookupID"].ToString(), drNarrative["NarrativeAuthorNameLookupID"].ToString(), drNarrative["NarrativeAuthorNameLookup"].ToString(), (bool)drNarrative[UIFieldsConstant.Sealed], drNarrative.RowState == DataRowState.Added || drNarrative.RowState == DataRowState.Detached);
 
                 if (this.Mode == SmartPanel.Mode.RECORD)
                     editor.NarrativeTypeLockStatus = DataHandle.Instance.CurrentLoginInfo.FieldPrivs["AccessNarrativeTypes"].Locked;

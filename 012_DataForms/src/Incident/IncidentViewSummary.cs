@@ -428,10 +428,10 @@ namespace DataForms.Incident
                 }
                 if (row.Table.Columns.Contains("NARRATIVEAUTHOR"))
                     narrativeEditor.PopulateNarrativeInfo(row["NARRATIVETYPELOOKUPID"].ToString(), row["NARRATIVEAUTHORID"].ToString(),
-                        row["NARRATIVEAUTHOR"].ToString(), (bool)row["LOCKEDAFTERSEAL"], row.RowState == DataRowState.Added);
+                        row["NARRATIVEAUTHOR"].ToString(), (bool)row["LOCKEDAFTERSEAL"], row.RowState == DataRowState.Added || row.RowState == DataRowState.Detached);
                 else
                     narrativeEditor.PopulateNarrativeInfo(row["NARRATIVETYPELOOKUPID"].ToString(), row["NARRATIVEAUTHORID"].ToString(),
-                        string.Empty, (bool)row["LOCKEDAFTERSEAL"], row.RowState == DataRowState.Added);
+                        string.Empty, (bool)row["LOCKEDAFTERSEAL"], row.RowState == DataRowState.Added || row.RowState == DataRowState.Detached);
                 // The narrative-type field follows the user's field privilege only in Edit mode.
                 if (Mode == Zalterel.UI.Controls.SmartPanel.Mode.Edit)
                     narrativeEditor.NarrativeTypeLockStatus = DataHandle.Instance.CurrentLoginInfo.FieldPrivs["MDDD_DPP_NARRATIVE_TYPE_LKUP"].Locked;
