@@ -1573,6 +1573,7 @@ namespace DataForms
         internal const string CaptionFontName = "CaptionFontName";
         internal const string ColonSpace = "ColonSpace";
         internal const string DeliveryByFieldLabel = "DeliveryByFieldLabel";
+        internal const string DeliveryByColumn = "DeliveryByColumn";
         internal const string DeliveryByIdColumn = "DeliveryByIdColumn";
         internal const string DeploymentTimeColumn = "DeploymentTimeColumn";
         internal const string DeploymentTimeFieldLabel = "DeploymentTimeFieldLabel";
@@ -1588,6 +1589,7 @@ namespace DataForms
         internal const string RecalculateLinkText = "RecalculateLinkText";
         internal const string SummaryFieldLabel = "SummaryFieldLabel";
         internal const string TakenByFieldLabel = "TakenByFieldLabel";
+        internal const string TakenByColumn = "TakenByColumn";
         internal const string TakenByIdColumn = "TakenByIdColumn";
         internal const string TimeInOnSiteColumn = "TimeInOnSiteColumn";
         internal const string TimeInOnSiteFieldLabel = "TimeInOnSiteFieldLabel";

@@ -491,7 +491,7 @@ namespace DataForms
             this.s_inOutTakenBy.AddButtonVisible = true;
             this.s_inOutTakenBy.BackColor = System.Drawing.Color.Transparent;
             this.s_inOutTakenBy.ClearButtonVisible = true;
-            this.s_inOutTakenBy.ColumnName = MsInvolvedOrgConstants.InvolvedOrganizationName;
+            this.s_inOutTakenBy.ColumnName = MsInvolvedOrgConstants.TakenByColumn;
             this.s_inOutTakenBy.ColumnNameID = MsInvolvedOrgConstants.TakenByIdColumn;
             this.s_inOutTakenBy.ExcludeLocked = false;
             this.s_inOutTakenBy.FieldLabel = MsInvolvedOrgConstants.TakenByFieldLabel;
@@ -517,7 +517,7 @@ namespace DataForms
             this.s_inOutDeliveryBy.AddButtonVisible = true;
             this.s_inOutDeliveryBy.BackColor = System.Drawing.Color.Transparent;
             this.s_inOutDeliveryBy.ClearButtonVisible = true;
-            this.s_inOutDeliveryBy.ColumnName = MsInvolvedOrgConstants.InvolvedOrganizationResponseAttributeDescription;
+            this.s_inOutDeliveryBy.ColumnName = MsInvolvedOrgConstants.DeliveryByColumn;
             this.s_inOutDeliveryBy.ColumnNameID = MsInvolvedOrgConstants.DeliveryByIdColumn;
             this.s_inOutDeliveryBy.ExcludeLocked = false;
             this.s_inOutDeliveryBy.FieldLabel = MsInvolvedOrgConstants.DeliveryByFieldLabel;

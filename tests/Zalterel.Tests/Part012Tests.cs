@@ -755,5 +755,33 @@ namespace Zalterel.Tests
                 Assert.Equal(DataHandle.Instance.CurrentLoginInfo.LogonPersonName, added["Col_UserName"]);
             }
         }
+
+        /// <summary>An organization response row loaded in its panel (DataSource) whose taken-by and delivery-by users the user then picks, read back (GetChanges): the users go to their own columns; the organization, the description and the panel's titles stay.</summary>
+        [Fact]
+        public void ResponsePanelKeepsTheOrganizationWhenItsUsersChange()
+        {
+            var responses = new DataTable("Responses");
+            foreach (string column in new[] { "InvolvedOrganizationName", "InvolvedOrganizationResponseAttributeDescription", "TakenByColumn", "TakenByIdColumn", "DeliveryByColumn", "DeliveryByIdColumn" })
+                responses.Columns.Add(column);
+            DataRow row = responses.Rows.Add("Harbour Patrol", "Escort", "", "", "", "");
+            using (var form = new Form())
+            using (var panel = new ucInvolvedOrganizationResponse())
+            {
+                form.Controls.Add(panel);
+                form.Show();
+                panel.DataSource = row;
+                foreach (string box in new[] { "s_inOutTakenBy", "s_inOutDeliveryBy" })
+                {
+                    pcBrowserBox user = Field<pcBrowserBox>(panel, box);
+                    user.FieldText = "J. Smith";
+                    user.FieldValue = Guid.NewGuid().ToString();
+                    user.MakeDirty();
+                }
+                panel.GetChanges();
+                Assert.Equal(new object[] { "Harbour Patrol", "Escort", "J. Smith", "J. Smith" }, new[] { row["InvolvedOrganizationName"], row["InvolvedOrganizationResponseAttributeDescription"], row["TakenByColumn"], row["DeliveryByColumn"] });
+                Assert.Equal("Harbour Patrol", panel.Title);
+                Assert.Equal(" - Escort", panel.TitleRight);
+            }
+        }
     }
 }
