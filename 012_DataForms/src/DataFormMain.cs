@@ -515,13 +515,13 @@ namespace DataForms
                 // row id and the record is only viewed.
                 if (bool.TryParse(((object[])args.MethodArgs)[1].ToString(), out isEdit))
                 {
-                    // With more than two arguments, index 3 is read, so at least four must be
-                    // passed. If the owner is missing or is not a window, args.Result is left
+                    // With more than two arguments, index 2 is the owner and index 3, when passed,
+                    // the row id. If the owner is missing or is not a window, args.Result is left
                     // unset.
                     if (((object[])args.MethodArgs).Length > 2)
                     {
                         var owner = ((object[])args.MethodArgs)[2] as System.Windows.Forms.IWin32Window;
-                        var RowID = ((object[])args.MethodArgs)[3];
+                        var RowID = ((object[])args.MethodArgs).Length > 3 ? ((object[])args.MethodArgs)[3] : null;
 
                         if (owner != null)
                         {

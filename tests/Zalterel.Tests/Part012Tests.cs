@@ -51,6 +51,33 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>Another module's selection viewer asked for with its entity, the edit flag and its owner window (no row id): the viewer opens over the owner.</summary>
+        [Fact]
+        public void SelectionViewerOpensForAnOwnerWithoutARowId()
+        {
+            bool shown = false;
+            using (var form = new Form())
+            using (var module = new DataFormMain())
+            using (var close = new Timer { Interval = 100 })
+            {
+                form.Controls.Add(module.BodyRegion);
+                form.Show();
+                module.OnLogin(DataHandle.Instance.CurrentLoginInfo);
+                close.Tick += (s, e) =>
+                {
+                    foreach (RecordViewer viewer in System.Linq.Enumerable.ToList(System.Linq.Enumerable.OfType<RecordViewer>(Application.OpenForms)))
+                        if (viewer.Visible)
+                        {
+                            shown = true;
+                            viewer.DialogResult = DialogResult.Cancel;
+                        }
+                };
+                close.Start();
+                module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "LoadFilterScreenResultsTargetMethodName", MethodArgs = new object[] { "Incidents", bool.TrueString, form } });
+            }
+            Assert.True(shown);
+        }
+
         /// <summary>The module as the main window loads it at log-on: created, its entities known, the default screen selected.</summary>
         [Fact]
         public void ModuleLoadsAsTheMainWindowLoadsIt()
