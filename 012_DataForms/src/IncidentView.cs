@@ -574,7 +574,8 @@ namespace DataForms
       if (_localEntityRow == null) return false;
 
       // Unsaved edits are never thrown away. Reloading happens only when the form is clean, and a
-      // successful reload returns true right away without rebuilding titles or related cases.
+      // successful reload takes the reloaded row and returns true right away without rebuilding
+      // titles or related cases.
       if (!IsDirty())
       {
 
@@ -584,6 +585,7 @@ namespace DataForms
         if (DataHelper.DataTransferLoad(ref EntityDetailsDataSet, RecordSaveAction,
                   ContextRow.ID.ToString()) == DataTransferStatus.Success)
         {
+          _localEntityRow = EntityDetailsDataSet.Tables[SQLConstants.TBL_DETAILS].Rows[0];
           Cursor = Cursors.Default;
           return true;
         }

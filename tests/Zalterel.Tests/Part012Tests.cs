@@ -78,6 +78,23 @@ namespace Zalterel.Tests
             Assert.True(shown);
         }
 
+        /// <summary>An open incident in edit mode (as the list's row selection leaves it after a save), refreshed while clean (RefreshIncidentState reloads it), then locked from its toolbar: the server keeps it locked.</summary>
+        [Fact]
+        public void LockAfterRefreshLocksTheReloadedRecord()
+        {
+            string id = StoreIncident("Refreshed incident");
+            using (var form = new Form())
+            using (DataFormMain module = OpenIncident(form, id))
+            using (AnsweringYes())
+            {
+                var view = Field<IncidentView>(module, "ivIncidentView");
+                typeof(DefaultView).GetField("_recordSaveAction", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(view, RecordSaveActions.Edit);
+                Assert.True((bool)typeof(IncidentView).GetMethod("RefreshIncidentState", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, null));
+                ClickToolbar(view, Field<ToolStripButton>(view, "tsbtnLockRecord"));
+                Assert.Equal(bool.TrueString, fixture.Server.Store.Record("customIncident", id).Tables["TBL_DETAILS"].Rows[0]["aap"]);
+            }
+        }
+
         /// <summary>The module as the main window loads it at log-on: created, its entities known, the default screen selected.</summary>
         [Fact]
         public void ModuleLoadsAsTheMainWindowLoadsIt()
