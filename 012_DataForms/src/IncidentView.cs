@@ -509,7 +509,7 @@ namespace DataForms
       {
         DataTransferStatus dataTransferResult = DataHelper.DataTransferLoad(ref EntityDetailsDataSet, RecordSaveAction,
             selectedId);
-        error = (DataTransferStatus.Success != dataTransferResult);
+        error = (DataTransferStatus.Failed == dataTransferResult);
 
         if (!error)
         {
@@ -523,9 +523,7 @@ namespace DataForms
           ContextRow.ID = new Guid(selectedId);
           var incidentID = new Guid(selectedId);
 
-          // The load result is checked twice: anything other than Success counts as an error, yet
-          // ReadOnly is then tested. So readOnly can only come out true if the error check lets a
-          // ReadOnly result through.
+          // Only Failed counts as an error: a ReadOnly result still loads the record, as read-only.
           readOnly = dataTransferResult == DataTransferStatus.ReadOnly;
           // The record is treated as locked when its closed flag, read as lower-case text, equals
           // SQLConstants.ONE; any other value, including an empty cell, leaves it unlocked.
@@ -574,8 +572,8 @@ namespace DataForms
       if (_localEntityRow == null) return false;
 
       // Unsaved edits are never thrown away. Reloading happens only when the form is clean, and a
-      // successful reload takes the reloaded row and returns true right away without rebuilding
-      // titles or related cases.
+      // successful (or read-only) reload takes the reloaded row and returns true right away without
+      // rebuilding titles or related cases.
       if (!IsDirty())
       {
 
@@ -583,7 +581,7 @@ namespace DataForms
         EntityDetailsDataSet.Clear();
 
         if (DataHelper.DataTransferLoad(ref EntityDetailsDataSet, RecordSaveAction,
-                  ContextRow.ID.ToString()) == DataTransferStatus.Success)
+                  ContextRow.ID.ToString()) != DataTransferStatus.Failed)
         {
           _localEntityRow = EntityDetailsDataSet.Tables[SQLConstants.TBL_DETAILS].Rows[0];
           Cursor = Cursors.Default;
