@@ -182,12 +182,13 @@ namespace DataForms.Person
         /// <returns>True when the listpane has data</returns>
         internal bool PopulateList(ContextRowInfo ContextRow)
         {
-            // Resets paging to the first page before loading a new record so old row bounds do not
-            // carry over.
+            // Resets paging to the first page and the record count before loading a new record so
+            // old row bounds and the old record's count do not carry over.
             bool result = false;
             DisableToolbarButtons();
             iTop = 1;
             iLast = iRecordsPerPage;
+            iTotRec = 0;
 
             if (ContextRow != null)
             {
@@ -201,8 +202,8 @@ namespace DataForms.Person
 
                 RefreshToolbars();
 
-                // The query runs in the background, so the total read here may still be the one
-                // from the previous record when this returns.
+                // The query runs in the background, so the total read here is the new record's only
+                // once that query has counted; until then it is zero, never the previous record's.
                 result = iTotRec > 0;
             }
 
