@@ -460,5 +460,89 @@ namespace Zalterel.Tests
                 Assert.Equal("Cancel", Field<Button>(dialog, "btnCancel").Text);
             }
         }
+    
+
+        /// <summary>Stores the report categories that the category editor reads (a title and its edit row, all names alike).</summary>
+        private void StoreCategories(params string[] titles)
+        {
+            var ds = new DataSet(Global.REPORT_SETTING_DS);
+            DataTable categories = ds.Tables.Add(Global.TABLE_REPORT_CATEGORY), edits = ds.Tables.Add(Global.TABLE_REPORT_CATEGORY_EDIT);
+            categories.Columns.Add(Global.REPORT_CATEGORY_ID);
+            categories.Columns.Add(Global.REPORT_TITLE);
+            categories.Columns.Add(Global.REPORT_DISPLAY_ORDER, typeof(int));
+            foreach (string column in new[] { Global.REPORT_CATEGORY_ID, Global.REPORT_CATEGORY_NAME_CHINESE, Global.REPORT_CATEGORY_PRINT_NAME_CHINESE,
+                Global.REPORT_CATEGORY_PRINT_NAME_ENGLISH, Global.REPORT_CATEGORY_PRINT_NAME_FRENCH, Global.REPORT_CATEGORY_PRINT_NAME_GERMAN,
+                Global.REPORT_CATEGORY_PRINT_NAME_ITALIAN, Global.REPORT_CATEGORY_EDITOR })
+                edits.Columns.Add(column);
+            foreach (string column in new[] { Global.REPORT_NEW_RECORD, Global.REPORT_UPDATE_RECORD, Global.REPORT_DELETE_RECORD })
+                edits.Columns.Add(column, typeof(bool)).DefaultValue = false;
+            for (int i = 0; i < titles.Length; i++)
+            {
+                string id = Guid.NewGuid().ToString(), t = titles[i];
+                categories.Rows.Add(id, t, i);
+                edits.Rows.Add(id, t, t, t, t, t, t, t);
+            }
+            fixture.Server.Reports.DeleteSettings(Global.METHOD_GET_REPORTS_SETTING, string.Empty);
+            fixture.Server.Reports.SaveSettings(Global.METHOD_GET_REPORTS_SETTING, string.Empty, ds);
+        }
+
+        /// <summary>Opens the category editor (by its own Show, or as open does), runs the steps in it with its tree, then closes it.</summary>
+        private static void InCategoryEditor(Action<Form, TreeView> steps, Action open = null)
+        {
+            Exception failed = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form editor = Application.OpenForms.OfType<ReportCategoryEditor>().FirstOrDefault(f => f.Visible);
+                if (editor == null)
+                    return;
+                timer.Stop();
+                try
+                {
+                    steps(editor, Field<TreeView>(editor, "treeReportCategory"));
+                }
+                catch (Exception ex)
+                {
+                    failed = ex;
+                }
+                editor.BeginInvoke(new Action(editor.Close));
+            };
+            using (timer)
+            {
+                timer.Start();
+                if (open != null)
+                    open();
+                else
+                    using (var editor = new ReportCategoryEditor())
+                        editor.Show();
+            }
+            if (failed != null)
+                throw new InvalidOperationException("The category editor failed", failed);
+        }
+
+        /// <summary>A mouse click on the node: it is selected, then the editor shows its names.</summary>
+        private static void ClickNode(Form editor, TreeView tree, int index)
+        {
+            tree.SelectedNode = tree.Nodes[index];
+            editor.GetType().GetMethod("treeReportrCategory_afterSelected", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(editor, new object[] { tree, new TreeNodeMouseClickEventArgs(tree.Nodes[index], MouseButtons.Left, 1, 0, 0) });
+        }
+
+        /// <summary>Delete, pressed twice: the second press deletes the node selected after the first, which was not clicked.</summary>
+        [Fact]
+        public void CategoriesDeletedOneAfterAnotherAreBothDeleted()
+        {
+            StoreCategories("Audit", "Crime");
+            DataSet categories = null;
+            InCategoryEditor((editor, tree) =>
+            {
+                ClickNode(editor, tree, 0);
+                Field<Button>(editor, "btnDelete").PerformClick();
+                Field<Button>(editor, "btnDelete").PerformClick();
+                Assert.Empty(tree.Nodes);
+                categories = Field<DataSet>(editor, "_reportCategoryDs");
+            });
+            Assert.All(categories.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()), r => Assert.Equal(DataRowState.Deleted, r.RowState));
+        }
     }
 }

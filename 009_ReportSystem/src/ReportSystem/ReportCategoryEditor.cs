@@ -238,6 +238,8 @@ namespace ReportSystem
         {
             if (this.treeReportCategory.SelectedNode != null)
             {
+                // The edit row deleted below is the selected node's, also when it was selected without a click.
+                DisplayRowValues(((DataRow)treeReportCategory.SelectedNode.Tag)[Global.REPORT_CATEGORY_ID].ToString());
                 ((DataRow)treeReportCategory.SelectedNode.Tag).Delete();
 
                 this.treeReportCategory.Nodes.Remove(treeReportCategory.SelectedNode);
