@@ -544,5 +544,32 @@ namespace Zalterel.Tests
             });
             Assert.All(categories.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()), r => Assert.Equal(DataRowState.Deleted, r.RowState));
         }
+    
+
+        /// <summary>A category is added while another is shown, then a third is clicked: each title stays its own.</summary>
+        [Fact]
+        public void AddedCategoryLeavesTheShownCategorysTitle()
+        {
+            StoreCategories("Audit", "Crime");
+            LoginInfo login = DataHandle.Instance.CurrentLoginInfo;
+            string language = login.CurrentUserLanguage;
+            login.CurrentUserLanguage = Global.LANGUAGE_EN_US;
+            string[] titles = null;
+            try
+            {
+                InCategoryEditor((editor, tree) =>
+                {
+                    ClickNode(editor, tree, 0);
+                    Field<Button>(editor, "btnAdd").PerformClick();
+                    ClickNode(editor, tree, 1);
+                    titles = tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                });
+            }
+            finally
+            {
+                login.CurrentUserLanguage = language;
+            }
+            Assert.Equal(new[] { "Audit", "Crime", Global.REPORT_CATEGORY_PRINT_NAME_ENGLISH }, titles);
+        }
     }
 }

@@ -228,8 +228,10 @@ namespace ReportSystem
             TreeNode tn = new TreeNode(reportCategoryRow[Global.REPORT_TITLE].ToString());
             tn.Tag = reportCategoryRow;
             this.treeReportCategory.Nodes.Add(tn);
-            // The new node is not selected, so _nodeCurrentTreeNode still refers to the previous
-            // node.
+            // The new node is selected and current, so that its names and title are written back
+            // to it, and Delete deletes it.
+            this.treeReportCategory.SelectedNode = tn;
+            _nodeCurrentTreeNode = tn;
             DisplayRowValues(reportCategoryRow[Global.REPORT_CATEGORY_ID].ToString());
             this.EnableEditButton(true);
         }
