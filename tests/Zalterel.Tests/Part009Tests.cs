@@ -546,7 +546,7 @@ namespace Zalterel.Tests
         }
     
 
-        /// <summary>A category is added while another is shown, then a third is clicked: each title stays its own.</summary>
+        /// <summary>A category is added while another is shown and edited, then a third is clicked: each keeps its own title.</summary>
         [Fact]
         public void AddedCategoryLeavesTheShownCategorysTitle()
         {
@@ -560,6 +560,7 @@ namespace Zalterel.Tests
                 InCategoryEditor((editor, tree) =>
                 {
                     ClickNode(editor, tree, 0);
+                    Field<Zalterel.UI.Controls.pcTextBox>(editor, "chTextBoxEnglish").FieldText = "Audits";
                     Field<Button>(editor, "btnAdd").PerformClick();
                     ClickNode(editor, tree, 1);
                     titles = tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
@@ -569,7 +570,7 @@ namespace Zalterel.Tests
             {
                 login.CurrentUserLanguage = language;
             }
-            Assert.Equal(new[] { "Audit", "Crime", Global.REPORT_CATEGORY_PRINT_NAME_ENGLISH }, titles);
+            Assert.Equal(new[] { "Audits", "Crime", Global.REPORT_CATEGORY_PRINT_NAME_ENGLISH }, titles);
         }
     }
 }

@@ -193,6 +193,8 @@ namespace ReportSystem
 
         private void btnAdd_Clicked(object sender, EventArgs e)
         {
+            // Pending edits are saved to the shown row before the new one is displayed.
+            UpdateDataRow();
             //creating new data row
             DataRow reportCategoryEditRow = _reportCategoryDs.Tables[Global.TABLE_REPORT_CATEGORY_EDIT].NewRow();
             reportCategoryEditRow[Global.REPORT_CATEGORY_ID] = Guid.NewGuid();
