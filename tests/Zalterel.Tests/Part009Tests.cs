@@ -572,5 +572,19 @@ namespace Zalterel.Tests
             }
             Assert.Equal(new[] { "Audits", "Crime", Global.REPORT_CATEGORY_PRINT_NAME_ENGLISH }, titles);
         }
+    
+
+        /// <summary>A category is added and cancelled: the stored categories stay listed.</summary>
+        [Fact]
+        public void CancelledCategoryLeavesTheStoredOnes()
+        {
+            StoreCategories("Audit");
+            InCategoryEditor((editor, tree) =>
+            {
+                Field<Button>(editor, "btnAdd").PerformClick();
+                Field<Button>(editor, "btnCanel").PerformClick();
+                Assert.Equal(new[] { "Audit" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            });
+        }
     }
 }

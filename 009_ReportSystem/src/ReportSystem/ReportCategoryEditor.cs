@@ -48,6 +48,9 @@ namespace ReportSystem
             {
                 using (XmlReader reader = XmlReader.Create(new System.IO.StringReader(dsXml), new XmlReaderSettings() { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
                     ds.ReadXml(reader);
+                // The rows read are the saved state: only later edits are changes, which Save sends
+                // and Cancel rejects.
+                ds.AcceptChanges();
 
                 // The DataSet is kept after the using block disposes it. DataSet disposal does not
                 // clear its tables, so the data stays readable.
