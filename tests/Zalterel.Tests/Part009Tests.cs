@@ -574,7 +574,7 @@ namespace Zalterel.Tests
         }
     
 
-        /// <summary>A category is added and cancelled: the stored categories stay listed.</summary>
+        /// <summary>A category is added and cancelled: the stored categories stay listed, and a click on one writes nothing back.</summary>
         [Fact]
         public void CancelledCategoryLeavesTheStoredOnes()
         {
@@ -584,6 +584,8 @@ namespace Zalterel.Tests
                 Field<Button>(editor, "btnAdd").PerformClick();
                 Field<Button>(editor, "btnCanel").PerformClick();
                 Assert.Equal(new[] { "Audit" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                ClickNode(editor, tree, 0);
+                Assert.Null(Field<DataSet>(editor, "_reportCategoryDs").GetChanges());
             });
         }
     }

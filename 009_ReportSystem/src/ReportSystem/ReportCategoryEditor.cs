@@ -188,8 +188,9 @@ namespace ReportSystem
         private void btnCanel_click(object sender, EventArgs e)
         {
             // Rolls back everything since the last successful save, including adds and deletes,
-            // then rebuilds the tree from the restored rows.
+            // clears the boxes of the row shown, then rebuilds the tree from the restored rows.
             _reportCategoryDs.RejectChanges();
+            ResetControl();
             DisplayTreeView();
             EnableEditButton(false);
         }
