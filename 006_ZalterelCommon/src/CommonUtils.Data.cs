@@ -261,10 +261,6 @@ namespace Zalterel.Common
             if (statusResult.Equals(DataTransferConstants.DataTransferParamStatusSqlException))
             {
                 statusError = dtResult.Parameters[DataTransferConstants.DataTransferParamDetail].ToString();
-                // A SQL exception status returns here without showing any message box, so only the
-                // exception, security, undefined and client token paths reach the display step
-                // below.
-                return;
             }
             else if (statusResult.Equals(DataTransferConstants.DataTransferParamStatusSecurityException))
             {

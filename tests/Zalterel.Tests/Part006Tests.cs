@@ -899,5 +899,16 @@ namespace Zalterel.Tests
                 Zalterel.Utilities.MiscUtils.SaveIsGridsAccessible();
             }
         }
+
+        [Fact]
+        public void ServerSqlExceptionIsShownToTheUser()
+        {
+            var result = new Shared.DataTransfer();
+            result.Parameters[DataTransferConstants.DataTransferParamDetail] = "deadlock";
+            bool shown = false;
+            using (Answer<MessageBoxEx.MessageBoxExForm>(box => { shown = true; box.Close(); }))
+                CommonUtils.DataTransferErrorHandler(DataTransferConstants.DataTransferParamStatusSqlException, result, CommonUtils.DataTransferTask.Saving);
+            Assert.True(shown);
+        }
     }
 }
