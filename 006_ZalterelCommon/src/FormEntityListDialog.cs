@@ -93,7 +93,7 @@ namespace Zalterel.Common
 		private void LoadLabels()
 		{
 			Text = Host.GetLanguageLabelById(LiteralConstants.LblId_Lookup);
-			string lbl = Host.GetLanguageLabelById(LiteralConstants.LblId_ViewDetails);
+			string lbl = Host.GetLanguageLabelById(LiteralConstants.LblId_Close);
 			_toolTip.SetToolTip(_exitButton, lbl);
 			// Labels are cut to fit the buttons. With a limit of 8, "Quick Addition" becomes
 			// "Quick Ad..". A text no longer than the limit is kept as is.

@@ -1841,13 +1841,13 @@ namespace Zalterel.Common
         public const string ItemDescTitle = "ItemDescTitle";
         public const string LastActivePrefix = "LastActivePrefix";
         public const string LastActivityDate = "LastActivityDate";
+        public const string LblId_Close = "LblId_Close";
         public const string LblId_EditDetails = "LblId_EditDetails";
         public const string LblId_FailedFormQueryAttempt = "LblId_FailedFormQueryAttempt";
         public const string LblId_Lookup = "LblId_Lookup";
         public const string LblId_MaximumRecordsDispalyed = "LblId_MaximumRecordsDispalyed";
         public const string LblId_QuickAdd = "LblId_QuickAdd";
         public const string LblId_Select = "LblId_Select";
-        public const string LblId_ViewDetails = "LblId_ViewDetails";
         public const string LinkedIncidentDateTitle = "LinkedIncidentDateTitle";
         public const string LinkedIncidentDescTitle = "LinkedIncidentDescTitle";
         public const string LocationTitle = "LocationTitle";

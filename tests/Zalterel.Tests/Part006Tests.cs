@@ -910,5 +910,21 @@ namespace Zalterel.Tests
                 CommonUtils.DataTransferErrorHandler(DataTransferConstants.DataTransferParamStatusSqlException, result, CommonUtils.DataTransferTask.Saving);
             Assert.True(shown);
         }
+
+        [Fact]
+        public void EntityListDialogLabelsItsCloseButtonClose()
+        {
+            var before = App.Host.DelegateLanguageLabelByIdMethod;
+            App.Host.DelegateLanguageLabelByIdMethod = id => "label:" + id;
+            try
+            {
+                using (var dialog = new FormEntityListDialog())
+                    Assert.Equal("label:" + LiteralConstants.LblId_Close, Field<ToolTip>(dialog, "_toolTip").GetToolTip(Field<Button>(dialog, "_exitButton")));
+            }
+            finally
+            {
+                App.Host.DelegateLanguageLabelByIdMethod = before;
+            }
+        }
     }
 }
