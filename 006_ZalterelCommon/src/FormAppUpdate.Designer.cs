@@ -66,8 +66,9 @@ namespace Zalterel.Common
             this.btn_StartDownload.Name = "btn_StartDownload";
             this.btn_StartDownload.Size = new System.Drawing.Size(80, 23);
             this.btn_StartDownload.TabIndex = 2;
-            this.btn_StartDownload.Text = "Cancel";
+            this.btn_StartDownload.Text = "Download";
             this.btn_StartDownload.UseVisualStyleBackColor = true;
+            this.btn_StartDownload.Click += new System.EventHandler(this.btn_BrowseDownloadURL_Click);
             this.btn_StartDownload.Click += new System.EventHandler(this.btn_Cancel_Click);
             // 
             // lbl_Icon

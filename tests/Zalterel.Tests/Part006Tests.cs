@@ -926,5 +926,38 @@ namespace Zalterel.Tests
                 App.Host.DelegateLanguageLabelByIdMethod = before;
             }
         }
+
+        [Fact]
+        public void UpdateFormDownloadsTheUpdateWhenItsButtonIsPressed()
+        {
+            fixture.LogOnBehindTheLicenceCheck();
+            // the stand-in answers a plain request of any address with its page, which stands for the update file
+            AppUpdate.Updateurl = fixture.Server.BaseUrl;
+            AppUpdate.Updatefile = "update-" + Guid.NewGuid().ToString("N") + ".application";
+            string downloaded = Path.GetTempPath() + AppUpdate.Updatefile;
+            try
+            {
+                using (var update = new FormAppUpdate())
+                {
+                    // the install that follows the download (the installer, then the program's exit) is left out
+                    var client = Field<WebClient>(update, "_wc");
+                    client.DownloadFileCompleted -= (System.ComponentModel.AsyncCompletedEventHandler)Delegate.CreateDelegate(typeof(System.ComponentModel.AsyncCompletedEventHandler),
+                        update, typeof(FormAppUpdate).GetMethod("_wc_DownloadFileCompleted", BindingFlags.Instance | BindingFlags.NonPublic));
+                    update.Show();
+                    Field<Button>(update, "btn_StartDownload").PerformClick();
+                    for (int i = 0; i < 200 && client.IsBusy; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                    }
+                    Assert.True(File.Exists(downloaded) && new FileInfo(downloaded).Length > 0);
+                    Assert.False(update.IsDisposed);
+                }
+            }
+            finally
+            {
+                File.Delete(downloaded);
+            }
+        }
     }
 }
