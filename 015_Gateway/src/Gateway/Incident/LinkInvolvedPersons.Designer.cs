@@ -52,8 +52,8 @@ namespace Gateway.Incident
             this.ucHeightWeight2.CurrentDisplayMode = Zalterel.Common.UCHeightWeight.ControlMode.Pounds;
             this.ucHeightWeight2.FieldLabel = "TabID:InfoTabId";
             this.ucHeightWeight2.FieldPermissions = null;
-            this.ucHeightWeight2.FieldText = "FieldText:WeightInformation";
-            this.ucHeightWeight2.FieldValue = "FieldValue:WeightInformation";
+            this.ucHeightWeight2.FieldText = "";
+            this.ucHeightWeight2.FieldValue = "";
             this.ucHeightWeight2.ForeColor = System.Drawing.Color.Black;
             this.ucHeightWeight2.Location = new System.Drawing.Point(244, 128);
             this.ucHeightWeight2.Name = "ucHeightWeight2";
@@ -68,8 +68,8 @@ namespace Gateway.Incident
             this.ucHeightWeight1.CurrentDisplayMode = Zalterel.Common.UCHeightWeight.ControlMode.Feet;
             this.ucHeightWeight1.FieldLabel = "TabID:GenderTabId";
             this.ucHeightWeight1.FieldPermissions = null;
-            this.ucHeightWeight1.FieldText = "FieldText:Weight";
-            this.ucHeightWeight1.FieldValue = "FieldValue:WeightInformation";
+            this.ucHeightWeight1.FieldText = "";
+            this.ucHeightWeight1.FieldValue = "";
             this.ucHeightWeight1.ForeColor = System.Drawing.Color.Black;
             this.ucHeightWeight1.Location = new System.Drawing.Point(154, 128);
             this.ucHeightWeight1.Name = "ucHeightWeight1";
@@ -354,7 +354,7 @@ namespace Gateway.Incident
             this.calDateOfBirth.DisplayFormat = Zalterel.UI.Controls.pcDateTime.DateTimeDisplayFormat.DateOnly;
             this.calDateOfBirth.FieldLabel = "TabID: GenderTabID";
             this.calDateOfBirth.FieldPermissions = null;
-            this.calDateOfBirth.FieldText = "FieldText:DateOfBirth";
+            this.calDateOfBirth.FieldText = "";
             this.calDateOfBirth.FieldValue = new System.DateTime(2006, 5, 5, 0, 0, 0, 0);
             this.calDateOfBirth.IsMaskValidationFailed = false;
             this.calDateOfBirth.LabelForeColor = System.Drawing.SystemColors.WindowText;
