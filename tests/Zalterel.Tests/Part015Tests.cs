@@ -331,6 +331,32 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void PickedPersonsBirthDateFillsTheBirthDateBox()
+        {
+            // A person on record with a date of birth, as the person picker offers it.
+            string person = Guid.NewGuid().ToString();
+            var record = new DataSet();
+            DataTable table = record.Tables.Add(Gateway.Properties.EntityTableStringLiterals.String_TableName_Person);
+            table.Columns.Add(Gateway.Properties.SystemCoreStringLiterals.String_Key_DateOfBirth, typeof(DateTime));
+            table.Rows.Add(new DateTime(1980, 3, 4));
+            fixture.Server.Store.SaveRecord(table.TableName, person, record);
+            using (var form = new Form())
+            using (var link = new LinkInvolvedPersons())
+            {
+                form.Controls.Add(link);
+                form.Show();
+                // A new involved person with no name typed, as the grid's add hands it over.
+                var involved = new DataTable();
+                foreach (string column in new[] { Gateway.Properties.SystemCoreStringLiterals.String_Key_ENTITYASSOC_ID, "FirstName", "MiddleName" })
+                    involved.Columns.Add(column, typeof(string));
+                link.DataSource = involved.Rows.Add(null, "", "");
+                typeof(LinkInvolvedPersons).GetMethod("PcBrowserBox_OnBrowserComplete", Private).Invoke(link, new object[] { "Okafor", person });
+                var birth = (Zalterel.UI.Controls.pcDateTime)typeof(LinkInvolvedPersons).GetField("calDateOfBirth", Private).GetValue(link);
+                Assert.Equal(new DateTime(1980, 3, 4), Convert.ToDateTime(birth.FieldValue).Date);
+            }
+        }
+
+        [Fact]
         public void SecondReportOpensInTheSameList()
         {
             GatewayMain gateway;

@@ -191,7 +191,7 @@ namespace Gateway.Incident
                             break;
                         case SystemCoreStringLiterals.String_Key_DateOfBirth:
 
-                            drColumn.ColumnName = "MaritalStatus";
+                            drColumn.ColumnName = "DateOfBirth";
 
                             break;
                         case SystemCoreStringLiterals.String_Key_Ethnicity:
