@@ -538,6 +538,25 @@ namespace Zalterel.Tests
         }
 
         [Fact]
+        public void OnSiteActivityTakesItsSitesOnSiteResponseLimit()
+        {
+            SeedLog();
+            LogData.InitializeData();
+            // The log-on's step after the licence check that the fixture leaves out: the user's currency (the details' cost boxes show it).
+            var user = fixture.Server.Store.User(StandInFixture.User);
+            Zalterel.Data.DataHandle.Instance.CurrentLoginInfo.DefaultCurrencyID = new Guid((string)user.Attribute("CurrencyID"));
+            Zalterel.Data.DataHandle.Instance.CurrentLoginInfo.LogonUserCurrencySymbol = (string)user.Attribute("CurrencySymbol");
+            // The site's response limits in the lookup table: one off site, one on site.
+            DataTable limits = LogData.GetActivityMaster().Tables.Add(StringPool.PooledString1190());
+            foreach (string column in new[] { "PriorityLookupID", "SiteID", "OfficerStatusID", "IsOffSite", "CallCategoryID", "MaxSeconds" })
+                limits.Columns.Add(LR.GetString(column), typeof(string));
+            limits.Rows.Add("P1", "S1", "O1", LR.GetString("BooleanTrue"), "C1", "600");
+            limits.Rows.Add("P1", "S1", "O1", LR.GetString("BooleanFalse"), "C1", "300");
+            using (var details = new ActivityDetailsView())
+                Assert.Equal(300, details.FindActivityId("P1", "S1", "O1", "C1", LR.GetString("BooleanFalse")));
+        }
+
+        [Fact]
         public void ActivityMailedFromTheWindowReachesTheServersOutbox()
         {
             SeedLog(Guid.NewGuid().ToString(), (string)fixture.Server.Store.User(StandInFixture.User).Attribute("Workgroup"));

@@ -355,9 +355,8 @@ namespace Dispatchlog
                 // The site is copied into a local so that the lambda below reads the value for
                 // this iteration.
                 var tmpSite = childSite;
-                // This step only matches rows whose IsOffSite value equals the resource true
-                // string, whatever isOffSite holds.
-                var query = Repository.Data.GetLookupTable().Rows.Cast<DataRow>().Where(row => row[LR.GetString("PriorityLookupID")].ToString() == strFilterPriorityID && row[LR.GetString("SiteID")].ToString() == tmpSite && row[LR.GetString("OfficerStatusID")].ToString() == strFilterOfficerStatusID && row[LR.GetString("IsOffSite")].ToString() == LR.GetString("BooleanTrue") && row[LR.GetString("CallCategoryID")].ToString() == strFilterCallCategory);
+                // This step only matches rows whose IsOffSite value equals the given isOffSite.
+                var query = Repository.Data.GetLookupTable().Rows.Cast<DataRow>().Where(row => row[LR.GetString("PriorityLookupID")].ToString() == strFilterPriorityID && row[LR.GetString("SiteID")].ToString() == tmpSite && row[LR.GetString("OfficerStatusID")].ToString() == strFilterOfficerStatusID && row[LR.GetString("IsOffSite")].ToString() == isOffSite && row[LR.GetString("CallCategoryID")].ToString() == strFilterCallCategory);
                 if (query.Count() > 0)
                 {
                     // int.Parse throws when MaxSeconds is not a whole number. Only the first
