@@ -159,5 +159,13 @@ namespace Zalterel.Tests
             Assert.Equal(new[] { "Count" }, axes.Series);
             Assert.Equal(string.Empty, axes.LegendValue);
         }
+
+        /// <summary>Taking out a criterion whose letter the formula no longer holds leaves the formula as it is.</summary>
+        [Fact]
+        public void RemovingALetterTheFormulaLacksKeepsTheFormula()
+        {
+            var formula = new PredicateModel("(a)&(b)");
+            Assert.Equal("(a)&(b)", formula.Remove("c"));
+        }
     }
 }

@@ -180,8 +180,8 @@ namespace AnalysisExpert
         /// <returns>The updated predicate without the removed symbol.</returns>
         public string Remove(string symbol)
         {
-            // When no pattern matches, the predicate becomes empty instead of staying unchanged.
-            String tempPredicate = StringTable.GetString6();
+            // When no pattern matches, the predicate stays unchanged.
+            String tempPredicate = predicate;
             foreach (string pattern in removePatterns)
             {
                 // Only the first character of the symbol is used; an empty symbol throws.
