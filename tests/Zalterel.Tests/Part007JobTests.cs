@@ -231,6 +231,30 @@ namespace Zalterel.Tests
             Assert.ThrowsAny<Exception>(() => AeTaskFacade.DeleteQuery(original.QueryId.ToString()));
         }
 
+        /// <summary>The designer's run (AeDesignerView.Execute) keeps a rename not yet saved: it is stored and the query stays open under it.</summary>
+        [Fact]
+        public void DesignerRunKeepsTheUnsavedRename()
+        {
+            // a new query, saved with its header only, as the header dialog leaves it
+            var cache = new QueryCacheManager();
+            var designed = new Query(cache.NewRow());
+            designed.SetHeader(new QueryHeader(Guid.NewGuid(), "Arrests before the run", "Fetch", StandInFixture.User, "1", "Fetch", string.Empty, Entity));
+            cache.AddQuery(designed);
+            cache.Save();
+            using (var container = new System.ComponentModel.Container())
+            using (var main = new Form())
+            {
+                var designer = new AeDesignerView(container);
+                main.Controls.Add(designer);
+                main.Show();
+                designer.ShowQuery(designed.GetQueryHeader(), false, designed, cache);
+                designer.RenameQuery(new QueryHeader { QueryName = "Arrests after the run" });
+                designer.Execute();
+                Assert.Equal("Arrests after the run", designer.CurrentQuery.QueryName);
+                Assert.Equal("Arrests after the run", new Query(AeTaskFacade.GetSingleQuery(designed.QueryId.ToString()).Rows[0]).QueryName);
+            }
+        }
+
         /// <summary>A cache with nothing changed saves nothing and does not call the server.</summary>
         [Fact]
         public void UnchangedCacheIsNotSent()

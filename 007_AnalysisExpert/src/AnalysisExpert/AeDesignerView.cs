@@ -484,11 +484,13 @@ namespace AnalysisExpert
             // execution.
             DataSet ds = AeTaskFacade.Execute(this.m_Query.QueryId.ToString(), Resources.StringTable.Mh(), 0, false).DataResult;
 
+            // The designer's edits and the cache's other changes are saved before the reload, which
+            // would drop them.
+            this.SaveDesignerState();
+            this.m_QueryCache.Save(false);
             // Reloads the cache from the store after the run and re-points m_Query at the reloaded
             // row, so audit data reflects the execution.
             this.m_QueryCache = new QueryCacheManager(AeTaskFacade.GetSingleQuery(this.m_Query.QueryId.ToString()));
-            this.SaveDesignerState();
-            this.m_QueryCache.Save(false);
 
             this.m_Query = this.m_QueryCache[this.m_Query.QueryId];
 
