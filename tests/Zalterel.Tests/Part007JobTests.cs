@@ -255,6 +255,23 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>The details view's add (AeDetails.AddNewQuery) asks its navigator for a query of the given category and type.</summary>
+        [Fact]
+        public void DetailsViewAsksForTheNewQuery()
+        {
+            using (var details = new AnalysisExpert.Reporting.AeDetails())
+            {
+                // in place of the navigator's own handler, which opens the header dialog
+                typeof(AnalysisExpert.Reporting.AeDetails).GetField("AddQuery", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(details, null);
+                QueryHeader asked = null;
+                details.AddQuery += (sender, e) => asked = e.Header;
+
+                details.AddNewQuery("Fetch", Entity);
+                Assert.Equal("Fetch", asked.QueryCategory);
+                Assert.Equal(Entity, asked.QueryType);
+            }
+        }
+
         /// <summary>A cache with nothing changed saves nothing and does not call the server.</summary>
         [Fact]
         public void UnchangedCacheIsNotSent()

@@ -83,14 +83,15 @@ namespace AnalysisExpert.Reporting
         #region AddNewQuery
 
         /// <summary>
-        /// The add button is disabled only when the header is built without an exception. On
-        /// failure it stays as it was, and the error is logged and shown.
+        /// The add is asked for under the selected node, and the add button is disabled only when
+        /// it raises no exception. On failure it stays as it was, and the error is logged and shown.
         /// </summary>
         public void AddNewQuery(string queryCategory, string queryType)
         {
             try
             {
-                new QueryHeader(Guid.Empty, string.Empty, queryType, DataHandle.Instance.CurrentLoginInfo.CurrentUser, AppUpdate.CurrentBuildVersion, queryCategory, string.Empty, StringTable.GetString6());
+                QueryHeader header = new QueryHeader(Guid.Empty, string.Empty, queryType, DataHandle.Instance.CurrentLoginInfo.CurrentUser, AppUpdate.CurrentBuildVersion, queryCategory, string.Empty, StringTable.GetString6());
+                AddQuery(this, new NodeQueryEventArgs(treeMain.SelectedNode as TreeNodeBase, header));
                 addQuery.Enabled = false;
             }
             catch (Exception exc)
