@@ -192,7 +192,7 @@ namespace Zalterel.Tests
             }
         }
 
-        /// <summary>The editor opened on a field that holds rich text shows that text.</summary>
+        /// <summary>The editor opened on a field that holds rich text shows that text, and remove formatting keeps the selected words.</summary>
         [Fact]
         public void TextEditorOpensOnARichTextField()
         {
@@ -208,13 +208,20 @@ namespace Zalterel.Tests
                 field.LoadRTFText(@"{\rtf1\ansi Report of the day}");
                 using (var editor = new FormTextEditor(field))
                 {
-                    string shown = null;
+                    string shown = null, kept = null;
                     ShowDialogWith(editor, () =>
                     {
-                        shown = Field<TXTextControl.TextControl>(editor, "txControl").Text;
+                        var tx = Field<TXTextControl.TextControl>(editor, "txControl");
+                        shown = tx.Text;
+                        // remove formatting from the context menu keeps the selected words
+                        tx.Select(0, 6);
+                        Raise(Field<ContextMenuStrip>(editor, "contextMenu"), "OnItemClicked",
+                            new ToolStripItemClickedEventArgs(Field<ToolStripMenuItem>(editor, "removeFormattingMenuItem")));
+                        kept = tx.Text;
                         editor.Close();
                     });
                     Assert.Equal("Report of the day", shown.TrimEnd());
+                    Assert.Equal("Report of the day", kept.TrimEnd());
                 }
             }
             finally
@@ -312,41 +319,6 @@ namespace Zalterel.Tests
                     });
                     Assert.Equal(picked, name);
                     Assert.Equal(14 * 20, size);
-                }
-            }
-            finally
-            {
-                App.Host.DelegateLanguageLabelsMethod = before;
-            }
-        }
-
-        /// <summary>Remove formatting from the context menu keeps the selected words.</summary>
-        [Fact]
-        public void TextEditorRemoveFormattingKeepsTheSelectedText()
-        {
-            var labels = new DataTable();
-            labels.Columns.Add("Key");
-            labels.Columns.Add("DisplayLabel1");
-            var before = App.Host.DelegateLanguageLabelsMethod;
-            App.Host.DelegateLanguageLabelsMethod = entity => new DataView(labels);
-            Zalterel.Utilities.LoadDictionaries.spellCheckProperties = new TXTextControl.Proofing.TXSpellChecker();
-            try
-            {
-                var field = new pcTextEditor();
-                field.LoadRTFText(@"{\rtf1\ansi Report of the day}");
-                using (var editor = new FormTextEditor(field))
-                {
-                    string shown = null;
-                    ShowDialogWith(editor, () =>
-                    {
-                        var tx = Field<TXTextControl.TextControl>(editor, "txControl");
-                        tx.Select(0, 6);
-                        Raise(Field<ContextMenuStrip>(editor, "contextMenu"), "OnItemClicked",
-                            new ToolStripItemClickedEventArgs(Field<ToolStripMenuItem>(editor, "removeFormattingMenuItem")));
-                        shown = tx.Text;
-                        editor.Close();
-                    });
-                    Assert.Equal("Report of the day", shown.TrimEnd());
                 }
             }
             finally
