@@ -484,7 +484,7 @@ namespace Gateway.Incident
                     }
                 }
 
-                editor.PopulateNarrativeInfo(dr[GridConstants.COLUMN_NARR_TYPE].ToString(), dr[GridConstants.COLUMN_NARR_ENTBY].ToString(), dr[GridConstants.COLUMN_NARR_ENTBY_NAME].ToString(), false, dr.RowState == DataRowState.Added);
+                editor.PopulateNarrativeInfo(dr[GridConstants.COLUMN_NARR_TYPE].ToString(), dr[GridConstants.COLUMN_NARR_ENTBY].ToString(), dr[GridConstants.COLUMN_NARR_ENTBY_NAME].ToString(), false, dr.RowState == DataRowState.Added || dr.RowState == DataRowState.Detached);
 
                 editor._load(dr);
 
