@@ -418,7 +418,6 @@ namespace Localization
         public static string Paste { get { return "Paste"; } }
         public static string PlatURdd { get { return "PlatURdd"; } }
         public static string PlatURddDic { get { return "PlatURddDic"; } }
-        public static string PlusCharacter { get { return "PlusCharacter"; } }
         public static string Save { get { return "Save"; } }
         public static string Space_ctrlCackup { get { return "Space_ctrlCackup"; } }
         public static string SpaceTabPublish { get { return "SpaceTabPublish"; } }
