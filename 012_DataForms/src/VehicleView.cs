@@ -162,7 +162,7 @@ namespace DataForms
 
 
             //Load LookupTypes Look Ups data into the controls
-            dtVehicleStatusTypes = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.Port, true);
+            dtVehicleStatusTypes = DataHandle.Instance.GetLookupbyType(LOOKUPTYPE.VehicleStatus, true);
             cboStatus.DataSource = dtVehicleStatusTypes;
             cboStatus.DisplayMember = AppConstants.FieldLookupTitle;
             cboStatus.ValueMember = AppConstants.FieldID;

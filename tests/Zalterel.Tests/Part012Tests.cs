@@ -51,6 +51,28 @@ namespace Zalterel.Tests
             }
         }
 
+        /// <summary>The vehicle screen, opened after an administrator added a vehicle status value: its status box lists that value.</summary>
+        [Fact]
+        public void VehicleStatusBoxListsTheVehicleStatuses()
+        {
+            var added = new DataSet();
+            DataTable lookups = added.Tables.Add("Lookups");
+            foreach (string column in new[] { "ID", Shared.DataConstants._LOOKUP_TYPE_COLUMN, "Description", Shared.DataConstants._LIST_ORDER_COLUMN })
+                lookups.Columns.Add(column);
+            lookups.Rows.Add(Guid.NewGuid().ToString(), LOOKUPTYPE.VehicleStatus.ToString(), "Impounded", "0");
+            DataHandle.Instance.SaveLookupsRollups(new Shared.DataTransfer(added) { EncryptionKey = DataHandle.Instance.EncryptionKey, TargetMethod = "SaveLookups" });
+            DataHandle.Instance.GetServerSetupInfo();
+            DataHandle.Instance.ReloadLookupRollup();
+            using (var form = new Form())
+            {
+                var view = new VehicleView { Dock = DockStyle.Fill };
+                form.Controls.Add(view);
+                form.Show();
+                Application.DoEvents();
+                Assert.Contains("Impounded", System.Linq.Enumerable.Select(((DataTable)Field<pcComboBox>(view, "cboStatus").DataSource).Select(), r => r["Description"]));
+            }
+        }
+
         /// <summary>Another module's selection viewer asked for with its entity, the edit flag and its owner window (no row id): the viewer opens over the owner.</summary>
         [Fact]
         public void SelectionViewerOpensForAnOwnerWithoutARowId()
