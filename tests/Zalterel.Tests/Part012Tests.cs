@@ -9,6 +9,7 @@ using Xunit;
 using Zalterel.Common;
 using Zalterel.Data;
 using Zalterel.UI.Controls;
+using LossNames = DataForms.Incident.Captions.LossesAssociated;
 
 namespace Zalterel.Tests
 {
@@ -731,6 +732,23 @@ namespace Zalterel.Tests
             typeof(DataForms.Incident.FormLossesAssociated).GetField("m_isLossEdited", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, true);
             ConfirmLoss(dialog, loss, store, gridRow);
             Assert.Equal(1100.0, total["Cost"]);
+        }
+
+        /// <summary>The loss dialog opened for a company record: Edit and Delete find the grid row's link row by its loss id (a company's link rows have no entity column).</summary>
+        [Fact]
+        public void LossLinkRowOfACompanyRecordIsFound()
+        {
+            DataSet record = LossRecord();
+            DataForms.Incident.FormLossesAssociated dialog = LossDialog(record);
+            typeof(DataForms.Incident.FormLossesAssociated).GetField("m_EntityType", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, EntityTypes.Company);
+            // the company's loss link table and its loss id column, under the names the dialog forms
+            DataTable links = record.Tables.Add(string.Format(LossNames.FormatString, LossNames.payloadtablecontact, LossNames.Losses));
+            links.Columns.Add(string.Format(LossNames.FormatString, string.Empty, LossNames.LossTypeCaseFile));
+            string lossId = Guid.NewGuid().ToString();
+            DataRow link = links.Rows.Add(lossId);
+            DataRow gridRow = record.Tables["LossesAssociated"].Rows.Add(record.Tables[0].Rows[0][0], lossId, "Company", null, "Empty", null, null, 200);
+            Assert.Same(link, typeof(DataForms.Incident.FormLossesAssociated).GetMethod("GetLossAssociatedItem", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dialog, new object[] { LossTypes.Losses, gridRow }));
         }
 
         /// <summary>An involved person's injury row as the involved-person editors show it (DataSource): the class and type boxes and the panel's titles show the row's injury class and type.</summary>

@@ -1092,7 +1092,8 @@ namespace DataForms.Incident
             string commonEntityColumn = string.Empty;
 
             // The link table name and its key columns depend on the kind of record this dialog was
-            // opened for. A company record sets only the table prefix.
+            // opened for. A company record sets only the table prefix: its link rows have no entity
+            // column and are matched by the loss id alone.
             switch (m_EntityType)
             {
                 case EntityTypes.RegisterRisk:
@@ -1138,10 +1139,11 @@ namespace DataForms.Incident
             }
 
             // Deleted rows are skipped because reading their current values throws. The entity id
-            // and the loss id must both match, without regard to case or surrounding spaces.
+            // (where the record has an entity column) and the loss id must both match, without
+            // regard to case or surrounding spaces.
             var itemObject = from item in loss.Table.DataSet.Tables[costSetFilterString].AsEnumerable()
                              where (item.RowState != DataRowState.Deleted &&
-                                    item[commonFilterString].ToString().ToLower().Trim() == loss[Captions.LossesAssociated.EntityID].ToString().ToLower().Trim() &&
+                                    (commonFilterString.Length == 0 || item[commonFilterString].ToString().ToLower().Trim() == loss[Captions.LossesAssociated.EntityID].ToString().ToLower().Trim()) &&
                                     item[commonEntityColumn].ToString().ToLower().Trim() == loss[Captions.LossesAssociated.LossIDActive].ToString().ToLower().Trim())
                              select item;
 
