@@ -210,7 +210,7 @@ namespace DataForms
               additionalWidth = 10;
             }
           });
-          grpPermissions.Width = additionalWidth;
+          grpPermissions.Width += additionalWidth;
           grpPermissions.Location = new Point(grpPermissions.Location.X, grpPermissions.Location.Y - 11);
         }
       }
