@@ -678,6 +678,13 @@ namespace DataForms
       // CASE_ID must hold a valid GUID string whenever a case number is present, or Guid
       // construction throws.
       DataTable incidents = DataHelper.LoadRelatedIncidents(new Guid(_localEntityRow[SQLConstants.CASE_ID].ToString()));
+      // One image list, made once, holds both access icons: index 0 the open book, index 1 the closed icon.
+      if (lvLinksEntities.SmallImageList == null)
+      {
+        lvLinksEntities.SmallImageList = new ImageList { TransparentColor = Color.Transparent, ImageSize = _openBook.Size };
+        lvLinksEntities.SmallImageList.Images.Add("0", _openBook);
+        lvLinksEntities.SmallImageList.Images.Add("1", _closed);
+      }
 
       foreach (DataRow row in incidents.Rows)
       {
@@ -685,14 +692,9 @@ namespace DataForms
 
         // Rows whose access level equals HAS_ACCESS show the open-book icon. All other rows show
         // the closed icon.
-        Bitmap imgToUse = row[SQLConstants.ACCESS_LEVEL_ID].ToString() == AccessLevelConstants.HAS_ACCESS
-            ? _openBook
-            : _closed;
-        // The image list is replaced on every row and key "0" holds that row's access icon. Each
-        // item uses index 0, which always points at the most recent image.
-        lvLinksEntities.SmallImageList = new ImageList { TransparentColor = Color.Transparent, ImageSize = imgToUse.Size };
-        lvLinksEntities.SmallImageList.Images.Add("0", imgToUse);
-        item.ImageIndex = 0;
+        item.ImageIndex = row[SQLConstants.ACCESS_LEVEL_ID].ToString() == AccessLevelConstants.HAS_ACCESS
+            ? 0
+            : 1;
         item.SubItems.Add(row[SQLConstants.TITLE1].ToString());
         item.Tag = row[SQLConstants.KEY_ID].ToString();
         item.Selected = false;

@@ -18,6 +18,7 @@ namespace Zalterel.Tests
     {
         private readonly StandInFixture fixture;
         private readonly System.Collections.Generic.List<string> stored = new System.Collections.Generic.List<string>();
+        private readonly System.Collections.Generic.List<string> storedRelated = new System.Collections.Generic.List<string>();
         private readonly string[] loggedOn;
 
         public Part012Tests(StandInFixture fixture)
@@ -172,6 +173,8 @@ namespace Zalterel.Tests
                 fixture.Server.Store.DeleteRecord("Incident", id);
                 fixture.Server.Store.DeleteRecord("customIncident", id);
             }
+            foreach (string id in storedRelated)
+                fixture.Server.Store.DeleteRecord("Inc_Incident", id);
         }
 
         private static T Field<T>(object owner, string name)
@@ -352,6 +355,46 @@ namespace Zalterel.Tests
                 module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "CreateNewIncident", MethodArgs = new[] { "Incident" }, Result = IncidentRecord(created, "Migrated incident") });
                 Assert.True(view.ContextRow.IsNewRecord);
                 Assert.Equal(new Guid(created), view.ContextRow.ID);
+            }
+        }
+
+        /// <summary>An incident of a case as the related-incidents search reads it (DataFormHelper.LoadRelatedIncidents).</summary>
+        private string StoreRelatedIncident(string caseId, string title, string accessLevel)
+        {
+            string id = Guid.NewGuid().ToString();
+            var record = new DataSet();
+            DataTable incident = record.Tables.Add("Inc_Incident");
+            foreach (string column in new[] { "KEY_ID", "TITLE1", "ACCESS_LEVEL_ID", "CASE_ID" })
+                incident.Columns.Add(column);
+            incident.Rows.Add(id, title, accessLevel, caseId);
+            fixture.Server.Store.SaveRecord("Inc_Incident", id, record);
+            storedRelated.Add(id);
+            return id;
+        }
+
+        /// <summary>A new incident started for a case from another module (CreateNewIncident): the related incidents list the case's incidents, each with its own access icon (open book for access, closed otherwise).</summary>
+        [Fact]
+        public void NewIncidentOfACaseShowsEachRelatedIncidentsAccessIcon()
+        {
+            string caseId = Guid.NewGuid().ToString();
+            string open = StoreRelatedIncident(caseId, "Open incident", "HAS_ACCESS");
+            string closed = StoreRelatedIncident(caseId, "Closed incident", "NO_ACCESS");
+            using (var form = new Form())
+            using (var module = new DataFormMain())
+            {
+                form.Controls.Add(module.BodyRegion);
+                form.Show();
+                module.OnLogin(DataHandle.Instance.CurrentLoginInfo);
+                module.SelectEntity(EntityTypes.INCIDENT);
+                var view = Field<IncidentView>(module, "ivIncidentView");
+                DataSet record = IncidentRecord(Guid.NewGuid().ToString(), "Migrated incident");
+                record.Tables[0].Rows[0]["CASE_NUMBER"] = "C-1042";
+                record.Tables[0].Rows[0]["CASE_ID"] = caseId;
+                module.ExecMethod(new Zalterel.UI.App.InvokeMethodEventArgs { TargetMethodName = "CreateNewIncident", MethodArgs = new[] { "Incident" }, Result = record });
+                ListView related = Field<ListView>(view, "lvLinksEntities");
+                var items = System.Linq.Enumerable.ToDictionary(System.Linq.Enumerable.Cast<ListViewItem>(related.Items), i => (string)i.Tag);
+                Assert.Equal(2, related.SmallImageList.Images.Count);
+                Assert.Equal(new[] { 0, 1 }, new[] { items[open].ImageIndex, items[closed].ImageIndex });
             }
         }
 
