@@ -379,8 +379,7 @@ namespace DataForms
     }
 
     /// <summary>
-    /// This constructor skips the field maps and the case-file auto-complete that the parameterless
-    /// constructor sets up.
+    /// This constructor skips the field maps that the parameterless constructor sets up.
     /// </summary>
     public IncidentView(bool isAddNew) : base(EntityTypes.Incident)
     {
@@ -390,6 +389,13 @@ namespace DataForms
       HighLightUtil.SetZalterelHighLights(this);
       AddCodeBehindDetailTabs();
       SetLanguageText();
+      // Auto-complete on the case-file box calls CaseArmed once a case is selected.
+      armCaseFile.EnableAutoComplete(EntityTypes.Cases, (text, id) =>
+      {
+        DataRow picked = PickedCaseRow(id);
+        armCaseFile_OnBrowserComplete(picked);
+        CaseArmed(picked);
+      });
     }
 
     #endregion Constructors
