@@ -206,6 +206,14 @@ namespace Zalterel.Tests
                 var texts = xml.Nodes.Cast<TreeNode>().SelectMany(Flatten).Select(n => n.Text).ToList();
                 Assert.NotEmpty(texts);
                 Assert.Contains(texts, t => t.Contains("Smyth"));
+
+                // Several records loaded after a single plain one: the filtered view must not bring back the earlier record.
+                xml.PopulateTree(false, "<Rec><Gm><Person><Name>Smith</Name></Person></Gm></Rec>");
+                xml.PopulateTree(false, new System.Collections.Generic.List<string> { "<Rec><Gm><Person><Name>Jones</Name></Person></Gm></Rec>" });
+                Assert.Contains(xml.Nodes.Cast<TreeNode>().SelectMany(Flatten), n => n.Text.Contains("Jones"));
+                xml.Nodes.Clear();
+                xml.ShowAll(false);
+                Assert.DoesNotContain(xml.Nodes.Cast<TreeNode>().SelectMany(Flatten), n => n.Text.Contains("Smith"));
             }
         }
 

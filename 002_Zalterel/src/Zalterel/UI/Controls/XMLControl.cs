@@ -85,12 +85,12 @@ namespace Zalterel.UI.Controls
         }
 
         /// <summary>
-        /// Merges several records into one tree. ClearTree is not called first, so entries pile
-        /// onto whatever the lists already hold, and every string is read with the same audit flag.
-        /// No filtered lists are built here.
+        /// Merges several records into one tree, replacing the current content. Every string is
+        /// read with the same audit flag. No filtered lists are built here.
         /// </summary>
         public void PopulateTree(bool auditXml, List<string> xmlStrings)
         {
+            ClearTree();
             foreach (var xmlString in xmlStrings)
             {
                 // Parsing happens per string, but the tree is built once after all strings are
