@@ -39,10 +39,10 @@ namespace Zalterel.Utilities
                 switch (Path.GetExtension(ofd.FileName).ToLower())
                 {
                     case ".png":
-                        picBox.Image.Save(msPictureBox, ImageFormat.Jpeg);
+                        picBox.Image.Save(msPictureBox, ImageFormat.Png);
                         break;
                     case ".jpg":
-                        picBox.Image.Save(msPictureBox, ImageFormat.Png);
+                        picBox.Image.Save(msPictureBox, ImageFormat.Jpeg);
                         break;
                     case ".bmp":
                         picBox.Image.Save(msPictureBox, ImageFormat.Bmp);
