@@ -43,12 +43,12 @@ namespace Zalterel.Tests
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (s, e) =>
                 {
-                    var open = Application.OpenForms.Cast<Form>().SelectMany(Descendants)
+                    var open = Application.OpenForms.Cast<Form>().SelectMany(Part001Tests.Descendants)
                         .OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
                     if (open == null)
                         return;
                     timer.Stop();
-                    Descendants(open.FindForm()).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    Part001Tests.Descendants(open.FindForm()).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                     open.PerformClick();
                 };
                 timer.Start();
@@ -58,16 +58,6 @@ namespace Zalterel.Tests
                 timer.Dispose();
                 File.Delete(path);
                 Assert.Equal(pick.Head, bytes[0]);
-            }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (var c in Descendants(child))
-                    yield return c;
             }
         }
 
