@@ -165,7 +165,7 @@ namespace Zalterel.Tests
             return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
         }
 
-        internal static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
         {
             return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(Descendants));
         }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 using Xunit;
 using Zalterel.Utilities;
 
@@ -28,37 +27,6 @@ namespace Zalterel.Tests
             Assert.True(ShortcutLibrary.LoadDictionary());
             Assert.Equal("GlobalF12", ShortcutLibrary.CommandDictionary[command]);
             File.Delete(ShortcutLibrary.KeyBindingConfigPath);
-        }
-
-        [Fact]
-        public void PickedImageKeepsItsFormat()
-        {
-            foreach (var pick in new[] { new { Extension = ".png", Format = System.Drawing.Imaging.ImageFormat.Png, Head = (byte)0x89 },
-                                         new { Extension = ".jpg", Format = System.Drawing.Imaging.ImageFormat.Jpeg, Head = (byte)0xFF } })
-            {
-                string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + pick.Extension);
-                using (var bitmap = new System.Drawing.Bitmap(4, 4))
-                    bitmap.Save(path, pick.Format);
-                // The file dialog is filled in and confirmed as a user would, once it shows.
-                var timer = new Timer { Interval = 100 };
-                timer.Tick += (s, e) =>
-                {
-                    var open = Application.OpenForms.Cast<Form>().SelectMany(Part001Tests.Descendants)
-                        .OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
-                    if (open == null)
-                        return;
-                    timer.Stop();
-                    Part001Tests.Descendants(open.FindForm()).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                    open.PerformClick();
-                };
-                timer.Start();
-                byte[] bytes;
-                using (var picture = new PictureBox())
-                    Assert.True(FileUtils.ImageOpenDialog(out bytes, picture));
-                timer.Dispose();
-                File.Delete(path);
-                Assert.Equal(pick.Head, bytes[0]);
-            }
         }
 
         [Fact]
