@@ -141,6 +141,14 @@ namespace DataForms
             focusRecordList();
         }
 
+        /// <summary>The case-file box's pick: the picked case's id is stored on the incident, then CaseArmed runs.</summary>
+        private void CasePicked(string text, string caseId)
+        {
+            DataRow picked = PickedCaseRow(caseId);
+            armCaseFile_OnBrowserComplete(picked);
+            CaseArmed(picked);
+        }
+
         /// <summary>The case browser's pick, as the other version's browser reported it: the picked case as a row.</summary>
         private DataRow PickedCaseRow(string caseId)
         {

@@ -179,12 +179,7 @@ namespace DataForms
       SetLanguageText();
       SetFieldMaps();
       // Auto-complete on the case-file box calls CaseArmed once a case is selected.
-      armCaseFile.EnableAutoComplete(EntityTypes.Cases, (text, id) =>
-      {
-        DataRow picked = PickedCaseRow(id);
-        armCaseFile_OnBrowserComplete(picked);
-        CaseArmed(picked);
-      });
+      armCaseFile.EnableAutoComplete(EntityTypes.Cases, CasePicked);
 
       // The blocker starts hidden. It is shown again when a record has no case number.
       pnlArmCaseFileBlocker.Hide();
@@ -390,12 +385,7 @@ namespace DataForms
       AddCodeBehindDetailTabs();
       SetLanguageText();
       // Auto-complete on the case-file box calls CaseArmed once a case is selected.
-      armCaseFile.EnableAutoComplete(EntityTypes.Cases, (text, id) =>
-      {
-        DataRow picked = PickedCaseRow(id);
-        armCaseFile_OnBrowserComplete(picked);
-        CaseArmed(picked);
-      });
+      armCaseFile.EnableAutoComplete(EntityTypes.Cases, CasePicked);
     }
 
     #endregion Constructors
