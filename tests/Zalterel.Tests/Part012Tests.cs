@@ -18,7 +18,6 @@ namespace Zalterel.Tests
     {
         private readonly StandInFixture fixture;
         private readonly System.Collections.Generic.List<string> stored = new System.Collections.Generic.List<string>();
-        private readonly System.Collections.Generic.List<string> storedRelated = new System.Collections.Generic.List<string>();
         private readonly string[] loggedOn;
 
         public Part012Tests(StandInFixture fixture)
@@ -172,9 +171,8 @@ namespace Zalterel.Tests
             {
                 fixture.Server.Store.DeleteRecord("Incident", id);
                 fixture.Server.Store.DeleteRecord("customIncident", id);
-            }
-            foreach (string id in storedRelated)
                 fixture.Server.Store.DeleteRecord("Inc_Incident", id);
+            }
         }
 
         private static T Field<T>(object owner, string name)
@@ -368,7 +366,7 @@ namespace Zalterel.Tests
                 incident.Columns.Add(column);
             incident.Rows.Add(id, title, accessLevel, caseId);
             fixture.Server.Store.SaveRecord("Inc_Incident", id, record);
-            storedRelated.Add(id);
+            stored.Add(id);
             return id;
         }
 
