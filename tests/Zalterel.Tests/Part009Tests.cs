@@ -460,7 +460,6 @@ namespace Zalterel.Tests
                 Assert.Equal("Cancel", Field<Button>(dialog, "btnCancel").Text);
             }
         }
-    
 
         /// <summary>Stores the report categories that the category editor reads (a title and its edit row, all names alike).</summary>
         private void StoreCategories(params string[] titles)
@@ -544,7 +543,6 @@ namespace Zalterel.Tests
             });
             Assert.All(categories.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()), r => Assert.Equal(DataRowState.Deleted, r.RowState));
         }
-    
 
         /// <summary>A category is added while another is shown and edited, then a third is clicked: each keeps its own title.</summary>
         [Fact]
@@ -572,7 +570,6 @@ namespace Zalterel.Tests
             }
             Assert.Equal(new[] { "Audits", "Crime", Global.REPORT_CATEGORY_PRINT_NAME_ENGLISH }, titles);
         }
-    
 
         /// <summary>A category is added and cancelled: the stored categories stay listed, and a click on one writes nothing back.</summary>
         [Fact]
